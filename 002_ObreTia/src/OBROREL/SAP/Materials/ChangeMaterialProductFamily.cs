@@ -1,0 +1,40 @@
+using System.ComponentModel;
+using ObreTia.Framework;
+using ObreTia.OBROREL.Data;
+using DevExpress.XtraEditors;
+
+namespace ObreTia.OBROREL.SAP.Materials
+{
+	/// <summary>
+	/// Adds only the target family and its validation; the current ProductFamily inherited from the
+	/// base record stays untouched.
+	/// </summary>
+	public class ChangeMaterialProductFamily : SAPMaterial, DXErrorProvider.IDXDataErrorInfo
+	{
+		private string newProductFamily;
+
+		[Description("Product Family to Assign To")]
+		public string NewProductFamily
+		{
+			get { return newProductFamily; }
+			set
+			{
+				if (newProductFamily == value) return;
+
+				newProductFamily = value;
+				NotifyPropertyChanged(nameof(NewProductFamily));
+			}
+		}
+
+		public override void GetPropertyError(string propertyName, DXErrorProvider.ErrorInfo info)
+		{
+			// Base errors are set first; the check below may overwrite ErrorText, so a missing
+			// family message replaces any base message for this property.
+			base.GetPropertyError(propertyName, info);
+
+			// Null, empty and whitespace-only values all count as missing.
+			if (propertyName == nameof(NewProductFamily) && string.IsNullOrWhiteSpace(NewProductFamily))
+				info.ErrorText = Properties.Resources.AssignProductFamily_MissingProductFamily_ErrorText;
+		}
+	}
+}

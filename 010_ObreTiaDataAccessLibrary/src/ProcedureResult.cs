@@ -1,0 +1,171 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+
+namespace ObreTia.DataAccessLibrary
+{
+    /// <summary>
+    /// Holds the outcome of one stored-procedure call. The sign of ResultID carries the outcome:
+    /// zero is success, positive a warning, negative a failure, and null means no code came back.
+    /// </summary>
+    public class ProcedureResult
+    {
+        private int? resultID;
+        private string resultMessage;
+        private string procedureName;
+        private Exception procException;
+        private object tag;
+        /// <summary>
+        /// Defaults to Errors, so a result is shown only for failures unless the caller changes the
+        /// level.
+        /// </summary>
+        private ProcResultShowLevels showLevel = ProcResultShowLevels.Errors;
+        public ProcedureResult(string storedProcedureName, int? aResultID, string aResultMessage)
+        {
+            procedureName = storedProcedureName;
+            resultID = aResultID;
+            resultMessage = aResultMessage;
+        }
+        [Description("Procedure Execution Results")]
+        public ProcedureResultTypes ResultType
+        {
+            get
+            {
+                // A missing code only counts as an exception when ProcException is set. A result
+                // that has an exception and also a code is classified by the code alone.
+                if(!resultID.HasValue)
+                {
+                    if(ProcException == null)
+                    {
+                        return ProcedureResultTypes.None;
+                    }
+                    else
+                    {
+                        return ProcedureResultTypes.Exception;
+                    }
+                }
+                if(resultID == 0)
+                {
+                    return ProcedureResultTypes.OK;
+                }
+                if(resultID > 0)
+                {
+                    return ProcedureResultTypes.Warning;
+                }
+
+                return ProcedureResultTypes.Failed;
+            }
+        }
+        [Description("Result ID")]
+        public int? ResultID
+        {
+            get { return resultID; }
+            set { resultID = value; }
+        }
+        [Description("Result Message")]
+        public string ResultMessage
+        {
+            get { return resultMessage; }
+            set { resultMessage = value; }
+        }
+
+        [Description("Stored Procedure Name")]
+        public string ProcedureName
+        {
+            get { return procedureName; }
+            set { procedureName = value; }
+        }
+
+        [Description("Procedure Exception")]
+        public Exception ProcException
+        {
+            get { return procException; }
+            set { procException = value; }
+        }
+        [Description("Procedure Execption Message")]
+        public string ExceptionMessage
+        {
+            get
+            {
+                if (procException == null)
+                    return string.Empty;
+                else return procException.Message;
+            }
+        }
+        [Description("Show Levels")]
+        public ProcResultShowLevels ShowLevel
+        {
+            get { return showLevel; }
+            set { showLevel = value; }
+        }
+
+        [Description("Data Tag")]
+        public object Tag
+        {
+            get { return tag; }
+            set { tag = value; }
+        }
+
+        /// <summary>
+        /// The levels are tested as exact values, not as a scale. Warnings shows only positive
+        /// codes and ignores failures and exceptions, and Errors does not show warnings.
+        /// </summary>
+        [Description("Helper for whether or not display to screen based on simple conditions")]
+        public bool ShouldDisplay
+        {
+            get
+            {
+                if(ShowLevel == ProcResultShowLevels.All)
+                {
+                    return true;
+                }
+                if(ShowLevel == ProcResultShowLevels.Errors)
+                {
+                    // An exception counts here even when ResultID is zero or positive, although
+                    // ResultType would then report OK or Warning.
+                    if(ProcException != null || (ResultID.HasValue && ResultID.Value<0))
+                    {
+                        return true;
+                    }
+                }
+                if(ShowLevel == ProcResultShowLevels.Warnings)
+                {
+                    if (ResultID.HasValue)
+                    {
+                        if(ResultID.Value>0)
+                        {
+                            return true;
+                        }
+                    }
+                }
+
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Returns the message that matches ResultType, or an empty string for OK and None.
+        /// Warnings return ResultMessage too, so a non-empty string does not always mean failure.
+        /// </summary>
+        public string GetErrorString()
+        {
+            if(ResultType == ProcedureResultTypes.Exception)
+            {
+                // ProcException cannot be null here, because ResultType only reports Exception
+                // when it is set.
+                return ProcException.Message;
+            }
+            if (ResultType == ProcedureResultTypes.Failed)
+            {
+                return ResultMessage;
+            }
+            if (ResultType == ProcedureResultTypes.Warning)
+            {
+                return ResultMessage;
+            }
+
+            return string.Empty;
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace ObreTia.Framework.Enums
+{
+	/// <summary>
+	/// Explicit values start at 1, so a default zero matches no member.
+	/// </summary>
+	public enum AssetChangeEvents
+	{
+		Added       = 1,
+		Updated     = 2,
+		/// <summary>
+		/// Deleting comes before Deleted so a cancellable handler can still act.
+		/// </summary>
+		Deleting    = 3,
+		Deleted     = 4,
+	}
+}

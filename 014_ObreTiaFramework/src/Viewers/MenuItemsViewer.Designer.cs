@@ -1,0 +1,43 @@
+namespace ObreTia.Framework.Viewers
+  {
+    partial class MenuItemsViewer
+      {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+          {
+            if (disposing && (components != null))
+              {
+                components.Dispose();
+              }
+            base.Dispose(disposing);
+          }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+          {
+            ((System.ComponentModel.ISupportInitialize)(this.SplitterMain)).BeginInit();
+            this.SplitterMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // masterGrid
+            // 
+            this.masterGrid.ViewCaption = "Menu Items";
+            this.masterGrid.DataRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.masterGrid_DataRowChanged);
+            // 
+            // detailGrid
+            // 
+            this.detailGrid.ViewCaption = "Menu Groups";
+            // 
+            // MenuItemsViewer
+            // 
+            this.Name = "MenuItemsViewer";
+            ((System.ComponentModel.ISupportInitialize)(this.SplitterMain)).EndInit();
+            this.SplitterMain.ResumeLayout(false);
+            this.ResumeLayout(false);
+          }
+
+        #endregion
+      }
+  }

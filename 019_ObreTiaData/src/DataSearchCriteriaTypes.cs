@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace ObreTia.Data {
+    /// <summary>
+    /// Available criteria types for datasearch
+    /// </summary>
+    public enum DataSearchCriteriaTypes {
+
+        /// <summary>
+        /// Starts at 1 so 0 never matches a criteria type; the members after it follow as 2 and 3.
+        /// </summary>
+        [Description("Text Search Criteria")]
+        TextValue = 1,
+
+        [Description("Integer Search Criteria")]
+        IntValue,
+
+        [Description("Double Search Criteria")]
+        DoubleValue
+    }
+}

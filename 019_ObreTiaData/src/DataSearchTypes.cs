@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using ObreTia.Core;
+
+namespace ObreTia.Data {
+    /// <summary>
+    /// Identifies the options to use for the search
+    /// </summary>
+    public enum DataSearchTypes {
+
+        /// <summary>
+        /// Equals(=)
+        /// </summary>
+        [Description("Equals(=)")]
+        Equals=1, 
+    
+        /// <summary>
+        /// Starts With
+        /// </summary>
+        [Description("Starts With")]
+        StartsWith,
+
+        /// <summary>
+        /// Contains
+        /// </summary>
+        [Description("Contains")]
+        Contains, 
+
+        /// <summary>
+        /// Greater Than(>)
+        /// </summary>
+        [Description("Greater Than(>)")]
+        GreaterThan,
+
+        /// <summary>
+        /// Greater Than Equal To(>=)
+        /// </summary>
+        [Description("Greater Than Equal To(>=)")]
+        GreaterThanEquals, 
+
+        /// <summary>
+        /// Less Than(<)
+        /// </summary>
+        [Description("Less Than(<)")]
+        LessThan,
+
+        /// <summary>
+        /// Less Than Equal To(<=)
+        /// </summary>
+        [Description("Less Than Equal To(<=)")]
+        LessThanEquals, 
+
+        /// <summary>
+        /// Between
+        /// </summary>
+        [Description("Between")]
+        Between,
+
+        /// <summary>
+        /// Ends With
+        /// </summary>
+        [Description("Ends With")]
+        EndsWith
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+
+namespace ObreTia.Data
+{
+    public class PendingChangesEventArgs : EventArgs
+    {
+        #region FIELDS
+        /// <summary>
+        /// Stays null when the default constructor is used.
+        /// </summary>
+        private string _ApplicationName;
+        #endregion
+
+        #region CONSTRUCTORS
+
+        /// <summary>   
+        /// Default constructor.
+        /// </summary>
+        public PendingChangesEventArgs(){}
+
+        /// <summary>   
+        /// Constructor.
+        /// </summary>
+        public PendingChangesEventArgs(string anApplicationName)
+        {
+            // Tells handlers which application has unsaved changes.
+            _ApplicationName = anApplicationName;
+        }
+        #endregion
+
+        #region PROPERTIES
+
+        /// <summary>   
+        /// Gets or sets the name of the application.
+        /// </summary>
+        /// <value>   
+        /// The name of the application.
+        /// </value>
+        public string ApplicationName
+        {
+            get { return _ApplicationName; }
+            set { _ApplicationName = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using ObreTia.Core;
+
+namespace ObreTia.Data.Root
+{
+    [Serializable]
+    public abstract class BaseCoreDataObject : BaseCoreEditableObject, IDataOperation
+    {
+        private DataOperations dataOperation = DataOperations.View;
+
+        [Description("Class Data Operation Mode")]
+        public DataOperations DataOperation
+        {
+            get => dataOperation;
+            set
+            {
+                if (dataOperation == value)
+                {
+                    return;
+                }
+
+                dataOperation = value;
+                NotifyPropertyChanged("DataOperation");
+                NotifyDataOperationChanged();
+            }
+        }
+        
+        private readonly StringBuilder bindingErrors = new StringBuilder();
+
+        [Description("Binding Errors")]
+        public string BindingErrors
+        {
+            get => bindingErrors.ToString();
+            set
+            {
+                if (!string.IsNullOrEmpty(value))
+                {
+                    bindingErrors.AppendLine(value);
+                }
+            }
+        }
+
+        [Description("Gets true or false if there are Binding Errors presently listed")]
+        public bool HasBindingErrors
+        {
+            get => !string.IsNullOrEmpty(BindingErrors) ? true : false;
+        }
+        
+        public void ClearBindingErrors()
+        {
+            bindingErrors.Clear();
+        }
+
+        public event DataOperationChangedEventHandler DataOperationChanged;
+
+        public virtual void NotifyDataOperationChanged()
+        {
+            DataOperationChanged?.Invoke(this, new DataOperationChangedEventArgs(DataOperation));
+        }
+
+        public string GetBooleanString(bool valueForString)
+        {
+            return (valueForString ? "YES" : "NO");
+        }
+
+        public string GetBooleanString(bool? valueForString)
+        {
+            if (valueForString == null)
+                return string.Empty;
+            else
+                return GetBooleanString(valueForString.GetValueOrDefault());
+        }
+    }
+
+    [Serializable]
+    public abstract class BaseCoreEditableObject : INotifyPropertyChanged
+    {
+        protected internal bool hasBeenEdited;
+        [Description("Has Object Been Edited?")]
+        public virtual bool HasBeenEdited => hasBeenEdited;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public virtual void NotifyPropertyChanged(string info)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(info));
+            hasBeenEdited = true;
+        }
+    }
+
+}

@@ -1,0 +1,539 @@
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+
+using ObreTia.Data;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
+
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
+{
+    public class CloseQCPkgDefectDlg : BaseAddEditRecordDialog
+    {
+        private CloseFinalQCDefect _CurrentCloseDefect;
+
+        #region "Constructor"
+        public CloseQCPkgDefectDlg()
+        {
+            InitializeComponent();
+        }
+
+        public CloseQCPkgDefectDlg(SqlConnection AConnection) : base(AConnection)
+        {
+
+            InitializeComponent();
+        }
+
+        public CloseQCPkgDefectDlg(SqlConnection AConnection, int aSessionID) : base(AConnection, aSessionID)
+        {
+            InitializeComponent();
+        }
+
+        public CloseQCPkgDefectDlg(SqlConnection AConnection, int aSessionID, CloseFinalQCDefect closeDefect) : base(AConnection, aSessionID)
+        {
+            InitializeComponent();
+            // The defect must be assigned before ConfigureData, which writes ClosedBy and
+            // DateClosed into it and binds it; the title also reads its DefectID.
+            _CurrentCloseDefect = closeDefect;
+            ConfigureData();
+            Text = GetDialogTitle();
+        }
+        #endregion
+        #region "Public Properties"
+        public CloseFinalQCDefect CurrentCloseDefect { get { return _CurrentCloseDefect; } }
+
+        #endregion
+        #region "Protected Override Methods"
+        protected override void ConfigureData()
+        {
+            if (Connection != null)
+            {
+                // Creates the data library on demand with this dialog's session, so lookups and
+                // the session user resolve against the same session.
+                if (SystemDataLib == null)
+                    SystemDataLib = new SystemDataLibrary(Connection) { SessionID = SessionID };
+
+                if (SystemDataLib != null)
+                {
+                    lueClosedBy.Properties.DataSource = SystemDataLib.LookupList_AllUsers();
+                    lueClosedBy.Properties.ValueMember = TableFieldNames._tf_UserName;
+                    lueClosedBy.Properties.DisplayMember = TableFieldNames._tf_DisplayName;
+                    lueClosedBy.Properties.PopupWidth = 500;
+
+
+                    // Defaults the closer to the session's user, upper-cased so it matches the
+                    // lookup's value member; the user can still pick another entry.
+                    _CurrentCloseDefect.ClosedBy = SystemDataLib.GetUserNameBySessionID().ToUpper();
+                    // Defaults the close time to now, which passes the later-than-report check
+                    // unless the report date lies in the future.
+                    _CurrentCloseDefect.DateClosed = DateTime.Now;
+
+                    BindControlsToComponent();
+                }
+            }
+        }
+
+        protected override void BindControlsToComponent()
+        {
+            // Binding runs only once; a second pass would add duplicate bindings to the same
+            // editors.
+            if (!FormInitialized)
+            {
+                try
+                {
+                    // Setting the type first gives the binding source its property list, so the
+                    // bindings below resolve even before the record is added.
+                    FormBindingSource.DataSource = typeof(CloseFinalQCDefect);
+
+                    FormBindingSource.Add(_CurrentCloseDefect);
+
+                    teDefectID.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "DefectID", true, false));
+                    teDateReported.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "DateReported", true, false));
+                    lueClosedBy.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ClosedBy", true, true));
+                    ceCertifiedFlag.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "CertifiedFlag", true, true));
+                    deDateClosed.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "DateClosed", true, false));
+
+                    // The defaults set above count as initial values, not user edits.
+                    EditValuesChanged = false;
+
+                    FormDXErrorProvider.DataSource = FormBindingSource;
+                    FormDXErrorProvider.ContainerControl = this;
+                }
+                catch (Exception e)
+                {
+                    ShowExceptionMessage("Exception: ", e);
+                }
+            }
+        }
+
+        protected override string GetDialogTitle()
+        {
+            return string.Format(Properties.Resources.CloseQCPkgDefectDlg_DialogtTitle_FormatString, CurrentCloseDefect.DefectID);
+        }
+        #endregion
+        #region " Private Event Handlers"
+        protected override void btnOK_Click(object sender, EventArgs e)
+        {
+            // The binding error provider gates closing; only with no errors is the user asked to
+            // confirm, and only a Yes sets the OK result.
+            if (!FormDXErrorProvider.HasErrors)
+            {
+                // Cleared before the confirmation so answering No does not leave the dialog
+                // flagged as changed.
+                EditValuesChanged = false;
+
+                if (XtraMessageBox.Show(Properties.Resources.CloseLabPkgDefectDlg_VerifyClose_Text, Properties.Resources.CloseLabPkgDefectDlg_VerifyCreate_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+                    DialogResult = DialogResult.OK;
+            }
+            else
+                XtraMessageBox.Show(Properties.Resources.CloseLabPkgDefectDlg_CorrectErrors_Text, Properties.Resources.CloseLabPkgDefectDlg_CorrectErrors_Title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        private void deDateClosed_Validated(object sender, EventArgs e)
+        {
+            // Refreshes the editor so it shows the time part added during validation.
+            deDateClosed.RefreshEditValue();
+        }
+
+        private void deDateClosed_Validating(object sender, CancelEventArgs e)
+        {
+            if (sender is DateEdit)
+            {
+                var de = sender as DateEdit;
+                var de_dt = sender as DateEdit;
+                // The picked calendar day keeps its date but takes the current clock time, so a
+                // close entered for today still lands after a report made earlier today; e.g.
+                // picking 10 Mar when it is 14:05 gives 10 Mar 14:05.
+                de_dt.EditValue = ((DateTime)de_dt.EditValue).Date + DateTime.Now.TimeOfDay;
+
+                // Closing must be strictly after the report time: an equal timestamp is rejected,
+                // and cancelling keeps focus in the editor until the value is changed.
+                if (DateTime.Compare((DateTime)de.EditValue, _CurrentCloseDefect.DateReported.Value) <= 0)
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+
+        private void deDateClosed_InvalidValue(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
+        {
+            // Runs when validation is cancelled; shows the rejected value and the report time in
+            // "g" format so the user can see which side of the limit they are on.
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError;
+            e.ErrorText = Properties.Resources.CloseLabPkgDefectDlg_CloseDateError_Text;
+            XtraMessageBox.Show(string.Format(Properties.Resources.CloseLabPkgDefectDlg_CloseDateError_FormatString, ((DateTime)e.Value).ToString("g"),
+                _CurrentCloseDefect.DateReported.Value.ToString("g")), Properties.Resources.CloseLabPkgDefectDlg_CloseDateError_Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        #endregion
+        #region " Windows Form Designer generated code "
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CloseQCPkgDefectDlg));
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.teDateReported = new DevExpress.XtraEditors.TextEdit();
+            this.ceCertifiedFlag = new DevExpress.XtraEditors.CheckEdit();
+            this.lueClosedBy = new DevExpress.XtraEditors.LookUpEdit();
+            this.deDateClosed = new DevExpress.XtraEditors.DateEdit();
+            this.teDefectID = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciDefectID = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciClosedDate = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciClosedBy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.lciDateReported = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
+            this.xtcMain.SuspendLayout();
+            this.xtpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBottom)).BeginInit();
+            this.pnlBottom.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.teDateReported.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ceCertifiedFlag.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lueClosedBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDateClosed.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDateClosed.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDefectID.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedBy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDateReported)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // xtcMain
+            // 
+            this.xtcMain.SelectedTabPage = this.xtpMain;
+            this.xtcMain.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+            this.xtcMain.Size = new System.Drawing.Size(369, 240);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(-223, 7);
+            // 
+            // xtpMain
+            // 
+            this.xtpMain.Controls.Add(this.layoutControl1);
+            this.xtpMain.Size = new System.Drawing.Size(367, 238);
+            // 
+            // historyAuditInfo1
+            // 
+            this.historyAuditInfo1.Size = new System.Drawing.Size(483, 266);
+            // 
+            // xtpAuditHistory
+            // 
+            this.xtpAuditHistory.Size = new System.Drawing.Size(483, 266);
+            // 
+            // pnlBottom
+            // 
+            this.pnlBottom.Location = new System.Drawing.Point(0, 262);
+            this.pnlBottom.Size = new System.Drawing.Size(369, 39);
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(-304, 7);
+            // 
+            // Images16x
+            // 
+            this.Images16x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images16x.ImageStream")));
+            this.Images16x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images16x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images16x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images16x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images16x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images16x.Images.SetKeyName(5, "Black List.ico");
+            this.Images16x.Images.SetKeyName(6, "Report.ico");
+            this.Images16x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images16x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images16x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images16x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images16x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images16x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images16x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images16x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images16x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images16x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images16x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images16x.Images.SetKeyName(18, "Systems.ico");
+            this.Images16x.Images.SetKeyName(19, "Logout.ico");
+            this.Images16x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images16x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images16x.Images.SetKeyName(22, "Menu.ico");
+            // 
+            // Images32x
+            // 
+            this.Images32x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images32x.ImageStream")));
+            this.Images32x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images32x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images32x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images32x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images32x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images32x.Images.SetKeyName(5, "Black List.ico");
+            this.Images32x.Images.SetKeyName(6, "Report.ico");
+            this.Images32x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images32x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images32x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images32x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images32x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images32x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images32x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images32x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images32x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images32x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images32x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images32x.Images.SetKeyName(18, "Systems.ico");
+            this.Images32x.Images.SetKeyName(19, "Logout.ico");
+            this.Images32x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images32x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images32x.Images.SetKeyName(22, "Menu.ico");
+            // 
+            // barBaseForm
+            // 
+            this.barBaseForm.OptionsBar.AllowQuickCustomization = false;
+            this.barBaseForm.OptionsBar.DisableClose = true;
+            this.barBaseForm.OptionsBar.DisableCustomization = true;
+            this.barBaseForm.OptionsBar.DrawDragBorder = false;
+            this.barBaseForm.OptionsBar.UseWholeRow = true;
+            this.barBaseForm.Visible = false;
+            // 
+            // StatusBar
+            // 
+            this.StatusBar.OptionsBar.AllowQuickCustomization = false;
+            this.StatusBar.OptionsBar.DrawDragBorder = false;
+            this.StatusBar.OptionsBar.UseWholeRow = true;
+            this.StatusBar.Visible = false;
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.teDateReported);
+            this.layoutControl1.Controls.Add(this.ceCertifiedFlag);
+            this.layoutControl1.Controls.Add(this.lueClosedBy);
+            this.layoutControl1.Controls.Add(this.deDateClosed);
+            this.layoutControl1.Controls.Add(this.teDefectID);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(416, 71, 250, 350);
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(367, 238);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // teDateReported
+            // 
+            this.teDateReported.Location = new System.Drawing.Point(86, 36);
+            this.teDateReported.MenuManager = this.bmBaseForm;
+            this.teDateReported.Name = "teDateReported";
+            this.teDateReported.Properties.DisplayFormat.FormatString = "g";
+            this.teDateReported.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.teDateReported.Properties.ReadOnly = true;
+            this.teDateReported.Size = new System.Drawing.Size(269, 20);
+            this.teDateReported.StyleController = this.layoutControl1;
+            this.teDateReported.TabIndex = 10;
+            // 
+            // ceCertifiedFlag
+            // 
+            this.ceCertifiedFlag.Location = new System.Drawing.Point(86, 207);
+            this.ceCertifiedFlag.MenuManager = this.bmBaseForm;
+            this.ceCertifiedFlag.Name = "ceCertifiedFlag";
+            this.ceCertifiedFlag.Properties.Caption = "Certified Operation";
+            this.ceCertifiedFlag.Size = new System.Drawing.Size(269, 19);
+            this.ceCertifiedFlag.StyleController = this.layoutControl1;
+            this.ceCertifiedFlag.TabIndex = 7;
+            // 
+            // lueClosedBy
+            // 
+            this.lueClosedBy.Location = new System.Drawing.Point(86, 60);
+            this.lueClosedBy.MenuManager = this.bmBaseForm;
+            this.lueClosedBy.Name = "lueClosedBy";
+            this.lueClosedBy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.lueClosedBy.Properties.NullText = "<Please Select>";
+            this.lueClosedBy.Size = new System.Drawing.Size(269, 20);
+            this.lueClosedBy.StyleController = this.layoutControl1;
+            this.lueClosedBy.TabIndex = 9;
+            // 
+            // deDateClosed
+            // 
+            this.deDateClosed.EditValue = null;
+            this.deDateClosed.Location = new System.Drawing.Point(86, 84);
+            this.deDateClosed.MenuManager = this.bmBaseForm;
+            this.deDateClosed.Name = "deDateClosed";
+            this.deDateClosed.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.deDateClosed.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.deDateClosed.Properties.NullDate = "<None>";
+            this.deDateClosed.Size = new System.Drawing.Size(269, 20);
+            this.deDateClosed.StyleController = this.layoutControl1;
+            this.deDateClosed.TabIndex = 6;
+            this.deDateClosed.InvalidValue += new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler(this.deDateClosed_InvalidValue);
+            this.deDateClosed.Validating += new CancelEventHandler(deDateClosed_Validating);
+            this.deDateClosed.Validated += new System.EventHandler(deDateClosed_Validated);
+            // 
+            // teDefectID
+            // 
+            this.teDefectID.Location = new System.Drawing.Point(86, 12);
+            this.teDefectID.MenuManager = this.bmBaseForm;
+            this.teDefectID.Name = "teDefectID";
+            this.teDefectID.Properties.ReadOnly = true;
+            this.teDefectID.Size = new System.Drawing.Size(269, 20);
+            this.teDefectID.StyleController = this.layoutControl1;
+            this.teDefectID.TabIndex = 6;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciDefectID,
+            this.lciClosedDate,
+            this.lciClosedBy,
+            this.layoutControlItem4,
+            this.emptySpaceItem1,
+            this.lciDateReported});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(367, 238);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // lciDefectID
+            // 
+            this.lciDefectID.Control = this.teDefectID;
+            this.lciDefectID.CustomizationFormText = "Defect ID #";
+            this.lciDefectID.Location = new System.Drawing.Point(0, 0);
+            this.lciDefectID.Name = "lciDefectID";
+            this.lciDefectID.Size = new System.Drawing.Size(347, 24);
+            this.lciDefectID.Text = "Defect ID #";
+            this.lciDefectID.TextSize = new System.Drawing.Size(71, 13);
+            // 
+            // lciClosedDate
+            // 
+            this.lciClosedDate.Control = this.deDateClosed;
+            this.lciClosedDate.CustomizationFormText = "Closed Date";
+            this.lciClosedDate.Location = new System.Drawing.Point(0, 72);
+            this.lciClosedDate.Name = "lciClosedDate";
+            this.lciClosedDate.Size = new System.Drawing.Size(347, 24);
+            this.lciClosedDate.Text = "Closed Date";
+            this.lciClosedDate.TextSize = new System.Drawing.Size(71, 13);
+            // 
+            // lciClosedBy
+            // 
+            this.lciClosedBy.Control = this.lueClosedBy;
+            this.lciClosedBy.CustomizationFormText = "Closed By";
+            this.lciClosedBy.Location = new System.Drawing.Point(0, 48);
+            this.lciClosedBy.Name = "lciClosedBy";
+            this.lciClosedBy.Size = new System.Drawing.Size(347, 24);
+            this.lciClosedBy.Text = "Closed By";
+            this.lciClosedBy.TextSize = new System.Drawing.Size(71, 13);
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this.ceCertifiedFlag;
+            this.layoutControlItem4.CustomizationFormText = "Certified Flag";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 195);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(347, 23);
+            this.layoutControlItem4.Text = "Certified Flag";
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(71, 13);
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 96);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(347, 99);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // lciDateReported
+            // 
+            this.lciDateReported.Control = this.teDateReported;
+            this.lciDateReported.Location = new System.Drawing.Point(0, 24);
+            this.lciDateReported.Name = "lciDateReported";
+            this.lciDateReported.Size = new System.Drawing.Size(347, 24);
+            this.lciDateReported.Text = "Date Reported";
+            this.lciDateReported.TextSize = new System.Drawing.Size(71, 13);
+            // 
+            // CloseQCPkgDefectDlg
+            // 
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(369, 323);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MinimizeBox = false;
+            this.MinimumSize = new System.Drawing.Size(352, 355);
+            this.Name = "CloseQCPkgDefectDlg";
+            this.ScreenName = "CloseLabPkgDefectDlg";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Close Defect Confirmation";
+            ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).EndInit();
+            this.xtcMain.ResumeLayout(false);
+            this.xtpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBottom)).EndInit();
+            this.pnlBottom.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.teDateReported.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ceCertifiedFlag.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lueClosedBy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDateClosed.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDateClosed.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDefectID.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedBy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDateReported)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+        #region " Windows Form Designer generated code "
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraEditors.TextEdit teDefectID;
+        private DevExpress.XtraLayout.LayoutControlItem lciDefectID;
+        private DevExpress.XtraEditors.DateEdit deDateClosed;
+        private DevExpress.XtraLayout.LayoutControlItem lciClosedDate;
+        private DevExpress.XtraEditors.LookUpEdit lueClosedBy;
+        private DevExpress.XtraLayout.LayoutControlItem lciClosedBy;
+        private DevExpress.XtraEditors.CheckEdit ceCertifiedFlag;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private TextEdit teDateReported;
+        private DevExpress.XtraLayout.LayoutControlItem lciDateReported;
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        #endregion
+    }
+}

@@ -1,0 +1,1005 @@
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
+{
+    partial class F2PkgDefectManagerDlg
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F2PkgDefectManagerDlg));
+            this.blbiUpdateMain = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.blbiStatusCylinder = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.blbiCloseDefect = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.rgIsValveRefurb = new DevExpress.XtraEditors.RadioGroup();
+            this.teValveSerialNumber = new DevExpress.XtraEditors.TextEdit();
+            this.teValveMfgYear = new DevExpress.XtraEditors.TextEdit();
+            this.teValveMfgMonth = new DevExpress.XtraEditors.TextEdit();
+            this.teValveMaterial = new DevExpress.XtraEditors.TextEdit();
+            this.teValveType = new DevExpress.XtraEditors.TextEdit();
+            this.memCylinderHistoryComments = new DevExpress.XtraEditors.MemoEdit();
+            this.teApprovedBy = new DevExpress.XtraEditors.TextEdit();
+            this.teCylinderHistory = new DevExpress.XtraEditors.TextEdit();
+            this.teFinalDisposition = new DevExpress.XtraEditors.TextEdit();
+            this.teDisposition = new DevExpress.XtraEditors.TextEdit();
+            this.teClosedDate = new DevExpress.XtraEditors.TextEdit();
+            this.teClosedBy = new DevExpress.XtraEditors.TextEdit();
+            this.teOpenedDate = new DevExpress.XtraEditors.TextEdit();
+            this.teOpenedBy = new DevExpress.XtraEditors.TextEdit();
+            this.teReportedDate = new DevExpress.XtraEditors.TextEdit();
+            this.teReportedBy = new DevExpress.XtraEditors.TextEdit();
+            this.memDefectDescription = new DevExpress.XtraEditors.MemoEdit();
+            this.teFailureType = new DevExpress.XtraEditors.TextEdit();
+            this.teDefectStatus = new DevExpress.XtraEditors.TextEdit();
+            this.teCylinderID = new DevExpress.XtraEditors.TextEdit();
+            this.teCurrentCylinderStatus = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciDefectDescription = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciFailureType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciDefectStatus = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciCylinderID = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciCylinderHistory = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciCurrentCylinderStatus = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciDisposition = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciFinalDisposition = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciApprovedBy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciReportedBy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciOpenedBy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciClosedDate = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciClosedBy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciOpenedDate = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciReportedDate = new DevExpress.XtraLayout.LayoutControlItem();
+            this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiProductionOrderNumberValeText = new DevExpress.XtraBars.BarStaticItem();
+            this.barStaticItem3 = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiTestIDValueText = new DevExpress.XtraBars.BarStaticItem();
+            ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
+            this.xtcMain.SuspendLayout();
+            this.xtpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.rgIsValveRefurb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveSerialNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMfgYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMfgMonth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMaterial.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memCylinderHistoryComments.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teApprovedBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCylinderHistory.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teFinalDisposition.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDisposition.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teClosedDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teClosedBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOpenedDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOpenedBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teReportedDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teReportedBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memDefectDescription.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teFailureType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDefectStatus.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCylinderID.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCurrentCylinderStatus.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectDescription)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFailureType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCylinderID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCylinderHistory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCurrentCylinderStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDisposition)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFinalDisposition)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciApprovedBy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciReportedBy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOpenedBy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedBy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOpenedDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciReportedDate)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // xtcMain
+            // 
+            this.xtcMain.SelectedTabPage = this.xtpMain;
+            this.xtcMain.Size = new System.Drawing.Size(966, 600);
+            // 
+            // xtpMain
+            // 
+            this.xtpMain.Controls.Add(this.layoutControl1);
+            this.xtpMain.Size = new System.Drawing.Size(964, 575);
+            // 
+            // bmBaseForm
+            // 
+            this.bmBaseForm.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.blbiUpdateMain,
+            this.blbiStatusCylinder,
+            this.blbiCloseDefect,
+            this.barStaticItem1,
+            this.bsiProductionOrderNumberValeText,
+            this.barStaticItem3,
+            this.bsiTestIDValueText});
+            this.bmBaseForm.MaxItemId = 46;
+            // 
+            // Images16x
+            // 
+            this.Images16x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images16x.ImageStream")));
+            this.Images16x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images16x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images16x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images16x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images16x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images16x.Images.SetKeyName(5, "Black List.ico");
+            this.Images16x.Images.SetKeyName(6, "Report.ico");
+            this.Images16x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images16x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images16x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images16x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images16x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images16x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images16x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images16x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images16x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images16x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images16x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images16x.Images.SetKeyName(18, "Systems.ico");
+            this.Images16x.Images.SetKeyName(19, "Logout.ico");
+            this.Images16x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images16x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images16x.Images.SetKeyName(22, "Menu.ico");
+            this.Images16x.Images.SetKeyName(23, "TLIMSReports.ico");
+            this.Images16x.Images.SetKeyName(24, "AttachedDocumentsList.ico");
+            this.Images16x.Images.SetKeyName(25, "DocumentsAttach.ico");
+            this.Images16x.Images.SetKeyName(26, "Reports.ico");
+            this.Images16x.Images.SetKeyName(27, "CylinderPrepDefectsEdit.ico");
+            this.Images16x.Images.SetKeyName(28, "CylinderSource.ico");
+            this.Images16x.Images.SetKeyName(29, "LockedCrate.png");
+            // 
+            // Images32x
+            // 
+            this.Images32x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images32x.ImageStream")));
+            this.Images32x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images32x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images32x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images32x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images32x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images32x.Images.SetKeyName(5, "Black List.ico");
+            this.Images32x.Images.SetKeyName(6, "Report.ico");
+            this.Images32x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images32x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images32x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images32x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images32x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images32x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images32x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images32x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images32x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images32x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images32x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images32x.Images.SetKeyName(18, "Systems.ico");
+            this.Images32x.Images.SetKeyName(19, "Logout.ico");
+            this.Images32x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images32x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images32x.Images.SetKeyName(22, "Menu.ico");
+            this.Images32x.Images.SetKeyName(23, "TLIMSReports.ico");
+            this.Images32x.Images.SetKeyName(24, "AttachedDocumentsList.ico");
+            this.Images32x.Images.SetKeyName(25, "DocumentsAttach.ico");
+            this.Images32x.Images.SetKeyName(26, "Reports.ico");
+            this.Images32x.Images.SetKeyName(27, "CylinderPrepDefectsEdit.ico");
+            this.Images32x.Images.SetKeyName(28, "CylinderSource.ico");
+            this.Images32x.Images.SetKeyName(29, "LockedCrate.png");
+            // 
+            // barBaseForm
+            // 
+            this.barBaseForm.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.blbiUpdateMain),
+            new DevExpress.XtraBars.LinkPersistInfo(this.blbiStatusCylinder),
+            new DevExpress.XtraBars.LinkPersistInfo(this.blbiCloseDefect)});
+            this.barBaseForm.OptionsBar.AllowQuickCustomization = false;
+            this.barBaseForm.OptionsBar.DisableClose = true;
+            this.barBaseForm.OptionsBar.DisableCustomization = true;
+            this.barBaseForm.OptionsBar.DrawDragBorder = false;
+            this.barBaseForm.OptionsBar.UseWholeRow = true;
+            // 
+            // StatusBar
+            // 
+            this.StatusBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bsiProductionOrderNumberValeText),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bsiTestIDValueText)});
+            this.StatusBar.OptionsBar.AllowQuickCustomization = false;
+            this.StatusBar.OptionsBar.DrawDragBorder = false;
+            this.StatusBar.OptionsBar.UseWholeRow = true;
+            // 
+            // blbiUpdateMain
+            // 
+            this.blbiUpdateMain.Caption = "Update Main";
+            this.blbiUpdateMain.Id = 39;
+            this.blbiUpdateMain.ImageIndex = 27;
+            this.blbiUpdateMain.LargeImageIndex = 27;
+            this.blbiUpdateMain.Name = "blbiUpdateMain";
+            this.blbiUpdateMain.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.blbiUpdateMain_ItemClick);
+            // 
+            // blbiStatusCylinder
+            // 
+            this.blbiStatusCylinder.Caption = "Status Cylinder";
+            this.blbiStatusCylinder.Id = 40;
+            this.blbiStatusCylinder.ImageIndex = 28;
+            this.blbiStatusCylinder.LargeImageIndex = 28;
+            this.blbiStatusCylinder.Name = "blbiStatusCylinder";
+            this.blbiStatusCylinder.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.blbiStatusCylinder.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.blbiStatusCylinder_ItemClick);
+            // 
+            // blbiCloseDefect
+            // 
+            this.blbiCloseDefect.Caption = "Close Defect";
+            this.blbiCloseDefect.Id = 41;
+            this.blbiCloseDefect.ImageIndex = 29;
+            this.blbiCloseDefect.LargeImageIndex = 29;
+            this.blbiCloseDefect.Name = "blbiCloseDefect";
+            this.blbiCloseDefect.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.blbiCloseDefect_ItemClick);
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.rgIsValveRefurb);
+            this.layoutControl1.Controls.Add(this.teValveSerialNumber);
+            this.layoutControl1.Controls.Add(this.teValveMfgYear);
+            this.layoutControl1.Controls.Add(this.teValveMfgMonth);
+            this.layoutControl1.Controls.Add(this.teValveMaterial);
+            this.layoutControl1.Controls.Add(this.teValveType);
+            this.layoutControl1.Controls.Add(this.memCylinderHistoryComments);
+            this.layoutControl1.Controls.Add(this.teApprovedBy);
+            this.layoutControl1.Controls.Add(this.teCylinderHistory);
+            this.layoutControl1.Controls.Add(this.teFinalDisposition);
+            this.layoutControl1.Controls.Add(this.teDisposition);
+            this.layoutControl1.Controls.Add(this.teClosedDate);
+            this.layoutControl1.Controls.Add(this.teClosedBy);
+            this.layoutControl1.Controls.Add(this.teOpenedDate);
+            this.layoutControl1.Controls.Add(this.teOpenedBy);
+            this.layoutControl1.Controls.Add(this.teReportedDate);
+            this.layoutControl1.Controls.Add(this.teReportedBy);
+            this.layoutControl1.Controls.Add(this.memDefectDescription);
+            this.layoutControl1.Controls.Add(this.teFailureType);
+            this.layoutControl1.Controls.Add(this.teDefectStatus);
+            this.layoutControl1.Controls.Add(this.teCylinderID);
+            this.layoutControl1.Controls.Add(this.teCurrentCylinderStatus);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(910, 9, 250, 350);
+            this.layoutControl1.OptionsView.UseDefaultDragAndDropRendering = false;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(964, 575);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // rgIsValveRefurb
+            // 
+            this.rgIsValveRefurb.Location = new System.Drawing.Point(119, 191);
+            this.rgIsValveRefurb.MenuManager = this.bmBaseForm;
+            this.rgIsValveRefurb.MinimumSize = new System.Drawing.Size(0, 50);
+            this.rgIsValveRefurb.Name = "rgIsValveRefurb";
+            this.rgIsValveRefurb.Properties.Columns = 2;
+            this.rgIsValveRefurb.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Refurbished?"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "New / Not Refurb"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Not Specified")});
+            this.rgIsValveRefurb.Properties.ReadOnly = true;
+            this.rgIsValveRefurb.Size = new System.Drawing.Size(339, 50);
+            this.rgIsValveRefurb.StyleController = this.layoutControl1;
+            this.rgIsValveRefurb.TabIndex = 45;
+            // 
+            // teValveSerialNumber
+            // 
+            this.teValveSerialNumber.Location = new System.Drawing.Point(557, 191);
+            this.teValveSerialNumber.MenuManager = this.bmBaseForm;
+            this.teValveSerialNumber.Name = "teValveSerialNumber";
+            this.teValveSerialNumber.Properties.ReadOnly = true;
+            this.teValveSerialNumber.Size = new System.Drawing.Size(383, 20);
+            this.teValveSerialNumber.StyleController = this.layoutControl1;
+            this.teValveSerialNumber.TabIndex = 44;
+            // 
+            // teValveMfgYear
+            // 
+            this.teValveMfgYear.Location = new System.Drawing.Point(556, 167);
+            this.teValveMfgYear.MenuManager = this.bmBaseForm;
+            this.teValveMfgYear.Name = "teValveMfgYear";
+            this.teValveMfgYear.Properties.ReadOnly = true;
+            this.teValveMfgYear.Size = new System.Drawing.Size(384, 20);
+            this.teValveMfgYear.StyleController = this.layoutControl1;
+            this.teValveMfgYear.TabIndex = 43;
+            // 
+            // teValveMfgMonth
+            // 
+            this.teValveMfgMonth.Location = new System.Drawing.Point(119, 167);
+            this.teValveMfgMonth.MenuManager = this.bmBaseForm;
+            this.teValveMfgMonth.Name = "teValveMfgMonth";
+            this.teValveMfgMonth.Properties.ReadOnly = true;
+            this.teValveMfgMonth.Size = new System.Drawing.Size(338, 20);
+            this.teValveMfgMonth.StyleController = this.layoutControl1;
+            this.teValveMfgMonth.TabIndex = 42;
+            // 
+            // teValveMaterial
+            // 
+            this.teValveMaterial.Location = new System.Drawing.Point(556, 143);
+            this.teValveMaterial.MenuManager = this.bmBaseForm;
+            this.teValveMaterial.Name = "teValveMaterial";
+            this.teValveMaterial.Properties.ReadOnly = true;
+            this.teValveMaterial.Size = new System.Drawing.Size(384, 20);
+            this.teValveMaterial.StyleController = this.layoutControl1;
+            this.teValveMaterial.TabIndex = 41;
+            // 
+            // teValveType
+            // 
+            this.teValveType.Location = new System.Drawing.Point(119, 143);
+            this.teValveType.MenuManager = this.bmBaseForm;
+            this.teValveType.Name = "teValveType";
+            this.teValveType.Properties.ReadOnly = true;
+            this.teValveType.Size = new System.Drawing.Size(338, 20);
+            this.teValveType.StyleController = this.layoutControl1;
+            this.teValveType.TabIndex = 40;
+            // 
+            // memCylinderHistoryComments
+            // 
+            this.memCylinderHistoryComments.Location = new System.Drawing.Point(119, 337);
+            this.memCylinderHistoryComments.MenuManager = this.bmBaseForm;
+            this.memCylinderHistoryComments.Name = "memCylinderHistoryComments";
+            this.memCylinderHistoryComments.Properties.ReadOnly = true;
+            this.memCylinderHistoryComments.Size = new System.Drawing.Size(821, 74);
+            this.memCylinderHistoryComments.StyleController = this.layoutControl1;
+            this.memCylinderHistoryComments.TabIndex = 37;
+            // 
+            // teApprovedBy
+            // 
+            this.teApprovedBy.Location = new System.Drawing.Point(578, 415);
+            this.teApprovedBy.MenuManager = this.bmBaseForm;
+            this.teApprovedBy.Name = "teApprovedBy";
+            this.teApprovedBy.Properties.ReadOnly = true;
+            this.teApprovedBy.Size = new System.Drawing.Size(362, 20);
+            this.teApprovedBy.StyleController = this.layoutControl1;
+            this.teApprovedBy.TabIndex = 39;
+            // 
+            // teCylinderHistory
+            // 
+            this.teCylinderHistory.Location = new System.Drawing.Point(578, 313);
+            this.teCylinderHistory.MenuManager = this.bmBaseForm;
+            this.teCylinderHistory.Name = "teCylinderHistory";
+            this.teCylinderHistory.Properties.ReadOnly = true;
+            this.teCylinderHistory.Size = new System.Drawing.Size(362, 20);
+            this.teCylinderHistory.StyleController = this.layoutControl1;
+            this.teCylinderHistory.TabIndex = 32;
+            // 
+            // teFinalDisposition
+            // 
+            this.teFinalDisposition.Location = new System.Drawing.Point(119, 415);
+            this.teFinalDisposition.MenuManager = this.bmBaseForm;
+            this.teFinalDisposition.Name = "teFinalDisposition";
+            this.teFinalDisposition.Properties.ReadOnly = true;
+            this.teFinalDisposition.Size = new System.Drawing.Size(360, 20);
+            this.teFinalDisposition.StyleController = this.layoutControl1;
+            this.teFinalDisposition.TabIndex = 38;
+            // 
+            // teDisposition
+            // 
+            this.teDisposition.Location = new System.Drawing.Point(119, 313);
+            this.teDisposition.MenuManager = this.bmBaseForm;
+            this.teDisposition.Name = "teDisposition";
+            this.teDisposition.Properties.ReadOnly = true;
+            this.teDisposition.Size = new System.Drawing.Size(360, 20);
+            this.teDisposition.StyleController = this.layoutControl1;
+            this.teDisposition.TabIndex = 36;
+            // 
+            // teClosedDate
+            // 
+            this.teClosedDate.Location = new System.Drawing.Point(578, 531);
+            this.teClosedDate.MenuManager = this.bmBaseForm;
+            this.teClosedDate.Name = "teClosedDate";
+            this.teClosedDate.Properties.DisplayFormat.FormatString = "d";
+            this.teClosedDate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.teClosedDate.Properties.ReadOnly = true;
+            this.teClosedDate.Size = new System.Drawing.Size(362, 20);
+            this.teClosedDate.StyleController = this.layoutControl1;
+            this.teClosedDate.TabIndex = 34;
+            // 
+            // teClosedBy
+            // 
+            this.teClosedBy.Location = new System.Drawing.Point(119, 531);
+            this.teClosedBy.MenuManager = this.bmBaseForm;
+            this.teClosedBy.Name = "teClosedBy";
+            this.teClosedBy.Properties.ReadOnly = true;
+            this.teClosedBy.Size = new System.Drawing.Size(360, 20);
+            this.teClosedBy.StyleController = this.layoutControl1;
+            this.teClosedBy.TabIndex = 33;
+            // 
+            // teOpenedDate
+            // 
+            this.teOpenedDate.Location = new System.Drawing.Point(578, 507);
+            this.teOpenedDate.MenuManager = this.bmBaseForm;
+            this.teOpenedDate.Name = "teOpenedDate";
+            this.teOpenedDate.Properties.DisplayFormat.FormatString = "d";
+            this.teOpenedDate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.teOpenedDate.Properties.ReadOnly = true;
+            this.teOpenedDate.Size = new System.Drawing.Size(362, 20);
+            this.teOpenedDate.StyleController = this.layoutControl1;
+            this.teOpenedDate.TabIndex = 31;
+            // 
+            // teOpenedBy
+            // 
+            this.teOpenedBy.Location = new System.Drawing.Point(119, 507);
+            this.teOpenedBy.MenuManager = this.bmBaseForm;
+            this.teOpenedBy.Name = "teOpenedBy";
+            this.teOpenedBy.Properties.ReadOnly = true;
+            this.teOpenedBy.Size = new System.Drawing.Size(360, 20);
+            this.teOpenedBy.StyleController = this.layoutControl1;
+            this.teOpenedBy.TabIndex = 30;
+            // 
+            // teReportedDate
+            // 
+            this.teReportedDate.Location = new System.Drawing.Point(578, 483);
+            this.teReportedDate.MenuManager = this.bmBaseForm;
+            this.teReportedDate.Name = "teReportedDate";
+            this.teReportedDate.Properties.DisplayFormat.FormatString = "d";
+            this.teReportedDate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.teReportedDate.Properties.ReadOnly = true;
+            this.teReportedDate.Size = new System.Drawing.Size(362, 20);
+            this.teReportedDate.StyleController = this.layoutControl1;
+            this.teReportedDate.TabIndex = 29;
+            // 
+            // teReportedBy
+            // 
+            this.teReportedBy.Location = new System.Drawing.Point(119, 483);
+            this.teReportedBy.MenuManager = this.bmBaseForm;
+            this.teReportedBy.Name = "teReportedBy";
+            this.teReportedBy.Properties.ReadOnly = true;
+            this.teReportedBy.Size = new System.Drawing.Size(360, 20);
+            this.teReportedBy.StyleController = this.layoutControl1;
+            this.teReportedBy.TabIndex = 28;
+            // 
+            // memDefectDescription
+            // 
+            this.memDefectDescription.Location = new System.Drawing.Point(119, 68);
+            this.memDefectDescription.MenuManager = this.bmBaseForm;
+            this.memDefectDescription.Name = "memDefectDescription";
+            this.memDefectDescription.Properties.ReadOnly = true;
+            this.memDefectDescription.Size = new System.Drawing.Size(821, 71);
+            this.memDefectDescription.StyleController = this.layoutControl1;
+            this.memDefectDescription.TabIndex = 35;
+            // 
+            // teFailureType
+            // 
+            this.teFailureType.Location = new System.Drawing.Point(119, 44);
+            this.teFailureType.MenuManager = this.bmBaseForm;
+            this.teFailureType.Name = "teFailureType";
+            this.teFailureType.Properties.ReadOnly = true;
+            this.teFailureType.Size = new System.Drawing.Size(338, 20);
+            this.teFailureType.StyleController = this.layoutControl1;
+            this.teFailureType.TabIndex = 27;
+            // 
+            // teDefectStatus
+            // 
+            this.teDefectStatus.Location = new System.Drawing.Point(556, 44);
+            this.teDefectStatus.MenuManager = this.bmBaseForm;
+            this.teDefectStatus.Name = "teDefectStatus";
+            this.teDefectStatus.Properties.ReadOnly = true;
+            this.teDefectStatus.Size = new System.Drawing.Size(384, 20);
+            this.teDefectStatus.StyleController = this.layoutControl1;
+            this.teDefectStatus.TabIndex = 26;
+            // 
+            // teCylinderID
+            // 
+            this.teCylinderID.Location = new System.Drawing.Point(119, 289);
+            this.teCylinderID.MenuManager = this.bmBaseForm;
+            this.teCylinderID.Name = "teCylinderID";
+            this.teCylinderID.Properties.ReadOnly = true;
+            this.teCylinderID.Size = new System.Drawing.Size(360, 20);
+            this.teCylinderID.StyleController = this.layoutControl1;
+            this.teCylinderID.TabIndex = 25;
+            // 
+            // teCurrentCylinderStatus
+            // 
+            this.teCurrentCylinderStatus.Location = new System.Drawing.Point(578, 289);
+            this.teCurrentCylinderStatus.MenuManager = this.bmBaseForm;
+            this.teCurrentCylinderStatus.Name = "teCurrentCylinderStatus";
+            this.teCurrentCylinderStatus.Properties.ReadOnly = true;
+            this.teCurrentCylinderStatus.Size = new System.Drawing.Size(362, 20);
+            this.teCurrentCylinderStatus.StyleController = this.layoutControl1;
+            this.teCurrentCylinderStatus.TabIndex = 24;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup2,
+            this.layoutControlGroup3,
+            this.layoutControlGroup4});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(964, 575);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layoutControlGroup2
+            // 
+            this.layoutControlGroup2.CustomizationFormText = "Main";
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciDefectDescription,
+            this.lciFailureType,
+            this.lciDefectStatus,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem4,
+            this.layoutControlItem5,
+            this.layoutControlItem7,
+            this.layoutControlItem6,
+            this.emptySpaceItem1});
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Size = new System.Drawing.Size(944, 245);
+            this.layoutControlGroup2.Text = "Main";
+            // 
+            // lciDefectDescription
+            // 
+            this.lciDefectDescription.Control = this.memDefectDescription;
+            this.lciDefectDescription.CustomizationFormText = "Description";
+            this.lciDefectDescription.Location = new System.Drawing.Point(0, 24);
+            this.lciDefectDescription.Name = "lciDefectDescription";
+            this.lciDefectDescription.Size = new System.Drawing.Size(920, 75);
+            this.lciDefectDescription.Text = "Description";
+            this.lciDefectDescription.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciFailureType
+            // 
+            this.lciFailureType.Control = this.teFailureType;
+            this.lciFailureType.CustomizationFormText = "Failure Type";
+            this.lciFailureType.Location = new System.Drawing.Point(0, 0);
+            this.lciFailureType.Name = "lciFailureType";
+            this.lciFailureType.Size = new System.Drawing.Size(437, 24);
+            this.lciFailureType.Text = "Failure Type";
+            this.lciFailureType.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciDefectStatus
+            // 
+            this.lciDefectStatus.Control = this.teDefectStatus;
+            this.lciDefectStatus.CustomizationFormText = "Status";
+            this.lciDefectStatus.Location = new System.Drawing.Point(437, 0);
+            this.lciDefectStatus.Name = "lciDefectStatus";
+            this.lciDefectStatus.Size = new System.Drawing.Size(483, 24);
+            this.lciDefectStatus.Text = "Status";
+            this.lciDefectStatus.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.teValveType;
+            this.layoutControlItem2.CustomizationFormText = "Valve Type";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 99);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(437, 24);
+            this.layoutControlItem2.Text = "Valve Type";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.teValveMaterial;
+            this.layoutControlItem3.CustomizationFormText = "Valve Material";
+            this.layoutControlItem3.Location = new System.Drawing.Point(437, 99);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(483, 24);
+            this.layoutControlItem3.Text = "Valve Material";
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this.teValveMfgMonth;
+            this.layoutControlItem4.CustomizationFormText = "Valve Mfg Month";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 123);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(437, 24);
+            this.layoutControlItem4.Text = "Valve Mfg Month";
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem5
+            // 
+            this.layoutControlItem5.Control = this.teValveMfgYear;
+            this.layoutControlItem5.CustomizationFormText = "Valve Mfg Year";
+            this.layoutControlItem5.Location = new System.Drawing.Point(437, 123);
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Size = new System.Drawing.Size(483, 24);
+            this.layoutControlItem5.Text = "Valve Mfg Year";
+            this.layoutControlItem5.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.teValveSerialNumber;
+            this.layoutControlItem7.CustomizationFormText = "Valve Serial #";
+            this.layoutControlItem7.Location = new System.Drawing.Point(438, 147);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(482, 24);
+            this.layoutControlItem7.Text = "Valve Serial #";
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.Control = this.rgIsValveRefurb;
+            this.layoutControlItem6.CustomizationFormText = "Valve Refurbished?";
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 147);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(438, 54);
+            this.layoutControlItem6.Text = "Valve Refurbished?";
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(438, 171);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(482, 30);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlGroup3
+            // 
+            this.layoutControlGroup3.CustomizationFormText = "Cylinder Info";
+            this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.lciCylinderID,
+            this.lciCylinderHistory,
+            this.lciCurrentCylinderStatus,
+            this.lciDisposition,
+            this.lciFinalDisposition,
+            this.lciApprovedBy});
+            this.layoutControlGroup3.Location = new System.Drawing.Point(0, 245);
+            this.layoutControlGroup3.Name = "layoutControlGroup3";
+            this.layoutControlGroup3.Size = new System.Drawing.Size(944, 194);
+            this.layoutControlGroup3.Text = "Package Info";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.memCylinderHistoryComments;
+            this.layoutControlItem1.CustomizationFormText = "Comments";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(920, 78);
+            this.layoutControlItem1.Text = "Comments";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciCylinderID
+            // 
+            this.lciCylinderID.Control = this.teCylinderID;
+            this.lciCylinderID.CustomizationFormText = "Cylinder #";
+            this.lciCylinderID.Location = new System.Drawing.Point(0, 0);
+            this.lciCylinderID.Name = "lciCylinderID";
+            this.lciCylinderID.Size = new System.Drawing.Size(459, 24);
+            this.lciCylinderID.Text = "Package #";
+            this.lciCylinderID.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciCylinderHistory
+            // 
+            this.lciCylinderHistory.Control = this.teCylinderHistory;
+            this.lciCylinderHistory.CustomizationFormText = "Cylinder History";
+            this.lciCylinderHistory.Location = new System.Drawing.Point(459, 24);
+            this.lciCylinderHistory.Name = "lciCylinderHistory";
+            this.lciCylinderHistory.Size = new System.Drawing.Size(461, 24);
+            this.lciCylinderHistory.Text = "Package History";
+            this.lciCylinderHistory.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciCurrentCylinderStatus
+            // 
+            this.lciCurrentCylinderStatus.Control = this.teCurrentCylinderStatus;
+            this.lciCurrentCylinderStatus.CustomizationFormText = "Current Status";
+            this.lciCurrentCylinderStatus.Location = new System.Drawing.Point(459, 0);
+            this.lciCurrentCylinderStatus.Name = "lciCurrentCylinderStatus";
+            this.lciCurrentCylinderStatus.Size = new System.Drawing.Size(461, 24);
+            this.lciCurrentCylinderStatus.Text = "Current Status";
+            this.lciCurrentCylinderStatus.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciDisposition
+            // 
+            this.lciDisposition.Control = this.teDisposition;
+            this.lciDisposition.CustomizationFormText = "Disposition";
+            this.lciDisposition.Location = new System.Drawing.Point(0, 24);
+            this.lciDisposition.Name = "lciDisposition";
+            this.lciDisposition.Size = new System.Drawing.Size(459, 24);
+            this.lciDisposition.Text = "Action Taken";
+            this.lciDisposition.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciFinalDisposition
+            // 
+            this.lciFinalDisposition.Control = this.teFinalDisposition;
+            this.lciFinalDisposition.CustomizationFormText = "Final Disposition";
+            this.lciFinalDisposition.Location = new System.Drawing.Point(0, 126);
+            this.lciFinalDisposition.Name = "lciFinalDisposition";
+            this.lciFinalDisposition.Size = new System.Drawing.Size(459, 24);
+            this.lciFinalDisposition.Text = "Final Disposition";
+            this.lciFinalDisposition.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciApprovedBy
+            // 
+            this.lciApprovedBy.Control = this.teApprovedBy;
+            this.lciApprovedBy.CustomizationFormText = "Approved By";
+            this.lciApprovedBy.Location = new System.Drawing.Point(459, 126);
+            this.lciApprovedBy.Name = "lciApprovedBy";
+            this.lciApprovedBy.Size = new System.Drawing.Size(461, 24);
+            this.lciApprovedBy.Text = "Approved By";
+            this.lciApprovedBy.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // layoutControlGroup4
+            // 
+            this.layoutControlGroup4.CustomizationFormText = "Date Info";
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciReportedBy,
+            this.lciOpenedBy,
+            this.lciClosedDate,
+            this.lciClosedBy,
+            this.lciOpenedDate,
+            this.lciReportedDate});
+            this.layoutControlGroup4.Location = new System.Drawing.Point(0, 439);
+            this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Size = new System.Drawing.Size(944, 116);
+            this.layoutControlGroup4.Text = "Date Info";
+            // 
+            // lciReportedBy
+            // 
+            this.lciReportedBy.Control = this.teReportedBy;
+            this.lciReportedBy.CustomizationFormText = "Reported By";
+            this.lciReportedBy.Location = new System.Drawing.Point(0, 0);
+            this.lciReportedBy.Name = "lciReportedBy";
+            this.lciReportedBy.Size = new System.Drawing.Size(459, 24);
+            this.lciReportedBy.Text = "Reported By";
+            this.lciReportedBy.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciOpenedBy
+            // 
+            this.lciOpenedBy.Control = this.teOpenedBy;
+            this.lciOpenedBy.CustomizationFormText = "Opened By";
+            this.lciOpenedBy.Location = new System.Drawing.Point(0, 24);
+            this.lciOpenedBy.Name = "lciOpenedBy";
+            this.lciOpenedBy.Size = new System.Drawing.Size(459, 24);
+            this.lciOpenedBy.Text = "Opened By";
+            this.lciOpenedBy.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciClosedDate
+            // 
+            this.lciClosedDate.Control = this.teClosedDate;
+            this.lciClosedDate.CustomizationFormText = "Closed Date";
+            this.lciClosedDate.Location = new System.Drawing.Point(459, 48);
+            this.lciClosedDate.Name = "lciClosedDate";
+            this.lciClosedDate.Size = new System.Drawing.Size(461, 24);
+            this.lciClosedDate.Text = "Closed Date";
+            this.lciClosedDate.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciClosedBy
+            // 
+            this.lciClosedBy.Control = this.teClosedBy;
+            this.lciClosedBy.CustomizationFormText = "Closed By";
+            this.lciClosedBy.Location = new System.Drawing.Point(0, 48);
+            this.lciClosedBy.Name = "lciClosedBy";
+            this.lciClosedBy.Size = new System.Drawing.Size(459, 24);
+            this.lciClosedBy.Text = "Closed By";
+            this.lciClosedBy.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciOpenedDate
+            // 
+            this.lciOpenedDate.Control = this.teOpenedDate;
+            this.lciOpenedDate.CustomizationFormText = "Opened Date";
+            this.lciOpenedDate.Location = new System.Drawing.Point(459, 24);
+            this.lciOpenedDate.Name = "lciOpenedDate";
+            this.lciOpenedDate.Size = new System.Drawing.Size(461, 24);
+            this.lciOpenedDate.Text = "Opened Date";
+            this.lciOpenedDate.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // lciReportedDate
+            // 
+            this.lciReportedDate.Control = this.teReportedDate;
+            this.lciReportedDate.CustomizationFormText = "Reported Date";
+            this.lciReportedDate.Location = new System.Drawing.Point(459, 0);
+            this.lciReportedDate.Name = "lciReportedDate";
+            this.lciReportedDate.Size = new System.Drawing.Size(461, 24);
+            this.lciReportedDate.Text = "Reported Date";
+            this.lciReportedDate.TextSize = new System.Drawing.Size(92, 13);
+            // 
+            // barStaticItem1
+            // 
+            this.barStaticItem1.Caption = "Production Order #";
+            this.barStaticItem1.Id = 42;
+            this.barStaticItem1.Name = "barStaticItem1";
+            this.barStaticItem1.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // bsiProductionOrderNumberValeText
+            // 
+            this.bsiProductionOrderNumberValeText.Caption = "N/A";
+            this.bsiProductionOrderNumberValeText.Id = 43;
+            this.bsiProductionOrderNumberValeText.Name = "bsiProductionOrderNumberValeText";
+            this.bsiProductionOrderNumberValeText.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // barStaticItem3
+            // 
+            this.barStaticItem3.Caption = "Test #";
+            this.barStaticItem3.Id = 44;
+            this.barStaticItem3.Name = "barStaticItem3";
+            this.barStaticItem3.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // bsiTestIDValueText
+            // 
+            this.bsiTestIDValueText.Caption = "N/A";
+            this.bsiTestIDValueText.Id = 45;
+            this.bsiTestIDValueText.Name = "bsiTestIDValueText";
+            this.bsiTestIDValueText.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // F2PkgDefectManagerDlg
+            // 
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(966, 686);
+            this.MinimizeBox = false;
+            this.MinimumSize = new System.Drawing.Size(850, 650);
+            this.Name = "F2PkgDefectManagerDlg";
+            this.Text = "F2 Package Defect Manager";
+            ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).EndInit();
+            this.xtcMain.ResumeLayout(false);
+            this.xtpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.rgIsValveRefurb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveSerialNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMfgYear.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMfgMonth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveMaterial.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teValveType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memCylinderHistoryComments.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teApprovedBy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCylinderHistory.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teFinalDisposition.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDisposition.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teClosedDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teClosedBy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOpenedDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOpenedBy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teReportedDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teReportedBy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memDefectDescription.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teFailureType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teDefectStatus.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCylinderID.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teCurrentCylinderStatus.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectDescription)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFailureType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDefectStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCylinderID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCylinderHistory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCurrentCylinderStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciDisposition)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFinalDisposition)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciApprovedBy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciReportedBy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOpenedBy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciClosedBy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOpenedDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciReportedDate)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraBars.BarLargeButtonItem blbiUpdateMain;
+        private DevExpress.XtraBars.BarLargeButtonItem blbiStatusCylinder;
+        private DevExpress.XtraBars.BarLargeButtonItem blbiCloseDefect;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraEditors.RadioGroup rgIsValveRefurb;
+        private DevExpress.XtraEditors.TextEdit teValveSerialNumber;
+        private DevExpress.XtraEditors.TextEdit teValveMfgYear;
+        private DevExpress.XtraEditors.TextEdit teValveMfgMonth;
+        private DevExpress.XtraEditors.TextEdit teValveMaterial;
+        private DevExpress.XtraEditors.TextEdit teValveType;
+        private DevExpress.XtraEditors.MemoEdit memCylinderHistoryComments;
+        private DevExpress.XtraEditors.TextEdit teApprovedBy;
+        private DevExpress.XtraEditors.TextEdit teCylinderHistory;
+        private DevExpress.XtraEditors.TextEdit teFinalDisposition;
+        private DevExpress.XtraEditors.TextEdit teDisposition;
+        private DevExpress.XtraEditors.TextEdit teClosedDate;
+        private DevExpress.XtraEditors.TextEdit teClosedBy;
+        private DevExpress.XtraEditors.TextEdit teOpenedDate;
+        private DevExpress.XtraEditors.TextEdit teOpenedBy;
+        private DevExpress.XtraEditors.TextEdit teReportedDate;
+        private DevExpress.XtraEditors.TextEdit teReportedBy;
+        private DevExpress.XtraEditors.MemoEdit memDefectDescription;
+        private DevExpress.XtraEditors.TextEdit teFailureType;
+        private DevExpress.XtraEditors.TextEdit teDefectStatus;
+        private DevExpress.XtraEditors.TextEdit teCylinderID;
+        private DevExpress.XtraEditors.TextEdit teCurrentCylinderStatus;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.LayoutControlItem lciDefectDescription;
+        private DevExpress.XtraLayout.LayoutControlItem lciFailureType;
+        private DevExpress.XtraLayout.LayoutControlItem lciDefectStatus;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem lciCylinderID;
+        private DevExpress.XtraLayout.LayoutControlItem lciCylinderHistory;
+        private DevExpress.XtraLayout.LayoutControlItem lciCurrentCylinderStatus;
+        private DevExpress.XtraLayout.LayoutControlItem lciDisposition;
+        private DevExpress.XtraLayout.LayoutControlItem lciFinalDisposition;
+        private DevExpress.XtraLayout.LayoutControlItem lciApprovedBy;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlItem lciReportedBy;
+        private DevExpress.XtraLayout.LayoutControlItem lciOpenedBy;
+        private DevExpress.XtraLayout.LayoutControlItem lciClosedDate;
+        private DevExpress.XtraLayout.LayoutControlItem lciClosedBy;
+        private DevExpress.XtraLayout.LayoutControlItem lciOpenedDate;
+        private DevExpress.XtraLayout.LayoutControlItem lciReportedDate;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem1;
+        private DevExpress.XtraBars.BarStaticItem bsiProductionOrderNumberValeText;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem3;
+        private DevExpress.XtraBars.BarStaticItem bsiTestIDValueText;
+    }
+}

@@ -1,0 +1,78 @@
+namespace ObreTia.TLIMS.LabAssignments
+{
+    partial class AssignmentSamplesList
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AssignmentCylindersList));
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmGridCtrl)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gridView
+            // 
+            this.gridView.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridView.OptionsBehavior.Editable = false;
+            this.gridView.OptionsLayout.Columns.StoreAllOptions = true;
+            this.gridView.OptionsLayout.Columns.StoreAppearance = true;
+            this.gridView.OptionsLayout.StoreAllOptions = true;
+            this.gridView.OptionsLayout.StoreAppearance = true;
+            this.gridView.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gridView.OptionsNavigation.UseTabKey = false;
+            this.gridView.OptionsPrint.AutoWidth = false;
+            this.gridView.OptionsView.ColumnAutoWidth = false;
+            this.gridView.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView.OptionsView.ShowIndicator = false;
+            // 
+            // barMain
+            // 
+            this.barMain.OptionsBar.AllowQuickCustomization = false;
+            this.barMain.OptionsBar.DisableCustomization = true;
+            this.barMain.OptionsBar.DrawDragBorder = false;
+            this.barMain.OptionsBar.MultiLine = true;
+            this.barMain.OptionsBar.RotateWhenVertical = false;
+            this.barMain.OptionsBar.UseWholeRow = true;
+            // 
+            // barStatus
+            // 
+            this.barStatus.OptionsBar.AllowQuickCustomization = false;
+            this.barStatus.OptionsBar.DrawDragBorder = false;
+            this.barStatus.OptionsBar.UseWholeRow = true;
+            // 
+            // LabAssignmentCylindersList
+            // 
+            this.Name = "LabAssignmentCylindersList";
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmGridCtrl)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+namespace ObreTia.TLIMS.LabAssignments
+{
+    /// <summary>
+    /// Information is value 0, so an unset upload status reads as Information.
+    /// </summary>
+    public enum UploadMessageStatuses
+    {
+        Information,
+
+        OK,
+ 
+        Warning,
+        
+        Error,
+    }
+}

@@ -1,0 +1,177 @@
+namespace ObreTia.OBROREL.Cylinders
+{
+    partial class PrepOrderDocumentsDlg
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PrepOrderDocumentsDlg));
+            this.cylinderPrepOrdersDocumentsList1 = new PrepOrdersDocumentsList();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.lcBaseDataForm)).BeginInit();
+            this.lcBaseDataForm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lcgMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lcBaseDataForm
+            // 
+            this.lcBaseDataForm.Controls.Add(this.cylinderPrepOrdersDocumentsList1);
+            this.lcBaseDataForm.Location = new System.Drawing.Point(0, 60);
+            this.lcBaseDataForm.OptionsView.UseDefaultDragAndDropRendering = false;
+            this.lcBaseDataForm.Size = new System.Drawing.Size(668, 367);
+            // 
+            // lcgMain
+            // 
+            this.lcgMain.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1});
+            this.lcgMain.Size = new System.Drawing.Size(668, 367);
+            // 
+            // Images16x
+            // 
+            this.Images16x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images16x.ImageStream")));
+            this.Images16x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images16x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images16x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images16x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images16x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images16x.Images.SetKeyName(5, "Black List.ico");
+            this.Images16x.Images.SetKeyName(6, "Report.ico");
+            this.Images16x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images16x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images16x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images16x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images16x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images16x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images16x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images16x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images16x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images16x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images16x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images16x.Images.SetKeyName(18, "Systems.ico");
+            this.Images16x.Images.SetKeyName(19, "Logout.ico");
+            this.Images16x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images16x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images16x.Images.SetKeyName(22, "Menu.ico");
+            this.Images16x.Images.SetKeyName(23, "Documents.ico");
+            this.Images16x.Images.SetKeyName(24, "DocumentsAdd.ico");
+            this.Images16x.Images.SetKeyName(25, "DocumentsDelete.ico");
+            this.Images16x.Images.SetKeyName(26, "DocumentsEdit.ico");
+            this.Images16x.Images.SetKeyName(27, "RunDocument.ico");
+            // 
+            // Images32x
+            // 
+            this.Images32x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images32x.ImageStream")));
+            this.Images32x.Images.SetKeyName(0, "Abstract.ico");
+            this.Images32x.Images.SetKeyName(1, "Armor Helmet.ico");
+            this.Images32x.Images.SetKeyName(2, "Data Blue.ico");
+            this.Images32x.Images.SetKeyName(3, "SQL Data Blue.ico");
+            this.Images32x.Images.SetKeyName(4, "Mainframe.ico");
+            this.Images32x.Images.SetKeyName(5, "Black List.ico");
+            this.Images32x.Images.SetKeyName(6, "Report.ico");
+            this.Images32x.Images.SetKeyName(7, "Report Add.ico");
+            this.Images32x.Images.SetKeyName(8, "Report Configuration.ico");
+            this.Images32x.Images.SetKeyName(9, "Report Delete.ico");
+            this.Images32x.Images.SetKeyName(10, "Report Design.ico");
+            this.Images32x.Images.SetKeyName(11, "Report Document 2.ico");
+            this.Images32x.Images.SetKeyName(12, "Report Edit.ico");
+            this.Images32x.Images.SetKeyName(13, "Report Error.ico");
+            this.Images32x.Images.SetKeyName(14, "Report Refresh.ico");
+            this.Images32x.Images.SetKeyName(15, "Save 1.ico");
+            this.Images32x.Images.SetKeyName(16, "Save All 1.ico");
+            this.Images32x.Images.SetKeyName(17, "Symbol Configuration.ico");
+            this.Images32x.Images.SetKeyName(18, "Systems.ico");
+            this.Images32x.Images.SetKeyName(19, "Logout.ico");
+            this.Images32x.Images.SetKeyName(20, "Group Business 1.ico");
+            this.Images32x.Images.SetKeyName(21, "User Business Male 1.ico");
+            this.Images32x.Images.SetKeyName(22, "Menu.ico");
+            this.Images32x.Images.SetKeyName(23, "Documents.ico");
+            this.Images32x.Images.SetKeyName(24, "DocumentsAdd.ico");
+            this.Images32x.Images.SetKeyName(25, "DocumentsDelete.ico");
+            this.Images32x.Images.SetKeyName(26, "DocumentsEdit.ico");
+            this.Images32x.Images.SetKeyName(27, "RunDocument.ico");
+            // 
+            // barBaseForm
+            // 
+            this.barBaseForm.OptionsBar.AllowQuickCustomization = false;
+            this.barBaseForm.OptionsBar.DisableClose = true;
+            this.barBaseForm.OptionsBar.DisableCustomization = true;
+            this.barBaseForm.OptionsBar.DrawDragBorder = false;
+            this.barBaseForm.OptionsBar.UseWholeRow = true;
+            // 
+            // StatusBar
+            // 
+            this.StatusBar.OptionsBar.AllowQuickCustomization = false;
+            this.StatusBar.OptionsBar.DrawDragBorder = false;
+            this.StatusBar.OptionsBar.UseWholeRow = true;
+            // 
+            // cylinderPrepOrdersDocumentsList1
+            // 
+            this.cylinderPrepOrdersDocumentsList1.ApplicationName = "";
+            this.cylinderPrepOrdersDocumentsList1.AutoHideHiddenDataColumns = true;
+            this.cylinderPrepOrdersDocumentsList1.BestFitAllColumns = true;
+            this.cylinderPrepOrdersDocumentsList1.ChildMenuBarName = "";
+            this.cylinderPrepOrdersDocumentsList1.Connection = null;
+            this.cylinderPrepOrdersDocumentsList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cylinderPrepOrdersDocumentsList1.GroupPanelVisible = true;
+            this.cylinderPrepOrdersDocumentsList1.HiddenFields = ((System.Collections.Generic.List<string>)(resources.GetObject("cylinderPrepOrdersDocumentsList1.HiddenFields")));
+            this.cylinderPrepOrdersDocumentsList1.LanguageSelect = null;
+            this.cylinderPrepOrdersDocumentsList1.Location = new System.Drawing.Point(12, 12);
+            this.cylinderPrepOrdersDocumentsList1.MenuBarVisible = true;
+            this.cylinderPrepOrdersDocumentsList1.Name = "cylinderPrepOrdersDocumentsList1";
+            this.cylinderPrepOrdersDocumentsList1.ReportDialogFormatStringTitle = "Reports for {0}";
+            this.cylinderPrepOrdersDocumentsList1.ReportDialogPlainTitle = "Reports";
+            this.cylinderPrepOrdersDocumentsList1.ReportGroupName = "";
+            this.cylinderPrepOrdersDocumentsList1.ScreenName = "DocumentsList";
+            this.cylinderPrepOrdersDocumentsList1.SessionID = 0;
+            this.cylinderPrepOrdersDocumentsList1.ShowImageColumnAsPictureEdit = false;
+            this.cylinderPrepOrdersDocumentsList1.ShowViewCaption = false;
+            this.cylinderPrepOrdersDocumentsList1.Size = new System.Drawing.Size(644, 343);
+            this.cylinderPrepOrdersDocumentsList1.StatusBarVisible = true;
+            this.cylinderPrepOrdersDocumentsList1.TabIndex = 4;
+            this.cylinderPrepOrdersDocumentsList1.ViewCaption = "";
+            this.cylinderPrepOrdersDocumentsList1.DataRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.cylinderPrepOrdersDocumentsList1_DataRowChanged);
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.cylinderPrepOrdersDocumentsList1;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(648, 347);
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // PrepOrderDocumentsDlg
+            // 
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(668, 453);
+            this.Name = "CylinderPrepOrderDocumentsDlg";
+            ((System.ComponentModel.ISupportInitialize)(this.lcBaseDataForm)).EndInit();
+            this.lcBaseDataForm.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.lcgMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ricbSkinName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmBaseForm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private PrepOrdersDocumentsList cylinderPrepOrdersDocumentsList1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+    }
+}

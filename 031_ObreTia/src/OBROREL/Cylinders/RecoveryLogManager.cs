@@ -1,0 +1,13 @@
+namespace ObreTia.OBROREL.Cylinders
+{
+	public partial class RecoveryLogManager : ObreTia.Framework.BaseManager
+	{
+		/// <summary>
+		/// Controls, ribbon items and handlers are all set up in InitializeComponent.
+		/// </summary>
+		public RecoveryLogManager()
+		{
+			InitializeComponent();
+		}
+	}
+}

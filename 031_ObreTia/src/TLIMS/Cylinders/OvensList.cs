@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using ObreTia.Core;
+using ObreTia.TLIMS.Cylinders;
+using ObreTia.TLIMS.Data;
+
+namespace ObreTia.TLIMS.Cylinders
+{
+	/// <summary>
+	/// Summary description for OvensList.
+	/// </summary>
+    public class OvensList : BaseGridControl
+	{
+		#region Data members
+        private CylindersDataLibrary _CylindersDataLib;
+
+		private System.ComponentModel.IContainer components;
+		#endregion
+
+        #region Public Properties
+        public String SelectedOvenName
+        {
+            get
+            {
+                return GetSelectedStringValueByFieldName(TableFieldNames._tf_OvenName);
+            }
+        }
+        #endregion
+
+        #region Constructors, Destructor, dispose
+        public OvensList()
+		{
+			InitializeComponent();
+        }
+        #endregion	// Constructors, Destructor, dispose
+
+		#region Other methods
+        public void ConfigureData()
+        {
+            // do we have a valid connection to setup the library with
+            if (this.Connection != null)
+            {
+                // need to create the data library?
+                if (_CylindersDataLib == null)
+                {
+                    _CylindersDataLib = new CylindersDataLibrary(this.Connection, this.SessionID);
+                }
+
+                // make sure
+                if (_CylindersDataLib != null)
+                {
+                    AssignDataSet(_CylindersDataLib.OvensGetList());
+                }
+            }
+        }
+
+
+        public override void OpenRefreshData()
+        {
+            ConfigureData();
+        }
+		#endregion	// Other methods
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+
+            base.Dispose(disposing);
+        }
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+
+using DevExpress.XtraGrid.Views.Grid;
+
+using ObreTia.Core;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.SyncLinQ;
+
+namespace ObreTia.TLIMS.Cylinders
+{
+    /// <summary>
+    /// VBO Types List
+    /// </summary>
+    public class VBOTypesList : BaseGridControl
+    {
+        // Local Variable(s)
+        CylindersDataLibrary _CylindersDataLib = null;
+        private System.ComponentModel.IContainer components = null;
+
+        // Public Methods
+
+        // Local Properties
+
+        public string SelectedVBOTypeName
+        {
+            // Types are picked by name, so the name is the key that callers pass back to
+            // OpenRefreshDataAndLocate.
+            get { return GetSelectedStringValueByFieldName(TableFieldNames._tf_VBOTypeName); }
+        }
+
+        // Constructors
+        public VBOTypesList()
+        {
+            InitializeComponent();
+        } // VBOTypesList
+
+        // Open/Close Members
+
+        private void ConfigureData()
+        {
+            if (Connection != null)
+            {
+                if (_CylindersDataLib == null)
+                {
+                    // Created once and reused on later refreshes; a change of Connection or
+                    // SessionID after this is not picked up.
+                    _CylindersDataLib = new CylindersDataLibrary(Connection, SessionID);
+                }
+
+                if (_CylindersDataLib != null)
+                {
+                    AssignDataSet(_CylindersDataLib.VBOTypesGetList());
+                }
+            }
+        } // ConfigureData
+    
+
+
+        // Overrider Methods
+
+        /// <summary>
+        /// Open and refresh data
+        /// </summary>
+        public override void OpenRefreshData()
+        {
+            ConfigureData();
+
+        } // OpenRefreshData
+
+        public void OpenRefreshDataAndLocate(String aVBOTypeName)
+        {
+            // The updates are held back from the reload until EndUpdate, so the grid repaints once
+            // on the found row and not after each step.
+            gridView.BeginUpdate();
+            OpenRefreshData();
+            // Runs on the freshly loaded rows; the name is matched as given.
+            LocateByColumnValue(TableFieldNames._tf_VBOTypeName, aVBOTypeName);
+            gridView.MakeRowVisible(gridView.FocusedRowHandle, true);
+            gridView.EndUpdate();
+        } // OpenRefreshDataAndLocate
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+        }
+
+    }
+}

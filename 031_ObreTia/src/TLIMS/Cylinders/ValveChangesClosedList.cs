@@ -1,0 +1,94 @@
+namespace ObreTia.TLIMS.Cylinders
+{
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    using DevExpress.XtraGrid.Views.Grid;
+
+    using ObreTia.Core;
+    using ObreTia.TLIMS.Data;
+    using ObreTia.TLIMS.Data.SyncLinQ;
+
+    /// <summary>
+    /// Valve Changes Closed
+    /// </summary>
+    [Description("Valve Changes Closed (Closed) List Control")]
+    public class ValveChangesClosedList : BaseGridControl
+    {
+        // Local Variable(s)
+        CylindersDataLibrary _CylindersDataLib = null;
+        private System.ComponentModel.IContainer components = null;
+
+        // Public Methods
+
+        // Local Properties
+
+        public int SelectedOperationID
+        {
+            // Reads the operation ID from the focused row of the closed valve change list.
+            get { return GetSelectedIntValueByFieldName(TableFieldNames._tf_OperationID); }
+        }
+
+        // Constructors
+        public ValveChangesClosedList()
+        {
+            InitializeComponent();
+        } // ValveChangesClosedList
+
+        // Open/Close Members
+
+        public void ConfigureData()
+        {
+            if (Connection != null)
+            {
+                if (_CylindersDataLib == null)
+                {
+                    // Created once and reused on later refreshes; a change of Connection or
+                    // SessionID after this is not picked up.
+                    _CylindersDataLib = new CylindersDataLibrary(Connection, SessionID);
+                }
+
+                if (_CylindersDataLib != null)
+                {
+                    AssignDataSet(_CylindersDataLib.ValveChangesClosedGetList());
+                }
+            }
+        } // ConfigureData
+
+        /// <summary>
+        /// The reload must come before the locate, because the row search runs on the data that is
+        /// bound at that moment.
+        /// </summary>
+        public void OpenRefreshDataAndLocate(int aOperationID)
+        {
+            OpenRefreshData();
+            LocateByColumnValue(TableFieldNames._tf_OperationID, aOperationID);
+            // Scrolls the focused row into view once the locate has moved the focus.
+            gridView.MakeRowVisible(gridView.FocusedRowHandle, true);
+        } // OpenRefreshDataAndLocate
+
+        // Overrider Methods
+
+        // OpenRefreshData:
+        public override void OpenRefreshData()
+        {
+            ConfigureData();
+
+        } // OpenRefreshData
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+        }
+    }
+}

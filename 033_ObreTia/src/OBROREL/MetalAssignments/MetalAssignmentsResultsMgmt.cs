@@ -1,0 +1,15 @@
+namespace ObreTia.OBROREL.MetalAssignments
+{
+    using ObreTia.OBROREL.Data;
+
+    public partial class MetalAssignmentsResultsMgmt : BaseMgmtControlPlugin
+    {
+        /// <summary>
+        /// Layout, tabs, menu buttons and report group all come from InitializeComponent.
+        /// </summary>
+        public MetalAssignmentsResultsMgmt()
+        {
+            InitializeComponent();
+        }
+    }
+}

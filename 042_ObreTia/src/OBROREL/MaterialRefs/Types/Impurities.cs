@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace ObreTia.OBROREL.MaterialRefs.Types
+{
+    /// <summary>
+    /// List of impurity final results.
+    /// </summary>
+    public class Impurities : BaseFinalResults
+    {
+        public Impurities()
+            : base()
+        {
+        }
+        public Impurities(IList<IBaseFinalResult> list)
+            : base(list)
+        {
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace ObreTia.TLIMS.MaterialRefs.Types
+{
+	/// <summary>
+	/// This class contains a list of MaterialReferenceLink entries 
+	/// Note this is not a database table
+	/// </summary>
+	public class MaterialReferenceLinks : BindingList<MaterialReferenceLink>
+	{
+		public MaterialReferenceLinks() : base() { }
+
+		public MaterialReferenceLinks(IList<MaterialReferenceLink> list)
+			: base(list)
+		{
+		}
+		/// <summary>
+		/// A match needs both link type name and reference number, compared with the current
+		/// culture and case ignored.
+		/// </summary>
+		public bool DoesReferenceNumberExistForLinkTypeName(string aLinkType, string aReferenceNumber)
+		{
+			bool result = false;
+
+			foreach (MaterialReferenceLink aReferenceLink in this.Items)
+			{
+				// A null LinkTypeName or ReferenceNumber on an item throws here, because Equals is
+				// called on it.
+				if ((aReferenceLink.LinkTypeName.Equals(aLinkType, StringComparison.CurrentCultureIgnoreCase))
+					&& (aReferenceLink.ReferenceNumber.Equals(aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
+				{
+					result = true;
+					break;
+				}
+			}
+
+			return result;
+		}
+
+		/// <summary>
+		/// Returns the index of the first match, or -1 when there is none or the list is empty.
+		/// </summary>
+		public int FindLinkTypeReferenceNumber(string aLinkType, string aReferenceNumber)
+		{
+			int result = -1;
+
+			for (int i = 0; i < this.Items.Count; i++)
+			{
+				if ((this.Items[i].LinkTypeName.Equals(aLinkType, StringComparison.CurrentCultureIgnoreCase))
+					&& (this.Items[i].ReferenceNumber.Equals(aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
+				{
+					result = i;
+					break;
+				}
+			}
+
+			return result;
+		}
+
+	}
+}

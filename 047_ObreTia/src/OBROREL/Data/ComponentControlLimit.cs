@@ -1,0 +1,15 @@
+using DevExpress.XtraEditors.DXErrorProvider;
+
+namespace ObreTia.OBROREL.Data
+{
+    /// <summary>
+    /// Record type that adds nothing to BaseDataRecord.
+    /// </summary>
+    public class ComponentControlLimit : BaseDataRecord
+    {
+        public ComponentControlLimit()
+            : base()
+        {
+        }
+    }
+}

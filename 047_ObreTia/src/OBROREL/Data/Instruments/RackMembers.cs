@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+
+
+namespace ObreTia.OBROREL.Data.Instruments
+{
+    public class RackMembers : BindingList<RackMember>
+    {
+        #region Constructors
+
+        public RackMembers()
+        {
+        }
+
+        public RackMembers(IList<RackMember> list) : base(list)
+        {
+        }
+
+        #endregion
+    }
+}

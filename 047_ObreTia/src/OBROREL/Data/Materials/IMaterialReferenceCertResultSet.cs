@@ -1,0 +1,17 @@
+namespace ObreTia.OBROREL.Data.Materials
+{
+    /// <summary>
+    /// Contract for a certificate result set carrying both vendor and internal certificate
+    /// references.
+    /// </summary>
+    public interface IMaterialReferenceCertResultSet : Library.Certing.ICertResultSet
+    {
+        int? CertId { get; set; }
+
+        string VendorCertReference { get; set; }
+        string InternalCertReference { get; set; }
+        string VendorCode { get; set; }
+
+        void CloneFromSource(IMaterialReferenceCertResultSet sourcRecord);
+    }
+}

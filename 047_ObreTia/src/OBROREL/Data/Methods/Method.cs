@@ -1,0 +1,85 @@
+using System;
+using ObreTia.OBROREL.Data.AppSystem;
+using ObreTia.OBROREL.Data.Instruments;
+using ObreTia.OBROREL.Data.QCLab;
+
+namespace ObreTia.OBROREL.Data.Methods
+{
+    /// <summary>
+    /// Method General Purpose enumeration
+    /// </summary>
+    public enum MethodKinds
+    {
+        /// <summary>
+        /// Values are numbered explicitly because they are stored; the Source* kinds pull results
+        /// from source material instead of measuring them.
+        /// </summary>
+        [System.ComponentModel.Description("Instrument Measured")]
+        InstrumentMeasured = 0,
+
+        [System.ComponentModel.Description("Pull Function - Source Material Results")]
+        SourceMaterial = 1,
+
+        [System.ComponentModel.Description("Pull Function - Source Material Lab Results")]
+        SourceLabAssignment = 2,
+
+        [System.ComponentModel.Description("Pull Function - Source Material Vendor Results")]
+        SourceVendor = 3,
+
+        [System.ComponentModel.Description("Pull Function - Source Material 3rd Party Results")]
+        SourceThirdParty = 4
+    }
+
+    /// <summary>
+    /// Interface representation of Class Method
+    /// </summary>
+    public interface IMethod : ILastModifiedBy
+    {
+        /// <summary>
+        /// Contract for a test method, with its kind, type, instrument type and reading type.
+        /// </summary>
+        int MethodId { get; set; }
+        string MethodName { get; set; }
+        string MethodDescription { get; set; }
+
+        MethodKinds MethodKindId { get; set; }
+        string MethodKindName { get; set; }
+        string MethodKindDescription { get; set; }
+
+        int? MethodTypeId { get; set; }
+        string MethodTypeName { get; set; }
+        string MethodTypeDescription { get; set; }
+
+        int? InstrumentTypeId { get; set; }
+        /// <summary>
+        /// Read-only; derived from the instrument type rather than set directly.
+        /// </summary>
+        InstrumentKinds InstrumentKind { get; }
+        string InstrumentTypeName { get; set; }
+
+        bool IsBlanketSourcePull { get; set; }
+        string IsBlanketSourcePullText { get; }
+
+        bool IsActive { get; set; }
+        string IsActiveText { get; }
+
+        int? CreatedByUserId { get; set; }
+        string CreatedByUser { get; set; }
+        DateTime CreationDate { get; set; }
+
+        ReadingTypes ReadingTypeId { get; set; }
+        string ReadingTypeName { get; set; }
+        string ReadingTypeDescription { get; set; }
+
+        /// <summary>
+        /// The fewest injections a run of this method needs.
+        /// </summary>
+        int MinRequiredInjections { get; set; }
+
+        /// <summary>
+        /// Clone from another Method Record
+        /// </summary>
+        /// <param name="sourceRecord"></param>
+        void CloneFromSource(IMethod sourceRecord);
+}
+}

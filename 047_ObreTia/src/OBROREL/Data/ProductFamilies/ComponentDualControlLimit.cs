@@ -1,0 +1,3 @@
+namespace ObreTia.OBROREL.Data.ProductFamilies
+{
+}

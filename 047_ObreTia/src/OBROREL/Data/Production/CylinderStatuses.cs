@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace ObreTia.OBROREL.Data.Production
+{
+    /// <summary>
+    /// Order follows the fill sequence, and READY is zero so it is the default.
+    /// </summary>
+    public enum CylinderStatuses
+    {
+        [Description("Ready to Fill/Prep")]
+        READY = 0,
+
+        [Description("In-Progress/Filling")]
+        INPROGRESS,
+
+        [Description("Filled/Completed")]
+        FILLED
+    }
+}

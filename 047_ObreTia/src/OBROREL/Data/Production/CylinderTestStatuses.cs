@@ -1,0 +1,23 @@
+using System.ComponentModel;
+
+namespace ObreTia.OBROREL.Data.Production
+{
+    /// <summary>
+    /// NotDetermined is minus one so that zero can mean OutOfTest; an unset value therefore reads
+    /// as OutOfTest, not NotDetermined.
+    /// </summary>
+    public enum CylinderTestStatuses
+    {
+        [Description("Not Determined")]
+        NotDetermined = -1,
+
+        [Description("Out of Test")]
+        OutOfTest = 0,
+
+        [Description("Warning")]
+        Warning,
+
+        [Description("Valid/OK")]
+        OK
+    }
+}

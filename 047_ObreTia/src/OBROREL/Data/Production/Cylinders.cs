@@ -1,0 +1,34 @@
+using System.ComponentModel;
+
+namespace ObreTia.OBROREL.Data.Production
+{
+    /// <summary>
+    /// NotSpecified is the zero default.
+    /// </summary>
+    public enum CylinderConditions
+    {
+        [Description("Not Specified")]
+        NotSpecified = 0,
+
+        [Description("New Cylinder")]
+        New,
+
+        [Description("Used/Previous Fills")]
+        Used
+    }
+
+    /// <summary>
+    /// Describes how the cylinder was prepared before filling; NotSpecified is the zero default.
+    /// </summary>
+    public enum EvacMethods
+    {
+        [Description("Not Specified/Unknown")]
+        NotSpecified = 0,
+
+        [Description("Evacuated")]
+        Evacuated,
+
+        [Description("Vapor Filled")]
+        VaporFilled
+    }
+}

@@ -1,0 +1,30 @@
+namespace ObreTia.TLIMS.Data
+{
+    public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary
+    {
+        /// <summary>
+        /// Command timeout in seconds, never below sixty.
+        /// </summary>
+        public int DataCommandTimeout
+        {
+            get
+            {
+                return this.dataCommandTimeout;
+            }
+            set
+            {
+                // Values below sixty, including zero and negatives, are stored as sixty; e.g.
+                // setting 30 reads back 60.
+                if (value < 60)
+                {
+                    this.dataCommandTimeout = 60;
+                }
+                else
+                {
+                    this.dataCommandTimeout = value;
+                }
+            }
+        }
+
+    }
+}

@@ -1,0 +1,50 @@
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using System.ComponentModel.DataAnnotations.Schema;
+using DevExpress.Data.Filtering;
+using DevExpress.Data.Linq;
+using DevExpress.Data.Linq.Helpers;
+using System.Linq.Expressions;
+using ObreTia.TLIMS.Data.Shared;
+using System.ComponentModel.DataAnnotations;
+using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.DataAccessLibrary.Utilities;
+using ObreTia.DataAccessLibrary.Services;
+using ObreTia.CoreBusinessLibrary.Attributes;
+using ObreTia.CoreBusinessLibrary.Helpers;
+using ObreTia.TLIMS.Data.QC.StandardChecks;
+using ObreTia.TLIMS.Data.CylinderPrep.Cylinders;
+using ObreTia.TLIMS.Data.CylinderPrep.CylinderBatches;
+using DevExpress.XtraReports.UI;
+using ObreTia.TLIMS.Data.Reporting;
+using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.Instruments;
+
+namespace ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests
+{
+    public class ParticleCountTest : BaseParticleCountTest, IParticleCountTest
+    {
+        private int? cylinderSerialId;
+        private string cylinderNumber;
+
+        /// <summary>
+        /// Each setter returns early when the value is unchanged, so listeners hear only real
+        /// changes.
+        /// </summary>
+        public int? CylinderSerialId { get => cylinderSerialId; set { if (cylinderSerialId == value) { return; } cylinderSerialId = value; NotifyPropertyChanged("CylinderSerialId"); } }
+        public string CylinderNumber { get => cylinderNumber; set { if (cylinderNumber == value) { return; } cylinderNumber = value; NotifyPropertyChanged("CylinderNumber"); } }
+
+        /// <summary>
+        /// The base fields are copied first, then the two cylinder fields are written straight to
+        /// the backing fields.
+        /// </summary>
+        public void CloneFromSource(IParticleCountTest sourceRecord)
+        {
+            base.CloneFromSource(sourceRecord);
+            // Assigning the fields rather than the properties raises no change notification for
+            // the cylinder serial id or number.
+            this.cylinderSerialId = sourceRecord.CylinderSerialId;
+            this.cylinderNumber = sourceRecord.CylinderNumber;
+        }
+    }
+}

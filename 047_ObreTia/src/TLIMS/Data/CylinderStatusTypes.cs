@@ -1,0 +1,53 @@
+using System;
+
+namespace ObreTia.TLIMS.Data;
+
+/// <summary>
+/// Status values a cylinder moves through; the text form is the enum name itself, so renaming a
+/// member changes the stored text.
+/// </summary>
+public enum CylinderStatusTypes
+{
+  NONE,
+  READY,
+  TESTING,
+  FAILED,
+  CORRECTED,
+  CERTIFIED
+}
+public static class CylinderStatusTypesUtils
+{
+  public static string GetTextForTypeValue(CylinderStatusTypes aCylinderStatusType)
+  {
+    return aCylinderStatusType.ToString();
+  }
+  /// <summary>
+  /// Matching ignores case; unknown text yields NONE, and a null argument throws rather than
+  /// mapping to NONE.
+  /// </summary>
+  public static CylinderStatusTypes GetCylinderStatusType(string aCylinderStatusTypeText)
+  {
+    CylinderStatusTypes cType = CylinderStatusTypes.NONE;
+    if (aCylinderStatusTypeText.Equals("READY", StringComparison.CurrentCultureIgnoreCase))
+    {
+      cType = CylinderStatusTypes.READY;
+    }
+    if (aCylinderStatusTypeText.Equals("TESTING", StringComparison.CurrentCultureIgnoreCase))
+    {
+      cType = CylinderStatusTypes.TESTING;
+    }
+    if (aCylinderStatusTypeText.Equals("FAILED", StringComparison.CurrentCultureIgnoreCase))
+    {
+      cType = CylinderStatusTypes.FAILED;
+    }
+    if (aCylinderStatusTypeText.Equals("CORRECTED", StringComparison.CurrentCultureIgnoreCase))
+    {
+      cType = CylinderStatusTypes.CORRECTED;
+    }
+    if (aCylinderStatusTypeText.Equals("CERTIFIED", StringComparison.CurrentCultureIgnoreCase))
+    {
+      cType = CylinderStatusTypes.CERTIFIED;
+    }
+    return cType;
+  }
+}

@@ -1,0 +1,114 @@
+using System.ComponentModel;
+
+namespace ObreTia.TLIMS.Data
+{
+    #region enums
+
+    public enum CylinderStatusTypes
+    {
+        /// <summary>
+        /// NONE is -1 so it stays apart from READY, which is 0 and also the enum default.
+        /// </summary>
+        NONE = -1,
+        READY = 0,
+        TESTING = 1,
+        FAILED = 2,
+        CORRECTED = 3,
+        CERTIFIED = 4
+    }
+
+    /// <summary>
+    /// Controls which cylinder numbers a selector will accept, from any number up to creating a new
+    /// cylinder.
+    /// </summary>
+    public enum CylinderIdentityModes
+    {
+        [Description("Select Identified and Non-Validated Cylinder #s")]
+        SelectAny = 0,
+
+        [Description("Select Only Identified Cylinder #s")]
+        SelectRequireIdentity = 1,
+
+        [Description("Select Only Identified Cylinder #s - allow user to identify")]
+        SelectAndIdentify = 2,
+
+        [Description("Creation of New Cylinder")]
+        NewCylinderIdentity = 3
+    }
+
+    public enum ExistingCylinderConditions
+    {
+        /// <summary>
+        /// The misspelled name is part of the public contract, and renaming it would break any
+        /// callers that use it.
+        /// </summary>
+        Uknown = 0,
+        MultiCylinderAllIdentified = 1,
+        MultiCylinderOneUnidentified = 2,
+        SingleCylinderIdentified = 3,
+        SingleCylinderUnidentified = 4
+    }
+
+    /// <summary>
+    /// Values are explicit. They should be kept if these numbers are stored or compared elsewhere.
+    /// </summary>
+    public enum DefectTypes
+    {
+        CylinderPrep = 0,
+        LabFailure = 1,
+        InstrumentLTS = 2,
+        LabPkgDefect = 3,
+        FinalQCFailure = 4,
+        FillFailure = 5,
+        CalibrationCheck = 6,
+        Calibration = 7,
+        Shipping = 8,        
+        Receiving = 9,
+        F2PkgDefect = 10,
+        F2TestFailure = 11        
+    }
+
+
+    public enum DateRangeSearchTypes
+    {
+        StartEndDateSpecific = 0,
+        /// <summary>
+        /// X is a day count measured back from the end date, or forward from the start date for the
+        /// future option.
+        /// </summary>
+        LastXDaysFromEndDate = 1,
+        FutureXDaysFromStartDate = 2
+    }
+
+    public enum CylinderConditionTypes
+    {
+        [Description("Unknown/Not Specified")]
+        Unknown = 0,
+
+        [Description("Brand New")]
+        New = 1,
+
+        [Description("Used - Previous Gas Service")]
+        Used = 2
+    }
+
+    public enum ConversionCalcTypes
+    {
+        None = 0,
+        Multiplication = 1,
+        Division = 2,
+        Addition = 3,
+        Subtraction = 4,
+        /// <summary>
+        /// CustomFX is the only option that is not a plain arithmetic operator.
+        /// </summary>
+        CustomFX = 5
+    }
+    
+    public enum ChemCodeAnalyteTypes
+    {
+        Component = 0,
+        Impurity = 1
+    }
+    #endregion enums
+}

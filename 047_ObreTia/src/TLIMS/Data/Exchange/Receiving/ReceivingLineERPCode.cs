@@ -1,0 +1,6 @@
+namespace ObreTia.TLIMS.Data.Exchange.Receiving
+{
+    public class ReceivingLineERPCode : BaseERPTextCode
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObreTia.TLIMS.Data.Instruments
+{
+    public enum InjectionModes
+    {
+        None = 0,
+        NewInjection = 1
+    }
+}

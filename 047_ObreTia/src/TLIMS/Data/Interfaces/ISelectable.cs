@@ -1,0 +1,7 @@
+namespace ObreTia.TLIMS.Data.Interfaces
+{
+    public interface ISelectable
+    {
+        bool Selected { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.ComponentModel;
+
+namespace ObreTia.TLIMS.Data.LabAssignments
+{
+    /// <summary>
+    /// No explicit values, so reordering members would change their numbers.
+    /// </summary>
+    public enum AssignmentStatuses
+    {
+        OPEN,
+        CLOSED,
+        CANCELLED
+    };
+
+    /// <summary>
+    /// Description text is what gets displayed, while the member order sets the numbers.
+    /// </summary>
+    public enum AssignmentSources
+    {
+        [Description("Production Order (non-TLIMS)")]
+        ProductionOrder,
+        [Description("Material References")]
+        MaterialReference,
+        [Description("Fill Order System")]
+        FillOrder
+    };
+}

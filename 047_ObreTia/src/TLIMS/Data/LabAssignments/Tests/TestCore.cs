@@ -1,0 +1,22 @@
+namespace ObreTia.TLIMS.Data.LabAssignments.Tests
+{
+    /// <summary>
+    /// The explicit numbers make the values explicit. Keep them fixed if they are stored.
+    /// </summary>
+    public enum NotDetectedHandlerTypes
+    {
+        NDAsZero = 0,
+        NDAsDetectionLimit = 1
+    }
+
+    /// <summary>
+    /// The numbers are explicit; renumbering would change the meaning of any stored status.
+    /// </summary>
+    public enum TestStatuses
+    {
+        OPEN = 0,
+        TESTING = 1,
+        CLOSED = 2,
+        CANCELLED = 3
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.TLIMS.Data.Library.ChemCodes;
+
+namespace ObreTia.TLIMS.Data.Library.Certing
+{
+    #region interface IBaseCertComponent
+
+    public interface IBaseCertComponent: IBaseCertMember
+    {
+        int? ComponentId { get; set; }
+        int? SpecificationComponentId { get; set; }
+        int? ControlLimitComponentId { get; set; }
+     }
+
+    #endregion interface IBaseCertComponent
+
+    #region class BaseCertComponent
+
+    /// <summary>
+    /// Base for certificate component rows. It adds the component key and links to a specification
+    /// component and a control limit component.
+    /// </summary>
+    [Serializable()]
+    public abstract class BaseCertComponent: BaseCertMember, IBaseCertComponent
+    {
+        private int? componentId;
+        public int? ComponentId
+        {
+            get
+            {
+                return componentId;
+            }
+            set
+            {
+                if (componentId != value)
+                {
+                    componentId = value;
+                    NotifyPropertyChanged("ComponentId");
+                }
+            }
+        }
+
+        private int? specificationComponentId;
+        public int? SpecificationComponentId
+        {
+            get
+            {
+                return specificationComponentId;
+            }
+            set
+            {
+                if (specificationComponentId != value)
+                {
+                    specificationComponentId = value;
+                    NotifyPropertyChanged("SpecificationComponentId");
+                }
+            }
+        }
+
+        private int? controlLimitComponentId;
+        public int? ControlLimitComponentId
+        {
+            get
+            {
+                return controlLimitComponentId;
+            }
+            set
+            {
+                if (controlLimitComponentId != value)
+                {
+                    controlLimitComponentId = value;
+                    NotifyPropertyChanged("ControlLimitComponentId");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only ComponentId is copied here; SpecificationComponentId and ControlLimitComponentId
+        /// are left as they were. The base call runs first and receives the source before it is
+        /// dereferenced.
+        /// </summary>
+        public void CloneFromSource(IBaseCertComponent sourceRecord)
+        {
+            base.CloneFromSource(sourceRecord);
+
+            // Writes the field directly, so no change notification is raised.
+            componentId = sourceRecord.ComponentId;
+        }
+    }
+
+    #endregion class BaseCertComponent
+}

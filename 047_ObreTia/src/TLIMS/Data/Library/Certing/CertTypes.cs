@@ -1,0 +1,3 @@
+namespace ObreTia.TLIMS.Data.Library.Certing
+{
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using ObreTia.Core.Utilities.Extensions;
+
+namespace ObreTia.TLIMS.Data.MaterialReferences
+{
+    /// <summary>
+    /// This chooses whether the user types net weight directly or gives gross and tare weights to
+    /// derive it.
+    /// </summary>
+    public enum WeightInputModes
+    {
+        [Description("Net Weight Entry")]
+        NetWeightEntry = 0,
+        [Description("Gross Tare Entry")]
+        GrossTareEntry = 1
+    }
+}

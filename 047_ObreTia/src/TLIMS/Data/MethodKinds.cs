@@ -1,0 +1,81 @@
+using System;
+using ObreTia.TLIMS.Data.Properties;
+
+namespace ObreTia.TLIMS.Data;
+/// <summary>
+/// How a method obtains its result.
+/// </summary>
+public enum MethodKinds
+{
+  InstrumentMeasured,
+  SourceFinalPull,
+  SourceCylinderPull,
+  MetalsPull
+}
+public static class MethodKindUtils
+{
+  /// <summary>
+  /// Any unrecognised text falls back to InstrumentMeasured; null throws.
+  /// </summary>
+  public static MethodKinds GetMethodKind(string aMethodKindString)
+  {
+    if (aMethodKindString.Equals("InstrumentMeasured", StringComparison.CurrentCultureIgnoreCase))
+    {
+      return MethodKinds.InstrumentMeasured;
+    }
+    else
+    {
+      if (aMethodKindString.Equals("SourceFinalPull", StringComparison.CurrentCultureIgnoreCase))
+      {
+        return MethodKinds.SourceFinalPull;
+      }
+      else
+      {
+        if (aMethodKindString.Equals("SourceCylinderPull", StringComparison.CurrentCultureIgnoreCase))
+        {
+          return MethodKinds.SourceCylinderPull;
+        }
+        else
+        {
+          if (aMethodKindString.Equals("MetalsPull", StringComparison.CurrentCultureIgnoreCase))
+          {
+            return MethodKinds.MetalsPull;
+          }
+          else
+          {
+            return MethodKinds.InstrumentMeasured;
+          }
+        }
+      }
+    }
+  }
+  /// <summary>
+  /// Descriptions come from the project resources, so the text can change without a code change.
+  /// </summary>
+  public static string GetMethodKindDescription(MethodKinds aMethodKind)
+  {
+    switch (aMethodKind)
+    { 
+      case MethodKinds.InstrumentMeasured:
+        { 
+          return Resources.MethodKinds_InstrumentMeasured_Text;
+        }
+      case MethodKinds.MetalsPull:
+        { 
+          return Resources.MethodKinds_MetalsPull_Text;
+        }
+      case MethodKinds.SourceFinalPull:
+        { 
+          return Resources.MethodKinds_SourceFinalPull_Text;
+        }
+      case MethodKinds.SourceCylinderPull:
+        { 
+          return Resources.MethodKinds_SourceCylinderPull_Text;
+        }
+      default:
+        {
+          return string.Empty;
+        }
+    }
+  }
+}

@@ -1,0 +1,28 @@
+namespace ObreTia.TLIMS.Data.Methods
+{
+    /// <summary>
+    /// Maps stored integer ids to MethodKinds values.
+    /// </summary>
+    public static class MethodKindUtils
+    {
+        public static MethodKinds GetMethodKind(int aMethodKindId)
+        {
+            switch (aMethodKindId)
+            {
+                case 0:
+                    return MethodKinds.InstrumentMeasured;
+                case 1:
+                    return MethodKinds.SourceMaterial;
+                case 2:
+                    return MethodKinds.SourceLabAssignment;
+                case 3:
+                    return MethodKinds.SourceVendor;
+                case 4:
+                    return MethodKinds.SourceThirdParty;
+            }
+            // Any id outside 0 to 4, including negative numbers, falls back to InstrumentMeasured
+            // instead of throwing.
+            return MethodKinds.InstrumentMeasured; //by default
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using ObreTia.TLIMS.Data.Managers;
+
+namespace ObreTia.TLIMS.Data.Production
+{
+	/// <summary>
+	/// Fill order life cycle; Description text is what users see, and the numbers are what gets
+	/// stored.
+	/// </summary>
+	public enum ProductionStatuses
+	{
+		[Description("Open/Setup")]
+		OPEN = 0,
+		[Description("In-Progress/Filling")]
+		FILLING = 1,
+		[Description("Completed/Filled")]
+		COMPLETED = 2,
+		[Description("Cancelled")]
+		CANCELLED = 3
+	}
+}

@@ -1,0 +1,13 @@
+namespace ObreTia.TLIMS.Data.QCLab.Certs
+{
+	/// <summary>
+	/// No Description attributes here, so any display text must come from the member names.
+	/// </summary>
+	public enum CertInitializeMethods
+	{
+		IndividualActual = 0,
+		IndividualBatchCopy = 1,
+		IndividualNominal = 2,
+		TrueBatch = 3
+	}
+}

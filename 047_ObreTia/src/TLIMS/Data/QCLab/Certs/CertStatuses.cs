@@ -1,0 +1,20 @@
+using System.ComponentModel;
+
+namespace ObreTia.TLIMS.Data.QCLab.Certs
+{
+	/// <summary>
+	/// InProgress is 1 here but 0 in ResultSetStatuses, so the two enums cannot be cast into each
+	/// other.
+	/// </summary>
+	public enum CertStatuses
+	{
+		[Description("None")]
+		None = 0,
+		[Description("InProgress")]
+		InProgress = 1,
+		[Description("Certified")]
+		Certified = 2,
+		[Description("Cancelled")]
+		Cancelled = 3
+	}
+}

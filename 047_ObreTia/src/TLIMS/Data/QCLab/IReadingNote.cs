@@ -1,0 +1,7 @@
+namespace ObreTia.TLIMS.Data.QCLab
+{
+   public interface IReadingNote
+   {
+      string ReadingNote { get; set; }
+   }
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using ObreTia.Core.Utilities.Extensions;
+
+namespace ObreTia.TLIMS.Data.Root.Bakeouts.Enums
+{
+    public enum BakeoutRunTimeTypes
+    {
+        [Description("By End Time")]
+        Time = 0,
+        [Description("By Duration")]
+        Duration = 1
+    }
+}

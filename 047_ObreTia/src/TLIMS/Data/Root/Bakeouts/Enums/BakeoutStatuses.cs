@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using ObreTia.Core.Utilities.Extensions;
+
+namespace ObreTia.TLIMS.Data.Root.Bakeouts.Enums
+{
+    /// <summary>
+    /// None = 0 is the default for an unset status and has no description text.
+    /// </summary>
+    public enum BakeoutStatuses
+    {
+        None = 0,
+        [Description("OPEN")]
+        Open = 1,
+        [Description("RUNNING")]
+        Running = 2,
+        [Description("CLOSED")]
+        Closed = 3
+    }
+
+
+
+
+}

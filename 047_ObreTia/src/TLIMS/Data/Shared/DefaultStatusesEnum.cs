@@ -1,0 +1,44 @@
+using System.ComponentModel;
+
+namespace ObreTia.TLIMS.Data.Shared
+{
+    /// <summary>
+    /// Declared first, NOTAPPLICABLE is the default value (0) of a new field.
+    /// </summary>
+    public enum GenericYesNo
+    {
+        [Description("N/A")]
+        NOTAPPLICABLE,
+        [Description("Yes")]
+        YES,
+        [Description("No")]
+        NO,
+    }
+
+    /// <summary>
+    /// As with GenericYesNo, NOTAPPLICABLE is the zero default.
+    /// </summary>
+    public enum GenericPassFail
+    {
+        [Description("N/A")]
+        NOTAPPLICABLE,
+        [Description("Passed")]
+        PASSED,
+        [Description("Failed")]
+        FAILED,
+    }
+
+    /// <summary>
+    /// Unlike ReceivingOrderStatuses, CLOSED is first here, so the numeric values differ between
+    /// the two enums.
+    /// </summary>
+    public enum DefaultStatuses
+    {
+        [Description("CLOSED")]
+        CLOSED,
+        [Description("OPEN")]
+        OPEN,
+        [Description("CANCELLED")]
+        CANCELLED
+    }
+}

@@ -1,0 +1,75 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.Data;
+using ObreTia.TLIMS.Data.Properties;
+
+namespace ObreTia.TLIMS.Data
+{
+    public static class DataHelper
+    {
+        /// <summary>
+        /// Set values go through GetBooleanTrueFalseText, so both methods show the same localized
+        /// wording.
+        /// </summary>
+        public static string GetNullableBooleanTrueFalseText(bool? boolValue)
+        {
+            if (boolValue.HasValue)
+            {
+                return GetBooleanTrueFalseText(boolValue.Value);
+            }
+
+            // An unset value gets the same Null text here and in the yes/no variant, so the two
+            // styles differ only for set values.
+            return Resources.Boolean_TextValue_Null;
+        }
+
+        public static string GetNullableBooleanYesNoText(bool? boolValue)
+        {
+            if (boolValue.HasValue)
+            {
+                return GetBooleanYesNoText(boolValue.Value);
+            }
+
+            return Resources.Boolean_TextValue_Null;
+        }
+
+        public static string GetBooleanTrueFalseText(bool boolValue)
+        {
+            if (boolValue)
+            {
+                return Resources.Boolean_TextValue_True;
+            }
+
+            return Resources.Boolean_TextValue_False;
+        }
+
+        public static string GetBooleanYesNoText(bool boolValue)
+        {
+            if (boolValue)
+            {
+                return Resources.Boolean_TextValue_Yes;
+            }
+
+            return Resources.Boolean_TextValue_No;
+        }
+    }
+
+    /// <summary>
+    /// Reports validation errors to DevExpress editors through IDXDataErrorInfo.
+    /// </summary>
+    public class DBDataSearch : BaseDataSearchObject, IDXDataErrorInfo
+    {
+        public DBDataSearch()
+        {
+        }
+
+        /// <summary>
+        /// Chains to the parameterless constructor first, so any setup added there runs before
+        /// CriteriaType is assigned.
+        /// </summary>
+        public DBDataSearch(DataSearchCriteriaTypes aSearchCriteriaType) : this()
+        {
+            CriteriaType = aSearchCriteriaType;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors.Filtering;
+
+using ObreTia.WinForms.Controls.NORLAVEX;
+using ObreTia.WinForms.Forms;
+using ObreTia.OBROREL.Data;
+
+
+namespace ObreTia.OBROREL.WinForms.Cylinders
+{
+    /// <summary>
+    /// This enumeration is used to define the 'type' of search that is being performed
+    /// on search for a Cylinder.
+    /// </summary>
+    public enum CylinderSearchTypes
+    {
+        /// <summary>
+        /// StartsWith matches the search text at the beginning of a value. Contains matches it
+        /// anywhere.
+        /// </summary>
+        StartsWith,
+        Contains,
+    }
+}

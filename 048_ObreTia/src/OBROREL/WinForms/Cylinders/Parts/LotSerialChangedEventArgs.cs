@@ -1,0 +1,10 @@
+using ObreTia.OBROREL.Data.Lots;
+
+
+namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+{
+    /// <summary>
+    /// Signature for handlers that request lot property data when a lot serial changes.
+    /// </summary>
+    public delegate void RequestLotPropertyDataHandler(object sender, LotSerialChangedEventArgs e);
+}
