@@ -1,8 +1,8 @@
 using System;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data.SqlClient;
 
-namespace ObreTia.OBROREL.LabAssignments.Utils
+namespace ObreTia.TLIMS.LabAssignments.Utils
 {
     public class LabAssignmentViewer : ILabAssignmentViewer
     {

@@ -1,9 +1,9 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Windows.Forms;
-using ObreTia.OBROREL.MaterialRefs;
+using ObreTia.TLIMS.MaterialRefs;
 using System.Data.SqlClient;
 
-namespace ObreTia.OBROREL.MaterialReferences.Utils
+namespace ObreTia.TLIMS.MaterialReferences.Utils
 {
     public class MaterialReferenceViewer : IMaterialReferenceViewer
     {

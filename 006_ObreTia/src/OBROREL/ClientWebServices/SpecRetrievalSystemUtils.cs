@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace ObreTia.OBROREL.ClientWebServices
+namespace ObreTia.TLIMS.ClientWebServices
 {
     /// <summary>
     /// Spec retrieval system utilities static class.

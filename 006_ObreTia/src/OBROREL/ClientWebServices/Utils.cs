@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace ObreTia.OBROREL.ClientWebServices
+namespace ObreTia.TLIMS.ClientWebServices
 {
     /// <summary>
     /// Static class containing general client SAP functions involving the SAP webservices.

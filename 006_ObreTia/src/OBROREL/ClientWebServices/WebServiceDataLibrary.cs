@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ClientWebServices
+namespace ObreTia.TLIMS.ClientWebServices
 {
     /// <summary>
     /// Web service data library class.

@@ -7,13 +7,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using EventServices;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Master;
-using ObreTia.OBROREL.DataServices;
-using ObreTia.OBROREL.DataServices.Sample;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Master;
+using ObreTia.TLIMS.DataServices;
+using ObreTia.TLIMS.DataServices.Sample;
+using ObreTia.TLIMS.Documents;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
     /// <summary>
     /// User dialog for Adding/Editing <see cref="InternalProductSpec"/> instances...

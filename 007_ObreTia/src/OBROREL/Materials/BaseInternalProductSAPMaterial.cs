@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Holds material details as plain strings, including volume and net weight, with no parsing or

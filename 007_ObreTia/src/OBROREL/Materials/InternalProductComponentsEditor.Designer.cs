@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
 	partial class InternalProductComponentsEditor
 	{

@@ -1,9 +1,9 @@
 using System.ComponentModel;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Grid of the components for the material number set through ChangeMaterialNumber; the data

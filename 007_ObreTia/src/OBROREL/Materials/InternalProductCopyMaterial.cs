@@ -1,10 +1,10 @@
 using System.ComponentModel;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Materials;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Materials;
 
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   public class InternalProductCopyMaterial: BaseDataObject, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo   
   {

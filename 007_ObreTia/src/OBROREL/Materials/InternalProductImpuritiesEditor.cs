@@ -4,9 +4,9 @@ using System.Data;
 using System.ComponentModel;
 using System.Security.Principal;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Binding list so the grid is notified when rows are added or removed and can add rows of its

@@ -1,8 +1,8 @@
 using System.ComponentModel;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Impurity row with usage flags; new rows default to use for both Final results and COA.

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Input for creating a new product version; setting CurrentVersion also fills in NewVersion and

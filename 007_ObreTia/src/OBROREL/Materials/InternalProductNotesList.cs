@@ -5,9 +5,9 @@ using System.Security.Principal;
 using System.ComponentModel;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Data.Notes;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Notes card list for one internal product; the library is created lazily once a connection

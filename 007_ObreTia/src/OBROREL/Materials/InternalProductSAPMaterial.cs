@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Materials
+namespace ObreTia.TLIMS.Materials
 {
   /// <summary>
   /// Material record with a Selected flag for choosing related materials; the flag starts false.

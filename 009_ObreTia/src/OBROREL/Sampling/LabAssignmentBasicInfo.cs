@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Sampling
+namespace ObreTia.TLIMS.Sampling
 {
     /// <summary>Represents a OBROREL Lab Assignment Basic Information Data Object</summary>
     public class LabAssignmentBasicInfo : BaseDataRecord

@@ -1,6 +1,6 @@
 #nullable disable
 
-namespace ObreTia.OBROREL.Sampling;
+namespace ObreTia.TLIMS.Sampling;
 
 partial class OutputCylindersGridEditor
 {

@@ -11,9 +11,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Sampling;
+namespace ObreTia.TLIMS.Sampling;
 
 public partial class OutputCylindersGridEditor : BaseDataGridEditorControl
 {       

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Sampling
+namespace ObreTia.TLIMS.Sampling
 {
     partial class SampleLocationsManager
     {
@@ -31,7 +31,7 @@ namespace ObreTia.OBROREL.Sampling
             DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem3 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem3 = new DevExpress.Utils.ToolTipItem();
-            this.sampleLocationsList1 = new ObreTia.OBROREL.Sampling.Lists.SampleLocationsList();
+            this.sampleLocationsList1 = new ObreTia.TLIMS.Sampling.Lists.SampleLocationsList();
             this.bsiSelectedLocationTitle = new DevExpress.XtraBars.BarStaticItem();
             this.bsiLocationName = new DevExpress.XtraBars.BarStaticItem();
             this.bbiAddLocation = new DevExpress.XtraBars.BarButtonItem();
@@ -230,6 +230,6 @@ namespace ObreTia.OBROREL.Sampling
         private DevExpress.XtraBars.BarButtonItem bbiAddLocation;
         private DevExpress.XtraBars.BarButtonItem bbiEditLocation;
         private DevExpress.XtraBars.BarButtonItem bbiDeleteLocation;
-        private ObreTia.OBROREL.Sampling.Lists.SampleLocationsList sampleLocationsList1;
+        private ObreTia.TLIMS.Sampling.Lists.SampleLocationsList sampleLocationsList1;
     }
 }

@@ -5,11 +5,11 @@ using System;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Sampling.Lists;
-using ObreTia.OBROREL.Sampling.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Sampling.Lists;
+using ObreTia.TLIMS.Sampling.Properties;
 
-namespace ObreTia.OBROREL.Sampling
+namespace ObreTia.TLIMS.Sampling
 {
     public partial class SampleLocationsManager : BaseManager
     {

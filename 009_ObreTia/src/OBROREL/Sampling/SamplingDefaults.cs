@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Sampling
+namespace ObreTia.TLIMS.Sampling
 {
     /// <summary>Represents a OBROREL Sampling Defaults Data Object.</summary>
     public class SamplingDefaults : BaseDataRecord

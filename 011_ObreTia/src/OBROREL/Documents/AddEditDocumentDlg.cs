@@ -3,13 +3,13 @@ using System;
 using System.IO;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents.Properties;
 using ObreTia.Core;
 using DevExpress.XtraEditors.Controls;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Documents
+namespace ObreTia.TLIMS.Documents
 {
     /// <summary>
     /// Dialog for adding or editing one file document. The caller reads CurrentDocument after a

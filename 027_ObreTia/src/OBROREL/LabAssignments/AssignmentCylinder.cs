@@ -1,11 +1,11 @@
 using ObreTia.Data;
-using ObreTia.OBROREL.ClientWebServices;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.ClientWebServices;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// A lab-assignment cylinder; all of its behaviour and validation come from the base record.
     /// </summary>

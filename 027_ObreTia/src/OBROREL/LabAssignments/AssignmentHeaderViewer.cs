@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
-using ObreTia.OBROREL.MetalAssignments;
+using ObreTia.TLIMS.MetalAssignments;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class AssignmentHeaderViewer : BaseControl
     {

@@ -19,11 +19,11 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
-using ObreTia.OBROREL.Windows.MaterialReferences;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
+using ObreTia.TLIMS.Windows.MaterialReferences;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
 	/// <summary>
 	/// Dialog over one lab assignment with three tabs: per-cylinder sources, distinct material
@@ -640,11 +640,11 @@ namespace ObreTia.OBROREL.LabAssignments
 			DevExpress.Utils.ToolTipItem toolTipItem9 = new DevExpress.Utils.ToolTipItem();
 			this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
 			this.xtpCylinderSources = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderComponentSourcesList1 = new ObreTia.OBROREL.LabAssignments.AssignmentCylinderComponentSourcesList();
+			this.cylinderComponentSourcesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentCylinderComponentSourcesList();
 			this.xtpCompRefs = new DevExpress.XtraTab.XtraTabPage();
-			this.labAssignmentCylinderSourceMatReferencesDistinctList1 = new ObreTia.OBROREL.LabAssignments.LabAssignmentCylinderSourceMatReferencesDistinctList();
+			this.labAssignmentCylinderSourceMatReferencesDistinctList1 = new ObreTia.TLIMS.LabAssignments.LabAssignmentCylinderSourceMatReferencesDistinctList();
 			this.xtpSourceComps = new DevExpress.XtraTab.XtraTabPage();
-			this.labAssignmentCylinderSourceComponentsDistinctList1 = new ObreTia.OBROREL.LabAssignments.LabAssignmentCylinderSourceComponentsDistinctList();
+			this.labAssignmentCylinderSourceComponentsDistinctList1 = new ObreTia.TLIMS.LabAssignments.LabAssignmentCylinderSourceComponentsDistinctList();
 			this.blbiAddComponent = new DevExpress.XtraBars.BarLargeButtonItem();
 			this.blbiAssignAll = new DevExpress.XtraBars.BarLargeButtonItem();
 			this.blbiAddCylinderSource = new DevExpress.XtraBars.BarLargeButtonItem();
@@ -1122,7 +1122,7 @@ namespace ObreTia.OBROREL.LabAssignments
 
 		private DevExpress.XtraTab.XtraTabControl xtcMain;
 		private DevExpress.XtraTab.XtraTabPage xtpCylinderSources;
-		private ObreTia.OBROREL.LabAssignments.AssignmentCylinderComponentSourcesList cylinderComponentSourcesList1;
+		private ObreTia.TLIMS.LabAssignments.AssignmentCylinderComponentSourcesList cylinderComponentSourcesList1;
 		private DevExpress.XtraBars.BarLargeButtonItem blbiAddComponent;
 		private DevExpress.XtraBars.BarLargeButtonItem blbiAssignAll;
 		private DevExpress.XtraBars.BarLargeButtonItem blbiAddCylinderSource;

@@ -1,11 +1,11 @@
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Lab Assignment Base Record 

@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Adds the test ID beneath the assignment and step IDs kept by the base records.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     partial class COAArchiveBatchCylindersList
     {

@@ -10,10 +10,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Retrieves and displays a list of COA For Archive batches.

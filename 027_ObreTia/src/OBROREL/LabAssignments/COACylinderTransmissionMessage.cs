@@ -1,10 +1,10 @@
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// One record per web-service call made while uploading a certificate for a cylinder, holding
     /// its timing, payloads and any error.

@@ -1,7 +1,7 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// Blocking settings for global certificate checks, loaded from the global control and process
     /// block fields.

@@ -1,11 +1,11 @@
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
 
     /// <summary>
     /// Settings entered before creating certificates: method, certification date, the analyzed

@@ -1,7 +1,7 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     public class COATransmissionsList : List<int> {
         /// <summary>
         /// Joins the IDs with commas and no spaces, for example 3, 7, 12 gives "3,7,12". An empty

@@ -1,10 +1,10 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// One status line reported during a certificate upload, tied to a transmission and a cylinder.
     /// </summary>

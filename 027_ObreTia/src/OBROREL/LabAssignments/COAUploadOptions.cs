@@ -1,10 +1,10 @@
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// Options chosen before an upload: test mode, order numbers, stop on error and whether to flag
     /// cylinders as uploaded.
@@ -114,7 +114,7 @@ namespace ObreTia.OBROREL.LabAssignments {
                            // attribute changes the text shown.
                            PropertyDescriptor prop = TypeDescriptor.GetProperties(this)[propertyName];
                             DescriptionAttribute attr = (DescriptionAttribute)prop.Attributes[typeof(DescriptionAttribute)];
-                            info.ErrorText = String.Format(global::ObreTia.OBROREL.LabAssignments.Properties.Resources.IDXError_Text_Missing_Value, attr.Description);
+                            info.ErrorText = String.Format(global::ObreTia.TLIMS.LabAssignments.Properties.Resources.IDXError_Text_Missing_Value, attr.Description);
                         }
                     }
                 }

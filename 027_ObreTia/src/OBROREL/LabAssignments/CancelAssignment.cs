@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public class CancelAssignment : LabAssignmentDataRecord
     {

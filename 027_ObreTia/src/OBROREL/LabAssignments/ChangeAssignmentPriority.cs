@@ -1,11 +1,11 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Carries just the assignment ID, its status and the priority code to set.

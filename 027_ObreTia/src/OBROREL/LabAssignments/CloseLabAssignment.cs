@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
 
     /// <summary>

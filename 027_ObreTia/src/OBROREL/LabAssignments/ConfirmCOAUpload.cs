@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments { 
+namespace ObreTia.TLIMS.LabAssignments { 
     /// <summary>
     /// Confirmation entered before an upload: the user ID to upload as and the number of cylinders.
     /// </summary>

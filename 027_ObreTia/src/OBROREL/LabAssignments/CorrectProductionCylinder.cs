@@ -1,11 +1,11 @@
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// A request to move a production cylinder's record to a new cylinder ID, with the reason and
     /// certified flag.

@@ -1,10 +1,10 @@
-using ObreTia.OBROREL.ClientWebServices;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.ClientWebServices;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using System.Data;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>
     /// Extra fill details for a production cylinder: fill order, manifold, location, station,
     /// accumulator and surface temperature.

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid;
 
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Retrieves and displays a list of extended EDI property records.

@@ -7,9 +7,9 @@ using System.Data.SqlClient;
 
 using DevExpress.XtraSplashScreen;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.LabAssignments {
+namespace ObreTia.TLIMS.LabAssignments {
     public partial class LabAssignmentDataLibrary : SystemDataLibrary {
 
         #region LabAssignment_ViolationApprovalRequests

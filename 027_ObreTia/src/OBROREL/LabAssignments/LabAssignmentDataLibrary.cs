@@ -4,10 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class LabAssignmentDataLibrary : SystemDataLibrary
     {

@@ -9,21 +9,21 @@ using ObreTia.LDS;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
-using ObreTia.OBROREL.ClientWebServices;
-using ObreTia.OBROREL.ClientWebServices.SAP;
-using ObreTia.OBROREL.ClientWebServices.SAPCerts;
-using ObreTia.OBROREL.ClientWebServices.SAPMaterialSpec;
-using ObreTia.OBROREL.SAP.MaterialSpecs;
-using ObreTia.OBROREL.MetalAssignments;
-using ObreTia.OBROREL.Sampling;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Certification;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
+using ObreTia.TLIMS.ClientWebServices;
+using ObreTia.TLIMS.ClientWebServices.SAP;
+using ObreTia.TLIMS.ClientWebServices.SAPCerts;
+using ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec;
+using ObreTia.TLIMS.SAP.MaterialSpecs;
+using ObreTia.TLIMS.MetalAssignments;
+using ObreTia.TLIMS.Sampling;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Certification;
 using ObreTia.WinForms;
 using ObreTia.Reports;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Control listing the OOC violation approval requests of a lab assignment

@@ -7,17 +7,17 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
-using ObreTia.OBROREL.Windows.Defects.LabFailures;
-using ObreTia.OBROREL.Defects.LabPackages;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Types;
-using ObreTia.OBROREL.Windows.Defects.LabPackages;
-using ObreTia.OBROREL.Windows.Defects.LabPackages.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.LabPackages.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
+using ObreTia.TLIMS.Windows.Defects.LabFailures;
+using ObreTia.TLIMS.Defects.LabPackages;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
+using ObreTia.TLIMS.Windows.Defects.LabPackages;
+using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class MeasuredAnalytesEditorDlg : BaseDataForm
     {
@@ -234,7 +234,7 @@ namespace ObreTia.OBROREL.LabAssignments
         {
             if (aDefectID > 0)
             {
-                ObreTia.OBROREL.Windows.Defects.LabFailures.LabAnalysisDefectViewer labFailuresDefectViewer = new ObreTia.OBROREL.Windows.Defects.LabFailures.LabAnalysisDefectViewer();
+                ObreTia.TLIMS.Windows.Defects.LabFailures.LabAnalysisDefectViewer labFailuresDefectViewer = new ObreTia.TLIMS.Windows.Defects.LabFailures.LabAnalysisDefectViewer();
                 labFailuresDefectViewer.ShowViewerDialog(Connection, SessionID, aDefectID, isViewOnly);
             }
         }

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ObreTia.Core;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Dialog around one cylinder-list editor; the caller reads CurrentCylinders after the dialog

@@ -1,11 +1,11 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Windows;
+using ObreTia.TLIMS.Windows;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// the OOC CheckList Linked Analyte

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class OOCCheckListEditorDlg : ObreTia.Data.BaseRibbonFormDlg
     {

@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public class OOCCheckListLinkReference : BaseTestDataRecord
     {

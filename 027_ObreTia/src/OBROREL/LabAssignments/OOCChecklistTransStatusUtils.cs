@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Static class that provides the utilities for OOCChecklistTransStatuss.

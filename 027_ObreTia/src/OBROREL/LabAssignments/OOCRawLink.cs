@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Holds the detector name and chem code for a link; both are set only through their setters,

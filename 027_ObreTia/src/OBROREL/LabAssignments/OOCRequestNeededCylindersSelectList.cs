@@ -4,9 +4,9 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Base;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Displays a list of Out of Control Request list items. Allows you to select multiple

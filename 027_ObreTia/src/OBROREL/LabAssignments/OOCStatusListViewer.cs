@@ -3,10 +3,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.OBROREL.LabAssignments;
+using ObreTia.TLIMS.LabAssignments;
 using ObreTia.WinForms;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class OOCStatusListViewer : BaseDataControl
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     using DevExpress.Utils;
     using DevExpress.XtraBars;
@@ -10,7 +10,7 @@ namespace ObreTia.OBROREL.LabAssignments
     using System.Windows.Forms;
     using ObreTia.Core;
     using ObreTia.Data;
-    using ObreTia.OBROREL.Data;
+    using ObreTia.TLIMS.Data;
 
     /// <summary>
     /// Ribbon control that shows one violation request across tabs: header, notes, milestones,
@@ -452,19 +452,19 @@ namespace ObreTia.OBROREL.LabAssignments
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OOCViolationRequestMain));
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
-            this.violationRequestHeaderViewer1 = new ObreTia.OBROREL.LabAssignments.ViolationRequestHeaderViewer();
+            this.violationRequestHeaderViewer1 = new ObreTia.TLIMS.LabAssignments.ViolationRequestHeaderViewer();
             this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-            this.violationRequestNotesList1 = new ObreTia.OBROREL.LabAssignments.ViolationRequestNotesList();
+            this.violationRequestNotesList1 = new ObreTia.TLIMS.LabAssignments.ViolationRequestNotesList();
             this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
-            this.violationRequestMilestonesList1 = new ObreTia.OBROREL.LabAssignments.ViolationRequestMilestonesList();
+            this.violationRequestMilestonesList1 = new ObreTia.TLIMS.LabAssignments.ViolationRequestMilestonesList();
             this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-            this.violationRequestDocumentsList1 = new ObreTia.OBROREL.LabAssignments.ViolationRequestDocumentsList();
+            this.violationRequestDocumentsList1 = new ObreTia.TLIMS.LabAssignments.ViolationRequestDocumentsList();
             this.xtpOOCChecklists = new DevExpress.XtraTab.XtraTabPage();
-            this.oocCheckListList1 = new ObreTia.OBROREL.LabAssignments.OOCCheckListList();
+            this.oocCheckListList1 = new ObreTia.TLIMS.LabAssignments.OOCCheckListList();
             this.xtpLabAssignment = new DevExpress.XtraTab.XtraTabPage();
-            this.labAssignmentTabsView1 = new ObreTia.OBROREL.LabAssignments.LabAssignmentTabsView();
+            this.labAssignmentTabsView1 = new ObreTia.TLIMS.LabAssignments.LabAssignmentTabsView();
             this.xtpCOAs = new DevExpress.XtraTab.XtraTabPage();
-            this.violationRequestCOAsViewer1 = new ObreTia.OBROREL.LabAssignments.ViolationRequestCOAsViewer();
+            this.violationRequestCOAsViewer1 = new ObreTia.TLIMS.LabAssignments.ViolationRequestCOAsViewer();
             this.bbiDocuments = new DevExpress.XtraBars.BarButtonItem();
             this.bbiAddNote = new DevExpress.XtraBars.BarButtonItem();
             this.bbiEditNote = new DevExpress.XtraBars.BarButtonItem();
@@ -690,7 +690,7 @@ namespace ObreTia.OBROREL.LabAssignments
             this.oocCheckListList1.GroupPanelVisible = true;
             this.oocCheckListList1.HiddenFields = ((System.Collections.Generic.List<string>)(resources.GetObject("oocCheckListList1.HiddenFields")));
             this.oocCheckListList1.LanguageSelect = null;
-            this.oocCheckListList1.ListSourceType = ObreTia.OBROREL.Data.CheckListListSourceTypes.ViolationRequestID;
+            this.oocCheckListList1.ListSourceType = ObreTia.TLIMS.Data.CheckListListSourceTypes.ViolationRequestID;
             this.oocCheckListList1.Location = new System.Drawing.Point(0, 0);
             this.oocCheckListList1.MenuBarVisible = true;
             this.oocCheckListList1.Name = "oocCheckListList1";
@@ -728,7 +728,7 @@ namespace ObreTia.OBROREL.LabAssignments
             this.labAssignmentTabsView1.ReportDialogPlainTitle = "Reports";
             this.labAssignmentTabsView1.ReportGroupName = "";
             this.labAssignmentTabsView1.ScreenName = "LabAssignmentTabsView";
-            this.labAssignmentTabsView1.SelectedTabType = ObreTia.OBROREL.LabAssignments.LabMainTabTypes.Steps;
+            this.labAssignmentTabsView1.SelectedTabType = ObreTia.TLIMS.LabAssignments.LabMainTabTypes.Steps;
             this.labAssignmentTabsView1.SessionID = 0;
             this.labAssignmentTabsView1.ShowCylindersMenu = true;
             this.labAssignmentTabsView1.Size = new System.Drawing.Size(607, 241);
@@ -787,7 +787,7 @@ namespace ObreTia.OBROREL.LabAssignments
             // 
             this.bbiEditProperties.Caption = "Edit Main";
             this.bbiEditProperties.Id = 4;
-            this.bbiEditProperties.ImageOptions.SvgImage = global::ObreTia.OBROREL.LabAssignments.Properties.Resources.COADocEdit;
+            this.bbiEditProperties.ImageOptions.SvgImage = global::ObreTia.TLIMS.LabAssignments.Properties.Resources.COADocEdit;
             this.bbiEditProperties.Name = "bbiEditProperties";
             this.bbiEditProperties.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiEditProperties_ItemClick);
             // 

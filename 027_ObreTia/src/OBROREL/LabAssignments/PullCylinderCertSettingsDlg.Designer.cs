@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     partial class PullCylinderCertSettingsDlg
     {
@@ -44,9 +44,9 @@ namespace ObreTia.OBROREL.LabAssignments
             this.bbiSelectNone = new DevExpress.XtraBars.BarButtonItem();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpSelectList = new DevExpress.XtraTab.XtraTabPage();
-            this.pullMaterialCylinderCertsSelectionList1 = new ObreTia.OBROREL.LabAssignments.PullMaterialCylinderCertsSelectionList();
+            this.pullMaterialCylinderCertsSelectionList1 = new ObreTia.TLIMS.LabAssignments.PullMaterialCylinderCertsSelectionList();
             this.xtpSources = new DevExpress.XtraTab.XtraTabPage();
-            this.assignmentCylinderComponentSourcesList1 = new ObreTia.OBROREL.LabAssignments.AssignmentCylinderComponentSourcesList();
+            this.assignmentCylinderComponentSourcesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentCylinderComponentSourcesList();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcTop)).BeginInit();
             this.pcTop.SuspendLayout();

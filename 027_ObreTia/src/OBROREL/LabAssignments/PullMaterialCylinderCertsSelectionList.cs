@@ -7,12 +7,12 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Documents;
 using ObreTia.Framework;
 
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Control to select the cylinder certs to pull sources from

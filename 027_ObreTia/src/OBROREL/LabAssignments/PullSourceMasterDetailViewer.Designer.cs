@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     partial class PullSourceMasterDetailViewer
     {
@@ -18,8 +18,8 @@ namespace ObreTia.OBROREL.LabAssignments
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PullSourceMasterDetailViewer));
             this.sccMain = new DevExpress.XtraEditors.SplitContainerControl();
-            this.pullSourceMasterList1 = new ObreTia.OBROREL.LabAssignments.PullSourceMasterList();
-            this.pullSourceDetailsList1 = new ObreTia.OBROREL.LabAssignments.PullSourceDetailsList();
+            this.pullSourceMasterList1 = new ObreTia.TLIMS.LabAssignments.PullSourceMasterList();
+            this.pullSourceDetailsList1 = new ObreTia.TLIMS.LabAssignments.PullSourceDetailsList();
             ((System.ComponentModel.ISupportInitialize)(this.sccMain)).BeginInit();
             this.sccMain.SuspendLayout();
             this.SuspendLayout();

@@ -2,9 +2,9 @@ using DevExpress.XtraVerticalGrid.Events;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.OBROREL.LabAssignments.Properties;
+using ObreTia.TLIMS.LabAssignments.Properties;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class PullSourceMasterDetailViewer : BaseDataControl
     {

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class SourcePullCylinderSelectorList : BaseDataResultsGrid
     {

@@ -11,7 +11,7 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using System.Drawing;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     public partial class SourcePullResultsList : BaseGridControl
     {

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Provides arguments for a Step Close event.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Provides arguments for a Test Complete event.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Static class that provides the utilities for TestReadingTypes.

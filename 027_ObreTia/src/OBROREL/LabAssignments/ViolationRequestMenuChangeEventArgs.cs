@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.LabAssignments
+namespace ObreTia.TLIMS.LabAssignments
 {
     /// <summary>
     /// Provides arguments for a ViolationRequestMenuChange event.

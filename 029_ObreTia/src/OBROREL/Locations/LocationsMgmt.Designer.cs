@@ -1,6 +1,6 @@
 using DevExpress.Utils;
 
-namespace ObreTia.OBROREL.Locations
+namespace ObreTia.TLIMS.Locations
 {
     partial class LocationsMgmt
     {
@@ -49,11 +49,11 @@ namespace ObreTia.OBROREL.Locations
             this.ilLarge = new System.Windows.Forms.ImageList();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpLocations = new DevExpress.XtraTab.XtraTabPage();
-            this.locationsList1 = new ObreTia.OBROREL.Locations.LocationsList();
+            this.locationsList1 = new ObreTia.TLIMS.Locations.LocationsList();
             this.xtpLocationReadings = new DevExpress.XtraTab.XtraTabPage();
-            this.locationEnvironmentReadingsList1 = new ObreTia.OBROREL.Locations.LocationEnvironmentReadingsList();
+            this.locationEnvironmentReadingsList1 = new ObreTia.TLIMS.Locations.LocationEnvironmentReadingsList();
             this.xtpAuditHistory = new DevExpress.XtraTab.XtraTabPage();
-            this.locationAuditTrailList1 = new ObreTia.OBROREL.Locations.LocationAuditTrailList();
+            this.locationAuditTrailList1 = new ObreTia.TLIMS.Locations.LocationAuditTrailList();
             ((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();

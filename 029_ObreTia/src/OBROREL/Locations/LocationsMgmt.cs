@@ -6,7 +6,7 @@ using ObreTia.Core;
 using ObreTia.Reports;
 using DevExpress.XtraGrid.Views.Base;
 
-namespace ObreTia.OBROREL.Locations
+namespace ObreTia.TLIMS.Locations
 {
     public partial class LocationsMgmt : BaseControlPlugin
     {

@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace ObreTia.OBROREL.Locations
+namespace ObreTia.TLIMS.Locations
 {
     public class LocationsUtils
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
 	using System;
 	using System.Windows.Forms;
@@ -7,7 +7,7 @@ namespace ObreTia.OBROREL.Cylinders
 	using DevExpress.XtraEditors.Controls;
 
 	using ObreTia.Data;
-	using ObreTia.OBROREL.Data;
+	using ObreTia.TLIMS.Data;
 
 	using System.Data.SqlClient;
 

@@ -2,12 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Data;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     //The Leak Test Editor is the user interface component for adding or editing information
     // about Leak Test
@@ -308,7 +308,7 @@ namespace ObreTia.OBROREL.Cylinders
             // A reference is valid only when the ERP request returned Success and the order has
             // one or more cylinders. A null tag, a failed request or an order with no cylinders
             // all count as invalid.
-            if ((aProductionTag != null) && (aProductionTag.RequestStatus == ObreTia.OBROREL.ClientWebServices.WebServiceRequestStatus.Success))
+            if ((aProductionTag != null) && (aProductionTag.RequestStatus == ObreTia.TLIMS.ClientWebServices.WebServiceRequestStatus.Success))
             {
                 //Now check to see if there are any cylinders
                 if (aProductionTag.ProductionCylinders.Count > 0)
@@ -502,7 +502,7 @@ namespace ObreTia.OBROREL.Cylinders
             this.lcMain = new DevExpress.XtraLayout.LayoutControl();
             this.teMaterialDescription = new DevExpress.XtraEditors.TextEdit();
             this.teMaterialNumber = new DevExpress.XtraEditors.TextEdit();
-            this.leakTestCylindersEditor1 = new ObreTia.OBROREL.Cylinders.LeakTestCylindersEditor();
+            this.leakTestCylindersEditor1 = new ObreTia.TLIMS.Cylinders.LeakTestCylindersEditor();
             this.lueTestedBy = new DevExpress.XtraEditors.LookUpEdit();
             this.deTestDate = new DevExpress.XtraEditors.DateEdit();
             this.lueInstrumentName = new DevExpress.XtraEditors.LookUpEdit();

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraBars;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class AssignGasServicesDlg : ObreTia.Core.AccumulatorShuttleDlg
     {

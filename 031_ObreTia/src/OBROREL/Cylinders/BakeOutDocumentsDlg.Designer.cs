@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     partial class BakeOutDocumentsDlg
     {
@@ -26,7 +26,7 @@ namespace ObreTia.OBROREL.Cylinders
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BakeOutDocumentsDlg));
-            this.bakeOutDocumentsList1 = new ObreTia.OBROREL.Cylinders.BakeOutDocumentsList();
+            this.bakeOutDocumentsList1 = new ObreTia.TLIMS.Cylinders.BakeOutDocumentsList();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.lcBaseDataForm)).BeginInit();
             this.lcBaseDataForm.SuspendLayout();

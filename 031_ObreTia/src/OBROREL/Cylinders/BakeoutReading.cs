@@ -5,10 +5,10 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.ClientWebServices.Data.WCF.BakeoutService;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.ClientWebServices.Data.WCF.BakeoutService;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// A bakeout reading taken from either a cylinder or a manifold, holding an optional vacuum

@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Base class for tests on one cylinder. It adds the cylinder serial and ID but no entry checks

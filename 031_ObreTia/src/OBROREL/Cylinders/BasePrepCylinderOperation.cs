@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data;
-using ObreTia.OBROREL.Cylinders.Properties;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Cylinders.Properties;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Base class for preparation operations on one cylinder. It requires a non-blank cylinder ID

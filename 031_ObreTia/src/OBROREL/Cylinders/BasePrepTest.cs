@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data;
-using ObreTia.OBROREL.Cylinders.Properties;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Cylinders.Properties;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public abstract class BasePrepTest : BaseDataRecord
     {

@@ -1,12 +1,12 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     #region Using Directives
     // ----------------------------------------------------------------------
     using System;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using ObreTia.OBROREL.Data;
+    using ObreTia.TLIMS.Data;
     using System.ComponentModel;
-    using ObreTia.OBROREL.Cylinders.Properties;
+    using ObreTia.TLIMS.Cylinders.Properties;
     using System.Data;
     using System.Collections.Generic;
     using System.Linq;

@@ -14,11 +14,11 @@ using DevExpress.XtraGrid.Columns;
 
 
 using ObreTia.Data;
-using App = ObreTia.OBROREL.Cylinders.Properties.Resources;
-using DBFields = ObreTia.OBROREL.Data.TableFieldNames;
-using Types = ObreTia.OBROREL.Cylinders.Types;
+using App = ObreTia.TLIMS.Cylinders.Properties.Resources;
+using DBFields = ObreTia.TLIMS.Data.TableFieldNames;
+using Types = ObreTia.TLIMS.Cylinders.Types;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Summary description for BulkParticleCountTestDlg.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   partial class CylHistDocumentsDlg
   {
@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.Cylinders
     {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CylHistDocumentsDlg));
-      this.cylHistDocumentsList1 = new ObreTia.OBROREL.Cylinders.CylHistDocumentsList();
+      this.cylHistDocumentsList1 = new ObreTia.TLIMS.Cylinders.CylHistDocumentsList();
       this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
       ((System.ComponentModel.ISupportInitialize)(this.lcBaseDataForm)).BeginInit();
       this.lcBaseDataForm.SuspendLayout();

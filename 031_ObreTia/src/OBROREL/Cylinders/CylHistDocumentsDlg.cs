@@ -8,10 +8,10 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   public partial class CylHistDocumentsDlg : BaseDocumentsListDlg
   {

@@ -8,13 +8,13 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public class CylinderHistoryMain : BaseDataRibbonControl
     {

@@ -7,11 +7,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
 
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.Core;
 using ObreTia.Framework;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// This is the main Cylinder Prep Manager. This provides searching and viewing of Cylinder Prep Order information. 
@@ -535,7 +535,7 @@ namespace ObreTia.OBROREL.Cylinders
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem7 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem5 = new DevExpress.Utils.ToolTipItem();
             this.xtpRecentlyClosedOrders = new DevExpress.XtraTab.XtraTabPage();
-            this.cylinderPrepOrdersClosedList1 = new ObreTia.OBROREL.Cylinders.PrepOrdersClosedList();
+            this.cylinderPrepOrdersClosedList1 = new ObreTia.TLIMS.Cylinders.PrepOrdersClosedList();
             this.bbiNewPrepOrder = new DevExpress.XtraBars.BarButtonItem();
             this.bbiViewPrepOrder = new DevExpress.XtraBars.BarButtonItem();
             this.beiCylinderPrepIDLookup = new DevExpress.XtraBars.BarEditItem();
@@ -547,7 +547,7 @@ namespace ObreTia.OBROREL.Cylinders
             this.bsiPrepOrderIDValue = new DevExpress.XtraBars.BarStaticItem();
             this.rpgSearchPAR = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.bbiEditPrepOrder = new DevExpress.XtraBars.BarButtonItem();
-            this.cylinderPrepOrdersActiveList1 = new ObreTia.OBROREL.Cylinders.PrepOrdersActiveList();
+            this.cylinderPrepOrdersActiveList1 = new ObreTia.TLIMS.Cylinders.PrepOrdersActiveList();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();

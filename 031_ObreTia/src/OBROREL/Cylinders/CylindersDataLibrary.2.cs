@@ -12,10 +12,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 #endregion Using Statements
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// This class interacts with the database methods of the cylinder module

@@ -5,13 +5,13 @@ using System.Data.SqlClient;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.ControlLimits;
-using ObreTia.OBROREL.Data.Notes;
-using ObreTia.OBROREL.Data.Pumps;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.ControlLimits;
+using ObreTia.TLIMS.Data.Notes;
+using ObreTia.TLIMS.Data.Pumps;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   public partial class CylindersDataLibrary : SystemDataLibrary
   {

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class CylindersDataLibrary : SystemDataLibrary
     {

@@ -5,10 +5,10 @@ using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
 using ObreTia.Framework.DataManagement;
-using ObreTia.OBROREL.Cylinders.Types;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Cylinders.Types;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders 
+namespace ObreTia.TLIMS.Cylinders 
 {
     public partial class CylindersDataLibrary : SystemDataLibrary
     {

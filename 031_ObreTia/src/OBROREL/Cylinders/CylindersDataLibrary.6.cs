@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-using ObreTia.OBROREL.Cylinders.Types;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Cylinders.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Notes;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Data access for vacuum bake-out operations. Each public method runs one stored procedure on

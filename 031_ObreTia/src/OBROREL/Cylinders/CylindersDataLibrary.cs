@@ -4,11 +4,11 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Cylinders.Types;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Cylinders.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Notes;
 
-namespace ObreTia.OBROREL.Cylinders {
+namespace ObreTia.TLIMS.Cylinders {
 	public partial class CylindersDataLibrary : SystemDataLibrary {
 		private const string cs_DefaultParticleCountInstrument = "DefaultParticleCountInstrument";
 		private const string cs_ParamValue                     = "ParamValue";

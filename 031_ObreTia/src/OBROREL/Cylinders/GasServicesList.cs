@@ -6,11 +6,11 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Common;
-using ObreTia.OBROREL.DynamicLists;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Common;
+using ObreTia.TLIMS.DynamicLists;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Grid of gas services that loads its rows through the cylinders data library once a

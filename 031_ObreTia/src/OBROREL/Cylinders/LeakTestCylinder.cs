@@ -3,11 +3,11 @@ using System.Data;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Cylinders.Properties;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Cylinders.Properties;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Leak-test record for one cylinder, holding valve serial numbers with validation. Setters

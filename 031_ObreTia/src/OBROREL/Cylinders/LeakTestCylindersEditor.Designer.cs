@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     partial class LeakTestCylindersEditor
     {
@@ -71,7 +71,7 @@ namespace ObreTia.OBROREL.Cylinders
             // 
             // leakTestCylindersbindingSource
             // 
-            this.leakTestCylindersbindingSource.DataSource = typeof(ObreTia.OBROREL.Cylinders.LeakTestCylinders);
+            this.leakTestCylindersbindingSource.DataSource = typeof(ObreTia.TLIMS.Cylinders.LeakTestCylinders);
             // 
             // colIsFlaggedDeleted
             // 

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     partial class LeakTestMain
     {
@@ -23,7 +23,7 @@ namespace ObreTia.OBROREL.Cylinders
             this.btnDocuments = new DevExpress.XtraBars.BarButtonItem();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
-            this.leakTestViewer1 = new ObreTia.OBROREL.Cylinder.LeakTestViewer();
+            this.leakTestViewer1 = new ObreTia.TLIMS.Cylinder.LeakTestViewer();
             this.xtpReadings = new DevExpress.XtraTab.XtraTabPage();
             this.leakTestReadingsList1 = new LeakTestReadingsList();
             this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
@@ -394,7 +394,7 @@ namespace ObreTia.OBROREL.Cylinders
         private LeakTestNotesList leakTestNotesList1;
         private LeakTestDocumentsList leakTestDocumentsList1;
         private LeakTestMilestonesList leakTestMilestonesList1;
-        private ObreTia.OBROREL.Cylinder.LeakTestViewer leakTestViewer1;
+        private ObreTia.TLIMS.Cylinder.LeakTestViewer leakTestViewer1;
         private DevExpress.XtraBars.BarButtonItem bbiEditCylinder;
         private DevExpress.XtraBars.BarButtonItem bbiAddReading;
         private DevExpress.XtraBars.BarButtonItem bbiEditReading;

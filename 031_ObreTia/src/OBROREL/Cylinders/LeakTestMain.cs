@@ -6,8 +6,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-namespace ObreTia.OBROREL.Cylinders
+using ObreTia.TLIMS.Data;
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class LeakTestMain : BaseDataRibbonControl
     {

@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Summary row for production-order leak tests. It holds the current open test and the most

@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     #region Tests and readings
 
@@ -528,13 +528,13 @@ namespace ObreTia.OBROREL.Cylinders
         {
         }
 
-        public void LoadCylindersFromProductionTag(OBROREL.ClientWebServices.SAPProductionTags.CylinderList productionCylinders)
+        public void LoadCylindersFromProductionTag(TLIMS.ClientWebServices.SAPProductionTags.CylinderList productionCylinders)
         {
             // A null tag list adds nothing and does not throw. Entries already in the list are
             // kept, so calling this twice appends the same cylinders again.
             if (productionCylinders != null)
             {
-                foreach (OBROREL.ClientWebServices.SAPProductionTags.Cylinder cylinder in productionCylinders)
+                foreach (TLIMS.ClientWebServices.SAPProductionTags.Cylinder cylinder in productionCylinders)
                 {
                     // Cylinders with a null, empty or whitespace CylinderID are skipped.
                     if (!string.IsNullOrWhiteSpace(cylinder.CylinderID))

@@ -2,7 +2,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// A class utilities used to manage cylinder leak test data.

@@ -7,12 +7,12 @@ using System.Data.SqlClient;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class LeakTestsManager : BaseManager
     {
@@ -418,8 +418,8 @@ namespace ObreTia.OBROREL.Cylinders
             this.bsiSelectedTestIDValueText = new DevExpress.XtraBars.BarStaticItem();
             this.bbiViewTest = new DevExpress.XtraBars.BarButtonItem();
             this.xtpRecentlyClosed = new DevExpress.XtraTab.XtraTabPage();
-            this.leakTestsClosedList1 = new ObreTia.OBROREL.Cylinders.LeakTestsClosedList();
-            this.leakTestCylindersMasterDetail1 = new ObreTia.OBROREL.Cylinders.LeakTestCylindersMasterDetail();
+            this.leakTestsClosedList1 = new ObreTia.TLIMS.Cylinders.LeakTestsClosedList();
+            this.leakTestCylindersMasterDetail1 = new ObreTia.TLIMS.Cylinders.LeakTestCylindersMasterDetail();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();

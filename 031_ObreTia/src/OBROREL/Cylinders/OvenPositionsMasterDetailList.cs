@@ -7,13 +7,13 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Common;
-using ObreTia.OBROREL.DynamicLists;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Common;
+using ObreTia.TLIMS.DynamicLists;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Cylinders.Properties;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Ovens in the master grid; the detail grid holds the positions of the selected oven and has a

@@ -8,11 +8,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   public class ParticleCountTestDocumentsDlg : BaseDocumentsListDlg
   {
@@ -133,7 +133,7 @@ namespace ObreTia.OBROREL.Cylinders
     public override void OpenRefreshAndLocateOnList(int aFileDocumentID)
     {
       particleCountTestsDocumentsList1.OpenRefreshData();
-      particleCountTestsDocumentsList1.LocateByColumnValue(ObreTia.OBROREL.Data.TableFieldNames._tf_DocumentID, aFileDocumentID);
+      particleCountTestsDocumentsList1.LocateByColumnValue(ObreTia.TLIMS.Data.TableFieldNames._tf_DocumentID, aFileDocumentID);
       // The true argument also expands any group holding the focused row, so it is visible with
       // grouping on.
       particleCountTestsDocumentsList1.gridView.MakeRowVisible(particleCountTestsDocumentsList1.gridView.FocusedRowHandle, true);
@@ -430,7 +430,7 @@ namespace ObreTia.OBROREL.Cylinders
     public override void OpenRefreshAndLocateOnList(int aFileDocumentID)
     {
       trqWrenchesDocumentsList1.OpenRefreshData();
-      trqWrenchesDocumentsList1.LocateByColumnValue(ObreTia.OBROREL.Data.TableFieldNames._tf_DocumentID, aFileDocumentID);
+      trqWrenchesDocumentsList1.LocateByColumnValue(ObreTia.TLIMS.Data.TableFieldNames._tf_DocumentID, aFileDocumentID);
       trqWrenchesDocumentsList1.gridView.MakeRowVisible(trqWrenchesDocumentsList1.gridView.FocusedRowHandle, true);
     }
 

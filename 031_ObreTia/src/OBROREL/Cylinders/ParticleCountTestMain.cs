@@ -6,9 +6,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Cylinders.Properties;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
 	/// <summary>
 	/// Ribbon screen for one particle-count test. The test and the child tabs are all keyed by
@@ -25,7 +25,7 @@ namespace ObreTia.OBROREL.Cylinders
 		private DevExpress.XtraTab.XtraTabControl xtcMain;
 		private DevExpress.XtraTab.XtraTabPage xtpMain;
 		private DevExpress.XtraTab.XtraTabPage xtpNotes;
-		private ObreTia.OBROREL.Cylinders.Viewers.ParticleCountTestViewer particleCountTestViewer1;
+		private ObreTia.TLIMS.Cylinders.Viewers.ParticleCountTestViewer particleCountTestViewer1;
 		private ParticleCountTestsNotesList particleCountTestsNotesList1;
 		private DevExpress.XtraTab.XtraTabPage xtpDocuments;
 		private ParticleCountTestsDocumentsList particleCountTestsDocumentsList1;
@@ -341,13 +341,13 @@ namespace ObreTia.OBROREL.Cylinders
 			this.btnDocuments = new DevExpress.XtraBars.BarButtonItem();
 			this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
 			this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
-			this.particleCountTestViewer1 = new ObreTia.OBROREL.Cylinders.Viewers.ParticleCountTestViewer();
+			this.particleCountTestViewer1 = new ObreTia.TLIMS.Cylinders.Viewers.ParticleCountTestViewer();
 			this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-			this.particleCountTestsNotesList1 = new ObreTia.OBROREL.Cylinders.ParticleCountTestsNotesList();
+			this.particleCountTestsNotesList1 = new ObreTia.TLIMS.Cylinders.ParticleCountTestsNotesList();
 			this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-			this.particleCountTestsDocumentsList1 = new ObreTia.OBROREL.Cylinders.ParticleCountTestsDocumentsList();
+			this.particleCountTestsDocumentsList1 = new ObreTia.TLIMS.Cylinders.ParticleCountTestsDocumentsList();
 			this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
-			this.particleCountTestsMilestonesList1 = new ObreTia.OBROREL.Cylinders.ParticleCountTestsMilestonesList();
+			this.particleCountTestsMilestonesList1 = new ObreTia.TLIMS.Cylinders.ParticleCountTestsMilestonesList();
 			this.bbiCancel = new DevExpress.XtraBars.BarButtonItem();
 			this.bbiClose = new DevExpress.XtraBars.BarButtonItem();
 			((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   partial class ParticleCountTestManagerDlg
   {
@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.Cylinders
     {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParticleCountTestManagerDlg));
-      this.particleCountTestMain1 = new ObreTia.OBROREL.Cylinders.ParticleCountTestMain();
+      this.particleCountTestMain1 = new ObreTia.TLIMS.Cylinders.ParticleCountTestMain();
       ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
       this.SuspendLayout();
       // 

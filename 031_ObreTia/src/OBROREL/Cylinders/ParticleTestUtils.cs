@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.SessionManagement;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.SessionManagement;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// A class utilities used to manage cylinder particle count test data.

@@ -2,11 +2,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ObreTia.Core;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Documents;
 using DevExpress.XtraBars;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class PrepOrderDocumentsDlg : BaseDocumentsListDlg
     {

@@ -8,17 +8,17 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-using ObreTia.OBROREL.Cylinders.Dialogs;
-using ObreTia.OBROREL.Cylinders.Types;
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Cylinders.Dialogs;
+using ObreTia.TLIMS.Cylinders.Types;
+using ObreTia.TLIMS.Cylinders.Properties;
 
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// User control for one prep order: a tabbed view of its cylinders, cylinder history, notes,
@@ -285,7 +285,7 @@ namespace ObreTia.OBROREL.Cylinders
             ConfirmOperation confirm = new ConfirmOperation()
             {
                 RequireReason = true,
-                DisplayMessageText = string.Format(ObreTia.OBROREL.Cylinders.Properties.Resources.CylinderPrepOrderMain_ConfrimCancel_FormatString, PrepOrderID),
+                DisplayMessageText = string.Format(ObreTia.TLIMS.Cylinders.Properties.Resources.CylinderPrepOrderMain_ConfrimCancel_FormatString, PrepOrderID),
                 UserName = _CylindersDataLib.GetUserNameBySessionID().ToUpper()
             };
 
@@ -317,7 +317,7 @@ namespace ObreTia.OBROREL.Cylinders
             ConfirmOperation confirm = new ConfirmOperation()
             {
                 RequireReason = false,
-                DisplayMessageText = string.Format(ObreTia.OBROREL.Cylinders.Properties.Resources.CylinderPrepOrderMain_ConfirmClose_FormatString, PrepOrderID),
+                DisplayMessageText = string.Format(ObreTia.TLIMS.Cylinders.Properties.Resources.CylinderPrepOrderMain_ConfirmClose_FormatString, PrepOrderID),
                 UserName = _CylindersDataLib.GetUserNameBySessionID().ToUpper()
             };
 
@@ -408,7 +408,7 @@ namespace ObreTia.OBROREL.Cylinders
             {
                 PrepCylinder prepCylinder = _CylindersDataLib.GetPrepOrderCylinder(PrepOrderID, aCylinderSerialNumber);
                 string cylinderID = prepCylinder.CylinderID;
-                string message = string.Format(ObreTia.OBROREL.Cylinders.Properties.Resources.PrepOrderMain_ConfirmDeleteCylinder_FormatString, cylinderID);
+                string message = string.Format(ObreTia.TLIMS.Cylinders.Properties.Resources.PrepOrderMain_ConfirmDeleteCylinder_FormatString, cylinderID);
                 if (DialogResult.Yes == XtraMessageBox.Show(message, "Remove Cylinder", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
                 {
                     string errorMessage;
@@ -655,7 +655,7 @@ namespace ObreTia.OBROREL.Cylinders
             BindingList<BulkValveChangeCylinder> cylinders = _CylindersDataLib.GetCylinderPrepOrderCylindersLoadValves(PrepOrderID);
             if (cylinders.Count == 0)
             {
-                ShowErrorMessage(ObreTia.OBROREL.Cylinders.Properties.Resources.PrepOrderMain_BulkValveChange_AllCylindersHaveBeenAssigned);
+                ShowErrorMessage(ObreTia.TLIMS.Cylinders.Properties.Resources.PrepOrderMain_BulkValveChange_AllCylindersHaveBeenAssigned);
                 return;
             }
             using (Dialogs.BulkValveChangeDlg dlg = new Dialogs.BulkValveChangeDlg(Connection, SessionID, PrepOrderID, cylinders))
@@ -685,7 +685,7 @@ namespace ObreTia.OBROREL.Cylinders
             BindingList<BulkSafetyChangeCylinder> cylinders = _CylindersDataLib.GetCylinderPrepOrderSafetyChangeCylinders(PrepOrderID);
             if (cylinders.Count == 0)
             {
-                ShowErrorMessage(ObreTia.OBROREL.Cylinders.Properties.Resources.PrepOrderMain_BulkSafetyChange_AllCylindersAssigned_Message);
+                ShowErrorMessage(ObreTia.TLIMS.Cylinders.Properties.Resources.PrepOrderMain_BulkSafetyChange_AllCylindersAssigned_Message);
                 return;
             }
 
@@ -715,7 +715,7 @@ namespace ObreTia.OBROREL.Cylinders
             BindingList<BulkParticleChangeCylinder> cylinders = _CylindersDataLib.GetCylinderPrepOrderParticleChangeCylinders(PrepOrderID);
             if (cylinders.Count == 0)
             {
-                ShowErrorMessage(ObreTia.OBROREL.Cylinders.Properties.Resources.PrepOrderMain_BulkParticleChange_AllCylindersAssigned_Message);
+                ShowErrorMessage(ObreTia.TLIMS.Cylinders.Properties.Resources.PrepOrderMain_BulkParticleChange_AllCylindersAssigned_Message);
                 return;
             }
 
@@ -1040,17 +1040,17 @@ namespace ObreTia.OBROREL.Cylinders
 			this.bbiValveLog = new DevExpress.XtraBars.BarButtonItem();
 			this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
 			this.xtpCylinders = new DevExpress.XtraTab.XtraTabPage();
-			this.cylindersList1 = new ObreTia.OBROREL.Cylinders.PrepOrderCylindersList();
+			this.cylindersList1 = new ObreTia.TLIMS.Cylinders.PrepOrderCylindersList();
 			this.xtpCylinderHistory = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderHistoryMain1 = new ObreTia.OBROREL.Cylinders.CylinderHistoryMain();
+			this.cylinderHistoryMain1 = new ObreTia.TLIMS.Cylinders.CylinderHistoryMain();
 			this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderPrepOrdersNotesList1 = new ObreTia.OBROREL.Cylinders.PrepOrdersNotesList();
+			this.cylinderPrepOrdersNotesList1 = new ObreTia.TLIMS.Cylinders.PrepOrdersNotesList();
 			this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderPrepOrdersMilestonesList1 = new ObreTia.OBROREL.Cylinders.PrepOrdersMilestonesList();
+			this.cylinderPrepOrdersMilestonesList1 = new ObreTia.TLIMS.Cylinders.PrepOrdersMilestonesList();
 			this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderPrepOrdersDocumentsList1 = new ObreTia.OBROREL.Cylinders.PrepOrdersDocumentsList();
+			this.cylinderPrepOrdersDocumentsList1 = new ObreTia.TLIMS.Cylinders.PrepOrdersDocumentsList();
 			this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
-			this.cylinderPrepOrderViewer1 = new ObreTia.OBROREL.Cylinders.CylinderPrepOrderViewer();
+			this.cylinderPrepOrderViewer1 = new ObreTia.TLIMS.Cylinders.CylinderPrepOrderViewer();
 			this.bbiHydrotest = new DevExpress.XtraBars.BarButtonItem();
 			this.bbiAddCylinder = new DevExpress.XtraBars.BarButtonItem();
 			this.bbiDocuments = new DevExpress.XtraBars.BarButtonItem();

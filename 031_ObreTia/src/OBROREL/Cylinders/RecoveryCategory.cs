@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// A Leak Test Recovery Category

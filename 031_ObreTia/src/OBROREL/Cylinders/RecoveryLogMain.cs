@@ -6,7 +6,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
 	/// <summary>
 	/// Tabbed ribbon screen for one recovery log entry, holding notes, documents and milestones
@@ -137,11 +137,11 @@ namespace ObreTia.OBROREL.Cylinders
 			this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
 			this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
 			this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-			this.recoveryLogsNotesList1 = new ObreTia.OBROREL.Cylinders.RecoveryLogsNotesList();
+			this.recoveryLogsNotesList1 = new ObreTia.TLIMS.Cylinders.RecoveryLogsNotesList();
 			this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-			this.recoveryLogsDocumentsList1 = new ObreTia.OBROREL.Cylinders.RecoveryLogsDocumentsList();
+			this.recoveryLogsDocumentsList1 = new ObreTia.TLIMS.Cylinders.RecoveryLogsDocumentsList();
 			this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
-			this.recoveryLogsMilestonesList1 = new ObreTia.OBROREL.Cylinders.RecoveryLogsMilestonesList();
+			this.recoveryLogsMilestonesList1 = new ObreTia.TLIMS.Cylinders.RecoveryLogsMilestonesList();
 			this.bbiUpdateEntry = new DevExpress.XtraBars.BarButtonItem();
 			this.bbiManageDocuments = new DevExpress.XtraBars.BarButtonItem();
 			((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
 	partial class RecoveryLogManager
 	{
@@ -37,7 +37,7 @@ namespace ObreTia.OBROREL.Cylinders
 		private void InitializeComponent()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RecoveryLogManager));
-            this.recoveryLogsList1 = new ObreTia.OBROREL.Cylinders.RecoveryLogsList();
+            this.recoveryLogsList1 = new ObreTia.TLIMS.Cylinders.RecoveryLogsList();
             this.bbiNewEntry = new DevExpress.XtraBars.BarButtonItem();
             this.bbiViewEntry = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();

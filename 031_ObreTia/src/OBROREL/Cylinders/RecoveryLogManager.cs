@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
 	public partial class RecoveryLogManager : ObreTia.Framework.BaseManager
 	{

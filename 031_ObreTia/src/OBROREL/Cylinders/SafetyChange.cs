@@ -3,10 +3,10 @@ using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Cylinders.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Cylinders.Properties;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// A pressure safety change

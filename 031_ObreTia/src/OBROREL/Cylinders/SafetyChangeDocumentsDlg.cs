@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>
     /// Dialog listing the documents linked to one safety change operation; adding or deleting a

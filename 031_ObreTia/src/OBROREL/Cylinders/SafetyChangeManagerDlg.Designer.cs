@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   partial class SafetyChangeManagerDlg
   {
@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.Cylinders
     {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SafetyChangeManagerDlg));
-      this.safetyChangeMain1 = new ObreTia.OBROREL.Cylinders.SafetyChangeMain();
+      this.safetyChangeMain1 = new ObreTia.TLIMS.Cylinders.SafetyChangeMain();
       ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
       this.SuspendLayout();
       // 

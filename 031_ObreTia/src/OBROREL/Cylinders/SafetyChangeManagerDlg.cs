@@ -13,7 +13,7 @@ using ObreTia.Data;
 using ObreTia.Data.Dialogs;
 using ObreTia.Framework;
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   public partial class SafetyChangeManagerDlg : BaseRibbonForm
   {

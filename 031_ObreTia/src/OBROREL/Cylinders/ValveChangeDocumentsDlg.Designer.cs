@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     partial class ValveChangeDocumentsDlg
     {
@@ -25,7 +25,7 @@ namespace ObreTia.OBROREL.Cylinders
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ValveChangeDocumentsDlg));
-            this.valveChangeDocumentsList1 = new ObreTia.OBROREL.Cylinders.ValveChangeDocumentsList();
+            this.valveChangeDocumentsList1 = new ObreTia.TLIMS.Cylinders.ValveChangeDocumentsList();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.lcBaseDataForm)).BeginInit();
             this.lcBaseDataForm.SuspendLayout();

@@ -12,15 +12,15 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Documents;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Documents;
+using ObreTia.TLIMS.Data;
 using ObreTia.Core;
 using ObreTia.Framework;
 
 
 #endregion
 
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
     public partial class ValveChangeDocumentsDlg : BaseDocumentsListDlg
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Cylinders
+namespace ObreTia.TLIMS.Cylinders
 {
   partial class ValveChangeManagerDlg
   {
@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.Cylinders
     {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ValveChangeManagerDlg));
-      this.valveChangeMain1 = new ObreTia.OBROREL.Cylinders.ValveChangeMain();
+      this.valveChangeMain1 = new ObreTia.TLIMS.Cylinders.ValveChangeMain();
       ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
       this.SuspendLayout();
       // 

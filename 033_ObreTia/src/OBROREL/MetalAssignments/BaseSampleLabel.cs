@@ -4,7 +4,7 @@ using ObreTia.Data;
 
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// Base for sample labels. Subclasses supply LabelText and LabelName and rebuild themselves

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Maps between stored calibration-run codes and CalRunTypes.

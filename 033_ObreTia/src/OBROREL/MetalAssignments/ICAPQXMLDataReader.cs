@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using System.Xml;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// Reads Excel SpreadsheetML (XML 2003) exports into a DataSet holding three tables per

@@ -2,16 +2,16 @@ using System;
 using ObreTia.Data;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// Analyte record filled from a data row. Its setters raise a change notice on every
 	/// assignment, even when the value is unchanged.
 	/// </summary>
-	public class ICPMSAnalyte : ObreTia.OBROREL.Data.BaseDataRecord, IICPMSAnalyte, INotifyPropertyChanged, IDXDataErrorInfo
+	public class ICPMSAnalyte : ObreTia.TLIMS.Data.BaseDataRecord, IICPMSAnalyte, INotifyPropertyChanged, IDXDataErrorInfo
 	{
 		#region IDXDataErrorInfo Members
 

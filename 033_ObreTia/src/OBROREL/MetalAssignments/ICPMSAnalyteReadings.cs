@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	public class ICPMSAnalyteReadings : BindingList<ICPMSAnalyteReading>
 	{

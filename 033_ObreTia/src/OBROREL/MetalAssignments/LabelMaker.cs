@@ -5,10 +5,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MetalAssignments.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MetalAssignments.Dialogs;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     public partial class LabelMaker : ObreTia.Data.BaseDataRibbonControl
     {
@@ -40,11 +40,11 @@ namespace ObreTia.OBROREL.MetalAssignments
                 labelsGrid.gridView.Columns.Clear();
             }
 
-            GridColumn c = new GridColumn() { Caption = "Label Name", Name = "colLabelName", FieldName = ObreTia.OBROREL.Data.TableFieldNames._tf_LabelName, Width = 400, VisibleIndex = 0 };
-            GridColumn c_labelText = new GridColumn() { Caption = "Barcode Text", Name = "colLabelText", FieldName = ObreTia.OBROREL.Data.TableFieldNames._tf_LabelText, Width = 400, VisibleIndex = 1 };
+            GridColumn c = new GridColumn() { Caption = "Label Name", Name = "colLabelName", FieldName = ObreTia.TLIMS.Data.TableFieldNames._tf_LabelName, Width = 400, VisibleIndex = 0 };
+            GridColumn c_labelText = new GridColumn() { Caption = "Barcode Text", Name = "colLabelText", FieldName = ObreTia.TLIMS.Data.TableFieldNames._tf_LabelText, Width = 400, VisibleIndex = 1 };
             // The delimiter column stays bound but hidden, so its field is part of the grid
             // without taking screen space.
-            GridColumn c_delimiter = new GridColumn() { Caption = "Delimiter", Name = "colDelimiter", FieldName = ObreTia.OBROREL.Data.TableFieldNames._tf_DelimiterString, Width = 100, Visible = false };
+            GridColumn c_delimiter = new GridColumn() { Caption = "Delimiter", Name = "colDelimiter", FieldName = ObreTia.TLIMS.Data.TableFieldNames._tf_DelimiterString, Width = 100, Visible = false };
 
             labelsGrid.gridView.Columns.Add(c);
             labelsGrid.gridView.Columns.Add(c_labelText);

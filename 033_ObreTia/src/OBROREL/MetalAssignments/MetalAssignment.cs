@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Text;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MetalAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MetalAssignments.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// The Metal Assignment Data Record Class

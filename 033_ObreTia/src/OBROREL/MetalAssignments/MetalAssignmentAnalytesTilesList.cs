@@ -7,13 +7,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Columns;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Tile list of an assignment's analytes; each tile shows name, chem code description, slope,

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     partial class MetalAssignmentFinalResultsViewer
     {
@@ -31,8 +31,8 @@ namespace ObreTia.OBROREL.MetalAssignments
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MetalAssignmentFinalResultsViewer));
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
-            this.productCylindersList1 = new ObreTia.OBROREL.MetalAssignments.ProductCylindersList();
-            this.cylinderFinalResultsList1 = new ObreTia.OBROREL.MetalAssignments.CylinderFinalResultsList();
+            this.productCylindersList1 = new ObreTia.TLIMS.MetalAssignments.ProductCylindersList();
+            this.cylinderFinalResultsList1 = new ObreTia.TLIMS.MetalAssignments.CylinderFinalResultsList();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             this.SuspendLayout();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     partial class MetalAssignmentMgmt
     {

@@ -13,14 +13,14 @@ using DevExpress.XtraEditors;
 
 using ObreTia.Core;
 using ObreTia.Framework.Forms;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraBars.Alerter;
 using ObreTia.Framework;
 using System.Diagnostics;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     public partial class MetalAssignmentMgmt : BaseMgmtControlPlugin
     {

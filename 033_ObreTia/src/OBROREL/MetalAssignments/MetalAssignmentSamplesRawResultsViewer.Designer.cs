@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     partial class MetalAssignmentSamplesRawResultsViewer
     {
@@ -30,8 +30,8 @@ namespace ObreTia.OBROREL.MetalAssignments
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MetalAssignmentSamplesRawResultsViewer));
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
-            this.metalAssignmentsSamplesList1 = new ObreTia.OBROREL.MetalAssignments.MetalAssignmentsSamplesList();
-            this.sampleRunAnalytesReadingList1 = new ObreTia.OBROREL.MetalAssignments.SampleRunAnalytesReadingList();
+            this.metalAssignmentsSamplesList1 = new ObreTia.TLIMS.MetalAssignments.MetalAssignmentsSamplesList();
+            this.sampleRunAnalytesReadingList1 = new ObreTia.TLIMS.MetalAssignments.SampleRunAnalytesReadingList();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             this.SuspendLayout();

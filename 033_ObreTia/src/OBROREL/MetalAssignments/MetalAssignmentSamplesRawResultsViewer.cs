@@ -1,8 +1,8 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-namespace ObreTia.OBROREL.MetalAssignments
+using ObreTia.TLIMS.Data;
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Viewer control to display the Samples Runs for one Metal Assignment

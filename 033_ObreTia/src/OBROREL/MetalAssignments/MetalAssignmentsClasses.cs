@@ -12,15 +12,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSpreadsheet;
 using ObreTia.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Locations;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Locations;
 
 using Excel = DevExpress.Spreadsheet;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
-    public class MetalAssignmentsDefaults : ObreTia.OBROREL.Data.BaseDataRecord
+    public class MetalAssignmentsDefaults : ObreTia.TLIMS.Data.BaseDataRecord
     {
         private int _ClosedActiveDays;
         public int ClosedActiveDays
@@ -151,7 +151,7 @@ namespace ObreTia.OBROREL.MetalAssignments
         }
     }
 
-    public class MetalAssignmentsSearch : ObreTia.OBROREL.Data.BaseDataRecord, INotifyPropertyChanged, IDXDataErrorInfo
+    public class MetalAssignmentsSearch : ObreTia.TLIMS.Data.BaseDataRecord, INotifyPropertyChanged, IDXDataErrorInfo
     {
         #region Properties
         private string _ProductType;
@@ -408,13 +408,13 @@ namespace ObreTia.OBROREL.MetalAssignments
         #endregion
     }
 
-    public class CylinderFinalResultsViewer  : ObreTia.OBROREL.Data.IMetalAssignmentCylinderFinalResultsViewer
+    public class CylinderFinalResultsViewer  : ObreTia.TLIMS.Data.IMetalAssignmentCylinderFinalResultsViewer
     {
 		/// <summary>
 		/// Opens the cylinder final-results dialog modally and disposes it when it closes. The
 		/// connection is passed through, and this method does not close it.
 		/// </summary>
-		public void ShowViewer(SqlConnection AConnection, int aSessionID, ObreTia.OBROREL.Data.MetalAssignmentIdentifier aMetalAssignment, string aCylinderID)
+		public void ShowViewer(SqlConnection AConnection, int aSessionID, ObreTia.TLIMS.Data.MetalAssignmentIdentifier aMetalAssignment, string aCylinderID)
         {
             using (MetalAssignmentCylinderFinalResultsDlg aDlg = new MetalAssignmentCylinderFinalResultsDlg(AConnection, aSessionID, aMetalAssignment, aCylinderID))
             {
@@ -423,13 +423,13 @@ namespace ObreTia.OBROREL.MetalAssignments
         }
     }
 
-    public class MetalAssignmentRemoteViewer : ObreTia.OBROREL.Data.IMetalAssignmentViewer
+    public class MetalAssignmentRemoteViewer : ObreTia.TLIMS.Data.IMetalAssignmentViewer
     {
 		/// <summary>
 		/// Opens the assignment dialog modally, in view-only mode when isViewOnly is set, and
 		/// disposes it afterwards.
 		/// </summary>
-		public void ShowViewer(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.OBROREL.Data.MetalAssignmentIdentifier aMetalAssignment, bool isViewOnly) {
+		public void ShowViewer(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.TLIMS.Data.MetalAssignmentIdentifier aMetalAssignment, bool isViewOnly) {
 			using (MetalAssignmentsDlg aDlg = new MetalAssignmentsDlg(aConnection, aSessionID, aMetalAssignment, isViewOnly))
 			{
 				aDlg.ShowDialog();

@@ -8,11 +8,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Locations;
-using ObreTia.OBROREL.Documents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Locations;
+using ObreTia.TLIMS.Documents;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Grid of the sample results of one ICPMSRun; rows come from the run object in memory, not

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     using DevExpress.XtraBars;
     using System.Collections.Generic;
@@ -7,13 +7,13 @@ namespace ObreTia.OBROREL.MetalAssignments
     using DevExpress.XtraGrid.Views.Grid;
     using System.Drawing;
     using DevExpress.XtraEditors.Repository;
-    using ObreTia.OBROREL.Locations;
+    using ObreTia.TLIMS.Locations;
     using DevExpress.XtraTab;
     using System.Windows.Forms;
     using ObreTia.Core;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraGrid.Columns;
-    using ObreTia.OBROREL.Data;
+    using ObreTia.TLIMS.Data;
 
     partial class MetalAssignmentsResultsMgmt
     {

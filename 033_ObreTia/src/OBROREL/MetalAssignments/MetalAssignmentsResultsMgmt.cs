@@ -1,6 +1,6 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
-    using ObreTia.OBROREL.Data;
+    using ObreTia.TLIMS.Data;
 
     public partial class MetalAssignmentsResultsMgmt : BaseMgmtControlPlugin
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     partial class MetalAssignmentsSearchResultsListDlg
     {
@@ -32,7 +32,7 @@ namespace ObreTia.OBROREL.MetalAssignments
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
-            this.metalsAssignmentSearchList1 = new ObreTia.OBROREL.MetalAssignments.MetalsAssignmentSearchList();
+            this.metalsAssignmentSearchList1 = new ObreTia.TLIMS.MetalAssignments.MetalsAssignmentSearchList();
             this.blbiViewResults = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bsiSearchCriteriaLabel = new DevExpress.XtraBars.BarListItem();
             this.bsiSearchCriteriaValue = new DevExpress.XtraBars.BarStaticItem();

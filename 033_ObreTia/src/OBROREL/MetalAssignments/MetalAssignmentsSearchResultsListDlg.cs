@@ -9,12 +9,12 @@ using DevExpress.XtraLayout.Utils;
 
 using ObreTia.Data;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Locations;
-using ObreTia.OBROREL.MetalAssignments.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Locations;
+using ObreTia.TLIMS.MetalAssignments.Properties;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     public partial class MetalAssignmentsSearchResultsListDlg : BaseAddEditRecordDialog
     {

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Search result grid for metal assignments; the rows come from the last search parameters

@@ -5,9 +5,9 @@ using DevExpress.XtraEditors;
 using DevExpress.Data;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     /// <summary>
     /// Grid of the product cylinders tied to the sample runs of one metal assignment, keyed by

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     public static class SampleLabelTypeUtils
     {

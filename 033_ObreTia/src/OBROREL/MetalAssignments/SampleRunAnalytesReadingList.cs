@@ -4,11 +4,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Reports;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	public partial class SampleRunAnalytesReadingList : BaseDataVerticalGridEditor
 	{

@@ -1,9 +1,9 @@
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
     using DevExpress.XtraBars;
     using ObreTia.Reports;
-    using ObreTia.OBROREL.Data;
-    using static ObreTia.OBROREL.MetalAssignments.Properties.Resources;
+    using ObreTia.TLIMS.Data;
+    using static ObreTia.TLIMS.MetalAssignments.Properties.Resources;
 
     /// <summary>
     /// Dialog for marking the samples of one metal assignment as fully quantified, with buttons to
@@ -203,7 +203,7 @@ namespace ObreTia.OBROREL.MetalAssignments
             DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem3 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem3 = new DevExpress.Utils.ToolTipItem();
-            this.sampleQuantifierEditor1 = new ObreTia.OBROREL.MetalAssignments.SampleQuantifierEditor();
+            this.sampleQuantifierEditor1 = new ObreTia.TLIMS.MetalAssignments.SampleQuantifierEditor();
             this.blbiReports = new DevExpress.XtraBars.BarLargeButtonItem();
             this.blbiSelectAll = new DevExpress.XtraBars.BarLargeButtonItem();
             this.blbiDeslectAll = new DevExpress.XtraBars.BarLargeButtonItem();

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using DevExpress.XtraRichEdit.API.Native;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	public class SyntaxHighlightTokenComparer : IComparer<SyntaxHighlightToken>
 	{

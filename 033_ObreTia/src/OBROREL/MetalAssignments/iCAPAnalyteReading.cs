@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// A single analyte reading from an iCAP7000 export. Nullable fields let a missing index or

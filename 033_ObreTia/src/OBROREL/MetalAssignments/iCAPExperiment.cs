@@ -1,8 +1,8 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// One experiment in an iCAP report: instrument identity, lab book location and the samples it

@@ -1,10 +1,10 @@
 using System;
 using System.Text;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// Root of an iCAP import: source file, report header, its experiments and a message log.

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.MetalAssignments
+namespace ObreTia.TLIMS.MetalAssignments
 {
 	/// <summary>
 	/// One sample analysis inside an experiment, with its analyte readings.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
 	partial class ChartImagesEditor
 	{
@@ -60,7 +60,7 @@ namespace ObreTia.OBROREL.ZALRARELCharts
 			// 
 			// chartImagesBindingSource
 			// 
-			this.chartImagesBindingSource.DataSource = typeof(ObreTia.OBROREL.ZALRARELCharts.ChartImages);
+			this.chartImagesBindingSource.DataSource = typeof(ObreTia.TLIMS.ZALRARELCharts.ChartImages);
 			// 
 			// colChartTitle
 			// 

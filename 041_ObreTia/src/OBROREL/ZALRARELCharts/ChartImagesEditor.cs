@@ -2,9 +2,9 @@ using System;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
 	/// <summary>
 	/// This control allows editing of the <see cref="ChartImages">ImageLinks</see> for a <see cref="ZALRARELChart"/>.

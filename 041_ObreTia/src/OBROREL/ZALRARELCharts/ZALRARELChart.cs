@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
 	/// <summary>
 	/// This a <b>ZALRAREL Chart</b> is data object used to represent the data for a named chart.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
     partial class ZALRARELChartMgmt
     {
@@ -41,7 +41,7 @@ namespace ObreTia.OBROREL.ZALRARELCharts
             DevExpress.Utils.SuperToolTip superToolTip4 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem6 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem4 = new DevExpress.Utils.ToolTipItem();
-            this.zalrarelChartsList1 = new ObreTia.OBROREL.ZALRARELCharts.ZALRARELChartsList();
+            this.zalrarelChartsList1 = new ObreTia.TLIMS.ZALRARELCharts.ZALRARELChartsList();
             this.blbiShowChart = new DevExpress.XtraBars.BarLargeButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();

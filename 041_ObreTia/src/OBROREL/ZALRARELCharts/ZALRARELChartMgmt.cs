@@ -3,9 +3,9 @@ using System.Windows.Forms;  // Need this for DialogResult.
 using DevExpress.XtraEditors;
 
 using DevExpress.XtraGrid.Views.Base;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
 	/// <summary>
 	/// This is the main control that controls the ZALRAREL Charts

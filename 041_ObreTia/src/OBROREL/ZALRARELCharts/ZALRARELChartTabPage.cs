@@ -8,7 +8,7 @@ using System.IO;
 using System.Windows.Forms;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
     /// <summary>
     /// One tab per image link, titled with the chart title and showing the image fetched from its

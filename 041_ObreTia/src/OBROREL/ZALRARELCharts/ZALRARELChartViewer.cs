@@ -9,7 +9,7 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Reports;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
     /// <summary>
     /// Shows every image link of one chart as tabs and keeps the loaded chart data in ChartData.

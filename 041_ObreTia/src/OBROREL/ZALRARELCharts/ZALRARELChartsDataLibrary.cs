@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
     /// <summary>
     /// Data access for charts and their image links; every write goes through a stored procedure

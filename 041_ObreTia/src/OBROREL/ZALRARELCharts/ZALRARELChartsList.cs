@@ -7,7 +7,7 @@ using ObreTia.Data;
 using ObreTia.Reports;
 using static ObreTia.Data.BaseSystemDataLibrary;
 
-namespace ObreTia.OBROREL.ZALRARELCharts
+namespace ObreTia.TLIMS.ZALRARELCharts
 {
     /// <summary>
     /// Grid listing all charts; SelectedChartName reads the chart name column of the focused row.

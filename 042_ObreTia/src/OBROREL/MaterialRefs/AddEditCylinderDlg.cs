@@ -8,12 +8,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MetalAssignments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MetalAssignments;
 
-namespace ObreTia.OBROREL.MaterialRefs;
+namespace ObreTia.TLIMS.MaterialRefs;
 
 public class AddEditCylinderDlg : BaseRibbonFormDlg
 {

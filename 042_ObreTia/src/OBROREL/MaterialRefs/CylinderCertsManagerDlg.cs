@@ -9,16 +9,16 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Data.Dialogs;
-using ObreTia.OBROREL.MaterialRefs.Dialogs;
-using ObreTia.OBROREL.MaterialRefs.Lists;
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MaterialRefs.Types;
+using ObreTia.TLIMS.MaterialRefs.Dialogs;
+using ObreTia.TLIMS.MaterialRefs.Lists;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Types;
 using DialogResult1 = System.Windows.Forms.DialogResult;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using XtraMessageBox = DevExpress.XtraEditors.XtraMessageBox;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
   public class CylinderCertsManagerDlg : BaseRibbonForm
   {
@@ -607,15 +607,15 @@ namespace ObreTia.OBROREL.MaterialRefs
       this.bbiDocuments = new DevExpress.XtraBars.BarButtonItem();
       this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
       this.xtpCylinders = new DevExpress.XtraTab.XtraTabPage();
-      this.cylindersViewer1 = new ObreTia.OBROREL.MaterialRefs.CylindersViewer();
+      this.cylindersViewer1 = new ObreTia.TLIMS.MaterialRefs.CylindersViewer();
       this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-      this.documentsList1 = new ObreTia.OBROREL.MaterialRefs.Lists.DocumentsList();
+      this.documentsList1 = new ObreTia.TLIMS.MaterialRefs.Lists.DocumentsList();
       this.xtpReferenceProperties = new DevExpress.XtraTab.XtraTabPage();
-      this.materialReferenceHeaderEditor1 = new ObreTia.OBROREL.MaterialRefs.MaterialReferenceHeaderEditor();
+      this.materialReferenceHeaderEditor1 = new ObreTia.TLIMS.MaterialRefs.MaterialReferenceHeaderEditor();
       this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-      this.notesList1 = new ObreTia.OBROREL.MaterialRefs.Lists.NotesList();
+      this.notesList1 = new ObreTia.TLIMS.MaterialRefs.Lists.NotesList();
       this.xtpSpecifications = new DevExpress.XtraTab.XtraTabPage();
-      this.specViewer1 = new ObreTia.OBROREL.MaterialRefs.SpecViewer();
+      this.specViewer1 = new ObreTia.TLIMS.MaterialRefs.SpecViewer();
       this.bsiSelectedCylinderIDCaptionText = new DevExpress.XtraBars.BarStaticItem();
       this.bsiSelectedClyinderIDValueText = new DevExpress.XtraBars.BarStaticItem();
       this.ic16 = new DevExpress.Utils.ImageCollection(this.components);
@@ -1060,13 +1060,13 @@ namespace ObreTia.OBROREL.MaterialRefs
     private DevExpress.XtraBars.BarStaticItem bsiSelectedClyinderIDValueText;
     private DevExpress.XtraBars.BarButtonItem bbiEditCylinder;
     private MaterialReferenceHeaderEditor materialReferenceHeaderEditor1;
-    private ObreTia.OBROREL.MaterialRefs.Lists.DocumentsList documentsList1;
+    private ObreTia.TLIMS.MaterialRefs.Lists.DocumentsList documentsList1;
     private SpecViewer specViewer1;
     private DevExpress.XtraBars.BarButtonItem bbiNewCert;
     private DevExpress.XtraBars.BarButtonItem bbiEditCert;
     private DevExpress.XtraBars.BarButtonItem bbiCopyCert;
     private DevExpress.XtraBars.BarButtonItem bbiDocuments;
-    private ObreTia.OBROREL.MaterialRefs.Lists.NotesList notesList1;
+    private ObreTia.TLIMS.MaterialRefs.Lists.NotesList notesList1;
     private DevExpress.XtraBars.BarButtonItem bbiDeleteCert;
     private DevExpress.Utils.ImageCollection ic16;
     private DevExpress.Utils.ImageCollection ic32;

@@ -18,10 +18,10 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Data;
 
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MaterialRefs.Types;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Types;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     /// <summary>
     /// Dialog for adding new cylinders to a reference and editing its existing ones, each on its

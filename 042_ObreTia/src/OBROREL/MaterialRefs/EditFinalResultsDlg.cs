@@ -8,10 +8,10 @@ using DevExpress.XtraEditors;
 using ObreTia.Core;
 using ObreTia.Data;
 
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MaterialRefs.Types;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Types;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     /// <summary>
     /// Dialog for editing the final analysis results of one reference version; the caller reads the

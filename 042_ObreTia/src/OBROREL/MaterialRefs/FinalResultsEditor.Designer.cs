@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MaterialRefs {
+namespace ObreTia.TLIMS.MaterialRefs {
     partial class FinalResultsEditor {
 		/// <summary> 
 		/// Required designer variable.
@@ -202,7 +202,7 @@ namespace ObreTia.OBROREL.MaterialRefs {
 			// componentsBindingSource
 			// 
 			this.componentsBindingSource.AllowNew = true;
-			this.componentsBindingSource.DataSource = typeof(ObreTia.OBROREL.MaterialRefs.Types.Components);
+			this.componentsBindingSource.DataSource = typeof(ObreTia.TLIMS.MaterialRefs.Types.Components);
 			// 
 			// gvComponents
 			// 
@@ -592,7 +592,7 @@ namespace ObreTia.OBROREL.MaterialRefs {
 			// impuritiesBindingSource
 			// 
 			this.impuritiesBindingSource.AllowNew = true;
-			this.impuritiesBindingSource.DataSource = typeof(ObreTia.OBROREL.MaterialRefs.Types.Impurities);
+			this.impuritiesBindingSource.DataSource = typeof(ObreTia.TLIMS.MaterialRefs.Types.Impurities);
 			// 
 			// gvImpurities
 			// 

@@ -12,13 +12,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MaterialRefs.Types;
-using IBaseFinalResult = ObreTia.OBROREL.MaterialRefs.Types.IBaseFinalResult;
-using Component = ObreTia.OBROREL.MaterialRefs.Types.Component;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Types;
+using IBaseFinalResult = ObreTia.TLIMS.MaterialRefs.Types.IBaseFinalResult;
+using Component = ObreTia.TLIMS.MaterialRefs.Types.Component;
 
-namespace ObreTia.OBROREL.MaterialRefs {
+namespace ObreTia.TLIMS.MaterialRefs {
     public partial class FinalResultsEditor : BaseDataControl {
 		#region Private Fields
 		private MaterialRefDataLibrary _MatRefDataLib = null;
@@ -117,14 +117,14 @@ namespace ObreTia.OBROREL.MaterialRefs {
 			BindData();
 		}
 
-		private IBaseFinalResult CloneComponent(ObreTia.OBROREL.MaterialRefs.Types.Component aComponent) {
+		private IBaseFinalResult CloneComponent(ObreTia.TLIMS.MaterialRefs.Types.Component aComponent) {
 			Component aClonedComponent = new Component();
 			aClonedComponent.LoadFinalResult(aComponent);
 
 			return aClonedComponent;
 		}
 
-		private IBaseFinalResult CloneImpurity(ObreTia.OBROREL.MaterialRefs.Types.Impurity aImpurity) {
+		private IBaseFinalResult CloneImpurity(ObreTia.TLIMS.MaterialRefs.Types.Impurity aImpurity) {
 			Impurity aClonedImpurity = new Impurity();
 			aClonedImpurity.LoadFinalResult(aImpurity);
 

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using ObreTia.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     /// <summary>
     /// POCO for an InternalProduct.

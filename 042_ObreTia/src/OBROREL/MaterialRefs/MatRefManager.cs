@@ -10,11 +10,11 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MetalAssignments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MetalAssignments;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     public partial class MatRefManager : BaseManager
     {

@@ -4,10 +4,10 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Types;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     public partial class MaterialRefDataLibrary : SystemDataLibrary
     {

@@ -6,14 +6,14 @@ using System.Text;
 
 using ObreTia.Frameworks.Data;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.DocPackages;
-using ObreTia.OBROREL.MaterialRefs.Types;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.DocPackages;
+using ObreTia.TLIMS.MaterialRefs.Types;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 
 
 
-namespace ObreTia.OBROREL.MaterialRefs {
+namespace ObreTia.TLIMS.MaterialRefs {
 	public partial class MaterialRefDataLibrary : SystemDataLibrary {
 
 		/// <summary>

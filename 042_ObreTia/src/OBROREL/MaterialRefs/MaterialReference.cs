@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Enums;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Enums;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
     /// <summary>
     /// Material reference record that binds to the UI through change notification and reports

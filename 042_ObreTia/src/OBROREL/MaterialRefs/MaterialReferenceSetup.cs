@@ -1,13 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.MaterialRefs.Properties;
-using ObreTia.OBROREL.MaterialRefs.Enums;
+using ObreTia.TLIMS.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	/// <summary>
 	/// Setup record for material tracking. It holds the QC lab, the default cylinder mode,

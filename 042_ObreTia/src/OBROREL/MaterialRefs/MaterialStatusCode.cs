@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	/// <summary>
 	/// Status code record. It holds a name, a description and behaviour flags for material status.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	partial class SpecHeaderViewer
 	{

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	public partial class SpecHeaderViewer : Core.BaseControl
 	{

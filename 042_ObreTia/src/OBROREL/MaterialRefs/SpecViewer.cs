@@ -2,14 +2,14 @@
 
 using System.Collections.Generic;
 
-using ObreTia.OBROREL.MaterialRefs.Types;
+using ObreTia.TLIMS.MaterialRefs.Types;
 
 using DevExpress.XtraGrid;
 using System.Drawing;
 
 #endregion
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	/// <summary>
 	/// This control contains edits for viewing the Import C of A header

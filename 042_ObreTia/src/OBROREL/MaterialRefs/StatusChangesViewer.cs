@@ -11,7 +11,7 @@ using System.Drawing;
 
 #endregion
 
-namespace ObreTia.OBROREL.MaterialRefs
+namespace ObreTia.TLIMS.MaterialRefs
 {
 	/// <summary>
 	/// This control includes a master/detail display of status changes.
@@ -45,7 +45,7 @@ namespace ObreTia.OBROREL.MaterialRefs
 			get
 			{
 				// Return the selected aStatusChangeID value
-				return this.MasterGrid.GetSelectedIntValueByFieldName(ObreTia.OBROREL.Data.TableFieldNames._tf_StatusChangeID);
+				return this.MasterGrid.GetSelectedIntValueByFieldName(ObreTia.TLIMS.Data.TableFieldNames._tf_StatusChangeID);
 			}
 		}		
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Common fields for comment records, with change notification. Each setter notifies only when

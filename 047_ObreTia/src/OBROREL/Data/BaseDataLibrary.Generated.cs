@@ -8,7 +8,7 @@ using ObreTia.CoreBusiness;
 using ObreTia.CoreBusinessLibrary;
 using Dapper;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {    
     public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary {
         /// <summary>

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Common base for product and material records. It supplies change notification and

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Base Calibration Information DataRecord with Methods and Properties for Deriving new Report-Style Calibration Data Record

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Describes a Sample Reading Value Set

@@ -2,9 +2,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Base SampleItem Child Data Record Used for Sample Processing and Testing

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Record type that adds nothing to BaseDataRecord.

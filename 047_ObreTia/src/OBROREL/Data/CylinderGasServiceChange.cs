@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Records a change of a cylinder's gas service: the prior and current services read from the

@@ -4,7 +4,7 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     public class CylinderIdentity : BaseCylinderID, ICylinderID
     {

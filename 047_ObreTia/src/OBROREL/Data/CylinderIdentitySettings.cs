@@ -2,7 +2,7 @@ using System.Data;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Holds cylinder identity settings: whether new cylinders may be created and which identity

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Raised for a manufacture month that has the wrong format; it carries a message and an

@@ -3,7 +3,7 @@ using System.Data;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Date range for searches with three kinds: fixed start and end, the last X days ending at

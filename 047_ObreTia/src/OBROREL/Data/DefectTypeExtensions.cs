@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Maps defect types to the codes stored in the database and to display text. Values not listed

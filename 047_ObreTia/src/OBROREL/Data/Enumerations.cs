@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Conversions between the system source enum and its text.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Maps a record count to an embedded SVG badge, one method per kind of record. Every counted

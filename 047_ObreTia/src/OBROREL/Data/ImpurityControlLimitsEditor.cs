@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using ObreTia.COM;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     public partial class ImpurityControlLimitsEditor : BaseDataControl
     {

@@ -1,7 +1,7 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
-    using ObreTia.OBROREL.Data.Properties;
-    using ObreTia.OBROREL.Data.Forms;
+    using ObreTia.TLIMS.Data.Properties;
+    using ObreTia.TLIMS.Data.Forms;
     using System.ComponentModel;
     using System;
 

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     using DevExpress.XtraEditors.DXErrorProvider;
     using System.ComponentModel;

@@ -1,8 +1,8 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     using System.Windows.Forms;
-    using ObreTia.OBROREL.Data.Properties;
-    using ObreTia.OBROREL.Data.Forms;
+    using ObreTia.TLIMS.Data.Properties;
+    using ObreTia.TLIMS.Data.Forms;
     using DevExpress.XtraEditors.Repository;
     /// <summary>
     /// Grid editor for the decimal custom field setup. Rows come only from the array passed to

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     partial class LimitSetEditor
     {

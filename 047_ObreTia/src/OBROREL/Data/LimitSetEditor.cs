@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Limit Set Editor
@@ -24,7 +24,7 @@ namespace ObreTia.OBROREL.Data
 
         private SystemDataLibrary _SystemDataLib;
         private bool formInitialized = false;
-        private ObreTia.OBROREL.Data.Interfaces.IBaseLimitSet currentLimitSet;
+        private ObreTia.TLIMS.Data.Interfaces.IBaseLimitSet currentLimitSet;
 
         /// <summary>
         /// Flag to determine if form has been bound to components
@@ -38,7 +38,7 @@ namespace ObreTia.OBROREL.Data
         /// <summary>
         /// Current Limit Set assignment
         /// </summary>
-        public ObreTia.OBROREL.Data.Interfaces.IBaseLimitSet CurrentLimitSet
+        public ObreTia.TLIMS.Data.Interfaces.IBaseLimitSet CurrentLimitSet
         {
             get { return this.currentLimitSet; }
         }
@@ -144,7 +144,7 @@ namespace ObreTia.OBROREL.Data
             // same control property, so later calls leave the existing bindings in place.
             if (!this.FormInitialized)
             {
-                this.FormBindingSource.DataSource = typeof(ObreTia.OBROREL.Data.Interfaces.IBaseLimitSet);
+                this.FormBindingSource.DataSource = typeof(ObreTia.TLIMS.Data.Interfaces.IBaseLimitSet);
                 // The binding source is typed to the interface and then holds the one current
                 // limit set. Every binding below resolves its member names against that single
                 // item.
@@ -210,7 +210,7 @@ namespace ObreTia.OBROREL.Data
         /// Assign the Limit Set to edit and bind it to the form
         /// </summary>
         /// <param name="aLimitSet"></param>
-        public void AssignLimitSet(ObreTia.OBROREL.Data.Interfaces.IBaseLimitSet aLimitSet)
+        public void AssignLimitSet(ObreTia.TLIMS.Data.Interfaces.IBaseLimitSet aLimitSet)
         {
             // The limit set is stored before ConfigureData runs, because binding reads this field.
             this.currentLimitSet = aLimitSet;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
 	public class ProductComponent : BaseProductMaterialComponent, IDXDataErrorInfo, INotifyPropertyChanged
 	{

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     public class PurityCalculatorItemEditor : BaseDataGridEditorControl
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     public static class RegressionTypeUtils
     {

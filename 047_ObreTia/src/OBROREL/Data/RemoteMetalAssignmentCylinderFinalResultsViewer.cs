@@ -4,7 +4,7 @@ using System.Reflection;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Opens the cylinder final results viewer from the add-on assembly, which is loaded at run
@@ -20,12 +20,12 @@ namespace ObreTia.OBROREL.Data
                 // exactly, or Invoke throws.
                 object[] myInvokeArgs = new object[4] { AConnection, aSessionID, aMetalAssignment, aCylinderID };
 
-                string myDLLFileName = PathTypeUtils.GetFullyQualifiedFileNameFromKnownPaths("ObreTia.OBROREL.MetalAssignments.dll");
+                string myDLLFileName = PathTypeUtils.GetFullyQualifiedFileNameFromKnownPaths("ObreTia.TLIMS.MetalAssignments.dll");
 
                 // LoadFrom reuses an assembly already loaded from the same path, so repeated calls
                 // do not load it twice.
                 Assembly myLoadedAssembly = Assembly.LoadFrom(myDLLFileName);
-                Type viewerType = myLoadedAssembly.GetType("ObreTia.OBROREL.MetalAssignments.CylinderFinalResultsViewer");
+                Type viewerType = myLoadedAssembly.GetType("ObreTia.TLIMS.MetalAssignments.CylinderFinalResultsViewer");
 
                 object viewerObject = Activator.CreateInstance(viewerType);
 

@@ -4,7 +4,7 @@ using System.Reflection;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Opens the remote metal assignment viewer from the add-on assembly, passing whether it is
@@ -20,10 +20,10 @@ namespace ObreTia.OBROREL.Data
                 // boxed as a bool.
                 object[] myInvokeArgs = new object[4] { aConnection, aSessionID, aMetalAssignment, isViewOnly };
 
-                string myDLLFileName = PathTypeUtils.GetFullyQualifiedFileNameFromKnownPaths("ObreTia.OBROREL.MetalAssignments.dll");
+                string myDLLFileName = PathTypeUtils.GetFullyQualifiedFileNameFromKnownPaths("ObreTia.TLIMS.MetalAssignments.dll");
 
                 Assembly myLoadedAssembly = Assembly.LoadFrom(myDLLFileName);
-                Type viewerType = myLoadedAssembly.GetType("ObreTia.OBROREL.MetalAssignments.MetalAssignmentRemoteViewer");
+                Type viewerType = myLoadedAssembly.GetType("ObreTia.TLIMS.MetalAssignments.MetalAssignmentRemoteViewer");
 
                 object viewerObject = Activator.CreateInstance(viewerType);
 

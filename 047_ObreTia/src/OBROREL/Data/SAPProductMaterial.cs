@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Adds two string fields to the base record. Both start as empty strings rather than null.

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 
-namespace ObreTia.OBROREL.Data
+namespace ObreTia.TLIMS.Data
 {
     /// <summary>
     /// Bindable list of sample comments with loading from a table or a copy, and export back to a

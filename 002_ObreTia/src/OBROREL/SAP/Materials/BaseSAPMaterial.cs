@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.SAP.Materials
+namespace ObreTia.TLIMS.SAP.Materials
 {
 	/// <summary>
 	/// Base for material records loaded from database rows; each setter returns early when the

@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors;
 
-namespace ObreTia.OBROREL.SAP.Materials
+namespace ObreTia.TLIMS.SAP.Materials
 {
 	/// <summary>
 	/// Adds only the target family and its validation; the current ProductFamily inherited from the

@@ -9,10 +9,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using ObreTia.OBROREL.Data.Base;
+using ObreTia.TLIMS.Data.Base;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.SAP.Materials
+namespace ObreTia.TLIMS.SAP.Materials
 {
     public class SAPMaterialViewer : BaseDataControl
     {
@@ -238,12 +238,12 @@ namespace ObreTia.OBROREL.SAP.Materials
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SAPMaterialViewer));
             this.sccMain = new DevExpress.XtraEditors.SplitContainerControl();
-            this.sapMaterialHeaderViewer1 = new ObreTia.OBROREL.SAP.Materials.SAPMaterialHeaderViewer();
+            this.sapMaterialHeaderViewer1 = new ObreTia.TLIMS.SAP.Materials.SAPMaterialHeaderViewer();
             this.xtcSpecifications = new DevExpress.XtraTab.XtraTabControl();
             this.xtpSpecs = new DevExpress.XtraTab.XtraTabPage();
             this.sccSpecifications = new DevExpress.XtraEditors.SplitContainerControl();
-            this.sapMaterialComponentsList1 = new ObreTia.OBROREL.SAP.Materials.SAPMaterialComponentsList();
-            this.sapMaterialImpuritiesList1 = new ObreTia.OBROREL.SAP.Materials.SAPMaterialImpuritiesList();
+            this.sapMaterialComponentsList1 = new ObreTia.TLIMS.SAP.Materials.SAPMaterialComponentsList();
+            this.sapMaterialImpuritiesList1 = new ObreTia.TLIMS.SAP.Materials.SAPMaterialImpuritiesList();
             this.xtpAnalysisTemplates = new DevExpress.XtraTab.XtraTabPage();
             this.grdTemplates = new ObreTia.Core.BaseGridControl();
             ((System.ComponentModel.ISupportInitialize)(this.sccMain)).BeginInit();

@@ -1,7 +1,7 @@
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ClientWebServices.SAPFenvovan
+namespace ObreTia.TLIMS.ClientWebServices.SAPFenvovan
 {
     /// <summary>
     /// Each call builds a new, empty table, so callers may fill or change one without affecting

@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.SAP.Data
+namespace ObreTia.TLIMS.SAP.Data
 {
 	/// <summary>
 	/// This base class joins the data record with change notification and the DevExpress error-info

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.SAP.Data
+namespace ObreTia.TLIMS.SAP.Data
 {
     /// <summary>
     /// One material master record as the laboratory system holds it. It combines material details,
@@ -6,7 +6,7 @@ namespace ObreTia.OBROREL.SAP.Data
     /// keep "not supplied" (null) distinct from false or zero, so callers must not read null as
     /// false.
     /// </summary>
-    public class LIMSSAPMaterialNumber : ObreTia.OBROREL.Data.BaseDataObject
+    public class LIMSSAPMaterialNumber : ObreTia.TLIMS.Data.BaseDataObject
     {
         private string _MaterialNumber;
         public string MaterialNumber

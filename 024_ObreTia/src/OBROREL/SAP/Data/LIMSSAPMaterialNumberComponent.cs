@@ -1,10 +1,10 @@
-namespace ObreTia.OBROREL.SAP.Data
+namespace ObreTia.TLIMS.SAP.Data
 {
     /// <summary>
     /// One component line of a material. Its chemical code comes from the base class and is used by
     /// the case-insensitive lookups in the collection.
     /// </summary>
-    public class LIMSSAPMaterialNumberComponent : ObreTia.OBROREL.Data.BaseChemCodeObject
+    public class LIMSSAPMaterialNumberComponent : ObreTia.TLIMS.Data.BaseChemCodeObject
     {
         /// <summary>
         /// The collection lookups match on this value, and the first match wins. Nothing here stops

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.SAP.Data
+namespace ObreTia.TLIMS.SAP.Data
 {
     /// <summary>
     /// A bindable list of impurities. The methods still use the Component names, but they return

@@ -1,10 +1,10 @@
-namespace ObreTia.OBROREL.SAP.Data
+namespace ObreTia.TLIMS.SAP.Data
 {
     /// <summary>
     /// One impurity line of a material. It adds a test code, a sign and quantity limits to the
     /// chemical code from the base class.
     /// </summary>
-    public class LIMSSAPMaterialNumberImpurity : ObreTia.OBROREL.Data.BaseChemCodeObject
+    public class LIMSSAPMaterialNumberImpurity : ObreTia.TLIMS.Data.BaseChemCodeObject
     {
         /// <summary>
         /// The collection lookups match on this value with first-match-wins. Uniqueness is not

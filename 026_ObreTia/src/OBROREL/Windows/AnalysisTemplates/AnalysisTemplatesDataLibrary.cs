@@ -4,10 +4,10 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.AnalysisTemplates.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.AnalysisTemplates.Types;
 
-namespace ObreTia.OBROREL.Windows.AnalysisTemplates
+namespace ObreTia.TLIMS.Windows.AnalysisTemplates
 {
     /// <summary>
     /// Wraps the template, step, sequence and product-family stored procedures. Every write returns

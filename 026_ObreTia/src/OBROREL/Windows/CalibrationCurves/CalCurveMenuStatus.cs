@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.CalibrationCurves
+namespace ObreTia.TLIMS.Windows.CalibrationCurves
 {
     /// <summary>
     /// Plain flag holder; all five flags start false, so every menu action is disabled until a

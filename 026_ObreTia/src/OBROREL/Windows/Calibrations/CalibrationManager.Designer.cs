@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Calibrations
+namespace ObreTia.TLIMS.Windows.Calibrations
 {
     partial class CalibrationManager
     {

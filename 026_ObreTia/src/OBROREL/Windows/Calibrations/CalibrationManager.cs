@@ -12,13 +12,13 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Data.Root;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Calibrations;
-using ObreTia.OBROREL.Windows.Controls;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Calibrations;
+using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.Windows.Calibrations
+namespace ObreTia.TLIMS.Windows.Calibrations
 {
     public partial class CalibrationManager : BaseManager
     {

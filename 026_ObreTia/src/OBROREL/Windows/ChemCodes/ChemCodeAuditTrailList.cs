@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using ObreTia.Core;
-namespace ObreTia.OBROREL.Windows.ChemCodes
+namespace ObreTia.TLIMS.Windows.ChemCodes
 {
 	/// <summary>
 	/// Grid control that lists the change history of one chemical code; the code is set through

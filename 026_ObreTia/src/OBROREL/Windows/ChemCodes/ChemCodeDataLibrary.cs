@@ -1,11 +1,11 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Windows.ChemCodes
+namespace ObreTia.TLIMS.Windows.ChemCodes
 {
     /// <summary>
     /// Reads and writes chemical codes and their ERP component and test code links through stored

@@ -11,13 +11,13 @@ using ObreTia.WinForms.Grid;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-using ObreTia.OBROREL.Windows.Cylinders.Dialogs;
-using ObreTia.OBROREL.Windows.Shared.EventArguments;
-using CylinderHistoryDataLibrary = ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.CylinderHistoryDataLibrary;
+using ObreTia.TLIMS.Windows.Cylinders.Dialogs;
+using ObreTia.TLIMS.Windows.Shared.EventArguments;
+using CylinderHistoryDataLibrary = ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.CylinderHistoryDataLibrary;
 
-namespace ObreTia.OBROREL.Windows.Cylinders
+namespace ObreTia.TLIMS.Windows.Cylinders
 {
     public class CylinderHistoryManager : BaseManager
     {

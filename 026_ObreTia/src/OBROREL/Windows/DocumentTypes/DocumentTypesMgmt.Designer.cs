@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.DocumentTypes
+namespace ObreTia.TLIMS.Windows.DocumentTypes
 {
     partial class DocumentTypesMgmt
     {
@@ -62,9 +62,9 @@ namespace ObreTia.OBROREL.Windows.DocumentTypes
             this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpDocumentTypes = new DevExpress.XtraTab.XtraTabPage();
-            this.documentTypesList1 = new ObreTia.OBROREL.Windows.DocumentTypes.DocumentTypesList();
+            this.documentTypesList1 = new ObreTia.TLIMS.Windows.DocumentTypes.DocumentTypesList();
             this.xtpAuditHistory = new DevExpress.XtraTab.XtraTabPage();
-            this.documentTypesAuditTrailList1 = new ObreTia.OBROREL.Windows.DocumentTypes.DocumentTypesAuditTrailList();
+            this.documentTypesAuditTrailList1 = new ObreTia.TLIMS.Windows.DocumentTypes.DocumentTypesAuditTrailList();
             ((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();

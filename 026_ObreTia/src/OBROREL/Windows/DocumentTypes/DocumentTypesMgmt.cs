@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.DocumentTypes
+namespace ObreTia.TLIMS.Windows.DocumentTypes
 {
     using System;
     using System.Windows.Forms;
@@ -116,7 +116,7 @@ namespace ObreTia.OBROREL.Windows.DocumentTypes
         private void AddDocumentType()
         {
             string wErrorXML = string.Empty;
-            ObreTia.OBROREL.Windows.DocumentTypes.AddEditDocumentType wAddDocumentType = new ObreTia.OBROREL.Windows.DocumentTypes.AddEditDocumentType(Connection, SessionID);
+            ObreTia.TLIMS.Windows.DocumentTypes.AddEditDocumentType wAddDocumentType = new ObreTia.TLIMS.Windows.DocumentTypes.AddEditDocumentType(Connection, SessionID);
             DialogResult DiagResult = wAddDocumentType.ShowDialog();
 
             if (DiagResult == DialogResult.OK)
@@ -149,7 +149,7 @@ namespace ObreTia.OBROREL.Windows.DocumentTypes
             // name is used to find the row again afterwards.
             string documentTypeName = this.documentTypesList1.SelectedDocumentType;
 
-            ObreTia.OBROREL.Windows.DocumentTypes.AddEditDocumentType wEditDocumentType = new ObreTia.OBROREL.Windows.DocumentTypes.AddEditDocumentType(Connection, SessionID, documentTypeName);
+            ObreTia.TLIMS.Windows.DocumentTypes.AddEditDocumentType wEditDocumentType = new ObreTia.TLIMS.Windows.DocumentTypes.AddEditDocumentType(Connection, SessionID, documentTypeName);
             DialogResult DiagResult = wEditDocumentType.ShowDialog();
 
             if (DiagResult == DialogResult.OK)
@@ -176,7 +176,7 @@ namespace ObreTia.OBROREL.Windows.DocumentTypes
             string wErrorXML = string.Empty;
             // If nothing is selected or the type cannot be loaded, the method returns without
             // asking or deleting anything.
-            ObreTia.OBROREL.Data.DocumentType wDocumentTypeToDelete = this._DocumentTypesDataLibrary.GetDocumentType(this.documentTypesList1.SelectedDocumentType);
+            ObreTia.TLIMS.Data.DocumentType wDocumentTypeToDelete = this._DocumentTypesDataLibrary.GetDocumentType(this.documentTypesList1.SelectedDocumentType);
             if (wDocumentTypeToDelete != null)
             {
                 // Name and description fill the {0} and {1} slots of the confirmation text; only

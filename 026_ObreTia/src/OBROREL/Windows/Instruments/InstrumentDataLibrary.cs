@@ -2,14 +2,14 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.GCDetectorTypes;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.GCDetectorTypes;
+using ObreTia.TLIMS.Data.Notes;
 
 using System.Diagnostics;
 
-namespace ObreTia.OBROREL.Windows.Instruments
+namespace ObreTia.TLIMS.Windows.Instruments
 {
     /// <summary>
     /// Data layer for instruments and the records that hang off them. Every write follows the same

@@ -14,13 +14,13 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Data.Root;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.MaterialReferences;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.MaterialReferences;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.MaterialReferences;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.MaterialReferences;
 using ObreTia.WinForms.Dialogs;
 
-namespace ObreTia.OBROREL.Windows.MaterialReferences {
+namespace ObreTia.TLIMS.Windows.MaterialReferences {
 
     public class MatRefManager : BaseManager {
         #region Private Data Fields

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace ObreTia.OBROREL.Windows.MethodTypes
+namespace ObreTia.TLIMS.Windows.MethodTypes
 {
     /// <summary>
     /// Screen for listing, adding, editing and deleting method types, with a second tab for the
@@ -285,9 +285,9 @@ namespace ObreTia.OBROREL.Windows.MethodTypes
             this.ilLarge = new System.Windows.Forms.ImageList();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpMethodTypes = new DevExpress.XtraTab.XtraTabPage();
-            this.methodTypesList1 = new ObreTia.OBROREL.Windows.MethodTypes.MethodTypesList();
+            this.methodTypesList1 = new ObreTia.TLIMS.Windows.MethodTypes.MethodTypesList();
             this.xtpAuditHistory = new DevExpress.XtraTab.XtraTabPage();
-            this.methodTypesAuditsList1 = new ObreTia.OBROREL.Windows.MethodTypes.MethodTypesAuditsList();
+            this.methodTypesAuditsList1 = new ObreTia.TLIMS.Windows.MethodTypes.MethodTypesAuditsList();
             ((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.MethodTypes
+namespace ObreTia.TLIMS.Windows.MethodTypes
 {
     /// <summary>
     /// Grid showing the audit history of one method type, chosen through ChangeMethodTypeName.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.MethodTypes
+namespace ObreTia.TLIMS.Windows.MethodTypes
 {
     /// <summary>
     /// Grid listing method types, filtered by ShowActiveOnly.

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
 
-using LIMSDataLib = ObreTia.OBROREL.Data;
+using LIMSDataLib = ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.Methods
+namespace ObreTia.TLIMS.Windows.Methods
 {
     /// <summary>
     /// Dialog that copies an existing instrument method under a new name; the new name is checked

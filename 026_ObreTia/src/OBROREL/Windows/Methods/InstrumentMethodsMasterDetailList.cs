@@ -5,10 +5,10 @@ using ObreTia.Core;
 using ObreTia.Data;
 
 using DevExpress.XtraGrid.Views.Base;
-using LIMSDataLib = ObreTia.OBROREL.Data;
-using LIMSProperties = ObreTia.OBROREL.Windows.Properties;
+using LIMSDataLib = ObreTia.TLIMS.Data;
+using LIMSProperties = ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Methods
+namespace ObreTia.TLIMS.Windows.Methods
 {
     /// <summary>
     /// Master-detail view listing methods in the master grid and the analytes of the selected

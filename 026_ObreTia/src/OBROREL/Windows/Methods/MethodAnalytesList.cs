@@ -1,9 +1,9 @@
 using System.ComponentModel;
 
 using ObreTia.Core;
-using LIMSDataLib = ObreTia.OBROREL.Data;
+using LIMSDataLib = ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.Methods
+namespace ObreTia.TLIMS.Windows.Methods
 {
     /// <summary>
     /// Grid of the analytes belonging to one method, set through ChangeMethodName.

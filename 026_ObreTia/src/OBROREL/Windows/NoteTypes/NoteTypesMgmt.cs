@@ -7,9 +7,9 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Windows;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Windows;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Notes;
 using ObreTia.WinForms;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
@@ -17,7 +17,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 
-namespace ObreTia.OBROREL.Windows.NoteTypes
+namespace ObreTia.TLIMS.Windows.NoteTypes
 {
 	/// <summary>
 	/// Screen for maintaining note types: a grid tab with add, edit and delete buttons, an audit
@@ -338,9 +338,9 @@ namespace ObreTia.OBROREL.Windows.NoteTypes
 			this.ilLarge = new System.Windows.Forms.ImageList();
 			this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
 			this.xtpNoteTypes = new DevExpress.XtraTab.XtraTabPage();
-			this.noteTypesList1 = new ObreTia.OBROREL.Windows.NoteTypes.NoteTypesList();
+			this.noteTypesList1 = new ObreTia.TLIMS.Windows.NoteTypes.NoteTypesList();
 			this.xtpAuditHistory = new DevExpress.XtraTab.XtraTabPage();
-			this.noteTypesAuditList1 = new ObreTia.OBROREL.Windows.NoteTypes.NoteTypesAuditList();
+			this.noteTypesAuditList1 = new ObreTia.TLIMS.Windows.NoteTypes.NoteTypesAuditList();
 			((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
 			this.xtcMain.SuspendLayout();

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.PriorityCodes
+namespace ObreTia.TLIMS.Windows.PriorityCodes
 {
     /// <summary>
     /// Dialog for creating a priority code or editing an existing one; the constructor used decides

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Windows.PriorityCodes
+namespace ObreTia.TLIMS.Windows.PriorityCodes
 {
     /// <summary>
     /// Bindable priority code record that reports validation errors to DevExpress editors through

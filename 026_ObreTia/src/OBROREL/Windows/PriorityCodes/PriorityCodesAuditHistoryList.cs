@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.PriorityCodes
+namespace ObreTia.TLIMS.Windows.PriorityCodes
 {
     /// <summary>
     /// Grid of the change history for one priority code, chosen through ChangePriorityCodeName.

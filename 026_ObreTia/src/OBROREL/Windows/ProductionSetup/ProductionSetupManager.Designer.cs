@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.ProductionSetup
+namespace ObreTia.TLIMS.Windows.ProductionSetup
 {
     partial class ProductionSetupManager
     {

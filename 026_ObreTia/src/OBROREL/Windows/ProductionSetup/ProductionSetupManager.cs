@@ -13,20 +13,20 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Root.Cylinders.GasServices.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.DipTubes.Business;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.DipTubes.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.PressureReliefDevices.Business;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.PressureReliefDevices.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.RecoveryCategories.Business;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.RecoveryCategories.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.VBOTypes.Business;
-using ObreTia.OBROREL.Data.Root.Cylinders.ProductionSetup.VBOTypes.Interfaces;
-using ObreTia.OBROREL.Windows.ProductionSetup.CriteriaInputs;
-using ObreTia.OBROREL.Windows.ProductionSetup.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Root.Cylinders.GasServices.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.DipTubes.Business;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.DipTubes.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.PressureReliefDevices.Business;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.PressureReliefDevices.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.RecoveryCategories.Business;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.RecoveryCategories.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.VBOTypes.Business;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.VBOTypes.Interfaces;
+using ObreTia.TLIMS.Windows.ProductionSetup.CriteriaInputs;
+using ObreTia.TLIMS.Windows.ProductionSetup.Dialogs;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
@@ -34,7 +34,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 
-namespace ObreTia.OBROREL.Windows.ProductionSetup
+namespace ObreTia.TLIMS.Windows.ProductionSetup
 {
     public partial class ProductionSetupManager : BaseManager
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Standards
+namespace ObreTia.TLIMS.Windows.Standards
 {
     partial class StandardProductManager
     {

@@ -5,14 +5,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.Standards;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.StatusAlarms;
+using ObreTia.TLIMS.Data.Standards;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.StatusAlarms;
 using ObreTia.WinForms.Dialogs;
 using NORLAVEXGrid = ObreTia.WinForms.Grid;
 using NORLAVEX = ObreTia;
 
-namespace ObreTia.OBROREL.Windows.Standards
+namespace ObreTia.TLIMS.Windows.Standards
 {
     public partial class StandardProductManager : ObreTia.Framework.BaseManager
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.LabAssignments.V2
+namespace ObreTia.TLIMS.LabAssignments.V2
 {
     partial class CertsViewer
     {
@@ -92,7 +92,7 @@ namespace ObreTia.OBROREL.LabAssignments.V2
             // xtpCylinders
             // 
             this.xtpCylinders.Controls.Add(this.grdCylinders);
-            this.xtpCylinders.ImageOptions.SvgImage = global::ObreTia.OBROREL.LabAssignments.Properties.Resources.COADoc;
+            this.xtpCylinders.ImageOptions.SvgImage = global::ObreTia.TLIMS.LabAssignments.Properties.Resources.COADoc;
             this.xtpCylinders.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
             this.xtpCylinders.Name = "xtpCylinders";
             this.xtpCylinders.Size = new System.Drawing.Size(501, 154);

@@ -10,20 +10,20 @@ using ObreTia.Core;
 using ObreTia.Data;
 using DevExpress.XtraRichEdit.Model;
 using ObreTia.Core.DataAccess;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Core.Lookup;
 using ObreTia.Core.Validation;
-using ObreTia.OBROREL;
-using ObreTia.OBROREL.MetalAssignments;
-using ObreTia.OBROREL.Sampling;
-using ObreTia.OBROREL.Data.Root.LabAssignments;
+using ObreTia.TLIMS;
+using ObreTia.TLIMS.MetalAssignments;
+using ObreTia.TLIMS.Sampling;
+using ObreTia.TLIMS.Data.Root.LabAssignments;
 using ObreTia.WinForms.DataBinding;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms;
 using ObreTia.Reports;
-using ObreTia.OBROREL.LabAssignments.V2;
+using ObreTia.TLIMS.LabAssignments.V2;
 
-namespace ObreTia.OBROREL.LabAssignments.V2
+namespace ObreTia.TLIMS.LabAssignments.V2
 {
     public partial class CertsViewer : XtraUserControl
     {

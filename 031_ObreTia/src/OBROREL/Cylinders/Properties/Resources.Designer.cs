@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.Cylinders.Properties {
+namespace ObreTia.TLIMS.Cylinders.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -28,7 +28,7 @@ namespace ObreTia.OBROREL.Cylinders.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ObreTia.OBROREL.Cylinders.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ObreTia.TLIMS.Cylinders.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

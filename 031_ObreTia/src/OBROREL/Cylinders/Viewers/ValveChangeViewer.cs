@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.Cylinders.Viewers
+namespace ObreTia.TLIMS.Cylinders.Viewers
 {
     /// <summary>
     /// Read-only panel for one valve change record. Every editor and the layout are marked

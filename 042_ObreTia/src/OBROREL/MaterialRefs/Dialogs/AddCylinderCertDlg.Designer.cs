@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.MaterialRefs.Dialogs
+namespace ObreTia.TLIMS.MaterialRefs.Dialogs
 {
     partial class AddCylinderCertDlg
     {

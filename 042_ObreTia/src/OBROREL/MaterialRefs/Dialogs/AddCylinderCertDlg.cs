@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs.Dialogs
+namespace ObreTia.TLIMS.MaterialRefs.Dialogs
 {
     public partial class AddCylinderCertDlg : BaseRibbonFormDlg
     {
@@ -14,8 +14,8 @@ namespace ObreTia.OBROREL.MaterialRefs.Dialogs
         /// These fields start as new instances, so the properties return non-null values even
         /// before a cylinder is supplied.
         /// </summary>
-        Types.CylinderCert _CurrentCylinderCert = new ObreTia.OBROREL.MaterialRefs.Types.CylinderCert();
-        Types.Cylinder _DefaultCylinder = new ObreTia.OBROREL.MaterialRefs.Types.Cylinder();
+        Types.CylinderCert _CurrentCylinderCert = new ObreTia.TLIMS.MaterialRefs.Types.CylinderCert();
+        Types.Cylinder _DefaultCylinder = new ObreTia.TLIMS.MaterialRefs.Types.Cylinder();
 
         #endregion Member Variables
 
@@ -88,10 +88,10 @@ namespace ObreTia.OBROREL.MaterialRefs.Dialogs
                     // The items are cleared before AddEnum so that repeated configuration does not
                     // list each enum value twice.
                     this.rgCertType.Properties.Items.Clear();
-                    this.rgCertType.Properties.Items.AddEnum(typeof(ObreTia.OBROREL.MaterialRefs.Enums.CertTypes));
+                    this.rgCertType.Properties.Items.AddEnum(typeof(ObreTia.TLIMS.MaterialRefs.Enums.CertTypes));
 
                     this.rgCertSource.Properties.Items.Clear();
-                    this.rgCertSource.Properties.Items.AddEnum(typeof(ObreTia.OBROREL.MaterialRefs.Enums.CertSources));
+                    this.rgCertSource.Properties.Items.AddEnum(typeof(ObreTia.TLIMS.MaterialRefs.Enums.CertSources));
 
                     // Only cylinders under the default cylinder's ReferenceID are offered.
                     lueCylinderID.Properties.DataSource = _MatRefDataLib.LookupList_MaterialReferenceCylinders(DefaultCylinder.ReferenceID);

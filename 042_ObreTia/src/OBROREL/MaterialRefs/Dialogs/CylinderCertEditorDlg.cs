@@ -11,12 +11,12 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Enums;
-using ObreTia.OBROREL.MaterialRefs.Types;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Enums;
+using ObreTia.TLIMS.MaterialRefs.Types;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs.Dialogs
+namespace ObreTia.TLIMS.MaterialRefs.Dialogs
 {
     /// <summary>
     /// Edits a cylinder certificate on the Main tab and the final-result components and impurities
@@ -40,7 +40,7 @@ namespace ObreTia.OBROREL.MaterialRefs.Dialogs
 
         private DevExpress.XtraTab.XtraTabControl xtcMain;
         private DevExpress.XtraTab.XtraTabPage xtpFinalResults;
-        private ObreTia.OBROREL.MaterialRefs.FinalResultsEditor finalResultsEditor1;
+        private ObreTia.TLIMS.MaterialRefs.FinalResultsEditor finalResultsEditor1;
         private DevExpress.XtraTab.XtraTabPage xtpMain;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -621,7 +621,7 @@ namespace ObreTia.OBROREL.MaterialRefs.Dialogs
             this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.xtpFinalResults = new DevExpress.XtraTab.XtraTabPage();
-            this.finalResultsEditor1 = new ObreTia.OBROREL.MaterialRefs.FinalResultsEditor();
+            this.finalResultsEditor1 = new ObreTia.TLIMS.MaterialRefs.FinalResultsEditor();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcTop)).BeginInit();
             this.pcTop.SuspendLayout();

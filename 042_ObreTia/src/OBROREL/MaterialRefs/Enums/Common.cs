@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.MaterialRefs.Enums
+namespace ObreTia.TLIMS.MaterialRefs.Enums
 {
     #region Utils
 

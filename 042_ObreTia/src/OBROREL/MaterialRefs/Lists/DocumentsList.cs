@@ -1,17 +1,17 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Documents;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Documents;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs.Lists
+namespace ObreTia.TLIMS.MaterialRefs.Lists
 {
     /// <summary>
     /// Documents list of one material reference, built on the shared documents list; only the data
     /// source differs.
     /// </summary>
-    public class DocumentsList : ObreTia.OBROREL.Documents.DocumentsList
+    public class DocumentsList : ObreTia.TLIMS.Documents.DocumentsList
     {
         #region Data Members
 

@@ -6,15 +6,15 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using ObreTia.Core;
-using ObreTia.OBROREL.ClientWebServices;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.MetalAssignments;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.ClientWebServices;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.MetalAssignments;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs.Lists
+namespace ObreTia.TLIMS.MaterialRefs.Lists
 {
     /// <summary>
     /// Grid list of the manual links of one material reference; double-click style actions go

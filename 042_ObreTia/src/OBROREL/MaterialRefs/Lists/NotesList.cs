@@ -2,11 +2,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data.Notes;
+using ObreTia.TLIMS.Data.Notes;
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs.Lists
+namespace ObreTia.TLIMS.MaterialRefs.Lists
 {
     /// <summary>
     /// Notes card list of one material reference, with add and delete stored against the current

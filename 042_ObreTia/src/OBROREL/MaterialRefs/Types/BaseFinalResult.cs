@@ -4,16 +4,16 @@ using System.Data;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework.Controlling;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Abstract base for one analyte line of a certificate's final results. It stores the measured,
     /// certified and limit values and derives below-DL, in-spec and in-control status and the
     /// reported result text from them.
     /// </summary>
-    public abstract class BaseFinalResult : ObreTia.OBROREL.Data.BaseDataRecord, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo, INotifyPropertyChanged, IBaseFinalResult, IDataOperation
+    public abstract class BaseFinalResult : ObreTia.TLIMS.Data.BaseDataRecord, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo, INotifyPropertyChanged, IBaseFinalResult, IDataOperation
     {
         #region Fields
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Bindable list of chemical final results for a data-entry grid. Entries are matched by

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Final-result line for a certificate component. All loading and derivation come from

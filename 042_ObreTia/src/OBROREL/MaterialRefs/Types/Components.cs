@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// List of component final results.

@@ -1,13 +1,13 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ObreTia.OBROREL.MetalAssignments;
+using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
 using ObreTia.Core.Attributes;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Cylinder record with a reference number, plus a list of existing cylinder numbers used to

@@ -4,12 +4,12 @@ using System.Data;
 using System.Linq;
 using ObreTia.Core.Attributes;
 using ObreTia.Core;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.MaterialRefs.Enums;
-using ObreTia.OBROREL.MaterialRefs.Properties;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.MaterialRefs.Enums;
+using ObreTia.TLIMS.MaterialRefs.Properties;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Certificate record for a cylinder, adding version counters, vendor, certificate source and

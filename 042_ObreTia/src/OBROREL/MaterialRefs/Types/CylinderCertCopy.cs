@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Describes copying one certificate's results from a source cylinder to destination cylinders.

@@ -1,9 +1,9 @@
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data;
-using ObreTia.OBROREL.MetalAssignments;
+using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Default values for new cylinders under a reference, carrying the highest sequence number

@@ -5,9 +5,9 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.Core.Attributes;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// One version entry of a certificate's final results, with its status, reason, author and

@@ -1,8 +1,8 @@
 using System.Data;
-using ObreTia.OBROREL.MaterialRefs.Types;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.MaterialRefs.Types;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.MaterialRefs.Types
+namespace ObreTia.TLIMS.MaterialRefs.Types
 {
     /// <summary>
     /// Final-result line for an impurity. It behaves like Component.

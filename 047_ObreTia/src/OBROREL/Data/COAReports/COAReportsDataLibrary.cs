@@ -5,9 +5,9 @@ using System.Threading.Tasks;
 using Microsoft.Data.SqlClient;
 using Dapper;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Framework;
+using ObreTia.TLIMS.Framework;
 
-namespace ObreTia.OBROREL.Data.COAReports;
+namespace ObreTia.TLIMS.Data.COAReports;
 
 /// <summary>
 /// A class to store all the data access calls to the OBROREL 2.0 database.  This sublibrary handles COA format related db access.

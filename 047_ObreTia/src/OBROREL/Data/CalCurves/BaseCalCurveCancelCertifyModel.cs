@@ -2,7 +2,7 @@ using ObreTia.CoreBusinessLibrary.Data;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// Confirmation model for certifying or cancelling one curve. The user must set CertifiedFlag

@@ -1,9 +1,9 @@
 using System;
-using ObreTia.OBROREL.Data.Instruments;
+using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.Library.Measurements;
+using ObreTia.TLIMS.Data.Library.Measurements;
 
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// Calibration curve header record. Each setter raises a change notice only when the value

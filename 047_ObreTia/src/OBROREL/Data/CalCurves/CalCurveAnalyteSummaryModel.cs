@@ -2,7 +2,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// Per-analyte row used to choose which analyte/detector pairs get a curve. At least three

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// Fitted curve results for one analyte and detector, holding both the linear and the quadratic

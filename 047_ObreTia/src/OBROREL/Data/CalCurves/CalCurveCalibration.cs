@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// A calibration run listed for selection. Selected marks it for use in building a curve.

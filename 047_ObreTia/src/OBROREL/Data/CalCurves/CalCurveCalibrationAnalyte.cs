@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.CalCurves
+namespace ObreTia.TLIMS.Data.CalCurves
 {
     /// <summary>
     /// One calibration standard's point for an analyte. IsIncluded marks whether it takes part in

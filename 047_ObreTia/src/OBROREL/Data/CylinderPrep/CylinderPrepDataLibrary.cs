@@ -6,11 +6,11 @@ using System.Threading.Tasks;
 using Dapper;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.CylinderPrep.ValveChanges;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Library.Milestones;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep
+namespace ObreTia.TLIMS.Data.CylinderPrep
 {
     public partial class CylinderPrepDataLibrary : CylindersDataLibrary
     {

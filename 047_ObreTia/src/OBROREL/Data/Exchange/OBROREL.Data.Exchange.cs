@@ -2,7 +2,7 @@ using System.Data.SqlClient;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.DataAccessLibrary;
 
-namespace ObreTia.OBROREL.Data.Exchange
+namespace ObreTia.TLIMS.Data.Exchange
 {
     public class ExchangeDataLibrary : DALSystemLibrary
     {

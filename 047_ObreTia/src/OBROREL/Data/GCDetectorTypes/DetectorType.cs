@@ -5,7 +5,7 @@ using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data.GCDetectorTypes
+namespace ObreTia.TLIMS.Data.GCDetectorTypes
 {
     /// <summary>
     /// GC detector type record; it also serves as the base class for GCDetector.

@@ -4,7 +4,7 @@ using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data.GCDetectorTypes
+namespace ObreTia.TLIMS.Data.GCDetectorTypes
 {
     /// <summary>
     /// A named GC detector with its own fields added on top of its detector type.

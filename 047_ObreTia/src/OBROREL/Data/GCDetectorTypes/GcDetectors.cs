@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data.GCDetectorTypes
+namespace ObreTia.TLIMS.Data.GCDetectorTypes
 {
     /// <summary>
     /// Collection container object for the better known content object <see cref="GCDetector"/>

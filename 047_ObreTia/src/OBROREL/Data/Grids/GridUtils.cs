@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Grids
+namespace ObreTia.TLIMS.Data.Grids
 {
     public static class GridUtils
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Binding list of instrument analytes, so grids bound to it are notified when items are added

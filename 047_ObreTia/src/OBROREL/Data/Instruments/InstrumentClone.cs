@@ -3,10 +3,10 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Basically used to carry information around about the CLone Instrument record

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Analyst assigned to an instrument; only the user name is required for the grid.

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// This object is used to control how special UI elements can be used.  For example, this object can control for editing and display mode whether the 

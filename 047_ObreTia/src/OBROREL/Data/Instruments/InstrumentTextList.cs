@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     #region InstrumentTextList class
 

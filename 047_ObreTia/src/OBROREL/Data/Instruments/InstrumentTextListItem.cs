@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     #region InstrumentTextList class
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Binding list of text list items, with helpers to find duplicates and to work out the next

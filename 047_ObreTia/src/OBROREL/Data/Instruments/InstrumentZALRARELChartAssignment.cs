@@ -2,7 +2,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Extended data object used by the Instrument myDAC and myCBL for handling of ZALRARELChart assignments.

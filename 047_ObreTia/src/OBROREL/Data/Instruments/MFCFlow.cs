@@ -4,7 +4,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
 	/// <summary>
 	/// This class is representative of a mass flow controller flow setup and all of its configurations

@@ -4,7 +4,7 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Extended data object used by the Instrument myDAC and myCBL for handling of rack member assignments.

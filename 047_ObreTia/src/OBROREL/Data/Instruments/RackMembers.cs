@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     public class RackMembers : BindingList<RackMember>
     {

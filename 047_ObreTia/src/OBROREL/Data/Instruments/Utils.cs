@@ -1,10 +1,10 @@
 using System;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data.Root;
+using ObreTia.TLIMS.Data.Root;
 
 
-namespace ObreTia.OBROREL.Data.Instruments
+namespace ObreTia.TLIMS.Data.Instruments
 {
     /// <summary>
     /// Names of reserved custom lists, and checks that sort instrument types into groups.

@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.LabAssignments
+namespace ObreTia.TLIMS.Data.LabAssignments
 {
     /// <summary>
     /// Provides core functionality for lab assignment information objects in the OBROREL system.

@@ -3,10 +3,10 @@ using System.Data;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.LabAssignments.Certs;
-using ObreTia.OBROREL.Data.LimitSets;
+using ObreTia.TLIMS.Data.LabAssignments.Certs;
+using ObreTia.TLIMS.Data.LimitSets;
 
-namespace ObreTia.OBROREL.Data.LabAssignments
+namespace ObreTia.TLIMS.Data.LabAssignments
 {
     /// <summary>
     /// reference class for handling all methods related to retrieving and persisting

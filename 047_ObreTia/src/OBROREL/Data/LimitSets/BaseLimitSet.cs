@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.LimitSets
+namespace ObreTia.TLIMS.Data.LimitSets
 {
     /// <summary>
     /// Contract for a control limit set that is defined either by explicit upper and lower values

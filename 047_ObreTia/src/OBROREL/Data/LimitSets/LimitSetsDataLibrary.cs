@@ -1,7 +1,7 @@
 using Dapper;
 using ObreTia.DataAccessLibrary;
 
-namespace ObreTia.OBROREL.Data.LimitSets
+namespace ObreTia.TLIMS.Data.LimitSets
 {
     /// <summary>
     /// Adds nothing yet; it only passes the connection string and session ID to the base library.

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ObreTia.OBROREL.Data.MaterialSpecifications;
-using ObreTia.OBROREL.Data.Traceability;
+using ObreTia.TLIMS.Data.MaterialSpecifications;
+using ObreTia.TLIMS.Data.Traceability;
 using ObreTia.CoreBusinessLibrary.Common;
 using ObreTia.CoreBusinessLibrary.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences
+namespace ObreTia.TLIMS.Data.MaterialReferences
 {
     /// <summary>
     /// Holds one version of a material reference result set: version bookkeeping, material and spec

@@ -1,6 +1,6 @@
-using ObreTia.OBROREL.Data.Interfaces;
+using ObreTia.TLIMS.Data.Interfaces;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences
+namespace ObreTia.TLIMS.Data.MaterialReferences
 {
     /// <summary>
     /// One row in the cylinder pick list used when cloning; Selected marks the rows the user chose.

@@ -1,15 +1,15 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Common;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.LimitSets;
-using ObreTia.OBROREL.Data.MaterialSpecifications;
-using ObreTia.OBROREL.Data.Methods;
-using ObreTia.OBROREL.Data.Root;
-using ObreTia.OBROREL.Data.Traceability;
+using ObreTia.TLIMS.Data.LimitSets;
+using ObreTia.TLIMS.Data.MaterialSpecifications;
+using ObreTia.TLIMS.Data.Methods;
+using ObreTia.TLIMS.Data.Root;
+using ObreTia.TLIMS.Data.Traceability;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences
+namespace ObreTia.TLIMS.Data.MaterialReferences
 {
     /// <summary>
     /// A component result that applies its own rules to the concentration unit, certified

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences
+namespace ObreTia.TLIMS.Data.MaterialReferences
 {
     /// <summary>
     /// Adds grid validation to ComponentResult. Each rule only sets ErrorText, so when several

@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data.Root;
+using ObreTia.TLIMS.Data.Root;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences
+namespace ObreTia.TLIMS.Data.MaterialReferences
 {
     public class ConfirmMatRefOperationModel : ConfirmOperation, IDXDataErrorInfo
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences;
+namespace ObreTia.TLIMS.Data.MaterialReferences;
  
 /// <summary>
 /// Change-status request for a reference material; setters raise change notifications only when the

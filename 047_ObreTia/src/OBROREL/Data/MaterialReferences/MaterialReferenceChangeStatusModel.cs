@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.MaterialReferences;
+namespace ObreTia.TLIMS.Data.MaterialReferences;
 /// <summary>
 /// Editable form model; DevExpress editors query it per property to show empty-field errors.
 /// </summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for a single status change recorded against a material reference.

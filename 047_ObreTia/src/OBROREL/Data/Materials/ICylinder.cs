@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for a received cylinder that belongs to a material reference.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for the cylinder values copied onto each new cylinder of a material reference.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for a certificate result tied to a material reference.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for per-configuration defaults and labels used when receiving material references.

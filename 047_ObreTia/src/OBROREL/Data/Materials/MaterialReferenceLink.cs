@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Stored by number; SOURCE is zero and so is also the default value.

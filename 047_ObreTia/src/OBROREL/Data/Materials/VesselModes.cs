@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// None is the zero default; the Description text is for display.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Materials
+namespace ObreTia.TLIMS.Data.Materials
 {
     /// <summary>
     /// Contract for a received material lot, with its status, specification, product family and

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Methods
+namespace ObreTia.TLIMS.Data.Methods
 {
     /// <summary>
     /// Interface for Methods System Method Type

@@ -1,9 +1,9 @@
 using System;
-using ObreTia.OBROREL.Data.AppSystem;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.QCLab;
+using ObreTia.TLIMS.Data.AppSystem;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.QCLab;
 
-namespace ObreTia.OBROREL.Data.Methods
+namespace ObreTia.TLIMS.Data.Methods
 {
     /// <summary>
     /// Method General Purpose enumeration

@@ -1,7 +1,7 @@
-using ObreTia.OBROREL.Data.Library.ChemCodes;
-using ObreTia.OBROREL.Data.QCLab;
+using ObreTia.TLIMS.Data.Library.ChemCodes;
+using ObreTia.TLIMS.Data.QCLab;
 
-namespace ObreTia.OBROREL.Data.Methods
+namespace ObreTia.TLIMS.Data.Methods
 {
     /// <summary>
     /// Enumeration of Multi-Injection Summary Types

@@ -8,7 +8,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-namespace ObreTia.OBROREL.Data.Notes
+namespace ObreTia.TLIMS.Data.Notes
 {
     /// <summary>
     /// Dialog for allowing the user to add a new note or to edit an existing note.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Plants
+namespace ObreTia.TLIMS.Data.Plants
 {
     /// <summary>
     /// Contract for a plant site, including the COA blocking flags and the configurations it uses.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Printing
+namespace ObreTia.TLIMS.Data.Printing
 {
     /// <summary>
     /// Contract for the default printer chosen for one module on one host.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Printing
+namespace ObreTia.TLIMS.Data.Printing
 {
     /// <summary>
     /// None is the zero default, meaning not yet printed.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.PriorityCodes
+namespace ObreTia.TLIMS.Data.PriorityCodes
 {
     /// <summary>
     /// Contract for a priority code ranked by PriorityLevel.

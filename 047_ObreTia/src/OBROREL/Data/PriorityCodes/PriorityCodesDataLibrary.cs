@@ -9,7 +9,7 @@ using ObreTia.DataAccessLibrary;
 using System.Linq;
 using System.Runtime.Versioning;
 
-namespace ObreTia.OBROREL.Data.PriorityCodes
+namespace ObreTia.TLIMS.Data.PriorityCodes
 {
     /// <summary>
     /// Data access for priority codes. Every call goes through a stored procedure, and the write

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.ProductDomains
+namespace ObreTia.TLIMS.Data.ProductDomains
 {
     /// <summary>
     /// Contract for the identifying fields of a product domain.

@@ -1,3 +1,3 @@
-namespace ObreTia.OBROREL.Data.ProductFamilies
+namespace ObreTia.TLIMS.Data.ProductFamilies
 {
 }

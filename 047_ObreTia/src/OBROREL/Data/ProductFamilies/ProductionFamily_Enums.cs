@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.ProductFamilies
+namespace ObreTia.TLIMS.Data.ProductFamilies
 {
     /// <summary>
     /// Stored by number; Weights is the zero default.

@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.ProductUniverse
+namespace ObreTia.TLIMS.Data.ProductUniverse
 {
 	/// <summary>
 	/// Model for Product Family CL Versions that can be used in data entry controls

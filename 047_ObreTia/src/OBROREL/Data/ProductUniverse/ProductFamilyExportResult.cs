@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.ProductUniverse
+namespace ObreTia.TLIMS.Data.ProductUniverse
 {
 	/// <summary>
 	/// Stores information about a single result from exporting a Product Family 

@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.ProductUniverse
+namespace ObreTia.TLIMS.Data.ProductUniverse
 {
 	/// <summary>
 	/// Data class object for Product Family

@@ -2,9 +2,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.ProductUniverse
+namespace ObreTia.TLIMS.Data.ProductUniverse
 {
 	/// <summary>
 	/// Model for Product Family Record that can be used in data entry controls

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Production
+namespace ObreTia.TLIMS.Data.Production
 {
     /// <summary>
     /// Order follows the fill sequence, and READY is zero so it is the default.

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Production
+namespace ObreTia.TLIMS.Data.Production
 {
     /// <summary>
     /// NotDetermined is minus one so that zero can mean OutOfTest; an unset value therefore reads

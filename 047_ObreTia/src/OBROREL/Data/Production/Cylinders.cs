@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.Production
+namespace ObreTia.TLIMS.Data.Production
 {
     /// <summary>
     /// NotSpecified is the zero default.

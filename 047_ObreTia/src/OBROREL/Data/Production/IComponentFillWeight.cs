@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Production
+namespace ObreTia.TLIMS.Data.Production
 {
     /// <summary>
     /// Contract for the weight measured for one component filled into one cylinder position.

@@ -2,11 +2,11 @@
 
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.CoreBusinessLibrary.Enums;
-using ObreTia.OBROREL.Data.LimitSets;
+using ObreTia.TLIMS.Data.LimitSets;
 
 #endregion
 
-namespace ObreTia.OBROREL.Data.Products
+namespace ObreTia.TLIMS.Data.Products
 {
     /// <summary>
     /// Data object for one impurity line of a specification. Setters skip unchanged values and

@@ -5,7 +5,7 @@ using ObreTia.CoreBusinessLibrary.Enums;
 
 #endregion
 
-namespace ObreTia.OBROREL.Data.Products
+namespace ObreTia.TLIMS.Data.Products
 {
     /// <summary>
     /// Summary of one material's specifications: counts, edit and create rights, and which

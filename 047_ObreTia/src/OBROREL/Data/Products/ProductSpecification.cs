@@ -8,7 +8,7 @@ using ObreTia.CoreBusinessLibrary.Enums;
 
 #endregion
 
-namespace ObreTia.OBROREL.Data.Products
+namespace ObreTia.TLIMS.Data.Products
 {
     /// <summary>
     /// Specification of a product: version, shelf life, weight, pressure and volume limit sets,

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.Root
+namespace ObreTia.TLIMS.Data.Root
 {
     /// <summary>
     /// Base cylinder that holds its id and barcode and raises change notifications.

@@ -6,9 +6,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.Data.Root;
-using ObreTia.OBROREL.Data.Printing;
+using ObreTia.TLIMS.Data.Printing;
 
-namespace ObreTia.OBROREL.Data.Root
+namespace ObreTia.TLIMS.Data.Root
 {
     public class SystemDataLibrary: BaseDataLibrary
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace ObreTia.OBROREL.Data.Root
+namespace ObreTia.TLIMS.Data.Root
 {
     /// <summary>
     /// Class to receive user session info from stored procedure e.g. [Sys].[cp_sys_11_Sessions_UserSession_BySessionID_GetInfo]

@@ -3,9 +3,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data.Enums;
+using ObreTia.TLIMS.Data.Enums;
 
-namespace ObreTia.OBROREL.Data.Types
+namespace ObreTia.TLIMS.Data.Types
 {
     /// <summary>
     /// Base for limit sets. Limits are either explicit upper and lower values or a percentage band

@@ -1,7 +1,7 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.CoreBusinessLibrary.Data.Interfaces;
 
-namespace ObreTia.OBROREL.Data.Vendors {
+namespace ObreTia.TLIMS.Data.Vendors {
 	/// <summary>
 	/// Supplier record whose setters each raise a change notice, but only when the new value
 	/// differs from the current one.

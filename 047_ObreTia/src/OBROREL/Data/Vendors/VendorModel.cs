@@ -4,9 +4,9 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.CoreBusinessLibrary.Data.Interfaces;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.Vendors {
+namespace ObreTia.TLIMS.Data.Vendors {
 	public class VendorModel : Vendor, IDXDataErrorInfo, IVendor {
 
 		#region Instance Variables

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.AnalysisTemplates
+namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 {
     partial class ProductFamilySelectionDlg
     {

@@ -5,15 +5,15 @@ using System.Windows.Forms;
 
 
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.AnalysisTemplates;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.AnalysisTemplates;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-namespace ObreTia.OBROREL.WinForms.AnalysisTemplates
+namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 {
     public partial class ProductFamilySelectionDlg : NORLAVEXEditorFormDlg
     {

@@ -1,6 +1,6 @@
-using ObreTia.OBROREL.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Controls;
 
-namespace ObreTia.OBROREL.WinForms.AnalysisTemplates
+namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 {
     partial class ShowAnalysisTemplateDlg
     {

@@ -1,10 +1,10 @@
 using System.Windows.Forms;
 
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.AnalysisTemplates
+namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 {
     public partial class ShowAnalysisTemplateDlg : NORLAVEXEditorFormDlg
     {

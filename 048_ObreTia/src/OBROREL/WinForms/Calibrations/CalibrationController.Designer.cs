@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Calibrations
+namespace ObreTia.TLIMS.WinForms.Calibrations
 {
   partial class CalibrationController
   {
@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CalibrationController));
       this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.calibrationDisplay1 = new ObreTia.OBROREL.WinForms.Calibrations.CalibrationDisplay();
+      this.calibrationDisplay1 = new ObreTia.TLIMS.WinForms.Calibrations.CalibrationDisplay();
       this.npGCSummary = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.vgGAnalytes = new DevExpress.XtraVerticalGrid.VGridControl();
       this.catChemCode = new DevExpress.XtraVerticalGrid.Rows.CategoryRow();
@@ -70,9 +70,9 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
       this.rowIsRSDInControlText = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
       this.rowIsRSDInControl = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
       this.npGCReadings = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.gcInjectionsDisplay = new ObreTia.OBROREL.WinForms.Calibrations.GCCalReadingsDisplay();
+      this.gcInjectionsDisplay = new ObreTia.TLIMS.WinForms.Calibrations.GCCalReadingsDisplay();
       this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.milestoneList1 = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+      this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
       this.npFTIRSummary = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.vgFAnalytes = new DevExpress.XtraVerticalGrid.VGridControl();
       this.category = new DevExpress.XtraVerticalGrid.Rows.CategoryRow();
@@ -113,11 +113,11 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
       this.rowFIsRSDInControlText = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
       this.rowFIsRSDInControl = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
       this.npFTIRReadings = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.ftirInjectionsDisplay = new ObreTia.OBROREL.WinForms.Calibrations.FTIRCalReadingsDisplay();
+      this.ftirInjectionsDisplay = new ObreTia.TLIMS.WinForms.Calibrations.FTIRCalReadingsDisplay();
       this.npGCChart = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.gcCalReadingsChartDisplay1 = new ObreTia.OBROREL.WinForms.Calibrations.GCCalReadingsChartDisplay();
+      this.gcCalReadingsChartDisplay1 = new ObreTia.TLIMS.WinForms.Calibrations.GCCalReadingsChartDisplay();
       this.npFTIRChart = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.ftirCalReadingsChartDisplay1 = new ObreTia.OBROREL.WinForms.Calibrations.FTIRCalReadingsChartDisplay();
+      this.ftirCalReadingsChartDisplay1 = new ObreTia.TLIMS.WinForms.Calibrations.FTIRCalReadingsChartDisplay();
       this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
       this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -1100,7 +1100,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
     private DevExpress.XtraBars.Navigation.NavigationPage npGCReadings;
     private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
     private CalibrationDisplay calibrationDisplay1;
-    private ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList milestoneList1;
+    private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
     private DevExpress.XtraVerticalGrid.VGridControl vgGAnalytes;
     private DevExpress.XtraBars.Navigation.NavigationPage npFTIRSummary;
     private DevExpress.XtraVerticalGrid.VGridControl vgFAnalytes;

@@ -11,18 +11,18 @@ using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Calibrations;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.LimitSets;
-using ObreTia.OBROREL.WinForms.Controls;
-using ObreTia.OBROREL.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Calibrations;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.LimitSets;
+using ObreTia.TLIMS.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Library.Milestones;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Documents;
 using ObreTia.WinForms.Notes;
 
-namespace ObreTia.OBROREL.WinForms.Calibrations
+namespace ObreTia.TLIMS.WinForms.Calibrations
 {
   public partial class CalibrationController : NavPaneViewControl
   {
@@ -534,7 +534,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
         ProcedureResult result = await dataLib.AddNoteToCalibration(CurrentCalibrationId, aNoteId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
-          MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Notes_ErrorAdding_Title);
+          MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Notes_ErrorAdding_Title);
         }
         // The list and its icon are reloaded even after a failure so they match the database.
         notesControl1.OpenRefreshData();
@@ -550,7 +550,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
         ProcedureResult result = await dataLib.UpdateNoteInCalibration(CurrentCalibrationId, aNoteId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
-          MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Notes_ErrorUpdating_Title);
+          MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Notes_ErrorUpdating_Title);
         }
         notesControl1.OpenRefreshData();
         npNotes.ImageOptions.SvgImage = ImageLib.GetNotesSVG(notesControl1.NoteCount);
@@ -563,13 +563,13 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
       if (dataLib != null)
       {
         // The prompt shows the note id, and nothing is removed unless the user answers Yes.
-        if (XtraMessageBox.Show(string.Format(OBROREL.WinForms.Properties.Resources.Generic_Notes_ConfirmDelete_Message_FormatString, aNoteId)
-              , OBROREL.WinForms.Properties.Resources.Generic_Notes_ConfirmDelete_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+        if (XtraMessageBox.Show(string.Format(TLIMS.WinForms.Properties.Resources.Generic_Notes_ConfirmDelete_Message_FormatString, aNoteId)
+              , TLIMS.WinForms.Properties.Resources.Generic_Notes_ConfirmDelete_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
         {
           ProcedureResult result = await dataLib.RemoveNoteFromCalibration(CurrentCalibrationId, aNoteId);
           if (result.ResultType != ProcedureResultTypes.Success)
           {
-            MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Notes_ErrorRemoving_Title);
+            MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Notes_ErrorRemoving_Title);
           }
           notesControl1.OpenRefreshData();
           npNotes.ImageOptions.SvgImage = ImageLib.GetNotesSVG(notesControl1.NoteCount);
@@ -591,7 +591,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
         ProcedureResult result = await dataLib.AddDocumentToCalibration(CurrentCalibration.CalibrationId, aDocumentId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
-          MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Documents_ErrorAdding_Title);
+          MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Documents_ErrorAdding_Title);
         }
         // Reloaded even after a failure so the list matches the database.
         documentsControl1.OpenRefreshData();
@@ -608,7 +608,7 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
         ProcedureResult result = await dataLib.UpdateDocumentInCalibration(CurrentCalibration.CalibrationId, aDocumentId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
-          MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Documents_ErrorUpdating_Title);
+          MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Documents_ErrorUpdating_Title);
         }
         documentsControl1.OpenRefreshData();
         npDocuments.ImageOptions.SvgImage = ImageLib.GetDocumentsSVG(documentsControl1.grdDocuments.DataRowCount);
@@ -621,13 +621,13 @@ namespace ObreTia.OBROREL.WinForms.Calibrations
       if (dataLib != null)
       {
         // The prompt shows the document id, and nothing is removed unless the user answers Yes.
-        if (XtraMessageBox.Show(string.Format(OBROREL.WinForms.Properties.Resources.Generic_Documents_ConfirmDelete_Message_FormatString, aDocumentId)
-                    , OBROREL.WinForms.Properties.Resources.Generic_Documents_ConfirmDelete_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+        if (XtraMessageBox.Show(string.Format(TLIMS.WinForms.Properties.Resources.Generic_Documents_ConfirmDelete_Message_FormatString, aDocumentId)
+                    , TLIMS.WinForms.Properties.Resources.Generic_Documents_ConfirmDelete_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
         {
           ProcedureResult result = await dataLib.RemoveDocumentFromCalibration(CurrentCalibration.CalibrationId, aDocumentId);
           if (result.ResultType != ProcedureResultTypes.Success)
           {
-            MessageDisplay.DisplayErrorDlg(result.ResultMessage, OBROREL.WinForms.Properties.Resources.Generic_Documents_ErrorRemoving_Title);
+            MessageDisplay.DisplayErrorDlg(result.ResultMessage, TLIMS.WinForms.Properties.Resources.Generic_Documents_ErrorRemoving_Title);
           }
           documentsControl1.OpenRefreshData();
           npDocuments.ImageOptions.SvgImage = ImageLib.GetDocumentsSVG(documentsControl1.grdDocuments.DataRowCount);

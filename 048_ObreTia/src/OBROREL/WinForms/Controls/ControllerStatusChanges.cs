@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 
-namespace ObreTia.OBROREL.WinForms.Controls
+namespace ObreTia.TLIMS.WinForms.Controls
 {
     /// <summary>
     /// Values follow declaration order from 0. Storing them as ints ties the data to this order.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Cylinders
+namespace ObreTia.TLIMS.WinForms.Cylinders
 {
     /// <summary>
     /// This enumeration defines the source control is on when an event edit event takes place

@@ -7,10 +7,10 @@ using DevExpress.XtraEditors.Filtering;
 
 using ObreTia.WinForms.Controls.NORLAVEX;
 using ObreTia.WinForms.Forms;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.WinForms.Cylinders
+namespace ObreTia.TLIMS.WinForms.Cylinders
 {
     /// <summary>
     /// This enumeration is used to define the 'type' of search that is being performed

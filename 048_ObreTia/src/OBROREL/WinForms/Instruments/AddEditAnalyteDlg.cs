@@ -14,16 +14,16 @@ using DevExpress.XtraLayout.Utils;
 
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.AppSystem;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.AppSystem;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
 #endregion NameSpaces
 
-namespace ObreTia.OBROREL.WinForms.Instruments
+namespace ObreTia.TLIMS.WinForms.Instruments
 {
     #region AddEditAnalyteDlg
 

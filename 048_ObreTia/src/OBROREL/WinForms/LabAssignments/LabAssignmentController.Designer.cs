@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.LabAssignments
+namespace ObreTia.TLIMS.WinForms.LabAssignments
 {
     // ReSharper disable once InconsistentNaming
     partial class LabAssignmentController
@@ -84,11 +84,11 @@ namespace ObreTia.OBROREL.WinForms.LabAssignments
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
             this.npProperties = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.propertiesView1 = new AssignmentPropertiesView();
             this.npMaterialSpecifications = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.specificationsView1 = new ObreTia.OBROREL.WinForms.Products.MaterialSpecView();
+            this.specificationsView1 = new ObreTia.TLIMS.WinForms.Products.MaterialSpecView();
             this.npSources = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdSources = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npCOAs = new DevExpress.XtraBars.Navigation.NavigationPage();

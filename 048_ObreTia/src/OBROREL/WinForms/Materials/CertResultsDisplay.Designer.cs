@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Materials
+namespace ObreTia.TLIMS.WinForms.Materials
 {
     partial class CertResultsDisplay
     {

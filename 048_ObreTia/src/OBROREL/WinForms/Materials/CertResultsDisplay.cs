@@ -4,10 +4,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.LimitSets;
-using ObreTia.OBROREL.Data.Materials;
+using ObreTia.TLIMS.Data.LimitSets;
+using ObreTia.TLIMS.Data.Materials;
 
-namespace ObreTia.OBROREL.WinForms.Materials
+namespace ObreTia.TLIMS.WinForms.Materials
 {
     public partial class CertResultsDisplay : XtraUserControl
     {

@@ -8,9 +8,9 @@ using DevExpress.XtraVerticalGrid.Rows;
 using ScintillaNET;
 using System.Windows.Forms;
 using ObreTia.WinForms;
-using static ObreTia.OBROREL.WinForms.Materials.MaterialTest;
+using static ObreTia.TLIMS.WinForms.Materials.MaterialTest;
 
-namespace ObreTia.OBROREL.WinForms.Materials
+namespace ObreTia.TLIMS.WinForms.Materials
 {
     /// <summary>
     /// None is 0 and is what an unassigned field holds; members are numbered by position, so add

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Methods
+namespace ObreTia.TLIMS.WinForms.Methods
 {
     using DevExpress.Utils.Svg;
     using DevExpress.XtraEditors;
@@ -9,14 +9,14 @@ namespace ObreTia.OBROREL.WinForms.Methods
     using System.Data;
     using System.Linq;
     using ObreTia.CoreBusinessLibrary.Application;
-    using ObreTia.OBROREL.Data;
-    using ObreTia.OBROREL.Data.Library.ChemCodes;
-    using ObreTia.OBROREL.Data.Methods;
-    using ObreTia.OBROREL.Data.QCLab;
-    using ObreTia.OBROREL.WinForms.Properties;
+    using ObreTia.TLIMS.Data;
+    using ObreTia.TLIMS.Data.Library.ChemCodes;
+    using ObreTia.TLIMS.Data.Methods;
+    using ObreTia.TLIMS.Data.QCLab;
+    using ObreTia.TLIMS.WinForms.Properties;
     using ObreTia.WinForms.Forms;
     using ObreTia.WinForms.TripleS;
-    using static ObreTia.OBROREL.WinForms.Common.CommonHelpers;
+    using static ObreTia.TLIMS.WinForms.Common.CommonHelpers;
     using static ObreTia.WinForms.Dialogs.MessageDisplay;
     
     /// <summary>

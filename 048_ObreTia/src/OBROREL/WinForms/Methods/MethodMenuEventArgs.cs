@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Methods {
+namespace ObreTia.TLIMS.WinForms.Methods {
     using System;
 
     /// <summary>

@@ -1,15 +1,15 @@
 using System;
 using DevExpress.XtraBars;
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.Methods;
+using ObreTia.TLIMS.Data.Methods;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.WinForms.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 
-namespace ObreTia.OBROREL.WinForms.Methods
+namespace ObreTia.TLIMS.WinForms.Methods
 {
     /// <summary>
     /// Screen listing method types on an Active page and a Not Active page, with ribbon buttons to

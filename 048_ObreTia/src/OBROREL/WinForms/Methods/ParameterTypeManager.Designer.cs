@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Methods
+namespace ObreTia.TLIMS.WinForms.Methods
 {
     partial class ParameterTypeManager
     {
@@ -276,7 +276,7 @@ namespace ObreTia.OBROREL.WinForms.Methods
         private DevExpress.XtraBars.Navigation.NavigationPane nvpMain;
         private DevExpress.XtraBars.Navigation.NavigationPage npActive;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotActive;
-        private ObreTia.OBROREL.Data.Library.ControlLimits.ControlLimitDataLibrary dataLib;
+        private ObreTia.TLIMS.Data.Library.ControlLimits.ControlLimitDataLibrary dataLib;
         private DevExpress.XtraBars.BarButtonItem bbiAddParamType;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
         private DevExpress.XtraBars.BarButtonItem bbiEditParamType;

@@ -6,13 +6,13 @@ using System;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Library.ControlLimits;
-using ObreTia.OBROREL.WinForms.Library.ControlLimits;
+using ObreTia.TLIMS.Data.Library.ControlLimits;
+using ObreTia.TLIMS.WinForms.Library.ControlLimits;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.Methods
+namespace ObreTia.TLIMS.WinForms.Methods
 {
     public partial class ParameterTypeManager : BaseManager
     {

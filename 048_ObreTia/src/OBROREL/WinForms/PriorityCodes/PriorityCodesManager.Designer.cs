@@ -1,8 +1,8 @@
 using DevExpress.XtraGrid.Columns;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.PriorityCodes 
+namespace ObreTia.TLIMS.WinForms.PriorityCodes 
 {
     partial class PriorityCodesManager 
     {

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.PriorityCodes;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.Data.PriorityCodes;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.PriorityCodes 
+namespace ObreTia.TLIMS.WinForms.PriorityCodes 
 {
     public partial class PriorityCodesManager : BaseManager 
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.ProductFamilies
+namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     /// <summary>
     /// Class does not derive from EventArgs; all four flags are settable after construction.

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.ProductFamilies
+namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     partial class ProductFamilyDisplay
     {

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 using DevExpress.XtraLayout;
 
-using ObreTia.OBROREL.Data.ProductFamilies;
+using ObreTia.TLIMS.Data.ProductFamilies;
 
 
-namespace ObreTia.OBROREL.WinForms.ProductFamilies
+namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     public partial class ProductFamilyDisplay : DevExpress.XtraEditors.XtraUserControl
     {

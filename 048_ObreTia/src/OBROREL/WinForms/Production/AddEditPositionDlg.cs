@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Production
+namespace ObreTia.TLIMS.WinForms.Production
 {
     using System;
     using System.Collections.Generic;
@@ -12,12 +12,12 @@ namespace ObreTia.OBROREL.WinForms.Production
     using ObreTia.CoreBusinessLibrary.Application;
     using ObreTia.CoreBusinessLibrary.Data;
     using ObreTia.DataAccessLibrary;
-    using ObreTia.OBROREL.Data.Cylinders;
-    using ObreTia.OBROREL.Data.Production;
-    using ObreTia.OBROREL.WinForms.Cylinders;
-    using ObreTia.OBROREL.WinForms.Equipment;
-    using ObreTia.OBROREL.WinForms.QCLab;
-    using ObreTia.OBROREL.WinForms.QCLab.Conversions;
+    using ObreTia.TLIMS.Data.Cylinders;
+    using ObreTia.TLIMS.Data.Production;
+    using ObreTia.TLIMS.WinForms.Cylinders;
+    using ObreTia.TLIMS.WinForms.Equipment;
+    using ObreTia.TLIMS.WinForms.QCLab;
+    using ObreTia.TLIMS.WinForms.QCLab.Conversions;
     using ObreTia.WinForms.Dialogs;
     using ObreTia.WinForms.Forms;
 

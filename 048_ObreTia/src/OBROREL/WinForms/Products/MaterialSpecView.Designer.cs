@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Products {
+namespace ObreTia.TLIMS.WinForms.Products {
     partial class MaterialSpecView
     {
         /// <summary> 

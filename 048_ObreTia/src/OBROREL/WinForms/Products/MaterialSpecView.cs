@@ -4,14 +4,14 @@ using System.Windows.Forms;
 using ObreTia.WinForms.Admin;
 using ObreTia.WinForms.DevExpress;
 
-using ObreTia.OBROREL.Data.LimitSets;
+using ObreTia.TLIMS.Data.LimitSets;
 
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.Admin;
-using ObreTia.OBROREL.Data.Products;
+using ObreTia.TLIMS.Data.Admin;
+using ObreTia.TLIMS.Data.Products;
 using ObreTia.CoreBusinessLibrary.WorkItems;
 
-namespace ObreTia.OBROREL.WinForms.Products
+namespace ObreTia.TLIMS.WinForms.Products
 {
     public partial class MaterialSpecView : DevExpress.XtraEditors.XtraUserControl
     {

@@ -10,16 +10,16 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.Products;
-using ObreTia.OBROREL.WinForms.Controls;
-using ObreTia.OBROREL.WinForms.Library.Milestones;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Products;
+using ObreTia.TLIMS.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.Products;
+namespace ObreTia.TLIMS.WinForms.Products;
 
 /// <summary>
 /// Hosts one product's navigation pages (details, specifications, milestones, notes, documents,
@@ -29,7 +29,7 @@ public class ProductController : NavPaneViewControl
 {
 	public delegate void MenuUpdateEventHandler<TEventArgs>(object sender, ProductMenuEventArgs eventArgs);
 
-	private ObreTia.OBROREL.Data.Products.ProductsDataLibrary dataLib;
+	private ObreTia.TLIMS.Data.Products.ProductsDataLibrary dataLib;
 
 	private int currentMaterialId;
 
@@ -124,7 +124,7 @@ public class ProductController : NavPaneViewControl
 	{
 		if (dataLib == null)
 		{
-			dataLib = new ObreTia.OBROREL.Data.Products.ProductsDataLibrary(base.ApplicationSession.CurrentConnectionString, base.ApplicationSession.SessionID);
+			dataLib = new ObreTia.TLIMS.Data.Products.ProductsDataLibrary(base.ApplicationSession.CurrentConnectionString, base.ApplicationSession.SessionID);
 		}
 		if (dataLib != null)
 		{
@@ -572,15 +572,15 @@ public class ProductController : NavPaneViewControl
 	{
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductController));
 		this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
-		this.productDisplay1 = new ObreTia.OBROREL.WinForms.Products.ProductDisplay();
+		this.productDisplay1 = new ObreTia.TLIMS.WinForms.Products.ProductDisplay();
 		this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-		this.milestoneList1 = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+		this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
 		this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
 		this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
 		this.npSpecifications = new DevExpress.XtraBars.Navigation.NavigationPage();
-		this.specificationViewer1 = new ObreTia.OBROREL.WinForms.Products.SpecificationViewer();
+		this.specificationViewer1 = new ObreTia.TLIMS.WinForms.Products.SpecificationViewer();
 		this.npSpecExports = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.sccExportSpecs = new DevExpress.XtraEditors.SplitContainerControl();
 		this.grdSpecExports = new ObreTia.WinForms.Grid.NORLAVEXGridControl();

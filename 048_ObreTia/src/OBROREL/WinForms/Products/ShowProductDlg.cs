@@ -5,7 +5,7 @@ using DevExpress.Utils.Svg;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.Products
+namespace ObreTia.TLIMS.WinForms.Products
 {
     public class ShowProductDlg : NORLAVEXEditorFormDlg
     {

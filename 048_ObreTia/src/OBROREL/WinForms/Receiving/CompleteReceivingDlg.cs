@@ -9,12 +9,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.Identity;
-using ObreTia.OBROREL.Data.Production;
-using ObreTia.OBROREL.Data.Receiving;
+using ObreTia.TLIMS.Data.Production;
+using ObreTia.TLIMS.Data.Receiving;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.Receiving
+namespace ObreTia.TLIMS.WinForms.Receiving
 {
 	public class CompleteReceivingDlg : NORLAVEXEditorFormDlg
 	{

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Receiving {
+namespace ObreTia.TLIMS.WinForms.Receiving {
     partial class ReceivingOrderViewer {
         /// <summary> 
         /// Required designer variable.

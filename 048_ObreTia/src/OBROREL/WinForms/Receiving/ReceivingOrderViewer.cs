@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Data.Receiving;
+using ObreTia.TLIMS.Data.Receiving;
 
-namespace ObreTia.OBROREL.WinForms.Receiving {
+namespace ObreTia.TLIMS.WinForms.Receiving {
     public partial class ReceivingOrderViewer : XtraUserControl {
 
 

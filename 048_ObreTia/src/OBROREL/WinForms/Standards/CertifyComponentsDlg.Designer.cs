@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Standards
+namespace ObreTia.TLIMS.WinForms.Standards
 {
     partial class CertifyComponentsDlg
     {

@@ -8,12 +8,12 @@ using System.Linq;
 using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Interfaces;
-using ObreTia.OBROREL.Data.Standards;
+using ObreTia.TLIMS.Data.Standards;
 using ObreTia.WinForms.Forms;
-using Resources = ObreTia.OBROREL.WinForms.Properties.Resources;
+using Resources = ObreTia.TLIMS.WinForms.Properties.Resources;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.WinForms.Standards
+namespace ObreTia.TLIMS.WinForms.Standards
 {
     public partial class CertifyComponentsDlg : NORLAVEXEditorFormDlg
     {

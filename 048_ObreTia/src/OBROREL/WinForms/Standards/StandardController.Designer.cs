@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Standards
+namespace ObreTia.TLIMS.WinForms.Standards
 {
     partial class StandardController
     {
@@ -30,9 +30,9 @@ namespace ObreTia.OBROREL.WinForms.Standards
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StandardController));
             this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.standardDisplay1 = new ObreTia.OBROREL.WinForms.Standards.StandardDisplay();
+            this.standardDisplay1 = new ObreTia.TLIMS.WinForms.Standards.StandardDisplay();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
             this.npAssignedInstruments = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdAssignedInstruments = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npCalibrations = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -458,7 +458,7 @@ namespace ObreTia.OBROREL.WinForms.Standards
         private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
         private StandardDisplay standardDisplay1;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
         private DevExpress.XtraBars.Navigation.NavigationPage npAssignedInstruments;
         private DevExpress.XtraBars.Navigation.NavigationPage npCalibrations;
         private DevExpress.XtraBars.Navigation.NavigationPage npCalibrationChecks;

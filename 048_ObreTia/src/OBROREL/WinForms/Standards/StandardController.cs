@@ -14,20 +14,20 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.Interfaces;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.Standards;
-using ObreTia.OBROREL.WinForms.Controls;
-using ObreTia.OBROREL.WinForms.Library.Milestones;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.Interfaces;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Standards;
+using ObreTia.TLIMS.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 
-namespace ObreTia.OBROREL.WinForms.Standards
+namespace ObreTia.TLIMS.WinForms.Standards
 {
     public partial class StandardController : NavPaneViewControl
     {

@@ -16,9 +16,9 @@ using ObreTia.CoreBusinessLibrary.Notes;
 
 using ObreTia.DataAccessLibrary;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.Vendors;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Vendors;
 
 using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Documents;
@@ -27,18 +27,18 @@ using ObreTia.WinForms.Enums;
 using ObreTia.WinForms.Library.Addresses;
 using ObreTia.WinForms.Notes;
 
-using ObreTia.OBROREL.WinForms.Library.Milestones;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.WinForms.Properties;
 #endregion
 
-namespace ObreTia.OBROREL.WinForms.Vendors
+namespace ObreTia.TLIMS.WinForms.Vendors
   {
   /// <summary>
   /// Hosts one vendor across four navigation pages (details, milestones, notes, documents). Each
   /// page icon is rebuilt from its row count after every reload, so the icons stay in step with the
   /// grids.
   /// </summary>
-  public class VendorController : ObreTia.OBROREL.WinForms.Controls.NavPaneViewControl
+  public class VendorController : ObreTia.TLIMS.WinForms.Controls.NavPaneViewControl
     {
     private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
     private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
@@ -427,9 +427,9 @@ namespace ObreTia.OBROREL.WinForms.Vendors
       {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VendorController));
       this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.vendorDisplay1 = new ObreTia.OBROREL.WinForms.Vendors.VendorDisplay();
+      this.vendorDisplay1 = new ObreTia.TLIMS.WinForms.Vendors.VendorDisplay();
       this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.milestoneList1 = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+      this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
       this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
       this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -477,8 +477,8 @@ namespace ObreTia.OBROREL.WinForms.Vendors
       this.vendorDisplay1.Name = "vendorDisplay1";
       this.vendorDisplay1.Size = new System.Drawing.Size(1020, 641);
       this.vendorDisplay1.TabIndex = 0;
-      this.vendorDisplay1.OnMainAddressChanged += new ObreTia.OBROREL.WinForms.Vendors.VendorDisplay.OnMainAddressChangedHandler(this.vendorDisplay1_OnMainAddressChanged);
-      this.vendorDisplay1.OnAltAddressChanged += new ObreTia.OBROREL.WinForms.Vendors.VendorDisplay.OnAltAddressChangedHandler(this.vendorDisplay1_OnAltAddressChanged);
+      this.vendorDisplay1.OnMainAddressChanged += new ObreTia.TLIMS.WinForms.Vendors.VendorDisplay.OnMainAddressChangedHandler(this.vendorDisplay1_OnMainAddressChanged);
+      this.vendorDisplay1.OnAltAddressChanged += new ObreTia.TLIMS.WinForms.Vendors.VendorDisplay.OnAltAddressChangedHandler(this.vendorDisplay1_OnAltAddressChanged);
       // 
       // npMilestones
       // 

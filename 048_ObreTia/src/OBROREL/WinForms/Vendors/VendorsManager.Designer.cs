@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Vendors
+namespace ObreTia.TLIMS.WinForms.Vendors
 {
     partial class VendorsManager
     {

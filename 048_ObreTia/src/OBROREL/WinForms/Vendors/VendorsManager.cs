@@ -5,14 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.Vendors;
+using ObreTia.TLIMS.Data.Vendors;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraTab;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.Vendors
+namespace ObreTia.TLIMS.WinForms.Vendors
 {
     public partial class VendorsManager: BaseManager
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.SAP.Materials.Managers
+namespace ObreTia.TLIMS.SAP.Materials.Managers
 {
 	partial class SAPMaterialManager
 	{
@@ -51,7 +51,7 @@ namespace ObreTia.OBROREL.SAP.Materials.Managers
 			this.beiSearchMaterial = new DevExpress.XtraBars.BarEditItem();
 			this.ribeSearchMaterial = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 			this.bbiRefreshData = new DevExpress.XtraBars.BarButtonItem();
-			this.currentSAPMaterialsList1 = new ObreTia.OBROREL.SAP.Materials.CurrentSAPMaterialsList();
+			this.currentSAPMaterialsList1 = new ObreTia.TLIMS.SAP.Materials.CurrentSAPMaterialsList();
 			this.bsiMaterialNumberTitle = new DevExpress.XtraBars.BarStaticItem();
 			this.bsiMaterialNumber = new DevExpress.XtraBars.BarStaticItem();
 			this.bsiMaterialDescriptionTitle = new DevExpress.XtraBars.BarStaticItem();

@@ -5,11 +5,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using ObreTia.Core;
-using ObreTia.OBROREL.ClientWebServices.SAPMaterialSpec;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec;
+using ObreTia.TLIMS.Data;
 using ObreTia.Framework;
 
-namespace ObreTia.OBROREL.SAP.Materials.Managers
+namespace ObreTia.TLIMS.SAP.Materials.Managers
 {
 	public partial class SAPMaterialManager : BaseManager
 	{

@@ -1,7 +1,7 @@
 using ObreTia.Core;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.PlugIns.CYVANIX.Disposals
+namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
 {
     public partial class DisposalsList
     {

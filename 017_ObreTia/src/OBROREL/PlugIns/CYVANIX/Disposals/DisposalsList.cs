@@ -3,7 +3,7 @@ using DevExpress.XtraGrid.Views.Card;
 using ObreTia.Framework;
 
 
-namespace ObreTia.OBROREL.PlugIns.CYVANIX.Disposals
+namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
 {
     #region Class DisposalsList
 

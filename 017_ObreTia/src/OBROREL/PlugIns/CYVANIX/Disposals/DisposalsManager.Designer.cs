@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.PlugIns.CYVANIX.Disposals
+namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
 {
     public partial class DisposalsManager
     {
@@ -18,7 +18,7 @@ namespace ObreTia.OBROREL.PlugIns.CYVANIX.Disposals
         /// Required designer variable.
         /// </summary>
         private IContainer components = null;
-        private ObreTia.OBROREL.PlugIns.CYVANIX.Disposals.DisposalsList disposalsList1;
+        private ObreTia.TLIMS.PlugIns.CYVANIX.Disposals.DisposalsList disposalsList1;
         private BarButtonItem bbiAddDisposalLog;
         private BarButtonItem bbiView;
         private global::DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;

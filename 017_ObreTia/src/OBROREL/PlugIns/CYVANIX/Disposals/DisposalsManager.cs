@@ -2,7 +2,7 @@ using ObreTia.Core;
 using ObreTia.Framework;
 
 
-namespace ObreTia.OBROREL.PlugIns.CYVANIX.Disposals
+namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
 {
     public partial class DisposalsManager : BaseManager
     {

@@ -1,12 +1,12 @@
 #nullable disable
 using System;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.Enums;
-using ObreTia.OBROREL.Data.Root.Bakeouts.Classes;
-using ObreTia.OBROREL.Data.Root.Bakeouts.Interfaces;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Enums;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Windows.Bakeouts.Bakeouts
+namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
 {
     using System.ComponentModel;
     using System.Drawing;

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Controls.Documents
+namespace ObreTia.TLIMS.Windows.Controls.Documents
 {
     partial class DocumentsControl
     {

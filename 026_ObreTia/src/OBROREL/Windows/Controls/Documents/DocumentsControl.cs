@@ -8,9 +8,9 @@ using ObreTia.Data.Root;
 using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Enums;
 using ObreTia.Framework.Types;
-using ObreTia.OBROREL.Data.Root;
+using ObreTia.TLIMS.Data.Root;
 
-namespace ObreTia.OBROREL.Windows.Controls.Documents
+namespace ObreTia.TLIMS.Windows.Controls.Documents
 {
     public partial class DocumentsControl : XtraUserControl
     {

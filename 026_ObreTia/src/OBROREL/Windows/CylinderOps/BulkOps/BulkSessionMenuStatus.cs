@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Windows.CylinderOps.BulkOps
+namespace ObreTia.TLIMS.Windows.CylinderOps.BulkOps
 {
     /// <summary>
     /// Plain flag holder with no validation; setting CanClose or CanCancel does not require

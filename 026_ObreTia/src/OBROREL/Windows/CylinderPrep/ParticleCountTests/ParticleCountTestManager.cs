@@ -8,17 +8,17 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.Shared.EventArguments;
-using ObreTia.OBROREL.Windows.CylinderPrep.ParticleCountTests.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.Shared.EventArguments;
+using ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests.Dialogs;
 using ObreTia.Framework;
 using ObreTia.WinForms.Grid;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ParticleCountTests;
-using ObreTia.OBROREL.Windows.Shared;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ParticleCountTests;
+using ObreTia.TLIMS.Windows.Shared;
 
-namespace ObreTia.OBROREL.Windows.CylinderPrep.ParticleCountTests
+namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
 {
     public class ParticleCountTestManager : BaseManager
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.CylinderPrep.TorqueWrenches
+namespace ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches
 {
     partial class TorqueWrenchManager
     {

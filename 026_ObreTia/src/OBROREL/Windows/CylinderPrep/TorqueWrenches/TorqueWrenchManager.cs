@@ -4,16 +4,16 @@ using System.Linq;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Framework.Permissions;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.TorqueWrenches;
-using ObreTia.OBROREL.Windows.CylinderPrep.TorqueWrenches.Dialogs;
-using ObreTia.OBROREL.Windows.Shared.EventArguments;
-using ObreTia.OBROREL.Windows.Shared.Reports;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.TorqueWrenches;
+using ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches.Dialogs;
+using ObreTia.TLIMS.Windows.Shared.EventArguments;
+using ObreTia.TLIMS.Windows.Shared.Reports;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
-using static ObreTia.OBROREL.Data.TableFieldNames;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
-namespace ObreTia.OBROREL.Windows.CylinderPrep.TorqueWrenches
+namespace ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches
 {
     public partial class TorqueWrenchManager : Framework.BaseManager
     {

@@ -11,27 +11,27 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Utils;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ValveChanges;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ValveChanges.Classes;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ValveChanges.Interfaces;
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
-using ObreTia.OBROREL.Data.Root.Shared.Interfaces;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.Controls.Documents;
-using ObreTia.OBROREL.Windows.Controls.Notes;
-using ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges.Dialogs;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Windows.Shared;
-using ObreTia.OBROREL.Windows.Shared.Dialogs;
-using ObreTia.OBROREL.Windows.Shared.EventArguments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Classes;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Interfaces;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Notes;
+using ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges.Dialogs;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.Shared;
+using ObreTia.TLIMS.Windows.Shared.Dialogs;
+using ObreTia.TLIMS.Windows.Shared.EventArguments;
 using ObreTia.WinForms.Dialogs;
 
 #endregion
 
-namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
+namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges {
 
     /// <summary>
     /// A definition class for the ValveChangeController class 
@@ -121,7 +121,7 @@ namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
             // The menu is enabled only when the job's status text matches the TopOpen description,
             // ignoring case. Any other status, including an empty one, gives false for all three
             // flags, so edit, cancel and close are disabled together.
-            var TOP = string.Equals(currentValveChange.OperationStatus, GenericUtils.GetEnumDescription(ObreTia.OBROREL.Data.Root.SharedEnums.DefaultStatuses.TopOpen), StringComparison.OrdinalIgnoreCase);
+            var TOP = string.Equals(currentValveChange.OperationStatus, GenericUtils.GetEnumDescription(ObreTia.TLIMS.Data.Root.SharedEnums.DefaultStatuses.TopOpen), StringComparison.OrdinalIgnoreCase);
 
             // Build the menu as a cancelable menu event args
             var beaEventArgs = new CancelableMenuEventArgs(TOP, TOP, TOP);
@@ -316,13 +316,13 @@ namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
         private void InitializeComponent()
         {
             this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.valveChangeDisplay = new ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges.ValveChangeDisplay();
+            this.valveChangeDisplay = new ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges.ValveChangeDisplay();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.notesControl = new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl();
+            this.notesControl = new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl = new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl();
+            this.documentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestonesList = new ObreTia.OBROREL.Windows.Library.Milestones.MilestonesList();
+            this.milestonesList = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npMain.SuspendLayout();
@@ -378,9 +378,9 @@ namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
             this.notesControl.NotesModuleName = "SYSTEM";
             this.notesControl.Size = new System.Drawing.Size(743, 532);
             this.notesControl.TabIndex = 0;
-            this.notesControl.OnNoteAdded += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnNoteAddedHandler(this.notesControl_OnNoteAdded);
-            this.notesControl.OnDeleteNote += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnDeleteNoteHandler(this.notesControl_OnDeleteNote);
-            this.notesControl.OnOpenRefreshData += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnOpenRefreshDataHandler(this.notesControl_OnOpenRefreshData);
+            this.notesControl.OnNoteAdded += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnNoteAddedHandler(this.notesControl_OnNoteAdded);
+            this.notesControl.OnDeleteNote += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnDeleteNoteHandler(this.notesControl_OnDeleteNote);
+            this.notesControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnOpenRefreshDataHandler(this.notesControl_OnOpenRefreshData);
             // 
             // npDocuments
             // 
@@ -396,9 +396,9 @@ namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
             this.documentsControl.Name = "documentsControl";
             this.documentsControl.Size = new System.Drawing.Size(743, 532);
             this.documentsControl.TabIndex = 0;
-            this.documentsControl.OnOpenRefreshData += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
-            this.documentsControl.OnDocumentAdded += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
-            this.documentsControl.OnDeleteDocument += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
+            this.documentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
+            this.documentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
+            this.documentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
             // 
             // npMilestones
             // 
@@ -610,14 +610,14 @@ namespace ObreTia.OBROREL.Windows.CylinderPrep.ValveChanges {
 
         #endregion
 
-        private ObreTia.OBROREL.Windows.Controls.Notes.NotesControl notesControl;
+        private ObreTia.TLIMS.Windows.Controls.Notes.NotesControl notesControl;
         private NavigationPage npMain;
         private NavigationPage npNotes;
         private NavigationPage npDocuments;
         private ValveChangeDisplay valveChangeDisplay;
         private DocumentsControl documentsControl;
         private NavigationPage npMilestones;
-        private ObreTia.OBROREL.Windows.Library.Milestones.MilestonesList milestonesList;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestonesList;
         #endregion END Generic Stuff
     }
 

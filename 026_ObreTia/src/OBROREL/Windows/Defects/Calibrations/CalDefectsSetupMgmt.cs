@@ -7,15 +7,15 @@ using ObreTia.CoreBusinessLibrary.Controller.Utils;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary.Framework.Extensions;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.Calibrations.Types;
-using ObreTia.OBROREL.Windows.Defects.Common.Types;
-using ObreTia.OBROREL.Windows.Defects.Common.Viewer;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
+using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Printing;
-using static ObreTia.OBROREL.Data.DevExpressData;
+using static ObreTia.TLIMS.Data.DevExpressData;
 
-namespace ObreTia.OBROREL.Windows.Defects.Calibrations {
+namespace ObreTia.TLIMS.Windows.Defects.Calibrations {
     /// <summary>
     /// Setup screen for calibration defects, with tabs for the standard category lists, the
     /// approver list and the final disposition list.

@@ -13,26 +13,26 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Windows.Defects.CylinderPrep;
-using ObreTia.OBROREL.Windows.Defects.CylinderPrep.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.CylinderPrep.Lists;
-using ObreTia.OBROREL.Windows.Defects.CylinderPrep.Types;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.Defects.CylinderPrep;
+using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Lists;
+using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
 
 using ObreTia.Reports;
 
 #endregion Using Directives
 
-namespace ObreTia.OBROREL.Windows.Defects.CylinderPrep
+namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 {
 #region Class CPDefectsMgmt Definition
 
 /// <summary>
 /// Master Management Control that facilitates Cylinder Prep Defect functionality. 
 /// </summary>
-/// <package>ObreTia.OBROREL.Windows.Defects.CylinderPrep</package>
+/// <package>ObreTia.TLIMS.Windows.Defects.CylinderPrep</package>
 /// <class>CPDefectsMgmt</class>
 public class CPDefectsMgmt : BaseMgmtControlPlugin 
 {
@@ -54,12 +54,12 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
 
   #region Private Component Data Members
 
-  private ObreTia.OBROREL.Windows.Defects.CylinderPrep.Lists.CPDefectsAllActiveList cpDefectsAllActiveList1;
+  private ObreTia.TLIMS.Windows.Defects.CylinderPrep.Lists.CPDefectsAllActiveList cpDefectsAllActiveList1;
   private BarLargeButtonItem blbiReports;
   private IContainer components;
   private BarLargeButtonItem blbiNewDefect;
   private BarLargeButtonItem blbiEditDefect;
-  private ObreTia.OBROREL.Windows.Defects.CylinderPrep.Lists.CPDefectsAllClosedList cpDefectsAllClosedList1;
+  private ObreTia.TLIMS.Windows.Defects.CylinderPrep.Lists.CPDefectsAllClosedList cpDefectsAllClosedList1;
   private BarLargeButtonItem blbiViewDefect;
   private BarLargeButtonItem blbiSearchDefects;
   private XtraTabPage xtpClosed;
@@ -169,7 +169,7 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
     // none.
     int? defectID = GetSelectedDefectID();
     if (defectID == null){
-      bsiSelectedItem.Caption = ObreTia.OBROREL.Windows.Properties.Resources.NA_Text;
+      bsiSelectedItem.Caption = ObreTia.TLIMS.Windows.Properties.Resources.NA_Text;
       return;
     }
     bsiSelectedItem.Caption = defectID.Value.ToString();
@@ -262,7 +262,7 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
     ProductionTag returnValue = null;
     // A wait cursor is shown during the production-order request, which can take noticeable time.
     this.Cursor = Cursors.WaitCursor;
-    using(ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester prodTagRequest = new ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(this.Connection, aProductionOrderNumber))
+    using(ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester prodTagRequest = new ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(this.Connection, aProductionOrderNumber))
     {
       returnValue = prodTagRequest.GetProductionTagForProductionOrder(true);
     }
@@ -447,8 +447,8 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
     this.blbiViewDefect = new DevExpress.XtraBars.BarLargeButtonItem();
     this.blbiSearchDefects = new DevExpress.XtraBars.BarLargeButtonItem();
     this.xtpClosed = new DevExpress.XtraTab.XtraTabPage();
-    this.cpDefectsAllClosedList1 = new ObreTia.OBROREL.Windows.Defects.CylinderPrep.Lists.CPDefectsAllClosedList();
-    this.cpDefectsAllActiveList1 = new ObreTia.OBROREL.Windows.Defects.CylinderPrep.Lists.CPDefectsAllActiveList();
+    this.cpDefectsAllClosedList1 = new ObreTia.TLIMS.Windows.Defects.CylinderPrep.Lists.CPDefectsAllClosedList();
+    this.cpDefectsAllActiveList1 = new ObreTia.TLIMS.Windows.Defects.CylinderPrep.Lists.CPDefectsAllActiveList();
     ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
     this.xtcMain.SuspendLayout();
     this.xtpMain.SuspendLayout();

@@ -8,15 +8,15 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Reports;
 
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Dialogs;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Lists;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Types;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Lists;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 {
 	public class FinalQCDefectsMgmt : BaseMgmtControlPlugin
 	{
@@ -250,7 +250,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures
 			// The wait cursor is reset only on a normal return. If the request throws, the cursor
 			// stays as the wait cursor.
 			base.Cursor = Cursors.WaitCursor;
-			using (ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester productionTagRequester = new ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(base.Connection, aProductionOrderNumber))
+			using (ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester productionTagRequester = new ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(base.Connection, aProductionOrderNumber))
 			{
 				result = productionTagRequester.GetProductionTagForProductionOrder(true);
 			}
@@ -494,7 +494,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ObreTia.OBROREL.Windows.Defects.FinalQCFailures.FinalQCDefectsMgmt));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ObreTia.TLIMS.Windows.Defects.FinalQCFailures.FinalQCDefectsMgmt));
 			DevExpress.Utils.SuperToolTip superTip = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipTitleItem toolTipTitleItem = new DevExpress.Utils.ToolTipTitleItem();
 			DevExpress.Utils.ToolTipItem toolTipItem = new DevExpress.Utils.ToolTipItem();
@@ -515,9 +515,9 @@ namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures
 			DevExpress.Utils.ToolTipItem toolTipItem6 = new DevExpress.Utils.ToolTipItem();
 			blbiReports = new DevExpress.XtraBars.BarLargeButtonItem();
 			xtpClosed = new DevExpress.XtraTab.XtraTabPage();
-			finalQCDefectsAllClosedList1 = new ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Lists.FinalQCDefectsAllClosedList();
+			finalQCDefectsAllClosedList1 = new ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Lists.FinalQCDefectsAllClosedList();
 			blbiSearchDefects = new DevExpress.XtraBars.BarLargeButtonItem();
-			finalQCDefectsAllActiveList1 = new ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Lists.FinalQCDefectsAllActiveList();
+			finalQCDefectsAllActiveList1 = new ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Lists.FinalQCDefectsAllActiveList();
 			blbiViewDefect = new DevExpress.XtraBars.BarLargeButtonItem();
 			blbiNewDefect = new DevExpress.XtraBars.BarLargeButtonItem();
 			blbiEditDefect = new DevExpress.XtraBars.BarLargeButtonItem();

@@ -2,15 +2,15 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Defects;
-using ObreTia.OBROREL.Windows.Defects.Common;
-using ObreTia.OBROREL.Windows.Defects.Common.Interfaces;
-using ObreTia.OBROREL.Windows.Defects.Common.Types;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Types;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Defects;
+using ObreTia.TLIMS.Windows.Defects.Common;
+using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Defects.LabFailures
+namespace ObreTia.TLIMS.Windows.Defects.LabFailures
 {
     public class LabFailuresDataLibrary : CommonDataLibrary
     {

@@ -10,11 +10,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Windows.Defects.TeamFunctions.Types;
-using ObreTia.OBROREL.Windows.Defects.TeamFunctions.Dialogs;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Windows.Defects.TeamFunctions.Types;
+using ObreTia.TLIMS.Windows.Defects.TeamFunctions.Dialogs;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions
+namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions
 {
     /// <summary>
     /// Control Plugin version of the Defect Team Functions screen
@@ -47,7 +47,7 @@ namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions
         /* Tab Pages */
         private XtraTabControl xtcMain;
         private XtraTabPage xtpDefectFunctions;
-        private ObreTia.OBROREL.Defects.TeamFunctions.DefectTeamFunctionsList defectTeamFunctionsList1;
+        private ObreTia.TLIMS.Defects.TeamFunctions.DefectTeamFunctionsList defectTeamFunctionsList1;
         private XtraTabPage xtpAuditList;
         private Lists.DefectTeamFunctionsAuditList defectTeamFunctionsAuditList1;
         private BarLargeButtonItem blbiReports;
@@ -288,7 +288,7 @@ namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions
             // blank caption.
             if (String.IsNullOrEmpty(defectTeamFunctionsList1.SelectedFunctionName))
             {
-                bsiSelectedFunctionName.Caption = ObreTia.OBROREL.Windows.Properties.Resources.NA_Text;
+                bsiSelectedFunctionName.Caption = ObreTia.TLIMS.Windows.Properties.Resources.NA_Text;
             }//If defect function is not chosen
             else
             {
@@ -390,7 +390,7 @@ namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions
             barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             xtcMain = new DevExpress.XtraTab.XtraTabControl();
             xtpDefectFunctions = new DevExpress.XtraTab.XtraTabPage();
-            defectTeamFunctionsList1 = new ObreTia.OBROREL.Defects.TeamFunctions.DefectTeamFunctionsList();
+            defectTeamFunctionsList1 = new ObreTia.TLIMS.Defects.TeamFunctions.DefectTeamFunctionsList();
             xtpAuditList = new DevExpress.XtraTab.XtraTabPage();
             defectTeamFunctionsAuditList1 = new Lists.DefectTeamFunctionsAuditList();
             ((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
@@ -636,4 +636,4 @@ namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions
         #endregion XtraBars Stuff
 
     }//public class: DefectTeamFunctionsMgmt
-}//namespace: ObreTia.OBROREL.Windows.Defects.TeamFunctions
+}//namespace: ObreTia.TLIMS.Windows.Defects.TeamFunctions

@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using System.Data.SqlClient;
 
-namespace ObreTia.OBROREL.Windows.Instruments.Dialogs
+namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
 {
     /// <summary>
     /// Represent a dialog to add instrument text list record.

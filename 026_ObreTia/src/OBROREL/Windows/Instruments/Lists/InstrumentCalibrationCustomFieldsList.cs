@@ -11,12 +11,12 @@ using ObreTia.WinForms.BaseClasses;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Instruments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Instruments;
 #endregion
 
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Grid of one kind of calibration custom field for an instrument. The kind is chosen by
@@ -48,28 +48,28 @@ namespace ObreTia.OBROREL.Windows.Instruments.Lists
         /// <summary>
         /// Defaults to the analyte-reading bool fields until a type is passed in.
         /// </summary>
-        private ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType _ListType = ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupBoolFields;
+        private ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType _ListType = ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupBoolFields;
 
         /// <summary>
         /// This is the Instrument Calibration List Type and will be one of the following values:
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupBoolFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupFloatFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupIntFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupTextFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupBoolFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupFloatFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupIntFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupTextFields;        
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupBoolFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupFloatFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupIntFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupTextFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupBoolFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupFloatFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupIntFields;
-        /// ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupTextFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupBoolFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupFloatFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupIntFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogSetupTextFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupBoolFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupFloatFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupIntFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationLogAnalyteReadingSetupTextFields;        
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupBoolFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupFloatFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupIntFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogSetupTextFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupBoolFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupFloatFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupIntFields;
+        /// ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType.InstrumentCalibrationCheckLogAnalyteReadingSetupTextFields;
         /// </summary>
-        public ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType ListType
+        public ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType ListType
         {
             get { return _ListType; }
         }
@@ -221,7 +221,7 @@ namespace ObreTia.OBROREL.Windows.Instruments.Lists
         /// </summary>
         /// <param name="anInstrumentName"></param>
         /// <param name="aListType"></param>
-        public void ChangeInstrumentName(string anInstrumentName, ObreTia.OBROREL.Data.Instruments.InstrumentCalibrationListType aListType)
+        public void ChangeInstrumentName(string anInstrumentName, ObreTia.TLIMS.Data.Instruments.InstrumentCalibrationListType aListType)
         {
             // Both values are stored before the refresh, so the switch sees the new type and name
             // together.

@@ -13,15 +13,15 @@ using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.BaseClasses;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Data.Notes;
-using ObreTia.OBROREL.Data.Instruments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Data.Notes;
+using ObreTia.TLIMS.Data.Instruments;
 using DevExpress.XtraEditors;
 
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Card list of an instrument's notes. Add and delete go through the instrument data library,

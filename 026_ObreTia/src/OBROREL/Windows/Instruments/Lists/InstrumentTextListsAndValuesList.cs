@@ -16,13 +16,13 @@ using ObreTia.WinForms.BaseClasses;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.SampleAnalytes;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.SampleAnalytes;
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Read-only grid of an instrument's text lists and their values, grouped by list name.

@@ -15,13 +15,13 @@ using ObreTia.WinForms.BaseClasses;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Data.SampleAnalytes;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Data.SampleAnalytes;
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Grid of instruments, showing either the active or the inactive ones. Risk-priority cells are

@@ -13,12 +13,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Instruments;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Windows.Properties;
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Master grid of instruments with two detail grids, one for the focused instrument's analytes

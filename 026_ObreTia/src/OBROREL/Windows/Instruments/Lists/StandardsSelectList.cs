@@ -18,14 +18,14 @@ using ObreTia.DataAccessLibrary;
 
 using ObreTia.WinForms;
 using ObreTia.WinForms.BaseClasses;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Standards;
-using ObreTia.OBROREL.Data.Samples;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Data.Instruments;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Standards;
+using ObreTia.TLIMS.Data.Samples;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Data.Instruments;
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Instruments.Lists
+namespace ObreTia.TLIMS.Windows.Instruments.Lists
 {
     /// <summary>
     /// Multi-select grid of standards, either to assign to an instrument or to remove from it.

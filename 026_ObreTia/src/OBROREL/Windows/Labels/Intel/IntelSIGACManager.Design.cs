@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Labels.Intel {
+namespace ObreTia.TLIMS.Windows.Labels.Intel {
     partial class IntelSIGACManager {
         /// <summary> 
         /// Required designer variable.

@@ -10,14 +10,14 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data.Root;
-using ObreTia.OBROREL.Data.Labels;
-using ObreTia.OBROREL.Data.Labels.Intel;
-using ObreTia.OBROREL.Data.Printing;
-using ObreTia.OBROREL.Data.Root;
-using ObreTia.OBROREL.Windows.Labels.Templates.Intel;
+using ObreTia.TLIMS.Data.Labels;
+using ObreTia.TLIMS.Data.Labels.Intel;
+using ObreTia.TLIMS.Data.Printing;
+using ObreTia.TLIMS.Data.Root;
+using ObreTia.TLIMS.Windows.Labels.Templates.Intel;
 using ObreTia.WinForms.Dialogs;
 
-namespace ObreTia.OBROREL.Windows.Labels.Intel {
+namespace ObreTia.TLIMS.Windows.Labels.Intel {
     public partial class IntelSIGACManager : Framework.BaseManager {
         #region Constants & Data Members
 

@@ -1,6 +1,6 @@
 using ObreTia.Framework;
 
-namespace ObreTia.OBROREL.Windows.Labels.Quavilor
+namespace ObreTia.TLIMS.Windows.Labels.Quavilor
 {
     partial class QuavilorLabelManager : BaseManager
     {
@@ -33,7 +33,7 @@ namespace ObreTia.OBROREL.Windows.Labels.Quavilor
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QuavilorLabelManager));
             this.xtpMaterials = new DevExpress.XtraTab.XtraTabPage();
-            this.materialPropsView = new ObreTia.OBROREL.Windows.Labels.Quavilor.MaterialPropertiesView();
+            this.materialPropsView = new ObreTia.TLIMS.Windows.Labels.Quavilor.MaterialPropertiesView();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.teQuavilorPlant = new DevExpress.XtraEditors.TextEdit();
             this.teMakerCode = new DevExpress.XtraEditors.TextEdit();

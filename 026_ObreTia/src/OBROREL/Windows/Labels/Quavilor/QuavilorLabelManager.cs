@@ -6,15 +6,15 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ObreTia.Data.Root;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Data.Labels;
-using ObreTia.OBROREL.Data.Labels.Quavilor;
-using ObreTia.OBROREL.Data.Printing;
-using ObreTia.OBROREL.Windows.Labels.Templates.Quavilor;
+using ObreTia.TLIMS.Data.Labels;
+using ObreTia.TLIMS.Data.Labels.Quavilor;
+using ObreTia.TLIMS.Data.Printing;
+using ObreTia.TLIMS.Windows.Labels.Templates.Quavilor;
 using ObreTia.WinForms.Dialogs;
 using System.Drawing.Printing;
 using DevExpress.XtraEditors;
 
-namespace ObreTia.OBROREL.Windows.Labels.Quavilor
+namespace ObreTia.TLIMS.Windows.Labels.Quavilor
 {
    public partial class QuavilorLabelManager : BaseManager
    {

@@ -5,13 +5,13 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.OBROREL.Windows.ProductUniverse.ProductFamilies;
-using ObreTia.OBROREL.Data.ProductUniverse;
+using ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies;
+using ObreTia.TLIMS.Data.ProductUniverse;
 using ObreTia.Data.Root;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.Windows.ProductUniverse.ProductDomains
+namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductDomains
 {
 	/// <summary>
 	/// Manager screen: an upper grid of product domains and a lower grid of the families assigned

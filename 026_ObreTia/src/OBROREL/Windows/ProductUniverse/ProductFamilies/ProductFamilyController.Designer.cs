@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.ProductUniverse.ProductFamilies
+namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 {
     partial class ProductFamilyController
     {

@@ -5,14 +5,14 @@ using System;
 using System.Data;
 using System.Threading.Tasks;
 using ObreTia.Data.Root;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.ProductUniverse;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.ProductUniverse.SystemComponents;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.ProductUniverse;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.ProductUniverse.SystemComponents;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.Windows.ProductUniverse.ProductFamilies
+namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 {
     public partial class ProductFamilyController : NavPaneViewControl
     {
@@ -35,7 +35,7 @@ namespace ObreTia.OBROREL.Windows.ProductUniverse.ProductFamilies
             InitializeComponent();
         }
 
-        public ProductFamilyController(string appConnectionString, int aSessionId, ObreTia.OBROREL.Data.ProductUniverse.IProductFamilyRecord aProductFamily)
+        public ProductFamilyController(string appConnectionString, int aSessionId, ObreTia.TLIMS.Data.ProductUniverse.IProductFamilyRecord aProductFamily)
             : base(appConnectionString, aSessionId)
         {
             InitializeComponent();
@@ -81,7 +81,7 @@ namespace ObreTia.OBROREL.Windows.ProductUniverse.ProductFamilies
         /// Used when the control was built through the parameterless constructor; sets the
         /// connection and session that ConfigureData needs before creating the data library.
         /// </summary>
-        public void InitializeForEmbeddedMode(string appConnectionString, int aSessionId, ObreTia.OBROREL.Data.ProductUniverse.IProductFamilyRecord aProductFamily)
+        public void InitializeForEmbeddedMode(string appConnectionString, int aSessionId, ObreTia.TLIMS.Data.ProductUniverse.IProductFamilyRecord aProductFamily)
         {
             this.applicationConnectionString = appConnectionString;
             this.SessionID = aSessionId;

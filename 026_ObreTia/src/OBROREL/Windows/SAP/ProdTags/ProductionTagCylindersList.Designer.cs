@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.SAP.ProdTags
+namespace ObreTia.TLIMS.Windows.SAP.ProdTags
 {
     partial class ProductionTagCylindersList
     {

@@ -1,11 +1,11 @@
 using DevExpress.XtraGrid.Columns;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 
 
-namespace ObreTia.OBROREL.Windows.SAP.ProdTags
+namespace ObreTia.TLIMS.Windows.SAP.ProdTags
 {
     public partial class ProductionTagCylindersList : BaseGridControl
     {

@@ -3,12 +3,12 @@ using System.Data;
 using System.Data.SqlClient;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.SAP.SAPTestCodes;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.SAP.SAPTestCodes;
 
 
 
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     /// <summary>
     /// Data access for test code overrides; every call goes through stored procedures in the QCLab

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     partial class SAPTestCodeMgmt
     {
@@ -40,7 +40,7 @@ namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
             DevExpress.Utils.SuperToolTip deleteSuperToolTip = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem deleteTitleItem = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem deleteToolTipItem = new DevExpress.Utils.ToolTipItem();
-            this.sapTestCodeOverridesList = new ObreTia.OBROREL.Windows.SAP.SAPTestCodes.SAPTestCodeOverridesList();
+            this.sapTestCodeOverridesList = new ObreTia.TLIMS.Windows.SAP.SAPTestCodes.SAPTestCodeOverridesList();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();
             this.xtpMain.SuspendLayout();

@@ -3,14 +3,14 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     public partial class SAPTestCodeMgmt : BaseMgmtControlPlugin
     {

@@ -4,10 +4,10 @@ using DevExpress.XtraEditors;
 
 using ObreTia.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     /// <summary>
     /// Flags and values depend on each other in the setters: clearing a flag clears its value, and

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     partial class SAPTestCodeOverridesList
     {

@@ -1,13 +1,13 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.Core;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Windows.SAP.SAPTestCodes;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.SAP.SAPTestCodes;
 
 
-namespace ObreTia.OBROREL.Windows.SAP.SAPTestCodes
+namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
 {
     public partial class SAPTestCodeOverridesList : BaseGridControl
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Shared.Dialogs
+namespace ObreTia.TLIMS.Windows.Shared.Dialogs
 {
     partial class CylinderIdentitySearchDlg
     {

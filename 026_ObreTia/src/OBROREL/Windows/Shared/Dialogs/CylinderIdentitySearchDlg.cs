@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory;
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
-using ObreTia.OBROREL.Data.Root.Shared.Interfaces;
-using ObreTia.OBROREL.Windows.Controls;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Library.Code;
 
-namespace ObreTia.OBROREL.Windows.Shared.Dialogs
+namespace ObreTia.TLIMS.Windows.Shared.Dialogs
 {
     public partial class CylinderIdentitySearchDlg : EditorFormDlg
     {

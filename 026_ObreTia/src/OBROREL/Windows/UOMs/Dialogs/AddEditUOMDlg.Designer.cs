@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.UOMs.Dialogs {
+namespace ObreTia.TLIMS.Windows.UOMs.Dialogs {
     partial class AddEditUOMDlg {
         /// <summary>
         /// Required designer variable.
@@ -44,7 +44,7 @@ namespace ObreTia.OBROREL.Windows.UOMs.Dialogs {
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ObreTia.OBROREL.Windows.UOMs.Dialogs.AddEditUOMDlg));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ObreTia.TLIMS.Windows.UOMs.Dialogs.AddEditUOMDlg));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.ceAreMeasurementsValid = new DevExpress.XtraEditors.CheckEdit();
             this.ceForTemp = new DevExpress.XtraEditors.CheckEdit();

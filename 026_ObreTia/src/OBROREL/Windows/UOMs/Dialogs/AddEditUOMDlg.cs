@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.UOMs.Dialogs
+namespace ObreTia.TLIMS.Windows.UOMs.Dialogs
 {
     public partial class AddEditUOMDlg : BaseAddEditRecordDialog
     {

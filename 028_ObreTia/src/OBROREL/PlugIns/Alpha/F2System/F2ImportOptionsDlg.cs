@@ -5,9 +5,9 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Alpha.F2System
+namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
 {
     /// <summary>
     /// Asks what to do with a specimen whose data files were already imported; the caller reads the

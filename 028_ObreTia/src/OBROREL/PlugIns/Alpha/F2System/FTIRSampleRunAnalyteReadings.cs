@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.PlugIns.Alpha.F2System
+namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
 {
 	/// <summary>
 	/// Tile view of the analyte readings for one run and sample; RunID and SampleID change only

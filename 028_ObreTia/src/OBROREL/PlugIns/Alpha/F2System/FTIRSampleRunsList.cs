@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.PlugIns.Alpha.F2System
+namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
 {
 	public class FTIRSampleRunsList : BaseGridControl
 	{

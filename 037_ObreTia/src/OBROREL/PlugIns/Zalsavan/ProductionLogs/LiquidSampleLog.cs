@@ -4,11 +4,11 @@ using System.Data;
 
 using DevExpress.XtraEditors;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.PlugIns.Zalsavan;
-using ObreTia.OBROREL.PlugIns.Zalsavan.ProductionLogs.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.Zalsavan;
+using ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.Properties;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.ProductionLogs
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
 {
     /// <summary>
     /// A single liquid sampling log entry. It supplies field-level validation to DevExpress error

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Data.SqlClient;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.ProductionLogs
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
 {
     /// <summary>
     /// Data access for the liquid sample logs and the gas recovery logs. Every call runs a stored

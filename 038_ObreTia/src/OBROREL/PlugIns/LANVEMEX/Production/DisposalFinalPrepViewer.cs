@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 
-namespace ObreTia.OBROREL.PlugIns.LANVEMEX.Production
+namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
   /// <summary>
   /// Read-only panel showing one production operation record; the layout and every editor are set

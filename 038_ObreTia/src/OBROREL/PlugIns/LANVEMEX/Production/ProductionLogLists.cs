@@ -7,10 +7,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.PlugIns.LANVEMEX.Production;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.LANVEMEX.Production;
 
-namespace ObreTia.OBROREL.PlugIns.LANVEMEX.Production
+namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
     public class ProductionLogLists :BaseGridControl
     {

@@ -10,7 +10,7 @@ using DevExpress.XtraLayout;
 
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.PlugIns.LANVEMEX.Production
+namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
     /// <summary>
     /// Read-only viewer for one production operation's log. Every editor has ReadOnly set and the

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2
 {
     /// <summary>
     /// Record for one carbon-dioxide fill sample. Every settable property follows one pattern:

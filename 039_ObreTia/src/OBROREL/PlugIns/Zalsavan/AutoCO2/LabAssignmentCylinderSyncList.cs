@@ -1,7 +1,7 @@
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2
 {
     /// <summary>
     /// Grid of the cylinder sync status for one lab assignment, chosen with ChangeLabAssignmentID;

@@ -4,11 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2.Types;
-using ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Types;
+using ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Dialogs;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2
 {
     /// <summary>
     /// Data access for the CO2 fill plug-in; every call goes through the SqlConnection given to the

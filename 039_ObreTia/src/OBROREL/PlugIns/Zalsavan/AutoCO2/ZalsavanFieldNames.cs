@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.AutoCO2
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2
 {
     /// <summary>
     /// Column names used to read grid rows and result rows; each value must match the column name

@@ -3,9 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.ClientWebServices.SAPMaterialSpec
+namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
 {
     public class SAPMaterialsDataLibrary : WebServiceDataLibrary
     {

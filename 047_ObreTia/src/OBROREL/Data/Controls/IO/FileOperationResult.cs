@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace ObreTia.OBROREL.Data.Controls.IO
+namespace ObreTia.TLIMS.Data.Controls.IO
 {
     /// <summary>
     /// Outcome of a single file operation. Fields start null so a caller can tell "not attempted"

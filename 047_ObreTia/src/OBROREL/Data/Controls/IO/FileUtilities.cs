@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Controls.IO
+namespace ObreTia.TLIMS.Data.Controls.IO
 {
     public static class FileUtilities
     {

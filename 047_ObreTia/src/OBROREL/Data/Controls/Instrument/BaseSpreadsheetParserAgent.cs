@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using DevExpress.Spreadsheet;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.Controls.Instrument
+namespace ObreTia.TLIMS.Data.Controls.Instrument
 {
     /// <summary>
     /// Base for spreadsheet report parsers. Subclasses load a workbook and read the first sheet

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Controls.Instrument
+namespace ObreTia.TLIMS.Data.Controls.Instrument
 {
     /// <summary>
     /// Plain holder of a parser's status and its untyped payload; callers cast ParserResultData to

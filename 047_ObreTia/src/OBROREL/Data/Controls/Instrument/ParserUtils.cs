@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Controls.Instrument
+namespace ObreTia.TLIMS.Data.Controls.Instrument
 {
     public class ParserUtils
     {

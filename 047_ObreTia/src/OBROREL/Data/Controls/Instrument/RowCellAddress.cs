@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Controls.Instrument
+namespace ObreTia.TLIMS.Data.Controls.Instrument
 {
     /// <summary>
     /// Column and row pair. The setters store the absolute value, so -3 becomes 3.

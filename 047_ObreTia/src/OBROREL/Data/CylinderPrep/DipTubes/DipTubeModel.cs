@@ -1,7 +1,7 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.DipTubes
+namespace ObreTia.TLIMS.Data.CylinderPrep.DipTubes
 {
     /// <summary>
     /// Object class that supports the IDipTube interface and integrates data validation code for use with the 

@@ -1,10 +1,10 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.Common;
-using ObreTia.OBROREL.Data.Shared;
+using ObreTia.TLIMS.Data.Common;
+using ObreTia.TLIMS.Data.Shared;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.Data.CylinderPrep.Ovens
 {
     /// <summary>
     /// this is the object class that implements the database model IOvenControlLimitSet

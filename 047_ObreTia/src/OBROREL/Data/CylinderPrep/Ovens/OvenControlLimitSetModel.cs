@@ -1,7 +1,7 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.Data.CylinderPrep.Ovens
 {
     /// <summary>
     /// Object class that supports the IOvenControlLimitSet interface and integrates data validation code for use with the 

@@ -1,8 +1,8 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data.CylinderPrep.Bakeouts;
+using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.Data.CylinderPrep.Ovens
 {
     /// <summary>
     /// Object class that supports the IOven interface and integrates data validation code for use with the 

@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.Data.CylinderPrep.Ovens
 {
     /// <summary>
     /// this is the object class that implements the database model IOvenPosition

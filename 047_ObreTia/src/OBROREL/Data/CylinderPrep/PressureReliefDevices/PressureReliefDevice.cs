@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.PressureReliefDevices
+namespace ObreTia.TLIMS.Data.CylinderPrep.PressureReliefDevices
 {
 	/// <summary>
 	/// Business entity for PressureReliefDevice which implements IPressureReliefDevice.

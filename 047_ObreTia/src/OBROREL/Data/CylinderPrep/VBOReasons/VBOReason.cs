@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.VBOReasons;
+namespace ObreTia.TLIMS.Data.CylinderPrep.VBOReasons;
 
 /// <summary>
 /// Derives from BaseCoreDataObject rather than the last-modified base used by VBOType, so it

@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.CylinderPrep.VBOTypes;
+namespace ObreTia.TLIMS.Data.CylinderPrep.VBOTypes;
 
 /// <summary>
 /// VBOTypes can be various categories that provide context as to why a cylinder fails VBO.

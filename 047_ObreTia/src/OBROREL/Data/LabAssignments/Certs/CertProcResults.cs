@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.QCLab.Certs;
+using ObreTia.TLIMS.Data.QCLab.Certs;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     #region "CertProcResult"
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     /// <summary>
     /// Turns analyte values into display text using the not-detected and detection-limit rules.

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using Dapper;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Library.Certing;
-using ObreTia.OBROREL.Data.Properties;
-using ObreTia.OBROREL.Data.QCLab.Certs;
+using ObreTia.TLIMS.Data.Library.Certing;
+using ObreTia.TLIMS.Data.Properties;
+using ObreTia.TLIMS.Data.QCLab.Certs;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
         #region  Public Certification methods
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     /// <summary>
     /// Request to copy one certification to the cylinder numbers in SelectedCylinders.

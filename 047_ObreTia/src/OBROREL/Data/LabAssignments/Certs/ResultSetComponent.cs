@@ -1,7 +1,7 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     #region  Public ResultSetComponent methods
     /// <summary>

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     #region  Public ResultSetImpurity methods
 

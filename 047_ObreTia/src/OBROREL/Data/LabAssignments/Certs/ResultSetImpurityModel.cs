@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.Properties;
 
-namespace ObreTia.OBROREL.Data.LabAssignments.Certs
+namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 {
     #region  Public ResultSetImpurity methods
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Library.Math
+namespace ObreTia.TLIMS.Data.Library.Math
 {
     /// <summary>
     /// Thin wrapper that rounds toward positive infinity, for example 2.1 gives 3 and -2.1 gives

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.Data.Library.Math
+namespace ObreTia.TLIMS.Data.Library.Math
 {
     public static class DimensionConversions
     {

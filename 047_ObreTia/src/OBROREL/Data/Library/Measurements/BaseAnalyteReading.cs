@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data.Library.ChemCodes;
+using ObreTia.TLIMS.Data.Library.ChemCodes;
 
 
 
-namespace ObreTia.OBROREL.Data.Library.Measurements
+namespace ObreTia.TLIMS.Data.Library.Measurements
 {
 
 

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Library.UOMs
+namespace ObreTia.TLIMS.Data.Library.UOMs
 {
     /// <summary>
     /// Contract for a unit of measure; each For* flag marks a measurement kind the unit may be

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.Library.UOMs
+namespace ObreTia.TLIMS.Data.Library.UOMs
 {
     public class UOMEditModel : UnitOfMeasure, IDXDataErrorInfo
     {

@@ -5,9 +5,9 @@ using System;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Library.Math;
+using ObreTia.TLIMS.Data.Library.Math;
 
-namespace ObreTia.OBROREL.Data.Production.Calculator
+namespace ObreTia.TLIMS.Data.Production.Calculator
 {
     /// <summary>
     /// Editable calculation record. It holds audit fields for creation, cancellation, completion
@@ -395,7 +395,7 @@ namespace ObreTia.OBROREL.Data.Production.Calculator
         /// Derived, not stored. It is recomputed on every read from CylinderPressurePSIG, whose
         /// setter raises the change for this name.
         /// </summary>
-        public double? CylinderPressurePa => ObreTia.OBROREL.Data.Library.Math.PressureConversions.
+        public double? CylinderPressurePa => ObreTia.TLIMS.Data.Library.Math.PressureConversions.
                                                 ConvertPSIGToPascalLessEarthPressureAtSeaLevel(CylinderPressurePSIG);
         public double? CylinderVolumeLiters
         {
@@ -614,7 +614,7 @@ namespace ObreTia.OBROREL.Data.Production.Calculator
         /// assignment raises its change notifications. The chem code must not be null. The gas name
         /// and mole fraction are not touched here.
         /// </summary>
-        public void InitializeGasComponent01(ObreTia.OBROREL.Data.Library.ChemCodes.IChemCode chemCode) {
+        public void InitializeGasComponent01(ObreTia.TLIMS.Data.Library.ChemCodes.IChemCode chemCode) {
             CriticalTempK01         = chemCode.CriticalTemp_K;
             // Pressure_Pa is mapped through an explicit null check and a double cast, so a missing
             // value stays null instead of converting.
@@ -766,7 +766,7 @@ namespace ObreTia.OBROREL.Data.Production.Calculator
         /// Same as InitializeGasComponent01, but for component 2. Its mole fraction must still be
         /// set separately.
         /// </summary>
-        public void InitializeGasComponent02(ObreTia.OBROREL.Data.Library.ChemCodes.IChemCode chemCode) {
+        public void InitializeGasComponent02(ObreTia.TLIMS.Data.Library.ChemCodes.IChemCode chemCode) {
             CriticalTempK02 = chemCode.CriticalTemp_K;
             CriticalPressurePa02 = chemCode.Pressure_Pa == null ? null : (double)chemCode.Pressure_Pa;
             CriticalDensityDmol02 = chemCode.DC_MolM3;
@@ -916,7 +916,7 @@ namespace ObreTia.OBROREL.Data.Production.Calculator
         /// Same as InitializeGasComponent01, but for component 3. Its mole fraction must still be
         /// set separately.
         /// </summary>
-        public void InitializeGasComponent03(ObreTia.OBROREL.Data.Library.ChemCodes.IChemCode chemCode) {
+        public void InitializeGasComponent03(ObreTia.TLIMS.Data.Library.ChemCodes.IChemCode chemCode) {
             CriticalTempK03         = chemCode.CriticalTemp_K;
             CriticalPressurePa03    = chemCode.Pressure_Pa == null ? null : (double)chemCode.Pressure_Pa;
             CriticalDensityDmol03   = chemCode.DC_MolM3;

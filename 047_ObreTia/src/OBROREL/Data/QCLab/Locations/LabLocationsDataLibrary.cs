@@ -5,11 +5,11 @@ using System.Threading.Tasks;
 using Dapper;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.QCLab.EnvLogs;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.QCLab.EnvLogs;
 using System;
 
-namespace ObreTia.OBROREL.Data.QCLab.Locations
+namespace ObreTia.TLIMS.Data.QCLab.Locations
 {
     /// <summary>
     /// Every method opens its own connection and disposes it before returning, so no connection

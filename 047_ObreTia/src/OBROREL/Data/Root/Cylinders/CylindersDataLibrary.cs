@@ -1,17 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Classes;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
-using ObreTia.OBROREL.Data.Root.Shared;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
+using ObreTia.TLIMS.Data.Root.Shared;
 using DT = System.Data;
 using System.Data.SqlClient;
 using Dapper;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders
+namespace ObreTia.TLIMS.Data.Root.Cylinders
 {
     public class CylindersDataLibrary : LookupListDataLibrary
     {

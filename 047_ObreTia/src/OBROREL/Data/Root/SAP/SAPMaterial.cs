@@ -1,7 +1,7 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 
-namespace ObreTia.OBROREL.Data.Root.SAP
+namespace ObreTia.TLIMS.Data.Root.SAP
 {
     /// <summary>
     /// This is the base type for material master records. Each setter does nothing when the value

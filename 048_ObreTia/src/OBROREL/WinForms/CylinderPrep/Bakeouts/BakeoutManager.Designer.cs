@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.Bakeouts
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts
 {
     partial class BakeoutManager
     {

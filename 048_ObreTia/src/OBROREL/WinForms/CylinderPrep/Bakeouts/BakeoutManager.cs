@@ -4,14 +4,14 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.CylinderPrep;
-using ObreTia.OBROREL.WinForms.CylinderPrep.Bakeouts.Editors;
-using ObreTia.OBROREL.WinForms.CylinderPrep.BakeoutManager;
+using ObreTia.TLIMS.Data.CylinderPrep;
+using ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts.Editors;
+using ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.Bakeouts
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts
 {
 	public partial class BakeoutManager : BaseManager
     {

@@ -1,6 +1,6 @@
-using ObreTia.OBROREL.WinForms.Shared.EventArguments;
+using ObreTia.TLIMS.WinForms.Shared.EventArguments;
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.CylinderPrep
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 {
 	/// <summary>
 	/// Menu permission flags for a cylinder-preparation order, extending the edit, cancel and

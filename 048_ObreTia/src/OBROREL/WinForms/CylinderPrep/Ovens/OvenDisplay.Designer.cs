@@ -1,5 +1,5 @@
 #pragma warning disable DX0001
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
 {
     partial class OvenDisplay
     {

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.CylinderPrep.Ovens;
+using ObreTia.TLIMS.Data.CylinderPrep.Ovens;
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.Ovens
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
 {
     public partial class OvenDisplay : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
 {
     partial class AddEditSafetyChange
     {
@@ -56,7 +56,7 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
             this.lcgComplete = new DevExpress.XtraLayout.LayoutControlGroup();
             this.lciChangeComplete = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.safetyEditor1 = new ObreTia.OBROREL.WinForms.Cylinders.Parts.SafetyEditor();
+            this.safetyEditor1 = new ObreTia.TLIMS.WinForms.Cylinders.Parts.SafetyEditor();
             this.lueValves = new DevExpress.XtraEditors.LookUpEdit();
             this.lciValve = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();

@@ -15,24 +15,24 @@ using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Grid;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.CylinderPrep.SafetyChanges;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Cylinders.Parts;
-using ObreTia.OBROREL.Data.Maintenance;
-using ObreTia.OBROREL.Data.Rigs;
-using ObreTia.OBROREL.Data.SN_UserForms;
-using ObreTia.OBROREL.Data.UI;
-using ObreTia.OBROREL.WinForms.Cylinders;
-using ObreTia.OBROREL.WinForms.Cylinders.Parts;
-using ObreTia.OBROREL.WinForms.Properties;
-using ObreTia.OBROREL.WinForms.Rigs;
-using ObreTia.OBROREL.WinForms.UI;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Cylinders.Parts;
+using ObreTia.TLIMS.Data.Maintenance;
+using ObreTia.TLIMS.Data.Rigs;
+using ObreTia.TLIMS.Data.SN_UserForms;
+using ObreTia.TLIMS.Data.UI;
+using ObreTia.TLIMS.WinForms.Cylinders;
+using ObreTia.TLIMS.WinForms.Cylinders.Parts;
+using ObreTia.TLIMS.WinForms.Properties;
+using ObreTia.TLIMS.WinForms.Rigs;
+using ObreTia.TLIMS.WinForms.UI;
 using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
 {
     public partial class AddEditSafetyChange : NORLAVEXEditorFormDlg
     {
@@ -44,7 +44,7 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
         /// Created on first use in ConfigureData from the session's connection string and session
         /// id.
         /// </summary>
-        private global::ObreTia.OBROREL.Data.Cylinders.CylindersDataLibrary dataLib;
+        private global::ObreTia.TLIMS.Data.Cylinders.CylindersDataLibrary dataLib;
 
         #endregion Private Variables - Reference Variables
 
@@ -53,12 +53,12 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
         /// <summary>
         /// The current Safety Change
         /// </summary>
-        private global::ObreTia.OBROREL.Data.CylinderPrep.SafetyChanges.SafetyChangeModel currentSafetyChange = new OBROREL.Data.CylinderPrep.SafetyChanges.SafetyChangeModel();
+        private global::ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges.SafetyChangeModel currentSafetyChange = new TLIMS.Data.CylinderPrep.SafetyChanges.SafetyChangeModel();
 
         /// <summary>
         /// The safety attached to the current Safety Change
         /// </summary>
-        public global::ObreTia.OBROREL.Data.Cylinders.Parts.ISafety CurrentSafety = new global::ObreTia.OBROREL.Data.Cylinders.Parts.Safety();
+        public global::ObreTia.TLIMS.Data.Cylinders.Parts.ISafety CurrentSafety = new global::ObreTia.TLIMS.Data.Cylinders.Parts.Safety();
 
         #endregion Private Variables
 
@@ -123,7 +123,7 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
         {
             if (this.dataLib == null)
             {
-                dataLib = new global::ObreTia.OBROREL.Data.Cylinders.CylindersDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID);
+                dataLib = new global::ObreTia.TLIMS.Data.Cylinders.CylindersDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID);
             }
             if (currentSafetyChange.SafetyId.HasValue)
             {
@@ -153,7 +153,7 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.SafetyChanges
             {
                 // The binding source is given the model type before the single instance is added,
                 // so the property names used below resolve against SafetyChangeModel.
-                FormBindingSource.DataSource = typeof(ObreTia.OBROREL.Data.CylinderPrep.SafetyChanges.SafetyChangeModel);
+                FormBindingSource.DataSource = typeof(ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges.SafetyChangeModel);
                 FormBindingSource.Add(currentSafetyChange);
                 tePrepOrder.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "PrepOrderID", true, true));
                 teProductionOrder.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ProductionReference", true, true));

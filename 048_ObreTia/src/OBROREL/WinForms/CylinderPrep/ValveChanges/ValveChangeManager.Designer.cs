@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.ValveChanges
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 {
     partial class ValveChangeManager
     {

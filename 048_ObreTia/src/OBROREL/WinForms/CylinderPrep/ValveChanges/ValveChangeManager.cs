@@ -2,15 +2,15 @@ using DevExpress.XtraBars;
 using System;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.CylinderPrep;
-using ObreTia.OBROREL.Data.CylinderPrep.ValveChanges;
-using ObreTia.OBROREL.WinForms.Shared.EventArguments;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.CylinderPrep;
+using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
+using ObreTia.TLIMS.WinForms.Shared.EventArguments;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.CylinderPrep.ValveChanges
+namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 {
     public partial class ValveChangeManager : BaseManager
     {
@@ -26,12 +26,12 @@ namespace ObreTia.OBROREL.WinForms.CylinderPrep.ValveChanges
         /// </summary>
         public override System.Guid ModuleIdentifier { get { return new Guid("B9D75AAB-7D92-4E65-8885-08B48C07B118"); } }
 
-        private int? selectedActiveValveChangeId { get { return grdActiveValveChanges.GetSelectedNullableIntValue(nameof(ObreTia.OBROREL.Data.CylinderPrep.ValveChanges.ValveChange.ValveChangeId)); } }
+        private int? selectedActiveValveChangeId { get { return grdActiveValveChanges.GetSelectedNullableIntValue(nameof(ObreTia.TLIMS.Data.CylinderPrep.ValveChanges.ValveChange.ValveChangeId)); } }
         /// <summary>
         /// The prep order is read by its displayed column caption, not by a property name.
         /// </summary>
         private int? selectedActivePrepOrderId { get { return grdActiveValveChanges.GetSelectedNullableIntValue("Prep Order #"); } }
-        private int? selectedInactiveValveChangeId { get { return grdInactiveValveChanges.GetSelectedNullableIntValue(nameof(ObreTia.OBROREL.Data.CylinderPrep.ValveChanges.ValveChange.ValveChangeId)); } }
+        private int? selectedInactiveValveChangeId { get { return grdInactiveValveChanges.GetSelectedNullableIntValue(nameof(ObreTia.TLIMS.Data.CylinderPrep.ValveChanges.ValveChange.ValveChangeId)); } }
         private int? selectedInactivePrepOrderId { get { return grdInactiveValveChanges.GetSelectedNullableIntValue("Prep Order #"); } }
 
         public ValveChangeManager()

@@ -1,7 +1,7 @@
-using ObreTia.OBROREL.Data.Lots;
+using ObreTia.TLIMS.Data.Lots;
 
 
-namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 {
     /// <summary>
     /// Signature for handlers that request lot property data when a lot serial changes.

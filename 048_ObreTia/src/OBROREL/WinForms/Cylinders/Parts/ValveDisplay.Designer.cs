@@ -1,7 +1,7 @@
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Cylinders.Parts;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Cylinders.Parts;
 
-namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 {
     partial class ValveDisplay
     {

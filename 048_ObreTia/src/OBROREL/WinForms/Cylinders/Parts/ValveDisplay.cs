@@ -1,9 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Cylinders.Parts;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Cylinders.Parts;
 
-namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 {
     public partial class ValveDisplay : XtraUserControl
     {

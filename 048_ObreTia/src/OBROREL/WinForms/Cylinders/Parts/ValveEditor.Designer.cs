@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 {
 	partial class ValveEditor
 	{

@@ -5,12 +5,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Cylinders;
-using ObreTia.OBROREL.Data.Cylinders.Parts;
+using ObreTia.TLIMS.Data.Cylinders;
+using ObreTia.TLIMS.Data.Cylinders.Parts;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
+namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 {
 	/// <summary>
 	/// Editor control for a cylinder valve and its optional safety
@@ -302,7 +302,7 @@ namespace ObreTia.OBROREL.WinForms.Cylinders.Parts
 			{
 				// Setting the item type first gives the BindingSource its property list. Add then
 				// makes currentValve the single item that every binding below reads and writes.
-				FormBindingSource.DataSource = typeof(ObreTia.OBROREL.Data.Cylinders.Parts.ValveModel);
+				FormBindingSource.DataSource = typeof(ObreTia.TLIMS.Data.Cylinders.Parts.ValveModel);
 				FormBindingSource.Add(currentValve);
 
 				// Every binding uses OnPropertyChanged, so the model updates as the user types

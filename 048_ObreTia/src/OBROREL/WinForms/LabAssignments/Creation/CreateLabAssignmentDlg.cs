@@ -10,15 +10,15 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.DataAccessLibrary.Expressions;
 using ObreTia.DataAccessLibrary.Exceptions;
 using ObreTia.DataAccessLibrary.Expressions.Extensions;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.DataStructures;
-using ObreTia.OBROREL.Data.LabAssignments;
-using ObreTia.OBROREL.Data.LabAssignments.Creation;
-using ObreTia.OBROREL.Data.Products;
-using ObreTia.OBROREL.Data.Security;
-using ObreTia.OBROREL.WinForms.Forms.DataEntrySecurity;
-using ObreTia.OBROREL.WinForms.Personnel;
-using ObreTia.OBROREL.WinForms.Products;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.DataStructures;
+using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.LabAssignments.Creation;
+using ObreTia.TLIMS.Data.Products;
+using ObreTia.TLIMS.Data.Security;
+using ObreTia.TLIMS.WinForms.Forms.DataEntrySecurity;
+using ObreTia.TLIMS.WinForms.Personnel;
+using ObreTia.TLIMS.WinForms.Products;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Utilities;
 using ObreTia.CoreBusinessLibrary;
@@ -26,7 +26,7 @@ using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.DataStructures;
 using ObreTia.CoreBusinessLibrary.DataStructures.ExceptionSchema;
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Creation {
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Creation {
 #region CreateLabAssignmentDlg class
 
 /// <summary>

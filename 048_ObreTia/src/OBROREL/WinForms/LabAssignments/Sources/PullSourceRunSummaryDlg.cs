@@ -16,15 +16,15 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.Data.LabAssignments;
-using ObreTia.OBROREL.Data.LabAssignments.Sources;
-using ObreTia.OBROREL.WinForms.Grids;
-using ObreTia.OBROREL.WinForms.LabAssignments.Sources;
-using ObreTia.OBROREL.WinForms.LimitSets;
+using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.LabAssignments.Sources;
+using ObreTia.TLIMS.WinForms.Grids;
+using ObreTia.TLIMS.WinForms.LabAssignments.Sources;
+using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Sources
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Sources
 {
     /// <summary>
     /// Read-only summary of one pull source run. It shows header values, the cylinder entries and a

@@ -1,5 +1,5 @@
-using static ObreTia.OBROREL.WinForms.LabAssignments.Steps.LogEntryStep;
-using ObreTia.OBROREL.Data;
+using static ObreTia.TLIMS.WinForms.LabAssignments.Steps.LogEntryStep;
+using ObreTia.TLIMS.Data;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using static ScintillaNET.Style;
 using ObreTia.CoreBusinessLibrary;
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Steps
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 {
     /// <summary>
     /// No explicit values are set, so StepController is 0 and is what an unset field holds;

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Steps
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 {
     partial class StepPropertiesView
     {

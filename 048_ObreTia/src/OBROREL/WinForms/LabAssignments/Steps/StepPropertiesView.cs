@@ -1,12 +1,12 @@
-using ObreTia.OBROREL.Data.LabAssignments;
+using ObreTia.TLIMS.Data.LabAssignments;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Data.LabAssignments.Steps;
-using ObreTia.OBROREL.Data.LabAssignments.LabTests;
+using ObreTia.TLIMS.Data.LabAssignments.Steps;
+using ObreTia.TLIMS.Data.LabAssignments.LabTests;
 
 
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Steps
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 {
     public partial class StepPropertiesView : XtraUserControl
     {

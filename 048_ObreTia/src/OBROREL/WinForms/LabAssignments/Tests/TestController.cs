@@ -15,22 +15,22 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraVerticalGrid;
 using ObreTia.DataAccessLibrary;
 using ObreTia.DataAccessLibrary.Imports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Enums;
-using ObreTia.OBROREL.Data.LabAssignments;
-using ObreTia.OBROREL.Data.LabAssignments.Tests;
-using ObreTia.OBROREL.WinForms.Controls;
-using ObreTia.OBROREL.WinForms.Instruments;
-using ObreTia.OBROREL.WinForms.Reagents;
-using ObreTia.OBROREL.WinForms.TestReagents.Reports;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Enums;
+using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.LabAssignments.Tests;
+using ObreTia.TLIMS.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Instruments;
+using ObreTia.TLIMS.WinForms.Reagents;
+using ObreTia.TLIMS.WinForms.TestReagents.Reports;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using System.Threading.Tasks;
-using ObreTia.OBROREL.WinForms.LabAssignments.Tests.Reports;
+using ObreTia.TLIMS.WinForms.LabAssignments.Tests.Reports;
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Tests
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 {
     public partial class TestController : NavPaneViewControl
     {

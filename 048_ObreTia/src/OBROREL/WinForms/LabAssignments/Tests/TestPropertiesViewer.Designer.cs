@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Tests
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 {
     partial class TestPropertiesViewer
     {

@@ -1,9 +1,9 @@
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Data.LabAssignments.Steps;
-using ObreTia.OBROREL.Data.LabAssignments.Tests;
-using ObreTia.OBROREL.WinForms.QCLab;
+using ObreTia.TLIMS.Data.LabAssignments.Steps;
+using ObreTia.TLIMS.Data.LabAssignments.Tests;
+using ObreTia.TLIMS.WinForms.QCLab;
 
-namespace ObreTia.OBROREL.WinForms.LabAssignments.Tests {
+namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests {
   public partial class TestPropertiesViewer : XtraUserControl {
     public TestPropertiesViewer() {
       InitializeComponent();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Library.ChemCodes
+namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
 {
     partial class ChemCodeDisplay
     {

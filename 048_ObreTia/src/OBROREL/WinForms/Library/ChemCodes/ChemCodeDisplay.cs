@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.Library.ChemCodes;
+using ObreTia.TLIMS.Data.Library.ChemCodes;
 
-namespace ObreTia.OBROREL.WinForms.Library.ChemCodes
+namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
 {
     /// <summary>
     /// Display a Chem Code in an almost read only view.

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace ObreTia.OBROREL.WinForms.Library.UOMs
+namespace ObreTia.TLIMS.WinForms.Library.UOMs
 {
     /// <summary>
     /// Carries the unit-of-measure screen's state to menu handlers. Both flags are fixed at

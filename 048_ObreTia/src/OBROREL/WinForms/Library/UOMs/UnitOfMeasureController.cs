@@ -7,16 +7,16 @@ using DevExpress.XtraEditors;
 
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Library.UOMs;
-using ObreTia.OBROREL.WinForms.Controls;
-using ObreTia.OBROREL.WinForms.Library.Milestones;
-using ObreTia.OBROREL.WinForms.Properties;
-using ObreTia.OBROREL.WinForms.UOMs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Library.UOMs;
+using ObreTia.TLIMS.WinForms.Controls;
+using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.WinForms.Properties;
+using ObreTia.TLIMS.WinForms.UOMs;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.Library.UOMs
+namespace ObreTia.TLIMS.WinForms.Library.UOMs
 {
     /// <summary>
     /// Navigation pane view for one unit of measure, with pages for its properties, its conversions
@@ -510,13 +510,13 @@ private void InitializeComponent()
 {
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UnitOfMeasureController));
     this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
-    this.unitOfMeasureDisplay1 = new ObreTia.OBROREL.WinForms.Library.UOMs.UnitOfMeasureDisplay();
+    this.unitOfMeasureDisplay1 = new ObreTia.TLIMS.WinForms.Library.UOMs.UnitOfMeasureDisplay();
     this.npConversions = new DevExpress.XtraBars.Navigation.NavigationPage();
     this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
     this.grdToUOMs = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
     this.grdFromUOMs = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
     this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-    this.milestoneList1 = new ObreTia.OBROREL.WinForms.Library.Milestones.MilestoneList();
+    this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
     ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
     this.nvpMain.SuspendLayout();
     this.npMain.SuspendLayout();

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.QCLab.Conversions;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.QCLab.Conversions;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.QCLab.Conversions
+namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
 {
     /// <summary>
     /// Conversion calculator: takes a source unit and value, offers the allowed target units, and

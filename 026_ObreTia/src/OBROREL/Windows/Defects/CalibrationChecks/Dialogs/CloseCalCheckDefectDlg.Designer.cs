@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
 {
     partial class CloseCalCheckDefectDlg
     {

@@ -10,14 +10,14 @@ using DevExpress.XtraEditors.Controls;
 using ObreTia.Data;
 using ObreTia.Reports;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Types;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Types;
+using ObreTia.TLIMS.Windows.Properties;
 
 #endregion
 
 
-namespace ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
 {
     public partial class CloseCalCheckDefectDlg : BaseAddEditRecordDialog
     {

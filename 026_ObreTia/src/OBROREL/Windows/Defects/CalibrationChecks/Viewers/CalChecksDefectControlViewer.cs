@@ -7,11 +7,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.OBROREL.Data.Defects.CalChecks;
-using ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Lists;
-using ObreTia.OBROREL.Windows.Defects.Common.Viewer;
+using ObreTia.TLIMS.Data.Defects.CalChecks;
+using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Lists;
+using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 
-namespace ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Viewers
+namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Viewers
 {
     /// <summary>
     /// Read-only viewer for one calibration-check defect. Every editor is bound to
@@ -228,7 +228,7 @@ namespace ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Viewers
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.teIs4DFlaggedText = new DevExpress.XtraEditors.TextEdit();
             this.te4DFlagDateTime = new DevExpress.XtraEditors.TextEdit();
-            this.calCheckAnalytesList1 = new ObreTia.OBROREL.Windows.Defects.CalibrationChecks.Lists.CalCheckAnalytesList();
+            this.calCheckAnalytesList1 = new ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Lists.CalCheckAnalytesList();
             this.teDisposition = new DevExpress.XtraEditors.TextEdit();
             this.teApprovedBy = new DevExpress.XtraEditors.TextEdit();
             this.teFinalDisposition = new DevExpress.XtraEditors.TextEdit();

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {
     partial class DefectsAccumulatorShuttleDlg
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using ObreTia.Core;
 
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
@@ -17,7 +17,7 @@ using DevExpress.XtraLayout;
 
 
 
-namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {
     /// <summary>
     /// Summary description for DefectsAccumlatorShuttleDlg.
@@ -32,8 +32,8 @@ namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
 
         private CommonDataLibrary _CommonDataLib = null;
         private bool _IsPostLater = false;
-        private ObreTia.OBROREL.Windows.Defects.Common.Types.CategoryListType _SelectedListType;
-        private ObreTia.OBROREL.Data.DefectTypes _DefectType;
+        private ObreTia.TLIMS.Windows.Defects.Common.Types.CategoryListType _SelectedListType;
+        private ObreTia.TLIMS.Data.DefectTypes _DefectType;
 
         /// <summary>
         /// Starting with an empty instance lets LoadAccumulatorShuttle run even when no data was
@@ -77,7 +77,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
         /// Defect Type
         /// </summary>
         [Description("Defect Type")]
-        public OBROREL.Data.DefectTypes DefectType
+        public TLIMS.Data.DefectTypes DefectType
         {
             get { return _DefectType; }
             set { _DefectType = value; }
@@ -124,7 +124,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
         /// <summary>
         /// Validation Constructor
         /// </summary>
-        public DefectsAccumulatorShuttleDlg(System.Data.SqlClient.SqlConnection AConnection, int aSessionID, ObreTia.OBROREL.Windows.Defects.Common.Types.CategoryListType categoryListType, ObreTia.OBROREL.Data.DefectTypes defectType)
+        public DefectsAccumulatorShuttleDlg(System.Data.SqlClient.SqlConnection AConnection, int aSessionID, ObreTia.TLIMS.Windows.Defects.Common.Types.CategoryListType categoryListType, ObreTia.TLIMS.Data.DefectTypes defectType)
             : base(AConnection, aSessionID)
         {
             //
@@ -143,7 +143,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Common.Dialogs
             SetDialogButtons();
 
             // The title is filled from the enum names of the list type and the defect type.
-            this.Text = String.Format(OBROREL.Windows.Properties.Resources.BaseDefectsAccumulatorShuttleDlg_Title, this.SelectedListType.ToString(), this.DefectType.ToString());
+            this.Text = String.Format(TLIMS.Windows.Properties.Resources.BaseDefectsAccumulatorShuttleDlg_Title, this.SelectedListType.ToString(), this.DefectType.ToString());
         }
         #endregion // Constructors
 

@@ -8,10 +8,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Core;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Windows.Defects.ContainmentActions.Dialogs;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Windows.Defects.ContainmentActions.Dialogs;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Defects.ContainmentActions.Types
+namespace ObreTia.TLIMS.Windows.Defects.ContainmentActions.Types
 {
     /// <summary>
     /// Plugin screen that lists containment action types on one tab and their audit history on the

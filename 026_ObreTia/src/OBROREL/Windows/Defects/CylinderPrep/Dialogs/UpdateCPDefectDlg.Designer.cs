@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.CylinderPrep.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
 {
 	partial class UpdateCPDefectDlg
 	{

@@ -5,12 +5,12 @@ using DevExpress.XtraEditors;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.CylinderPrep.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
 
 
 
-namespace ObreTia.OBROREL.Windows.Defects.CylinderPrep.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
 {
 	public partial class UpdateCPDefectDlg : BaseAddEditRecordDialog
 	{

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 {
     partial class AddFillAreaDefectDlg
     {

@@ -9,12 +9,12 @@ using ObreTia.Framework;
 using ObreTia.WinForms;
 using ObreTia.Core;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
-using ObreTia.OBROREL.Windows.Defects.FillFailures.Types;
-using ObreTia.OBROREL.Windows.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.Windows.Defects.FillFailures.Types;
+using ObreTia.TLIMS.Windows.Properties;
 
-namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 {
     public partial class AddFillAreaDefectDlg : BaseAddEditRecordDialog
     {
@@ -98,13 +98,13 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     // the lookup, so each editor binds to its own list.
                     this.lueCylinderHistory.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.lueCylinderHistory.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.lueCylinderHistory.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_CylinderHistory;
+                    this.lueCylinderHistory.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_CylinderHistory;
                     this.lueCylinderHistory.Properties.PopupWidth = 450;
 
                     this.rilueCylinderHistory.DataSource = this._FillDefectsDataLib.LookupList_FillAreaCylinderHistory();
                     this.rilueCylinderHistory.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.rilueCylinderHistory.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.rilueCylinderHistory.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_CylinderHistory;
+                    this.rilueCylinderHistory.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_CylinderHistory;
                     this.rilueCylinderHistory.PopupWidth = 450;
 
                     // 
@@ -113,7 +113,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueApprovedBy.Properties.DataSource = this._FillDefectsDataLib.LookupList_FillAreaApprovals();
                     this.lueApprovedBy.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.lueApprovedBy.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.lueApprovedBy.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ApprovedBy;
+                    this.lueApprovedBy.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ApprovedBy;
                     this.lueApprovedBy.Properties.PopupWidth = 450;
 
                     // 
@@ -122,7 +122,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueFinalDisposition.Properties.DataSource = this._FillDefectsDataLib.LookupList_FillAreaFinalDispositions();
                     this.lueFinalDisposition.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.lueFinalDisposition.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.lueFinalDisposition.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_FinalDisposition;
+                    this.lueFinalDisposition.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_FinalDisposition;
                     this.lueFinalDisposition.Properties.PopupWidth = 500;
 
                     // 
@@ -131,13 +131,13 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueDisposition.Properties.DataSource = this._FillDefectsDataLib.LookupList_DefectsDispositionTypes();
                     this.lueDisposition.Properties.ValueMember = TableFieldNames._tf_DispositionType;
                     this.lueDisposition.Properties.DisplayMember = TableFieldNames._tf_DefaultDescription;
-                    this.lueDisposition.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_Disposition;
+                    this.lueDisposition.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Disposition;
                     this.lueDisposition.Properties.PopupWidth = 500;
 
                     this.rilueDisposition.DataSource = this._FillDefectsDataLib.LookupList_DefectsDispositionTypes();
                     this.rilueDisposition.ValueMember = TableFieldNames._tf_DispositionType;
                     this.rilueDisposition.DisplayMember = TableFieldNames._tf_DefaultDescription;
-                    this.rilueDisposition.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_Disposition;
+                    this.rilueDisposition.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Disposition;
                     this.rilueDisposition.PopupWidth = 500;
 
                     // 
@@ -146,7 +146,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueReportedBy.Properties.DataSource = this._FillDefectsDataLib.LookupList_AllUsers();
                     this.lueReportedBy.Properties.ValueMember = TableFieldNames._tf_UserName;
                     this.lueReportedBy.Properties.DisplayMember = TableFieldNames._tf_DisplayName;
-                    this.lueReportedBy.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ReportedBy;
+                    this.lueReportedBy.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ReportedBy;
                     this.lueReportedBy.Properties.PopupWidth = 650;
 
                     // 
@@ -155,7 +155,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueFailureType.Properties.DataSource = this._FillDefectsDataLib.LookupList_FillAreaDefectFailureTypes();
                     this.lueFailureType.Properties.ValueMember = TableFieldNames._tf_FailureType;
                     this.lueFailureType.Properties.DisplayMember = TableFieldNames._tf_DefaultFailureDescription;
-                    this.lueFailureType.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_FailureType;
+                    this.lueFailureType.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_FailureType;
                     this.lueFailureType.Properties.PopupWidth = 500;
 
                     // 
@@ -164,13 +164,13 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueValveType.Properties.DataSource = this._FillDefectsDataLib.LookupList_ValveTypes();
                     this.lueValveType.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.lueValveType.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.lueValveType.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveType;
+                    this.lueValveType.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveType;
                     this.lueValveType.Properties.PopupWidth = 450;
 
                     this.rilueValveType.DataSource = this._FillDefectsDataLib.LookupList_ValveTypes();
                     this.rilueValveType.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.rilueValveType.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.rilueValveType.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveType;
+                    this.rilueValveType.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveType;
                     this.rilueValveType.PopupWidth = 450;
 
                     // 
@@ -179,13 +179,13 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueValveMaterial.Properties.DataSource = this._FillDefectsDataLib.LookupList_ValveMaterials();
                     this.lueValveMaterial.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.lueValveMaterial.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.lueValveMaterial.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveMaterial;
+                    this.lueValveMaterial.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveMaterial;
                     this.lueValveMaterial.Properties.PopupWidth = 450;
 
                     this.rilueValveMaterial.DataSource = this._FillDefectsDataLib.LookupList_ValveMaterials();
                     this.rilueValveMaterial.ValueMember = BaseTableFieldNames._tf_ValueName;
                     this.rilueValveMaterial.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
-                    this.rilueValveMaterial.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveMaterial;
+                    this.rilueValveMaterial.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveMaterial;
                     this.rilueValveMaterial.PopupWidth = 450;
 
                     // 
@@ -194,13 +194,13 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueValveMfgMonth.Properties.DataSource = new CalendarMonths();
                     this.lueValveMfgMonth.Properties.ValueMember = TableFieldNames._tf_MonthNumber;
                     this.lueValveMfgMonth.Properties.DisplayMember = TableFieldNames._tf_LongMonthName;
-                    this.lueValveMfgMonth.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveMfgMonth;
+                    this.lueValveMfgMonth.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveMfgMonth;
                     this.lueValveMfgMonth.Properties.PopupWidth = 450;
 
                     this.rilueValveMfgMonth.DataSource = new CalendarMonths();
                     this.rilueValveMfgMonth.ValueMember = TableFieldNames._tf_MonthNumber;
                     this.rilueValveMfgMonth.DisplayMember = TableFieldNames._tf_LongMonthName;
-                    this.rilueValveMfgMonth.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_ValveMfgMonth;
+                    this.rilueValveMfgMonth.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_ValveMfgMonth;
                     this.rilueValveMfgMonth.PopupWidth = 450;
 
                     // 
@@ -209,7 +209,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueFillOperator.Properties.DataSource = this._FillDefectsDataLib.LookupList_AllUsers();
                     this.lueFillOperator.Properties.ValueMember = TableFieldNames._tf_UserName;
                     this.lueFillOperator.Properties.DisplayMember = TableFieldNames._tf_DisplayName;
-                    this.lueFillOperator.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_FillOperator;
+                    this.lueFillOperator.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_FillOperator;
                     this.lueFillOperator.Properties.PopupWidth = 450;
 
                     //       
@@ -218,7 +218,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueShift.Properties.DataSource = _FillDefectsDataLib.LookupList_SystemTextList(Utils.PlantShifts);
                     this.lueShift.Properties.ValueMember = TableFieldNames._tf_ValueName;
                     this.lueShift.Properties.DisplayMember = TableFieldNames._tf_ValueDescription;
-                    this.lueShift.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_Shift;
+                    this.lueShift.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Shift;
                     this.lueShift.Properties.PopupWidth = 400;
 
                     // 
@@ -227,7 +227,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     this.lueArea.Properties.DataSource = this._FillDefectsDataLib.LookupList_FillAreas();
                     this.lueArea.Properties.ValueMember = TableFieldNames._tf_AreaID;
                     this.lueArea.Properties.DisplayMember = TableFieldNames._tf_AreaName;
-                    this.lueArea.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_FillArea;
+                    this.lueArea.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_FillArea;
                     this.lueArea.Properties.PopupWidth = 500;
 
                     // 
@@ -239,7 +239,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     }
                     this.lueManifold.Properties.ValueMember = TableFieldNames._tf_ManifoldID;
                     this.lueManifold.Properties.DisplayMember = TableFieldNames._tf_ManifoldName;
-                    this.lueManifold.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_Manifold;
+                    this.lueManifold.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Manifold;
                     this.lueManifold.Properties.PopupWidth = 400;
 
                     // 
@@ -253,7 +253,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     // text itself.
                     this.luePosition.Properties.ValueMember = TableFieldNames._tf_PositionName;
                     this.luePosition.Properties.DisplayMember = TableFieldNames._tf_PositionName;
-                    this.luePosition.Properties.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_Position;
+                    this.luePosition.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Position;
                     this.luePosition.Properties.PopupWidth = 400;
 
                     // The Begin/End pairs wrap the DataSource swap, so the grid and its view
@@ -285,7 +285,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                     // Setting DataSource to the type first gives the binding source the
                     // NewFillAreaDefect schema. The Add that follows then makes the single defect
                     // its only item, so every binding reads and writes that one object.
-                    FormBindingSource.DataSource = typeof(ObreTia.OBROREL.Windows.Defects.FillFailures.Types.NewFillAreaDefect);
+                    FormBindingSource.DataSource = typeof(ObreTia.TLIMS.Windows.Defects.FillFailures.Types.NewFillAreaDefect);
                     FormBindingSource.Add(this._CurrentNewFillAreaDefect);
 
                     // FillOperator is defaulted to the session user, upper-cased, before the
@@ -437,11 +437,11 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
         /// The wait cursor brackets the tag request. The using block disposes the requester once
         /// the tag has been fetched.
         /// </summary>
-        private ObreTia.OBROREL.ClientWebServices.SAPProductionTags.ProductionTag GetSAPProductionTag(string aProductionOrderNumber)
+        private ObreTia.TLIMS.ClientWebServices.SAPProductionTags.ProductionTag GetSAPProductionTag(string aProductionOrderNumber)
         {
-            ObreTia.OBROREL.ClientWebServices.SAPProductionTags.ProductionTag CurrentSAPProductionTag = null;
+            ObreTia.TLIMS.ClientWebServices.SAPProductionTags.ProductionTag CurrentSAPProductionTag = null;
             Cursor = Cursors.WaitCursor;
-            using (ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester tagRequester = new ObreTia.OBROREL.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(Connection, aProductionOrderNumber))
+            using (ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester tagRequester = new ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags.ProductionTagRequester(Connection, aProductionOrderNumber))
             {
                 CurrentSAPProductionTag = tagRequester.GetProductionTagForProductionOrder(true);
             }
@@ -459,7 +459,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
         {
             if (!string.IsNullOrEmpty(this.CurrentNewFillAreaDefect.ProductionOrder))
             {
-                ObreTia.OBROREL.ClientWebServices.SAPProductionTags.ProductionTag CurrentSAPProductionTag = GetSAPProductionTag(this.CurrentNewFillAreaDefect.ProductionOrder);
+                ObreTia.TLIMS.ClientWebServices.SAPProductionTags.ProductionTag CurrentSAPProductionTag = GetSAPProductionTag(this.CurrentNewFillAreaDefect.ProductionOrder);
                 if (CurrentSAPProductionTag != null && !string.IsNullOrEmpty(CurrentSAPProductionTag.MaterialNumber))
                 {
                     this._CurrentNewFillAreaDefect.ProductionOrder = CurrentSAPProductionTag.ProductionOrderNumber;
@@ -473,8 +473,8 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                 {
                     // On an unknown order, Yes accepts the order and clears the material fields.
                     // No cancels validation, so focus stays on the order field for correction.
-                    if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format(ObreTia.OBROREL.Windows.Properties.Resources.AddFillAreaDefectDlg_InvalidProductionOrder_Msg_FormatString, this.CurrentNewFillAreaDefect.ProductionOrder),
-                        ObreTia.OBROREL.Windows.Properties.Resources.AddFillAreaDefectDlg_InvalidProductionOrder_Caption_Text,
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format(ObreTia.TLIMS.Windows.Properties.Resources.AddFillAreaDefectDlg_InvalidProductionOrder_Msg_FormatString, this.CurrentNewFillAreaDefect.ProductionOrder),
+                        ObreTia.TLIMS.Windows.Properties.Resources.AddFillAreaDefectDlg_InvalidProductionOrder_Caption_Text,
                         System.Windows.Forms.MessageBoxButtons.YesNo,
                         System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
@@ -509,8 +509,8 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
                 else
                 {
                     // Warning that material number was not found
-                    if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format(ObreTia.OBROREL.Windows.Properties.Resources.Validation_MaterialNumber_NotFound_FormatString, this.CurrentNewFillAreaDefect.MaterialNumber),
-                            ObreTia.OBROREL.Windows.Properties.Resources.Validation_MaterialNumber_NotFound_Title_Text,
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format(ObreTia.TLIMS.Windows.Properties.Resources.Validation_MaterialNumber_NotFound_FormatString, this.CurrentNewFillAreaDefect.MaterialNumber),
+                            ObreTia.TLIMS.Windows.Properties.Resources.Validation_MaterialNumber_NotFound_Title_Text,
                             System.Windows.Forms.MessageBoxButtons.RetryCancel,
                             System.Windows.Forms.MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.Retry)
                     {
@@ -534,7 +534,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
 
         private void beMaterialNumber_InvalidValue(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
         {
-            e.ErrorText = ObreTia.OBROREL.Windows.Properties.Resources.Validation_MaterialNumber_InvalidValue_Text;
+            e.ErrorText = ObreTia.TLIMS.Windows.Properties.Resources.Validation_MaterialNumber_InvalidValue_Text;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 {
     partial class FillAreaDefectDlg
     {
@@ -96,7 +96,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
             this.blbiUpdateMain = new DevExpress.XtraBars.BarLargeButtonItem();
             this.blbiCloseDefect = new DevExpress.XtraBars.BarLargeButtonItem();
             this.xtpAdditionalPackages = new DevExpress.XtraTab.XtraTabPage();
-            this.fillDefectAffectedPackagesList1 = new ObreTia.OBROREL.Windows.Defects.FillFailures.Lists.FillDefectAffectedPackagesList();
+            this.fillDefectAffectedPackagesList1 = new ObreTia.TLIMS.Windows.Defects.FillFailures.Lists.FillDefectAffectedPackagesList();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();
             this.xtpMain.SuspendLayout();

@@ -3,11 +3,11 @@ using System.Data;
 using ObreTia.Framework;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Utilities;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Core;
-using ObreTia.OBROREL.Windows.Defects.FillFailures.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Core;
+using ObreTia.TLIMS.Windows.Defects.FillFailures.Types;
 
-namespace ObreTia.OBROREL.Windows.Defects.FillFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 {
     public partial class FillAreaDefectDlg
         : Common.Dialogs.BaseDefectManagerDlg

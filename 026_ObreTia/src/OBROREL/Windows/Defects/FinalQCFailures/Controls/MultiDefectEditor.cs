@@ -38,12 +38,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Data.Utility;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows;
-using ObreTia.OBROREL.Windows.Cylinders.Types;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows;
+using ObreTia.TLIMS.Windows.Cylinders.Types;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
 
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Controls
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Controls
 {
     /// <summary>
     /// User control that shows a set of new final QC defects in one grid so several cylinders can
@@ -176,7 +176,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Controls
                 rilueValveMfgMonth.ValueMember = TableFieldNames._tf_MonthNumber;
                 rilueValveMfgMonth.DisplayMember = TableFieldNames._tf_LongMonthName;
                 // Text shown when a row has no valve manufacture month.
-                rilueValveMfgMonth.NullText = ObreTia.OBROREL.Windows.Properties.Resources.NullText_MfgMonth;
+                rilueValveMfgMonth.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_MfgMonth;
             }
         }
 
@@ -338,7 +338,7 @@ namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Controls
             // 
             // newFinalQCDefectsBindingSource
             // 
-            this.newFinalQCDefectsBindingSource.DataSource = typeof(ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Types.NewFinalQCDefects);
+            this.newFinalQCDefectsBindingSource.DataSource = typeof(ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types.NewFinalQCDefects);
             // 
             // gvMain
             // 

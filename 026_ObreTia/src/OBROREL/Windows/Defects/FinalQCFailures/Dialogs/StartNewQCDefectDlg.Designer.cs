@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
 {
     partial class StartNewQCDefectDlg
     {

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
 
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
 {
     public partial class StartNewQCDefectDlg : BaseAddEditRecordDialog
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Viewers {
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Viewers {
     partial class FinalPrepQCDefectControlViewer {
         /// <summary> 
         /// Required designer variable.

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 using ObreTia.Data;
-using ObreTia.OBROREL.Windows.Defects.Common.Viewer;
-using ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
+using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
 
-namespace ObreTia.OBROREL.Windows.Defects.FinalQCFailures.Viewers {
+namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Viewers {
 
     public partial class FinalPrepQCDefectControlViewer : BaseDefectViewer {
 

@@ -10,9 +10,9 @@ using DevExpress.XtraLayout;
 using ObreTia.Core;
 using ObreTia.Data;
 
-using ObreTia.OBROREL.Windows.Defects.Common.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.Common.Dialogs;
 
-namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
 {
   partial class LabFailureDefectManagerDlg : BaseDefectManagerDlg
   {
@@ -48,9 +48,9 @@ namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
     private DevExpress.XtraEditors.TextEdit teDefectStatus;
     private DevExpress.XtraEditors.MemoEdit memDefectDescription;
 
-    private ObreTia.OBROREL.Windows.Defects.LabFailures.Lists.AffectedCylindersList affectedCylindersList1;
+    private ObreTia.TLIMS.Windows.Defects.LabFailures.Lists.AffectedCylindersList affectedCylindersList1;
 
-    private ObreTia.OBROREL.Windows.Defects.LabFailures.Lists.AnalytesList analytesList1;
+    private ObreTia.TLIMS.Windows.Defects.LabFailures.Lists.AnalytesList analytesList1;
 
     private DevExpress.XtraEditors.MemoEdit memCylinderHistoryComments;
     private DevExpress.XtraEditors.TextEdit teApprovedBy;
@@ -187,8 +187,8 @@ namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
       this.teDateTestStarted = new DevExpress.XtraEditors.TextEdit();
       this.teInstrumentName = new DevExpress.XtraEditors.TextEdit();
       this.teTestStatus = new DevExpress.XtraEditors.TextEdit();
-      this.affectedCylindersList1 = new ObreTia.OBROREL.Windows.Defects.LabFailures.Lists.AffectedCylindersList();
-      this.analytesList1 = new ObreTia.OBROREL.Windows.Defects.LabFailures.Lists.AnalytesList();
+      this.affectedCylindersList1 = new ObreTia.TLIMS.Windows.Defects.LabFailures.Lists.AffectedCylindersList();
+      this.analytesList1 = new ObreTia.TLIMS.Windows.Defects.LabFailures.Lists.AnalytesList();
       this.memCylinderHistoryComments = new DevExpress.XtraEditors.MemoEdit();
       this.teApprovedBy = new DevExpress.XtraEditors.TextEdit();
       this.teCylinderHistory = new DevExpress.XtraEditors.TextEdit();

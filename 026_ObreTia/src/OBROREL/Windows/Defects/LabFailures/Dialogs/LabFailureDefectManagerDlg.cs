@@ -13,17 +13,17 @@ using DevExpress.XtraGrid;
 using ObreTia.Core;
 using ObreTia.Data;
 
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows;
-using ObreTia.OBROREL.Windows.Defects.Common.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Lists;
-using ObreTia.OBROREL.Windows.Defects.LabFailures.Types;
-using ObreTia.OBROREL.Defects.LabFailures;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows;
+using ObreTia.TLIMS.Windows.Defects.Common.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Lists;
+using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
+using ObreTia.TLIMS.Defects.LabFailures;
 
-namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
 {
-  public partial class LabFailureDefectManagerDlg : ObreTia.OBROREL.Windows.Defects.Common.Dialogs.BaseDefectManagerDlg
+  public partial class LabFailureDefectManagerDlg : ObreTia.TLIMS.Windows.Defects.Common.Dialogs.BaseDefectManagerDlg
   {
     //================
     //Internal Members
@@ -33,7 +33,7 @@ namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
     //Constants
     #region Constants
 
-    private const string cs_LabAssignmentUtilsNameDLL = "ObreTia.OBROREL.LabAssignments.Utils.DLL";
+    private const string cs_LabAssignmentUtilsNameDLL = "ObreTia.TLIMS.LabAssignments.Utils.DLL";
 
     #endregion
 
@@ -657,7 +657,7 @@ namespace ObreTia.OBROREL.Windows.Defects.LabFailures.Dialogs
 
     #region Properties
 
-    public ObreTia.OBROREL.Windows.Defects.LabFailures.Types.LabFailureDefect CurrentLabFaiulureDefect
+    public ObreTia.TLIMS.Windows.Defects.LabFailures.Types.LabFailureDefect CurrentLabFaiulureDefect
     {
       get { return this._CurrentLabFailureDefect; }
     }

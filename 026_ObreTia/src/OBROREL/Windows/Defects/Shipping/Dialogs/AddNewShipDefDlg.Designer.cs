@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
     partial class AddNewShipDefDlg
     {
@@ -104,7 +104,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
             this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
             this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.xtpAffectedCylinders = new DevExpress.XtraTab.XtraTabPage();
-            this.affectedCylindersList1 = new ObreTia.OBROREL.Windows.Defects.Shipping.Lists.AffectedCylindersList();
+            this.affectedCylindersList1 = new ObreTia.TLIMS.Windows.Defects.Shipping.Lists.AffectedCylindersList();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();
             this.xtpMain.SuspendLayout();
@@ -1243,7 +1243,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraTab.XtraTabPage xtpAffectedCylinders;
-        private ObreTia.OBROREL.Windows.Defects.Shipping.Lists.AffectedCylindersList affectedCylindersList1;
+        private ObreTia.TLIMS.Windows.Defects.Shipping.Lists.AffectedCylindersList affectedCylindersList1;
         private DevExpress.XtraEditors.LookUpEdit lueCylinderID;
         private DevExpress.XtraLayout.LayoutControlItem lciLueCylinder;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;

@@ -12,14 +12,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.Shipping.Lists;
-using ObreTia.OBROREL.Windows.Defects.Shipping.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Shipping.Lists;
+using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
 
-using ObreTia.OBROREL.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 
 
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
     public partial class AddNewShipDefDlg : BaseAddEditRecordDialog
     {
@@ -616,7 +616,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
             }
 
 
-            ObreTia.OBROREL.Data.MaterialSelection selMat = new ObreTia.OBROREL.Data.MaterialSelection();
+            ObreTia.TLIMS.Data.MaterialSelection selMat = new ObreTia.TLIMS.Data.MaterialSelection();
             
             selMat.PreviousMaterialNumber = CurrentNewDefect.MaterialNumber;
             

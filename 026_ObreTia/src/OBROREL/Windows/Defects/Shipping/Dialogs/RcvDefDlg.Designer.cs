@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
     partial class RcvDefDlg
     {
@@ -54,7 +54,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
             this.teBOLNumber = new DevExpress.XtraEditors.TextEdit();
             this.teVendorName = new DevExpress.XtraEditors.TextEdit();
             this.teDeliveryNumber = new DevExpress.XtraEditors.TextEdit();
-            this.affectedCylindersList1 = new ObreTia.OBROREL.Windows.Defects.Shipping.Lists.AffectedCylindersList();
+            this.affectedCylindersList1 = new ObreTia.TLIMS.Windows.Defects.Shipping.Lists.AffectedCylindersList();
             this.teValveSerialNumber = new DevExpress.XtraEditors.TextEdit();
             this.rgIsValveRefurb = new DevExpress.XtraEditors.RadioGroup();
             this.teValveMfgYear = new DevExpress.XtraEditors.TextEdit();

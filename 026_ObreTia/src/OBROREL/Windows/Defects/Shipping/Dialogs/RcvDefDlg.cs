@@ -4,12 +4,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.Shipping.Types;
-using ObreTia.OBROREL.Windows.Properties;
-using ObreTia.OBROREL.Windows.Defects.Common.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
+using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.Defects.Common.Dialogs;
 
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Dialogs
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
   public partial class RcvDefDlg : BaseDefectManagerDlg
   {

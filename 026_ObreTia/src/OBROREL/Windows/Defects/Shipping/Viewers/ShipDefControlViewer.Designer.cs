@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Viewers
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Viewers
 {
     partial class ShipDefControlViewer
     {
@@ -32,7 +32,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Viewers
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.te4DFlagDateTime = new DevExpress.XtraEditors.TextEdit();
             this.teIs4DFlaggedText = new DevExpress.XtraEditors.TextEdit();
-            this.affectedCylindersList1 = new ObreTia.OBROREL.Windows.Defects.Shipping.Lists.AffectedCylindersList();
+            this.affectedCylindersList1 = new ObreTia.TLIMS.Windows.Defects.Shipping.Lists.AffectedCylindersList();
             this.teDeliveryNumber = new DevExpress.XtraEditors.TextEdit();
             this.teValveSerialNumber = new DevExpress.XtraEditors.TextEdit();
             this.rgIsValveRefurb = new DevExpress.XtraEditors.RadioGroup();
@@ -962,7 +962,7 @@ namespace ObreTia.OBROREL.Windows.Defects.Shipping.Viewers
         private DevExpress.XtraEditors.TextEdit teFailureType;
         private DevExpress.XtraEditors.TextEdit teDefectStatus;
         private DevExpress.XtraEditors.TextEdit teCylinderID;
-        private ObreTia.OBROREL.Windows.Defects.Shipping.Lists.AffectedCylindersList affectedCylindersList1;
+        private ObreTia.TLIMS.Windows.Defects.Shipping.Lists.AffectedCylindersList affectedCylindersList1;
         private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;

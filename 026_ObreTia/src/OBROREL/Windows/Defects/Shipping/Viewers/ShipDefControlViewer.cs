@@ -4,12 +4,12 @@ using System;
 using System.Data;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Windows.Defects.Shipping.Types;
-using ObreTia.OBROREL.Windows.Defects.Common.Viewer;
+using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 
 #endregion
 
-namespace ObreTia.OBROREL.Windows.Defects.Shipping.Viewers
+namespace ObreTia.TLIMS.Windows.Defects.Shipping.Viewers
 {
     public partial class ShipDefControlViewer : BaseDefectViewer
     {

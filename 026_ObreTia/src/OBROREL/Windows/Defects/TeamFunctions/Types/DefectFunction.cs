@@ -1,10 +1,10 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.OBROREL.Windows.Defects.TeamFunctions.Types
+namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions.Types
 {
     /// <summary>
     /// Datatype containing the Defect Function, or Team

@@ -1,9 +1,9 @@
 using System.ComponentModel;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types;
 
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists
 {
 	/// <summary>
 	/// Grid of the cylinders affected by a single defect. It shows nothing until a connection
@@ -19,7 +19,7 @@ namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists
 
 		private IContainer components = null;
 
-		public string SelectedCylinderID { get { return GetSelectedStringValueByFieldName(ObreTia.OBROREL.Data.TableFieldNames._tf_CylinderID); } }
+		public string SelectedCylinderID { get { return GetSelectedStringValueByFieldName(ObreTia.TLIMS.Data.TableFieldNames._tf_CylinderID); } }
 
 		public AffectedCylindersList()
 		{

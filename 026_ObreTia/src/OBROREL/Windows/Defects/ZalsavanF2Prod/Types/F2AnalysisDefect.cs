@@ -4,14 +4,14 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.Common.Types;
-using ObreTia.OBROREL.Windows.Defects.Common.Interfaces;
-using ObreTia.OBROREL.Data.Defects;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Inerfaces;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
+using ObreTia.TLIMS.Data.Defects;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Inerfaces;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs;
 using System.Windows.Forms;
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// Summary description for F2AnalysisDefect that represents a defect record as well as associated cylinder fields.

@@ -1,8 +1,8 @@
 using System.Data.SqlClient;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Dialogs;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types;
-using ObreTia.OBROREL.Data;
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types;
+using ObreTia.TLIMS.Data;
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// Summary description for F2AnalysisDefectViewer that implements ShowViewerDialogForDefect for the F2AnalysisDefect to raise it when a Defect record is selected.

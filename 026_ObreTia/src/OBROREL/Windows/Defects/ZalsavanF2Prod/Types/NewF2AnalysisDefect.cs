@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Data;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// New analysis defect: starts open, reported and started now, and can carry a request to

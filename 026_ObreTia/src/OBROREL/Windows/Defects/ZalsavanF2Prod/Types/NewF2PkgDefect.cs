@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Data;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// New packaging defect. It follows the same date and status rules as the new analysis defect,

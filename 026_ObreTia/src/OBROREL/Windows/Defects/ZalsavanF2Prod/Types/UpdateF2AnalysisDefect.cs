@@ -1,9 +1,9 @@
 using System.ComponentModel;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// Edit view of an existing analysis defect. It only requires the failure type and the

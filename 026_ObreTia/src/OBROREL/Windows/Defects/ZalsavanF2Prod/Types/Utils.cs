@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
 	/// <summary>
 	/// These are the names of the pick lists used by the packaging (LPD/FQC) and analysis (LAD)

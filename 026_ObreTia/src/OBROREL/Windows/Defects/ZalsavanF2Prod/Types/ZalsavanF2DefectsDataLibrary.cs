@@ -1,14 +1,14 @@
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 {
     using System;
     using System.Collections.Generic;
     using System.Data;
 
     using ObreTia.Data;
-    using ObreTia.OBROREL.Data;
-    using ObreTia.OBROREL.Windows.Defects.Common;
-    using ObreTia.OBROREL.Windows.Defects.Common.Types;
-    using ObreTia.OBROREL.Windows.Defects.ZalsavanProd.Types;
+    using ObreTia.TLIMS.Data;
+    using ObreTia.TLIMS.Windows.Defects.Common;
+    using ObreTia.TLIMS.Windows.Defects.Common.Types;
+    using ObreTia.TLIMS.Windows.Defects.ZalsavanProd.Types;
 
     public class ZalsavanF2DefectsDataLibrary : CommonDataLibrary
     {

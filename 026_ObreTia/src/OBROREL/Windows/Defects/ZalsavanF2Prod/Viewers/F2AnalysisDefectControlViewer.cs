@@ -5,13 +5,13 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.Common.Viewer;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists;
-using ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists;
+using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types;
 using ObreTia.WinForms;
 
-namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Viewers
+namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Viewers
 {
     /// <summary>
     /// Read-only viewer for one F2 analysis defect. It has tabs for the main details, the analytes,
@@ -193,8 +193,8 @@ namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Viewers
             this.teDateTestStarted = new DevExpress.XtraEditors.TextEdit();
             this.teInstrumentName = new DevExpress.XtraEditors.TextEdit();
             this.teTestStatus = new DevExpress.XtraEditors.TextEdit();
-            this.affectedCylindersList1 = new ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists.AffectedCylindersList();
-            this.analytesList1 = new ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists.AnalytesList();
+            this.affectedCylindersList1 = new ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists.AffectedCylindersList();
+            this.analytesList1 = new ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists.AnalytesList();
             this.memCylinderHistoryComments = new DevExpress.XtraEditors.MemoEdit();
             this.teApprovedBy = new DevExpress.XtraEditors.TextEdit();
             this.teCylinderHistory = new DevExpress.XtraEditors.TextEdit();
@@ -1286,8 +1286,8 @@ namespace ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Viewers
         private DevExpress.XtraEditors.MemoEdit memDefectDescription;
         private DevExpress.XtraEditors.TextEdit teDefectStatus;
         private DevExpress.XtraEditors.TextEdit teFailureType;
-        private ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists.AnalytesList analytesList1;
-        private ObreTia.OBROREL.Windows.Defects.ZalsavanF2Prod.Lists.AffectedCylindersList affectedCylindersList1;
+        private ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists.AnalytesList analytesList1;
+        private ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Lists.AffectedCylindersList affectedCylindersList1;
         private DevExpress.XtraEditors.TextEdit teIsTestCompleteText;
         private DevExpress.XtraEditors.TextEdit teIsCalibrationRecordedText;
         private DevExpress.XtraEditors.TextEdit teIsInternallyCalibratedText;

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
+namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
 {
     partial class MaintenanceLogController
     {
@@ -27,7 +27,7 @@ namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MaintenanceLogController));
             this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.maintenanceLogDisplay = new ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs.MaintenanceLogDisplay();
+            this.maintenanceLogDisplay = new ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs.MaintenanceLogDisplay();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.npSymptoms = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -35,11 +35,11 @@ namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
             this.npOperators = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdOperators = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.notesControl = new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl();
+            this.notesControl = new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl = new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl();
+            this.documentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestonesList = new ObreTia.OBROREL.Windows.Library.Milestones.MilestonesList();
+            this.milestonesList = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npMain.SuspendLayout();
@@ -223,10 +223,10 @@ namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
             this.notesControl.NotesModuleName = "SYSTEM";
             this.notesControl.Size = new System.Drawing.Size(712, 443);
             this.notesControl.TabIndex = 2;
-            this.notesControl.OnNoteAdded += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnNoteAddedHandler(this.notesControl_OnNoteAdded);
-            this.notesControl.OnNoteUpdated += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnNoteUpdatedHandler(this.notesControl_OnNoteUpdated);
-            this.notesControl.OnDeleteNote += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnDeleteNoteHandler(this.notesControl_OnDeleteNote);
-            this.notesControl.OnOpenRefreshData += new ObreTia.OBROREL.Windows.Controls.Notes.NotesControl.OnOpenRefreshDataHandler(this.notesControl_OnOpenRefreshData);
+            this.notesControl.OnNoteAdded += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnNoteAddedHandler(this.notesControl_OnNoteAdded);
+            this.notesControl.OnNoteUpdated += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnNoteUpdatedHandler(this.notesControl_OnNoteUpdated);
+            this.notesControl.OnDeleteNote += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnDeleteNoteHandler(this.notesControl_OnDeleteNote);
+            this.notesControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Notes.NotesControl.OnOpenRefreshDataHandler(this.notesControl_OnOpenRefreshData);
             // 
             // npDocuments
             // 
@@ -243,10 +243,10 @@ namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
             this.documentsControl.Name = "documentsControl";
             this.documentsControl.Size = new System.Drawing.Size(694, 443);
             this.documentsControl.TabIndex = 2;
-            this.documentsControl.OnOpenRefreshData += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
-            this.documentsControl.OnDocumentAdded += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
-            this.documentsControl.OnDocumentUpdated += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
-            this.documentsControl.OnDeleteDocument += new ObreTia.OBROREL.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
+            this.documentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
+            this.documentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
+            this.documentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
+            this.documentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
             // 
             // npMilestones
             // 

@@ -10,16 +10,16 @@ using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Notes;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Root.Instruments.MaintenanceLogs;
-using ObreTia.OBROREL.Data.Root.Instruments.MaintenanceLogs.Classes;
-using ObreTia.OBROREL.Data.Root.Instruments.MaintenanceLogs.Enums;
-using ObreTia.OBROREL.Data.Root.Instruments.MaintenanceLogs.Interfaces;
-using ObreTia.OBROREL.Windows.Controls;
-using ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs.Dialogs;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs;
+using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Classes;
+using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Enums;
+using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Interfaces;
+using ObreTia.TLIMS.Windows.Controls;
+using ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs.Dialogs;
 using ObreTia.WinForms.Dialogs;
 
-namespace ObreTia.OBROREL.Windows.Instruments.MaintenanceLogs.Logs
+namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
 {
     public partial class MaintenanceLogController : NavPaneViewControl
     {

@@ -8,10 +8,10 @@ using ObreTia.Core;
 
 using ObreTia.Data;
 using ObreTia.Reports;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Labels.Quavilor;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Labels.Quavilor;
 
-namespace ObreTia.OBROREL.Windows.Labels.Templates.Quavilor
+namespace ObreTia.TLIMS.Windows.Labels.Templates.Quavilor
 {
 	/// <summary>
 	/// One label per CylinderLabel record: the detail band breaks the page after each record except
@@ -157,7 +157,7 @@ namespace ObreTia.OBROREL.Windows.Labels.Templates.Quavilor
 			// 
 			// objectDataSource1
 			// 
-			this.objectDataSource1.DataSource = typeof(ObreTia.OBROREL.Data.Labels.Quavilor.CylinderLabel);
+			this.objectDataSource1.DataSource = typeof(ObreTia.TLIMS.Data.Labels.Quavilor.CylinderLabel);
 			((DevExpress.DataAccess.DataComponentBase)(this.objectDataSource1)).Name = "objectDataSource1";
 			((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).CanGrow = false;
 			this.xrLabel1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {

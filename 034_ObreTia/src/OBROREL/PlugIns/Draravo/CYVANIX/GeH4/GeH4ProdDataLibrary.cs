@@ -3,11 +3,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4.Data;
-using ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4.ProdLookupService;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.Data;
+using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.ProdLookupService;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {
     /// <summary>
     /// Data access for GeH4 production records of a lab assignment step, run through stored

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.F2Production
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {
 	partial class MedF2ChangeSetupDlg
 	{

@@ -4,10 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.PlugIns.Zalsavan.F2Production.Properties;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Properties;
 
-namespace ObreTia.OBROREL.PlugIns.Zalsavan.F2Production
+namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {
 	/// <summary>
 	/// Defines the Zalsavan F2 Production Plug-In Change Setup Dialog.

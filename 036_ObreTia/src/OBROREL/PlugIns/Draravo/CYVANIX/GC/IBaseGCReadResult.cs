@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GC
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GC
 {
   /// <summary>
   /// Contract for one gas chromatography result row read from an instrument data file, with sample,

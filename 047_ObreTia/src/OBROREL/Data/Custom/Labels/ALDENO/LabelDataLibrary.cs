@@ -1,6 +1,6 @@
 using ObreTia.DataAccessLibrary;
 
-namespace ObreTia.OBROREL.Data.Custom.Labels.ALDENO;
+namespace ObreTia.TLIMS.Data.Custom.Labels.ALDENO;
 
 /// <summary>
 /// A class to store all the data access calls to the OBROREL 2.0 database.

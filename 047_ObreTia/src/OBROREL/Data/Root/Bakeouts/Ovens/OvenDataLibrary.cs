@@ -8,10 +8,10 @@ using ObreTia.Data.Documents;
 using System.Collections.Generic;
 using System.Linq;
 using ObreTia.Data.Notes;
-using ObreTia.OBROREL.Data.Root.Bakeouts.Ovens.Interfaces;
-using ObreTia.OBROREL.Data.Root.Bakeouts.Ovens.Classes;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Ovens.Interfaces;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Ovens.Classes;
 
-namespace ObreTia.OBROREL.Data.Root.Bakeouts.Ovens
+namespace ObreTia.TLIMS.Data.Root.Bakeouts.Ovens
 {
     /// <summary>
     /// Data access for ovens and their positions, documents, notes, milestones and control-limit

@@ -5,12 +5,12 @@ using System.Data.SqlClient;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Root.Library.Milestones;
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
-using ObreTia.OBROREL.Data.Root.Shared.Interfaces;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory
 {
     /// <summary>
     /// SQL specific library for Cylinder History Database 
@@ -116,7 +116,7 @@ namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory
         /// <param name="aCylinderHistory">A Cylinder to save with its current data</param>
         /// <returns>A ProcedureResult</returns>
         /// <remarks>The CylinderID must not already exist in the database</remarks>
-        public async Task<ProcedureResult> CylinderAdd(ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Interfaces.ICylinderHistory aCylinderHistory)
+        public async Task<ProcedureResult> CylinderAdd(ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces.ICylinderHistory aCylinderHistory)
         {
             ProcedureResult fxResult = new ProcedureResult(AppProcNames._cp_cyl_01_Cylinders_Add);
 
@@ -183,7 +183,7 @@ namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory
         /// <param name="aCylinderHistory">A Cylinder to save with its current data</param>
         /// <returns>A ProcedureResult</returns>
         /// <remarks>The SerialNumber and CylinderID must already exist in the database</remarks>
-        public async Task<ProcedureResult> CylinderUpdate(ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Interfaces.ICylinderHistory aCylinderHistory)
+        public async Task<ProcedureResult> CylinderUpdate(ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces.ICylinderHistory aCylinderHistory)
         {
             ProcedureResult fxResult = new ProcedureResult(AppProcNames._cp_cyl_01_Cylinders_Update);
 

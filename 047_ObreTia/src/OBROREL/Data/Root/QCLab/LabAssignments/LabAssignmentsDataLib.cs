@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.Root.QCLab.LabAssignments
+namespace ObreTia.TLIMS.Data.Root.QCLab.LabAssignments
 {
     public class LabAssignmentsDataLib: DALSystemLibrary
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.EDI.COAs.Intel
+namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel
 {
     partial class IntelCOAManager
     {

@@ -16,21 +16,21 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.EDI;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Classes;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Interfaces;
-using ObreTia.OBROREL.Data.EDI.COAs.Shared.Classes;
-using ObreTia.OBROREL.Data.EDI.COAs.Shared.Interfaces;
-using ObreTia.OBROREL.Data.QCLab.Certs;
-using ObreTia.OBROREL.Data.Shared;
-using ObreTia.OBROREL.WinForms.EDI.COA.Intel.Dialogs;
-using ObreTia.OBROREL.WinForms.EDI.COAs.Intel.Dialogs;
-using ObreTia.OBROREL.WinForms.EDI.COAs.Shared.Dialogs;
+using ObreTia.TLIMS.Data.EDI;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Interfaces;
+using ObreTia.TLIMS.Data.EDI.COAs.Shared.Classes;
+using ObreTia.TLIMS.Data.EDI.COAs.Shared.Interfaces;
+using ObreTia.TLIMS.Data.QCLab.Certs;
+using ObreTia.TLIMS.Data.Shared;
+using ObreTia.TLIMS.WinForms.EDI.COA.Intel.Dialogs;
+using ObreTia.TLIMS.WinForms.EDI.COAs.Intel.Dialogs;
+using ObreTia.TLIMS.WinForms.EDI.COAs.Shared.Dialogs;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 
-namespace ObreTia.OBROREL.WinForms.EDI.COAs.Intel
+namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel
 {
     public partial class IntelCOAManager : BaseManager
     {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.Setups.Editors.Setup
+namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
 {
     partial class AddEditLabAssignmentSetupDlg
     {

@@ -3,13 +3,13 @@ using System;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.LabAssignments;
-using ObreTia.OBROREL.Data.Materials;
-using ObreTia.OBROREL.WinForms.Properties;
+using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.Materials;
+using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.Setups.Editors.Setup
+namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
 {
     public partial class AddEditLabAssignmentSetupDlg : NORLAVEXEditorFormDlg
     {

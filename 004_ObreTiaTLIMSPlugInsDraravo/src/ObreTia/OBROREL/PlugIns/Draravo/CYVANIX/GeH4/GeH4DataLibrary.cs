@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {
     public class GeH4DataLibrary : SystemDataLibrary
     {

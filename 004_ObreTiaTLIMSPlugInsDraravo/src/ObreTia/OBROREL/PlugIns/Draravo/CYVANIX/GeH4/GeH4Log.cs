@@ -4,9 +4,9 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {
     /// <summary>
     /// Manages a single entry in the GeH4 Log Data Table

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 using ObreTia.Core;
-using ObreTia.OBROREL.PlugIns.Draravo.Properties;
+using ObreTia.TLIMS.PlugIns.Draravo.Properties;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {
     /// <summary>
     /// Hosts the detail, cylinder fill, milestone and source pages for a single log entry and runs

@@ -1,9 +1,9 @@
 using System.Data.SqlClient;
 
 using ObreTia.Core;
-using ObreTia.OBROREL.Data;
+using ObreTia.TLIMS.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.GeH4
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {
     /// <summary>
     /// Grid of cylinder fills for one log entry; reload it with ChangeLogEntryId when the entry

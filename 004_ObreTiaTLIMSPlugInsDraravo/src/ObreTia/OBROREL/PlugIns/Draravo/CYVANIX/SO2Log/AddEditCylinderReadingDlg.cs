@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.CYVANIX.SO2Log
+namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
 {
   public class AddEditCylinderReadingDlg : BaseRibbonFormDlg
   {

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
+namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
 {
     partial class GCReadingsImportController
     {
@@ -30,16 +30,16 @@ namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
         {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GCReadingsImportController));
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(ObreTia.OBROREL.PlugIns.Draravo.Library.WaitForm1), true, true, typeof(System.Windows.Forms.UserControl));
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(ObreTia.TLIMS.PlugIns.Draravo.Library.WaitForm1), true, true, typeof(System.Windows.Forms.UserControl));
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpSelectResults = new DevExpress.XtraTab.XtraTabPage();
-            this.databridgeImportSelectList1 = new ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportSelectList();
+            this.databridgeImportSelectList1 = new ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportSelectList();
             this.xtpDatabridgeResults = new DevExpress.XtraTab.XtraTabPage();
-            this.dataImportMasterDualDetailList1 = new ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportMasterDualDetailList();
+            this.dataImportMasterDualDetailList1 = new ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportMasterDualDetailList();
             this.xtpImportMessages = new DevExpress.XtraTab.XtraTabPage();
-            this.databridgeImportEventsLogView1 = new ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportEventsLogView();
+            this.databridgeImportEventsLogView1 = new ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge.DatabridgeImportEventsLogView();
             this.xtpLabAssignmentTestStatus = new DevExpress.XtraTab.XtraTabPage();
-            this.labAssignmentTestSummariesList1 = new ObreTia.OBROREL.PlugIns.Draravo.Library.LabAssignmentTestSummariesList();
+            this.labAssignmentTestSummariesList1 = new ObreTia.TLIMS.PlugIns.Draravo.Library.LabAssignmentTestSummariesList();
             this.bbiSelectAll = new DevExpress.XtraBars.BarButtonItem();
             this.bbiClearSelections = new DevExpress.XtraBars.BarButtonItem();
             this.bbiRunImport = new DevExpress.XtraBars.BarButtonItem();
@@ -310,7 +310,7 @@ namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
         private DevExpress.XtraBars.BarButtonItem bbiClearSelections;
         private DevExpress.XtraBars.BarButtonItem bbiRunImport;
         private DatabridgeImportMasterDualDetailList dataImportMasterDualDetailList1;
-        private ObreTia.OBROREL.PlugIns.Draravo.Library.LabAssignmentTestSummariesList labAssignmentTestSummariesList1;
+        private ObreTia.TLIMS.PlugIns.Draravo.Library.LabAssignmentTestSummariesList labAssignmentTestSummariesList1;
         private DatabridgeImportEventsLogView databridgeImportEventsLogView1;
         private DevExpress.XtraBars.BarStaticItem bsiLabAssignmentTitle;
         private DevExpress.XtraBars.BarStaticItem bsiLabAssignmentID;

@@ -13,7 +13,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Data;
 
-namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
+namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
 {
     public partial class GCReadingsImportController
         : BaseDataRibbonControl
@@ -91,14 +91,14 @@ namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
                     SplashScreenManager.ShowForm(null, typeof(Library.WaitForm1), true, true, false);
                     // The generic caption and description show only until the first item replaces
                     // the caption inside the loop.
-                    SplashScreenManager.Default.SetWaitFormCaption(global::ObreTia.OBROREL.PlugIns.Draravo.Properties.Resources.NitrousPLCMain_WaitFormCaption1);
-                    SplashScreenManager.Default.SetWaitFormDescription(global::ObreTia.OBROREL.PlugIns.Draravo.Properties.Resources.NitrousPLCMain_WaitFormDescription1);
+                    SplashScreenManager.Default.SetWaitFormCaption(global::ObreTia.TLIMS.PlugIns.Draravo.Properties.Resources.NitrousPLCMain_WaitFormCaption1);
+                    SplashScreenManager.Default.SetWaitFormDescription(global::ObreTia.TLIMS.PlugIns.Draravo.Properties.Resources.NitrousPLCMain_WaitFormDescription1);
                     int? lEventResultID = null;
                     int? lImportRunID = null;
                     string lResultMessage = string.Empty;
                     foreach (ImportProcedureResult iSelectType in lSelectedValues)
                     {
-                        SplashScreenManager.Default.SetWaitFormCaption(string.Format(global::ObreTia.OBROREL.PlugIns.Draravo.Properties.Resources.DatabridgeImport_WaitFormCaption_FormatString,
+                        SplashScreenManager.Default.SetWaitFormCaption(string.Format(global::ObreTia.TLIMS.PlugIns.Draravo.Properties.Resources.DatabridgeImport_WaitFormCaption_FormatString,
                         iSelectType.CylinderAnalyzed, iSelectType.ImportID));
                         // Each selected analysis is imported separately against the current lab
                         // assignment and step; the run ID, result ID and message are written back
@@ -130,8 +130,8 @@ namespace ObreTia.OBROREL.PlugIns.Draravo.Galdezo.Databridge
             }
             else
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(global::ObreTia.OBROREL.PlugIns.Draravo.Properties.Resources.DatabridgeImport_NoSelections_ErrorText,
-                    global::ObreTia.OBROREL.PlugIns.Draravo.Properties.Resources.DatabridgeImport_NoSelections_ErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DevExpress.XtraEditors.XtraMessageBox.Show(global::ObreTia.TLIMS.PlugIns.Draravo.Properties.Resources.DatabridgeImport_NoSelections_ErrorText,
+                    global::ObreTia.TLIMS.PlugIns.Draravo.Properties.Resources.DatabridgeImport_NoSelections_ErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             }
         }
 

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ObreTia.OBROREL.PlugIns.Fenvovan.Instruments.GCAgilent
+namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent
 {
     partial class GCAgilentPlugInManager
     {

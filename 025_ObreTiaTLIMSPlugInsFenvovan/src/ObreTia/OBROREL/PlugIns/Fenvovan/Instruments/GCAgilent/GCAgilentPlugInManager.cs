@@ -10,15 +10,15 @@ using DevExpress.XtraGrid;
 using ObreTia.Core;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Framework;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Data;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Instruments.GCAgilent.Dialogs;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent.Dialogs;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
 #endregion
 
-namespace ObreTia.OBROREL.PlugIns.Fenvovan.Instruments.GCAgilent
+namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent
 {
     /// <summary>
     /// PlugInManager implementation to allow importing of data from a Gas Chromatography (GC) instrument.

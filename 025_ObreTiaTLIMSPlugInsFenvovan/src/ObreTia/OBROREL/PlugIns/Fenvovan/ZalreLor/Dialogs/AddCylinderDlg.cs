@@ -9,9 +9,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Data;
-using ObreTia.OBROREL.PlugIns.Fenvovan.ZalreLor.Types;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types;
 
-namespace ObreTia.OBROREL.PlugIns.Fenvovan.ZalreLor.Dialogs
+namespace ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Dialogs
 {
     public class AddCylinderDlg : BaseRibbonFormDlg
     {

@@ -3,11 +3,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using DevExpress.XtraLayout;
 
-namespace ObreTia.OBROREL.Windows.Defects.Common.Standard.Team
+namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Team
 {
     public class AddEditDefectTeamMemberDlg : BaseAddEditRecordDialog
     {

@@ -1,8 +1,8 @@
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Classes;
-using ObreTia.OBROREL.Data.Properties;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
+using ObreTia.TLIMS.Data.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace ObreTia.OBROREL.Data.EDI.COAs.Intel.Models
+namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
 {
   /// <summary>
   /// Grid-editor model for material parameters, flagging each required cell that is still empty as

@@ -2,15 +2,15 @@ using System;
 using System.ComponentModel;
 
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Interfaces;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
+using ObreTia.TLIMS.Data.Utils;
 
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
 
 using ObreTia.Core;
 
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderHistory.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes
 {
     /// <summary>
     /// This Is The Cylinder History Class

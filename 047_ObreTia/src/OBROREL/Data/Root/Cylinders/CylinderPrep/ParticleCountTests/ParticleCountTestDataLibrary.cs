@@ -7,9 +7,9 @@ using System.Threading.Tasks;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Data.Documents;
 using ObreTia.Data.Notes;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ParticleCountTests.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ParticleCountTests.Interfaces;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.ParticleCountTests
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ParticleCountTests
 {
     /// <summary>
     /// Runs the particle-count test stored procedures; each call opens and disposes its own

@@ -7,9 +7,9 @@ using System.Threading.Tasks;
 using ObreTia.Data.Documents;
 using ObreTia.Data.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Interfaces;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges
 {
     /// <summary>
     /// Each write method opens its own connection, calls one stored procedure and reports the

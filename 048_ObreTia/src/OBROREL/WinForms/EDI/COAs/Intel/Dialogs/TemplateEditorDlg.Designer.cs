@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.EDI.COAs.Intel.Dialogs
+namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel.Dialogs
 {
     partial class TemplateEditorDlg
     {

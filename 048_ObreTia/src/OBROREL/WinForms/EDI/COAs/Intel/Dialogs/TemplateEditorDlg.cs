@@ -2,17 +2,17 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Interfaces;
-using ObreTia.OBROREL.Data.EDI;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Models;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Interfaces;
+using ObreTia.TLIMS.Data.EDI;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Models;
 
-namespace ObreTia.OBROREL.WinForms.EDI.COAs.Intel.Dialogs
+namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel.Dialogs
 {
     public partial class TemplateEditorDlg : ObreTia.WinForms.Forms.NORLAVEXEditorFormDlg
     {
 
-        private ObreTia.OBROREL.Data.EDI.EDIDataLibrary dataLib;
+        private ObreTia.TLIMS.Data.EDI.EDIDataLibrary dataLib;
         private IntelXMLTemplateModel currentXMLTemplate = new IntelXMLTemplateModel();
         public IIntelXMLTemplate CurrentXMLTemplate { get { return currentXMLTemplate; } }
 

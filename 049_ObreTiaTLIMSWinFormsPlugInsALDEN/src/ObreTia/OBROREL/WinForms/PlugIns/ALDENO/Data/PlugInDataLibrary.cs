@@ -7,17 +7,17 @@ using Microsoft.Data.SqlClient;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.Data.Library.Milestones;
-using ObreTia.OBROREL.Data.Printing;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Intel;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.NAV;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Projects;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.WorkOrders;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Printing;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Intel;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Projects;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.WorkOrders;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 {
 	/// <summary>
 	/// Data access for the plug-in's stored procedures. Write methods return a ProcedureResult and
@@ -104,19 +104,19 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					// the column order built in NAVProductionOrderHeadersToDataTable must follow
 					// the type's column order.
 					queryParameters.Add(PlugInAppProcNames.cpp_pNAVProductionOrders, NAVProductionOrderHeadersToDataTable(navWorkOrders).AsTableValuedParameter(PlugInAppProcNames.ut_NAV_ProductionOrders_Sync));
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
 					// Both result parameters are InputOutput. The initial values of the new
 					// ProcedureResult are sent in and the procedure overwrites them. They hold the
 					// procedure's values only after ExecuteAsync has returned.
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
 					// Read as int? because the procedure may leave the result id NULL, and
 					// Get<int> would throw on DBNull.
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -310,19 +310,19 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectName, aProject.ProjectName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectDescription, aProject.ProjectDescription);
 					// Only AddProject sends a sort order. UpdateProject does not pass one.
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSortOrder, aProject.SortOrder);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSortOrder, aProject.SortOrder);
 					queryParameters.Add(PlugInAppProcNames.cpp_pECD, aProject.ECD);
 					queryParameters.Add(PlugInAppProcNames.cpp_pOwnerName, aProject.OwnerName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pComments, aProject.Comments);
 					queryParameters.Add(PlugInAppProcNames.cpp_pInitialDate, aProject.InitialDate);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 					// The procedure writes the new project id back into the InputOutput parameter.
 					// Get<int> throws if it comes back NULL. That exception is caught below, so
@@ -359,14 +359,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pOwnerName, aProject.OwnerName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pComments, aProject.Comments);
 					queryParameters.Add(PlugInAppProcNames.cpp_pInitialDate, aProject.InitialDate);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 					// An update yields no new id, so Tag is cleared.
 					procResult.Tag = null;
@@ -397,14 +397,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, aProjectId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -433,14 +433,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, aProjectId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -469,14 +469,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, aProjectId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -526,14 +526,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pDocumentId, documentId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -559,14 +559,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					// The noteId argument is sent as the document id parameter.
 					queryParameters.Add(PlugInAppProcNames.cpp_pDocumentId, noteId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -595,14 +595,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pDocumentId, documentId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -642,14 +642,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pNoteId, noteId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -677,14 +677,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pNoteId, noteId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -713,14 +713,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pProjectId, projectId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pNoteId, noteId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -793,17 +793,17 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pPercentComplete, aProjectStats.PercentComplete, DbType.Decimal);
 					queryParameters.Add(PlugInAppProcNames.cpp_pEstimatedRevenue, aProjectStats.EstimatedRevenue, DbType.Decimal);
 					queryParameters.Add(PlugInAppProcNames.cpp_pCapex, aProjectStats.Capex, DbType.Decimal);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
 					// InputOutput, so the procedure may return the entry id it assigns. The value
 					// sent in is aProjectStats.EntryId.
 					queryParameters.Add(PlugInAppProcNames.cpp_pEntryId, aProjectStats.EntryId, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 					// Tag is read from the project id parameter, which is input-only, so it
 					// carries the ProjectId passed in. The EntryId output is not read back.
@@ -838,15 +838,15 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pPercentComplete, aProjectStats.PercentComplete, DbType.Decimal);
 					queryParameters.Add(PlugInAppProcNames.cpp_pEstimatedRevenue, aProjectStats.EstimatedRevenue, DbType.Decimal);
 					queryParameters.Add(PlugInAppProcNames.cpp_pCapex, aProjectStats.Capex, DbType.Decimal);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
 					queryParameters.Add(PlugInAppProcNames.cpp_pEntryId, aProjectStats.EntryId, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 					// As in AddProjectStat, Tag echoes the ProjectId sent in, and EntryId is not
 					// read back.
@@ -878,13 +878,13 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					// This delete sends no session id, unlike the other writes in this class.
 					queryParameters.Add(PlugInAppProcNames.cpp_pEntryId, aEntryId, DbType.Int32);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -940,14 +940,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					// PasswordHash is passed on exactly as the caller set it. No hashing or
 					// conversion happens in this class.
 					queryParameters.Add(PlugInAppProcNames.cpp_pPasswordHash, aWebService.PasswordHash);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -979,14 +979,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pServiceURI, aWebService.ServiceURI);
 					queryParameters.Add(PlugInAppProcNames.cpp_pServiceUserName, aWebService.ServiceUserName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pPasswordHash, aWebService.PasswordHash);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1014,14 +1014,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pWebServiceId, aWebServiceId);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1116,14 +1116,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pBarcodeSetId, paramSetToUpdate.BarcodeSetId);
 					queryParameters.Add(PlugInAppProcNames.cpp_pAdminOverridePhrase, paramSetToUpdate.AdminOverridePhrase);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProdOrderSearchPrefix, paramSetToUpdate.ProdOrderSearchPrefix);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1154,14 +1154,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pParamSetName, paramSetToUpdate.ParamSetName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pAdminOverridePhrase, paramSetToUpdate.AdminOverridePhrase);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProdOrderSearchPrefix, paramSetToUpdate.ProdOrderSearchPrefix);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1438,14 +1438,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					DynamicParameters queryParameters = new DynamicParameters();
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1469,14 +1469,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					DynamicParameters queryParameters = new DynamicParameters();
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1500,14 +1500,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					DynamicParameters queryParameters = new DynamicParameters();
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1531,14 +1531,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					DynamicParameters queryParameters = new DynamicParameters();
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1567,14 +1567,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1599,14 +1599,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1631,14 +1631,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1663,14 +1663,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1703,14 +1703,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pDefaultPrintWeights, paramSetToUpdate.DefaultPrintWeights);
 					queryParameters.Add(PlugInAppProcNames.cpp_pAdminOverridePhrase, paramSetToUpdate.AdminOverridePhrase);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProdOrderSearchPrefix, paramSetToUpdate.ProdOrderSearchPrefix);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1745,14 +1745,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					// must match the status ids the procedure expects.
 					queryParameters.Add(PlugInAppProcNames.cpp_pPrintStatusId, aPrintStatus);
 					queryParameters.Add(PlugInAppProcNames.cpp_pLabelName, aLabelName);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1768,12 +1768,12 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 		/// <summary>
 		/// Passes 0 as the param set id. Which set 0 selects is decided by the stored procedure.
 		/// </summary>
-		public async Task<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet> GetGFLabelParamSet()
+		public async Task<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet> GetGFLabelParamSet()
 		{
 			return await GetGFLabelParamSet(0);
 		}
 
-		public async Task<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet> GetGFLabelParamSet(int aParamSetId)
+		public async Task<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet> GetGFLabelParamSet(int aParamSetId)
 		{
 			using (SqlConnection conn = GetSqlConnection())
 			{
@@ -1782,7 +1782,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 				DynamicParameters queryParameters = new DynamicParameters();
 				queryParameters.Add(PlugInAppProcNames.cpp_pParamSetId, aParamSetId);
 
-				return await conn.QuerySingleAsync<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet>(
+				return await conn.QuerySingleAsync<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet>(
 					 sql: PlugInAppProcNames.cp_aldeno_lbl_020_GFParams_GetInfo,
 					 param: queryParameters,
 					 commandType: CommandType.StoredProcedure);
@@ -1793,7 +1793,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 		/// Sends the format-specific TUVDate, DefaultLabelType, ShouldEmbedStarChar and the page 1
 		/// and page 2 default copy counts along with the shared fields.
 		/// </summary>
-		public async Task<ProcedureResult> UpdateGFParamSettings(ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet paramSetToUpdate)
+		public async Task<ProcedureResult> UpdateGFParamSettings(ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.JalneTor.LabelParamSet paramSetToUpdate)
 		{
 			ProcedureResult procResult = new ProcedureResult(PlugInAppProcNames.cp_aldeno_lbl_020_GFParams_Update);
 			try
@@ -1812,14 +1812,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pShouldEmbedStarChar, paramSetToUpdate.ShouldEmbedStarChar);
 					queryParameters.Add(PlugInAppProcNames.cpp_pPage1DefaultCopies, paramSetToUpdate.Page1DefaultCopies);
 					queryParameters.Add(PlugInAppProcNames.cpp_pPage2DefaultCopies, paramSetToUpdate.Page2DefaultCopies);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1835,12 +1835,12 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 		/// <summary>
 		/// Passes 0 as the param set id. Which set 0 selects is decided by the stored procedure.
 		/// </summary>
-		public async Task<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet> GetOnSemiLabelParameters()
+		public async Task<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet> GetOnSemiLabelParameters()
 		{
 			return await GetOnSemiLabelParameters(0);
 		}
 
-		public async Task<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet> GetOnSemiLabelParameters(int aParamSetId)
+		public async Task<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet> GetOnSemiLabelParameters(int aParamSetId)
 		{
 			using (SqlConnection conn = GetSqlConnection())
 			{
@@ -1849,7 +1849,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 				DynamicParameters queryParameters = new DynamicParameters();
 				queryParameters.Add(PlugInAppProcNames.cpp_pParamSetId, aParamSetId);
 
-				return await conn.QuerySingleAsync<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet>(
+				return await conn.QuerySingleAsync<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet>(
 					 sql: PlugInAppProcNames.cp_aldeno_lbl_050_OnSemiParams_GetInfo,
 					 param: queryParameters,
 					 commandType: CommandType.StoredProcedure);
@@ -1859,7 +1859,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 		/// <summary>
 		/// Sends only the shared fields; this format's update has no extra columns.
 		/// </summary>
-		public async Task<ProcedureResult> UpdateOnSemiParamSettings(ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet paramSetToUpdate)
+		public async Task<ProcedureResult> UpdateOnSemiParamSettings(ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.LabelParamSet paramSetToUpdate)
 		{
 			ProcedureResult procResult = new ProcedureResult(PlugInAppProcNames.cp_aldeno_lbl_050_OnSemiParams_Update);
 			try
@@ -1873,14 +1873,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pParamSetName, paramSetToUpdate.ParamSetName);
 					queryParameters.Add(PlugInAppProcNames.cpp_pAdminOverridePhrase, paramSetToUpdate.AdminOverridePhrase);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProdOrderSearchPrefix, paramSetToUpdate.ProdOrderSearchPrefix);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1926,14 +1926,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 
 					DynamicParameters queryParameters = new DynamicParameters();
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -1989,14 +1989,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pMakerCode, paramSetToUpdate.MakerCode);
 					queryParameters.Add(PlugInAppProcNames.cpp_pAdminOverridePhrase, paramSetToUpdate.AdminOverridePhrase);
 					queryParameters.Add(PlugInAppProcNames.cpp_pProdOrderSearchPrefix, paramSetToUpdate.ProdOrderSearchPrefix);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -2013,12 +2013,12 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 		/// Returns the authorization row for one material number, or null. Unlike the param set
 		/// getters, it does not throw for query errors.
 		/// </summary>
-		public async Task<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial> GetQuavilorAuthorizedMaterial(string aMaterialNumber)
+		public async Task<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial> GetQuavilorAuthorizedMaterial(string aMaterialNumber)
 		{
 			using (SqlConnection conn = GetSqlConnection())
 			{
-				ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial result = 
-			    	new ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial() {MaterialNumber = aMaterialNumber};
+				ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial result = 
+			    	new ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial() {MaterialNumber = aMaterialNumber};
 
 				conn.Open();
 
@@ -2030,7 +2030,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					// QuerySingleAsync throws on zero rows or on more than one row, and the catch
 					// maps every exception to null. A null result therefore covers both a material
 					// with no authorization row and a failed lookup.
-					result = await conn.QuerySingleAsync<ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial>(
+					result = await conn.QuerySingleAsync<ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Quavilor.AuthorizedMaterial>(
 						sql: PlugInAppProcNames.cp_aldeno_lbl_073_QuavilorApprovedMaterials_GetInfo,
 						param: queryParameters,
 						commandType: CommandType.StoredProcedure);
@@ -2078,14 +2078,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					DynamicParameters queryParameters = new DynamicParameters();
 
 					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -2116,14 +2116,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorLifetimeCode, authorizedMaterial.QuavilorLifetimeCode);
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorPlantCode, authorizedMaterial.QuavilorPlantCode);
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorMakerCode, authorizedMaterial.QuavilorMakerCode);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}
@@ -2154,14 +2154,14 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorLifetimeCode, authorizedMaterial.QuavilorLifetimeCode);
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorPlantCode, authorizedMaterial.QuavilorPlantCode);
 					queryParameters.Add(PlugInAppProcNames.cpp_pQuavilorMakerCode, authorizedMaterial.QuavilorMakerCode);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_pSessionID, SessionID);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
-					queryParameters.Add(OBROREL.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
 
 					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
 
-					procResult.ResultID = queryParameters.Get<int?>(OBROREL.Data.AppProcNames.cpp_ResultID);
-					procResult.ResultMessage = queryParameters.Get<string>(OBROREL.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
 					procResult.ProcException = null;
 				}
 			}

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Receiving
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Receiving
 {
     partial class ReceivingLineERPCodeManager
     {

@@ -4,15 +4,15 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Services;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.NAV;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.EventHandlers;
 using ObreTia.WinForms.Forms;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Receiving
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Receiving
 {
     public partial class ReceivingLineERPCodeManager : BaseManager
     {
@@ -75,7 +75,7 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Receiving
                 List<NavItem> cylinderCodes = new List<NavItem>();
                 
                 // Retrieve the Rest Service Definition from the OBROREL Database
-                ObreTia.OBROREL.Data.API.Access.IRestServiceDefinition restServiceDefinition = await this.dataLib.GetRestServiceDefinition(ServiceUtils.ServiceName_ItemMasterListing);
+                ObreTia.TLIMS.Data.API.Access.IRestServiceDefinition restServiceDefinition = await this.dataLib.GetRestServiceDefinition(ServiceUtils.ServiceName_ItemMasterListing);
 
                 // Retrieve the NAV Item Codes for the Service Definition
                 using (ItemService navItemsService = new ItemService(restServiceDefinition))
@@ -115,11 +115,11 @@ namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Receiving
                 // Process results
                 if (cylinderCodes.Count > 0)
                 {
-                    List<ObreTia.OBROREL.Data.Exchange.IBaseERPTextCode> erpCodes = new List<OBROREL.Data.Exchange.IBaseERPTextCode>();
+                    List<ObreTia.TLIMS.Data.Exchange.IBaseERPTextCode> erpCodes = new List<TLIMS.Data.Exchange.IBaseERPTextCode>();
 
                     foreach (NavItem c in cylinderCodes)
                     {
-                        erpCodes.Add(new OBROREL.Data.Exchange.Receiving.ReceivingLineERPCode()
+                        erpCodes.Add(new TLIMS.Data.Exchange.Receiving.ReceivingLineERPCode()
                         {
                             ERPCode = c.No,
                             ERPCodeDescription = c.Description

@@ -9,14 +9,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Controls;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Data;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Data.Instruments.FTIR.Classes;
-using ObreTia.OBROREL.PlugIns.Fenvovan.Data.Instruments.FTIR.Interfaces;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Controls;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Classes;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Interfaces;
 using ObreTia.Windows.Dialogs;
 using DevExpress.Utils;
 
-namespace ObreTia.OBROREL.PlugIns.Fenvovan.Instruments.FTIR.Dialogs
+namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.FTIR.Dialogs
 {
     public class UpdateImportRecordDlg : BaseEditorFormDlg
     {

@@ -1,9 +1,9 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Interfaces;
-using ObreTia.OBROREL.Data.Shared;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Interfaces;
+using ObreTia.TLIMS.Data.Shared;
 using System;
 
-namespace ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Classes
+namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Classes
 {
   /// <summary>
   /// Shared lot record with change notification, tracking who created the record and who last

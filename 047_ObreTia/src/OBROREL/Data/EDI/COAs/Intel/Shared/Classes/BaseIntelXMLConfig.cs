@@ -1,8 +1,8 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Interfaces;
-using ObreTia.OBROREL.Data.Shared;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Interfaces;
+using ObreTia.TLIMS.Data.Shared;
 
-namespace ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Classes
+namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Classes
 {
   /// <summary>
   /// Shared settings for the manufacturer and plant, the responsible contact, the certificate

@@ -1,7 +1,7 @@
 using System.IO;
 using System.Text;
 
-namespace ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Classes
+namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Classes
 {
   public class Utf8StringWriter
            : StringWriter

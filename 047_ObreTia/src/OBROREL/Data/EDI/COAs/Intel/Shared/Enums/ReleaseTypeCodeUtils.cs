@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.Data.EDI.COAs.Intel.Shared.Enums
+namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Enums
 {
   public static class ReleaseTypeCodeUtils
   {

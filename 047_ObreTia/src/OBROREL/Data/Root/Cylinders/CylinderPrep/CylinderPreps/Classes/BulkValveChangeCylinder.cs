@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
     /// <summary>
     /// One cylinder in a bulk valve change. It records the measured turns and torque and derives

@@ -1,9 +1,9 @@
 using ObreTia.Core;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Root.Shared.Interfaces;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
     /// <summary>
     /// Cylinder row in a prep order. It carries the IDs of linked particle-count, safety and valve

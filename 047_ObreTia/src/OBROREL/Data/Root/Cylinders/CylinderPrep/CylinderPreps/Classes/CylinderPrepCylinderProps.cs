@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
     /// <summary>
     /// Standalone holder for the preparation step flags and L1/L9 calibration data. It is used as

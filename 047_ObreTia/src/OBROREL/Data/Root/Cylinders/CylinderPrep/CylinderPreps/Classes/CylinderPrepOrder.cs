@@ -1,10 +1,10 @@
 using System;
 using ObreTia.Core;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
     /// <summary>
     /// Header of a preparation order, holding its status, creator and order date.

@@ -1,8 +1,8 @@
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.OBROREL.Data.Root.Shared.Classes;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
     /// <summary>
     /// Key fields that tie a cylinder to a prep order and its sequence within it.

@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Interfaces;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
-using ObreTia.OBROREL.Data.Utils;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Interfaces;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
+using ObreTia.TLIMS.Data.Utils;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Classes
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Classes
 {
     /// <summary>
     /// Safety change for one cylinder; adds the serial number and cylinder ID to the shared fields

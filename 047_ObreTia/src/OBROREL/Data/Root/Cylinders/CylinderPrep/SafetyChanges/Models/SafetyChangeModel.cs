@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel.DataAnnotations;
-using ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Classes;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Classes;
 
-namespace ObreTia.OBROREL.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Models
+namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Models
 {
     /// <summary>
     /// Error hooks for DevExpress editors; both methods leave the ErrorInfo untouched, so no

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data {
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data {
     /// <summary>
     /// One test-result line read from the ERP web service, used for certificates of analysis.
     /// Property names match the service's field names, so renaming one stops it being filled. Date

@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data {
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data {
     /// <summary>
     /// Lot details for one item lot from the ERP web service. The underscored properties are filled
     /// from the service, and the rest are read-only views derived from them.

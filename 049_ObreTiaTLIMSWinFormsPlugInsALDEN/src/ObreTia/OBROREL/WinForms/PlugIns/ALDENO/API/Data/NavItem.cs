@@ -1,6 +1,6 @@
 using System;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data {
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data {
     /// <summary>
     /// One stock item as returned by the ERP web service. Property names match the service's field
     /// names, so they keep the underscores and renaming one stops it being filled.

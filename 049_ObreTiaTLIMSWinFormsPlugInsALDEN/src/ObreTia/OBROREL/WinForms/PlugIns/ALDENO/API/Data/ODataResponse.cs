@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data {
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data {
     /// <summary>
     /// Envelope of an OData list response, where the records come in the "value" array. The element
     /// type decides which record class is filled.

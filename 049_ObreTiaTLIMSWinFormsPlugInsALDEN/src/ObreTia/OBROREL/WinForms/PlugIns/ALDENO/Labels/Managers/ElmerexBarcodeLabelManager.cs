@@ -17,24 +17,24 @@ using DevExpress.XtraTab;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data.API.Access;
-using ObreTia.OBROREL.Data.Core;
-using ObreTia.OBROREL.Data.Labels;
-using ObreTia.OBROREL.Data.Printing;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.API.Services;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.Labels.Elmerex;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Labels.Dialogs;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Labels.Templates;
+using ObreTia.TLIMS.Data.API.Access;
+using ObreTia.TLIMS.Data.Core;
+using ObreTia.TLIMS.Data.Labels;
+using ObreTia.TLIMS.Data.Printing;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Elmerex;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Dialogs;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Templates;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Services;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Labels.Managers {
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
     /// <summary>
     /// Screen for printing Elmerex cylinder labels. It has three tab pages: order lookup and
     /// printing, print history, and admin settings. The dataEntryMode field records which of these

@@ -1,4 +1,4 @@
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
 {
     partial class ProcessAnalyzerManager
     {

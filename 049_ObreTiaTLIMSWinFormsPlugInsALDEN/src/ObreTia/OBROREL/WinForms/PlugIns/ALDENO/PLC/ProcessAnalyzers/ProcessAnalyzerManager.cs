@@ -3,20 +3,20 @@ using System.Drawing;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs;
-using ObreTia.OBROREL.WinForms.LabAssignments.Tests;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs;
+using ObreTia.TLIMS.WinForms.LabAssignments.Tests;
 using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
-using ObreTia.OBROREL.Data;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.PLC;
+using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.PlugIns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObreTia.OBROREL.WinForms.PlugIns.ALDENO.Data.PLC.ProcessAnalyzers.Configs;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC.ProcessAnalyzers.Configs;
 
-namespace ObreTia.OBROREL.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
+namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
 {
     public partial class ProcessAnalyzerManager : BaseManager
     {
