@@ -2,18 +2,7 @@ using System;
 
 namespace ObreTia.TLIMS.Data;
 
-/// <summary>
-/// Operation used by a conversion, stored as a one- or two-character code.
-/// </summary>
-public enum ConversionCalcTypes
-{ 
-  None,
-  Multiplication,
-  Division,
-  Addition,
-  Subtraction,
-  CustomFX
-}
+// ConversionCalcTypes itself stands in DataEnums.cs (explicit values).
 public static class ConversionCalcTypeUtils
 {
   /// <summary>

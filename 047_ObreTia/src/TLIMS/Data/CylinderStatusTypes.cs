@@ -2,19 +2,7 @@ using System;
 
 namespace ObreTia.TLIMS.Data;
 
-/// <summary>
-/// Status values a cylinder moves through; the text form is the enum name itself, so renaming a
-/// member changes the stored text.
-/// </summary>
-public enum CylinderStatusTypes
-{
-  NONE,
-  READY,
-  TESTING,
-  FAILED,
-  CORRECTED,
-  CERTIFIED
-}
+// CylinderStatusTypes itself stands in DataEnums.cs (explicit values, NONE = -1).
 public static class CylinderStatusTypesUtils
 {
   public static string GetTextForTypeValue(CylinderStatusTypes aCylinderStatusType)

@@ -476,16 +476,7 @@ namespace ObreTia.TLIMS.Data
         BoolField
     }
 
-    public enum LabAssignmentTypes
-    {
-        None,
-        Production,
-        SourceMaterial,
-        VendorSupplied,
-        Qualification,
-        Recertification,
-        LabStudy
-    }
+    // LabAssignmentTypes stands in LabAssignmentType.cs with its utils.
 
     /// <summary>
     /// The numbers in the trailing comments match the default order of the members, so inserting or
@@ -533,13 +524,7 @@ namespace ObreTia.TLIMS.Data
         TLIMS = 2
     }
 
-    public enum MethodKinds
-    {
-        InstrumentMeasured,
-        SourceFinalPull,
-        SourceCylinderPull,
-        MetalsPull
-    }
+    // MethodKinds stands in MethodKinds.cs with its utils.
 
     public enum ProductMaterialCertFormats
     {
@@ -579,16 +564,7 @@ namespace ObreTia.TLIMS.Data
         Polynomial
     }
 
-    /// <summary>
-    /// Explicit values tie each member to a stored number, so do not renumber them.
-    /// </summary>
-    public enum SampleSourceSystems
-    {
-        LA = 0,
-        MATREF = 1,
-        PRODORD = 2,
-        SAMPLELOG = 3
-    }
+    // SampleSourceSystems stands in SampleSourceSystems.cs with its utils.
 
     /// <summary>
     /// CLOSED is 99, not 1, so a test for closed must compare for equality and cannot rely on
@@ -600,11 +576,7 @@ namespace ObreTia.TLIMS.Data
         CLOSED = 99
     }
 
-    public enum SamplingTypes
-    {
-        LIQUID,
-        GAS 
-    }
+    // SamplingTypes stands in SamplingTypes.cs with its utils.
 
     public enum SpecificationSources
     {

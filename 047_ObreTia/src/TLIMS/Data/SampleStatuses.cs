@@ -1,11 +1,7 @@
 using System;
 
 namespace ObreTia.TLIMS.Data;
-public enum SampleStatuses
-{ 
-  OPEN = 0,
-  CLOSED = 1
-}
+// SampleStatuses itself stands in ObreTia.TLIMS.Data.cs (CLOSED = 99).
 public static class SampleStatusUtils
 {
   /// <summary>

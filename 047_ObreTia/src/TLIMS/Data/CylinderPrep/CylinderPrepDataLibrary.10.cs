@@ -8,7 +8,7 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep {
-    public class CylinderPrepDataLibrary : Cylinders.CylindersDataLibrary {
+    public partial class CylinderPrepDataLibrary : Cylinders.CylindersDataLibrary {
 
         #region Milestone Methods - Particle Count Module
         /// <summary>

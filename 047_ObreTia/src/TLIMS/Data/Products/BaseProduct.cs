@@ -5,15 +5,7 @@ using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Products
 {
-	public interface IBaseProduct
-	{
-		int? MaterialId { get; set; }
-		bool IsInternal { get; set; }
-		string MaterialNumber { get; set; }
-		string MaterialDescription { get; set; }
-		string ExternalSpecNumber { get; set; }
-		bool IsMixture { get; set; }
-	}
+	// IBaseProduct stands in IBaseProduct.cs.
 
 	/// <summary>
 	/// Shared material fields for product models.
@@ -175,14 +167,7 @@ namespace ObreTia.TLIMS.Data.Products
 		}
 	}
 
-	public interface ICloneProduct : IBaseProduct
-	{
-		int? SourceMaterialId { get; set; }
-		string SourceMaterialNumber { get; set; }
-		string SourceMaterialDescription { get; set; }
-		string SourceExternalSpecNumber { get; set; }
-		bool SourceIsInternal { get; set; }
-	}
+	// ICloneProduct stands in ICloneProduct.cs.
 
 	/// <summary>
 	/// A new product plus the source material it is cloned from.

@@ -6,12 +6,7 @@ namespace ObreTia.TLIMS.Data.Library.Certing
 {
     #region interface IBaseCertComponent
 
-    public interface IBaseCertComponent: IBaseCertMember
-    {
-        int? ComponentId { get; set; }
-        int? SpecificationComponentId { get; set; }
-        int? ControlLimitComponentId { get; set; }
-     }
+    // IBaseCertComponent stands in IBaseCertComponent.cs.
 
     #endregion interface IBaseCertComponent
 

@@ -6,14 +6,7 @@ namespace ObreTia.TLIMS.Data.Library.Certing
 {
     #region interface IBaseCertImpurity
 
-    public interface IBaseCertImpurity: IBaseCertMember
-    {
-        int? ImpurityId { get; set; }
-        int? SpecificationImpurityId { get; set; }
-        int? ControlLimitImpurityId { get; set; }
-        bool NotDetected { get; set; }
-        decimal? DetectionLimit { get; set; }
-    }
+    // IBaseCertImpurity stands in IBaseCertImpurity.cs.
         
     #endregion interface IBaseCertImpurity
 

@@ -2,13 +2,7 @@ using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.QCLab.Certs
 {
-	public interface IBaseCert
-	{
-		int CertId { get; set; }
-		string CylinderNumber { get; set; }
-		CertStatuses CertStatus { get; set; }
-		CertTypes CertType { get; set; }
-	}
+	// IBaseCert stands in IBaseCert.cs.
 
 	/// <summary>
 	/// Base for certificate models; setters raise PropertyChanged only on a real change.
