@@ -26,7 +26,7 @@ using ObreTia.TLIMS.Data.Library.Calibrations;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.Library.Cylinders;
 using ObreTia.TLIMS.Data.Library.Material;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Library.Valves;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Material.Gas;

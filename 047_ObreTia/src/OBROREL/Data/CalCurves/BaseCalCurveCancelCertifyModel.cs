@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 

@@ -1,6 +1,7 @@
 using System;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.CalCurves

@@ -6,6 +6,7 @@ using ObreTia.TLIMS.Data.Traceability;
 using ObreTia.CoreBusinessLibrary.Common;
 using ObreTia.CoreBusinessLibrary.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences;
  

@@ -1,6 +1,7 @@
 #region using
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.CoreBusinessLibrary.Enums;
 using ObreTia.TLIMS.Data.LimitSets;
 

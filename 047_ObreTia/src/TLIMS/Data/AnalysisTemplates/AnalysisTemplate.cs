@@ -1,5 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.CoreBusinessLibrary.Interfaces.Data;
 using ObreTia.CoreBusinessLibrary.Security;
 

@@ -3,6 +3,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
     using System.ComponentModel;
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
 
     /// <summary>
     /// Base model for the certify/cancel dialog of a calibration check. The user must tick

@@ -3,7 +3,7 @@ namespace ObreTia.TLIMS.Data.Common {
     /// Holds one commercial and one process limit setting side by side for a single row. Each
     /// setter returns early on an equal value, so change notification fires only on a real change.
     /// </summary>
-    public class DualControlLimit : ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, IDualControlLimit {
+    public class DualControlLimit : ObreTia.Data.Root.BaseCoreDataObject, IDualControlLimit {
         private string controlLimitDescription;
 /// <summary>
 /// Ids are nullable so that "no setting chosen" is distinct from any stored id, including zero.

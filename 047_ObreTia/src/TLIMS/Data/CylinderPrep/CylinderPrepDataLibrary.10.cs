@@ -5,7 +5,7 @@ using System.Data;
 using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep {
     public partial class CylinderPrepDataLibrary : Cylinders.CylindersDataLibrary {

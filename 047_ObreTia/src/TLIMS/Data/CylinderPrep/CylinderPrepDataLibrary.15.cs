@@ -10,7 +10,7 @@ using Dapper;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveProperties.Interfaces;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveProperties.Classes;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 #endregion - using directives -
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

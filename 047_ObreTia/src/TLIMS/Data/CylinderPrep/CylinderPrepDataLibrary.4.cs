@@ -49,7 +49,7 @@ using ObreTia.TLIMS.Data.TLIMSApplicationSettings;
 using ObreTia.TLIMS.Data.Library.ServiceCodes;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

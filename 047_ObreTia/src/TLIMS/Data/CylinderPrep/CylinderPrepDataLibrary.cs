@@ -11,7 +11,7 @@ using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 using ObreTia.TLIMS.Data.Library.Materials;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Compounding.Containers;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Library.Documents;

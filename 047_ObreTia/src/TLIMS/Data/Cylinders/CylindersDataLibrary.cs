@@ -12,7 +12,7 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
 using ObreTia.TLIMS.Data.Cylinders.Parts;
 using ObreTia.TLIMS.Data.Images;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Shared;
 
 namespace ObreTia.TLIMS.Data.Cylinders

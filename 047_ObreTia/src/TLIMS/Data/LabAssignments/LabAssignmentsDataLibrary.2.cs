@@ -1,5 +1,5 @@
 using ObreTia.TLIMS.Data.LabAssignments;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Dapper;

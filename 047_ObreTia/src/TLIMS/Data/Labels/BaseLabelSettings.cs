@@ -4,6 +4,7 @@ using Dapper;
 using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Labels;
 
 namespace ObreTia.TLIMS.Data.Labels

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.LimitSets

@@ -3,6 +3,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
     using System.ComponentModel.DataAnnotations;
 
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
     using ObreTia.TLIMS.Data.LimitSets;
 
     /// <summary>

@@ -4,6 +4,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
     using System.ComponentModel;
 
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
     using ObreTia.TLIMS.Data.LimitSets;
 
     /// <summary>

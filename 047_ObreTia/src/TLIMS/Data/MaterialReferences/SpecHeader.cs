@@ -1,5 +1,6 @@
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Materials

@@ -1,6 +1,7 @@
 using System;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 using ComponentModel = System.ComponentModel;
 

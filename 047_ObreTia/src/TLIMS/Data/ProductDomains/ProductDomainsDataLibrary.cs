@@ -8,7 +8,7 @@ using Microsoft.Data.SqlClient;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 
 namespace ObreTia.TLIMS.Data.ProductDomains

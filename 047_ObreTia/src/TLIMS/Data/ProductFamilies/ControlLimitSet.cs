@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Dapper;
 using ObreTia.TLIMS.Data.Common;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.ProductFamilies;
 

@@ -963,11 +963,11 @@ namespace ObreTia.TLIMS.Data.ProductFamilies
 
         // Milestones
 
-        public async Task<IEnumerable<ObreTia.TLIMS.Data.Library.Milestones.Milestone>> GetProductFamilyMilestones(int productFamilyId)
+        public async Task<IEnumerable<ObreTia.TLIMS.Data.Root.Library.Milestones.Milestone>> GetProductFamilyMilestones(int productFamilyId)
         {
             // The initial empty list is overwritten by the query result. A failure propagates,
             // since this read has no catch.
-            IEnumerable<ObreTia.TLIMS.Data.Library.Milestones.Milestone> result = new List<ObreTia.TLIMS.Data.Library.Milestones.Milestone>();
+            IEnumerable<ObreTia.TLIMS.Data.Root.Library.Milestones.Milestone> result = new List<ObreTia.TLIMS.Data.Root.Library.Milestones.Milestone>();
             using (SqlConnection queryConnection = GetSqlConnection())
             {
                 queryConnection.Open();
@@ -978,7 +978,7 @@ namespace ObreTia.TLIMS.Data.ProductFamilies
 
                 string queryString = AppProcNames.cp_mat_215_ProductFamily_Milestones_GetList;
 
-                result = await queryConnection.QueryAsync<ObreTia.TLIMS.Data.Library.Milestones.Milestone>(queryString, fxDynamicParamters, commandType: CommandType.StoredProcedure);
+                result = await queryConnection.QueryAsync<ObreTia.TLIMS.Data.Root.Library.Milestones.Milestone>(queryString, fxDynamicParamters, commandType: CommandType.StoredProcedure);
             }
             return result;
         }

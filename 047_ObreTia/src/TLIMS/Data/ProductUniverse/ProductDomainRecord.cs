@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Properties;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using System.Collections.Generic;
 using System;
 

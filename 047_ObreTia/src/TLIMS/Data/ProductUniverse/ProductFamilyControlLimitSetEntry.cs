@@ -1,6 +1,7 @@
 using System;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Enums;
 using ObreTia.TLIMS.Data.Types;
 using ObreTia.TLIMS.Data.Properties;

@@ -5,6 +5,7 @@ using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.CoreBusinessLibrary.Data.Objects;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Production
 {

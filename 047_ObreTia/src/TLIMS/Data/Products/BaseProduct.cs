@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.Properties;
 

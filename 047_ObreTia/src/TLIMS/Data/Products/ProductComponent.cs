@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.LimitSets;
 
 namespace ObreTia.TLIMS.Data.Products {

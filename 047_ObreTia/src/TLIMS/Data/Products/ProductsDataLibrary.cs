@@ -9,7 +9,7 @@ using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 namespace ObreTia.TLIMS.Data.Products
 {
     public partial class ProductsDataLibrary : DALSystemLibrary

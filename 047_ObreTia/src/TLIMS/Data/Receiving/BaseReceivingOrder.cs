@@ -2,6 +2,7 @@ namespace ObreTia.TLIMS.Data.Receiving
 {
     using System;
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
     using ObreTia.TLIMS.Data.LimitSets;
 
     /// <summary>

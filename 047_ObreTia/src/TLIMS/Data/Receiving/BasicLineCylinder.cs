@@ -1,6 +1,7 @@
 namespace ObreTia.TLIMS.Data.Receiving
 {
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
 
     /// <summary>
     /// Links one cylinder to a line entry of a receiving order. Each setter raises its change

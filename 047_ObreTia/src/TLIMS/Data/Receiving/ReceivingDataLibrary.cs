@@ -8,7 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.LimitSets;
 #endregion

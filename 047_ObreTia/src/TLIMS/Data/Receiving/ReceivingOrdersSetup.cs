@@ -132,7 +132,7 @@ namespace ObreTia.TLIMS.Data.Receiving
     /// and the limit set used to judge the net weight. Inspection answers are nullable so "not yet
     /// answered" is distinct from false.
     /// </summary>
-    public class ReceivingOrderLine : ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, IReceivingOrderLine
+    public class ReceivingOrderLine : ObreTia.Data.Root.BaseCoreDataObject, IReceivingOrderLine
     {
         #region --- Public Declarations ---
 

@@ -9,7 +9,7 @@ using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library.CertifyComponents;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.Standards
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using DevExpress.Spreadsheet;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Controls.Instrument
 {

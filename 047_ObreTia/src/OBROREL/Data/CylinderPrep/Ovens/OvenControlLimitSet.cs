@@ -1,6 +1,7 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Common;
 using ObreTia.TLIMS.Data.Shared;
 

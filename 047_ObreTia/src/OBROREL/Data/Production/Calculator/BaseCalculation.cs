@@ -4,6 +4,7 @@ using System;
 
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library.Math;
 

@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.DipTubes {

@@ -9,6 +9,7 @@ using System.Linq.Expressions;
 using ObreTia.TLIMS.Data.Shared;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 namespace ObreTia.TLIMS.Data.CylinderPrep.Ovens
 {
     /// <summary>

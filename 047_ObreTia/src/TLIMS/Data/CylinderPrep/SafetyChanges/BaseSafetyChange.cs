@@ -1,6 +1,7 @@
 using System;
 using ObreTia.TLIMS.Data.Shared;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges
 {

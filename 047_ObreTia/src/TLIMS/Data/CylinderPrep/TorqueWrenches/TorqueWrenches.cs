@@ -3,6 +3,7 @@ using Dapper;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Shared;
 using DevExpress.XtraEditors.DXErrorProvider;
 

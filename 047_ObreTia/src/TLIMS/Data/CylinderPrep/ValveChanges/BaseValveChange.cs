@@ -1,5 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.ValveChanges
 {

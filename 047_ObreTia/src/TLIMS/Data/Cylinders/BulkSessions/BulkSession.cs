@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
     /// <summary>
     /// Every setter skips unchanged values, so change notifications fire only on real changes.
     /// </summary>
-    public class BulkSession : ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, IBulkSession
+    public class BulkSession : ObreTia.Data.Root.BaseCoreDataObject, IBulkSession
     {
         #region Private Fields
 

@@ -4,7 +4,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
     /// Every setter returns early when the value is unchanged, so change notifications fire only on
     /// real changes.
     /// </summary>
-    public class CylinderManufacturer : ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, ICylinderManufacturer
+    public class CylinderManufacturer : ObreTia.Data.Root.BaseCoreDataObject, ICylinderManufacturer
     {
         #region Private Fields
 

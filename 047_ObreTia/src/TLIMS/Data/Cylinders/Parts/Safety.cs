@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Shared;
 
 namespace ObreTia.TLIMS.Data.Cylinders.Parts

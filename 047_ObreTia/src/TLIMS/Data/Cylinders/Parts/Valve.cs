@@ -4,6 +4,7 @@ using ObreTia.TLIMS.Data.Shared;
 using ObreTia.TLIMS.Data.Query;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Cylinders.Parts
 {

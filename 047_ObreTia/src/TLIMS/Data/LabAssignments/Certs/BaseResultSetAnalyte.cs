@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.LimitSets;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Certs

@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Methods;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Sources

@@ -5,6 +5,7 @@ using ObreTia.TLIMS.Data.Library;
 using ObreTia.TLIMS.Data.Library.UserProfiles;
 using ObreTia.CoreBusinessLibrary.Classes;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 using Dapper;
 

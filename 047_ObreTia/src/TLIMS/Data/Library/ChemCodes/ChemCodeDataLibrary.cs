@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.Library.ChemCodes
 {

@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Library.Math;
 
 namespace ObreTia.TLIMS.Data.QCLab.Conversions

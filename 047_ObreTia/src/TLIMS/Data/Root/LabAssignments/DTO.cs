@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Attributes;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.MES;
 
 namespace ObreTia.TLIMS.Data.Root.LabAssignments

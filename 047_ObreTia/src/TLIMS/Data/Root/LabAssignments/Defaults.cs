@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using DevExpress.XtraEditors;
 
 namespace ObreTia.TLIMS.Data.Root.LabAssignments {

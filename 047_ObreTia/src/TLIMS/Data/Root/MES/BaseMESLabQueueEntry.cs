@@ -1,6 +1,7 @@
 using System;
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary.Engine.DapperDAL;
 using Dapper;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;

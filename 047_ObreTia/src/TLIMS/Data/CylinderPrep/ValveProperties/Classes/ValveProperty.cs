@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveProperties.Interfaces;
 using ObreTia.TLIMS.Data.Shared;

@@ -3,6 +3,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Classes
     using System;
     using System.ComponentModel;
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
     using ObreTia.TLIMS.Data.Root.Bakeouts.Enums;
     using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
     using ObreTia.TLIMS.Data.Utils;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Enums;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
 using ObreTia.TLIMS.Data.Utils;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.CoreBusinessLibrary.Library;
 using ObreTia.TLIMS.Data.Root.Equipment.Interfaces;
 using ObreTia.TLIMS.Data.Root.Equipment.Classes;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Ovens.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 

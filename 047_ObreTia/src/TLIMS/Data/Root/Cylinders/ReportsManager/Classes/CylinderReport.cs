@@ -1,5 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager.Classes

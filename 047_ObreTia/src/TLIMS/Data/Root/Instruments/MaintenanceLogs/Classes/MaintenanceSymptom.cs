@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Classes

@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Classes

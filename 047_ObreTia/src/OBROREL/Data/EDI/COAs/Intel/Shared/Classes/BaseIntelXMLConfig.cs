@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Shared;
 

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 

@@ -1,5 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.GasServices.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
