@@ -1,6 +1,6 @@
 namespace ObreTia.TLIMS.Data.Exchange
 {
-    public abstract class BaseERPTextCode : CoreBusinessLibrary.Data.BaseCoreDataObject, IBaseERPTextCode
+    public abstract class BaseERPTextCode : ObreTia.Data.Root.BaseCoreDataObject, IBaseERPTextCode
     {
         string eRPCode;
         string eRPCodeDescription;

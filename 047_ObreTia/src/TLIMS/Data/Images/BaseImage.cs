@@ -2,7 +2,7 @@ using System;
 
 namespace ObreTia.TLIMS.Data.Images
 {
-    public class BaseImage : CoreBusinessLibrary.Data.BaseCoreDataObject, IBaseImage
+    public class BaseImage : ObreTia.Data.Root.BaseCoreDataObject, IBaseImage
     {
         private Nullable<int> imageId;
         private string name;

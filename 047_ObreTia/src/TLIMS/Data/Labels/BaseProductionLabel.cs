@@ -2,7 +2,7 @@ using System;
 
 namespace ObreTia.TLIMS.Data.Labels
 {
-    public abstract class BaseProductionLabel : CoreBusinessLibrary.Data.BaseCoreDataObject, IBaseProductionLabel
+    public abstract class BaseProductionLabel : ObreTia.Data.Root.BaseCoreDataObject, IBaseProductionLabel
     {
         private string materialNumber;
         private string materialDescription;

@@ -4,7 +4,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
     /// Numbering and reference setup record. It holds auto-number settings and ten optional
     /// reference slots, each made of a use flag, a caption and a value.
     /// </summary>
-    public class MaterialReferenceSetup : CoreBusinessLibrary.Data.BaseCoreDataObject, IMaterialReferenceSetup
+    public class MaterialReferenceSetup : ObreTia.Data.Root.BaseCoreDataObject, IMaterialReferenceSetup
     {
         private string qcLab;
         private CylinderMode defaultCylinderMode;

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data.Standards
     /// its components, what contaminants and other settings/requirements will need to be dealt with, etc.
     /// this is the model that matches a record in the StandardTemplate table of the T-LIMS database on SQL Server
     /// </summary>
-    public class StandardTemplate : CoreBusinessLibrary.Data.BaseCoreDataObject, IStandardTemplate
+    public class StandardTemplate : ObreTia.Data.Root.BaseCoreDataObject, IStandardTemplate
     {
         #region properties
 
