@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic; //Contains the List and Dictionary classes
 using System.Collections.ObjectModel; //Contains the ReadOnlyCollection class
 using ObreTia.Data;
-using ObreTia.CoreBusiness;
 using ObreTia.CoreBusinessLibrary;
 using Dapper;
 

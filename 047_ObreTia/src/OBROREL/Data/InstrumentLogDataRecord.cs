@@ -1,7 +1,6 @@
 namespace ObreTia.TLIMS.Data
 {
     using ObreTia.TLIMS.Data.Properties;
-    using ObreTia.TLIMS.Data.Forms;
     using System.ComponentModel;
     using System;
 

@@ -2,7 +2,6 @@ namespace ObreTia.TLIMS.Data
 {
     using System.Windows.Forms;
     using ObreTia.TLIMS.Data.Properties;
-    using ObreTia.TLIMS.Data.Forms;
     using DevExpress.XtraEditors.Repository;
     /// <summary>
     /// Grid editor for the decimal custom field setup. Rows come only from the array passed to

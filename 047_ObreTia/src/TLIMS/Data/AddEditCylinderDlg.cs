@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Data.Properties;
 using System.Data.SqlClient;
 using ObreTia.TLIMS.Data.Controls;
-using ObreTia.Data.Controls;
 
 namespace ObreTia.TLIMS.Data
 {

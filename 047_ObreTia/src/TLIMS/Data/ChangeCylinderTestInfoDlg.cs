@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.DataAccessLib;
 using ObreTia.MathLib;
 
 namespace ObreTia.TLIMS.Data

@@ -5,10 +5,8 @@ namespace ObreTia.TLIMS.Data
     using System.Windows.Forms;
 
     using ObreTia.Core;
-    using ObreTia.Core.DataDictionary;
 
     using ObreTia.Data;
-    using ObreTia.Data.Lists;
 
     using ObreTia.TLIMS.Data.Properties;
 

@@ -19,35 +19,17 @@ using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Exchange;
 using ObreTia.TLIMS.Data.Exchange.Receiving;
 using ObreTia.TLIMS.Data.Images;
-using ObreTia.TLIMS.Data.Instrumentation;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.Calibrations;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
-using ObreTia.TLIMS.Data.Library.Cylinders;
-using ObreTia.TLIMS.Data.Library.Material;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.Library.Valves;
 using ObreTia.TLIMS.Data.LimitSets;
-using ObreTia.TLIMS.Data.Material.Gas;
-using ObreTia.TLIMS.Data.Material.Inventory;
-using ObreTia.TLIMS.Data.Material.Instruments;
-using ObreTia.TLIMS.Data.Material.Manifolds;
 using ObreTia.TLIMS.Data.Methods;
-using ObreTia.TLIMS.Data.Organizational;
-using ObreTia.TLIMS.Data.Ovens;
 using ObreTia.TLIMS.Data.Printing;
-using ObreTia.TLIMS.Data.Reporting;
 using ObreTia.TLIMS.Data.QCLab.Conversions;
-using ObreTia.TLIMS.Data.System;
-using ObreTia.TLIMS.Data.Tagging;
-using ObreTia.TLIMS.Data.UserGroups;
-using ObreTia.TLIMS.Data.UserSecurity;
 
 
-using ObreTia.TLIMS.Data.ValveBakeOuts;
 using ObreTia.TLIMS.Data.Plants;
-using ObreTia.TLIMS.Data.Material;
 using Microsoft.Data.SqlClient;
 using System.Data.SqlTypes;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using ObreTia.Core.Business;
 using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data

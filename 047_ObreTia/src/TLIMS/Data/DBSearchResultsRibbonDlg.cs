@@ -11,8 +11,6 @@ namespace ObreTia.TLIMS.Data
     using DevExpress.XtraBars.ToolbarForm;
 
     using ObreTia.Core;
-    using ObreTia.Core.DataDictionary;
-    using ObreTia.Core.Security;
 
     using ObreTia.Data;
     using ObreTia.Data.Dialogs;

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Core;
-using ObreTia.TLIMS.Data.CustomExceptions;
 using ObreTia.TLIMS.Data.Dialogs;
-using ObreTia.TLIMS.Data.ListDataTypes;
 using ObreTia.TLIMS.Data.Types;
 
 namespace ObreTia.TLIMS.Data

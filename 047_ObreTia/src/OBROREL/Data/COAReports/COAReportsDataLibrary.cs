@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Microsoft.Data.SqlClient;
 using Dapper;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Framework;
 
 namespace ObreTia.TLIMS.Data.COAReports;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ObreTia.TLIMS.Data.MaterialSpecifications;
-using ObreTia.TLIMS.Data.Traceability;
-using ObreTia.CoreBusinessLibrary.Common;
-using ObreTia.CoreBusinessLibrary.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 

@@ -1,11 +1,8 @@
 using System;
-using ObreTia.CoreBusinessLibrary.Common;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.LimitSets;
-using ObreTia.TLIMS.Data.MaterialSpecifications;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.TLIMS.Data.Root;
-using ObreTia.TLIMS.Data.Traceability;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 

@@ -2,7 +2,6 @@
 
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Enums;
 using ObreTia.TLIMS.Data.LimitSets;
 
 #endregion

@@ -1,7 +1,6 @@
 #region using
 
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Enums;
 
 #endregion
 

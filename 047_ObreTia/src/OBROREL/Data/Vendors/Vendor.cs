@@ -1,6 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Data.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Vendors {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Data.Interfaces;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Vendors {

@@ -1,8 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Interfaces.Data;
-using ObreTia.CoreBusinessLibrary.Security;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {

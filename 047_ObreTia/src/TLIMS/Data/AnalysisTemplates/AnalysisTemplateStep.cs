@@ -1,6 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Interfaces.Data;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {

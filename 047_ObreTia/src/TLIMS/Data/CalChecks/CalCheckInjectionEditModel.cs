@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Blenders;
-using ObreTia.TLIMS.Data.Library.Services;
 using ObreTia.TLIMS.Data.Properties;
-using ObreTia.TLIMS.Data.Services;
 
 namespace ObreTia.TLIMS.Data.CalChecks
 {

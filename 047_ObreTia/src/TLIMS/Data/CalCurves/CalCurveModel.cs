@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Shared;
-using static ObreTia.TLIMS.Data.Shared.ValidationHelper;
 
 namespace ObreTia.TLIMS.Data.CalCurves
 {

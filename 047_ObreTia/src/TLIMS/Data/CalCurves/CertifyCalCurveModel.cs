@@ -1,5 +1,3 @@
-using ObreTia.Database;
-using ObreTia.TLIMS.Data.Instrument;
 
 namespace ObreTia.TLIMS.Data.CalCurves
 {

@@ -1,5 +1,3 @@
-using ObreTia.TLIMS.Data.Bases;
-using ObreTia.TLIMS.Data.StandardDocuments;
 
 namespace ObreTia.TLIMS.Data.Calibrations
 {

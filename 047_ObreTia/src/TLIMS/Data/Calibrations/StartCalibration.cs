@@ -1,5 +1,4 @@
 using System;
-using ObreTia.TLIMS.Data.Bases;
 using ObreTia.TLIMS.Data.Blenders;
 
 namespace ObreTia.TLIMS.Data.Calibrations

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.TLIMS.Data.CylinderPrep.Spotter;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep
 {

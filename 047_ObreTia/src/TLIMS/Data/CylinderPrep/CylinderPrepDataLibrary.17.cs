@@ -9,7 +9,6 @@ using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
-using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.CylinderPrep.VBOReasons;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

@@ -4,20 +4,8 @@ using System.Threading.Tasks;
 using Dapper;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.Entities;
 using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
-using ObreTia.TLIMS.Data.CylinderPrep.ChargeAddition;
-using ObreTia.TLIMS.Data.CylinderPrep.ControlEntities;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPrep;
-using ObreTia.TLIMS.Data.CylinderPrep.Cylinders;
-using ObreTia.TLIMS.Data.CylinderPrep.CylinderSampling;
-using ObreTia.TLIMS.Data.CylinderPrep.Disbursement;
-using ObreTia.TLIMS.Data.CylinderPrep.Evacuation;
-using ObreTia.TLIMS.Data.CylinderPrep.GasReceipt;
-using ObreTia.TLIMS.Data.CylinderPrep.LabelView;
-using ObreTia.TLIMS.Data.CylinderPrep.LinesReturn;
-using ObreTia.TLIMS.Data.CylinderPrep.Evacuation.EvacuationHistory;
-using ObreTia.TLIMS.Data.CylinderPrep.BucketPressure;
 using ObreTia;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

@@ -6,9 +6,6 @@ using Dapper;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.DipTubes;
-using ObreTia.TLIMS.Data.CylinderPrep.DropDowns;
-using ObreTia.TLIMS.Data.CylinderPrep.MassPrepOrders;
-using ObreTia.TLIMS.Data.CylinderPrep.Prepped;
 using ObreTia.TLIMS.Data.Cylinders;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

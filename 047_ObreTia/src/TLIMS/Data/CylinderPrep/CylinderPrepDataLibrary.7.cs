@@ -5,7 +5,6 @@ using System.Linq;
 using Dapper;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary;
-using ObreTia.Windows.Tools;
 using ObreTia.Windows;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.DipTubes;

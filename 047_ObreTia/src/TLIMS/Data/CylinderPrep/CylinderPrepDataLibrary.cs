@@ -6,15 +6,11 @@ using Dapper;
 using System.Data;
 using ObreTia.DataAccessLibrary;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Entity;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
-using ObreTia.TLIMS.Data.Library.Materials;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.Compounding.Containers;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.TLIMS.Data.Library.Documents;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep
 {

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.CoreBusinessLibrary.Helpers;
-using ObreTia.CoreBusinessLibrary.ListView;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;

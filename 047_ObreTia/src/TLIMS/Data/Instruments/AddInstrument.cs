@@ -4,7 +4,6 @@ using System.ComponentModel;
 using ObreTia.Data;
 using System.Reflection;
 using ObreTia.TLIMS.Data.Database;
-using ObreTia.TLIMS.Data.Utilities;
 using ObreTia.DataAccessLibrary;
 
 namespace ObreTia.TLIMS.Data.Instruments

@@ -2,7 +2,6 @@ using DevExpress.Data.Filtering;
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.ORMTypeAttributes;
 
 namespace ObreTia.TLIMS.Data.Instruments {
     /// <summary>

@@ -1,6 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.ORMTypeAttributes;
 
 namespace ObreTia.TLIMS.Data.Instruments {
     /// <summary>

@@ -1,5 +1,3 @@
-using ObreTia.CoreBusinessLibrary.Converters;
-using ObreTia.CoreBusinessLibrary.Utilities;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Instruments

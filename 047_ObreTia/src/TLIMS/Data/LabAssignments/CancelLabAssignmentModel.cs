@@ -1,12 +1,9 @@
 using System.Linq.Expressions;
 
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.ServiceLibrary;
 
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.CoreBusinessLibrary.Helpers;
 
-using ObreTia.TLIMS.Data.Reports;
 using ObreTia.CoreBusinessLibrary.Data;
 
 

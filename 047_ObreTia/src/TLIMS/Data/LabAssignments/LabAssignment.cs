@@ -1,7 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.DataAccess;
 
 namespace ObreTia.TLIMS.Data.LabAssignments {
     /// <summary>

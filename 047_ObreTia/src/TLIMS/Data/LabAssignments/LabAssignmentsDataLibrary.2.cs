@@ -6,7 +6,6 @@ using Dapper;
 using System.Data;
 using System;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.AppClasses;
 
 namespace ObreTia.TLIMS.Data.LabAssignments
 {

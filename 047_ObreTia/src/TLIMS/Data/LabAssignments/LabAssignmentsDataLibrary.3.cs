@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Dapper;
 using System.Data;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.AppClasses;
 using ObreTia.CoreBusinessLibrary;
 
 namespace ObreTia.TLIMS.Data.LabAssignments

@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.Library.Notes;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Dapper;

@@ -7,30 +7,10 @@ using System.Data;
 using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.CoreBusinessLibrary.Models.Lookups;
 using ObreTia.CoreBusinessLibrary.Notes;
-using ObreTia.CoreBusinessLibrary.ViewModels;
-using ObreTia.CoreBusinessLibrary.ViewModels.Departments;
-using ObreTia.CoreBusinessLibrary.ViewModels.Sessions;
-using ObreTia.CoreBusinessLibrary.ViewModels.SystemCollections;
-using ObreTia.CoreBusinessLibrary.ViewModels.Users;
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.Extensions;
-using ObreTia.TLIMS.Data.ClientElements.Analytes;
-using ObreTia.TLIMS.Data.ClientElements.Clients;
-using ObreTia.TLIMS.Data.ClientElements.Clients.Contacts;
-using ObreTia.TLIMS.Data.ClientElements.Clients.Invoicing;
-using ObreTia.TLIMS.Data.ClientElements.Clients.ReportDistributions;
-using ObreTia.TLIMS.Data.ClientElements.Clients.Reports;
-using ObreTia.TLIMS.Data.ClientElements.Clients.SampleOptions;
-using ObreTia.TLIMS.Data.Labs.Analytes;
 using ObreTia.TLIMS.Data.LabAssignments;
-using ObreTia.TLIMS.Data.LabAssignments.Analytes;
-using ObreTia.TLIMS.Data.LabAssignments.Jobs;
-using ObreTia.TLIMS.Data.LabAssignments.Samples;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
-using ObreTia.TLIMS.Data.Samples.QCs;
-using ObreTia.TLIMS.Data.SysViewModels;
 
 namespace ObreTia.TLIMS.Data.LabAssignments
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using Dapper;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;

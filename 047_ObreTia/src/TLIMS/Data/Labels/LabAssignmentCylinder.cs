@@ -2,7 +2,6 @@ using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data.Labels;
 
 namespace ObreTia.TLIMS.Data.Labels

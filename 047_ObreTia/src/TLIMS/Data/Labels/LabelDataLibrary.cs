@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Labels.Quavilor;
 using ObreTia.TLIMS.Data.Root;
-using ObreTia.TLIMS.Data.ProductionOrder;
 
 namespace ObreTia.TLIMS.Data.Labels
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.CoreBusinessLibrary.Custom;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
 

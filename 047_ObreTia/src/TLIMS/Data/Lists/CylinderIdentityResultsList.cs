@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using System.ComponentModel;
-using ObreTia.Core.DataGrid;
 using DevExpress.XtraBars;
 using ObreTia.TLIMS.Data.Properties;
 

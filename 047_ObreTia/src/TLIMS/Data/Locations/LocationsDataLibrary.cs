@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.TLIMS.Data.Root;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data.Labels;
 using ObreTia.Data.Root;
 

@@ -1,4 +1,3 @@
-using ObreTia.CoreBusinessLibrary.Utilities;
 using ObreTia.TLIMS.Data.Root;
 using System;
 using System.ComponentModel.DataAnnotations;

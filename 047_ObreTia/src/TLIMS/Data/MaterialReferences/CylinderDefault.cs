@@ -1,6 +1,4 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Utilities;
-using ObreTia.TLIMS.Data.Core;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using ObreTia.TLIMS.Data.Root;

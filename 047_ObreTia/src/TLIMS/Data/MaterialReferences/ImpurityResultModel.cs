@@ -1,5 +1,4 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.Core;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

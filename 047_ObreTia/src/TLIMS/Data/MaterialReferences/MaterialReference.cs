@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Utilities;
 using ObreTia.TLIMS.Data.Root;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences

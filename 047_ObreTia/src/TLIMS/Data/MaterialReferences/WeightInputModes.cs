@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ObreTia.Core.Utilities.Extensions;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {

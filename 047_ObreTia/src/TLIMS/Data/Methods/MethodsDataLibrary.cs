@@ -7,7 +7,6 @@ using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.PSR;
 
 namespace ObreTia.TLIMS.Data.Methods
 {

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Dapper;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root;
-using ObreTia.TLIMS.Data.Root.SharedInterfaces;
 
 
 namespace ObreTia.TLIMS.Data.ProductUniverse {

@@ -1,6 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.TLIMS.Data.Interfaces.Production;
 
 namespace ObreTia.TLIMS.Data.Production
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.CrossReferences;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Production

@@ -3,7 +3,6 @@ using System.Security;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.CoreBusinessLibrary.Data.Objects;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 

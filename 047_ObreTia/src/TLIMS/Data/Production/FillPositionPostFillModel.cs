@@ -2,7 +2,6 @@ namespace ObreTia.TLIMS.Data.Production {
     using System.Text.Json.Serialization;
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.CoreBusinessLibrary.Data;
-    using ObreTia.CoreBusinessLibrary.Data.Attributes;
     using ObreTia.TLIMS.Data.Production;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace ObreTia.TLIMS.Data.Production
     using System.Text.Json.Serialization;
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.CoreBusinessLibrary.Data;
-    using ObreTia.CoreBusinessLibrary.Data.Attributes;
 
     /// <summary>
     /// Pre-fill view that adds the cylinder number and flags missing pre-fill answers for on-screen

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.FormModels;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Production

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.Managers;
 
 namespace ObreTia.TLIMS.Data.Production
 {

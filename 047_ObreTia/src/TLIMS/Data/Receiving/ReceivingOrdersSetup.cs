@@ -1,7 +1,6 @@
 using ObreTia.TLIMS.Data.AppSystem;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.AppSystem;
-using ObreTia.TLIMS.Data.Templates;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.CoreBusinessLibrary.Data;

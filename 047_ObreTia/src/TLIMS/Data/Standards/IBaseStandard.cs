@@ -1,7 +1,5 @@
 #region "using statements"
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.TLIMS.Data.Standards.Record;
-using ObreTia.Data.Helper;
 #endregion
 using ObreTia.CoreBusinessLibrary.Data;
 

@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.Standards.Record;
 
 namespace ObreTia.TLIMS.Data.Standards
 {

@@ -1,6 +1,5 @@
 #region "using statements"
 using System.Collections.Generic;
-using ObreTia.TLIMS.Data.Standards.Record;
 using ObreTia.CoreBusinessLibrary;
 
 

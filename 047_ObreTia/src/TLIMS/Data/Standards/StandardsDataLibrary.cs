@@ -8,7 +8,6 @@ using Microsoft.Data.SqlClient;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.CertifyComponents;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.Standards

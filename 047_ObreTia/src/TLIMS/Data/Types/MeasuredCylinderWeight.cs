@@ -1,11 +1,5 @@
 using System.Data;
 using ObreTia.Data;
-using ObreTia.DataAccess;
-using ObreTia.TLIMS.Data.CollectionClasses;
-using ObreTia.TLIMS.Data.CollectionClasses.Lists;
-using ObreTia.TLIMS.Data.Messages;
-using ObreTia.TLIMS.Data.Stores;
-using static ObreTia.Data.Constants;
 
 namespace ObreTia.TLIMS.Data.Types
 {

@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Threading.Tasks;
 using ObreTia.TLIMS.Data.API.Access;
-using ObreTia.TLIMS.Data.API.Production;
 
 namespace ObreTia.TLIMS.Data.API.Services
 {

@@ -1,7 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using static ObreTia.TLIMS.Data.Shared.Utilities;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 

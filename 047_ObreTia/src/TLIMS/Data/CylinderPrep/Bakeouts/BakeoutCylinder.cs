@@ -1,7 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
-using static ObreTia.TLIMS.Data.Shared.Utilities;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 

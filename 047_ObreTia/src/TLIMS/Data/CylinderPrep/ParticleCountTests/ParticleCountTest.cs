@@ -8,15 +8,7 @@ using System.Linq.Expressions;
 using ObreTia.TLIMS.Data.Shared;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.DataAccessLibrary.Utilities;
-using ObreTia.DataAccessLibrary.Services;
-using ObreTia.CoreBusinessLibrary.Attributes;
-using ObreTia.CoreBusinessLibrary.Helpers;
-using ObreTia.TLIMS.Data.QC.StandardChecks;
-using ObreTia.TLIMS.Data.CylinderPrep.Cylinders;
-using ObreTia.TLIMS.Data.CylinderPrep.CylinderBatches;
 using DevExpress.XtraReports.UI;
-using ObreTia.TLIMS.Data.Reporting;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Instruments;
 

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.CylinderPrep.BaseFamilies;
-using ObreTia.TLIMS.Data.CylinderPrep.Reductions;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveProperties.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.ValveChanges

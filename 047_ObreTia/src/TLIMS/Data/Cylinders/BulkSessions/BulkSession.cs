@@ -1,5 +1,4 @@
 using System;
-using ObreTia.CoreBusinessLibrary.Messaging;
 using ObreTia.TLIMS.Data.Shared;
 
 namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Interfaces;
 using ObreTia.TLIMS.Data.Shared;
 
 namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions

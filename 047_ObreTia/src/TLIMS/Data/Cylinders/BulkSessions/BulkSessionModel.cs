@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.Windows.Misc;
 
 namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
 {

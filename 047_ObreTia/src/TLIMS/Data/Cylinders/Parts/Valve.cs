@@ -1,7 +1,6 @@
 using System;
 
 using ObreTia.TLIMS.Data.Shared;
-using ObreTia.TLIMS.Data.Query;
 
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 
-using ObreTia.TLIMS.Data.Query;
 
 namespace ObreTia.TLIMS.Data.Cylinders.Parts
 {

@@ -1,5 +1,4 @@
 using System;
-using ObreTia.TLIMS.Data.LabAssignments.Steps.Measurements;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Library.ControlLimits;
 using ObreTia.TLIMS.Data.Library.Measurements;

@@ -1,7 +1,5 @@
 using System;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
-using ObreTia.TLIMS.Data.LabAssignments.Steps.Instruments;
-using ObreTia.TLIMS.Data.LabAssignments.Steps.Measurements;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Tests;
 

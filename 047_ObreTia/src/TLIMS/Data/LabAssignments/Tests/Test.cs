@@ -1,9 +1,7 @@
 using System;
 using DevExpress.Data.Filtering;
-using ObreTia.Windows.Data.Extensions;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.Library.Measurements;
-using ObreTia.TLIMS.Data.Library.Profiles;
 namespace ObreTia.TLIMS.Data.LabAssignments.Tests
 {
     /// <summary>

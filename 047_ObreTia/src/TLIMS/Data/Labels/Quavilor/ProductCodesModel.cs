@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using ObreTia.Data;
-using ObreTia.TLIMS.Data.Utilities;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.Data.MaskedEditor;
 
 namespace ObreTia.TLIMS.Data.Labels.Quavilor
 {

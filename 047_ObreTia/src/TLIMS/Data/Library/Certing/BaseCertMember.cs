@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 
-using ObreTia.TLIMS.Data.Library.LimitSets;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.LimitSets;
 

@@ -2,8 +2,6 @@ using System;
 
 
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.UserProfiles;
-using ObreTia.CoreBusinessLibrary.Classes;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 

@@ -1,7 +1,6 @@
 using System;
 
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.UserProfiles;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.ServiceLibrary;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.CoreBusinessLibrary.Helpers;
-using ObreTia.TLIMS.Data.Reports;
 using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.Library.ChemCodes

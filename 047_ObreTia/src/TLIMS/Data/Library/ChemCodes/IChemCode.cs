@@ -1,5 +1,4 @@
 using System.Drawing;
-using ObreTia.TLIMS.Data.UserManagement.UserGroups;
 
 namespace ObreTia.TLIMS.Data.Library.ChemCodes;
 

@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.Managers;
 
 namespace ObreTia.TLIMS.Data.QCLab.Conversions
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using ObreTia.CoreBusinessLibrary.Attributes;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.MES;

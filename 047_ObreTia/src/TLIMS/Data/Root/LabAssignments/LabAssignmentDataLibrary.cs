@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.Data.Root;
-using ObreTia.Data.Root.Mappers;
 using ObreTia.TLIMS.Data.Root.MES;
 using ObreTia.TLIMS.Data.Root.SAP;
 

@@ -2,10 +2,8 @@ using System;
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.DataAccessLibrary.Engine.DapperDAL;
 using Dapper;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.Root.Timeline;
 using ObreTia.MathLib;
 
 namespace ObreTia.TLIMS.Data.Root.MES

@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Library;
-using ObreTia.TLIMS.Data.Root.Equipment.Interfaces;
-using ObreTia.TLIMS.Data.Root.Equipment.Classes;
-using ObreTia.TLIMS.Data.Root.Contexts.Repository;
-using ObreTia.TLIMS.Data.Root.Contexts.Service;
 using ObreTia.TLIMS.Data.Root.ControlLimits.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 

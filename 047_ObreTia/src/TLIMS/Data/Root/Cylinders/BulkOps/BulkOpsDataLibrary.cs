@@ -8,8 +8,6 @@ using ObreTia.Data.Documents;
 using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Common;
-using ObreTia.TLIMS.Data.ListView.Cylinders;
-using ObreTia.TLIMS.Data.d_Production;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.BulkOps
 {

@@ -1,4 +1,3 @@
-using ObreTia.Core.Utilities;
 using ObreTia.TLIMS.Data.Root.Cylinders.BulkOps;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.BulkOps

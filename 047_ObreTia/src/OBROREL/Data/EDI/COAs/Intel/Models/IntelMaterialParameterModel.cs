@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
 using ObreTia.TLIMS.Data.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
 

@@ -4,7 +4,6 @@ using System.Linq;
 
 using ObreTia.CoreBusinessLibrary.Data;
 
-using ObreTia.TLIMS.Data.Root.Shared.Attributes;
 using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
