@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.TLIMS.Data.Root;
 
 namespace ObreTia.TLIMS.Data
 {

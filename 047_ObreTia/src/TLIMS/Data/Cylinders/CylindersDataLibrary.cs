@@ -12,6 +12,7 @@ using ObreTia.TLIMS.Data.Cylinders.Parts;
 using ObreTia.TLIMS.Data.Images;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Shared;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
 
 namespace ObreTia.TLIMS.Data.Cylinders
 {

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.MaterialReferences;
 
 namespace ObreTia.TLIMS.Data.Materials
 {

@@ -2,6 +2,7 @@ using ObreTia.TLIMS.Data.Materials;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.TLIMS.Data.MaterialReferences;
 
 namespace ObreTia.TLIMS.Data.Production
 {

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 

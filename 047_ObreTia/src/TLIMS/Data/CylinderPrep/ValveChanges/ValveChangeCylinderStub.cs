@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.ValveChanges
 {

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.Root.Cylinders.BulkOps;
 
 namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
 {
