@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data
     /// Common base for product and material records. It supplies change notification and
     /// per-property error text for editors that read IDXDataErrorInfo.
     /// </summary>
-    public abstract class BaseProductMaterial : DataObjectBase, IDXDataErrorInfo, System.ComponentModel.INotifyPropertyChanged
+    public abstract class BaseProductMaterial : BaseObject, IDXDataErrorInfo, System.ComponentModel.INotifyPropertyChanged
     {
         string _MaterialNumber;
         string _ProductDescription;

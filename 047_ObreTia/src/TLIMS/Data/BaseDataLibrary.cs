@@ -1,6 +1,6 @@
 namespace ObreTia.TLIMS.Data
 {
-    public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary
+    public abstract partial class BaseDataLibrary : ObreTia.Data.Root.BaseDataLibrary
     {
         /// <summary>
         /// Command timeout in seconds, never below sixty.

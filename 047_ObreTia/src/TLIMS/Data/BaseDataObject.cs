@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data
     /// A base class used to hold common information, error dialog information and common methods used in the problem domain.
     /// Database table abstractions use this base class.
     /// </summary>
-    public abstract class BaseDataObject : ObreTia.Data.DataObjectBase
+    public abstract class BaseDataObject : ObreTia.Data.BaseObject
     {
         #region Static Methods
 
