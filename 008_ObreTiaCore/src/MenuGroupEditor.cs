@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.Tutorials;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -11,7 +10,6 @@ using DevExpress.XtraNavBar;
 
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 
 namespace ObreTia.Core
 {

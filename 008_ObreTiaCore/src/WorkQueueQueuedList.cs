@@ -3,7 +3,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using CoreEx.Data.Database;
 using CoreEx.Extensions;

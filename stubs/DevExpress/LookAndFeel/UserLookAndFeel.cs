@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry).
+using System;
+
+namespace DevExpress.LookAndFeel
+{
+    /// <summary>Paint style and skin name of a control or of the whole application (Default).</summary>
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public string SkinName { get; set; } = "DevExpress Style";
+        public bool UseWindowsXPTheme { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for DevExpress.Utils.AppearanceObject (DevExpress is not served by any registry).
+using System;
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    /// <summary>Font, colours and text options of a visual element; Changed tells the owner to repaint.</summary>
+    public class AppearanceObject
+    {
+        private Font _Font;
+        private Color _BackColor = Color.Empty;
+        private Color _ForeColor = Color.Empty;
+
+        public event EventHandler Changed;
+        protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        public Font Font { get { return _Font; } set { _Font = value; OnChanged(); } }
+        public Color BackColor { get { return _BackColor; } set { _BackColor = value; OnChanged(); } }
+        public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Copies the set font and colours onto a Windows Forms control.</summary>
+        public void ApplyTo(System.Windows.Forms.Control control)
+        {
+            if (control == null) return;
+            if (_Font != null) control.Font = _Font;
+            if (!_BackColor.IsEmpty) control.BackColor = _BackColor;
+            if (!_ForeColor.IsEmpty) control.ForeColor = _ForeColor;
+        }
+    }
+}

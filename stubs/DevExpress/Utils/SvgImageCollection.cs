@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.Utils.SvgImageCollection (DevExpress is not served by any registry).
+using System.Collections.Generic;
+using System.ComponentModel;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.Utils
+{
+    /// <summary>A named list of SvgImages.</summary>
+    public class SvgImageCollection : Component
+    {
+        private readonly List<string> _Names = new List<string>();
+        private readonly List<SvgImage> _Images = new List<SvgImage>();
+        public SvgImageCollection() { }
+        public SvgImageCollection(IContainer container) { container?.Add(this); }
+        public int Count => _Images.Count;
+        public SvgImage this[int index] => _Images[index];
+        public SvgImage this[string name] { get { int i = _Names.IndexOf(name); return i < 0 ? null : _Images[i]; } }
+        public void Add(string name, SvgImage image) { _Names.Add(name); _Images.Add(image); }
+        public void Add(SvgImage image) { Add(string.Empty, image); }
+        public System.Drawing.Size ImageSize { get; set; } = new System.Drawing.Size(16, 16);
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.Utils.ToolTipIconType (DevExpress is not served by any registry).
+
+namespace DevExpress.Utils
+{
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraBars.BarStaticItem (DevExpress is not served by any registry).
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A text shown on a bar (status text); shown by a ToolStripLabel.</summary>
+    public class BarStaticItem : BarItem
+    {
+        public StringAlignment TextAlignment { get; set; } = StringAlignment.Near;
+        /// <summary>Shows the current caption.</summary>
+        public void Refresh() { UpdateViews(); }
+        protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu) => new ToolStripLabel();
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for DevExpress.XtraEditors.CheckEdit (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A check box; Properties.Caption is its text and EditValue its checked state.</summary>
+    public class CheckEdit : CheckBox, ISupportInitialize
+    {
+        private readonly RepositoryItemCheckEdit _Properties = new RepositoryItemCheckEdit();
+        public CheckEdit() { _Properties.PropertiesChanged += (s, e) => ApplyProperties(); }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCheckEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Checked; }
+            set { Checked = value != null && value != DBNull.Value && Convert.ToBoolean(value); }
+        }
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void ApplyProperties()
+        {
+            Text = _Properties.Caption;
+            AutoCheck = !_Properties.ReadOnly;
+            _Properties.Appearance.ApplyTo(this);
+        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
+    }
+}

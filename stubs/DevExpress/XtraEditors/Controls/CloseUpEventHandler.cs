@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraEditors.Controls.CloseUpEventHandler (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
+}

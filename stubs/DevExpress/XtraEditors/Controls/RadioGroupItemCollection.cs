@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraEditors.Controls.RadioGroupItemCollection (DevExpress is not served by any registry).
+using System;
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>The options of a RadioGroup; raises CollectionChanged so the group rebuilds its buttons.</summary>
+    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    {
+        public event EventHandler CollectionChanged;
+        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) base.InsertItem(Count, i); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for DevExpress.XtraEditors.LookUpEdit (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A drop-down list of Properties.DataSource shown by DisplayMember; EditValue is the ValueMember value.</summary>
+    public class LookUpEdit : ComboBox, ISupportInitialize
+    {
+        private readonly RepositoryItemLookUpEdit _Properties = new RepositoryItemLookUpEdit();
+        public LookUpEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+        }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemLookUpEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return string.IsNullOrEmpty(ValueMember) ? SelectedItem : SelectedValue; }
+            set
+            {
+                if (value == null || value == DBNull.Value) { SelectedIndex = -1; return; }
+                if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value; else SelectedValue = value;
+            }
+        }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void ApplyProperties()
+        {
+            if (!ReferenceEquals(DataSource, _Properties.DataSource) || DisplayMember != _Properties.DisplayMember || ValueMember != _Properties.ValueMember)
+            {
+                DataSource = null;
+                DisplayMember = _Properties.DisplayMember;
+                ValueMember = _Properties.ValueMember;
+                DataSource = _Properties.DataSource;
+            }
+        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItem (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>
+    /// Settings of an editor (its Properties). Raises PropertiesChanged so the editor that owns the
+    /// settings applies them to its Windows Forms control.
+    /// </summary>
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        private bool _ReadOnly;
+        private int _InitCount;
+        public RepositoryItem()
+        {
+            Appearance.Changed += (s, e) => OnPropertiesChanged();
+        }
+        public event EventHandler PropertiesChanged;
+        protected internal void OnPropertiesChanged() { if (_InitCount == 0) PropertiesChanged?.Invoke(this, EventArgs.Empty); }
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnPropertiesChanged(); } }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { _InitCount++; }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; OnPropertiesChanged(); }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit (DevExpress is not served by any registry).
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a ButtonEdit: its buttons and text editing style.</summary>
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        private TextEditStyles _TextEditStyle;
+        public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get { return _TextEditStyle; } set { _TextEditStyle = value; OnPropertiesChanged(); } }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        protected internal void RaiseButtonClick(object sender, EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, e);
+        }
+    }
+}

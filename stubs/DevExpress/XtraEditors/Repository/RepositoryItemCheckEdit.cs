@@ -1,0 +1,13 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit (DevExpress is not served by any registry).
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a CheckEdit: its caption and check style.</summary>
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string _Caption = string.Empty;
+        public string Caption { get { return _Caption; } set { _Caption = value; OnPropertiesChanged(); } }
+        public CheckStyles CheckStyle { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox (DevExpress is not served by any registry).
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a ComboBoxEdit: its items.</summary>
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a LookUpEdit: the list it shows and which members it shows and returns.</summary>
+    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
+    {
+        private object _DataSource;
+        private string _DisplayMember = string.Empty;
+        private string _ValueMember = string.Empty;
+        public object DataSource { get { return _DataSource; } set { _DataSource = value; OnPropertiesChanged(); } }
+        public string DisplayMember { get { return _DisplayMember; } set { _DisplayMember = value ?? string.Empty; OnPropertiesChanged(); } }
+        public string ValueMember { get { return _ValueMember; } set { _ValueMember = value ?? string.Empty; OnPropertiesChanged(); } }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup (DevExpress is not served by any registry).
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a RadioGroup: its options and how many columns they take.</summary>
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        private int _Columns;
+        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
+    }
+}

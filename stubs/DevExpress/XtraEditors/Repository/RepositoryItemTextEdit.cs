@@ -1,0 +1,21 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemTextEdit (DevExpress is not served by any registry).
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a TextEdit.</summary>
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        private int _MaxLength;
+        private char _PasswordChar;
+        private CharacterCasing _CharacterCasing;
+        private string _NullText = string.Empty;
+        public int MaxLength { get { return _MaxLength; } set { _MaxLength = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get { return _PasswordChar; } set { _PasswordChar = value; OnPropertiesChanged(); } }
+        public CharacterCasing CharacterCasing { get { return _CharacterCasing; } set { _CharacterCasing = value; OnPropertiesChanged(); } }
+        public string NullText { get { return _NullText; } set { _NullText = value; OnPropertiesChanged(); } }
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for DevExpress.XtraEditors.SpinEdit (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A numeric editor on a Windows Forms NumericUpDown; EditValue is its value.</summary>
+    public class SpinEdit : NumericUpDown
+    {
+        private readonly RepositoryItemSpinEdit _Properties = new RepositoryItemSpinEdit();
+        public SpinEdit()
+        {
+            Minimum = -999999999; Maximum = 999999999; DecimalPlaces = 2;
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+        }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemSpinEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Value; }
+            set { decimal d = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); Value = Math.Max(Minimum, Math.Min(Maximum, d)); }
+        }
+        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void ApplyProperties()
+        {
+            if (_Properties.MinValue != 0 || _Properties.MaxValue != 0) { Minimum = _Properties.MinValue; Maximum = Math.Max(_Properties.MinValue, _Properties.MaxValue); }
+            Increment = _Properties.Increment;
+            DecimalPlaces = _Properties.IsFloatValue ? 2 : 0;
+            ReadOnly = _Properties.ReadOnly;
+            InterceptArrowKeys = !_Properties.ReadOnly;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+// Stand-in for DevExpress.XtraEditors.TextEdit (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A text editor on a Windows Forms TextBox; EditValue is its text.</summary>
+    public class TextEdit : TextBox, ISupportInitialize
+    {
+        private RepositoryItemTextEdit _Properties;
+        public TextEdit()
+        {
+            _Properties = CreateProperties();
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+        }
+        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTextEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get { return Text; }
+            set { Text = value == null || value == DBNull.Value ? string.Empty : value.ToString(); }
+        }
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+        /// <summary>Copies the Properties settings onto the TextBox.</summary>
+        protected virtual void ApplyProperties()
+        {
+            MaxLength = _Properties.MaxLength > 0 ? _Properties.MaxLength : 32767;
+            PasswordChar = _Properties.PasswordChar;
+            CharacterCasing = _Properties.CharacterCasing;
+            ReadOnly = _Properties.ReadOnly;
+            _Properties.Appearance.ApplyTo(this);
+        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
+    }
+}

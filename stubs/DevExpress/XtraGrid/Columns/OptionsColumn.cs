@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.XtraGrid.Columns.OptionsColumn (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>Editing options of a column.</summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowSort { get; set; } = true;
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior (DevExpress is not served by any registry).
+using DevExpress.Utils.Controls;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>Editing behaviour of a view.</summary>
+    public class ColumnViewOptionsBehavior : BaseOptions
+    {
+        private bool _Editable = true;
+        private bool _ReadOnly;
+        public bool Editable { get { return _Editable; } set { _Editable = value; OnChanged(); } }
+        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnChanged(); } }
+        public bool AllowIncrementalSearch { get; set; }
+    }
+}

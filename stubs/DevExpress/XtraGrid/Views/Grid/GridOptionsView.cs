@@ -1,0 +1,23 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsView (DevExpress is not served by any registry).
+using DevExpress.Utils.Controls;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>Display options of a GridView.</summary>
+    public class GridOptionsView : BaseOptions
+    {
+        private bool _ShowIndicator = true;
+        private bool _ShowViewCaption;
+        private bool _ColumnAutoWidth = true;
+        private bool _EnableAppearanceEvenRow;
+        private bool _ShowColumnHeaders = true;
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowFooter { get; set; }
+        public bool ShowIndicator { get { return _ShowIndicator; } set { _ShowIndicator = value; OnChanged(); } }
+        public bool ShowViewCaption { get { return _ShowViewCaption; } set { _ShowViewCaption = value; OnChanged(); } }
+        public bool ColumnAutoWidth { get { return _ColumnAutoWidth; } set { _ColumnAutoWidth = value; OnChanged(); } }
+        public bool EnableAppearanceEvenRow { get { return _EnableAppearanceEvenRow; } set { _EnableAppearanceEvenRow = value; OnChanged(); } }
+        public bool ShowColumnHeaders { get { return _ShowColumnHeaders; } set { _ShowColumnHeaders = value; OnChanged(); } }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
+    }
+}

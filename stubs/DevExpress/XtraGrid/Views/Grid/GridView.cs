@@ -1,0 +1,78 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (DevExpress is not served by any registry).
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>
+    /// The table view of a GridControl, shown by its DataGridView. Grouping, footers, the find panel
+    /// and master-detail rows are settings only in this stand-in.
+    /// </summary>
+    public class GridView : ColumnView
+    {
+        public GridView() { OptionsView.Changed += (s, e) => ApplyOptions(); }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
+
+        public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public object GetGroupRowValue(int rowHandle) => null;
+        public object GetGroupRowValue(int rowHandle, GridColumn column) => null;
+        /// <summary>Detail views are not shown by the stand-in.</summary>
+        public BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+
+        /// <summary>What lies under a point given in grid control coordinates.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var info = new GridHitInfo();
+            var g = Grid;
+            if (g == null || GridControl == null) return info;
+            Point p = g.PointToClient(GridControl.PointToScreen(pt));
+            var hit = g.HitTest(p.X, p.Y);
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; break;
+                case DataGridViewHitTestType.None: info.HitTest = p.Y > g.ColumnHeadersHeight ? GridHitTest.EmptyRow : GridHitTest.None; break;
+                default: info.HitTest = GridHitTest.None; break;
+            }
+            if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
+            if (hit.ColumnIndex >= 0) info.Column = g.Columns[hit.ColumnIndex].Tag as GridColumn;
+            return info;
+        }
+
+        protected internal override void ApplyOptions()
+        {
+            base.ApplyOptions();
+            var g = Grid;
+            if (g == null) return;
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.AlternatingRowsDefaultCellStyle.BackColor = OptionsView.EnableAppearanceEvenRow ? Color.FromArgb(242, 242, 242) : Color.Empty;
+            GridControl.SetCaption(OptionsView.ShowViewCaption ? ViewCaption : null);
+        }
+        /// <summary>Lets RowCellStyle handlers colour a cell before it is painted.</summary>
+        internal void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (RowCellStyle == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var col = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            var appearance = new AppearanceObject();
+            RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), appearance));
+            if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
+            if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
+            if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
+        }
+    }
+}

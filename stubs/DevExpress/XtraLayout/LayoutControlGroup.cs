@@ -1,0 +1,27 @@
+// Stand-in for DevExpress.XtraLayout.LayoutControlGroup (DevExpress is not served by any registry).
+using System.Drawing;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    /// <summary>A group of layout items; hiding it hides its items.</summary>
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
+        public LayoutGroupItemCollection Items { get; }
+        public bool GroupBordersVisible { get; set; } = true;
+        public bool EnableIndentsWithoutBorders { get; set; }
+        public GroupStyle GroupStyle { get; set; }
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>
+        public void BestFit() { OnItemChanged(); }
+        /// <summary>Whether the group shows an item of its own (a tabbed group shows only its selected page).</summary>
+        protected internal virtual bool ShowsChild(BaseLayoutItem item) => true;
+        protected internal override void OnItemChanged()
+        {
+            if (Items == null) return;
+            foreach (var item in Items) item.OnItemChanged();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraLayout.LayoutOptionsView (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraLayout
+{
+    /// <summary>Display options of a LayoutControl.</summary>
+    public class LayoutOptionsView
+    {
+        public bool UseDefaultDragAndDropRendering { get; set; } = true;
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for DevExpress.XtraLayout.TabbedControlGroup (DevExpress is not served by any registry).
+using System;
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraLayout
+{
+    /// <summary>A group of tab pages (LayoutControlGroups); only the selected page's items show.</summary>
+    public class TabbedControlGroup : LayoutControlGroup
+    {
+        private LayoutControlGroup _SelectedTabPage;
+        public TabbedControlGroup() { TabPages = new TabPageCollection(this); }
+        public TabPageCollection TabPages { get; }
+        public int SelectedTabPageIndex
+        {
+            get { return _SelectedTabPage == null ? -1 : TabPages.IndexOf(_SelectedTabPage); }
+            set { SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
+        }
+        public LayoutControlGroup SelectedTabPage
+        {
+            get { return _SelectedTabPage; }
+            set { var prev = _SelectedTabPage; _SelectedTabPage = value; OnItemChanged(); if (prev != value) SelectedPageChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public event EventHandler SelectedPageChanged;
+        protected internal override bool ShowsChild(BaseLayoutItem item) => item == _SelectedTabPage;
+        protected internal override void OnItemChanged()
+        {
+            if (TabPages == null) return;
+            if (_SelectedTabPage == null && TabPages.Count > 0) _SelectedTabPage = TabPages[0];
+            foreach (var page in TabPages) page.OnItemChanged();
+        }
+        /// <summary>The pages of a TabbedControlGroup.</summary>
+        public class TabPageCollection : Collection<LayoutControlGroup>
+        {
+            private readonly TabbedControlGroup _Owner;
+            public TabPageCollection(TabbedControlGroup owner) { _Owner = owner; }
+            public void AddRange(LayoutControlGroup[] pages) { foreach (var p in pages) Add(p); }
+            protected override void InsertItem(int index, LayoutControlGroup item) { base.InsertItem(index, item); item.Parent = _Owner; _Owner.OnItemChanged(); }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for DevExpress.XtraNavBar.NavBarControl (DevExpress is not served by any registry).
+using System.Windows.Forms;
+
+namespace DevExpress.XtraNavBar
+{
+    /// <summary>
+    /// A navigation bar of groups of item links, shown by a Windows Forms TreeView: each group is a
+    /// root node (expanded as the group is) and each link a child node.
+    /// </summary>
+    public class NavBarControl : TreeView
+    {
+        private int _UpdateCount;
+        public NavBarControl()
+        {
+            Groups = new NavBarGroupCollection(this);
+            Items = new NavItemCollection(this);
+            HideSelection = false;
+            ShowLines = false;
+        }
+        public NavBarGroupCollection Groups { get; }
+        public NavItemCollection Items { get; }
+        public new void BeginUpdate() { _UpdateCount++; base.BeginUpdate(); }
+        public new void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; base.EndUpdate(); Rebuild(); }
+        /// <summary>Shows the groups and their links as tree nodes.</summary>
+        public void Rebuild()
+        {
+            if (_UpdateCount > 0 || Groups == null) return;
+            Nodes.Clear();
+            foreach (NavBarGroup g in Groups)
+            {
+                var node = Nodes.Add(g.Caption);
+                node.Tag = g;
+                node.ToolTipText = g.Hint;
+                foreach (NavBarItemLink link in g.ItemLinks)
+                {
+                    var child = node.Nodes.Add(link.Caption);
+                    child.Tag = link;
+                    child.ToolTipText = link.Item.Hint;
+                }
+                if (g.Expanded) node.Expand();
+            }
+        }
+    }
+}

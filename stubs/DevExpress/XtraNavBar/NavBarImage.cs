@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraNavBar.NavBarImage (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraNavBar
+{
+    public enum NavBarImage { Default, Large, Small }
+}

@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraPrinting.ExportFormat (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraPrinting
+{
+    public enum ExportFormat { Htm, Html, Mht, Pdf, Txt, Csv, Xls, Xlsx, Rtf, Docx, Image, Xps }
+}

@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraPrinting.XlsxExportMode (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraPrinting
+{
+    public enum XlsxExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+}
