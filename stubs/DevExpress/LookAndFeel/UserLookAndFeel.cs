@@ -1,16 +1,19 @@
-// Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry):
-// the skin is a plain name that nothing paints with.
+// Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry).
+using System;
+
 namespace DevExpress.LookAndFeel
 {
-	public class UserLookAndFeel
-	{
-		public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+    /// <summary>Paint style and skin name of a control or of the whole application (Default).</summary>
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public string SkinName { get; set; } = "DevExpress Style";
+        public bool UseWindowsXPTheme { get; set; }
 
-		public string SkinName { get; set; }
-
-		public void SetSkinStyle(string skinName)
-		{
-			SkinName = skinName;
-		}
-	}
+        public void SetSkinStyle(string skinName)
+        {
+            SkinName = skinName;
+        }
+    }
 }
