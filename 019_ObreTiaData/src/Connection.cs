@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
+using ObreTia.Core;
 
 namespace ObreTia.Data
 {

@@ -270,7 +270,7 @@ namespace ObreTia.Data
             // 
             this.norlavexSystemStoredProceduresList1.ApplicationName = "";
             this.norlavexSystemStoredProceduresList1.AutoHideHiddenDataColumns = true;
-            this.norlavexSystemStoredProceduresList1.CatalogToView = ObreTia.Core.CatalogViewToShow.Application;
+            this.norlavexSystemStoredProceduresList1.CatalogToView = ObreTia.Data.CatalogViewToShow.Application;
             this.norlavexSystemStoredProceduresList1.Connection = null;
             this.norlavexSystemStoredProceduresList1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.norlavexSystemStoredProceduresList1.GroupPanelVisible = false;
@@ -386,7 +386,7 @@ namespace ObreTia.Data
             // 
             this.norlavexTableViewCatalogList1.ApplicationName = "";
             this.norlavexTableViewCatalogList1.AutoHideHiddenDataColumns = true;
-            this.norlavexTableViewCatalogList1.CatalogToView = ObreTia.Core.CatalogViewToShow.Application;
+            this.norlavexTableViewCatalogList1.CatalogToView = ObreTia.Data.CatalogViewToShow.Application;
             this.norlavexTableViewCatalogList1.Connection = null;
             this.norlavexTableViewCatalogList1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.norlavexTableViewCatalogList1.GroupPanelVisible = false;

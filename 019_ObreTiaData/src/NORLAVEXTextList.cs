@@ -2,7 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using ObreTia.Core.Utility;
+using ObreTia.Core;
 
 namespace ObreTia.Data
 {
