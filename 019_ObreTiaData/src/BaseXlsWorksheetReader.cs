@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 
 namespace ObreTia.Data

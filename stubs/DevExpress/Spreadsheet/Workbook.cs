@@ -1,0 +1,66 @@
+// Stand-in for DevExpress.Spreadsheet.Workbook (DevExpress is not served by any registry).
+
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+
+namespace DevExpress.Spreadsheet
+{
+    /// <summary>
+    /// A workbook loaded from a file or from bytes. The stand-in reads comma-separated text (a
+    /// .csv/.txt file or DocumentFormat.Csv) into one sheet; any other format loads as one empty
+    /// sheet.
+    /// </summary>
+    public class Workbook
+    {
+        public Workbook()
+        {
+            Worksheets.Add(new Worksheet("Sheet1", null));
+        }
+
+        public WorksheetCollection Worksheets { get; } = new WorksheetCollection();
+
+        public void LoadDocument(string fileName)
+        {
+            string extension = Path.GetExtension(fileName ?? string.Empty).ToLowerInvariant();
+            DocumentFormat format = (extension == ".csv" || extension == ".txt") ? DocumentFormat.Csv : DocumentFormat.Undefined;
+            LoadDocument(File.ReadAllBytes(fileName), format);
+        }
+
+        public void LoadDocument(byte[] buffer, DocumentFormat format)
+        {
+            List<List<string>> rows = format == DocumentFormat.Csv ? ReadCsv(Encoding.UTF8.GetString(buffer ?? new byte[0])) : null;
+            Worksheets.Clear();
+            Worksheets.Add(new Worksheet("Sheet1", rows));
+        }
+
+        private static List<List<string>> ReadCsv(string text)
+        {
+            var rows = new List<List<string>>();
+            var row = new List<string>();
+            var field = new StringBuilder();
+            bool inQuotes = false;
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (inQuotes)
+                {
+                    if (c == '"' && i + 1 < text.Length && text[i + 1] == '"') { field.Append('"'); i++; }
+                    else if (c == '"') inQuotes = false;
+                    else field.Append(c);
+                }
+                else if (c == '"') inQuotes = true;
+                else if (c == ',') { row.Add(field.ToString()); field.Clear(); }
+                else if (c == '\r' || c == '\n')
+                {
+                    if (c == '\r' && i + 1 < text.Length && text[i + 1] == '\n') i++;
+                    row.Add(field.ToString()); field.Clear();
+                    rows.Add(row); row = new List<string>();
+                }
+                else if (c != '\uFEFF') field.Append(c);
+            }
+            if (field.Length > 0 || row.Count > 0) { row.Add(field.ToString()); rows.Add(row); }
+            return rows;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+// Stand-in for DevExpress.Spreadsheet.Worksheet (DevExpress is not served by any registry).
+
+using System.Collections.Generic;
+
+namespace DevExpress.Spreadsheet
+{
+    /// <summary>
+    /// A sheet of text cells. Cells are addressed by zero-based row and column or by an A1-style
+    /// reference ("B3", or "B3:D9" for the range starting at B3); cells outside the data are empty.
+    /// </summary>
+    public class Worksheet
+    {
+        private readonly List<List<string>> _Rows;
+
+        internal Worksheet(string name, List<List<string>> rows)
+        {
+            Name = name;
+            _Rows = rows ?? new List<List<string>>();
+        }
+
+        public string Name { get; }
+
+        public Cell this[int rowIndex, int columnIndex] => new Cell(this, rowIndex, columnIndex);
+
+        public CellRange this[string reference]
+        {
+            get
+            {
+                ParseReference(reference, out int row, out int column);
+                return new CellRange(this, row, column);
+            }
+        }
+
+        internal string GetText(int rowIndex, int columnIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= _Rows.Count) return string.Empty;
+            List<string> row = _Rows[rowIndex];
+            if (columnIndex < 0 || columnIndex >= row.Count) return string.Empty;
+            return row[columnIndex] ?? string.Empty;
+        }
+
+        private static void ParseReference(string reference, out int row, out int column)
+        {
+            string cellRef = (reference ?? string.Empty).Split(':')[0].Replace("$", string.Empty).Trim().ToUpperInvariant();
+            int i = 0;
+            column = 0;
+            while (i < cellRef.Length && cellRef[i] >= 'A' && cellRef[i] <= 'Z')
+            {
+                column = column * 26 + (cellRef[i] - 'A' + 1);
+                i++;
+            }
+            column -= 1;
+            int.TryParse(cellRef.Substring(i), out row);
+            row -= 1;
+        }
+    }
+}
