@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.CoreBusinessLibrary.IO;
 using ObreTia.DataAccessLibrary.Properties;
 

@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Threading.Tasks;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
-using ObreTia.CoreBusinessLibrary.Security;
+using ObreTia.Data;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using IShuttleItem = ObreTia.Core.IAccumulatorShuttleItem;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary.Properties;
 

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Security;
+using ObreTia.Data.Root;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using Microsoft.Data.SqlClient;
 
 namespace ObreTia.DataAccessLibrary

@@ -26,6 +26,13 @@ namespace ObreTia.DataAccessLibrary
             resultID = aResultID;
             resultMessage = aResultMessage;
         }
+
+        /// <summary>
+        /// A result for a call not yet run: no code and no message, so ResultType reads None.
+        /// </summary>
+        public ProcedureResult(string storedProcedureName) : this(storedProcedureName, null, null)
+        {
+        }
         [Description("Procedure Execution Results")]
         public ProcedureResultTypes ResultType
         {

@@ -11,9 +11,9 @@ using Dapper;
 using Microsoft.Data.SqlClient;
 
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
 using ObreTia.CoreBusinessLibrary.Addresses;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.AppSystem.Parameters;
 using ObreTia.CoreBusinessLibrary.AppSystem.TextLists;
 using ObreTia.CoreBusinessLibrary.Documents;
@@ -279,8 +279,8 @@ public class TrinityAppLibrary : BaseDataLibrary
                 // already on UserSession.SessionID is ignored on the way in.
                 queryParameters.Add(TrinityAppProcNames.cpp_pSessionID, DBNull.Value, DbType.Int32, ParameterDirection.InputOutput);
                 queryParameters.Add(TrinityAppProcNames.cpp_pUserName, UserSession.UserName);
-                queryParameters.Add(TrinityAppProcNames.cpp_pHostIP, UserSession.HostIPAddress);
-                queryParameters.Add(TrinityAppProcNames.cpp_pAppName, UserSession.ApplicationName);
+                queryParameters.Add(TrinityAppProcNames.cpp_pHostIP, UserSession.HostIP);
+                queryParameters.Add(TrinityAppProcNames.cpp_pAppName, UserSession.AppName);
                 queryParameters.Add(TrinityAppProcNames.cpp_pIsWebLogin, UserSession.IsWebLogin);
                 queryParameters.Add(TrinityAppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
                 queryParameters.Add(TrinityAppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);

@@ -22,8 +22,7 @@ namespace ObreTia.Framework
       public AppSession(DataRow dataRow) : base(dataRow) { }
 
       /// <summary>
-      /// SessionID has no setter, so this constructor is the only place shown that assigns it; the
-      /// other constructors leave it at zero.
+      /// The other constructors leave SessionID at zero.
       /// </summary>
       public AppSession(DataRow dataRow, int aSessionID) : base(dataRow)
       {
@@ -51,11 +50,11 @@ namespace ObreTia.Framework
       }
 
       /// <summary>
-      /// Read-only: SetDataObjectFromDataRow never sets it, so the ID passed to the constructor
-      /// survives a reload from a row.
+      /// SetDataObjectFromDataRow never sets it, so the ID passed to the constructor survives a
+      /// reload from a row; opening a session (TrinityAppLibrary.OpenSession) sets the new ID.
       /// </summary>
       [Description("Session ID")]
-      public int SessionID { get { return _SessionID; } }
+      public int SessionID { get { return _SessionID; } set { _SessionID = value; } }
 
       [Description("User Name")]
       public string UserName
@@ -107,6 +106,23 @@ namespace ObreTia.Framework
             _WebUser = value;
             NotifyPropertyChanged("WebUser");
          }                 
+      }
+
+      /// <summary>
+      /// Whether the session is opened from the web rather than the desktop; sent when the session
+      /// is opened.
+      /// </summary>
+      [Description("Is Web Login?")]
+      public bool IsWebLogin
+      {
+         get {return _IsWebLogin;}
+         set
+         {
+            if (_IsWebLogin == value) { return; }
+
+            _IsWebLogin = value;
+            NotifyPropertyChanged("IsWebLogin");
+         }
       }
 
       [Description("Is Logged On?")]
@@ -281,6 +297,7 @@ namespace ObreTia.Framework
       
       private bool _GUIUser;
       private bool _WebUser;
+      private bool _IsWebLogin;
       private bool _IsLoggedOn;
 
       /// <summary>

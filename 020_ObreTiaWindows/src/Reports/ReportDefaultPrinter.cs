@@ -1,7 +1,6 @@
 using System.Linq;
 
-using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.ValidationUtils;
+using ObreTia.Data.Root;
 
 namespace ObreTia.Windows.Reports
 {

@@ -1,8 +1,7 @@
 using System.Linq;
 using System.ComponentModel;
 
-using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.ValidationUtils;
+using ObreTia.Data.Root;
 
 namespace ObreTia.Windows.Reports
 {

@@ -1,5 +1,4 @@
-using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.ValidationUtils;
+using ObreTia.Data.Root;
 
 namespace ObreTia.Windows.Reports
 {

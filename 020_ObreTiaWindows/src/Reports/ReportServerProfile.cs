@@ -1,4 +1,4 @@
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.Windows.Reports
 {

@@ -1,5 +1,4 @@
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Security;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.Windows.Shell
 {

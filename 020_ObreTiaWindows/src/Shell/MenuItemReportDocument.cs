@@ -1,9 +1,8 @@
 using System.Linq;
 
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 using ObreTia.Windows.Reports;
-using ObreTia.CoreBusinessLibrary.ValidationUtils;
 
 namespace ObreTia.Windows.Shell
 {

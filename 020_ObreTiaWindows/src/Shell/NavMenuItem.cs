@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.Windows.Shell
 {
