@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace ObreTia.CoreBusinessLibrary.IO
@@ -9,6 +11,17 @@ namespace ObreTia.CoreBusinessLibrary.IO
     /// </summary>
     public static class PathUtils
     {
+        /// <summary>
+        /// The folder of the running program (where all assemblies and plug-ins are installed).
+        /// </summary>
+        public static string GetExePath()
+        {
+            Assembly entryAssembly = Assembly.GetEntryAssembly();
+            return entryAssembly != null
+                ? Path.GetDirectoryName(entryAssembly.Location)
+                : AppDomain.CurrentDomain.BaseDirectory;
+        }
+
         /// <summary>
         /// Writes the object to the file, replacing it; the folder is created when missing.
         /// </summary>
