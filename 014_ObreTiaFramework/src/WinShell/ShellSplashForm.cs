@@ -18,7 +18,7 @@ namespace ObreTia.Framework.WinShell
     public ShellSplashForm()
     {
       InitializeComponent();
-      lblCopyrightText.Text = string.Format(Resources.Copyright_FormatString, DateTime.Now.Year);
+      lblCopyrightText.Text = string.Format(Resources.Copyright_FormatString, DateTime.Now.Year, System.Windows.Forms.Application.CompanyName);
     }
 
     public override void ProcessCommand(Enum cmd, object arg)
