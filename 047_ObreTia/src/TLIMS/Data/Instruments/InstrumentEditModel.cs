@@ -1,4 +1,3 @@
-using DevExpress.Data.Async.Helpers;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using DevExpress.Internal;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;

@@ -1,10 +1,5 @@
-using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Linq.Expressions;
 using ObreTia.TLIMS.Data.Shared;
 using System.ComponentModel.DataAnnotations;

@@ -1,14 +1,8 @@
-using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using System.ComponentModel.DataAnnotations.Schema;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Linq.Expressions;
 using ObreTia.TLIMS.Data.Shared;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Instruments;
 

@@ -1,6 +1,4 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.Xpo;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using ObreTia.CoreBusinessLibrary.Data;

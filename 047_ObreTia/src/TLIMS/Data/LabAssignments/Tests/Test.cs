@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Data.Filtering;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.Library.Measurements;
 namespace ObreTia.TLIMS.Data.LabAssignments.Tests

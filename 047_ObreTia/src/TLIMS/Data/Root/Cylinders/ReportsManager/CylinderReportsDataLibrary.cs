@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
-using DevExpress.Utils.Extensions;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager.Interfaces;

@@ -2,7 +2,6 @@ using System;
 
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.Library.Measurements;
-using DevExpress.XtraVerticalGrid.Rows;
 
 namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
     /// <summary>
