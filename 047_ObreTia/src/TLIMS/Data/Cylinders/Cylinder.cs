@@ -30,7 +30,12 @@ public enum TestingTypes
     [Description("U/E - ULTRASONIC EMISSION")]
     ULTRAEVAL = 2,
     [Description("U/T - ULTRASONIC TESTED")]
-    ULTRATESTED = 3
+    ULTRATESTED = 3,
+    /// <summary>
+    /// The name the cylinder records test against: no test type given (same value as NONE).
+    /// </summary>
+    [Description("NOT SPECIFIED")]
+    Undetermined = NONE
 }
 
 /// <summary>
