@@ -10,6 +10,7 @@ using ObreTia.Core;
 using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
 using ObreTia.TLIMS.Data.Blenders;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.MaterialReferences;

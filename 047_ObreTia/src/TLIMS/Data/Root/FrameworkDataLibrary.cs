@@ -6,6 +6,7 @@ using ObreTia.Data.Documents;
 using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
 using Dapper;
 
 namespace ObreTia.TLIMS.Data.Root

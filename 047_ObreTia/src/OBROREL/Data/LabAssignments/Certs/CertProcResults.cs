@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
 using ObreTia.TLIMS.Data.QCLab.Certs;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Certs

@@ -1435,7 +1435,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes
                 // The base-class copy runs afterwards, so any member set by both calls ends up
                 // with the value from the base copy.
                 GenericUtils.CloneFromSource(source, this);
-                ((BaseCylinder)this).CloneFromSource(source);
+                ((ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder)this).CloneFromSource(source);
             }
         }
 

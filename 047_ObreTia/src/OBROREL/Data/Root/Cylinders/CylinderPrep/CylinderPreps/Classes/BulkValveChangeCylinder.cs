@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
     /// One cylinder in a bulk valve change. It records the measured turns and torque and derives
     /// totals from them.
     /// </summary>
-    public class BulkValveChangeCylinder : BaseCylinder, IValveChangeCylinderProps
+    public class BulkValveChangeCylinder : ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder, IValveChangeCylinderProps
     {
         private string valveSerialNumber;
         private double? torqueTurns;

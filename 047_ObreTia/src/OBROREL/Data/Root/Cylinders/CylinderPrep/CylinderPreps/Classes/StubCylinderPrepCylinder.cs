@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
     /// <summary>
     /// Key fields that tie a cylinder to a prep order and its sequence within it.
     /// </summary>
-    public class StubCylinderPrepCylinder : BaseCylinder, IStubCylinderPrepCylinder
+    public class StubCylinderPrepCylinder : ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder, IStubCylinderPrepCylinder
     {
         private int? cylinderSerialNumber;
         private int? sequenceID;

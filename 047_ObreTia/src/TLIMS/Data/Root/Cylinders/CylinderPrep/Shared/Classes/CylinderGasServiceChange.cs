@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
     ///         done in the object's "Full" definition (OCylGasServiceChangesFull)
     /// 
     /// </summary>
-    public class CylinderGasServiceChange : BaseCylinder, ICylinderGasServiceChange
+    public class CylinderGasServiceChange : ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder, ICylinderGasServiceChange
     {
         #region Constructors
         /// <summary>

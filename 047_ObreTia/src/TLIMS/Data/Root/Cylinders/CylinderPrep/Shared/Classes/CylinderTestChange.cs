@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
     /// <summary>
     ///     Class for cylinder changes in the testing period
     /// </summary>
-    public class CylinderTestChange : BaseCylinder, ICylinderTestChange
+    public class CylinderTestChange : ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder, ICylinderTestChange
     {
         private DateTime? lastCylTestDate;
         private string lastCylTestType;
