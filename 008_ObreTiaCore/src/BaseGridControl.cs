@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using ObreTia.Core.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.Core
 {

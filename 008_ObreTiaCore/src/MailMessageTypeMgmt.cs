@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
-using ObreTia.Core.UserControls.PlugIns;
 
 namespace ObreTia.Core
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using ObreTia.Base;
 
 namespace ObreTia.Core
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 
-using ObreTia.Base;
-using ObreTia.Auth;
 
 namespace ObreTia.Core
 {

@@ -16,9 +16,6 @@ using DevExpress.XtraLayout;
 using System.Collections.Generic;
 using System.Configuration;
 
-using Trinity;
-using ObreTia.ServiceInterface;
-using ObreTia.Client;
 using ObreTia.Core;
 
 #endregion

@@ -4,11 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using CoreEx.Data.Database;
-using CoreEx.Extensions;
-using CoreEx.Utilities;
-using CoreEx.Views.Grids;
-using CoreEx.Views.Grids.Columns;
 
 
 namespace ObreTia.Core

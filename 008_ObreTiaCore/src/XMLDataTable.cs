@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Xml;
-using CoreEx.Database;
 
 
 namespace ObreTia.Core
