@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Accessibility;
 
 using ObreTia.Core;
 namespace ObreTia.Data

@@ -7,7 +7,6 @@ namespace ObreTia.Data {
 
     using DevExpress.Data;
 
-    using DevExpress.Data.Filtering;
 
     using DevExpress.Utils;
 
@@ -15,12 +14,10 @@ namespace ObreTia.Data {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using DevExpress.XtraEditors.Filtering;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
 
 

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.Utils.ImageCollectionStreamer (DevExpress is not served by any registry).
+using System;
+
+namespace DevExpress.Utils
+{
+    /// <summary>The stored images of an ImageCollection; the stand-in keeps none.</summary>
+    [Serializable]
+    public class ImageCollectionStreamer
+    {
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for DevExpress.XtraEditors.DateEdit (DevExpress is not served by any registry).
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>
+    /// A date editor on a Windows Forms DateTimePicker with a check box; EditValue is the date, or
+    /// null when the box is unchecked.
+    /// </summary>
+    public class DateEdit : DateTimePicker, ISupportInitialize
+    {
+        private readonly RepositoryItemDateEdit _Properties = new RepositoryItemDateEdit();
+
+        public DateEdit()
+        {
+            Format = DateTimePickerFormat.Short;
+            ShowCheckBox = true;
+            Checked = false;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemDateEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Checked ? (object)Value : null; }
+            set
+            {
+                if (value == null || value == DBNull.Value) { Checked = false; }
+                else { Value = Convert.ToDateTime(value); Checked = true; }
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemDateEdit (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a DateEdit, with the settings of its time part.</summary>
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+    }
+}
