@@ -1,0 +1,121 @@
+// Stand-in for DevExpress.XtraBars.BarEditItem (DevExpress is not served by any registry).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>
+    /// An editor on a bar: its caption and a Windows Forms ComboBox that lists the items of a
+    /// combo box Edit, or the DataSource of a look-up Edit by DisplayMember, and edits EditValue
+    /// (the ValueMember value for a look-up). Raises EditValueChanged.
+    /// </summary>
+    public class BarEditItem : BarItem
+    {
+        private object _EditValue;
+        private RepositoryItem _Edit;
+        private int _EditWidth = 100;
+        private bool _Syncing;
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItem Edit
+        {
+            get { return _Edit; }
+            set
+            {
+                if (_Edit != null) _Edit.PropertiesChanged -= Edit_PropertiesChanged;
+                _Edit = value;
+                if (_Edit != null) _Edit.PropertiesChanged += Edit_PropertiesChanged;
+                UpdateViews();
+            }
+        }
+
+        public int EditWidth { get { return _EditWidth; } set { _EditWidth = value; UpdateViews(); } }
+
+        public int Width { get { return EditWidth; } set { EditWidth = value; } }
+
+        public object EditValue
+        {
+            get { return _EditValue; }
+            set
+            {
+                if (Equals(_EditValue, value)) return;
+                _EditValue = value;
+                UpdateViews();
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        private void Edit_PropertiesChanged(object sender, EventArgs e) { UpdateViews(); }
+
+        protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
+        {
+            var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = System.Drawing.Color.Transparent, Margin = Padding.Empty };
+            var label = new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 6, 3, 0) };
+            var combo = new ComboBox { Margin = new Padding(0, 2, 0, 0) };
+            panel.Controls.Add(label);
+            panel.Controls.Add(combo);
+            combo.SelectedIndexChanged += (s, e) => { if (!_Syncing) EditValue = ReadValue(combo); };
+            combo.TextUpdate += (s, e) => { if (!_Syncing && combo.DropDownStyle == ComboBoxStyle.DropDown) EditValue = combo.Text; };
+            return new ToolStripControlHost(panel);
+        }
+
+        protected override void UpdateView(ToolStripItem view)
+        {
+            var panel = (view as ToolStripControlHost)?.Control as FlowLayoutPanel;
+            if (panel == null) { base.UpdateView(view); return; }
+            var label = (Label)panel.Controls[0];
+            var combo = (ComboBox)panel.Controls[1];
+            view.Enabled = Enabled;
+            view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
+            view.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
+            label.Text = Caption;
+            label.Visible = !string.IsNullOrEmpty(Caption);
+            combo.Width = EditWidth;
+
+            _Syncing = true;
+            try
+            {
+                if (_Edit is RepositoryItemLookUpEdit lookUp)
+                {
+                    combo.DropDownStyle = ComboBoxStyle.DropDownList;
+                    if (!ReferenceEquals(combo.DataSource, lookUp.DataSource) || combo.DisplayMember != lookUp.DisplayMember || combo.ValueMember != lookUp.ValueMember)
+                    {
+                        combo.DataSource = null;
+                        combo.Items.Clear();
+                        combo.DisplayMember = lookUp.DisplayMember;
+                        combo.ValueMember = lookUp.ValueMember;
+                        combo.DataSource = lookUp.DataSource;
+                    }
+                    if (_EditValue == null) combo.SelectedIndex = -1;
+                    else if (string.IsNullOrEmpty(combo.ValueMember)) combo.SelectedItem = _EditValue;
+                    else combo.SelectedValue = _EditValue;
+                }
+                else
+                {
+                    combo.DataSource = null;
+                    combo.Items.Clear();
+                    if (_Edit is RepositoryItemComboBox comboBox)
+                    {
+                        foreach (object item in comboBox.Items) combo.Items.Add(item);
+                        combo.DropDownStyle = comboBox.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                    }
+                    else combo.DropDownStyle = ComboBoxStyle.DropDown;
+                    int index = _EditValue == null ? -1 : combo.Items.IndexOf(_EditValue);
+                    if (index >= 0) combo.SelectedIndex = index;
+                    else if (combo.DropDownStyle == ComboBoxStyle.DropDown) combo.Text = _EditValue?.ToString() ?? string.Empty;
+                    else combo.SelectedIndex = -1;
+                }
+            }
+            finally { _Syncing = false; }
+        }
+
+        private static object ReadValue(ComboBox combo)
+        {
+            if (combo.SelectedIndex < 0) return combo.DropDownStyle == ComboBoxStyle.DropDown ? combo.Text : null;
+            if (combo.DataSource != null && !string.IsNullOrEmpty(combo.ValueMember)) return combo.SelectedValue;
+            return combo.SelectedItem;
+        }
+    }
+}
