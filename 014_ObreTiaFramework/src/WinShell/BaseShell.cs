@@ -264,6 +264,16 @@ namespace ObreTia.Framework.WinShell
       {
         AppSqlConnections.LoadFromFile(AppSqlConnectionsFQDNFileName);
       }
+      else if (AppSqlConnections.ConnectionsList.Count == 0)
+      {
+        // Without a connections file the log-on offers the server on this machine.
+        Connection localConnection = new Connection("localhost",
+          string.Format("Data Source=localhost;Initial Catalog={0};Integrated Security=True", ApplicationName), false);
+        localConnection.ServerName = "localhost";
+        localConnection.DatabaseName = ApplicationName;
+        AppSqlConnections.ConnectionsList.Add(localConnection);
+        AppSqlConnections.DefaultConnectionName = localConnection.ConnectionName;
+      }
     }
 
     /// <summary>
