@@ -1,13 +1,25 @@
-// Stand-in for DevExpress.Skins.SkinManager (DevExpress is not served by any registry): form skins are a plain flag.
+// Stand-in for DevExpress.Skins.SkinManager (DevExpress is not served by any registry).
+
 namespace DevExpress.Skins
 {
-	public class SkinManager
-	{
-		public static bool FormSkinsEnabled { get; private set; }
+    /// <summary>Holds the skins registered with the application.</summary>
+    public class SkinManager
+    {
+        public static SkinManager Default { get; } = new SkinManager();
+        public SkinContainerCollection Skins { get; } = new SkinContainerCollection();
+        /// <summary>Form skins are a plain flag that nothing paints with.</summary>
+        public static bool FormSkinsEnabled { get; private set; }
 
-		public static void EnableFormSkins()
-		{
-			FormSkinsEnabled = true;
-		}
-	}
+        public static void EnableFormSkins()
+        {
+            FormSkinsEnabled = true;
+        }
+
+        /// <summary>Adds a skin name once.</summary>
+        public void RegisterSkin(string skinName)
+        {
+            foreach (SkinContainer s in Skins) if (s.SkinName == skinName) return;
+            Skins.Add(new SkinContainer(skinName));
+        }
+    }
 }
