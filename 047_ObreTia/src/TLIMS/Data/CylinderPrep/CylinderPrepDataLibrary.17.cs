@@ -10,7 +10,7 @@ using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.VBOReasons;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
+using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep
 {

@@ -6,6 +6,7 @@ using Microsoft.Data.SqlClient;
 using System.Threading.Tasks;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
+using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.Cylinders;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep

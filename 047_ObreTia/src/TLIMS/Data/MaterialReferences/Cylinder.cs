@@ -1,7 +1,7 @@
-using ObreTia.TLIMS.Data.Root;
-
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {
+    using ObreTia.TLIMS.Data.Root;
+
     /// <summary>
     /// A physical cylinder record that can produce and take defaults used when creating related
     /// cylinder records.

@@ -1,10 +1,11 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using ObreTia.TLIMS.Data.Root;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {
+    using ObreTia.TLIMS.Data.Root;
+
     /// <summary>
     /// The per-reference cylinder defaults, including the highest cylinder sequence number used so
     /// far.

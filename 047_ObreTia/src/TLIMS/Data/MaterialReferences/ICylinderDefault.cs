@@ -1,7 +1,7 @@
-using ObreTia.TLIMS.Data.Root;
-
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {
+    using ObreTia.TLIMS.Data.Root;
+
     /// <summary>
     ///     Cylinder Default Interface
     /// </summary>

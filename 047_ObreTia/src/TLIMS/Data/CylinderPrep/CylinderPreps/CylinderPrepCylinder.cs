@@ -5,7 +5,6 @@ using ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 /// <summary>

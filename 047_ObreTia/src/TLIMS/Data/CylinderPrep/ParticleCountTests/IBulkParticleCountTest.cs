@@ -1,7 +1,6 @@
 using JetBrains.Annotations;
 using System.Collections.Generic;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests;
 /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.Shared;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.ValveChanges
 {

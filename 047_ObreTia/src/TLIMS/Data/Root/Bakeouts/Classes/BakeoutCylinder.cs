@@ -1,10 +1,11 @@
 using System;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Bakeouts.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// A cylinder placed in a bakeout run, with its oven position, final vacuum and oven
     /// temperature. Its identity fields come from CylinderIdentity.

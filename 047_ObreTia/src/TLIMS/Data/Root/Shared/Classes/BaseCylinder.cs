@@ -1,10 +1,11 @@
 using System.ComponentModel;
 using ObreTia.Core;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Shared.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Adds cylinder number, barcode, status and L1/L9 calibration data to the manufacture details
     /// from CylinderID.

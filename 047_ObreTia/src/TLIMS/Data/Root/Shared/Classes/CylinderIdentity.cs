@@ -1,10 +1,11 @@
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Shared.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Cylinder data plus the selection state and the mode that drives CylinderIdentityModel
     /// validation.

@@ -5,13 +5,14 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 
 using ObreTia.Core;
 
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// This Is The Cylinder History Class
     /// </summary>

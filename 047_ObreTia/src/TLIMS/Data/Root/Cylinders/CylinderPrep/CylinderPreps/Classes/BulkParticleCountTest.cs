@@ -3,10 +3,10 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ParticleCountTests.Classes;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 /// <summary>
 /// Header of a bulk particle count test, with one selectable row per cylinder.

@@ -4,10 +4,10 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Shared.Classes;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 /// <summary>
 /// Bulk safety change applied to a list of selectable cylinder stubs.

@@ -5,10 +5,10 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 /// <summary>
 /// Bulk valve change applied to selectable cylinder rows that are validated individually.
