@@ -54,6 +54,26 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
         }
 
+        /// <summary>
+        /// The check id under the name ICalCheckCertifyCancelOperation uses; same value as
+        /// CalibrationCheckId.
+        /// </summary>
+        public int CalCheckId
+        {
+            get { return this.CalibrationCheckId; }
+            set { this.CalibrationCheckId = value; }
+        }
+
+        /// <summary>
+        /// The status note under the name ICalCheckCertifyCancelOperation uses; same value as
+        /// CheckStatusNote.
+        /// </summary>
+        public string CalCheckStatusNote
+        {
+            get { return this.CheckStatusNote; }
+            set { this.CheckStatusNote = value; }
+        }
+
         private bool certifiedFlag;
 
         [Description("Certified Flag")]

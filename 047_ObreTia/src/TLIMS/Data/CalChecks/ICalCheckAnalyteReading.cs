@@ -1,6 +1,7 @@
-using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.CalChecks {
+    using ObreTia.TLIMS.Data.Library.Measurements;
+
     /// <summary>
     /// One analyte reading in a check; the text members are display forms of the values beside
     /// them.

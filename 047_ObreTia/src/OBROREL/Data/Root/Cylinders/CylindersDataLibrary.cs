@@ -4,7 +4,6 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Shared;
 using DT = System.Data;
@@ -13,6 +12,8 @@ using Dapper;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders
 {
+    using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
+
     public class CylindersDataLibrary : LookupListDataLibrary
     {
         #region Constructors

@@ -1,9 +1,10 @@
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
-using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Tests
 {
+    using ObreTia.TLIMS.Data.Library.Measurements;
+
     public class AnalyteReading : BaseAnalyteReading, IAnalyteReading
     { 
         #region Private Properties

@@ -1,9 +1,9 @@
 using System;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Library.ControlLimits;
-using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Tests;
+using ObreTia.TLIMS.Data.Library.Measurements;
 
 /// <summary>
 /// IIgnoreReading arrives twice, directly and through IBaseAnalyteReading, but C# merges it into

@@ -11,11 +11,12 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Bakeouts
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// Data access for bakeouts. Every method opens its own connection and calls one stored
     /// procedure, passing SessionID so the server can tie each change to the current session.

@@ -6,12 +6,13 @@ using System.Threading.Tasks;
 using Dapper;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// SQL specific library for Cylinder History Database 
     /// </summary>

@@ -1,8 +1,9 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// The fully qualified IBaseCylinder is the Shared version, not the Root IBaseCylinder declared
     /// in this library.

@@ -1,9 +1,10 @@
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Shared.Classes
 {
+    using ObreTia.TLIMS.Data.Root.SharedEnums;
+
     using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
     /// <summary>

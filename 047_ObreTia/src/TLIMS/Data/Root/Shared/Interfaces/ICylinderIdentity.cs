@@ -1,8 +1,9 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.CoreBusinessLibrary;
 namespace ObreTia.TLIMS.Data.Root.Shared.Interfaces
 {
+	using ObreTia.TLIMS.Data.Root.SharedEnums;
+
 
 	/// <summary>
 	/// Adds selection state and the identity mode that governs which cylinders may be chosen.

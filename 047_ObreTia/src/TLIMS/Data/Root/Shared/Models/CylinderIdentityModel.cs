@@ -1,10 +1,11 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Shared.Models
 {
+    using ObreTia.TLIMS.Data.Root.SharedEnums;
+
     /// <summary>
     /// Adds DevExpress per-property validation to a cylinder identity, with messages and severities
     /// that depend on IdentityMode.

@@ -1,9 +1,10 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// The fully qualified IBaseCylinder is the Shared interface, not the one in Root.
     /// </summary>

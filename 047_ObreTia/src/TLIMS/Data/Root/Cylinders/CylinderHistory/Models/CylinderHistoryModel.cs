@@ -1,10 +1,11 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes;
-using ObreTia.TLIMS.Data.Root.SharedEnums;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Models
 {
+    using ObreTia.TLIMS.Data.Root.SharedEnums;
+
     public class CylinderHistoryModel : ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes.CylinderHistory, IDXDataErrorInfo
     {
         /// <summary>

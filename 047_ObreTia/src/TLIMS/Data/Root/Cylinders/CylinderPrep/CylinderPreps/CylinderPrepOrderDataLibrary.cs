@@ -8,11 +8,12 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using Dapper;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 {
+	using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
 	/// <summary>
 	/// Data access for prep orders and their cylinders, notes, documents, milestones and bulk
 	/// valve, safety and particle count operations. Every call opens its own connection and runs a

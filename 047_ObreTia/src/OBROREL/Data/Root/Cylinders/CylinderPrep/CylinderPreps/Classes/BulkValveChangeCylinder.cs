@@ -1,10 +1,11 @@
 using System.ComponentModel;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// One cylinder in a bulk valve change. It records the measured turns and torque and derives
     /// totals from them.

@@ -1,9 +1,10 @@
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// Key fields that tie a cylinder to a prep order and its sequence within it.
     /// </summary>

@@ -3,10 +3,11 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ParticleCountTests.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     public interface IBulkParticleCountTest : IBaseParticleCountTest, IBasePrepOperation, ICorePrepOperation, ILastModfiedByInfo
     {
         /// <summary>

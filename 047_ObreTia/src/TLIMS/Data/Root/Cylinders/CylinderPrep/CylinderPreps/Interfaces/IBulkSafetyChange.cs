@@ -2,11 +2,12 @@ using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     public interface IBulkSafetyChange : IBaseSafetyChange, IBasePrepOperation, ICorePrepOperation, ILastModfiedByInfo
     {
         List<SelectableItem<StubCylinderPrepCylinder>> Cylinders { get; set; }

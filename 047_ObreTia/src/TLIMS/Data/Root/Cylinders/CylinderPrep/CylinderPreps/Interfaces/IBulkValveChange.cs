@@ -1,11 +1,12 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using System.Collections.Generic;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     public interface IBulkValveChange : IBaseValveChange, IBasePrepOperation, ICorePrepOperation, ILastModfiedByInfo
     {
         /// <summary>

@@ -1,7 +1,8 @@
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// A cylinder on a prep order, carrying the stub fields, the prep checklist and links to the
     /// particle count, safety and valve operations recorded for it.

@@ -1,7 +1,8 @@
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Minimal cylinder record on a prep order, enough to link a cylinder before any prep steps are
     /// recorded.

@@ -1,7 +1,8 @@
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Per-cylinder valve fields; the three totals are read-only and derived from the turn and
     /// torque inputs.

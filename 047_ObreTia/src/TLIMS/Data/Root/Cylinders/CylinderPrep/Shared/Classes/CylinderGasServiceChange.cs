@@ -4,13 +4,14 @@ using System.Linq;
 
 using ObreTia.CoreBusinessLibrary.Data;
 
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
 
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// This is the concrete class for the Cylinder Gas Service Change object from the cylPrepCylinderGAsServiceChange table
     /// It derives from the CoreBusinessLibrary base objects which defines each column as a property in the table

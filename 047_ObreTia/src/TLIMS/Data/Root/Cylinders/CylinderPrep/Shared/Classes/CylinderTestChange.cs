@@ -1,13 +1,14 @@
 using System;
 using System.ComponentModel;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     ///     Class for cylinder changes in the testing period
     /// </summary>

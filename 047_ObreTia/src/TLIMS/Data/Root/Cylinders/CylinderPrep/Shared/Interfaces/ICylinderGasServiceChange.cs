@@ -1,8 +1,9 @@
 using System;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Gas-service change for a cylinder, holding prior, current and new service with their dates.
     /// </summary>

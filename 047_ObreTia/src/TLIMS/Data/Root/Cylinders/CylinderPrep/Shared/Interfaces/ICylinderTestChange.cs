@@ -1,10 +1,11 @@
 using System;
-using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.SharedEnums;
 using ObreTia.CoreBusinessLibrary.Data;
 
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces {
+    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
+
     /// <summary>
     /// Cylinder test-date change: current test values on top, the replacement values below.
     /// </summary>

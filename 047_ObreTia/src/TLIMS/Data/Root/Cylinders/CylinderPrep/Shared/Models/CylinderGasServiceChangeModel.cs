@@ -1,10 +1,11 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Models
 {
+    using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes;
+
     /// <summary>
     /// Validation for a gas service change.
     /// </summary>
