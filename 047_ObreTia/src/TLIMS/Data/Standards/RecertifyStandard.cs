@@ -87,6 +87,36 @@ namespace ObreTia.TLIMS.Data.Standards
             }
         }
 
+        /// <summary>
+        /// The note under the name IRecertifyStandard uses; same value as RecertifyNote.
+        /// </summary>
+        public string CertificationNote
+        {
+            get { return RecertifyNote; }
+            set { RecertifyNote = value; }
+        }
+
+        public int RecertifiedByUserId
+        {
+            get { return recertifiedByUserId; }
+            set
+            {
+                if (recertifiedByUserId != value)
+                {
+                    recertifiedByUserId = value;
+                    NotifyPropertyChanged("RecertifiedByUserId");
+                }
+            }
+        }
+
+        /// <summary>
+        /// IRecertifyStandard reads the expiration date as a plain date; it is always computed.
+        /// </summary>
+        DateTime IRecertifyStandard.NewExpirationDate
+        {
+            get { return RecertificationDate.AddMonths(NewShelfLifeMonths); }
+        }
+
         #region Private Members
 
         private DateTime recertificationDate;
@@ -94,6 +124,7 @@ namespace ObreTia.TLIMS.Data.Standards
         private string recertifyNote;
         private string recertifiedBy;
         private bool recertifyComponents;
+        private int recertifiedByUserId;
 
         #endregion
     }

@@ -1,7 +1,6 @@
+using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager.Interfaces {
-    using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
-
     /// <summary>
     /// A cylinder listed on a report, linked by CylReportId.
     /// </summary>
