@@ -693,7 +693,7 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Shorthand that always asks for active items only.
         /// </summary>
-        public async Task<DataTable> GetTextItemsLookupList(TextListNames listNameToGet)
+        public async Task<DataTable> GetTextItemsLookupList(AppSystem.TextListNames listNameToGet)
         {
             // The cast sends the numeric value of the TextListNames member. Those values must
             // match the list ids the procedure expects.
@@ -702,7 +702,7 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Pass false for showActiveOnly to include inactive items.
         /// </summary>
-        public async Task<DataTable> GetTextItemsLookupList(TextListNames listNameToGet, bool showActiveOnly)
+        public async Task<DataTable> GetTextItemsLookupList(AppSystem.TextListNames listNameToGet, bool showActiveOnly)
         {
             return await GetSystemTextLookupList((int)listNameToGet, showActiveOnly);
         }

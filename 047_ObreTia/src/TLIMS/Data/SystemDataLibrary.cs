@@ -547,11 +547,11 @@ namespace ObreTia.TLIMS.Data
             return GetNoParameterStoredProcedureDataSet(_cp_lab_01_QCLabs_GetList);
         }
 
-        public QCLab GetCurrentQCLab()
+        public Types.QCLab GetCurrentQCLab()
         {
             DataSet lDataSet = GetNoParameterStoredProcedureDataSet(_cp_lab_01_QCLabs_CurrentLab_GetInfo);
 
-            QCLab currLab = getQCLabFromDataSet(lDataSet);
+            Types.QCLab currLab = getQCLabFromDataSet(lDataSet);
 
             // This clears the local reference only. The returned lab is already fully copied out
             // of the dataset.
@@ -559,21 +559,21 @@ namespace ObreTia.TLIMS.Data
             return currLab;
         }
 
-        public QCLab GetQCLab(string aQCLabCode)
+        public Types.QCLab GetQCLab(string aQCLabCode)
         {
             // The lab code is sent as nchar, so trailing padding rules for fixed-length strings
             // apply on the server side.
             DataSet lDataSet = GetSingleNCharParamStoredProcedure(_cp_lab_01_QCLabs_GetInfo, _cpp_pQCLab, aQCLabCode, 3);
-            QCLab lQCLab = getQCLabFromDataSet(lDataSet);
+            Types.QCLab lQCLab = getQCLabFromDataSet(lDataSet);
             lDataSet = null;
             return lQCLab;
         }
         /// <summary>
         /// An empty result leaves every property at the defaults of new QCLab().
         /// </summary>
-        private QCLab getQCLabFromDataSet(DataSet dsWork)
+        private Types.QCLab getQCLabFromDataSet(DataSet dsWork)
         {
-            QCLab lQCLab = new QCLab();
+            Types.QCLab lQCLab = new Types.QCLab();
             
             if ((dsWork.Tables.Count > 0) && (dsWork.Tables[0].Rows.Count > 0))
             {

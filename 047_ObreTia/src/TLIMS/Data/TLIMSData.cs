@@ -72,5 +72,29 @@ namespace ObreTia.TLIMS.Data
         {
             CriteriaType = aSearchCriteriaType;
         }
+
+        /// <summary>
+        /// A date search needs its start date, and a BETWEEN date search its end date as well.
+        /// </summary>
+        public void GetPropertyError(string propertyName, ErrorInfo info)
+        {
+            if (!UseDateSearch)
+            {
+                return;
+            }
+
+            if (propertyName == nameof(StartDate) && !StartDate.HasValue)
+            {
+                info.ErrorText = "Enter the date to search for.";
+            }
+            else if (propertyName == nameof(EndDate) && DateSearchTypeOptions.IsBetween && !EndDate.HasValue)
+            {
+                info.ErrorText = "Enter the end date of the range.";
+            }
+        }
+
+        public void GetError(ErrorInfo info)
+        {
+        }
     }
 }

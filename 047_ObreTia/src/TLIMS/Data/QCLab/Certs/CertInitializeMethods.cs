@@ -5,6 +5,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 	/// </summary>
 	public enum CertInitializeMethods
 	{
+		Unknown = -1,
 		IndividualActual = 0,
 		IndividualBatchCopy = 1,
 		IndividualNominal = 2,

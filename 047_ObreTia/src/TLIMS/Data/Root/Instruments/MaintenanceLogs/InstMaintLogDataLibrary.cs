@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs
     /// connection and disposes it when the method returns, so instances hold no open connection
     /// between calls and each call can run in isolation.
     /// </summary>
-    public class InstMaintLogDataLibrary : Core.DALSystemLibrary
+    public class InstMaintLogDataLibrary : DALSystemLibrary
     {
         public InstMaintLogDataLibrary(string anAppConnectionString, int aSessionID) : base(anAppConnectionString, aSessionID)
         {
