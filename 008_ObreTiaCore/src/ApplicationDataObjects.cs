@@ -28,6 +28,7 @@ namespace ObreTia.Core
     #region Stored Procedure Names
 
     private const string _cp_sys_GetParametersList = "[NORLAVEXApplication].[cp_sys_30_GetParametersList]";
+    private const string _cp_sys_GetParameterInfo = "[NORLAVEXApplication].[cp_sys_30_GetParameterInfo]";
     private const string _cp_sys_AddNewParameter = "[NORLAVEXApplication].[cp_sys_30_ParameterAdd]";
     private const string _cp_sys_UpdateParameter = "[NORLAVEXApplication].[cp_sys_30_ParameterUpdate]";
     private const string _cp_sys_DeleteParameter = "[NORLAVEXApplication].[cp_sys_30_ParameterDelete]";
@@ -45,6 +46,11 @@ namespace ObreTia.Core
     public DataSet GetApplicationParametersList()
     {
       return GetNoParameterStoredProcedureDataSet(_cp_sys_GetParametersList);
+    }
+
+    public DataSet GetApplicationParameterInfo(string aParamKey)
+    {
+      return GetSingleNvarCharParamStoredProcedureDataSet(_cp_sys_GetParameterInfo, _cpp_pParamKey, aParamKey);
     }
 
     /// <summary>

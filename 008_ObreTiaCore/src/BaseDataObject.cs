@@ -67,6 +67,7 @@ namespace ObreTia.Core
     public readonly string _tf_EmailAddress = "EmailAddress";
     public readonly string _tf_Enabled = "Enabled";
     public readonly string _tf_Expanded = "Expanded";
+    public readonly string _tf_FirstName = "FirstName";
     public readonly string _tf_GroupCaptionUseImage = "GroupCaptionUseImage";
     public readonly string _tf_GroupDescription = "GroupDescription";
     public readonly string _tf_GroupName = "GroupName";
@@ -75,6 +76,7 @@ namespace ObreTia.Core
     public readonly string _tf_IsActive = "IsActive";
     public readonly string _tf_KeyCode = "KeyCode";
     public readonly string _tf_LargeImageIndex = "LargeImageIndex";
+    public readonly string _tf_LastName = "LastName";
     public readonly string _tf_MenuGroup = "MenuGroup";
     public readonly string _tf_MenuItem = "MenuItem";
     public readonly string _tf_MenuName = "MenuName";
@@ -82,6 +84,9 @@ namespace ObreTia.Core
     public readonly string _tf_MessageType = "MessageType";
     public readonly string _tf_ModuleAssembly = "ModuleAssembly";
     public readonly string _tf_NavigationPaneVisible = "NavigationPaneVisible";
+    public readonly string _tf_ParamKey = "ParamKey";
+    public readonly string _tf_ParamSystem = "ParamSystem";
+    public readonly string _tf_ParamValue = "ParamValue";
     public readonly string _tf_Path = "Path";
     public readonly string _tf_PlugInType = "PlugInType";
     public readonly string _tf_Printer = "Printer";
@@ -102,6 +107,25 @@ namespace ObreTia.Core
     #region Stored Procedure Names
 
     private const string _cp_sys_ResetUserPassword = "[NORLAVEXApplication].[cp_sys_01_ResetUserPassword]";
+    private const string _cp_sys_UserAdd = "[NORLAVEXApplication].[cp_sys_01_UserAdd]";
+    private const string _cp_sys_UserChangePassword = "[NORLAVEXApplication].[cp_sys_01_UserChangePassword]";
+    private const string _cp_sys_UserDelete = "[NORLAVEXApplication].[cp_sys_01_UserDelete]";
+    private const string _cp_sys_UsersGetInfo = "[NORLAVEXApplication].[cp_sys_01_UsersGetInfo]";
+    private const string _cp_sys_UserUpdate = "[NORLAVEXApplication].[cp_sys_01_UserUpdate]";
+    private const string _cp_sys_Group_Users_Add = "[NORLAVEXApplication].[cp_sys_03_Group_Users_Add]";
+    private const string _cp_sys_Group_Users_ByGroupName_GetAccumulatorChoices = "[NORLAVEXApplication].[cp_sys_03_Group_Users_ByGroupName_GetAccumulatorChoices]";
+    private const string _cp_sys_Group_Users_ByUserName_GetAccumulatorChoices = "[NORLAVEXApplication].[cp_sys_03_Group_Users_ByUserName_GetAccumulatorChoices]";
+    private const string _cp_sys_Group_Users_Delete = "[NORLAVEXApplication].[cp_sys_03_Group_Users_Delete]";
+    private const string _cp_sys_GroupMenuGroupAdd = "[NORLAVEXApplication].[cp_sys_04_GroupMenuGroupAdd]";
+    private const string _cp_sys_GroupMenuGroupDelete = "[NORLAVEXApplication].[cp_sys_04_GroupMenuGroupDelete]";
+    private const string _cp_sys_GroupsGetByMenuGroup = "[NORLAVEXApplication].[cp_sys_04_GroupsGetByMenuGroup]";
+    private const string _cp_sys_MenuGroupsGetByGroup = "[NORLAVEXApplication].[cp_sys_04_MenuGroupsGetByGroup]";
+    private const string _cp_sys_LinkMenuToMenuGroup = "[NORLAVEXApplication].[cp_sys_22_LinkMenuToMenuGroup]";
+    private const string _cp_sys_UnLinkMenuGroup = "[NORLAVEXApplication].[cp_sys_22_UnLinkMenuGroup]";
+    private const string _cp_sys_LinkMenuGroupToMenuItem = "[NORLAVEXApplication].[cp_sys_24_LinkMenuGroupToMenuItem]";
+    private const string _cp_sys_MenuGroupsGetByMenuItem = "[NORLAVEXApplication].[cp_sys_24_MenuGroupsGetByMenuItem]";
+    private const string _cp_sys_MenuItemsGetByMenuGroup = "[NORLAVEXApplication].[cp_sys_24_MenuItemsGetByMenuGroup]";
+    private const string _cp_sys_UnLinkMenuGroupToMenuItem = "[NORLAVEXApplication].[cp_sys_24_UnLinkMenuGroupToMenuItem]";
     private const string _cp_sys_UsersGetList = "[NORLAVEXApplication].[cp_sys_01_UsersGetList]";
     private const string _cp_sys_GroupAdd = "[NORLAVEXApplication].[cp_sys_02_GroupAdd]";
     private const string _cp_sys_GroupGetInfo = "[NORLAVEXApplication].[cp_sys_02_GroupGetInfo]";
@@ -141,6 +165,11 @@ namespace ObreTia.Core
     protected const string _cpp_pEmail = "@pEmail";
     protected const string _cpp_pEmailAddress = "@pEmailAddress";
     protected const string _cpp_pEnabled = "@pEnabled";
+    protected const string _cpp_pFirstName = "@pFirstName";
+    protected const string _cpp_pLastName = "@pLastName";
+    protected const string _cpp_pNewPassword = "@pNewPassword";
+    protected const string _cpp_pOldPassword = "@pOldPassword";
+    protected const string _cpp_pPassword = "@pPassword";
     protected const string _cpp_pExpanded = "@pExpanded";
     protected const string _cpp_pGroupCaptionUseImage = "@pGroupCaptionUseImage";
     protected const string _cpp_pGroupDescription = "@pGroupDescription";
@@ -152,6 +181,7 @@ namespace ObreTia.Core
     protected const string _cpp_pLargeImageIndex = "@pLargeImageIndex";
     protected const string _cpp_pMenuGroup = "@pMenuGroup";
     protected const string _cpp_pMenuItem = "@pMenuItem";
+    protected const string _cpp_pMenuName = "@pMenuName";
     protected const string _cpp_pMessageText = "@pMessageText";
     protected const string _cpp_pMessageType = "@pMessageType";
     protected const string _cpp_pModuleAssembly = "@pModuleAssembly";
@@ -178,6 +208,15 @@ namespace ObreTia.Core
     #endregion Stored Procedure Parameter Names
 
     #region Shared Helpers
+
+    /// <summary>
+    /// Format of the message given when a procedure returns a negative ResultID: {0} is the
+    /// ResultID and {1} the procedure's ResultMsg.
+    /// </summary>
+    protected static string Es_StoredProcReturnError
+    {
+      get { return "Stored Procedure returned an error ({0}):" + Environment.NewLine + "{1}"; }
+    }
 
     /// <summary>
     /// Runs a procedure that takes no parameters; the result sets are named DataTable,
@@ -323,6 +362,36 @@ namespace ObreTia.Core
         NVarChar(_cpp_pUserName, aUserName), Version(aRecordVersion));
     }
 
+    public DataSet GetUserInfo(string aUserName)
+    {
+      return GetSingleNvarCharParamStoredProcedureDataSet(_cp_sys_UsersGetInfo, _cpp_pUserName, aUserName);
+    }
+
+    public bool AddUser(string aUserName, string aFirstName, string aLastName, string aPassword, string anEmail, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UserAdd, out aResultMsg,
+        NVarChar(_cpp_pUserName, aUserName), NVarChar(_cpp_pFirstName, aFirstName), NVarChar(_cpp_pLastName, aLastName),
+        NVarChar(_cpp_pPassword, aPassword), NVarChar(_cpp_pEmail, anEmail));
+    }
+
+    public bool UpdateUser(string aUserName, string aFirstName, string aLastName, string anEmail, byte[] aRecordVersion, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UserUpdate, out aResultMsg,
+        NVarChar(_cpp_pUserName, aUserName), NVarChar(_cpp_pFirstName, aFirstName), NVarChar(_cpp_pLastName, aLastName),
+        NVarChar(_cpp_pEmail, anEmail), Version(aRecordVersion));
+    }
+
+    public bool DeleteUser(string aUserName, byte[] aRecordVersion, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UserDelete, out aResultMsg, NVarChar(_cpp_pUserName, aUserName), Version(aRecordVersion));
+    }
+
+    public bool ChangePassword(string aUserName, string anOldPassword, string aNewPassword, byte[] aRecordVersion, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UserChangePassword, out aResultMsg,
+        NVarChar(_cpp_pUserName, aUserName), NVarChar(_cpp_pOldPassword, anOldPassword), NVarChar(_cpp_pNewPassword, aNewPassword), Version(aRecordVersion));
+    }
+
     public DataSet GetGroupList()
     {
       return GetNoParameterStoredProcedureDataSet(_cp_sys_GroupsGetList);
@@ -397,16 +466,7 @@ namespace ObreTia.Core
     /// </summary>
     public DataSet GetMenusByMenuGroup(string aMenuGroup, bool isLinked = true)
     {
-      DataSet aDataSet = new DataSet();
-      using (SqlCommand cmd = new SqlCommand(_cp_sys_MenusGetByMenuGroup, Connection))
-      using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-      {
-        cmd.CommandType = CommandType.StoredProcedure;
-        cmd.Parameters.Add(_cpp_pMenuGroup, SqlDbType.NVarChar).Value = aMenuGroup == null ? (object)DBNull.Value : aMenuGroup;
-        cmd.Parameters.Add(_cpp_pSelected, SqlDbType.Bit).Value = isLinked;
-        da.Fill(aDataSet, "DataTable");
-      }
-      return aDataSet;
+      return GetLinkStoredProcedureDataSet(_cp_sys_MenusGetByMenuGroup, _cpp_pMenuGroup, aMenuGroup, isLinked);
     }
 
     public DataSet GetMenuItemList()
@@ -453,6 +513,114 @@ namespace ObreTia.Core
     }
 
     #endregion Menu Groups And Menu Items
+
+    #region Assignments
+
+    /// <summary>
+    /// The shuttle lists of a user group's users: table 0 the users not in the group, table 1
+    /// the users in it.
+    /// </summary>
+    public DataSet GetGroupUsersAccumulatorChoices(string aGroupName)
+    {
+      return GetSingleNvarCharParamStoredProcedureDataSet(_cp_sys_Group_Users_ByGroupName_GetAccumulatorChoices, _cpp_pGroupName, aGroupName);
+    }
+
+    /// <summary>
+    /// The shuttle lists of a user's groups: table 0 the groups the user is not in, table 1 the
+    /// groups the user is in.
+    /// </summary>
+    public DataSet GetUserGroupsAccumulatorChoices(string aUserName)
+    {
+      return GetSingleNvarCharParamStoredProcedureDataSet(_cp_sys_Group_Users_ByUserName_GetAccumulatorChoices, _cpp_pUserName, aUserName);
+    }
+
+    public bool AddGroupUser(string aGroupName, string aUserName, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_Group_Users_Add, out aResultMsg, NVarChar(_cpp_pGroupName, aGroupName), NVarChar(_cpp_pUserName, aUserName));
+    }
+
+    public bool DeleteGroupUser(string aGroupName, string aUserName, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_Group_Users_Delete, out aResultMsg, NVarChar(_cpp_pGroupName, aGroupName), NVarChar(_cpp_pUserName, aUserName));
+    }
+
+    /// <summary>
+    /// The menu groups a user group sees, or with isLinked false the menu groups it does not.
+    /// </summary>
+    public DataSet GetMenuGroupsByGroup(string aGroupName, bool isLinked)
+    {
+      return GetLinkStoredProcedureDataSet(_cp_sys_MenuGroupsGetByGroup, _cpp_pGroupName, aGroupName, isLinked);
+    }
+
+    /// <summary>
+    /// The user groups that see a menu group, or with isLinked false those that do not.
+    /// </summary>
+    public DataSet GetGroupsByMenuGroup(string aMenuGroup, bool isLinked)
+    {
+      return GetLinkStoredProcedureDataSet(_cp_sys_GroupsGetByMenuGroup, _cpp_pMenuGroup, aMenuGroup, isLinked);
+    }
+
+    public bool AddGroupMenuGroup(string aGroupName, string aMenuGroup, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_GroupMenuGroupAdd, out aResultMsg, NVarChar(_cpp_pGroupName, aGroupName), NVarChar(_cpp_pMenuGroup, aMenuGroup));
+    }
+
+    public bool DeleteGroupMenuGroup(string aGroupName, string aMenuGroup, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_GroupMenuGroupDelete, out aResultMsg, NVarChar(_cpp_pGroupName, aGroupName), NVarChar(_cpp_pMenuGroup, aMenuGroup));
+    }
+
+    /// <summary>
+    /// The menu items of a menu group, or with isLinked false the items not in it.
+    /// </summary>
+    public DataSet GetMenuItemsByMenuGroup(string aMenuGroup, bool isLinked)
+    {
+      return GetLinkStoredProcedureDataSet(_cp_sys_MenuItemsGetByMenuGroup, _cpp_pMenuGroup, aMenuGroup, isLinked);
+    }
+
+    /// <summary>
+    /// The menu groups holding a menu item, or with isLinked false the groups not holding it.
+    /// </summary>
+    public DataSet GetMenuGroupsByMenuItem(string aMenuItem, bool isLinked)
+    {
+      return GetLinkStoredProcedureDataSet(_cp_sys_MenuGroupsGetByMenuItem, _cpp_pMenuItem, aMenuItem, isLinked);
+    }
+
+    public bool LinkMenuGroupToMenuItem(string aMenuGroup, string aMenuItem, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_LinkMenuGroupToMenuItem, out aResultMsg, NVarChar(_cpp_pMenuGroup, aMenuGroup), NVarChar(_cpp_pMenuItem, aMenuItem));
+    }
+
+    public bool UnLinkMenuGroupToMenuItem(string aMenuGroup, string aMenuItem, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UnLinkMenuGroupToMenuItem, out aResultMsg, NVarChar(_cpp_pMenuGroup, aMenuGroup), NVarChar(_cpp_pMenuItem, aMenuItem));
+    }
+
+    public bool LinkMenuToMenuGroup(string aMenuName, string aMenuGroup, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_LinkMenuToMenuGroup, out aResultMsg, NVarChar(_cpp_pMenuName, aMenuName), NVarChar(_cpp_pMenuGroup, aMenuGroup));
+    }
+
+    public bool UnLinkMenuGroup(string aMenuName, string aMenuGroup, out string aResultMsg)
+    {
+      return ExecuteResultStoredProcedure(_cp_sys_UnLinkMenuGroup, out aResultMsg, NVarChar(_cpp_pMenuName, aMenuName), NVarChar(_cpp_pMenuGroup, aMenuGroup));
+    }
+
+    private DataSet GetLinkStoredProcedureDataSet(string aStoredProcedure, string aParamName, string aParamValue, bool isLinked)
+    {
+      DataSet aDataSet = new DataSet();
+      using (SqlCommand cmd = new SqlCommand(aStoredProcedure, Connection))
+      using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+      {
+        cmd.CommandType = CommandType.StoredProcedure;
+        cmd.Parameters.Add(aParamName, SqlDbType.NVarChar).Value = aParamValue == null ? (object)DBNull.Value : aParamValue;
+        cmd.Parameters.Add(_cpp_pSelected, SqlDbType.Bit).Value = isLinked;
+        da.Fill(aDataSet, "DataTable");
+      }
+      return aDataSet;
+    }
+
+    #endregion Assignments
 
     #region Work Queue
 

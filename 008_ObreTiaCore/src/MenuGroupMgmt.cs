@@ -78,7 +78,7 @@ namespace ObreTia.Core
         {
             // Assumes this control sits on an MDI child whose MDI parent is a BaseForm; otherwise
             // the cast or Parent access throws.
-            ImageList img = ((BaseForm)this.Parent.MdiParent).Images32x;
+            ImageList img = ((BaseForm)this.ParentForm.MdiParent).Images32x;
             MenuGroupEditor menuGroupEditor = new MenuGroupEditor(Connection, SessionID, "", EnumDataEntryMode.ADD, img);
             // The editor dialog is shown again while it reports an error, so a failed save keeps
             // the user in the add flow.
@@ -104,7 +104,7 @@ namespace ObreTia.Core
         
         private void EditMenuGroup()
         {
-            ImageList img = ((BaseForm)this.Parent.MdiParent).Images32x;
+            ImageList img = ((BaseForm)this.ParentForm.MdiParent).Images32x;
             // Uses the name stored on the last focused data row, not a fresh read from the grid.
             var menuGroupEditor = new MenuGroupEditor(Connection, SessionID, menuGroupList1.SelectedMenuGroupName, EnumDataEntryMode.EDIT, img);            
             if (menuGroupEditor.ShowDialog() == DialogResult.OK)

@@ -641,19 +641,5 @@ namespace ObreTia.Core
         private LayoutControlItem lciCloseButton;
         private LayoutControlGroup layoutControlGroup2;
         private EmptySpaceItem emptySpaceItem1;
-        #region Public Enums
-        /// <summary>
-        /// mtUnknown is -1 and does not match an image index; DisplayMessage picks the icon
-        /// explicitly for each case.
-        /// </summary>
-        public enum MessageDlgType
-        {
-            mtUnknown = -1,
-            mtError = 0,
-            mtInformation = 1,
-            mtWarning = 2,
-            mtConfirmation = 3
-        }
-        #endregion
     }
 }

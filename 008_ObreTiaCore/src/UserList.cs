@@ -16,6 +16,7 @@ namespace ObreTia.Core
 
         private BaseDataObject _BaseDataObject;
         private byte[] _RecordVersion;
+        private string _SelectedUserName;
         private System.ComponentModel.IContainer components = null;
 
         #endregion
@@ -23,9 +24,8 @@ namespace ObreTia.Core
         #region Properties
 
         /// <summary>
-        /// The focused user's name, or null when no data row is focused.
+        /// The focused user's name; a value set here is returned until a row is focused.
         /// </summary>
-        [Browsable(false)]
         public string SelectedUserName
         {
             get
@@ -34,8 +34,9 @@ namespace ObreTia.Core
                 {
                     return GetGridColumnValueByName(_BaseDataObject._tf_UserName) as string;
                 }
-                return null;
+                return _SelectedUserName;
             }
+            set { _SelectedUserName = value; }
         }
 
         /// <summary>

@@ -7,8 +7,7 @@ namespace DevExpress.Utils
     /// <summary>A tool tip made of title, text and separator entries; shown as plain text.</summary>
     public class SuperToolTip
     {
-        public bool AllowHtmlText { get; set; }
-        public DefaultBoolean AllowHtmlTextDefault { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
 
         /// <summary>The text entries joined by new lines.</summary>

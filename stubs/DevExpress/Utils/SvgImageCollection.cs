@@ -16,7 +16,8 @@ namespace DevExpress.Utils
         public SvgImage this[int index] => _Images[index];
         public SvgImage this[string name] { get { int i = _Names.IndexOf(name); return i < 0 ? null : _Images[i]; } }
         public void Add(string name, SvgImage image) { _Names.Add(name); _Images.Add(image); }
-        public void Add(SvgImage image) { Add(string.Empty, image); }
+        /// <summary>Adds an image named by a DevExpress image URI (image://svgimages/...); the stand-in has no image library, so the entry is blank.</summary>
+        public void Add(string name, string imageUri) { Add(name, (SvgImage)null); }
         public System.Drawing.Size ImageSize { get; set; } = new System.Drawing.Size(16, 16);
     }
 }

@@ -12,6 +12,7 @@ namespace DevExpress.XtraBars
         public PopupMenu() { LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
         public BarManager Manager { get; set; }
+        public string Name { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinksInfo LinksPersistInfo { get; }
         public string MenuCaption { get; set; }

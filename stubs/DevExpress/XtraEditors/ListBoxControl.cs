@@ -7,5 +7,14 @@ namespace DevExpress.XtraEditors
     public class ListBoxControl : ListBox
     {
         public IStyleController StyleController { get; set; }
+        public int ItemCount => Items.Count;
+        /// <summary>Selects every item (multi-select lists).</summary>
+        public void SelectAll()
+        {
+            if (SelectionMode == SelectionMode.One || SelectionMode == SelectionMode.None) return;
+            BeginUpdate();
+            for (int i = 0; i < Items.Count; i++) SetSelected(i, true);
+            EndUpdate();
+        }
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
@@ -19,6 +20,13 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemSpinEdit Properties => _Properties;
         public IStyleController StyleController { get; set; }
+        private SuperToolTip _SuperTip;
+        private string _ToolTip;
+        /// <summary>The tool tips shown when the mouse rests on the editor.</summary>
+        public SuperToolTip SuperTip { get { return _SuperTip; } set { _SuperTip = value; ToolTipController.DefaultController.SetSuperTip(this, value); } }
+        public string ToolTip { get { return _ToolTip; } set { _ToolTip = value; ToolTipController.DefaultController.SetToolTip(this, value); } }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
         [Bindable(true)]

@@ -21,6 +21,7 @@ namespace DevExpress.XtraLayout
             set { var prev = _SelectedTabPage; _SelectedTabPage = value; OnItemChanged(); if (prev != value) SelectedPageChanged?.Invoke(this, EventArgs.Empty); }
         }
         public event EventHandler SelectedPageChanged;
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         protected internal override bool ShowsChild(BaseLayoutItem item) => item == _SelectedTabPage;
         protected internal override void OnItemChanged()
         {
@@ -33,7 +34,7 @@ namespace DevExpress.XtraLayout
         {
             private readonly TabbedControlGroup _Owner;
             public TabPageCollection(TabbedControlGroup owner) { _Owner = owner; }
-            public void AddRange(LayoutControlGroup[] pages) { foreach (var p in pages) Add(p); }
+            public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) if (p is LayoutControlGroup g) Add(g); }
             protected override void InsertItem(int index, LayoutControlGroup item) { base.InsertItem(index, item); item.Parent = _Owner; _Owner.OnItemChanged(); }
         }
     }

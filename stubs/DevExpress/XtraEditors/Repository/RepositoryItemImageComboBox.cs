@@ -7,7 +7,7 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of an ImageComboBoxEdit: items with values, captions and images.</summary>
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public HorizontalAlignment GlyphAlignment { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         public object LargeImages { get; set; }
         public object SmallImages { get; set; }
     }

@@ -45,6 +45,8 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        /// <summary>The editor of the column's cells (shown as text by the stand-in).</summary>
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public int GroupIndex { get; set; } = -1;
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);

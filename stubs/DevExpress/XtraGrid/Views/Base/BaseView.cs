@@ -12,7 +12,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int _InitCount;
         private int _UpdateCount;
 
-        public GridControl GridControl { get; internal set; }
+        public GridControl GridControl { get; set; }
         public string Name { get; set; }
         public string ViewCaption { get { return _ViewCaption; } set { _ViewCaption = value ?? string.Empty; ApplyOptions(); } }
         public event EventHandler DataSourceChanged;

@@ -13,6 +13,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool _ShowColumnHeaders = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public bool RowAutoHeight { get; set; }
         public bool ShowIndicator { get { return _ShowIndicator; } set { _ShowIndicator = value; OnChanged(); } }
         public bool ShowViewCaption { get { return _ShowViewCaption; } set { _ShowViewCaption = value; OnChanged(); } }
         public bool ColumnAutoWidth { get { return _ColumnAutoWidth; } set { _ColumnAutoWidth = value; OnChanged(); } }

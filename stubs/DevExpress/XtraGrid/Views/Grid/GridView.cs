@@ -24,6 +24,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomMasterRowEventHandler MasterRowExpanded;
 
         public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
+        /// <summary>Scrolls the row into view.</summary>
+        public void MakeRowVisible(int rowHandle, bool invalidate)
+        {
+            var g = Grid;
+            if (g == null || !IsDataRow(rowHandle)) return;
+            try { if (!g.Rows[rowHandle].Displayed) g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (System.InvalidOperationException) { }
+            if (invalidate) g.InvalidateRow(rowHandle);
+        }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
         public object GetGroupRowValue(int rowHandle) => null;

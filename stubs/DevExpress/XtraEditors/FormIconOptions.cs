@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraEditors.FormIconOptions (DevExpress is not served by any registry).
+using System.Drawing;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>The icon of an XtraForm; setting Icon sets the form's icon.</summary>
+    public class FormIconOptions
+    {
+        private readonly System.Windows.Forms.Form _Form;
+        public FormIconOptions(System.Windows.Forms.Form form) { _Form = form; }
+        public Icon Icon { get { return _Form.Icon; } set { if (value != null) _Form.Icon = value; } }
+        public Image Image { get; set; }
+        public SvgImage SvgImage { get; set; }
+    }
+}
