@@ -6,7 +6,7 @@ using DevExpress.Utils.Svg;
 namespace DevExpress.Utils
 {
     /// <summary>A named list of SvgImages.</summary>
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
         private readonly List<string> _Names = new List<string>();
         private readonly List<SvgImage> _Images = new List<SvgImage>();
@@ -18,6 +18,8 @@ namespace DevExpress.Utils
         public void Add(string name, SvgImage image) { _Names.Add(name); _Images.Add(image); }
         /// <summary>Adds an image named by a DevExpress image URI (image://svgimages/...); the stand-in has no image library, so the entry is blank.</summary>
         public void Add(string name, string imageUri) { Add(name, (SvgImage)null); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public System.Drawing.Size ImageSize { get; set; } = new System.Drawing.Size(16, 16);
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars
 {
     /// <summary>A context menu of bar items, shown by a Windows Forms ContextMenuStrip.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private readonly ContextMenuStrip _Menu = new ContextMenuStrip();
         public PopupMenu() { LinksPersistInfo = new LinksInfo(ItemLinks); }
@@ -28,6 +28,8 @@ namespace DevExpress.XtraBars
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
         public void HidePopup() { _Menu.Close(); }
+        public void BeginInit() { }
+        public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) _Menu.Dispose(); base.Dispose(disposing); }
     }
 }

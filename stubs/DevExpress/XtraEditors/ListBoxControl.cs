@@ -4,9 +4,11 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
     /// <summary>A list box on a Windows Forms ListBox.</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
         public IStyleController StyleController { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ItemCount => Items.Count;
         /// <summary>Selects every item (multi-select lists).</summary>
         public void SelectAll()

@@ -35,11 +35,12 @@ namespace DevExpress.XtraLayout
 
         protected internal override void OnItemChanged()
         {
-            if (_Control == null) return;
+            // An item outside any layout (not in a group of a LayoutControl) leaves its control alone.
+            if (_Control == null || Owner == null) return;
             bool visible = IsVisibleInLayout;
             _Control.Visible = visible && _ContentVisible;
             var owner = Owner;
-            bool showCaption = visible && TextVisible && !string.IsNullOrEmpty(Text) && owner != null;
+            bool showCaption = visible && TextVisible && !string.IsNullOrEmpty(Text);
             if (showCaption && _Caption == null)
             {
                 _Caption = new Label { AutoSize = true, BackColor = Color.Transparent };

@@ -149,7 +149,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (ds != null)
                 {
                     int i = 0;
-                    foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(ds, GridControl.DataMember, null))
+                    foreach (PropertyDescriptor pd in GetItemProperties())
                     {
                         var col = new GridColumn { FieldName = pd.Name, Name = "col" + pd.Name, ColumnType = pd.PropertyType };
                         Columns.Add(col);
@@ -166,14 +166,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Columns.Count == 0 || _AutoColumns) PopulateColumns();
             else
             {
-                var props = GridControl?.DataSource == null ? null : ListBindingHelper.GetListItemProperties(GridControl.DataSource, GridControl.DataMember, null);
-                if (props != null) foreach (var col in Columns) { var pd = props.Find(col.FieldName, true); if (pd != null) col.ColumnType = pd.PropertyType; }
+                var props = GetItemProperties();
+                foreach (var col in Columns) { var pd = props.Find(col.FieldName, true); if (pd != null) col.ColumnType = pd.PropertyType; }
                 BuildDisplayColumns();
             }
             ApplySort();
             ApplyOptions();
             base.OnDataSourceChanged();
             RaiseFocusedRowChanged();
+        }
+        /// <summary>The fields of the bound list's items (none when nothing is bound).</summary>
+        private PropertyDescriptorCollection GetItemProperties()
+        {
+            var bs = GridControl?.BindingSource;
+            return bs == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : ((ITypedList)bs).GetItemProperties(null);
         }
         internal void OnColumnsChanged()
         {
