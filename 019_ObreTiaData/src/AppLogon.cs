@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Net;
 using DevExpress.XtraEditors;
+using ObreTia.Core;
 
 namespace ObreTia.Data
 {

@@ -13,6 +13,21 @@ namespace ObreTia.Data
         }
         #endregion
 
+        #region Enumerations
+        /// <summary>
+        /// The four sections of a version in the order they are compared; NumberOfDataSections is
+        /// their count.
+        /// </summary>
+        public enum VersionDataPieces
+        {
+            MajorVersion,
+            MinorVersion,
+            SubMinorVersion,
+            BuildVersion,
+            NumberOfDataSections
+        }
+        #endregion
+
         #region Fields
         private int _MajorVersion;
         private int _MinorVersion;

@@ -255,7 +255,7 @@ namespace ObreTia.Data
 
             // The key path is built the same way in SaveFormPos; the two must stay identical or
             // saved positions are never found.
-            string keyName = AppRegistryUtils.GetCommonFormHive(appHiveName: AppRegistryUtils.GetConcatinatedHive(rootHive: AppRegistryUtils.BaseRegKey, appHiveName: AppRegistryUtils.GetApplicatioNameOrDefault(appName: this.ApplicationName)), screenName: ScreenName);
+            string keyName = AppRegistryUtils.GetCommonFormHive(AppRegistryUtils.GetConcatinatedHive(AppRegistryUtils.BaseRegKey, AppRegistryUtils.GetApplicatioNameOrDefault(this.ApplicationName)), ScreenName);
 
             regKey = Registry.CurrentUser.OpenSubKey(keyName); if (regKey != null)
             {
@@ -307,7 +307,7 @@ namespace ObreTia.Data
         {
             RegistryKey regKey;
 
-            string keyName = AppRegistryUtils.GetCommonFormHive(appHiveName: AppRegistryUtils.GetConcatinatedHive(rootHive: AppRegistryUtils.BaseRegKey, appHiveName: AppRegistryUtils.GetApplicatioNameOrDefault(appName: this.ApplicationName)), screenName: ScreenName);
+            string keyName = AppRegistryUtils.GetCommonFormHive(AppRegistryUtils.GetConcatinatedHive(AppRegistryUtils.BaseRegKey, AppRegistryUtils.GetApplicatioNameOrDefault(this.ApplicationName)), ScreenName);
 
             // Opens the per-user key for writing, or creates it on the first save for this screen.
             regKey = Registry.CurrentUser.OpenSubKey(keyName, true) ?? Registry.CurrentUser.CreateSubKey(keyName);
@@ -393,7 +393,7 @@ namespace ObreTia.Data
         {
             using (ExceptionDisplay _exception = new ExceptionDisplay())
             {
-                _exception.ShowExceptionDialog(Text, Message, ex, MessageDlgType.mdtError, string.Empty, string.Empty);
+                _exception.ShowExceptionDialog(Text, Message, ex, MessageDlgType.mtError, string.Empty, string.Empty);
             }
         }
 

@@ -7,7 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Core.Data;
+using ObreTia.Data;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

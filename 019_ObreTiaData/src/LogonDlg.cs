@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
+using ObreTia.Core;
 using ObreTia.Data.Properties;
 
 namespace ObreTia.Data;

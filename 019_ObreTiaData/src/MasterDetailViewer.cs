@@ -91,9 +91,9 @@ namespace ObreTia.Data
 
         public delegate void OnDetailListDataRowChangedHandler(MasterDetailViewerEventArgs e);
 
-        public delegate void OnMasterListDataRowDoubleClickedEventHandler(object sender, ObreTia.Core.GridDataRowEventArgs e);
+        public delegate void OnMasterListDataRowDoubleClickedEventHandler(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e);
 
-        public delegate void OnDetailListDataRowDoubleClickedEventHandler(object sender, ObreTia.Core.GridDataRowEventArgs e);
+        public delegate void OnDetailListDataRowDoubleClickedEventHandler(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e);
 
         public event OnMasterListDataRowChangedHandler OnMasterListDataRowChanged;
 
@@ -122,7 +122,7 @@ namespace ObreTia.Data
             }
         }
 
-        public void OnDetailListDataRowDoubleClickedEventHandlerEvent(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        public void OnDetailListDataRowDoubleClickedEventHandlerEvent(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             if (this.OnDetailListDataRowDoubleClicked != null)
             {
@@ -134,7 +134,7 @@ namespace ObreTia.Data
         /// Public so other code can raise the master double-click event directly; it is skipped
         /// when nobody subscribes.
         /// </summary>
-        public void OnMasterListDataRowDoubleClickedEventHandlerEvent(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        public void OnMasterListDataRowDoubleClickedEventHandlerEvent(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             if (this.OnMasterListDataRowDoubleClicked != null)
             {
@@ -176,13 +176,13 @@ namespace ObreTia.Data
             OnDetailListDataRowChangedEvent(ea);
         }
 
-        private void masterGrid_DataRowDoubleClicked(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        private void masterGrid_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             // Passes the grid's sender and arguments on unchanged.
             this.OnMasterListDataRowDoubleClickedEventHandlerEvent(sender,e);
         }
 
-        private void detailGrid_DataRowDoubleClicked(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        private void detailGrid_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             this.OnDetailListDataRowDoubleClickedEventHandlerEvent(sender,e);
         }

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 namespace ObreTia.Data
 {
     /// <summary>

@@ -266,7 +266,7 @@ namespace ObreTia.Data
     /// </summary>
     public class DataOperationChangedEventArgs : EventArgs
     {
-        private Core.DataOperations dataOperation = Core.DataOperations.View;
+        private DataOperations dataOperation = DataOperations.View;
 
         public DataOperationChangedEventArgs(DataOperations changedOperation)
         {

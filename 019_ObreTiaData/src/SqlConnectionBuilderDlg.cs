@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
+using ObreTia.Core;
 using DevExpress.XtraEditors.Controls;
 using ObreTia.Data.Properties;
 using DevExpress.XtraBars;
@@ -799,7 +800,7 @@ namespace ObreTia.Data
             {
                 // In this mode the name editor is hidden, so no name is required and any value
                 // passes.
-                case ConnectionBuilderModes.ServerConnection:
+                case ConnectionBuilderModes.SqlConnectionOnly:
                     {
                         //Sql SErvice is using this calss to validae a SQl Server connection
                         //No name is required

@@ -450,7 +450,7 @@ namespace ObreTia.Data.Dialogs {
             using (ExceptionDisplay displayForm = new ExceptionDisplay()) {
                 // Shown with the Error dialog type and the form caption as title, whatever the
                 // exception.
-                displayForm.ShowExceptionDialog(Text, Message, ex, MessageDlgType.Error, String.Empty, String.Empty);
+                displayForm.ShowExceptionDialog(Text, Message, ex, MessageDlgType.mtError, String.Empty, String.Empty);
             }
         }
 
