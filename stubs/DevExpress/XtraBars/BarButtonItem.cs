@@ -20,5 +20,7 @@ namespace DevExpress.XtraBars
             if (view is ToolStripButton b) b.Checked = Down;
             else if (view is ToolStripMenuItem m) m.Checked = Down;
         }
+        public System.Drawing.Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; UpdateViews(); } }
+        public System.Drawing.Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; UpdateViews(); } }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool RotateWhenVertical { get; set; } = true;
         public bool UseWholeRow { get; set; }
+        public bool DrawBorder { get; set; } = true;
     }
 }

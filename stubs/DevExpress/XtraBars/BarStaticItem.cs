@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the current caption.</summary>
         public void Refresh() { UpdateViews(); }
         protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu) => new ToolStripLabel();
+        public BarItemLinkAlignment Alignment { get; set; }
     }
 }

@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!_Syncing) EditValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnDropDown(EventArgs e)
         {
+            if (_Properties.Buttons.Count > 0) ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(_Properties.Buttons[0]));
             base.OnDropDown(e);
             if (_Properties.Buttons.Count > 0) _Properties.RaiseButtonClick(this, _Properties.Buttons[0]);
         }
@@ -71,5 +72,25 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
+        private ErrorProvider _InvalidValueError;
+        public event InvalidValueExceptionEventHandler InvalidValue;
+        /// <summary>Validates now: raises Validating, and when a handler cancels, InvalidValue (shown as an error mark).</summary>
+        public bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            return !e.Cancel;
+        }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel) { _InvalidValueError?.SetError(this, string.Empty); return; }
+            var args = new InvalidValueExceptionEventArgs("Invalid value.", EditValue);
+            InvalidValue?.Invoke(this, args);
+            if (args.ExceptionMode == ExceptionMode.ThrowException) throw new ArgumentException(args.ErrorText);
+            if (args.ExceptionMode == ExceptionMode.DisplayError)
+                (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, args.ErrorText);
+        }
+        public event ButtonPressedEventHandler ButtonPressed;
     }
 }

@@ -25,5 +25,8 @@ namespace DevExpress.XtraEditors
                 }
             }
         }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
     }
 }

@@ -48,5 +48,11 @@ namespace DevExpress.XtraEditors
                 try { SplitterDistance = _SplitterPosition; } catch (InvalidOperationException) { }
             }
         }
+        /// <summary>The panel that keeps its size when the control is resized.</summary>
+        public new SplitFixedPanel FixedPanel
+        {
+            get { return base.FixedPanel == System.Windows.Forms.FixedPanel.Panel1 ? SplitFixedPanel.Panel1 : base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? SplitFixedPanel.Panel2 : SplitFixedPanel.None; }
+            set { base.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None; }
+        }
     }
 }

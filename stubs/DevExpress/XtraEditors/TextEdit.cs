@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
@@ -45,5 +46,24 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
+        private ErrorProvider _InvalidValueError;
+        public event InvalidValueExceptionEventHandler InvalidValue;
+        /// <summary>Validates now: raises Validating, and when a handler cancels, InvalidValue (shown as an error mark).</summary>
+        public bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            return !e.Cancel;
+        }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel) { _InvalidValueError?.SetError(this, string.Empty); return; }
+            var args = new InvalidValueExceptionEventArgs("Invalid value.", EditValue);
+            InvalidValue?.Invoke(this, args);
+            if (args.ExceptionMode == ExceptionMode.ThrowException) throw new ArgumentException(args.ErrorText);
+            if (args.ExceptionMode == ExceptionMode.DisplayError)
+                (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, args.ErrorText);
+        }
     }
 }

@@ -8,5 +8,10 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        private FormIconOptions _IconOptions;
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public FormIconOptions IconOptions => _IconOptions ?? (_IconOptions = new FormIconOptions(this));
+        protected override void OnLoad(System.EventArgs e) { Appearance.ApplyTo(this); base.OnLoad(e); }
     }
 }

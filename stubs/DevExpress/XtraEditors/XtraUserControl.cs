@@ -9,5 +9,7 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl, IDXControl, ISupportLookAndFeel, IXtraResizableControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
     }
 }

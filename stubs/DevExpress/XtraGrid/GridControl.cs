@@ -47,6 +47,8 @@ namespace DevExpress.XtraGrid
             Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };
             Grid.DoubleClick += (s, e) => { OnDoubleClick(e); MainView?.RaiseDoubleClick(e); };
             Grid.Click += (s, e) => OnClick(e);
+            Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
+            Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }
@@ -57,6 +59,9 @@ namespace DevExpress.XtraGrid
         public BindingSource BindingSource { get; private set; }
         public ViewCollection ViewCollection { get; }
         public IDXMenuManager MenuManager { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
+        public bool UseEmbeddedNavigator { get; set; }
         public event EventHandler DataSourceChanged;
 
         public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebind(); } }

@@ -23,5 +23,7 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
         public void EndInit() { _Root?.OnItemChanged(); }
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }
+        /// <summary>Removes an item from the layout: it and its control are no longer shown.</summary>
+        public void HideItem(BaseLayoutItem item) { if (item != null) item.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
     }
 }

@@ -23,5 +23,6 @@ namespace DevExpress.XtraLayout
             if (Items == null) return;
             foreach (var item in Items) item.OnItemChanged();
         }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

@@ -67,5 +67,12 @@ namespace DevExpress.XtraLayout
                 _Caption.Location = new Point(Math.Max(0, _Control.Left - gap - width), _Control.Top + Math.Max(0, (Math.Min(_Control.Height, 24) - size.Height) / 2));
             }
         }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        /// <summary>Enables or disables the hosted control and dims the caption with it.</summary>
+        public bool Enabled
+        {
+            get { return _Control == null || _Control.Enabled; }
+            set { if (_Control != null) _Control.Enabled = value; if (_Caption != null) _Caption.Enabled = value; }
+        }
     }
 }

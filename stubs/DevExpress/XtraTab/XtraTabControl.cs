@@ -20,5 +20,47 @@ namespace DevExpress.XtraTab
         }
         public void BeginInit() { }
         public void EndInit() { _Current = SelectedTabPage; }
+        private DevExpress.Utils.DefaultBoolean _ShowTabHeader;
+        private TabHeaderLocation _HeaderLocation;
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public TabButtons HeaderButtons { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+        /// <summary>Raised with ClosePageButtonEventArgs when a page's close button is used (a middle click on its tab).</summary>
+        public event EventHandler CloseButtonClick;
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return _HeaderLocation; }
+            set
+            {
+                _HeaderLocation = value;
+                Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top;
+            }
+        }
+        /// <summary>False hides the tab headers, so only the selected page shows.</summary>
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader
+        {
+            get { return _ShowTabHeader; }
+            set
+            {
+                _ShowTabHeader = value;
+                bool hide = value == DevExpress.Utils.DefaultBoolean.False;
+                Appearance = hide ? TabAppearance.FlatButtons : TabAppearance.Normal;
+                SizeMode = hide ? TabSizeMode.Fixed : TabSizeMode.Normal;
+                ItemSize = hide ? new System.Drawing.Size(0, 1) : new System.Drawing.Size(0, 18);
+            }
+        }
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Middle) return;
+            for (int i = 0; i < TabCount; i++)
+            {
+                if (!GetTabRect(i).Contains(e.Location)) continue;
+                var page = TabPages[i] as XtraTabPage;
+                if (page != null && page.ShowCloseButton != DevExpress.Utils.DefaultBoolean.False)
+                    CloseButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(page));
+                break;
+            }
+        }
     }
 }

@@ -6,5 +6,13 @@ namespace DevExpress.XtraTab
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
     public class XtraTabPage : TabPage
     {
+        private bool _PageVisible = true;
+        public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
+        /// <summary>False takes the page off its tab control.</summary>
+        public bool PageVisible
+        {
+            get { return _PageVisible; }
+            set { _PageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars.Ribbon
 {
@@ -13,7 +14,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// the item links of its groups (a separator between groups), on a TabControl when page
     /// headers are shown. Its items raise ItemClick.
     /// </summary>
-    public class RibbonControl : Control, ISupportInitialize
+    public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
     {
         private readonly BarManager _Manager = new BarManager();
         private readonly List<ToolStrip> _Strips = new List<ToolStrip>();

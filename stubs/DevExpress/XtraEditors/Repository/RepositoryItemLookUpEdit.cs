@@ -11,5 +11,9 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get { return _DataSource; } set { _DataSource = value; OnPropertiesChanged(); } }
         public string DisplayMember { get { return _DisplayMember; } set { _DisplayMember = value ?? string.Empty; OnPropertiesChanged(); } }
         public string ValueMember { get { return _ValueMember; } set { _ValueMember = value ?? string.Empty; OnPropertiesChanged(); } }
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
+        /// <summary>Holds change notifications until EndUpdate, which applies all changes at once.</summary>
+        public void BeginUpdate() { BeginInit(); }
+        public void EndUpdate() { EndInit(); }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

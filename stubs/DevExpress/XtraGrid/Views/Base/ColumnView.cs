@@ -283,5 +283,18 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         #endregion
+        /// <summary>A row filter in DataView RowFilter syntax (e.g. "[Name] LIKE 'A%'"); empty shows all rows.</summary>
+        public string ActiveFilterString
+        {
+            get { return GridControl?.BindingSource?.Filter ?? string.Empty; }
+            set
+            {
+                var bs = GridControl?.BindingSource;
+                if (bs == null || !bs.SupportsFiltering) return;
+                try { bs.Filter = string.IsNullOrEmpty(value) ? null : value; } catch (Exception) { bs.Filter = null; }
+                RaiseColumnFilterChanged();
+            }
+        }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
     }
 }

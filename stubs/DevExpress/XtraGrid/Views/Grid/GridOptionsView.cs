@@ -19,5 +19,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get { return _EnableAppearanceEvenRow; } set { _EnableAppearanceEvenRow = value; OnChanged(); } }
         public bool ShowColumnHeaders { get { return _ShowColumnHeaders; } set { _ShowColumnHeaders = value; OnChanged(); } }
         public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
+        private NewItemRowPosition _NewItemRowPosition;
+        /// <summary>With Top or Bottom the grid shows a row for adding a record (at the bottom in the stand-in).</summary>
+        public NewItemRowPosition NewItemRowPosition { get { return _NewItemRowPosition; } set { _NewItemRowPosition = value; OnChanged(); } }
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
     }
 }

@@ -62,6 +62,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.AlternatingRowsDefaultCellStyle.BackColor = OptionsView.EnableAppearanceEvenRow ? Color.FromArgb(242, 242, 242) : Color.Empty;
             GridControl.SetCaption(OptionsView.ShowViewCaption ? ViewCaption : null);
+            ApplyEditOptions();
         }
         /// <summary>Lets RowCellStyle handlers colour a cell before it is painted.</summary>
         internal void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -73,6 +74,42 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
             if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
             if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
+        }
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public event InitNewRowEventHandler InitNewRow;
+        public event ValidateRowEventHandler ValidateRow;
+        /// <summary>Saves the value being edited in the focused cell to the row.</summary>
+        public void PostEditor()
+        {
+            var g = Grid;
+            if (g == null || !g.IsCurrentCellDirty) return;
+            g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+        /// <summary>Lets InitNewRow handlers fill in a row the user has just started.</summary>
+        internal void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            int rowHandle = e.Row.Index - 1;
+            if (IsDataRow(rowHandle)) InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+        }
+        /// <summary>Lets ValidateRow handlers keep an invalid row in edit and show why.</summary>
+        internal void OnRowValidating(DataGridViewCellCancelEventArgs e)
+        {
+            var g = Grid;
+            if (ValidateRow == null || g == null || e.RowIndex < 0 || e.RowIndex >= g.Rows.Count || g.Rows[e.RowIndex].IsNewRow || !g.IsCurrentRowDirty) return;
+            g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            var args = new ValidateRowEventArgs(e.RowIndex, g.Rows[e.RowIndex].DataBoundItem);
+            ValidateRow(this, args);
+            g.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
+            if (!args.Valid) e.Cancel = true;
+        }
+        /// <summary>New-row and delete permissions follow NewItemRowPosition and OptionsBehavior.</summary>
+        internal void ApplyEditOptions()
+        {
+            var g = Grid;
+            if (g == null) return;
+            bool editable = OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+            g.AllowUserToAddRows = editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+            g.AllowUserToDeleteRows = editable && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
         }
     }
 }
