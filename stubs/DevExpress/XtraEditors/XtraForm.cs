@@ -1,17 +1,21 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm (DevExpress is not served by any registry).
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A DevExpress form: a Windows Forms Form with a look and feel.</summary>
+    /// <summary>A DevExpress form: a Windows Forms Form with a look and feel, appearance and icon options.</summary>
     public class XtraForm : Form
     {
+        public XtraForm()
+        {
+            IconOptions = new FormIconOptions(this);
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        private FormIconOptions _IconOptions;
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormIconOptions IconOptions { get; }
         public FormBorderEffect FormBorderEffect { get; set; }
-        public FormIconOptions IconOptions => _IconOptions ?? (_IconOptions = new FormIconOptions(this));
-        protected override void OnLoad(System.EventArgs e) { Appearance.ApplyTo(this); base.OnLoad(e); }
     }
 }
