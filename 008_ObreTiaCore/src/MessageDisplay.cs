@@ -5,27 +5,17 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.Data;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Tutorials;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.Data.Filtering;
 
 using System.Collections.Generic;
 using System.Configuration;
 
-using Trinity;
-using ObreTia.ServiceInterface;
-using ObreTia.Client;
 using ObreTia.Core;
 
 #endregion
