@@ -10,7 +10,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public GroupStyle GroupStyle { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
@@ -23,5 +23,6 @@ namespace DevExpress.XtraLayout
             if (Items == null) return;
             foreach (var item in Items) item.OnItemChanged();
         }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

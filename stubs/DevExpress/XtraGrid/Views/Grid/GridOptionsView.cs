@@ -13,11 +13,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool _ShowColumnHeaders = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public bool RowAutoHeight { get; set; }
         public bool ShowIndicator { get { return _ShowIndicator; } set { _ShowIndicator = value; OnChanged(); } }
         public bool ShowViewCaption { get { return _ShowViewCaption; } set { _ShowViewCaption = value; OnChanged(); } }
         public bool ColumnAutoWidth { get { return _ColumnAutoWidth; } set { _ColumnAutoWidth = value; OnChanged(); } }
         public bool EnableAppearanceEvenRow { get { return _EnableAppearanceEvenRow; } set { _EnableAppearanceEvenRow = value; OnChanged(); } }
         public bool ShowColumnHeaders { get { return _ShowColumnHeaders; } set { _ShowColumnHeaders = value; OnChanged(); } }
         public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
+        private NewItemRowPosition _NewItemRowPosition;
+        /// <summary>With Top or Bottom the grid shows a row for adding a record (at the bottom in the stand-in).</summary>
+        public NewItemRowPosition NewItemRowPosition { get { return _NewItemRowPosition; } set { _NewItemRowPosition = value; OnChanged(); } }
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
     }
 }
