@@ -72,12 +72,28 @@ namespace ObreTia.Reports
                 if (this.reportGroupList1.ReportGroupReportsListing == null)
                     this.reportGroupList1.ReportGroupReportsListing = this.reportGroupReportsList1;
 
+                // The Group Parameters sub listing follows the selected group as well
+                if (!_ParametersListingLinked)
+                {
+                    this.reportGroupList1.DataRowChanged += this.reportGroupList1_DataRowChanged;
+                    _ParametersListingLinked = true;
+                }
+
                 this.reportGroupList1.OpenRefreshData();
+                this.reportGroupParametersList1.ChangeReportGroup(this.reportGroupList1.SelectedGroup);
 
                 // Set the proper state of the menu options (Edit/Delete)
                 // based on the availability of records in the primary listing
                 ReportGroupSetMenuOption();
             }
+        }
+
+        private bool _ParametersListingLinked = false;
+
+        private void reportGroupList1_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (e.FocusedRowHandle >= 0)
+                this.reportGroupParametersList1.ChangeReportGroup(this.reportGroupList1.SelectedGroup);
         }
 
         /// <summary>

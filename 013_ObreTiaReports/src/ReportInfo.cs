@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using ObreTia.Reports.Helpers;
 
 namespace ObreTia.Reports
 {

@@ -90,6 +90,78 @@ namespace ObreTia.Reports
                                                                         SysProcNames._cpp_pReportGroup, aReportGroup);
         }
 
+        /// <summary>
+        /// The reports of a group with their default copies, for the print dialogs.
+        /// </summary>
+        public DataSet GetReportListByReportGroup(string aReportGroup)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_41_GetReportsGroupReportsList,
+                                                                SysProcNames._cpp_pReportGroup, aReportGroup);
+        }
+
+        /// <summary>
+        /// The parameters defined for a group, with no values yet. An unknown group gives an empty
+        /// list.
+        /// </summary>
+        public AppReportParameters GetReportGroupParameters(string aReportGroup)
+        {
+            AppReportParameters result = new AppReportParameters();
+
+            using (DataSet ds = GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_42_ReportGroup_ParametersGetList,
+                                                                             SysProcNames._cpp_pReportGroup, aReportGroup))
+            {
+                if (ds.Tables.Count > 0)
+                {
+                    result.LoadParametersFromDataTable(ds.Tables[0]);
+                }
+            }
+
+            return result;
+        }
+
+        #endregion
+
+        #region Stored Procedures
+
+        /// <summary>
+        /// The stored procedures a new report can be based on.
+        /// </summary>
+        public DataSet SqlStoredProcedureNames_GetList()
+        {
+            return GetNoParameterStoredProcedureDataSet(SysProcNames._cp_system_StoredProcedureNames_GetList);
+        }
+
+        /// <summary>
+        /// The procedure with its parameters, or null when the ID is unknown.
+        /// </summary>
+        public StoredProcedure GetSqlStoredProcedure(int aProcID)
+        {
+            StoredProcedure result = null;
+
+            using (DataSet ds = GetSingleIntCharParamStoredProcedureDataSet(SysProcNames._cp_system_StoredProcedureNames_GetInfo,
+                                                                            SysProcNames._cpp_pProcID, aProcID))
+            {
+                if (DoesTableHaveRowCount(ds, 0))
+                {
+                    result = new StoredProcedure(ds.Tables[0].Rows[0]);
+                }
+            }
+
+            if (result != null)
+            {
+                using (DataSet ds = GetSingleIntCharParamStoredProcedureDataSet(SysProcNames._cp_system_StoredProcedureParameters_GetList,
+                                                                                SysProcNames._cpp_pProcID, aProcID))
+                {
+                    if (ds.Tables.Count > 0)
+                    {
+                        result.Parameters.LoadParametersFromDataTable(ds.Tables[0]);
+                    }
+                }
+            }
+
+            return result;
+        }
+
         #endregion
 
         #region Members

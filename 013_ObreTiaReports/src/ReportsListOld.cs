@@ -54,6 +54,16 @@ namespace ObreTia.Reports
             ConfigureData();
         }
 
+        /// <summary>
+        /// Reloads the list and focuses the named report, for example one just created or copied.
+        /// </summary>
+        public void OpenRefreshAndLocate(String aReportName)
+        {
+            OpenRefreshData();
+            if (_ReportData != null)
+                LocateByColumnValue(_ReportData._tf_ReportName, aReportName);
+        }
+
         private void ConfigureData()
         {
             if (this.Connection != null)

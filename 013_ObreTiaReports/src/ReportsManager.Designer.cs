@@ -63,7 +63,7 @@ namespace ObreTia.Reports
             this.sbMain = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpMain = new DevExpress.XtraTab.XtraTabPage();
-            this.reportsList1 = new ObreTia.Reports.ReportsList();
+            this.reportsList1 = new ObreTia.Reports.ReportsListOld();
             this.xtpReportHistory = new DevExpress.XtraTab.XtraTabPage();
             this.reportHistoryList1 = new ObreTia.Reports.ReportHistoryList();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
@@ -494,7 +494,7 @@ namespace ObreTia.Reports
         public DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl;
         public DevExpress.XtraBars.Ribbon.RibbonPage rpMain;
         public DevExpress.XtraBars.Ribbon.RibbonPageGroup rpgMain;
-        private ReportsList reportsList1;
+        private ReportsListOld reportsList1;
         private DevExpress.XtraBars.BarStaticItem bsiSelectedReportTitle;
         private DevExpress.XtraBars.BarStaticItem bsiSelectedReport;
         private DevExpress.XtraTab.XtraTabPage xtpReportHistory;
