@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTabbedMdi;
 using System.Reflection;
 using ObreTia.Core;
 using ObreTia.Data;

@@ -10,7 +10,7 @@ namespace ObreTia.Reports
     /// stored procedures. Every write returns a bool plus a message instead of throwing, and every
     /// call uses the connection supplied through the base class.
     /// </summary>
-    public class ReportDataObjects : ObreTia.Core.BaseDataObject
+    public class ReportDataObjects : ObreTia.Core.BaseDataObject, IDisposable
     {
         private const string _cp_Reports_Add = "[NORLAVEXReports].[cp_Reports_01_ReportAdd]";
         private const string _cp_Reports_Update = "[NORLAVEXReports].[cp_Reports_01_ReportUpdate]";
@@ -27,6 +27,14 @@ namespace ObreTia.Reports
 
         public string _tf_Selected = "Selected";
         public string _tf_Printer = "Printer";
+        public string _tf_ReportName = "ReportName";
+        public string _tf_ReportGroup = "ReportGroup";
+        public string _tf_ReportGroupDescription = "ReportGroupDescription";
+        public string _tf_Description = "Description";
+        public string _tf_ParameterName = "ParameterName";
+        public string _tf_ParameterType = "ParameterType";
+        public string _tf_DataField = "DataField";
+        public string _tf_DefaultCopies = "DefaultCopies";
 
         public ReportDataObjects(string aConnectionString) : base(aConnectionString)
         {	
@@ -34,6 +42,45 @@ namespace ObreTia.Reports
 
         public ReportDataObjects(SqlConnection aConnection) : base(aConnection)
         {
+        }
+
+        /// <summary>
+        /// The connection belongs to the caller, so there is nothing to release; callers create
+        /// these objects in using blocks.
+        /// </summary>
+        public void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// A stream over the bytes, positioned at the start, or null when there are none.
+        /// </summary>
+        protected internal MemoryStream OutputMemoryStreamFromByteArray(byte[] aByteArray)
+        {
+            if (aByteArray == null)
+                return null;
+
+            return new MemoryStream(aByteArray);
+        }
+
+        /// <summary>
+        /// The parameters of a report group, each with the data field its value is read from and
+        /// no value yet. Callers fill the values and hand the array to ReportDialog.
+        /// </summary>
+        public ObreTia.Core.NORLAVEXReportGroupParams[] GetReportGroupParameters(string aReportGroup)
+        {
+            System.Collections.Generic.List<ObreTia.Core.NORLAVEXReportGroupParams> result = new System.Collections.Generic.List<ObreTia.Core.NORLAVEXReportGroupParams>();
+
+            DataSet ds = this.GetReportGroupParametersList(aReportGroup);
+            if (ds.Tables.Count > 0)
+            {
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    result.Add(new ObreTia.Core.NORLAVEXReportGroupParams(dr[_tf_ParameterName].ToString(), dr[_tf_DataField].ToString(), null));
+                }
+            }
+
+            return result.ToArray();
         }
 
         /// <summary>

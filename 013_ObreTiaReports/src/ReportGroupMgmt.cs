@@ -6,25 +6,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraTab;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Blending;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.Data.Helpers;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Helpers;
 
 
 using ObreTia.Core;

@@ -26,6 +26,8 @@ namespace ObreTia.Reports
         /// </summary>
         private PrintDocument _PrinterDocument = new PrintDocument();
 
+        public string _tf_ReportGroup = "ReportGroup";
+
         #endregion
 
         #region Construction

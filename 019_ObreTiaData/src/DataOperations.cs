@@ -13,6 +13,9 @@ namespace ObreTia.Data {
         Edit,
         Delete,
         View,
-        Custom
+        Custom,
+        // No operation in progress (records checked by ReportRecord and others); last so the
+        // values above keep their numbers.
+        None
     }
 }

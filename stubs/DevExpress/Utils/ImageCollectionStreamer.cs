@@ -3,7 +3,7 @@ using System;
 
 namespace DevExpress.Utils
 {
-    /// <summary>The stored images of an ImageCollection; the stand-in keeps none.</summary>
+    /// <summary>The stored images of an ImageCollection; the program's art is not shipped, so it holds none.</summary>
     [Serializable]
     public class ImageCollectionStreamer
     {

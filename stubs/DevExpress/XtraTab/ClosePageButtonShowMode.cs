@@ -2,6 +2,13 @@
 
 namespace DevExpress.XtraTab
 {
-    /// <summary>Where a tab control shows close buttons.</summary>
-    public enum ClosePageButtonShowMode { Default, InAllTabPageHeaders, InActiveTabPageHeader }
+    public enum ClosePageButtonShowMode
+    {
+        Default,
+        InActiveTabPageHeader,
+        InActiveTabPageHeaderAndOnMouseHover,
+        InAllTabPageHeaders,
+        InAllTabPagesAndTabControlHeader,
+        InTabControlHeader
+    }
 }

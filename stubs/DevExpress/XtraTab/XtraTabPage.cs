@@ -6,5 +6,6 @@ namespace DevExpress.XtraTab
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
     public class XtraTabPage : TabPage
     {
+        public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
     }
 }

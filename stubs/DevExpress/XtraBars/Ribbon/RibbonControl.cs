@@ -38,6 +38,11 @@ namespace DevExpress.XtraBars.Ribbon
         public object Images { get { return _Manager.Images; } set { _Manager.Images = value; } }
         public object LargeImages { get { return _Manager.LargeImages; } set { _Manager.LargeImages = value; } }
         public int MaxItemId { get; set; }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public bool ShowCategoryInCaption { get; set; } = true;
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public string ApplicationButtonText { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
         public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public DefaultBoolean ShowFullScreenButton { get; set; }

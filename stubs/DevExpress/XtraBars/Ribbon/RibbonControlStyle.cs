@@ -3,5 +3,5 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     /// <summary>The look of a ribbon; a setting only in the stand-in.</summary>
-    public enum RibbonControlStyle { Default, MacOffice, Office2019, OfficeUniversal }
+    public enum RibbonControlStyle { Default, MacOffice, Office2019, OfficeUniversal, Office2007, Office2010, Office2013 }
 }

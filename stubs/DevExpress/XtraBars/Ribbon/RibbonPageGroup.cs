@@ -20,6 +20,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get { return _Text; } set { _Text = value ?? string.Empty; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowTextClipping { get; set; } = true;
+        public int ImageIndex { get; set; } = -1;
         public bool ShowCaptionButton { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }

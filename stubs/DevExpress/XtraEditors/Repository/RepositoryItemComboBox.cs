@@ -8,5 +8,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public event System.EventHandler SelectedValueChanged;
+        /// <summary>Raised by the editor showing these settings when the user picks another item.</summary>
+        public void RaiseSelectedValueChanged(object sender) { SelectedValueChanged?.Invoke(sender, System.EventArgs.Empty); }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Step { get { return _Step; } set { _Step = value; OnPropertiesChanged(); } }
         public bool ShowTitle { get; set; }
         public bool PercentView { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.ProgressKind ProgressKind { get; set; }
     }
 }

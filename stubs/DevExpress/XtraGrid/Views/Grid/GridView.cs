@@ -24,6 +24,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomMasterRowEventHandler MasterRowExpanded;
 
         public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
+        public string GroupPanelText { get; set; }
+        /// <summary>The value in the cell being edited (the cell's value when none is).</summary>
+        public object EditingValue => Grid?.CurrentCell == null ? null : (Grid.IsCurrentCellInEditMode ? Grid.CurrentCell.EditedFormattedValue : Grid.CurrentCell.Value);
+        /// <summary>Ends the cell edit, posting its value to the row.</summary>
+        public void CloseEditor() { Grid?.EndEdit(); }
+        /// <summary>Posts the focused row's changes to the data source.</summary>
+        public void UpdateCurrentRow() { GridControl?.BindingSource?.EndEdit(); }
         /// <summary>Scrolls the row into view.</summary>
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
