@@ -11,7 +11,7 @@ namespace DevExpress.Spreadsheet
     /// .csv/.txt file or DocumentFormat.Csv) into one sheet; any other format loads as one empty
     /// sheet.
     /// </summary>
-    public class Workbook
+    public class Workbook : IWorkbook
     {
         public Workbook()
         {
@@ -32,6 +32,12 @@ namespace DevExpress.Spreadsheet
             List<List<string>> rows = format == DocumentFormat.Csv ? ReadCsv(Encoding.UTF8.GetString(buffer ?? new byte[0])) : null;
             Worksheets.Clear();
             Worksheets.Add(new Worksheet("Sheet1", rows));
+        }
+
+        /// <summary>Drops the loaded sheets.</summary>
+        public void Dispose()
+        {
+            Worksheets.Clear();
         }
 
         private static List<List<string>> ReadCsv(string text)
