@@ -7,6 +7,7 @@ namespace ObreTia.TLIMS.Data
     using ObreTia.Core;
 
     using ObreTia.Data;
+    using ObreTia.WinForms.Grid;
 
     using ObreTia.TLIMS.Data.Properties;
 

@@ -8,7 +8,6 @@ namespace ObreTia.TLIMS.Data
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraBars.ToolbarForm;
 
     using ObreTia.Core;
 
