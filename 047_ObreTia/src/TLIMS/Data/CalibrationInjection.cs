@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data
     /// <summary>
     /// Class will contain Calibration Injection data.
     /// </summary>
-    [DisplayColumn("InjectionID", Order = 1), Description("Calibration Injections")]
+    [DisplayColumn("InjectionID"), Description("Calibration Injections")]
     public class CalibrationInjection : ICalibrationInjection, IDXDataErrorInfo, INotifyPropertyChanged
     {
         /// <summary>

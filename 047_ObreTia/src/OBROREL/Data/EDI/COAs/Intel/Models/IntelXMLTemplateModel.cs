@@ -1,5 +1,6 @@
 using ObreTia.TLIMS.Data.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
 
 namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
 {
