@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.Utils.SerializableAppearanceObject (DevExpress is not served by any registry).
+namespace DevExpress.Utils
+{
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+}

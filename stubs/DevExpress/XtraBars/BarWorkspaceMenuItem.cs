@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraBars.BarWorkspaceMenuItem (DevExpress is not served by any registry).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A sub menu listing the workspaces of a WorkspaceManager; the stand-in lists none.</summary>
+    public class BarWorkspaceMenuItem : BarLinkContainerItem
+    {
+        public WorkspaceManager WorkspaceManager { get; set; }
+    }
+}

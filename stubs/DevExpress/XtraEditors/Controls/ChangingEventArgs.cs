@@ -1,0 +1,13 @@
+// Stand-in for DevExpress.XtraEditors.Controls.ChangingEventArgs (DevExpress is not served by any registry).
+using System.ComponentModel;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
+
+        public object OldValue { get; }
+        public object NewValue { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraEditors.Controls.EditValueChangedFiringMode (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum EditValueChangedFiringMode { Default = 0, Buffered = 1 }
+}

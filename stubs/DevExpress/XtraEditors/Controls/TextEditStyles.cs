@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraEditors.Controls.TextEditStyles (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum TextEditStyles { Standard = 0, DisableTextEditor = 1, HideTextEditor = 2 }
+}

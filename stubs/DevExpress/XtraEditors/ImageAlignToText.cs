@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraEditors.ImageAlignToText (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors
+{
+    public enum ImageAlignToText { None = 0, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraEditors.Mask.MaskProperties (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors.Mask
+{
+    /// <summary>Input mask settings; plain properties (the stand-in editors do not mask input).</summary>
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+        public string EditMask { get; set; } = string.Empty;
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}

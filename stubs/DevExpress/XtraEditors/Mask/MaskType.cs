@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraEditors.Mask.MaskType (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None = 0, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+}
