@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.Data.ColumnSortOrder (DevExpress is not served by any registry).
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None = 0, Ascending = 1, Descending = 2 }
+}

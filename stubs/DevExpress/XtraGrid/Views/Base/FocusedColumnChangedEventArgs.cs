@@ -1,0 +1,18 @@
+// Stand-in for DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs (DevExpress is not served by any registry).
+using System;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
+        {
+            PrevFocusedColumn = prevFocusedColumn;
+            FocusedColumn = focusedColumn;
+        }
+
+        public GridColumn PrevFocusedColumn { get; }
+        public GridColumn FocusedColumn { get; }
+    }
+}
