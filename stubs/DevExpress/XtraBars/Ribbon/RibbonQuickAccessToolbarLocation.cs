@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation (DevExpress is not served by any registry).
+namespace DevExpress.XtraBars.Ribbon
+{
+    public enum RibbonQuickAccessToolbarLocation { Default = 0, Above = 1, Below = 2, Hidden = 3 }
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraBars.Ribbon.RibbonSearchEditItem (DevExpress is not served by any registry).
+namespace DevExpress.XtraBars.Ribbon
+{
+    /// <summary>The ribbon's search box item; not shown by the stand-in.</summary>
+    public class RibbonSearchEditItem : BarEditItem
+    {
+        public string AccessibleName { get; set; }
+        public BarItemLinkAlignment Alignment { get; set; }
+    }
+}
