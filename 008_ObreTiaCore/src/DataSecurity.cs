@@ -64,6 +64,15 @@ namespace ObreTia.Core
 		/// </summary>
 		/// <param name="cipherText"></param>
 		/// <returns></returns>
+		/// <summary>
+		/// Encrypts the text salted with a security stamp (the stamp is put in front of the text),
+		/// so the same password gives a different value for each stamp. The same stamp and text
+		/// always give the same value, which is how a stored password hash is checked.
+		/// </summary>
+		public static String Encrypt(string aSecurityStamp, string plainText)
+		{
+			return Encrypt((aSecurityStamp ?? string.Empty) + (plainText ?? string.Empty));
+		}
 		public static String Decrypt(string cipherText)
 		{
 			//Do not decrypt if there is nothing to decrypt

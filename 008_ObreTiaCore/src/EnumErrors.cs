@@ -7,14 +7,22 @@ namespace ObreTia.Core
 	{
 		None,
 		NotAssigned,
-		Assigned
+		Assigned,
+		// Other names the shuttle's callers use for the same two lists.
+		NotAssignedItems = NotAssigned,
+		AvailableItems = NotAssigned,
+		AssignedItems = Assigned,
+		AssociatedItems = Assigned
 	}
 
 	public enum AccumulatorShuttleListActionTypes
 	{
 		None,
 		ListItemSelected,
-		DoubleClicked
+		DoubleClicked,
+		// Other names the shuttle's callers use for the same actions.
+		SelectedIndexChanged = ListItemSelected,
+		DoubleClick = DoubleClicked
 	}
 
 	public enum AccumulatorShuttleVirticalDirections
@@ -23,6 +31,11 @@ namespace ObreTia.Core
 		Top,
 		Up,
 		Down,
-		Bottom
+		Bottom,
+		// Other names the shuttle's callers use for the same moves.
+		MoveTop = Top,
+		MoveUp = Up,
+		MoveDown = Down,
+		MoveBottom = Bottom
 	}
 }

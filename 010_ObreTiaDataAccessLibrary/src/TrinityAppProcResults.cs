@@ -12,7 +12,9 @@ namespace ObreTia.DataAccessLibrary
 		OK,
 		Warning,
 		Failed,
-		Exception
+		Exception,
+		// The name most callers test a successful call against; the same value as OK.
+		Success = OK
 	}
 
 	/// <summary>

@@ -29,6 +29,25 @@ namespace ObreTia.Framework
          _SessionID = aSessionID;
       }
 
+      /// <summary>
+      /// A desktop session for a user who has just logged on: the user's names, the application
+      /// and the connection the session runs on. SessionID stays zero until the session is opened.
+      /// </summary>
+      public AppSession(ObreTia.CoreBusinessLibrary.Identity.IUser aUser, string anApplicationName, string aConnectionName, string aConnectionString) : base()
+      {
+         if (aUser != null)
+         {
+            UserName = aUser.UserName;
+            DisplayName = string.Format("{0} {1}", aUser.FirstName, aUser.LastName).Trim();
+            GUIUser = aUser.GUIUser;
+            WebUser = aUser.WebUser;
+         }
+         ApplicationName = anApplicationName;
+         CurrentConnectionName = aConnectionName;
+         CurrentConnectionString = aConnectionString;
+         HostName = System.Environment.MachineName;
+      }
+
       #endregion // Constructors
 
 
@@ -235,6 +254,50 @@ namespace ObreTia.Framework
          }                 
       }
 
+      /// <summary>
+      /// The application's name; the same value as AppName, which is what the sessions procedures
+      /// store.
+      /// </summary>
+      [Description("Application Name")]
+      public string ApplicationName
+      {
+         get { return AppName; }
+         set { AppName = value; }
+      }
+
+      /// <summary>
+      /// Name of the connection the session runs on, as the connections list names it.
+      /// </summary>
+      [Description("Current Connection Name")]
+      public string CurrentConnectionName
+      {
+         get {return _CurrentConnectionName;}
+         set
+         {
+            if (_CurrentConnectionName == value) { return; }
+
+            _CurrentConnectionName = value;
+            NotifyPropertyChanged("CurrentConnectionName");
+         }
+      }
+
+      /// <summary>
+      /// Connection string of the session's database; the data libraries open their connections
+      /// with it.
+      /// </summary>
+      [Description("Current Connection String")]
+      public string CurrentConnectionString
+      {
+         get {return _CurrentConnectionString;}
+         set
+         {
+            if (_CurrentConnectionString == value) { return; }
+
+            _CurrentConnectionString = value;
+            NotifyPropertyChanged("CurrentConnectionString");
+         }
+      }
+
       #endregion // Properties
 
       #region Public Methods
@@ -311,6 +374,8 @@ namespace ObreTia.Framework
       private string _HostIP;
       private string _HostName;
       private string _AppName;
+      private string _CurrentConnectionName;
+      private string _CurrentConnectionString;
       /// <summary>
       /// Guid.Empty marks a session with no web token.
       /// </summary>

@@ -13,6 +13,11 @@ namespace ObreTia.Data {
         Edit,
         Delete,
         View,
-        Custom
+        Custom,
+        // Other names callers use for the same operations (adding a record is creating it,
+        // updating one is editing it); they share the values above.
+        Add = Create,
+        Insert = Create,
+        Update = Edit
     }
 }

@@ -11,6 +11,8 @@ namespace ObreTia.Framework.Types
 		public static string tf_DocumentId          = "DocumentId";
 		public static string tf_DocumentType        = "DocumentType";
 		public static string tf_DocumentTypeDescription = "DocumentTypeDescription";
+		public static string tf_DocumentTypeId      = "DocumentTypeId";
+		public static string tf_DocumentTypeName    = "DocumentTypeName";
 	}
 
 	/// <summary>

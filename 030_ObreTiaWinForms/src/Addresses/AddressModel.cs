@@ -1,6 +1,4 @@
 using ObreTia.CoreBusinessLibrary.Addresses;
-using ObreTia.DataAccessLibrary.SQLServer;
-using ObreTia.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -23,7 +21,7 @@ namespace ObreTia.WinForms.Addresses
         {
             // Checks run only for AddOne and UpdateOne; under any other data operation no property
             // error is ever reported.
-            if ((this.DataOperation == CoreBusinessLibrary.Data.DataOperations.AddOne) || (this.DataOperation == CoreBusinessLibrary.Data.DataOperations.UpdateOne))
+            if ((this.DataOperation == ObreTia.Data.DataOperations.Add) || (this.DataOperation == ObreTia.Data.DataOperations.Update))
             {
                 // The names are matched as literal strings, so renaming a property without
                 // changing this list drops its check. Whitespace-only text counts as empty.

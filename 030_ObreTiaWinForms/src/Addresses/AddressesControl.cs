@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ObreTia.CoreBusinessLibrary.Addresses;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
-using ObreTia.WinForms.Application;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Enums;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.CoreBusinessLibrary.IO;
 
 namespace ObreTia.WinForms.ConnectionManager
@@ -12,7 +11,7 @@ namespace ObreTia.WinForms.ConnectionManager
     // App Connection Selection
     //   Shall not be serializable no need for properties, but needs to be connected to the database collection.
     //   Its considered a SelfParent
-    public class AppConnectionSelection : ObreTia.CoreBusinessLibrary.Data.BaseCoreEditableObject, IDXDataErrorInfo
+    public class AppConnectionSelection : ObreTia.Data.Root.BaseCoreEditableObject, IDXDataErrorInfo
     {
         #region Accessors
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.ConnectionManager;
 

@@ -4,8 +4,8 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Security;
+using AppSession = ObreTia.Framework.AppSession;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 

@@ -1,5 +1,4 @@
 using System;
-using ObreTia.CoreBusinessLibrary.Application;
 
 namespace ObreTia.WinForms.ConnectionManager
 {

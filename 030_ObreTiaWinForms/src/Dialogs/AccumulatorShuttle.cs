@@ -2,7 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using IShuttleItem = ObreTia.Core.IAccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleVerticalEventArgs = ObreTia.Core.AccumulatorShuttleVerticalEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
+using ShuttleVerticalDirections = ObreTia.Core.AccumulatorShuttleVirticalDirections;
 using ObreTia.WinForms.Properties;
 
 namespace ObreTia.WinForms.Dialogs

@@ -1,10 +1,9 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.CoreBusinessLibrary.DocumentTypes;
-using ObreTia.WinForms.Localization;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.Utils;
 
 namespace ObreTia.WinForms.DocumentTypes
 {

@@ -6,16 +6,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.DocumentTypes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Localization;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.Utils;
-using ObreTia.WinForms.Windows.Ribbon;
+using LocalFieldNames = ObreTia.Framework.Types.LocalFieldNames;
 
 namespace ObreTia.WinForms.DocumentTypes
 {

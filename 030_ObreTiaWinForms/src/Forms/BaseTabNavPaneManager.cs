@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.DocumentServices.ServiceModel.DataContracts;
 using DevExpress.XtraBars.Navigation;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using System.Linq;
 using DevExpress.XtraBars;
 using ObreTia.WinForms.Dialogs;

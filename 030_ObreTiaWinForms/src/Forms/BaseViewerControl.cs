@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.WinForms.Forms
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Reports;
-using ObreTia.Windows.Forms;
 using ObreTia.Windows.Reports;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.WinForms.Forms
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
 
 namespace ObreTia.WinForms.Forms
 {

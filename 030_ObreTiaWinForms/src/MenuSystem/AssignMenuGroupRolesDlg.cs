@@ -4,11 +4,15 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using AppSession = ObreTia.Framework.AppSession;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 using ObreTia.WinForms.Properties;
 

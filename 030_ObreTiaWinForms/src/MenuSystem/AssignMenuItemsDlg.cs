@@ -3,11 +3,14 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using AppSession = ObreTia.Framework.AppSession;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleVerticalEventArgs = ObreTia.Core.AccumulatorShuttleVerticalEventArgs;
+using ShuttleVerticalDirections = ObreTia.Core.AccumulatorShuttleVirticalDirections;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

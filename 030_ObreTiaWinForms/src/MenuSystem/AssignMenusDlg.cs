@@ -2,12 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Text;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
 using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 
 namespace ObreTia.WinForms.MenuSystem
@@ -70,7 +73,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// </summary>
         /// <param name="theApplicationSession"></param>
         /// <param name="roleId"></param>
-        public AssignMenusDlg(ObreTia.CoreBusinessLibrary.Application.AppSession theApplicationSession, int roleId)
+        public AssignMenusDlg(ObreTia.Framework.AppSession theApplicationSession, int roleId)
         {
             InitializeComponent();
             // Both fields must be set before ConfigureData runs, because it reads the role ID and
@@ -135,7 +138,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. A single
@@ -203,7 +206,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.

@@ -2,12 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Threading.Tasks;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
 using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 
 
@@ -71,7 +74,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// </summary>
         /// <param name="theApplicationSession"></param>
         /// <param name="userId"></param>
-        public AssignRolesDlg(ObreTia.CoreBusinessLibrary.Application.AppSession theApplicationSession, int userId)
+        public AssignRolesDlg(ObreTia.Framework.AppSession theApplicationSession, int userId)
         {
             InitializeComponent();
             // Both fields must be set before ConfigureData runs, because it reads the user ID and
@@ -137,7 +140,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. The prompt
@@ -202,7 +205,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObreTia.WinForms.Grid;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Shell;
 using ObreTia.WinForms.Forms;

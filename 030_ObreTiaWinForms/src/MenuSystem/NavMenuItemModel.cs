@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.RibbonClasses;
 using ObreTia.Windows.Shell;
 
 namespace ObreTia.WinForms.MenuSystem
@@ -67,7 +67,7 @@ namespace ObreTia.WinForms.MenuSystem
         {
             // Fields are checked only while adding or updating; in any other operation no error
             // text is set.
-            if (DataOperation == DataOperations.Add_New || DataOperation == DataOperations.Update)
+            if (DataOperation == DataOperations.Add || DataOperation == DataOperations.Update)
             {
                 // A Guid always gives a non-empty string, so the MenuGUID part of this check never
                 // reports it as empty.

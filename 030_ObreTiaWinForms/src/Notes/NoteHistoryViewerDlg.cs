@@ -3,13 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Properties;
-using ObreTia.WinForms.Utils;
+using LocalFieldNames = ObreTia.Framework.Types.LocalFieldNames;
 
 namespace ObreTia.WinForms.Notes
 {

@@ -7,17 +7,10 @@ using DevExpress.XtraPrinting;
 
 using ObreTia.WinForms.Forms;
 using ObreTia.Windows.Reports;
-using ObreTia.WinForms.Controls;
 using ObreTia.Windows;
 
-using ObreTia.WinForms.Props;
-using ObreTia.WinForms.Security.Logic;
-using ObreTia.DataAccessLayer;
-using DevExpress.Utils.MVVM;
-using ObreTia.WinForms.Win10;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.Windows.Forms;
+using AppSession = ObreTia.Framework.AppSession;
 
 
 namespace ObreTia.WinForms.Office

@@ -8,6 +8,7 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Properties;

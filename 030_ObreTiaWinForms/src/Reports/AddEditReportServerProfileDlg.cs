@@ -6,9 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Windows.Reports;
 using ObreTia.WinForms.Properties;
-using ObreTia.Windows.CoreBusinessLibrary.Extensions;
 using DevExpress.XtraLayout;
-using ObreTia.CoreBusinessLibrary.Security;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using ObreTia.WinForms.Dialogs;
 
 namespace ObreTia.WinForms.Reports
@@ -45,7 +44,7 @@ namespace ObreTia.WinForms.Reports
         public AddEditReportServerProfileDlg(IEnumerable<string> existingProfileNames)
         {
             InitializeComponent();
-            currentProfile.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Add;
+            currentProfile.DataOperation = ObreTia.Data.DataOperations.Add;
             // The names of existing profiles are passed to the model, which can then check the
             // profile name against them.
             currentProfile.SetExistingProfileNames(existingProfileNames);
@@ -68,7 +67,7 @@ namespace ObreTia.WinForms.Reports
             currentProfile.CloneFromSource(profile);
  
             currentProfile.SetExistingProfileNames(existingProfileNames);
-            currentProfile.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Update;
+            currentProfile.DataOperation = ObreTia.Data.DataOperations.Update;
             IsEditMode = true;
 
             //Bind UI - Model Classes, bindings ...

@@ -1,5 +1,3 @@
-using ObreTia.CoreBusinessLibrary.Reports;
-using ObreTia.CoreBusinessLibrary.CoreInfrastructure;
 using DevExpress.XtraPrinting;
 
 namespace ObreTia.WinForms.Reports

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.Windows.Reports;
 using ObreTia.WinForms.Properties;
 

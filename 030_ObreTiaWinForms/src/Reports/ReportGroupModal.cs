@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.Windows.Reports;
 using ObreTia.WinForms.Properties;
 

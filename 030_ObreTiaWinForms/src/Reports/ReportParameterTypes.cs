@@ -1,4 +1,3 @@
-using ObreTia.CoreBusinessLibrary.Reports;
 
 namespace ObreTia.WinForms.Reports
 {

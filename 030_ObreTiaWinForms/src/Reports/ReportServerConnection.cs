@@ -6,7 +6,7 @@ using DevExpress.DocumentServices.ServiceModel;
 using DevExpress.ReportServer.ServiceModel;
 using DevExpress.ReportServer.ServiceModel.Client;
 using DevExpress.ReportServer.ServiceModel.ConnectionProviders;
-using ObreTia.CoreBusinessLibrary.Security;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using ObreTia.Windows.Reports;
 using ObreTia.WinForms.Reports;
 

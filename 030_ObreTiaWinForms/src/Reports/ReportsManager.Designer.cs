@@ -4,13 +4,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Reports;
-using ObreTia.Windows.Security;
 
 namespace ObreTia.WinForms.Reports
 {

@@ -6,15 +6,13 @@ using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.Windows.Access;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Reports;
-using ObreTia.Windows.Security;
 
 namespace ObreTia.WinForms.Reports
 {

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text.RegularExpressions;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.CoreBusinessLibrary.Identity;
-using ObreTia.CoreBusinessLibrary.Security;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Properties;
@@ -81,7 +81,7 @@ namespace ObreTia.WinForms.SecuritySystem
         public void SetPassword()
         {
             GenerateSecurityStamp();
-            PasswordHash = ObreTia.CoreBusinessLibrary.Security.DataSecurity.Encrypt(SecurityStamp, Password);
+            PasswordHash = ObreTia.Core.DataSecurity.Encrypt(SecurityStamp, Password);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 
 using ObreTia.WinForms.MenuSystem;
+using NavElementTag = ObreTia.Framework.NavElementTag;
 
 namespace ObreTia.WinForms.Shell
 {

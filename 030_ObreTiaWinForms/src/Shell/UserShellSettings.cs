@@ -5,6 +5,7 @@ using System.IO;
 using ObreTia.CoreBusinessLibrary.IO;
 using ObreTia.CoreBusinessLibrary.Utility;
 using ObreTia.WinForms.MenuSystem;
+using NavElementTag = ObreTia.Framework.NavElementTag;
 
 namespace ObreTia.WinForms.Shell
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.AppSystem.Parameters;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Properties;
 
 namespace ObreTia.WinForms.AppSystem.Parameters {

@@ -1,7 +1,7 @@
 namespace ObreTia.WinForms.AppSystem.TextLists;
 
 using CoreBusinessLibrary.AppSystem.TextLists;
-using CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using DataAccessLibrary;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;

@@ -35,7 +35,7 @@ namespace ObreTia.WinForms.AppSystem.TextLists
 
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 if ((propertyName == "TextListName") && (String.IsNullOrWhiteSpace(TextListName)) ||
                     (propertyName == "TextListDescription" && String.IsNullOrWhiteSpace(TextListDescription)))
@@ -43,7 +43,7 @@ namespace ObreTia.WinForms.AppSystem.TextLists
 
                 // Insert only, so an updated list may keep its existing name. This message
                 // overwrites the empty text set above.
-                if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert)
+                if (this.DataOperation == ObreTia.Data.DataOperations.Insert)
                 {
                     // Check that name doesn't already exist
                     if (propertyName == "TextListName")

@@ -36,7 +36,7 @@ namespace ObreTia.WinForms.AppSystem.TextLists
 
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 // && binds tighter than ||, so each property is checked only against its own
                 // field.
@@ -46,7 +46,7 @@ namespace ObreTia.WinForms.AppSystem.TextLists
 
                 // Checked only on insert, so an update that keeps its own name is not reported as
                 // a duplicate. Set last, this message replaces the empty-name text.
-                if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert)
+                if (this.DataOperation == ObreTia.Data.DataOperations.Insert)
                 {
                     // Check that name doesn't already exist
                     if (propertyName == "TextListItemName")

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System;
 using ObreTia.CoreBusinessLibrary.AppSystem.TextLists;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.WinForms.Commands;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using ObreTia.DataAccessLibrary;
-using ObreTia.WinForms.Navigation.Interfaces;
 using ObreTia.CoreBusinessLibrary.AppSystem;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
@@ -18,7 +16,6 @@ using System.Data;
 using ObreTia.WinForms.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
-using ObreTia.WinForms.MenuEventArgs;
 using DevExpress.XtraTab;
 
 namespace ObreTia.WinForms.AppSystem.TextLists

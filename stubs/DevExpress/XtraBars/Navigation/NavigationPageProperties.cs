@@ -3,13 +3,12 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    /// <summary>Page options; plain properties.</summary>
+    /// <summary>Options of one navigation page; plain properties.</summary>
     public class NavigationPageProperties
     {
         public DefaultBoolean ShowExpandButton { get; set; }
         public DefaultBoolean ShowCollapseButton { get; set; }
-        public DefaultBoolean ShowMode { get; set; }
+        public ItemShowMode ShowMode { get; set; }
         public DefaultBoolean AllowBorderColorBlending { get; set; }
-        public ItemShowMode ItemShowMode { get; set; }
     }
 }

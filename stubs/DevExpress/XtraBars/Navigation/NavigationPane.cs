@@ -43,7 +43,7 @@ namespace DevExpress.XtraBars.Navigation
         public NavigationPageCollection Pages { get; } = new NavigationPageCollection();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public NavigationPageProperties PageProperties { get; } = new NavigationPageProperties();
+        public NavigationPanePageProperties PageProperties { get; } = new NavigationPanePageProperties();
 
         public Size RegularSize { get; set; }
         public ToolTipController ToolTipController { get; set; }

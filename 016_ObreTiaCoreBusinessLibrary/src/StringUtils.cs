@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace ObreTia.CoreBusinessLibrary
+{
+    /// <summary>
+    /// String list helpers.
+    /// </summary>
+    public static class StringUtils
+    {
+        /// <summary>
+        /// Returns the items once each, comparing without regard to case; the first spelling of an
+        /// item is kept and the order of first appearance is kept.
+        /// </summary>
+        public static List<string> CombineUniqueItemsNotCaseSensitive(List<string> items)
+        {
+            var result = new List<string>();
+            var seen = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
+            if (items == null) return result;
+            foreach (string item in items)
+                if (item != null && seen.Add(item)) result.Add(item);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ObreTia.DataAccessLibrary;
+
+namespace ObreTia.WinForms.Dialogs
+{
+    /// <summary>
+    /// Shows the program's messages: errors, information, exceptions and stored-procedure results,
+    /// each in a message box with the given title.
+    /// </summary>
+    public static class MessageDisplay
+    {
+        public static void DisplayErrorDlg(string aMessage, string aTitle)
+        {
+            XtraMessageBox.Show(aMessage, aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void DisplayError(string aMessage, string aTitle)
+        {
+            DisplayErrorDlg(aMessage, aTitle);
+        }
+
+        public static void DisplayInformationDlg(string aMessage, string aTitle)
+        {
+            XtraMessageBox.Show(aMessage, aTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void DisplayInformation(string aMessage, string aTitle)
+        {
+            DisplayInformationDlg(aMessage, aTitle);
+        }
+
+        /// <summary>
+        /// Shows the exception's message followed by the messages of its inner exceptions. A null
+        /// exception shows nothing.
+        /// </summary>
+        public static void ShowException(Exception anException, string aTitle)
+        {
+            if (anException == null) return;
+            var text = new StringBuilder(anException.Message);
+            for (Exception inner = anException.InnerException; inner != null; inner = inner.InnerException)
+                text.AppendLine().Append(inner.Message);
+            DisplayErrorDlg(text.ToString(), aTitle);
+        }
+
+        /// <summary>
+        /// Shows the exception a procedure call raised, or its result message when it raised none.
+        /// </summary>
+        public static void ShowException(ProcedureResult aResult, string aTitle)
+        {
+            if (aResult == null) return;
+            if (aResult.ProcException != null)
+                ShowException(aResult.ProcException, aTitle);
+            else
+                DisplayErrorDlg(GetResultText(aResult), aTitle);
+        }
+
+        /// <summary>
+        /// Shows the outcome of a procedure call: its name, result code, message and any exception.
+        /// </summary>
+        public static void ShowProperty(ProcedureResult aResult, string aTitle)
+        {
+            if (aResult == null) return;
+            MessageBoxIcon icon = aResult.ResultType == ProcedureResultTypes.Warning ? MessageBoxIcon.Warning : MessageBoxIcon.Error;
+            XtraMessageBox.Show(GetResultText(aResult), aTitle, MessageBoxButtons.OK, icon);
+        }
+
+        private static string GetResultText(ProcedureResult aResult)
+        {
+            var text = new StringBuilder();
+            if (!string.IsNullOrWhiteSpace(aResult.ResultMessage)) text.AppendLine(aResult.ResultMessage);
+            if (aResult.ProcException != null) text.AppendLine(aResult.ExceptionMessage);
+            text.AppendLine();
+            text.AppendLine("Procedure: " + aResult.ProcedureName);
+            text.Append("Result: " + (aResult.ResultID.HasValue ? aResult.ResultID.Value.ToString() : aResult.ResultType.ToString()));
+            return text.ToString();
+        }
+    }
+}
