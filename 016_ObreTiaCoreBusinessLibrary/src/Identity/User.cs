@@ -98,5 +98,14 @@ namespace ObreTia.CoreBusinessLibrary.Identity
             get => webUser;
             set { if (webUser == value) return; webUser = value; NotifyPropertyChanged(nameof(WebUser)); }
         }
+
+        /// <summary>
+        /// Gives the user a new random security stamp; the password hash is computed from it, so
+        /// the hash has to be set again after this.
+        /// </summary>
+        public void GenerateSecurityStamp()
+        {
+            SecurityStamp = System.Guid.NewGuid().ToString("N");
+        }
     }
 }
