@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.LookAndFeel.LookAndFeelStyle (DevExpress is not served by any registry).
+
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat = 0, UltraFlat = 1, Style3D = 2, Office2003 = 3, Skin = 4 }
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 }

@@ -1,23 +1,19 @@
 // Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry).
+using System;
+
 namespace DevExpress.LookAndFeel
 {
-    /// <summary>Skin settings; plain properties (the stand-in draws with Windows Forms).</summary>
+    /// <summary>Paint style and skin name of a control or of the whole application (Default).</summary>
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-
-        public string SkinName { get; set; } = "Basic";
-        public string ActiveSvgPaletteName { get; set; } = "DefaultSkinPalette";
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public string SkinName { get; set; } = "DevExpress Style";
+        public bool UseWindowsXPTheme { get; set; }
 
-        public void SetSkinStyle(string skinName) => SkinName = skinName;
-
-        public void SetSkinStyle(string skinName, string paletteName)
+        public void SetSkinStyle(string skinName)
         {
             SkinName = skinName;
-            ActiveSvgPaletteName = paletteName;
         }
     }
 }

@@ -3,27 +3,20 @@ using System;
 
 namespace DevExpress.Utils
 {
-    /// <summary>A display format: type and format string.</summary>
+    /// <summary>Display format of a value: a FormatType and a .NET format string.</summary>
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = string.Empty;
         public IFormatProvider Format { get; set; }
 
-        public string GetDisplayText(object value)
+        /// <summary>Formats a value with FormatString (as {0:...}) when one is set.</summary>
+        public string GetDisplayText(object val)
         {
-            if (value == null || value is DBNull) return string.Empty;
-            if (!string.IsNullOrEmpty(FormatString) && value is IFormattable formattable)
-            {
-                try { return formattable.ToString(FormatString.Contains("{") ? null : FormatString, Format); }
-                catch (FormatException) { }
-            }
-            if (!string.IsNullOrEmpty(FormatString) && FormatString.Contains("{"))
-            {
-                try { return string.Format(Format, FormatString, value); }
-                catch (FormatException) { }
-            }
-            return value.ToString();
+            if (val == null || val == DBNull.Value) return string.Empty;
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return val.ToString();
+            try { return FormatString.Contains("{") ? string.Format(Format, FormatString, val) : string.Format(Format, "{0:" + FormatString + "}", val); }
+            catch (FormatException) { return val.ToString(); }
         }
     }
 }

@@ -1,19 +1,20 @@
 // Stand-in for DevExpress.Utils.SuperToolTip (DevExpress is not served by any registry).
-using System.Collections.Generic;
-using System.Text;
+using System;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
-    /// <summary>A rich tool tip; the stand-in keeps its items' texts.</summary>
+    /// <summary>A tool tip made of title, text and separator entries; shown as plain text.</summary>
     public class SuperToolTip
     {
-        public List<object> Items { get; } = new List<object>();
+        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlTextDefault { get; set; }
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
 
+        /// <summary>The text entries joined by new lines.</summary>
         public override string ToString()
         {
-            var text = new StringBuilder();
-            foreach (object item in Items) text.AppendLine(item?.ToString());
-            return text.ToString().Trim();
+            return string.Join(Environment.NewLine, Items.OfType<ToolTipItem>().Select(i => i.Text).Where(t => !string.IsNullOrEmpty(t)));
         }
     }
 }

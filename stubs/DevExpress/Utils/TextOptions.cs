@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.Utils.TextOptions (DevExpress is not served by any registry).
+
 namespace DevExpress.Utils
 {
-    /// <summary>Text layout options of an appearance; plain properties.</summary>
+    /// <summary>Text alignment and wrapping of an appearance.</summary>
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }

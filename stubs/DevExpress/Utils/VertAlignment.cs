@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Utils.VertAlignment (DevExpress is not served by any registry).
+
 namespace DevExpress.Utils
 {
-    public enum VertAlignment { Default = 0, Top = 1, Center = 2, Bottom = 3 }
+    public enum VertAlignment { Default, Top, Center, Bottom }
 }

@@ -1,4 +1,6 @@
 // Stand-in for DevExpress.XtraBars.BarCheckItem (DevExpress is not served by any registry).
+using System.Windows.Forms;
+
 namespace DevExpress.XtraBars
 {
     /// <summary>A check button; a click toggles Checked and raises CheckedChanged.</summary>
@@ -10,7 +12,6 @@ namespace DevExpress.XtraBars
 
         public bool BindableChecked { get => Checked; set => Checked = value; }
         public int GroupIndex { get; set; }
-        public DevExpress.Utils.DefaultBoolean CheckBoxVisibility { get; set; }
 
         public bool Checked
         {
@@ -19,7 +20,7 @@ namespace DevExpress.XtraBars
             {
                 if (isChecked == value) return;
                 isChecked = value;
-                OnChanged();
+                UpdateViews();
                 CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
             }
         }
@@ -28,6 +29,13 @@ namespace DevExpress.XtraBars
         {
             Checked = !Checked;
             base.OnClick(link);
+        }
+
+        protected override void UpdateView(ToolStripItem view)
+        {
+            base.UpdateView(view);
+            if (view is ToolStripButton button) button.Checked = Checked;
+            else if (view is ToolStripMenuItem menuItem) menuItem.Checked = Checked;
         }
     }
 }

@@ -3,11 +3,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars
 {
+    /// <summary>The dock controls of a BarManager.</summary>
     public class BarDockControls : Collection<BarDockControl>
     {
-        public void AddRange(BarDockControl[] controls)
+        private readonly BarManager _Manager;
+        public BarDockControls(BarManager manager) { _Manager = manager; }
+        protected override void InsertItem(int index, BarDockControl item)
         {
-            foreach (BarDockControl control in controls) Add(control);
+            base.InsertItem(index, item);
+            item.Manager = _Manager;
+            item.DockChanged += (s, e) => _Manager.DockAllBars();
+            _Manager.DockAllBars();
         }
     }
 }

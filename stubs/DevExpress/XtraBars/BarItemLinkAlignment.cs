@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarItemLinkAlignment (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraBars
 {
-    public enum BarItemLinkAlignment { Default = 0, Left = 1, Right = 2 }
+    /// <summary>Which side of a bar an item sits on.</summary>
+    public enum BarItemLinkAlignment { Default, Left, Right }
 }

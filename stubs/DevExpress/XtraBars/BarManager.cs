@@ -1,91 +1,66 @@
 // Stand-in for DevExpress.XtraBars.BarManager (DevExpress is not served by any registry).
-using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
     /// <summary>
-    /// Owns bars and items. When initialized it shows each visible bar as a Windows Forms tool strip
-    /// in the bar dock control of its edge (or on Form), and its items raise ItemClick.
+    /// Holds the bars, items and dock controls of a form or user control; each bar is shown as a
+    /// ToolStrip in the BarDockControl of its DockStyle.
     /// </summary>
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, IDXMenuManager, ISupportInitialize
     {
-        private Control form;
-        private bool initializing;
+        private Bar _MainMenu;
+        private Bar _StatusBar;
+        private int _InitCount;
 
-        public BarManager() { }
-
+        public BarManager()
+        {
+            Bars = new Bars(this);
+            Items = new BarItems(this);
+            DockControls = new BarDockControls(this);
+        }
         public BarManager(IContainer container) : this() { container?.Add(this); }
 
-        public event ItemClickEventHandler ItemClick;
-
-        public Bars Bars { get; } = new Bars();
-        public BarManagerItems Items { get; } = new BarManagerItems();
-        public BarDockControls DockControls { get; } = new BarDockControls();
-        public BarManagerCategoriesCollection Categories { get; } = new BarManagerCategoriesCollection();
-        public int MaxItemId { get; set; }
-        public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
+        public Bars Bars { get; }
+        public BarItems Items { get; }
+        public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
+        public BarDockControls DockControls { get; }
+        public Control Form { get; set; }
+        public Bar MainMenu { get { return _MainMenu; } set { _MainMenu = value; value?.Rebuild(); } }
+        public Bar StatusBar { get { return _StatusBar; } set { _StatusBar = value; value?.Rebuild(); } }
         public object Images { get; set; }
         public object LargeImages { get; set; }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public int MaxItemId { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
+        public bool AllowMoveBarOnToolbar { get; set; } = true;
+        public bool HideBarsWhenMerging { get; set; } = true;
+        public Font DockWindowTabFont { get; set; }
 
-        public Control Form
+        /// <summary>Puts a bar's ToolStrip into the dock control of its DockStyle.</summary>
+        protected internal void DockBar(Bar bar)
         {
-            get => form;
-            set { form = value; if (!initializing) Build(); }
+            if (_InitCount > 0 || bar.Strip == null) return;
+            var target = DockControls.FirstOrDefault(d => d.BarDockStyle == bar.DockStyle);
+            if (target == null) return;
+            if (bar.Strip.Parent != target) { bar.Strip.Parent?.Controls.Remove(bar.Strip); target.Controls.Add(bar.Strip); }
+            bar.Strip.Dock = target.Dock == DockStyle.Left || target.Dock == DockStyle.Right ? target.Dock : DockStyle.Top;
+            LayoutDockControl(target);
         }
-
-        public void BeginInit() => initializing = true;
-
-        public void EndInit()
+        protected internal void DockAllBars() { foreach (var b in Bars) b.Rebuild(); }
+        protected internal void LayoutDockControls() { foreach (var d in DockControls) LayoutDockControl(d); }
+        private void LayoutDockControl(BarDockControl target)
         {
-            initializing = false;
-            Build();
+            // The last child added docks first, so the bars are put in from the highest row down.
+            var ordered = Bars.Where(b => b.Strip != null && b.Strip.Parent == target).OrderByDescending(b => b.DockRow).ThenByDescending(b => b.DockCol).ToList();
+            for (int i = 0; i < ordered.Count; i++) target.Controls.SetChildIndex(ordered[i].Strip, i);
+            target.FitToBars();
         }
-
-        public void ForceInitialize() => Build();
-
-        protected internal virtual void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
-
-        /// <summary>Places a tool strip for each bar that has none yet.</summary>
-        private void Build()
-        {
-            if (form == null) return;
-            foreach (BarItem item in Items)
-                if (item.Manager == null) item.Manager = this;
-            foreach (Bar bar in Bars)
-            {
-                if (bar.View != null) continue;
-                bar.Manager = this;
-                ToolStrip strip = bar == StatusBar ? new StatusStrip { SizingGrip = false } : bar == MainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
-                strip.Text = bar.Text;
-                strip.Visible = bar.Visible;
-                bar.View = strip;
-                bar.Refresh();
-                DockStyle dock = ToDockStyle(bar.DockStyle);
-                Control host = form;
-                foreach (BarDockControl dockControl in DockControls)
-                    if (dockControl.Dock == dock) { host = dockControl; break; }
-                strip.Dock = host == form ? dock : DockStyle.Top;
-                if (dock == DockStyle.Left || dock == DockStyle.Right) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-                host.Controls.Add(strip);
-            }
-        }
-
-        private static DockStyle ToDockStyle(BarDockStyle style)
-        {
-            switch (style)
-            {
-                case BarDockStyle.Bottom: return DockStyle.Bottom;
-                case BarDockStyle.Left: return DockStyle.Left;
-                case BarDockStyle.Right: return DockStyle.Right;
-                default: return DockStyle.Top;
-            }
-        }
+        public void BeginInit() { _InitCount++; }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
     }
 }

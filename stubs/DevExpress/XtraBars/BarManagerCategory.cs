@@ -3,16 +3,13 @@ using System;
 
 namespace DevExpress.XtraBars
 {
+    /// <summary>A named group of bar items (for customization).</summary>
     public class BarManagerCategory
     {
-        public BarManagerCategory() { }
-
-        public BarManagerCategory(string name) { Name = name; }
-
+        public BarManagerCategory() : this(string.Empty, Guid.NewGuid()) { }
         public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
-
         public string Name { get; set; }
         public Guid Guid { get; set; }
-        public bool Visible { get; set; } = true;
+        public override string ToString() => Name;
     }
 }

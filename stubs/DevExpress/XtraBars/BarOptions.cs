@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraBars.BarOptions (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraBars
 {
-    /// <summary>Bar options; plain properties.</summary>
+    /// <summary>Behaviour options of a Bar.</summary>
     public class BarOptions
     {
         public bool AllowQuickCustomization { get; set; } = true;
@@ -9,10 +10,7 @@ namespace DevExpress.XtraBars
         public bool DisableCustomization { get; set; }
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
+        public bool RotateWhenVertical { get; set; } = true;
         public bool UseWholeRow { get; set; }
-        public bool DrawBorder { get; set; } = true;
-        public bool AllowDelete { get; set; }
-        public bool AllowRename { get; set; }
-        public bool DrawSizeGrip { get; set; }
     }
 }

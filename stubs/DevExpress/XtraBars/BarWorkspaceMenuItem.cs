@@ -4,7 +4,7 @@ using DevExpress.Utils;
 namespace DevExpress.XtraBars
 {
     /// <summary>A sub menu listing the workspaces of a WorkspaceManager; the stand-in lists none.</summary>
-    public class BarWorkspaceMenuItem : BarLinkContainerItem
+    public class BarWorkspaceMenuItem : BarSubItem
     {
         public WorkspaceManager WorkspaceManager { get; set; }
     }

@@ -3,21 +3,18 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars
 {
+    /// <summary>The bars of a BarManager.</summary>
     public class Bars : Collection<Bar>
     {
-        public void AddRange(Bar[] bars)
+        private readonly BarManager _Manager;
+        public Bars(BarManager manager) { _Manager = manager; }
+        public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
+        public Bar this[string barName] { get { foreach (var b in this) if (b.BarName == barName) return b; return null; } }
+        protected override void InsertItem(int index, Bar item)
         {
-            foreach (Bar bar in bars) Add(bar);
-        }
-
-        public Bar this[string barName]
-        {
-            get
-            {
-                foreach (Bar bar in this)
-                    if (bar.BarName == barName) return bar;
-                return null;
-            }
+            if (Contains(item)) return;
+            base.InsertItem(index, item);
+            item.Manager = _Manager;
         }
     }
 }

@@ -3,10 +3,10 @@ using System;
 
 namespace DevExpress.XtraBars
 {
+    /// <summary>Data of an ItemClick event: the item and the link that was clicked.</summary>
     public class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-
         public BarItem Item { get; }
         public BarItemLink Link { get; }
     }

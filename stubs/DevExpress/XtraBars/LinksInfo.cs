@@ -1,22 +1,19 @@
 // Stand-in for DevExpress.XtraBars.LinksInfo (DevExpress is not served by any registry).
+using System.Collections.ObjectModel;
+
 namespace DevExpress.XtraBars
 {
-    /// <summary>The designer's list of links; adding to it adds links to its owner.</summary>
-    public class LinksInfo
+    /// <summary>The designer's list of links of a bar, menu or sub-item; each added entry becomes an item link.</summary>
+    public class LinksInfo : Collection<LinkPersistInfo>
     {
-        private readonly BarItemLinkCollection links;
-
-        public LinksInfo(BarItemLinkCollection links) { this.links = links; }
-
-        public void Add(LinkPersistInfo info) => links.Add(info.Item, info.BeginGroup);
-
-        public void AddRange(LinkPersistInfo[] infos)
+        private readonly BarItemLinkCollection _Links;
+        public LinksInfo(BarItemLinkCollection links) { _Links = links; }
+        public void AddRange(LinkPersistInfo[] links) { foreach (var l in links) Add(l); }
+        protected override void InsertItem(int index, LinkPersistInfo item)
         {
-            links.BeginUpdate();
-            foreach (LinkPersistInfo info in infos) links.Add(info.Item, info.BeginGroup);
-            links.EndUpdate();
+            base.InsertItem(index, item);
+            var link = _Links.Add(item.Item, item.BeginGroup);
+            if ((item.UserDefine & BarLinkUserDefines.PaintStyle) != 0) link.UserPaintStyle = item.UserPaintStyle;
         }
-
-        public void Clear() => links.Clear();
     }
 }

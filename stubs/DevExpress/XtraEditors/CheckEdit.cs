@@ -2,68 +2,35 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A check box editor on a Windows Forms CheckBox; EditValue is a bool.</summary>
-    public class CheckEdit : BaseEdit
+    /// <summary>A check box; Properties.Caption is its text and EditValue its checked state.</summary>
+    public class CheckEdit : CheckBox, ISupportInitialize
     {
-        public CheckEdit()
-        {
-            Box.CheckedChanged += (s, e) =>
-            {
-                OnEditorValueChanged();
-                CheckedChanged?.Invoke(this, EventArgs.Empty);
-                Properties.RaiseCheckedChanged(this);
-            };
-            EditValue = false;
-        }
-
-        public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
-
+        private readonly RepositoryItemCheckEdit _Properties = new RepositoryItemCheckEdit();
+        public CheckEdit() { _Properties.PropertiesChanged += (s, e) => ApplyProperties(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
-
-        protected CheckBox Box => (CheckBox)EditorControl;
-
-        public bool Checked
+        public RepositoryItemCheckEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
         {
-            get => Box.Checked;
-            set => Box.Checked = value;
+            get { return Checked; }
+            set { Checked = value != null && value != DBNull.Value && Convert.ToBoolean(value); }
         }
-
-        public CheckState CheckState
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void ApplyProperties()
         {
-            get => Box.CheckState;
-            set { Box.CheckState = value; CheckStateChanged?.Invoke(this, EventArgs.Empty); }
+            Text = _Properties.Caption;
+            AutoCheck = !_Properties.ReadOnly;
+            _Properties.Appearance.ApplyTo(this);
         }
-
-        public override string Text
-        {
-            get => Properties.Caption;
-            set => Properties.Caption = value;
-        }
-
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
-
-        protected override Control CreateEditorControl() => new CheckBox();
-
-        protected override void OnEditorTextChanged() { }
-
-        protected override object GetValueFromEditor() => Box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
-
-        protected override void UpdateEditorFromValue()
-        {
-            Box.Checked = Equals(EditValue, Properties.ValueChecked) || (EditValue is bool b && b);
-        }
-
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            Box.Text = Properties.Caption;
-            Box.AutoCheck = !Properties.ReadOnly;
-        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
     }
 }

@@ -2,76 +2,74 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A drop-down editor on a Windows Forms ComboBox listing Properties.Items.</summary>
-    public class ComboBoxEdit : ButtonEdit
+    /// <summary>A combo box on a Windows Forms ComboBox listing Properties.Items; EditValue is the chosen item or text.</summary>
+    public class ComboBoxEdit : ComboBox, ISupportInitialize
     {
+        private readonly RepositoryItemComboBox _Properties;
+        private bool _Syncing;
         public ComboBoxEdit()
         {
-            Combo.SelectedIndexChanged += (s, e) =>
-            {
-                OnEditorValueChanged();
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                SelectedValueChanged?.Invoke(this, EventArgs.Empty);
-            };
+            _Properties = CreateProperties();
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
         }
-
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
-
+        protected virtual RepositoryItemComboBox CreateProperties() => new RepositoryItemComboBox();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+        public RepositoryItemComboBox Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
 
-        protected ComboBox Combo => (ComboBox)EditorControl;
-
-        public int SelectedIndex
+        [Bindable(true)]
+        public virtual object EditValue
         {
-            get => Combo.SelectedIndex;
-            set => Combo.SelectedIndex = value;
-        }
-
-        public object SelectedItem
-        {
-            get => Combo.SelectedItem;
-            set => Combo.SelectedItem = value;
-        }
-
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
-
-        protected override Control CreateEditorControl() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
-
-        protected override bool ShowsButton(EditorButton button) =>
-            base.ShowsButton(button) && button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.DropDown;
-
-        protected override object GetValueFromEditor() => Combo.SelectedIndex >= 0 ? Combo.SelectedItem : (object)Combo.Text;
-
-        protected override void UpdateEditorFromValue()
-        {
-            int index = EditValue == null ? -1 : Combo.Items.IndexOf(EditValue);
-            if (index >= 0) Combo.SelectedIndex = index;
-            else
+            get { return SelectedItem ?? (string.IsNullOrEmpty(Text) ? null : Text); }
+            set
             {
-                if (Combo.DropDownStyle == ComboBoxStyle.DropDownList) Combo.SelectedIndex = -1;
-                else Combo.Text = EditValue == null || EditValue is DBNull ? string.Empty : EditValue.ToString();
+                if (value == null || value == DBNull.Value) { SelectedIndex = -1; Text = string.Empty; return; }
+                int i = Items.IndexOf(value);
+                if (i >= 0) SelectedIndex = i; else Text = value.ToString();
             }
         }
-
-        protected override void ApplyProperties()
+        public void ShowPopup() { DroppedDown = true; }
+        public void ClosePopup() { DroppedDown = false; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!_Syncing) EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnDropDown(EventArgs e)
         {
-            base.ApplyProperties();
-            object value = EditValue;
-            Combo.BeginUpdate();
-            Combo.Items.Clear();
-            foreach (object item in Properties.Items) Combo.Items.Add(item);
-            Combo.EndUpdate();
-            Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            Combo.Enabled = Enabled && !Properties.ReadOnly;
-            int index = value == null ? -1 : Combo.Items.IndexOf(value);
-            if (index >= 0) Combo.SelectedIndex = index;
+            base.OnDropDown(e);
+            if (_Properties.Buttons.Count > 0) _Properties.RaiseButtonClick(this, _Properties.Buttons[0]);
         }
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            _Properties.RaiseCloseUp(this, new CloseUpEventArgs(SelectedItem));
+        }
+        /// <summary>Shows Properties.Items and applies the editing style.</summary>
+        protected virtual void ApplyProperties()
+        {
+            _Syncing = true;
+            try
+            {
+                object current = SelectedItem;
+                string text = Text;
+                BeginUpdate();
+                Items.Clear();
+                foreach (object item in _Properties.Items) Items.Add(item);
+                EndUpdate();
+                DropDownStyle = _Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                if (current != null && Items.Contains(current)) SelectedItem = current;
+                else if (DropDownStyle == ComboBoxStyle.DropDown) Text = text;
+                _Properties.Appearance.ApplyTo(this);
+            }
+            finally { _Syncing = false; }
+        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
     }
 }

@@ -4,11 +4,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A Windows Forms Label.</summary>
+    /// <summary>A text label on a Windows Forms Label.</summary>
     public class LabelControl : Label
     {
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
     }
 }

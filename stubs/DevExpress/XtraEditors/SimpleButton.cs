@@ -1,31 +1,28 @@
 // Stand-in for DevExpress.XtraEditors.SimpleButton (DevExpress is not served by any registry).
-using System;
-using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A Windows Forms Button; shows ImageOptions' image when it has one.</summary>
+    /// <summary>A push button on a Windows Forms Button.</summary>
     public class SimpleButton : Button
     {
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        private ImageLocation _ImageLocation;
         public IStyleController StyleController { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public PaintStyles PaintStyle { get; set; }
-
-        protected override void OnCreateControl()
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public ImageLocation ImageLocation
         {
-            base.OnCreateControl();
-            if (Image == null && ImageOptions.GetImage() != null)
+            get { return _ImageLocation; }
+            set
             {
-                Image = ImageOptions.GetImage();
-                ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                TextImageRelation = TextImageRelation.ImageBeforeText;
+                _ImageLocation = value;
+                switch (value)
+                {
+                    case ImageLocation.MiddleLeft: ImageAlign = System.Drawing.ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
+                    case ImageLocation.MiddleRight: ImageAlign = System.Drawing.ContentAlignment.MiddleRight; TextImageRelation = TextImageRelation.TextBeforeImage; break;
+                    case ImageLocation.TopCenter: ImageAlign = System.Drawing.ContentAlignment.TopCenter; TextImageRelation = TextImageRelation.ImageAboveText; break;
+                    case ImageLocation.BottomCenter: ImageAlign = System.Drawing.ContentAlignment.BottomCenter; TextImageRelation = TextImageRelation.TextAboveImage; break;
+                    default: ImageAlign = System.Drawing.ContentAlignment.MiddleCenter; break;
+                }
             }
         }
     }

@@ -2,61 +2,39 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A number editor on a Windows Forms NumericUpDown; EditValue is a decimal.</summary>
-    public class SpinEdit : ButtonEdit
+    /// <summary>A numeric editor on a Windows Forms NumericUpDown; EditValue is its value.</summary>
+    public class SpinEdit : NumericUpDown
     {
+        private readonly RepositoryItemSpinEdit _Properties = new RepositoryItemSpinEdit();
         public SpinEdit()
         {
-            Spinner.ValueChanged += (s, e) => OnEditorValueChanged();
-            EditValue = 0m;
+            Minimum = -999999999; Maximum = 999999999; DecimalPlaces = 2;
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
         }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-
-        protected NumericUpDown Spinner => (NumericUpDown)EditorControl;
-
-        public decimal Value
+        public RepositoryItemSpinEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
         {
-            get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue);
-            set => EditValue = value;
+            get { return Value; }
+            set { decimal d = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); Value = Math.Max(Minimum, Math.Min(Maximum, d)); }
         }
-
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
-
-        protected override Control CreateEditorControl() => new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 0 };
-
-        protected override bool ShowsButton(EditorButton button) =>
-            base.ShowsButton(button) && button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.SpinUp && button.Kind != ButtonPredefines.SpinDown;
-
-        protected override object GetValueFromEditor() => Spinner.Value;
-
-        protected override void UpdateEditorFromValue()
+        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void ApplyProperties()
         {
-            decimal value = 0m;
-            if (EditValue != null && !(EditValue is DBNull))
-            {
-                try { value = Convert.ToDecimal(EditValue); } catch (FormatException) { } catch (InvalidCastException) { }
-            }
-            if (value < Spinner.Minimum) value = Spinner.Minimum;
-            if (value > Spinner.Maximum) value = Spinner.Maximum;
-            Spinner.Value = value;
-        }
-
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            bool hasRange = Properties.MaxValue > Properties.MinValue;
-            Spinner.Minimum = hasRange ? Properties.MinValue : decimal.MinValue;
-            Spinner.Maximum = hasRange ? Properties.MaxValue : decimal.MaxValue;
-            Spinner.Increment = Properties.Increment;
-            Spinner.DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
-            Spinner.ReadOnly = Properties.ReadOnly;
+            if (_Properties.MinValue != 0 || _Properties.MaxValue != 0) { Minimum = _Properties.MinValue; Maximum = Math.Max(_Properties.MinValue, _Properties.MaxValue); }
+            Increment = _Properties.Increment;
+            DecimalPlaces = _Properties.IsFloatValue ? 2 : 0;
+            ReadOnly = _Properties.ReadOnly;
+            InterceptArrowKeys = !_Properties.ReadOnly;
         }
     }
 }

@@ -1,73 +1,52 @@
 // Stand-in for DevExpress.XtraEditors.SplitContainerControl (DevExpress is not served by any registry).
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>
-    /// A Windows Forms SplitContainer. Horizontal (the default) puts the panels side by side;
-    /// SplitterPosition is the splitter distance, kept until the control is large enough for it.
-    /// </summary>
-    public class SplitContainerControl : SplitContainer, ISupportInitialize
+    /// <summary>Two panels with a splitter, on a Windows Forms SplitContainer.</summary>
+    public class SplitContainerControl : SplitContainer
     {
-        private bool horizontal = true;
-        private int splitterPosition = -1;
-        private SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
-
+        private SplitPanelVisibility _PanelVisibility;
+        private int _SplitterPosition = 100;
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel(this, true);
+            Panel2 = new SplitGroupPanel(this, false);
+            base.Panel1.Controls.Add(Panel1);
+            base.Panel2.Controls.Add(Panel2);
+        }
+        public new SplitGroupPanel Panel1 { get; }
+        public new SplitGroupPanel Panel2 { get; }
+        /// <summary>True puts the panels side by side, false one above the other.</summary>
         public bool Horizontal
         {
-            get => horizontal;
-            set { horizontal = value; Orientation = value ? Orientation.Vertical : Orientation.Horizontal; ApplySplitterPosition(); }
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         }
-
+        public SplitPanelVisibility PanelVisibility
+        {
+            get { return _PanelVisibility; }
+            set
+            {
+                _PanelVisibility = value;
+                Panel1Collapsed = value == SplitPanelVisibility.Panel2;
+                Panel2Collapsed = value == SplitPanelVisibility.Panel1;
+            }
+        }
         public int SplitterPosition
         {
-            get => splitterPosition < 0 ? SplitterDistance : splitterPosition;
-            set { splitterPosition = value; ApplySplitterPosition(); }
+            get { return _SplitterPosition; }
+            set { _SplitterPosition = value; ApplySplitterPosition(); }
         }
-
-        public new SplitFixedPanel FixedPanel
-        {
-            get => fixedPanel;
-            set
-            {
-                fixedPanel = value;
-                base.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 :
-                    value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None;
-            }
-        }
-
-        public bool Collapsed
-        {
-            get => Panel1Collapsed || Panel2Collapsed;
-            set
-            {
-                if (fixedPanel == SplitFixedPanel.Panel2) Panel2Collapsed = value;
-                else Panel1Collapsed = value;
-            }
-        }
-
-        public string Text1 { get => Panel1.Text; set => Panel1.Text = value; }
-
-        void ISupportInitialize.BeginInit() { }
-
-        void ISupportInitialize.EndInit() => ApplySplitterPosition();
-
-        protected override void OnSizeChanged(EventArgs e)
-        {
-            base.OnSizeChanged(e);
-            ApplySplitterPosition();
-        }
-
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplySplitterPosition(); }
         private void ApplySplitterPosition()
         {
-            if (splitterPosition < 0) return;
-            int length = Orientation == Orientation.Vertical ? Width : Height;
-            if (splitterPosition <= Panel1MinSize || splitterPosition >= length - Panel2MinSize - SplitterWidth) return;
-            try { SplitterDistance = splitterPosition; }
-            catch (ArgumentException) { }
-            catch (InvalidOperationException) { }
+            int extent = Orientation == Orientation.Vertical ? Width : Height;
+            if (_SplitterPosition > 0 && _SplitterPosition < extent - SplitterWidth)
+            {
+                try { SplitterDistance = _SplitterPosition; } catch (InvalidOperationException) { }
+            }
         }
     }
 }

@@ -1,54 +1,49 @@
 // Stand-in for DevExpress.XtraEditors.TextEdit (DevExpress is not served by any registry).
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A one-line text editor on a Windows Forms TextBox.</summary>
-    public class TextEdit : BaseEdit
+    /// <summary>A text editor on a Windows Forms TextBox; EditValue is its text.</summary>
+    public class TextEdit : TextBox, ISupportInitialize
     {
+        private RepositoryItemTextEdit _Properties;
+        public TextEdit()
+        {
+            _Properties = CreateProperties();
+            _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+        }
+        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+        public RepositoryItemTextEdit Properties => _Properties;
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
 
-        public int SelectionStart
+        [Bindable(true)]
+        public virtual object EditValue
         {
-            get => (EditorControl as TextBoxBase)?.SelectionStart ?? 0;
-            set { if (EditorControl is TextBoxBase box) box.SelectionStart = value; }
+            get { return Text; }
+            set { Text = value == null || value == DBNull.Value ? string.Empty : value.ToString(); }
         }
-
-        public int SelectionLength
+        protected override void OnTextChanged(EventArgs e)
         {
-            get => (EditorControl as TextBoxBase)?.SelectionLength ?? 0;
-            set { if (EditorControl is TextBoxBase box) box.SelectionLength = value; }
+            base.OnTextChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
-
-        public string SelectedText
+        /// <summary>Copies the Properties settings onto the TextBox.</summary>
+        protected virtual void ApplyProperties()
         {
-            get => (EditorControl as TextBoxBase)?.SelectedText ?? string.Empty;
-            set { if (EditorControl is TextBoxBase box) box.SelectedText = value; }
+            MaxLength = _Properties.MaxLength > 0 ? _Properties.MaxLength : 32767;
+            PasswordChar = _Properties.PasswordChar;
+            CharacterCasing = _Properties.CharacterCasing;
+            ReadOnly = _Properties.ReadOnly;
+            _Properties.Appearance.ApplyTo(this);
         }
-
-        public override void SelectAll()
-        {
-            if (EditorControl is TextBoxBase box) box.SelectAll();
-            else if (EditorControl is ComboBox combo) combo.SelectAll();
-        }
-
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
-
-        protected override Control CreateEditorControl() => new TextBox();
-
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            if (EditorControl is TextBox box)
-            {
-                box.ReadOnly = Properties.ReadOnly;
-                box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
-                box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
-                if (Properties.PasswordChar != '\0') box.PasswordChar = Properties.PasswordChar;
-            }
-        }
+        public void BeginInit() { }
+        public void EndInit() { ApplyProperties(); }
     }
 }

@@ -3,21 +3,13 @@ using DevExpress.Data;
 
 namespace DevExpress.XtraGrid
 {
-    /// <summary>A column's footer summary; kept as settings.</summary>
+    /// <summary>The footer summary of a column (kept; footers are not drawn by the stand-in).</summary>
     public class GridColumnSummaryItem
     {
         public GridColumnSummaryItem() { }
-
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType;
-            FieldName = fieldName;
-            DisplayFormat = displayFormat;
-        }
-
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
-        public string FieldName { get; set; }
+        public string FieldName { get; set; } = string.Empty;
         public string DisplayFormat { get; set; } = string.Empty;
-        public object Tag { get; set; }
     }
 }

@@ -3,290 +3,181 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Repository;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
     /// <summary>
-    /// Shows its DataSource on a Windows Forms DataGridView through its MainView (the view's columns,
-    /// or one column per field). Exports write CSV, HTML, text or a spreadsheet XML file; print
-    /// preview prints the shown rows.
+    /// A data grid: hosts a Windows Forms DataGridView that shows the rows and columns of
+    /// DataSource/DataMember through its MainView, and exports them.
     /// </summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : Panel, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
-
-        private readonly Label captionLabel = new Label { Dock = DockStyle.Top, Visible = false, TextAlign = ContentAlignment.MiddleCenter, Height = 20 };
-        private BaseView mainView;
-        private object dataSource;
-        private string dataMember = string.Empty;
-        private int initCount;
+        /// <summary>The handle of no row.</summary>
+        public const int InvalidRowHandle = -2147483648;
+        private object _DataSource;
+        private string _DataMember = string.Empty;
+        private BaseView _MainView;
+        private int _InitCount;
+        private readonly Label _Caption = new Label { Dock = DockStyle.Top, Visible = false, TextAlign = ContentAlignment.MiddleCenter, Height = 20 };
 
         public GridControl()
         {
+            ViewCollection = new ViewCollection(this);
             Grid = new DataGridView
             {
-                Dock = DockStyle.Fill,
-                AllowUserToAddRows = false,
-                AllowUserToDeleteRows = false,
-                ReadOnly = true,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                MultiSelect = false,
-                AutoGenerateColumns = false,
-                BackgroundColor = SystemColors.Window,
-                BorderStyle = BorderStyle.None
-            };
-            Controls.Add(Grid);
-            Controls.Add(captionLabel);
-            Grid.CurrentCellChanged += (s, e) => (mainView as ColumnView)?.RaiseFocusedRowChanged();
-            Grid.SelectionChanged += (s, e) => (mainView as ColumnView)?.RaiseSelectionChanged();
-            Grid.DataBindingComplete += (s, e) => (mainView as ColumnView)?.RaiseFocusedRowChanged();
-            Grid.CellFormatting += OnCellFormatting;
-            Grid.CellValueChanged += (s, e) =>
-            {
-                if (mainView is ColumnView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
-                    view.RaiseCellValueChanged(e.RowIndex, Grid.Columns[e.ColumnIndex].Tag as GridColumn, Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, BackgroundColor = SystemColors.Window,
+                BorderStyle = BorderStyle.None, RowHeadersWidth = 24
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
-            Grid.MouseDown += (s, e) => { mainView?.RaiseMouseDown(e); OnMouseDown(TranslateMouse(e)); };
-            Grid.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(TranslateMouse(e)); };
-            Grid.MouseMove += (s, e) => mainView?.RaiseMouseMove(e);
-            Grid.MouseClick += (s, e) =>
-            {
-                if (mainView is GridView gridView)
-                {
-                    DataGridView.HitTestInfo hit = Grid.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0) gridView.RaiseRowClick(e, hit.RowIndex);
-                }
-            };
-            Grid.Click += (s, e) => { mainView?.RaiseClick(e); OnClick(e); };
-            Grid.DoubleClick += (s, e) => { mainView?.RaiseDoubleClick(e); OnDoubleClick(e); };
-            Grid.KeyDown += (s, e) => { mainView?.RaiseKeyDown(e); OnKeyDown(e); };
-            Grid.KeyUp += (s, e) => { mainView?.RaiseKeyUp(e); OnKeyUp(e); };
-            Grid.KeyPress += (s, e) => { mainView?.RaiseKeyPress(e); OnKeyPress(e); };
-            Grid.GotFocus += (s, e) => mainView?.RaiseGotFocus(e);
-            Grid.LostFocus += (s, e) => mainView?.RaiseLostFocus(e);
+            Grid.CellFormatting += Grid_CellFormatting;
+            Grid.CurrentCellChanged += (s, e) => (MainView as ColumnView)?.RaiseFocusedRowChanged();
+            Grid.MouseDown += (s, e) => { var m = Translate(e); OnMouseDown(m); MainView?.RaiseMouseDown(m); };
+            Grid.MouseUp += (s, e) => { var m = Translate(e); OnMouseUp(m); MainView?.RaiseMouseUp(m); };
+            Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };
+            Grid.DoubleClick += (s, e) => { OnDoubleClick(e); MainView?.RaiseDoubleClick(e); };
+            Grid.Click += (s, e) => OnClick(e);
+            Controls.Add(Grid);
+            Controls.Add(_Caption);
         }
 
-        /// <summary>The DataGridView that shows the main view.</summary>
-        [Browsable(false)]
+        /// <summary>The DataGridView that shows the data.</summary>
         public DataGridView Grid { get; }
+        /// <summary>The binding between the data source and the DataGridView.</summary>
+        public BindingSource BindingSource { get; private set; }
+        public ViewCollection ViewCollection { get; }
+        public IDXMenuManager MenuManager { get; set; }
+        public event EventHandler DataSourceChanged;
 
+        public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebind(); } }
+        public string DataMember { get { return _DataMember; } set { _DataMember = value ?? string.Empty; Rebind(); } }
         public BaseView MainView
         {
-            get => mainView;
-            set
+            get { return _MainView; }
+            set { _MainView = value; if (value != null) { ViewCollection.AddRange(new[] { value }); value.GridControl = this; } Rebind(); }
+        }
+        public BaseView FocusedView => _MainView;
+        public bool IsPrintingAvailable => false;
+        /// <summary>Printing is not available in the stand-in (IsPrintingAvailable is false).</summary>
+        public void ShowPrintPreview() { }
+        public void BeginUpdate() { Grid.SuspendLayout(); }
+        public void EndUpdate() { Grid.ResumeLayout(); Grid.Invalidate(); }
+        public void BeginInit() { _InitCount++; }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) Rebind(); }
+
+        internal void SetCaption(string caption)
+        {
+            if (caption == null) return;
+            _Caption.Text = caption;
+            _Caption.Visible = caption.Length > 0;
+        }
+        private MouseEventArgs Translate(MouseEventArgs e)
+        {
+            Point p = PointToClient(Grid.PointToScreen(e.Location));
+            return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
+        }
+        /// <summary>Binds the DataGridView to DataSource/DataMember and lets the view build its columns.</summary>
+        private void Rebind()
+        {
+            if (_InitCount > 0) return;
+            Grid.DataSource = null;
+            BindingSource = null;
+            if (_DataSource != null)
             {
-                mainView = value;
-                if (mainView != null && mainView.GridControl != this) mainView.GridControl = this;
-                else mainView?.RefreshView();
+                try { BindingSource = new BindingSource(_DataSource, _DataMember); }
+                catch (ArgumentException) { BindingSource = new BindingSource(_DataSource, string.Empty); }
             }
+            _MainView?.OnDataSourceChanged();
+            if (BindingSource != null) Grid.DataSource = BindingSource;
+            (_MainView as ColumnView)?.RaiseFocusedRowChanged();
+            DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        }
+        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is byte[] bytes) { e.Value = bytes.Length <= 16 ? BitConverter.ToString(bytes) : "(binary data)"; e.FormattingApplied = true; }
+            (_MainView as GridView)?.OnCellFormatting(e);
         }
 
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
-        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public object MenuManager { get; set; }
-        public DefaultBoolean UseDirectXPaint { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public object LevelTree { get; set; }
-
-        [AttributeProvider(typeof(IListSource))]
-        public object DataSource
+        #region export
+        private List<GridColumn> ExportColumns => (_MainView as ColumnView)?.VisibleColumns.ToList() ?? new List<GridColumn>();
+        private IEnumerable<string[]> ExportRows(bool displayText)
         {
-            get => dataSource;
-            set
+            var view = _MainView as ColumnView;
+            if (view == null) yield break;
+            var cols = ExportColumns;
+            for (int i = 0; i < view.RowCount; i++)
+                yield return cols.Select(c => displayText ? view.GetRowCellDisplayText(i, c) : Convert.ToString(view.GetRowCellValue(i, c) is DBNull ? null : view.GetRowCellValue(i, c))).ToArray();
+        }
+        /// <summary>Writes the visible columns as delimited text.</summary>
+        public void ExportToText(string filePath, TextExportOptions options)
+        {
+            options = options ?? new TextExportOptions();
+            string sep = options.Separator ?? "\t";
+            Func<string, string> q = s => s != null && (options.QuoteStringsWithSeparators && (s.Contains(sep) || s.Contains("\"") || s.Contains("\n"))) ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
+            var sb = new StringBuilder();
+            sb.AppendLine(string.Join(sep, ExportColumns.Select(c => q(c.GetCaption()))));
+            foreach (var row in ExportRows(options.TextExportMode == TextExportMode.Text)) sb.AppendLine(string.Join(sep, row.Select(q)));
+            File.WriteAllText(filePath, sb.ToString(), options.Encoding ?? Encoding.UTF8);
+        }
+        private string BuildHtml(string title)
+        {
+            var sb = new StringBuilder();
+            sb.Append("<html><head><meta charset=\"utf-8\"><title>").Append(WebUtility.HtmlEncode(title)).Append("</title></head><body><table border=\"1\" cellspacing=\"0\"><tr>");
+            foreach (var c in ExportColumns) sb.Append("<th>").Append(WebUtility.HtmlEncode(c.GetCaption())).Append("</th>");
+            sb.Append("</tr>");
+            foreach (var row in ExportRows(true)) { sb.Append("<tr>"); foreach (var v in row) sb.Append("<td>").Append(WebUtility.HtmlEncode(v)).Append("</td>"); sb.Append("</tr>"); }
+            sb.Append("</table></body></html>");
+            return sb.ToString();
+        }
+        /// <summary>Writes the visible columns as an HTML table.</summary>
+        public void ExportToHtml(string filePath, HtmlExportOptions options) { File.WriteAllText(filePath, BuildHtml(options?.Title ?? "Document"), Encoding.UTF8); }
+        /// <summary>Writes the HTML table as a single-part web archive.</summary>
+        public void ExportToMht(string filePath, MhtExportOptions options)
+        {
+            string html = BuildHtml(options?.Title ?? "Document");
+            string mht = "MIME-Version: 1.0\r\nContent-Type: multipart/related; boundary=\"----=_NextPart_000\"; type=\"text/html\"\r\n\r\n------=_NextPart_000\r\nContent-Type: text/html; charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\n\r\n" + html + "\r\n------=_NextPart_000--\r\n";
+            File.WriteAllText(filePath, mht, Encoding.UTF8);
+        }
+        /// <summary>Writes the visible columns as tab-separated lines of an RTF document.</summary>
+        public void ExportToRtf(string filePath)
+        {
+            Func<string, string> esc = s => (s ?? string.Empty).Replace("\\", "\\\\").Replace("{", "\\{").Replace("}", "\\}");
+            var sb = new StringBuilder("{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Arial;}}\\f0\\fs18 ");
+            sb.Append("\\b ").Append(string.Join("\\tab ", ExportColumns.Select(c => esc(c.GetCaption())))).Append("\\b0\\par ");
+            foreach (var row in ExportRows(true)) sb.Append(string.Join("\\tab ", row.Select(esc))).Append("\\par ");
+            sb.Append("}");
+            File.WriteAllText(filePath, sb.ToString(), Encoding.ASCII);
+        }
+        /// <summary>Writes the visible columns as an Excel 2003 XML workbook.</summary>
+        public void ExportToXls(string filePath, XlsExportOptions options)
+        {
+            var sb = new StringBuilder("<?xml version=\"1.0\"?><?mso-application progid=\"Excel.Sheet\"?><Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">");
+            sb.Append("<Worksheet ss:Name=\"").Append(WebUtility.HtmlEncode(options?.SheetName ?? "Sheet")).Append("\"><Table><Row>");
+            foreach (var c in ExportColumns) sb.Append("<Cell><Data ss:Type=\"String\">").Append(WebUtility.HtmlEncode(c.GetCaption())).Append("</Data></Cell>");
+            sb.Append("</Row>");
+            foreach (var row in ExportRows(options == null || options.TextExportMode == TextExportMode.Text))
             {
-                if (ReferenceEquals(dataSource, value)) return;
-                dataSource = value;
-                if (initCount == 0) mainView?.OnDataSourceChanged();
+                sb.Append("<Row>");
+                foreach (var v in row) sb.Append("<Cell><Data ss:Type=\"String\">").Append(WebUtility.HtmlEncode(v)).Append("</Data></Cell>");
+                sb.Append("</Row>");
             }
+            sb.Append("</Table></Worksheet></Workbook>");
+            File.WriteAllText(filePath, sb.ToString(), Encoding.UTF8);
         }
-
-        public string DataMember
-        {
-            get => dataMember;
-            set
-            {
-                dataMember = value ?? string.Empty;
-                if (initCount == 0) mainView?.OnDataSourceChanged();
-            }
-        }
-
-        public void BeginInit() => initCount++;
-
-        public void EndInit()
-        {
-            if (initCount > 0) initCount--;
-            if (initCount == 0) mainView?.OnDataSourceChanged();
-        }
-
-        public void BeginUpdate() => Grid.SuspendLayout();
-
-        public void EndUpdate()
-        {
-            Grid.ResumeLayout();
-            mainView?.RefreshView();
-        }
-
-        public void ForceInitialize() => mainView?.RefreshView();
-
-        public void RefreshDataSource()
-        {
-            (Grid.DataSource as CurrencyManager)?.Refresh();
-            Grid.Refresh();
-        }
-
-        public void ExportToCsv(string filePath) => File.WriteAllText(filePath, BuildText(",", true), Encoding.UTF8);
-
-        public void ExportToText(string filePath) => File.WriteAllText(filePath, BuildText("\t", false), Encoding.UTF8);
-
-        public void ExportToHtml(string filePath)
-        {
-            var html = new StringBuilder("<html><body><table border=\"1\"><tr>");
-            foreach (GridColumn column in ShownColumns()) html.Append("<th>").Append(WebUtility.HtmlEncode(column.Caption)).Append("</th>");
-            html.Append("</tr>");
-            foreach (int row in ShownRows())
-            {
-                html.Append("<tr>");
-                foreach (GridColumn column in ShownColumns()) html.Append("<td>").Append(WebUtility.HtmlEncode(CellText(row, column))).Append("</td>");
-                html.Append("</tr>");
-            }
-            html.Append("</table></body></html>");
-            File.WriteAllText(filePath, html.ToString(), Encoding.UTF8);
-        }
-
-        /// <summary>Writes an XML spreadsheet (Excel 2003 format) of the shown rows.</summary>
-        public void ExportToXlsx(string filePath)
-        {
-            var xml = new StringBuilder("<?xml version=\"1.0\"?><Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\"><Worksheet ss:Name=\"Sheet1\"><Table><Row>");
-            foreach (GridColumn column in ShownColumns()) xml.Append("<Cell><Data ss:Type=\"String\">").Append(WebUtility.HtmlEncode(column.Caption)).Append("</Data></Cell>");
-            xml.Append("</Row>");
-            foreach (int row in ShownRows())
-            {
-                xml.Append("<Row>");
-                foreach (GridColumn column in ShownColumns()) xml.Append("<Cell><Data ss:Type=\"String\">").Append(WebUtility.HtmlEncode(CellText(row, column))).Append("</Data></Cell>");
-                xml.Append("</Row>");
-            }
-            xml.Append("</Table></Worksheet></Workbook>");
-            File.WriteAllText(filePath, xml.ToString(), Encoding.UTF8);
-        }
-
-        public void ExportToXls(string filePath) => ExportToXlsx(filePath);
-
-        public void ExportToPdf(string filePath) => ExportToText(filePath);
-
-        public void ShowPrintPreview()
-        {
-            using (var document = CreatePrintDocument())
-            using (var dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
-                dialog.ShowDialog(FindForm());
-        }
-
-        public void ShowRibbonPrintPreview() => ShowPrintPreview();
-
-        public void Print()
-        {
-            using (var document = CreatePrintDocument()) document.Print();
-        }
-
-        public void ShowPrintDialog()
-        {
-            using (var document = CreatePrintDocument())
-            using (var dialog = new PrintDialog { Document = document })
-                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) document.Print();
-        }
-
-        internal void ShowCaption(ColumnView view)
-        {
-            var gridView = view as GridView;
-            captionLabel.Text = view.ViewCaption;
-            captionLabel.Visible = gridView != null && gridView.OptionsView.ShowViewCaption && !string.IsNullOrEmpty(view.ViewCaption);
-        }
-
-        private PrintDocument CreatePrintDocument()
-        {
-            var document = new PrintDocument();
-            List<GridColumn> columns = ShownColumns();
-            List<int> rows = ShownRows().ToList();
-            int next = -1;
-            document.BeginPrint += (s, e) => next = -1;
-            document.PrintPage += (s, e) =>
-            {
-                using (var font = new Font(FontFamily.GenericSansSerif, 8f))
-                using (var bold = new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Bold))
-                {
-                    float x = e.MarginBounds.Left, y = e.MarginBounds.Top;
-                    float width = columns.Count == 0 ? 0 : e.MarginBounds.Width / (float)columns.Count;
-                    float lineHeight = font.GetHeight(e.Graphics) + 2;
-                    if (mainView != null && !string.IsNullOrEmpty(mainView.ViewCaption))
-                    {
-                        e.Graphics.DrawString(mainView.ViewCaption, bold, Brushes.Black, x, y);
-                        y += lineHeight * 1.5f;
-                    }
-                    for (int c = 0; c < columns.Count; c++)
-                        e.Graphics.DrawString(columns[c].Caption, bold, Brushes.Black, new RectangleF(x + c * width, y, width, lineHeight));
-                    y += lineHeight;
-                    if (next < 0) next = 0;
-                    while (next < rows.Count && y + lineHeight <= e.MarginBounds.Bottom)
-                    {
-                        for (int c = 0; c < columns.Count; c++)
-                            e.Graphics.DrawString(CellText(rows[next], columns[c]), font, Brushes.Black, new RectangleF(x + c * width, y, width, lineHeight));
-                        y += lineHeight;
-                        next++;
-                    }
-                    e.HasMorePages = next < rows.Count;
-                }
-            };
-            return document;
-        }
-
-        private List<GridColumn> ShownColumns() => (mainView as ColumnView)?.VisibleColumns ?? new List<GridColumn>();
-
-        private IEnumerable<int> ShownRows() => Enumerable.Range(0, (mainView as ColumnView)?.RowCount ?? 0);
-
-        private string CellText(int row, GridColumn column) => ((ColumnView)mainView).GetRowCellDisplayText(row, column);
-
-        private string BuildText(string separator, bool quote)
-        {
-            var text = new StringBuilder();
-            Func<string, string> field = value => quote ? "\"" + (value ?? string.Empty).Replace("\"", "\"\"") + "\"" : value;
-            text.AppendLine(string.Join(separator, ShownColumns().Select(c => field(c.Caption))));
-            foreach (int row in ShownRows())
-                text.AppendLine(string.Join(separator, ShownColumns().Select(c => field(CellText(row, c)))));
-            return text.ToString();
-        }
-
-        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (e.ColumnIndex < 0) return;
-            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column != null && e.Value != null && !(e.Value is DBNull) && column.DisplayFormat.FormatString.Contains("{"))
-            {
-                e.Value = column.DisplayFormat.GetDisplayText(e.Value);
-                e.FormattingApplied = true;
-            }
-            (mainView as GridView)?.OnCellFormatting(e, column);
-        }
-
-        private MouseEventArgs TranslateMouse(MouseEventArgs e)
-        {
-            Point point = PointToClient(Grid.PointToScreen(e.Location));
-            return new MouseEventArgs(e.Button, e.Clicks, point.X, point.Y, e.Delta);
-        }
+        /// <summary>XLSX is not written by the stand-in; the caller reports the failure.</summary>
+        public void ExportToXlsx(string filePath, XlsxExportOptions options) { throw new NotSupportedException("Export to XLSX is not available in this build; export to XLS, CSV or HTML instead."); }
+        /// <summary>PDF is not written by the stand-in; the caller reports the failure.</summary>
+        public void ExportToPdf(string filePath) { throw new NotSupportedException("Export to PDF is not available in this build; export to HTML or RTF instead."); }
+        #endregion
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraLayout.BaseLayoutItem (DevExpress is not served by any registry).
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
@@ -7,68 +6,37 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    /// <summary>An element of a layout: its bounds, caption and visibility. Changes are passed to the owning layout control.</summary>
-    public class BaseLayoutItem : Component
+    /// <summary>An item of a LayoutControl: a caption and a place in its group.</summary>
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
-        private string text = string.Empty;
-        private bool textVisible = true;
-        private LayoutVisibility visibility = LayoutVisibility.Always;
-        private bool enabled = true;
+        private string _Text = string.Empty;
+        private bool _TextVisible = true;
+        private LayoutVisibility _Visibility = LayoutVisibility.Always;
 
         public string Name { get; set; }
+        public string Text { get { return _Text; } set { _Text = value ?? string.Empty; OnItemChanged(); } }
         public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
         public Size TextSize { get; set; }
+        public bool TextVisible { get { return _TextVisible; } set { _TextVisible = value; OnItemChanged(); } }
         public Locations TextLocation { get; set; }
-        public bool AllowHotTrack { get; set; } = true;
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
-        public object Tag { get; set; }
+        public int TextToControlDistance { get; set; } = -1;
+        public bool AllowHotTrack { get; set; }
+        public LayoutVisibility Visibility { get { return _Visibility; } set { _Visibility = value; OnItemChanged(); } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-
-        [Browsable(false)]
+        public float BestFitWeight { get; set; } = 100;
         public LayoutControlGroup Parent { get; internal set; }
-
-        public string Text
-        {
-            get => text;
-            set { text = value ?? string.Empty; OnChanged(); }
-        }
-
-        public bool TextVisible
-        {
-            get => textVisible;
-            set { textVisible = value; OnChanged(); }
-        }
-
-        public LayoutVisibility Visibility
-        {
-            get => visibility;
-            set { visibility = value; OnChanged(); }
-        }
-
-        public bool Enabled
-        {
-            get => enabled;
-            set { enabled = value; OnChanged(); }
-        }
-
-        public bool Visible => visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime;
-
-        public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
-        public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
-
-        /// <summary>The layout control this item belongs to.</summary>
-        public virtual LayoutControl Owner => Parent?.Owner;
-
-        /// <summary>Whether this item is shown: it and every group above it are visible and selected.</summary>
-        public bool IsShown => Visible && (Parent == null || Parent.IsChildShown(this));
-
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { OnChanged(); }
-
-        protected internal virtual void OnChanged() => Owner?.UpdateItems();
+        /// <summary>The LayoutControl that shows the item.</summary>
+        public LayoutControl Owner => Parent?.Owner ?? OwnerControl;
+        internal LayoutControl OwnerControl { get; set; }
+        /// <summary>True unless the item or one of its groups is hidden.</summary>
+        public bool IsVisibleInLayout => (_Visibility == LayoutVisibility.Always || _Visibility == LayoutVisibility.OnlyInRuntime) && (Parent == null || (Parent.IsVisibleInLayout && Parent.ShowsChild(this)));
+        protected internal virtual void OnItemChanged() { }
+        public void BeginInit() { }
+        public void EndInit() { OnItemChanged(); }
     }
 }

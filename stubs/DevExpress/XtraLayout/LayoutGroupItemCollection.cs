@@ -3,30 +3,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraLayout
 {
-    /// <summary>The items of a layout group; adding sets the item's parent group.</summary>
+    /// <summary>The items of a layout group.</summary>
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
     {
-        private readonly LayoutControlGroup owner;
-
-        public LayoutGroupItemCollection(LayoutControlGroup owner) { this.owner = owner; }
-
-        public void AddRange(BaseLayoutItem[] items)
-        {
-            foreach (BaseLayoutItem item in items) Add(item);
-        }
-
+        private readonly LayoutControlGroup _Group;
+        public LayoutGroupItemCollection(LayoutControlGroup group) { _Group = group; }
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, BaseLayoutItem item)
         {
             base.InsertItem(index, item);
-            item.Parent = owner;
-            owner.OnChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Parent = null;
-            base.RemoveItem(index);
-            owner.OnChanged();
+            item.Parent = _Group;
+            item.OnItemChanged();
         }
     }
 }

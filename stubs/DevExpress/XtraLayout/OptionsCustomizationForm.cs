@@ -3,9 +3,9 @@ using System.Drawing;
 
 namespace DevExpress.XtraLayout
 {
+    /// <summary>Where the layout customization form opens (design time only).</summary>
     public class OptionsCustomizationForm
     {
         public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
     }
 }

@@ -1,103 +1,50 @@
 // Stand-in for DevExpress.XtraSplashScreen.SplashScreenManager (DevExpress is not served by any registry).
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraWaitForm;
 
 namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
-    /// Shows a wait or splash form of the given type (non-modal, on the calling thread) and closes it.
+    /// Shows one wait form at a time: ShowForm creates and shows the form of the given type,
+    /// Default is the manager of the form on screen (null when none), CloseForm closes it.
     /// </summary>
-    public class SplashScreenManager : Component
+    public class SplashScreenManager
     {
-        private readonly Type formType;
-        private Form form;
+        private readonly Form _Form;
 
-        public SplashScreenManager() { }
-
-        public SplashScreenManager(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut)
+        private SplashScreenManager(Form form)
         {
-            ParentForm = parentForm;
-            this.formType = formType;
-        }
-
-        public SplashScreenManager(Control parentControl, Type formType, bool useFadeIn, bool useFadeOut, Type parentType)
-        {
-            ParentControl = parentControl;
-            this.formType = formType;
+            _Form = form;
         }
 
         public static SplashScreenManager Default { get; private set; }
 
-        public Form ParentForm { get; set; }
-        public Control ParentControl { get; set; }
-        public int ClosingDelay { get; set; }
-        public bool IsSplashFormVisible => form != null && !form.IsDisposed && form.Visible;
-        public Type ActiveSplashFormTypeInfo => formType;
+        public bool IsSplashFormVisible => _Form != null && !_Form.IsDisposed && _Form.Visible;
 
-        public void ShowWaitForm()
-        {
-            if (IsSplashFormVisible) return;
-            form = Create(formType ?? typeof(WaitForm));
-            Default = this;
-            Show(form);
-        }
-
-        public void CloseWaitForm()
-        {
-            if (form != null && !form.IsDisposed) form.Close();
-            form = null;
-            if (Default == this) Default = null;
-        }
-
-        public void SetWaitFormCaption(string caption) => (form as WaitForm)?.SetCaption(caption);
-
-        public void SetWaitFormDescription(string description) => (form as WaitForm)?.SetDescription(description);
-
-        public void SendCommand(Enum cmd, object arg) => (form as WaitForm)?.ProcessCommand(cmd, arg);
-
-        public static void ShowForm(Type type) => ShowForm(null, type);
-
-        public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, true, true, false);
-
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
+        public static void ShowForm(Type formType)
         {
             CloseForm();
-            var manager = new SplashScreenManager(parentForm, type, useFadeIn, useFadeOut);
-            manager.ShowWaitForm();
+            var form = (Form)Activator.CreateInstance(formType);
+            form.StartPosition = FormStartPosition.CenterScreen;
+            form.TopMost = true;
+            form.Show();
+            form.Refresh();
+            Default = new SplashScreenManager(form);
         }
 
-        public static void ShowDefaultWaitForm() => ShowForm(typeof(WaitForm));
-
-        public static void ShowDefaultWaitForm(string caption, string description)
+        public static void CloseForm()
         {
-            ShowForm(typeof(WaitForm));
-            Default?.SetWaitFormCaption(caption);
-            Default?.SetWaitFormDescription(description);
+            if (Default == null) return;
+            if (!Default._Form.IsDisposed) Default._Form.Close();
+            Default = null;
         }
 
-        public static void CloseForm() => Default?.CloseWaitForm();
-
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed) => CloseForm();
-
-        private static Form Create(Type type)
+        /// <summary>Shows the text as the wait form's caption.</summary>
+        public void SetWaitFormDescription(string description)
         {
-            try { return Activator.CreateInstance(type) as Form ?? new WaitForm(); }
-            catch (MissingMethodException) { return new WaitForm(); }
-        }
-
-        private static void Show(Form splash)
-        {
-            splash.TopMost = true;
-            splash.Show();
-            splash.Refresh();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) CloseWaitForm();
-            base.Dispose(disposing);
+            if (_Form.IsDisposed) return;
+            _Form.Text = description;
+            _Form.Refresh();
         }
     }
 }

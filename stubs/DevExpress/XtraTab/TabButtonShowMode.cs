@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraTab.TabButtonShowMode (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraTab
 {
-    public enum TabButtonShowMode { Default = 0, Always = 1, Never = 2, WhenNeeded = 3 }
+    /// <summary>When a tab control shows its header buttons.</summary>
+    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
 }

@@ -3,10 +3,10 @@ using System;
 
 namespace DevExpress.XtraTab
 {
+    /// <summary>Data of a SelectedPageChanged event.</summary>
     public class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-
         public XtraTabPage PrevPage { get; }
         public XtraTabPage Page { get; }
     }

@@ -1,19 +1,12 @@
 // Stand-in for DevExpress.XtraVerticalGrid.PropertyGridControl (DevExpress is not served by any registry).
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraVerticalGrid
 {
-    /// <summary>A Windows Forms PropertyGrid.</summary>
-    public class PropertyGridControl : PropertyGrid, ISupportInitialize
+    /// <summary>A property grid on the Windows Forms PropertyGrid; shows SelectedObject.</summary>
+    public class PropertyGridControl : PropertyGrid
     {
-        public PGridOptionsView OptionsView { get; } = new PGridOptionsView();
         public int BandsInterval { get; set; }
-        public int RecordWidth { get; set; }
-        public int RowHeaderWidth { get; set; }
-
-        public void BeginInit() { }
-
-        public void EndInit() { }
+        public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
     }
 }

@@ -1,151 +1,116 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonControl (DevExpress is not served by any registry).
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
     /// <summary>
-    /// A ribbon shown as a Windows Forms TabControl: one tab per visible page, and on it a tool strip
-    /// with the links of the page's groups (a separator between groups). Items raise ItemClick.
+    /// A ribbon docked at the top of its form: each visible page is a Windows Forms ToolStrip of
+    /// the item links of its groups (a separator between groups), on a TabControl when page
+    /// headers are shown. Its items raise ItemClick.
     /// </summary>
     public class RibbonControl : Control, ISupportInitialize
     {
-        private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
-        private int initCount;
-        private RibbonStatusBar statusBar;
-        private RibbonControlStyle ribbonStyle;
-        private RibbonPage selectedPage;
+        private readonly BarManager _Manager = new BarManager();
+        private readonly List<ToolStrip> _Strips = new List<ToolStrip>();
+        private RibbonStatusBar _StatusBar;
+        private ShowPageHeadersMode _ShowPageHeadersMode;
+        private int _InitCount;
 
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 96;
-            Controls.Add(tabs);
-            Manager = new BarManager();
+            Height = 60;
             ExpandCollapseItem = new RibbonExpandCollapseItem();
             SearchEditItem = new RibbonSearchEditItem();
-            Pages.CollectionChanged += (s, e) => Rebuild();
-            tabs.SelectedIndexChanged += (s, e) =>
-            {
-                RibbonPage previous = selectedPage;
-                selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
-                if (previous != selectedPage) SelectedPageChanged?.Invoke(this, EventArgs.Empty);
-            };
+            Pages.Changed += (s, e) => Rebuild();
         }
 
-        public event ItemClickEventHandler ItemClick { add => Manager.ItemClick += value; remove => Manager.ItemClick -= value; }
-        public event EventHandler SelectedPageChanged;
-
+        public BarItems Items => _Manager.Items;
         public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
-        public BarManagerItems Items => Manager.Items;
-        public BarManager Manager { get; }
         public RibbonExpandCollapseItem ExpandCollapseItem { get; }
         public RibbonSearchEditItem SearchEditItem { get; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
-        public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
+        public object Images { get { return _Manager.Images; } set { _Manager.Images = value; } }
+        public object LargeImages { get { return _Manager.LargeImages; } set { _Manager.LargeImages = value; } }
         public int MaxItemId { get; set; }
-        public int OptionsMenuMinWidth { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public DefaultBoolean DrawGroupCaptions { get; set; }
-        public DefaultBoolean DrawGroupsBorderMode { get; set; }
+        public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
+        public DefaultBoolean ShowFullScreenButton { get; set; }
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowMoreCommandsButton { get; set; }
-        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
-        public DefaultBoolean ShowSearchItem { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowQatLocationSelector { get; set; } = true;
+        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
-        public bool ShowItemCaptionsInQAT { get; set; }
-        public bool Minimized { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationButtonText { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
+        public bool ShowQatLocationSelector { get; set; } = true;
 
-        public RibbonControlStyle RibbonStyle
+        public ShowPageHeadersMode ShowPageHeadersMode
         {
-            get => ribbonStyle;
-            set { ribbonStyle = value; Rebuild(); }
+            get { return _ShowPageHeadersMode; }
+            set { _ShowPageHeadersMode = value; Rebuild(); }
         }
 
         public RibbonStatusBar StatusBar
         {
-            get => statusBar;
-            set { statusBar = value; if (statusBar != null && statusBar.Ribbon != this) statusBar.Ribbon = this; }
+            get { return _StatusBar; }
+            set { _StatusBar = value; if (value != null && value.Ribbon != this) value.Ribbon = this; }
         }
 
-        public RibbonPage SelectedPage
-        {
-            get => selectedPage;
-            set
-            {
-                foreach (TabPage tab in tabs.TabPages)
-                    if (tab.Tag == value) { tabs.SelectedTab = tab; return; }
-            }
-        }
-
-        public void BeginInit() => initCount++;
-
-        public void EndInit()
-        {
-            if (initCount > 0) initCount--;
-            Rebuild();
-        }
-
-        public void ForceInitialize() => Rebuild();
+        public void BeginInit() { _InitCount++; }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; Rebuild(); }
 
         /// <summary>Shows the pages, groups and links as they are now.</summary>
         public void Rebuild()
         {
-            if (initCount > 0) return;
-            foreach (BarItem item in Manager.Items)
-                if (item.Manager == null) item.Manager = Manager;
-            RibbonPage selected = selectedPage;
-            tabs.SuspendLayout();
-            tabs.TabPages.Clear();
-            foreach (RibbonPage page in Pages)
+            if (_InitCount > 0) return;
+            SuspendLayout();
+            foreach (var old in _Strips) BarItem.BuildViews(old.Items, new BarItemLink[0], false);
+            _Strips.Clear();
+            foreach (Control c in Controls.Cast<Control>().ToArray()) { Controls.Remove(c); c.Dispose(); }
+
+            var pages = new List<RibbonPage>();
+            foreach (var page in Pages) if (page.Visible) pages.Add(page);
+            bool showHeaders = ShowPageHeadersMode != ShowPageHeadersMode.Hide
+                && (ShowPageHeadersMode != ShowPageHeadersMode.ShowOnMultiplePages || pages.Count > 1);
+            TabControl tabs = showHeaders && pages.Count > 0 ? new TabControl { Dock = DockStyle.Fill } : null;
+            foreach (var page in pages)
             {
-                if (!page.Visible) continue;
-                var tab = new TabPage(page.Text) { Tag = page };
-                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = RibbonStyle == RibbonControlStyle.Office2019 ? new Size(16, 16) : new Size(24, 24) };
-                foreach (RibbonPageGroup group in page.Groups)
+                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, Text = page.Text };
+                BarItem.BuildViews(strip.Items, GetLinks(page), false);
+                _Strips.Add(strip);
+                if (tabs != null)
                 {
-                    if (!group.Visible) continue;
-                    if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    var groupItems = new ToolStripMenuItem();
-                    BarItemViews.Fill(groupItems.DropDownItems, group.ItemLinks, false);
-                    foreach (ToolStripItem view in ConvertToStripItems(groupItems.DropDownItems)) strip.Items.Add(view);
+                    var tab = new TabPage(page.Text);
+                    tab.Controls.Add(strip);
+                    tabs.TabPages.Add(tab);
                 }
-                tab.Controls.Add(strip);
-                tabs.TabPages.Add(tab);
+                else
+                {
+                    Controls.Add(strip);
+                    break;
+                }
             }
-            tabs.ResumeLayout();
-            selectedPage = null;
-            if (selected != null && Pages.Contains(selected)) SelectedPage = selected;
-            if (selectedPage == null) selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
+            if (tabs != null) Controls.Add(tabs);
+            ResumeLayout();
         }
 
-        private static System.Collections.Generic.List<ToolStripItem> ConvertToStripItems(ToolStripItemCollection items)
+        /// <summary>The links of the page's visible groups, each group after the first starting with a separator.</summary>
+        private static IEnumerable<BarItemLink> GetLinks(RibbonPage page)
         {
-            var list = new System.Collections.Generic.List<ToolStripItem>();
-            foreach (ToolStripItem item in items) list.Add(item);
-            items.Clear();
-            return list;
-        }
-
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            Rebuild();
+            bool first = true;
+            foreach (var group in page.Groups)
+            {
+                if (!group.Visible) continue;
+                bool beginGroup = !first;
+                foreach (var link in group.ItemLinks)
+                {
+                    yield return new BarItemLink(link.Item, beginGroup || link.BeginGroup);
+                    beginGroup = false;
+                }
+                first = false;
+            }
         }
     }
 }

@@ -1,45 +1,24 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonPage (DevExpress is not served by any registry).
 using System;
-using System.ComponentModel;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>A page (tab) of a ribbon holding groups.</summary>
-    public class RibbonPage : Component
+    /// <summary>A page of a ribbon: a tab holding groups of item links.</summary>
+    public class RibbonPage
     {
-        private string text = string.Empty;
-        private bool visible = true;
+        private string _Text = string.Empty;
+        private bool _Visible = true;
 
         public RibbonPage()
         {
-            Groups = new RibbonPageGroupCollection(this);
-            Groups.CollectionChanged += (s, e) => OnChanged();
+            Groups.Changed += (s, e) => Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        public RibbonPage(string text) : this() { Text = text; }
-
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public string Name { get; set; }
-        public RibbonPageGroupCollection Groups { get; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public object Tag { get; set; }
-
-        public string Text
-        {
-            get => text;
-            set { text = value ?? string.Empty; OnChanged(); }
-        }
-
-        public bool Visible
-        {
-            get => visible;
-            set { visible = value; OnChanged(); }
-        }
-
-        public RibbonPageGroup GetGroupByName(string name) => Groups.GetGroupByName(name);
-
-        private void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+        public string Text { get { return _Text; } set { _Text = value ?? string.Empty; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
     }
 }

@@ -4,55 +4,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    /// <summary>The pages of a ribbon; raises Changed when they, their groups or links change.</summary>
     public class RibbonPageCollection : Collection<RibbonPage>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler Changed;
 
-        public void AddRange(RibbonPage[] pages)
-        {
-            foreach (RibbonPage page in pages) Add(page);
-        }
+        public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
 
-        public RibbonPage GetPageByName(string name)
-        {
-            foreach (RibbonPage page in this)
-                if (page.Name == name) return page;
-            return null;
-        }
+        private void OnChanged(object sender, EventArgs e) { Changed?.Invoke(this, EventArgs.Empty); }
 
-        public RibbonPage this[string text]
-        {
-            get
-            {
-                foreach (RibbonPage page in this)
-                    if (page.Text == text) return page;
-                return null;
-            }
-        }
-
-        protected override void InsertItem(int index, RibbonPage item)
-        {
-            base.InsertItem(index, item);
-            item.Changed += OnPageChanged;
-            OnChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Changed -= OnPageChanged;
-            base.RemoveItem(index);
-            OnChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (RibbonPage page in this) page.Changed -= OnPageChanged;
-            base.ClearItems();
-            OnChanged();
-        }
-
-        private void OnPageChanged(object sender, EventArgs e) => OnChanged();
-
-        private void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
+        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); item.Changed += OnChanged; OnChanged(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { this[index].Changed -= OnChanged; base.RemoveItem(index); OnChanged(this, EventArgs.Empty); }
+        protected override void ClearItems() { foreach (var p in this) p.Changed -= OnChanged; base.ClearItems(); OnChanged(this, EventArgs.Empty); }
     }
 }

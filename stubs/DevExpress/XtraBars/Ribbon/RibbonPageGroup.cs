@@ -1,45 +1,26 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonPageGroup (DevExpress is not served by any registry).
 using System;
-using System.ComponentModel;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
     /// <summary>A group of item links on a ribbon page.</summary>
-    public class RibbonPageGroup : Component
+    public class RibbonPageGroup
     {
-        private string text = string.Empty;
-        private bool visible = true;
+        private string _Text = string.Empty;
+        private bool _Visible = true;
 
         public RibbonPageGroup()
         {
-            ItemLinks.CollectionChanged += (s, e) => OnChanged();
+            ItemLinks.CollectionChanged += (s, e) => Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        public RibbonPageGroup(string text) : this() { Text = text; }
-
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public string Name { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public string Text { get { return _Text; } set { _Text = value ?? string.Empty; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowTextClipping { get; set; } = true;
         public bool ShowCaptionButton { get; set; } = true;
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public object Tag { get; set; }
-        public RibbonPage Page { get; internal set; }
-
-        public string Text
-        {
-            get => text;
-            set { text = value ?? string.Empty; OnChanged(); }
-        }
-
-        public bool Visible
-        {
-            get => visible;
-            set { visible = value; OnChanged(); }
-        }
-
-        private void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 }

@@ -4,50 +4,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    /// <summary>The groups of a ribbon page; raises Changed when they or their links change.</summary>
     public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
     {
-        private readonly RibbonPage page;
+        internal event EventHandler Changed;
 
-        public RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
+        public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
 
-        public event EventHandler CollectionChanged;
+        private void OnChanged(object sender, EventArgs e) { Changed?.Invoke(this, EventArgs.Empty); }
 
-        public void AddRange(RibbonPageGroup[] groups)
-        {
-            foreach (RibbonPageGroup group in groups) Add(group);
-        }
-
-        public RibbonPageGroup GetGroupByName(string name)
-        {
-            foreach (RibbonPageGroup group in this)
-                if (group.Name == name) return group;
-            return null;
-        }
-
-        protected override void InsertItem(int index, RibbonPageGroup item)
-        {
-            base.InsertItem(index, item);
-            item.Page = page;
-            item.Changed += OnGroupChanged;
-            OnChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Changed -= OnGroupChanged;
-            base.RemoveItem(index);
-            OnChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (RibbonPageGroup group in this) group.Changed -= OnGroupChanged;
-            base.ClearItems();
-            OnChanged();
-        }
-
-        private void OnGroupChanged(object sender, EventArgs e) => OnChanged();
-
-        private void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
+        protected override void InsertItem(int index, RibbonPageGroup item) { base.InsertItem(index, item); item.Changed += OnChanged; OnChanged(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { this[index].Changed -= OnChanged; base.RemoveItem(index); OnChanged(this, EventArgs.Empty); }
+        protected override void ClearItems() { foreach (var g in this) g.Changed -= OnChanged; base.ClearItems(); OnChanged(this, EventArgs.Empty); }
     }
 }

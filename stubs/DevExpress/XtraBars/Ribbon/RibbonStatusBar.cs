@@ -3,32 +3,26 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>A status bar of item links, shown as a Windows Forms StatusStrip at the bottom.</summary>
+    /// <summary>The status bar of a ribbon form: its item links on a Windows Forms StatusStrip, docked at the bottom.</summary>
     public class RibbonStatusBar : Control
     {
-        private readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
-        private RibbonControl ribbon;
+        private readonly StatusStrip _Strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
+        private RibbonControl _Ribbon;
 
         public RibbonStatusBar()
         {
             Dock = DockStyle.Bottom;
             Height = 24;
-            Controls.Add(strip);
-            ItemLinks.CollectionChanged += (s, e) => Rebuild();
+            Controls.Add(_Strip);
+            ItemLinks.CollectionChanged += (s, e) => BarItem.BuildViews(_Strip.Items, ItemLinks, false);
         }
 
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
 
         public RibbonControl Ribbon
         {
-            get => ribbon;
-            set { ribbon = value; if (ribbon != null && ribbon.StatusBar != this) ribbon.StatusBar = this; }
+            get { return _Ribbon; }
+            set { _Ribbon = value; if (value != null && value.StatusBar != this) value.StatusBar = this; }
         }
-
-        public void BeginUpdate() => strip.SuspendLayout();
-
-        public void EndUpdate() => strip.ResumeLayout();
-
-        public void Rebuild() => BarItemViews.Fill(strip.Items, ItemLinks, false);
     }
 }

@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.ShowPageHeadersMode (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum ShowPageHeadersMode { Default = 0, Show = 1, Hide = 2, ShowOnMultiplePages = 3 }
+    /// <summary>Whether a ribbon shows its page tabs.</summary>
+    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
 }

@@ -3,10 +3,10 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
+    /// <summary>Data of a ButtonClick / ButtonPressed event.</summary>
     public class ButtonPressedEventArgs : EventArgs
     {
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-
         public EditorButton Button { get; }
     }
 }

@@ -4,34 +4,18 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Controls
 {
+    /// <summary>The items of a combo box; raises CollectionChanged so the editor shows them.</summary>
     public class ComboBoxItemCollection : Collection<object>
     {
-        private int updateCount;
-
+        private int _UpdateCount;
         public event EventHandler CollectionChanged;
-
-        public void AddRange(object[] items)
-        {
-            foreach (object item in items) Items.Add(item);
-            OnChanged();
-        }
-
-        public void BeginUpdate() => updateCount++;
-
-        public void EndUpdate()
-        {
-            if (updateCount > 0) updateCount--;
-            OnChanged();
-        }
-
+        public void AddRange(object[] items) { BeginUpdate(); try { foreach (var i in items) Add(i); } finally { EndUpdate(); } }
+        public void BeginUpdate() { _UpdateCount++; }
+        public void EndUpdate() { if (--_UpdateCount <= 0) { _UpdateCount = 0; OnChanged(); } }
+        protected void OnChanged() { if (_UpdateCount == 0) CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void InsertItem(int index, object item) { base.InsertItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
-        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
         protected override void SetItem(int index, object item) { base.SetItem(index, item); OnChanged(); }
-
-        private void OnChanged()
-        {
-            if (updateCount == 0) CollectionChanged?.Invoke(this, EventArgs.Empty);
-        }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
     }
 }

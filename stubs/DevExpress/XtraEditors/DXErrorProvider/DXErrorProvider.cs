@@ -1,104 +1,58 @@
 // Stand-in for DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider (DevExpress is not served by any registry).
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     /// <summary>
-    /// Shows errors next to editors on a Windows Forms ErrorProvider. With a DataSource it asks each
-    /// bound editor's data object (IDXDataErrorInfo) for the error of the bound property.
+    /// Shows error icons beside controls, on a Windows Forms ErrorProvider. With a DataSource and a
+    /// ContainerControl it also shows the errors of the current IDXDataErrorInfo object beside the
+    /// controls bound to its properties.
     /// </summary>
-    public class DXErrorProvider : Component, ISupportInitialize
+    public class DXErrorProvider : ErrorProvider
     {
-        private readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        private readonly Dictionary<Control, string> errors = new Dictionary<Control, string>();
-        private ContainerControl containerControl;
-        private object dataSource;
-
         public DXErrorProvider() { }
-
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
+        public DXErrorProvider(ContainerControl parentControl) : base(parentControl) { }
 
-        public DXErrorProvider(ContainerControl parentControl) : this() { ContainerControl = parentControl; }
-
-        public ContainerControl ContainerControl
-        {
-            get => containerControl;
-            set { containerControl = value; provider.ContainerControl = value; }
-        }
-
-        public object DataSource
-        {
-            get => dataSource;
-            set { dataSource = value; UpdateBinding(); }
-        }
-
-        public string DataMember { get; set; }
-
-        public bool HasErrors => errors.Count > 0;
-
-        public void SetError(Control control, string errorText) => SetError(control, errorText, ErrorType.Default);
-
-        public void SetError(Control control, string errorText, ErrorType errorType)
-        {
-            if (control == null) return;
-            if (string.IsNullOrEmpty(errorText)) errors.Remove(control);
-            else errors[control] = errorText;
-            provider.SetError(control, errorText ?? string.Empty);
-            if (control is BaseEdit edit) edit.ErrorText = errorText;
-        }
-
-        public string GetError(Control control) => control != null && errors.TryGetValue(control, out string text) ? text : string.Empty;
-
+        public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorType == ErrorType.None ? string.Empty : errorText); }
         public ErrorType GetErrorType(Control control) => string.IsNullOrEmpty(GetError(control)) ? ErrorType.None : ErrorType.Default;
+        public void ClearErrors() { Clear(); }
 
-        public void ClearErrors()
+        /// <summary>True while any control in ContainerControl shows an error.</summary>
+        public bool HasErrors
         {
-            foreach (Control control in new List<Control>(errors.Keys)) SetError(control, null);
+            get { RefreshErrors(); return ContainerControl != null && HasErrorIn(ContainerControl); }
+        }
+        private bool HasErrorIn(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+                if (!string.IsNullOrEmpty(GetError(c)) || HasErrorIn(c)) return true;
+            return false;
         }
 
-        /// <summary>Asks the data object behind every bound editor for its property errors and shows them.</summary>
-        public void UpdateBinding()
+        /// <summary>Asks the current bound object (if it is an IDXDataErrorInfo) for each bound property's error.</summary>
+        public void RefreshErrors()
         {
-            if (containerControl == null) return;
-            foreach (Control control in AllControls(containerControl))
+            if (ContainerControl != null) RefreshErrors(ContainerControl);
+        }
+        private void RefreshErrors(Control parent)
+        {
+            foreach (Control c in parent.Controls)
             {
-                foreach (Binding binding in control.DataBindings)
+                foreach (Binding b in c.DataBindings)
                 {
-                    object current = binding.BindingManagerBase?.Current;
-                    if (current is IDXDataErrorInfo errorInfo)
+                    object item = b.BindingManagerBase != null && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Count > 0 ? b.BindingManagerBase.Current : null;
+                    if (item is IDXDataErrorInfo dxInfo)
                     {
                         var info = new ErrorInfo();
-                        errorInfo.GetPropertyError(binding.BindingMemberInfo.BindingField, info);
-                        SetError(control, info.ErrorText, info.ErrorType);
+                        dxInfo.GetPropertyError(b.BindingMemberInfo.BindingField, info);
+                        SetError(c, info.ErrorText ?? string.Empty, info.ErrorType);
                     }
                 }
+                RefreshErrors(c);
             }
-        }
-
-        public void RefreshControls() => UpdateBinding();
-
-        public void RefreshControl(Control control) => UpdateBinding();
-
-        public void BeginInit() { }
-
-        public void EndInit() { }
-
-        private static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in AllControls(child)) yield return grandChild;
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) provider.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

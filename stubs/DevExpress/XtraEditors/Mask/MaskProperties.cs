@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraEditors.Mask.MaskProperties (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraEditors.Mask
 {
-    /// <summary>Input mask settings; plain properties (the stand-in editors do not mask input).</summary>
+    /// <summary>Input mask settings of a text editor (kept; input is not masked).</summary>
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }

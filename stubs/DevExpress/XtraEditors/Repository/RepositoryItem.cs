@@ -2,56 +2,28 @@
 using System;
 using System.ComponentModel;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>
-    /// An editor's settings. The editor that owns it listens to Changed and re-applies the settings
-    /// to its Windows Forms control; an in-grid item is a plain settings holder.
+    /// Settings of an editor (its Properties). Raises PropertiesChanged so the editor that owns the
+    /// settings applies them to its Windows Forms control.
     /// </summary>
     public class RepositoryItem : Component, ISupportInitialize
     {
-        private bool readOnly;
-
-        public event EventHandler Changed;
-        public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
-
-        [Browsable(false)]
-        public BaseEdit OwnerEdit { get; internal set; }
-
+        private bool _ReadOnly;
+        private int _InitCount;
+        public RepositoryItem()
+        {
+            Appearance.Changed += (s, e) => OnPropertiesChanged();
+        }
+        public event EventHandler PropertiesChanged;
+        protected internal void OnPropertiesChanged() { if (_InitCount == 0) PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
-
-        public bool ReadOnly
-        {
-            get => readOnly;
-            set { if (readOnly != value) { readOnly = value; OnChanged(); } }
-        }
-
         public bool AutoHeight { get; set; } = true;
-        public string NullText { get; set; } = string.Empty;
-        public bool UseReadOnlyAppearance { get; set; } = true;
-        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnPropertiesChanged(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public object Tag { get; set; }
-
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { OnChanged(); }
-
-        protected internal virtual void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
-
-        protected internal virtual void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
-
-        protected internal virtual bool RaiseEditValueChanging(object sender, object oldValue, object newValue)
-        {
-            if (EditValueChanging == null) return true;
-            var e = new ChangingEventArgs(oldValue, newValue);
-            EditValueChanging(sender, e);
-            return !e.Cancel;
-        }
+        public void BeginInit() { _InitCount++; }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; OnPropertiesChanged(); }
     }
 }

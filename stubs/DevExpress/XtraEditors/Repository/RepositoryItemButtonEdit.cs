@@ -3,27 +3,16 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>Settings of a ButtonEdit: its buttons and text editing style.</summary>
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        private TextEditStyles textEditStyle;
-
-        public RepositoryItemButtonEdit()
-        {
-            Buttons.CollectionChanged += (s, e) => OnChanged();
-        }
-
+        private TextEditStyles _TextEditStyle;
+        public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get { return _TextEditStyle; } set { _TextEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
-
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-
-        public TextEditStyles TextEditStyle
-        {
-            get => textEditStyle;
-            set { if (textEditStyle != value) { textEditStyle = value; OnChanged(); } }
-        }
-
-        protected internal virtual void RaiseButtonPressed(object sender, EditorButton button)
+        protected internal void RaiseButtonClick(object sender, EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
             ButtonPressed?.Invoke(sender, e);

@@ -3,23 +3,11 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>Settings of a CheckEdit: its caption and check style.</summary>
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        private string caption = "Check";
-
-        public event System.EventHandler CheckedChanged;
-
-        public string Caption
-        {
-            get => caption;
-            set { if (caption != value) { caption = value; OnChanged(); } }
-        }
-
+        private string _Caption = string.Empty;
+        public string Caption { get { return _Caption; } set { _Caption = value; OnPropertiesChanged(); } }
         public CheckStyles CheckStyle { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public bool AllowGrayed { get; set; }
-
-        protected internal virtual void RaiseCheckedChanged(object sender) => CheckedChanged?.Invoke(sender, System.EventArgs.Empty);
     }
 }

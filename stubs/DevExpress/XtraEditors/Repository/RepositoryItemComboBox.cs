@@ -3,16 +3,10 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    /// <summary>Settings of a ComboBoxEdit: its items.</summary>
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public RepositoryItemComboBox()
-        {
-            Items.CollectionChanged += (s, e) => OnChanged();
-        }
-
+        public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
-        public bool PopupSizeable { get; set; }
     }
 }

@@ -1,21 +1,15 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit (DevExpress is not served by any registry).
-using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    /// <summary>Settings of a LookUpEdit: the list it shows and which members it shows and returns.</summary>
+    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
-        private object dataSource;
-        private string displayMember = string.Empty;
-        private string valueMember = string.Empty;
-
-        public object DataSource { get => dataSource; set { dataSource = value; OnChanged(); } }
-        public string DisplayMember { get => displayMember; set { displayMember = value ?? string.Empty; OnChanged(); } }
-        public string ValueMember { get => valueMember; set { valueMember = value ?? string.Empty; OnChanged(); } }
-        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool PopupSizeable { get; set; } = true;
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
-        public int DropDownRows { get; set; } = 7;
+        private object _DataSource;
+        private string _DisplayMember = string.Empty;
+        private string _ValueMember = string.Empty;
+        public object DataSource { get { return _DataSource; } set { _DataSource = value; OnPropertiesChanged(); } }
+        public string DisplayMember { get { return _DisplayMember; } set { _DisplayMember = value ?? string.Empty; OnPropertiesChanged(); } }
+        public string ValueMember { get { return _ValueMember; } set { _ValueMember = value ?? string.Empty; OnPropertiesChanged(); } }
     }
 }

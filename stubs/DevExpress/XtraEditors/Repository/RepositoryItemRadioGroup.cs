@@ -1,36 +1,14 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup (DevExpress is not served by any registry).
-using System;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>Settings of a RadioGroup: its options and how many columns they take.</summary>
     public class RepositoryItemRadioGroup : RepositoryItem
     {
-        private int columns;
-
-        public RepositoryItemRadioGroup()
-        {
-            Items.CollectionChanged += (s, e) => OnChanged();
-        }
-
+        private int _Columns;
+        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-
-        public int Columns
-        {
-            get => columns;
-            set { if (columns != value) { columns = value; OnChanged(); } }
-        }
-
-        /// <summary>Adds one item per value of the enumeration, its name as description.</summary>
-        public void AddEnum<TEnum>()
-        {
-            AddEnum(typeof(TEnum));
-        }
-
-        public void AddEnum(Type enumType)
-        {
-            foreach (object value in Enum.GetValues(enumType))
-                Items.Add(new RadioGroupItem(value, value.ToString()));
-        }
+        public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
     }
 }

@@ -4,71 +4,40 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    /// <summary>The columns of a view; indexed by position or by field name.</summary>
+    /// <summary>The columns of a grid view.</summary>
     public class GridColumnCollection : Collection<GridColumn>
     {
-        private readonly ColumnView view;
-
-        public GridColumnCollection(ColumnView view) { this.view = view; }
-
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
-
+        private readonly ColumnView _View;
+        public GridColumnCollection(ColumnView view) { _View = view; }
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
+        /// <summary>The column bound to a field, or null.</summary>
         public GridColumn ColumnByFieldName(string fieldName)
         {
-            foreach (GridColumn column in this)
-                if (string.Equals(column.FieldName, fieldName, System.StringComparison.OrdinalIgnoreCase)) return column;
+            foreach (var c in this) if (string.Equals(c.FieldName, fieldName, System.StringComparison.OrdinalIgnoreCase)) return c;
             return null;
         }
-
         public GridColumn ColumnByName(string name)
         {
-            foreach (GridColumn column in this)
-                if (column.Name == name) return column;
+            foreach (var c in this) if (c.Name == name) return c;
             return null;
         }
-
-        public GridColumn AddField(string fieldName)
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
+        /// <summary>Adds a visible column for a field.</summary>
+        public GridColumn AddVisible(string fieldName, string caption = null)
         {
-            var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName };
-            Add(column);
-            return column;
+            var c = new GridColumn { FieldName = fieldName, Caption = caption ?? string.Empty, Name = "col" + fieldName };
+            Add(c);
+            c.Visible = true;
+            return c;
         }
-
-        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            GridColumn column = AddField(fieldName);
-            column.Caption = caption;
-            column.Visible = true;
-            return column;
-        }
-
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn column in columns) Add(column);
-        }
-
         protected override void InsertItem(int index, GridColumn item)
         {
             base.InsertItem(index, item);
-            item.View = view;
-            if (item.Visible && item.VisibleIndex < 0) item.VisibleIndex = index;
-            view?.OnColumnsChanged();
+            item.View = _View;
+            if (!item.VisibleSet) item.VisibleIndex = -1;
+            _View?.OnColumnsChanged();
         }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].View = null;
-            base.RemoveItem(index);
-            view?.OnColumnsChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (GridColumn column in this) column.View = null;
-            base.ClearItems();
-            view?.OnColumnsChanged();
-        }
+        protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); _View?.OnColumnsChanged(); }
+        protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); _View?.OnColumnsChanged(); }
     }
 }

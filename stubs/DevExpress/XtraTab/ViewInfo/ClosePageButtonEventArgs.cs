@@ -3,9 +3,13 @@ using System;
 
 namespace DevExpress.XtraTab.ViewInfo
 {
+    /// <summary>The page whose close button was clicked.</summary>
     public class ClosePageButtonEventArgs : EventArgs
     {
-        public ClosePageButtonEventArgs(object page) { Page = page; }
+        public ClosePageButtonEventArgs(object page)
+        {
+            Page = page;
+        }
 
         public object Page { get; }
     }

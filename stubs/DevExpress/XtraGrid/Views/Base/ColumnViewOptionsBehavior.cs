@@ -1,24 +1,15 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior (DevExpress is not served by any registry).
-using DevExpress.Utils;
+using DevExpress.Utils.Controls;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    /// <summary>Behaviour options of a view; Editable and ReadOnly decide whether cells can be edited.</summary>
-    public class ColumnViewOptionsBehavior
+    /// <summary>Editing behaviour of a view.</summary>
+    public class ColumnViewOptionsBehavior : BaseOptions
     {
-        internal ColumnView View;
-        private bool editable = true;
-        private bool readOnly;
-
-        public bool Editable { get => editable; set { editable = value; View?.ApplyOptions(); } }
-        public bool ReadOnly { get => readOnly; set { readOnly = value; View?.ApplyOptions(); } }
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool SummariesIgnoreNullValues { get; set; }
-        public DefaultBoolean AllowRuntimeCustomization { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
+        private bool _Editable = true;
+        private bool _ReadOnly;
+        public bool Editable { get { return _Editable; } set { _Editable = value; OnChanged(); } }
+        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnChanged(); } }
         public bool AllowIncrementalSearch { get; set; }
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
     }
 }

@@ -1,37 +1,23 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsView (DevExpress is not served by any registry).
-using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Base;
+using DevExpress.Utils.Controls;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    /// <summary>Display options of a grid view; the ones a DataGridView has are applied to it.</summary>
-    public class GridOptionsView : ColumnViewOptionsView
+    /// <summary>Display options of a GridView.</summary>
+    public class GridOptionsView : BaseOptions
     {
-        private bool showIndicator = true;
-        private bool columnAutoWidth = true;
-        private bool enableAppearanceEvenRow;
-        private bool enableAppearanceOddRow;
-
-        public bool ShowIndicator { get => showIndicator; set { showIndicator = value; View?.ApplyOptions(); } }
-        public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; View?.ApplyOptions(); } }
-        public bool EnableAppearanceEvenRow { get => enableAppearanceEvenRow; set { enableAppearanceEvenRow = value; View?.ApplyOptions(); } }
-        public bool EnableAppearanceOddRow { get => enableAppearanceOddRow; set { enableAppearanceOddRow = value; View?.ApplyOptions(); } }
+        private bool _ShowIndicator = true;
+        private bool _ShowViewCaption;
+        private bool _ColumnAutoWidth = true;
+        private bool _EnableAppearanceEvenRow;
+        private bool _ShowColumnHeaders = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowPreview { get; set; }
-        public bool ShowPreviewRowLines { get; set; } = true;
-        public bool AutoCalcPreviewLineCount { get; set; }
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool RowAutoHeight { get; set; }
-        public GridBestFitMode BestFitMode { get; set; }
-        public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
+        public bool ShowIndicator { get { return _ShowIndicator; } set { _ShowIndicator = value; OnChanged(); } }
+        public bool ShowViewCaption { get { return _ShowViewCaption; } set { _ShowViewCaption = value; OnChanged(); } }
+        public bool ColumnAutoWidth { get { return _ColumnAutoWidth; } set { _ColumnAutoWidth = value; OnChanged(); } }
+        public bool EnableAppearanceEvenRow { get { return _EnableAppearanceEvenRow; } set { _EnableAppearanceEvenRow = value; OnChanged(); } }
+        public bool ShowColumnHeaders { get { return _ShowColumnHeaders; } set { _ShowColumnHeaders = value; OnChanged(); } }
         public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
-        public int MinRowAutoHeight { get; set; }
-        public int FixedLineWidth { get; set; } = 2;
-        public NewItemRowPosition NewItemRowPosition { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (DevExpress is not served by any registry).
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -9,115 +8,71 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    /// <summary>A rows-and-columns view, shown on the grid control's DataGridView.</summary>
+    /// <summary>
+    /// The table view of a GridControl, shown by its DataGridView. Grouping, footers, the find panel
+    /// and master-detail rows are settings only in this stand-in.
+    /// </summary>
     public class GridView : ColumnView
     {
-        public GridView()
-        {
-            OptionsView.View = this;
-        }
-
-        public GridView(GridControl gridControl) : this() { GridControl = gridControl; }
-
-        public event RowCellStyleEventHandler RowCellStyle;
-        public event RowClickEventHandler RowClick;
-        public event EventHandler EndGrouping;
-        public event EventHandler StartGrouping;
-
+        public GridView() { OptionsView.Changed += (s, e) => ApplyOptions(); }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-        private readonly GridViewAppearances appearance = new GridViewAppearances();
-        public new GridViewAppearances Appearance => appearance;
-        public string PreviewFieldName { get; set; } = string.Empty;
-        public int PreviewIndent { get; set; } = -1;
-        public int PreviewLineCount { get; set; } = -1;
-        public int GroupCount => 0;
-        public int RowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
-        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
-        public GridColumnCollection GroupedColumns { get; } = new GridColumnCollection(null);
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
 
-        public void ExpandAllGroups() => EndGrouping?.Invoke(this, EventArgs.Empty);
+        public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public object GetGroupRowValue(int rowHandle) => null;
+        public object GetGroupRowValue(int rowHandle, GridColumn column) => null;
+        /// <summary>Detail views are not shown by the stand-in.</summary>
+        public BaseView GetDetailView(int rowHandle, int relationIndex) => null;
 
-        public void CollapseAllGroups() => EndGrouping?.Invoke(this, EventArgs.Empty);
-
-        public void ClearGrouping() => EndGrouping?.Invoke(this, EventArgs.Empty);
-
-        public void ClearSorting() { }
-
-        public void ShowFindPanel() => OptionsFind.AlwaysVisible = true;
-
-        public void HideFindPanel() => OptionsFind.AlwaysVisible = false;
-
-        public void ShowCustomization() { }
-
-        public void AddNewRow() { }
-
-        public void DeleteSelectedRows()
-        {
-            int[] rows = GetSelectedRows();
-            for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]);
-        }
-
-        public void DeleteRow(int rowHandle)
-        {
-            object row = GetRow(rowHandle);
-            if (row is System.Data.DataRowView rowView) rowView.Delete();
-            else if (GridControl?.DataSource is System.Collections.IList list && row != null) list.Remove(row);
-        }
-
-        /// <summary>Finds the row and column under a point of the grid control.</summary>
-        public GridHitInfo CalcHitInfo(Point point)
+        /// <summary>What lies under a point given in grid control coordinates.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
         {
             var info = new GridHitInfo();
-            DataGridView grid = Grid;
-            if (grid == null) return info;
-            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            var g = Grid;
+            if (g == null || GridControl == null) return info;
+            Point p = g.PointToClient(GridControl.PointToScreen(pt));
+            var hit = g.HitTest(p.X, p.Y);
             switch (hit.Type)
             {
-                case DataGridViewHitTestType.Cell:
-                    info.HitTest = GridHitTest.RowCell;
-                    info.RowHandle = hit.RowIndex;
-                    info.Column = hit.ColumnIndex >= 0 ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
-                    break;
-                case DataGridViewHitTestType.RowHeader:
-                    info.HitTest = GridHitTest.RowIndicator;
-                    info.RowHandle = hit.RowIndex;
-                    break;
-                case DataGridViewHitTestType.ColumnHeader:
-                    info.HitTest = GridHitTest.Column;
-                    info.Column = hit.ColumnIndex >= 0 ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
-                    break;
-                default:
-                    info.HitTest = GridHitTest.EmptyRow;
-                    break;
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; break;
+                case DataGridViewHitTestType.None: info.HitTest = p.Y > g.ColumnHeadersHeight ? GridHitTest.EmptyRow : GridHitTest.None; break;
+                default: info.HitTest = GridHitTest.None; break;
             }
+            if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
+            if (hit.ColumnIndex >= 0) info.Column = g.Columns[hit.ColumnIndex].Tag as GridColumn;
             return info;
         }
-
-        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
 
         protected internal override void ApplyOptions()
         {
             base.ApplyOptions();
-            DataGridView grid = Grid;
-            if (grid == null) return;
-            grid.RowHeadersVisible = OptionsView.ShowIndicator;
-            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            Color alternate = OptionsView.EnableAppearanceEvenRow || OptionsView.EnableAppearanceOddRow ? Color.FromArgb(240, 244, 250) : Color.Empty;
-            grid.AlternatingRowsDefaultCellStyle.BackColor = alternate;
+            var g = Grid;
+            if (g == null) return;
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.AlternatingRowsDefaultCellStyle.BackColor = OptionsView.EnableAppearanceEvenRow ? Color.FromArgb(242, 242, 242) : Color.Empty;
+            GridControl.SetCaption(OptionsView.ShowViewCaption ? ViewCaption : null);
         }
-
-        /// <summary>Asks RowCellStyle handlers for the style of a cell about to be painted.</summary>
-        protected internal virtual void OnCellFormatting(DataGridViewCellFormattingEventArgs e, GridColumn column)
+        /// <summary>Lets RowCellStyle handlers colour a cell before it is painted.</summary>
+        internal void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            if (RowCellStyle == null || e.RowIndex < 0) return;
+            if (RowCellStyle == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var col = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             var appearance = new AppearanceObject();
-            RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance, e.Value));
+            RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), appearance));
             if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
             if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
             if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
         }
-
-        protected internal void RaiseRowClick(MouseEventArgs e, int rowHandle) => RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
     }
 }

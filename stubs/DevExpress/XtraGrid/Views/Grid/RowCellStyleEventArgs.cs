@@ -5,21 +5,13 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    /// <summary>Lets a handler set the colors and font of one cell.</summary>
+    /// <summary>Data of a RowCellStyle event: the cell and the appearance to paint it with.</summary>
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance, object cellValue)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Appearance = appearance;
-            CellValue = cellValue;
-        }
-
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public AppearanceObject Appearance { get; }
         public object CellValue { get; }
-        public GridViewCellState State { get; set; }
+        public AppearanceObject Appearance { get; }
     }
 }
