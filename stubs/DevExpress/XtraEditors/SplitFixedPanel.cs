@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.SplitFixedPanel (DevExpress is not served by any registry).
+
 namespace DevExpress.XtraEditors
 {
-    public enum SplitFixedPanel { None = 0, Panel1 = 1, Panel2 = 2 }
+    /// <summary>Which panel of a split container keeps its size when the container is resized.</summary>
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
 }

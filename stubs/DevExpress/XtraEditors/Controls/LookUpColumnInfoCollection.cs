@@ -3,21 +3,20 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Controls
 {
+    /// <summary>The drop-down columns of a look-up editor; [fieldName] gives null for a field it has not.</summary>
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            foreach (LookUpColumnInfo column in columns) Add(column);
-        }
-
         public LookUpColumnInfo this[string fieldName]
         {
             get
             {
-                foreach (LookUpColumnInfo column in this)
-                    if (column.FieldName == fieldName) return column;
+                foreach (var column in this) if (column.FieldName == fieldName) return column;
                 return null;
             }
+        }
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            foreach (LookUpColumnInfo column in columns) Add(column);
         }
     }
 }

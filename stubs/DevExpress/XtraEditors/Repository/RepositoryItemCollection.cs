@@ -3,11 +3,9 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>The in-place editor settings kept by a grid or bar manager.</summary>
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {
-        public void AddRange(RepositoryItem[] items)
-        {
-            foreach (RepositoryItem item in items) Add(item);
-        }
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
     }
 }
