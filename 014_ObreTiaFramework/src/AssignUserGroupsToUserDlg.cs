@@ -3,7 +3,6 @@ using System.Text;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 using System.Data.SqlClient;
-using DevExpress.XtraBars.Docking2010.Customization;
 using System.Windows.Forms;
 
 namespace ObreTia.Framework

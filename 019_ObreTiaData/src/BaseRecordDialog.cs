@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -7,7 +8,8 @@ namespace ObreTia.Data
 {
     /// <summary>
     /// Base of the small record dialogs: one tab page (xtpMain in xtcMain) that the derived dialog
-    /// fills, above an OK and a Cancel button that close the dialog with that result.
+    /// fills, above an OK and a Cancel button that close the dialog with that result. OK closes
+    /// only while the form's error provider reports no error.
     /// </summary>
     public class BaseRecordDialog : BaseForm
     {
@@ -20,6 +22,60 @@ namespace ObreTia.Data
         public BaseRecordDialog()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// True when the dialog edits an existing record, false when it adds a new one.
+        /// </summary>
+        public bool IsEditMode { get; set; }
+
+        /// <summary>
+        /// Set once the editors are bound, so binding runs only once.
+        /// </summary>
+        public bool FormInitialized { get; set; }
+
+        /// <summary>
+        /// Set when an editor's value changes; cleared when OK is pressed.
+        /// </summary>
+        public bool EditValuesChanged { get; set; }
+
+        protected virtual void ConfigureData()
+        {
+        }
+
+        protected virtual void BindControlsToComponent()
+        {
+        }
+
+        protected virtual string GetDialogTitle()
+        {
+            return Text;
+        }
+
+        protected virtual void Form_Shown(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnOK_Click(object sender, EventArgs e)
+        {
+            if (!FormDXErrorProvider.HasErrors)
+            {
+                EditValuesChanged = false;
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        protected void controls_EditValueChanged(object sender, EventArgs e)
+        {
+            EditValuesChanged = true;
+        }
+
+        /// <summary>
+        /// A binding of the editor property to the field that writes back on every change.
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind)
+        {
+            return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, true);
         }
 
         private void InitializeComponent()
@@ -66,12 +122,12 @@ namespace ObreTia.Data
             // sbtnOK
             // 
             this.sbtnOK.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.sbtnOK.DialogResult = DialogResult.OK;
             this.sbtnOK.Location = new System.Drawing.Point(230, 8);
             this.sbtnOK.Name = "sbtnOK";
             this.sbtnOK.Size = new System.Drawing.Size(75, 23);
             this.sbtnOK.TabIndex = 0;
             this.sbtnOK.Text = "OK";
+            this.sbtnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // sbtnCancel
             // 

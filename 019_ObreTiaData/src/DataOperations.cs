@@ -13,6 +13,10 @@ namespace ObreTia.Data {
         Edit,
         Delete,
         View,
-        Custom
+        Custom,
+        // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
+        // password apart; they come last so the values above keep their numbers.
+        Modify,
+        ChangePassword
     }
 }

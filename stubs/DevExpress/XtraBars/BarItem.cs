@@ -33,6 +33,10 @@ namespace DevExpress.XtraBars
         public BarManagerCategory Category { get; set; }
         public Guid CategoryGuid { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
+        public BarItemLinkAlignment Alignment { get; set; }
+        /// <summary>The older names of ImageOptions.Image and ImageOptions.LargeImage.</summary>
+        public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; UpdateViews(); } }
+        public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; UpdateViews(); } }
         public BarManager Manager { get; set; }
         public object Tag { get; set; }
         public event ItemClickEventHandler ItemClick;

@@ -12,5 +12,6 @@ namespace DevExpress.XtraBars
         public Image Image { get; set; }
         public Image LargeImage { get; set; }
         public SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 }

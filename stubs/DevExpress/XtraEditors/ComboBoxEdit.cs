@@ -39,7 +39,7 @@ namespace DevExpress.XtraEditors
         public void ShowPopup() { DroppedDown = true; }
         public void ClosePopup() { DroppedDown = false; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!_Syncing) EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!_Syncing) { EditValueChanged?.Invoke(this, EventArgs.Empty); _Properties.RaiseSelectedIndexChanged(this); } }
         protected override void OnDropDown(EventArgs e)
         {
             base.OnDropDown(e);

@@ -2,6 +2,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTab.ViewInfo;
 
 namespace DevExpress.XtraTab
 {
@@ -11,6 +13,31 @@ namespace DevExpress.XtraTab
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        /// <summary>A plain property: the Windows Forms tab headers stay visible.</summary>
+        public DefaultBoolean ShowTabHeader { get; set; }
+        /// <summary>
+        /// With a close button mode set, a middle click or a double click on a page header raises
+        /// CloseButtonClick with that page (Windows Forms tabs draw no close button).
+        /// </summary>
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public event EventHandler CloseButtonClick;
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Middle) RaiseCloseButtonClick(e.Location);
+        }
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            if (e.Button == MouseButtons.Left) RaiseCloseButtonClick(e.Location);
+        }
+        private void RaiseCloseButtonClick(System.Drawing.Point location)
+        {
+            if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
+            for (int i = 0; i < TabCount; i++)
+                if (GetTabRect(i).Contains(location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i])); return; }
+        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

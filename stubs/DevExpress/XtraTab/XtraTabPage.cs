@@ -6,5 +6,8 @@ namespace DevExpress.XtraTab
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
     public class XtraTabPage : TabPage
     {
+        public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
+        /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
+        public System.Drawing.Image Image { get; set; }
     }
 }

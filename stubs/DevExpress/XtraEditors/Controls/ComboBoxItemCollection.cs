@@ -9,7 +9,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         private int _UpdateCount;
         public event EventHandler CollectionChanged;
-        public void AddRange(object[] items) { BeginUpdate(); try { foreach (var i in items) Add(i); } finally { EndUpdate(); } }
+        public void AddRange(object[] items) { AddRange((System.Collections.IEnumerable)items); }
+        public void AddRange(System.Collections.IEnumerable items) { BeginUpdate(); try { foreach (var i in items) Add(i); } finally { EndUpdate(); } }
         public void BeginUpdate() { _UpdateCount++; }
         public void EndUpdate() { if (--_UpdateCount <= 0) { _UpdateCount = 0; OnChanged(); } }
         protected void OnChanged() { if (_UpdateCount == 0) CollectionChanged?.Invoke(this, EventArgs.Empty); }

@@ -8,5 +8,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        /// <summary>Raised with the editor as sender when the chosen entry changes.</summary>
+        public event System.EventHandler SelectedIndexChanged;
+        protected internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, System.EventArgs.Empty); }
     }
 }

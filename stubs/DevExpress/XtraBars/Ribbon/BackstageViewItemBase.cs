@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.XtraBars.Ribbon.BackstageViewItemBase (DevExpress is not served by any registry).
+using System.ComponentModel;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    /// <summary>An entry of a backstage view.</summary>
+    public class BackstageViewItemBase : Component
+    {
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public object Tag { get; set; }
+    }
+}

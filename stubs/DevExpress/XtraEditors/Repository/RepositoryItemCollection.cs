@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCollection (DevExpress is not served by any registry).
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The in-place editors kept by a ribbon, bar manager or grid.</summary>
+    public class RepositoryItemCollection : Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+    }
+}

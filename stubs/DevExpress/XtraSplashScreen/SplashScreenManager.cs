@@ -1,0 +1,70 @@
+// Stand-in for DevExpress.XtraSplashScreen.SplashScreenManager (DevExpress is not served by any registry).
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraSplashScreen
+{
+    /// <summary>
+    /// Shows one splash or wait form at a time, on the calling thread (not on a thread of its own),
+    /// and passes it the commands and descriptions sent to it. Default is null while none is shown.
+    /// </summary>
+    public class SplashScreenManager
+    {
+        private readonly Form _Form;
+
+        private SplashScreenManager(Form form) { _Form = form; }
+
+        public static SplashScreenManager Default { get; private set; }
+
+        public bool IsSplashFormVisible => _Form != null && !_Form.IsDisposed && _Form.Visible;
+
+        public static void ShowForm(Type formType) { ShowForm(null, formType, true, true, false); }
+
+        public static void ShowForm(Form parentForm, Type formType) { ShowForm(parentForm, formType, true, true, false); }
+
+        public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
+        {
+            if (Default != null)
+            {
+                if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("A splash form is already shown.");
+                CloseForm(false);
+            }
+            var form = (Form)Activator.CreateInstance(formType);
+            Default = new SplashScreenManager(form);
+            form.Show();
+            form.Refresh();
+        }
+
+        public static void CloseForm() { CloseForm(true); }
+
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
+        {
+            if (Default == null)
+            {
+                if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("No splash form is shown.");
+                return;
+            }
+            Form form = Default._Form;
+            Default = null;
+            if (!form.IsDisposed) form.Close();
+        }
+
+        public void SendCommand(Enum cmd, object arg)
+        {
+            if (_Form is SplashScreen splash && !splash.IsDisposed)
+            {
+                splash.ProcessCommand(cmd, arg);
+                splash.Refresh();
+            }
+        }
+
+        public void SetWaitFormDescription(string description)
+        {
+            if (_Form != null && !_Form.IsDisposed)
+            {
+                _Form.Text = description;
+                _Form.Refresh();
+            }
+        }
+    }
+}
