@@ -1,20 +1,17 @@
 // Stand-in for DevExpress.XtraEditors.FormIconOptions (DevExpress is not served by any registry).
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Utils.Svg;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>The icon of a form; setting Icon sets the Windows Forms icon.</summary>
+    /// <summary>The icon of an XtraForm; setting Icon sets the form's icon.</summary>
     public class FormIconOptions
     {
-        private readonly Form _Owner;
-
-        public FormIconOptions(Form owner) { _Owner = owner; }
-
-        public Icon Icon { get { return _Owner?.Icon; } set { if (_Owner != null && value != null) _Owner.Icon = value; } }
+        private readonly System.Windows.Forms.Form _Form;
+        public FormIconOptions(System.Windows.Forms.Form form) { _Form = form; }
+        public Icon Icon { get { return _Form?.Icon; } set { if (_Form != null && value != null) _Form.Icon = value; } }
         public Image Image { get; set; }
         public SvgImage SvgImage { get; set; }
-        public bool ShowIcon { get { return _Owner == null || _Owner.ShowIcon; } set { if (_Owner != null) _Owner.ShowIcon = value; } }
+        public bool ShowIcon { get { return _Form == null || _Form.ShowIcon; } set { if (_Form != null) _Form.ShowIcon = value; } }
     }
 }
