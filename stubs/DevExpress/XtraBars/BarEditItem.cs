@@ -7,19 +7,34 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars
 {
     /// <summary>
-    /// An editor on a bar. With a combo box repository item it is shown as a ComboBoxEdit listing
-    /// the item's entries (changing it raises the repository item's SelectedIndexChanged with that
-    /// editor as sender); otherwise as its caption.
+    /// An editor on a bar: its caption and a Windows Forms ComboBox that lists the items of a
+    /// combo box Edit, or the DataSource of a look-up Edit by DisplayMember, and edits EditValue
+    /// (the ValueMember value for a look-up). Raises EditValueChanged.
     /// </summary>
     public class BarEditItem : BarItem
     {
         private object _EditValue;
+        private RepositoryItem _Edit;
+        private int _EditWidth = 100;
+        private bool _Syncing;
 
         public event EventHandler EditValueChanged;
 
-        public RepositoryItem Edit { get; set; }
-        public int EditWidth { get; set; }
-        public int EditHeight { get; set; }
+        public RepositoryItem Edit
+        {
+            get { return _Edit; }
+            set
+            {
+                if (_Edit != null) _Edit.PropertiesChanged -= Edit_PropertiesChanged;
+                _Edit = value;
+                if (_Edit != null) _Edit.PropertiesChanged += Edit_PropertiesChanged;
+                UpdateViews();
+            }
+        }
+
+        public int EditWidth { get { return _EditWidth; } set { _EditWidth = value; UpdateViews(); } }
+
+        public int Width { get { return EditWidth; } set { EditWidth = value; } }
 
         public object EditValue
         {
@@ -33,42 +48,81 @@ namespace DevExpress.XtraBars
             }
         }
 
+        private void Edit_PropertiesChanged(object sender, EventArgs e) { UpdateViews(); }
+
         protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
-            if (Edit is RepositoryItemComboBox comboItem)
+            var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = System.Drawing.Color.Transparent, Margin = Padding.Empty };
+            var label = new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 6, 3, 0) };
+            // A ComboBoxEdit, so that a combo box Edit's SelectedIndexChanged gets the editor as sender.
+            var combo = new ComboBoxEdit { Margin = new Padding(0, 2, 0, 0) };
+            panel.Controls.Add(label);
+            panel.Controls.Add(combo);
+            combo.SelectedIndexChanged += (s, e) =>
             {
-                var combo = new ComboBoxEdit { Width = EditWidth > 0 ? EditWidth : 150 };
-                combo.Properties.TextEditStyle = comboItem.TextEditStyle;
-                foreach (object entry in comboItem.Items) combo.Properties.Items.Add(entry);
-                combo.EditValue = _EditValue;
-                combo.EditValueChanged += (s, e) =>
-                {
-                    if (Equals(_EditValue, combo.EditValue)) return;
-                    _EditValue = combo.EditValue;
-                    EditValueChanged?.Invoke(this, EventArgs.Empty);
-                    comboItem.RaiseSelectedIndexChanged(combo);
-                };
-                return new ToolStripControlHost(combo);
-            }
-            return new ToolStripLabel();
+                if (_Syncing) return;
+                EditValue = ReadValue(combo);
+                (_Edit as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(combo);
+            };
+            combo.TextUpdate += (s, e) => { if (!_Syncing && combo.DropDownStyle == ComboBoxStyle.DropDown) EditValue = combo.Text; };
+            return new ToolStripControlHost(panel);
         }
 
         protected override void UpdateView(ToolStripItem view)
         {
-            if (view is ToolStripControlHost host && host.Control is ComboBoxEdit combo)
+            var panel = (view as ToolStripControlHost)?.Control as FlowLayoutPanel;
+            if (panel == null) { base.UpdateView(view); return; }
+            var label = (Label)panel.Controls[0];
+            var combo = (ComboBox)panel.Controls[1];
+            view.Enabled = Enabled;
+            view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
+            view.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
+            label.Text = Caption;
+            label.Visible = !string.IsNullOrEmpty(Caption);
+            combo.Width = EditWidth;
+
+            _Syncing = true;
+            try
             {
-                view.Enabled = Enabled;
-                view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
-                if (Edit is RepositoryItemComboBox comboItem && combo.Properties.Items.Count != comboItem.Items.Count)
+                if (_Edit is RepositoryItemLookUpEdit lookUp)
                 {
-                    combo.Properties.Items.Clear();
-                    foreach (object entry in comboItem.Items) combo.Properties.Items.Add(entry);
+                    combo.DropDownStyle = ComboBoxStyle.DropDownList;
+                    if (!ReferenceEquals(combo.DataSource, lookUp.DataSource) || combo.DisplayMember != lookUp.DisplayMember || combo.ValueMember != lookUp.ValueMember)
+                    {
+                        combo.DataSource = null;
+                        combo.Items.Clear();
+                        combo.DisplayMember = lookUp.DisplayMember;
+                        combo.ValueMember = lookUp.ValueMember;
+                        combo.DataSource = lookUp.DataSource;
+                    }
+                    if (_EditValue == null) combo.SelectedIndex = -1;
+                    else if (string.IsNullOrEmpty(combo.ValueMember)) combo.SelectedItem = _EditValue;
+                    else combo.SelectedValue = _EditValue;
                 }
-                if (!Equals(combo.EditValue, _EditValue)) combo.EditValue = _EditValue;
-                return;
+                else
+                {
+                    combo.DataSource = null;
+                    combo.Items.Clear();
+                    if (_Edit is RepositoryItemComboBox comboBox)
+                    {
+                        foreach (object item in comboBox.Items) combo.Items.Add(item);
+                        combo.DropDownStyle = comboBox.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                    }
+                    else combo.DropDownStyle = ComboBoxStyle.DropDown;
+                    int index = _EditValue == null ? -1 : combo.Items.IndexOf(_EditValue);
+                    if (index >= 0) combo.SelectedIndex = index;
+                    else if (combo.DropDownStyle == ComboBoxStyle.DropDown) combo.Text = _EditValue?.ToString() ?? string.Empty;
+                    else combo.SelectedIndex = -1;
+                }
             }
-            base.UpdateView(view);
-            if (_EditValue != null) view.Text = string.IsNullOrEmpty(Caption) ? _EditValue.ToString() : Caption + ": " + _EditValue;
+            finally { _Syncing = false; }
+        }
+
+        private static object ReadValue(ComboBox combo)
+        {
+            if (combo.SelectedIndex < 0) return combo.DropDownStyle == ComboBoxStyle.DropDown ? combo.Text : null;
+            if (combo.DataSource != null && !string.IsNullOrEmpty(combo.ValueMember)) return combo.SelectedValue;
+            return combo.SelectedItem;
         }
     }
 }

@@ -2,10 +2,6 @@
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemLinkAlignment
-    {
-        Default,
-        Left,
-        Right
-    }
+    /// <summary>Which side of a bar an item sits on.</summary>
+    public enum BarItemLinkAlignment { Default, Left, Right }
 }

@@ -30,6 +30,8 @@ namespace DevExpress.XtraSplashScreen
                 CloseForm(false);
             }
             var form = (Form)Activator.CreateInstance(formType);
+            form.StartPosition = FormStartPosition.CenterScreen;
+            form.TopMost = true;
             Default = new SplashScreenManager(form);
             form.Show();
             form.Refresh();

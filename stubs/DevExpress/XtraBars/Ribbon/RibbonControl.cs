@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -10,55 +10,52 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars.Ribbon
 {
     /// <summary>
-    /// A ribbon shown as a Windows Forms TabControl: one tab per visible page, and on it a tool strip
-    /// with the links of the page's groups (a separator between groups). Its items belong to its own
-    /// BarManager and raise ItemClick.
+    /// A ribbon docked at the top of its form: each visible page is a Windows Forms ToolStrip of
+    /// the item links of its groups (a separator between groups), on a TabControl when page
+    /// headers are shown. Its items raise ItemClick.
     /// </summary>
     public class RibbonControl : Control, ISupportInitialize
     {
-        private readonly TabControl _Tabs = new TabControl { Dock = DockStyle.Fill };
-        private readonly List<object> _Watched = new List<object>();
-        private int _InitCount;
+        private readonly BarManager _Manager = new BarManager();
+        private readonly List<ToolStrip> _Strips = new List<ToolStrip>();
         private RibbonStatusBar _StatusBar;
         private ShowPageHeadersMode _ShowPageHeadersMode;
+        private int _InitCount;
 
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 96;
-            Controls.Add(_Tabs);
-            Manager = new BarManager();
+            Height = 60;
             ExpandCollapseItem = new RibbonExpandCollapseItem();
             SearchEditItem = new RibbonSearchEditItem();
-            Pages.CollectionChanged += (s, e) => Rebuild();
+            Pages.Changed += (s, e) => Rebuild();
         }
 
-        public RibbonPageCollection Pages { get; }= new RibbonPageCollection();
-        public BarItems Items => Manager.Items;
-        public BarManager Manager { get; }
+        public BarItems Items => _Manager.Items;
+        public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
         public RibbonExpandCollapseItem ExpandCollapseItem { get; }
         public RibbonSearchEditItem SearchEditItem { get; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        public object Images { get { return _Manager.Images; } set { _Manager.Images = value; } }
+        public object LargeImages { get { return _Manager.LargeImages; } set { _Manager.LargeImages = value; } }
+        public int MaxItemId { get; set; }
+        public RibbonControlStyle RibbonStyle { get; set; }
+        public DefaultBoolean ShowApplicationButton { get; set; }
+        public DefaultBoolean ShowFullScreenButton { get; set; }
+        public DefaultBoolean ShowExpandCollapseButton { get; set; }
+        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; } = true;
+        public bool ShowQatLocationSelector { get; set; } = true;
+        public BarManager Manager => _Manager;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
-        public int MaxItemId { get; set; }
         public int OptionsMenuMinWidth { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public DefaultBoolean ShowApplicationButton { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowFullScreenButton { get; set; }
-        public bool ShowQatLocationSelector { get; set; } = true;
-        public bool ShowToolbarCustomizeItem { get; set; } = true;
         public bool AllowMinimizeRibbon { get; set; } = true;
         public bool Minimized { get; set; }
         public object ApplicationButtonDropDownControl { get; set; }
         public string ApplicationButtonText { get; set; }
-        public object Images { get { return Manager.Images; } set { Manager.Images = value; } }
-        public object LargeImages { get { return Manager.LargeImages; } set { Manager.LargeImages = value; } }
 
-        /// <summary>Hide shows the groups of the first page without tab headers.</summary>
         public ShowPageHeadersMode ShowPageHeadersMode
         {
             get { return _ShowPageHeadersMode; }
@@ -68,76 +65,62 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar
         {
             get { return _StatusBar; }
-            set { _StatusBar = value; if (_StatusBar != null && _StatusBar.Ribbon != this) _StatusBar.Ribbon = this; }
-        }
-
-        public RibbonPage SelectedPage
-        {
-            get { return _Tabs.SelectedTab?.Tag as RibbonPage; }
-            set { foreach (TabPage tab in _Tabs.TabPages) if (tab.Tag == value) { _Tabs.SelectedTab = tab; return; } }
+            set { _StatusBar = value; if (value != null && value.Ribbon != this) value.Ribbon = this; }
         }
 
         public void BeginInit() { _InitCount++; }
-
-        public void EndInit()
-        {
-            if (_InitCount > 0) _InitCount--;
-            Rebuild();
-        }
+        public void EndInit() { if (_InitCount > 0) _InitCount--; Rebuild(); }
 
         /// <summary>Shows the pages, groups and links as they are now.</summary>
         public void Rebuild()
         {
             if (_InitCount > 0) return;
-            Watch();
-            RibbonPage selected = SelectedPage;
-            _Tabs.SuspendLayout();
-            _Tabs.TabPages.Clear();
-            foreach (RibbonPage page in Pages)
+            SuspendLayout();
+            foreach (var old in _Strips) BarItem.BuildViews(old.Items, new BarItemLink[0], false);
+            _Strips.Clear();
+            foreach (Control c in Controls.Cast<Control>().ToArray()) { Controls.Remove(c); c.Dispose(); }
+
+            var pages = new List<RibbonPage>();
+            foreach (var page in Pages) if (page.Visible) pages.Add(page);
+            bool showHeaders = ShowPageHeadersMode != ShowPageHeadersMode.Hide
+                && (ShowPageHeadersMode != ShowPageHeadersMode.ShowOnMultiplePages || pages.Count > 1);
+            TabControl tabs = showHeaders && pages.Count > 0 ? new TabControl { Dock = DockStyle.Fill } : null;
+            foreach (var page in pages)
             {
-                if (!page.Visible) continue;
-                var tab = new TabPage(page.Text) { Tag = page };
-                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(24, 24) };
-                foreach (RibbonPageGroup group in page.Groups)
+                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, Text = page.Text };
+                BarItem.BuildViews(strip.Items, GetLinks(page), false);
+                _Strips.Add(strip);
+                if (tabs != null)
                 {
-                    if (!group.Visible) continue;
-                    var views = new ToolStripMenuItem();
-                    BarItem.BuildViews(views.DropDownItems, group.ItemLinks, false);
-                    if (views.DropDownItems.Count == 0) continue;
-                    if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    var moved = new List<ToolStripItem>();
-                    foreach (ToolStripItem view in views.DropDownItems) moved.Add(view);
-                    foreach (ToolStripItem view in moved) strip.Items.Add(view);
+                    var tab = new TabPage(page.Text);
+                    tab.Controls.Add(strip);
+                    tabs.TabPages.Add(tab);
                 }
-                tab.Controls.Add(strip);
-                _Tabs.TabPages.Add(tab);
+                else
+                {
+                    Controls.Add(strip);
+                    break;
+                }
             }
-            _Tabs.ResumeLayout();
-            if (selected != null) SelectedPage = selected;
-            // Without pages, or with hidden headers and one page, the ribbon keeps only its strip.
-            Height = _Tabs.TabPages.Count == 0 ? 0 : 72;
+            if (tabs != null) Controls.Add(tabs);
+            ResumeLayout();
         }
 
-        private void Watch()
+        /// <summary>The links of the page's visible groups, each group after the first starting with a separator.</summary>
+        private static IEnumerable<BarItemLink> GetLinks(RibbonPage page)
         {
-            foreach (var o in _Watched)
+            bool first = true;
+            foreach (var group in page.Groups)
             {
-                if (o is RibbonPage p) p.Changed -= Part_Changed;
-                if (o is RibbonPageGroup g) g.Changed -= Part_Changed;
-            }
-            _Watched.Clear();
-            foreach (RibbonPage page in Pages)
-            {
-                page.Changed += Part_Changed;
-                _Watched.Add(page);
-                foreach (RibbonPageGroup group in page.Groups)
+                if (!group.Visible) continue;
+                bool beginGroup = !first;
+                foreach (var link in group.ItemLinks)
                 {
-                    group.Changed += Part_Changed;
-                    _Watched.Add(group);
+                    yield return new BarItemLink(link.Item, beginGroup || link.BeginGroup);
+                    beginGroup = false;
                 }
+                first = false;
             }
         }
-
-        private void Part_Changed(object sender, EventArgs e) { Rebuild(); }
     }
 }

@@ -2,8 +2,8 @@
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The ribbon's expand/collapse button: a bar button that nothing shows.</summary>
-    public class RibbonExpandCollapseItem : BarButtonItem
+    /// <summary>The ribbon's built-in expand/collapse command.</summary>
+    public class RibbonExpandCollapseItem : BarItem
     {
     }
 }

@@ -4,14 +4,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The pages of a ribbon; raises CollectionChanged so the ribbon rebuilds.</summary>
+    /// <summary>The pages of a ribbon; raises Changed when they, their groups or links change.</summary>
     public class RibbonPageCollection : Collection<RibbonPage>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler Changed;
+
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
-        public RibbonPage this[string text] { get { foreach (var p in this) if (p.Text == text || p.Name == text) return p; return null; } }
-        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+
+        private void OnChanged(object sender, EventArgs e) { Changed?.Invoke(this, EventArgs.Empty); }
+
+        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); item.Changed += OnChanged; OnChanged(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { this[index].Changed -= OnChanged; base.RemoveItem(index); OnChanged(this, EventArgs.Empty); }
+        protected override void ClearItems() { foreach (var p in this) p.Changed -= OnChanged; base.ClearItems(); OnChanged(this, EventArgs.Empty); }
     }
 }

@@ -4,13 +4,17 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The groups of a ribbon page; raises CollectionChanged so the ribbon rebuilds.</summary>
+    /// <summary>The groups of a ribbon page; raises Changed when they or their links change.</summary>
     public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler Changed;
+
         public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
-        protected override void InsertItem(int index, RibbonPageGroup item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+
+        private void OnChanged(object sender, EventArgs e) { Changed?.Invoke(this, EventArgs.Empty); }
+
+        protected override void InsertItem(int index, RibbonPageGroup item) { base.InsertItem(index, item); item.Changed += OnChanged; OnChanged(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { this[index].Changed -= OnChanged; base.RemoveItem(index); OnChanged(this, EventArgs.Empty); }
+        protected override void ClearItems() { foreach (var g in this) g.Changed -= OnChanged; base.ClearItems(); OnChanged(this, EventArgs.Empty); }
     }
 }

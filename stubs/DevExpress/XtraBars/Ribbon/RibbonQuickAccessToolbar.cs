@@ -2,10 +2,10 @@
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The quick access toolbar of a ribbon: its links; it is not shown.</summary>
+    /// <summary>The ribbon's quick access toolbar; settings only in the stand-in.</summary>
     public class RibbonQuickAccessToolbar
     {
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool ShowCustomizeItem { get; set; } = true;
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 }

@@ -2,10 +2,9 @@
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The ribbon's search box: a bar item with plain properties that nothing shows.</summary>
-    public class RibbonSearchEditItem : BarItem
+    /// <summary>The ribbon's built-in search box; not shown by the stand-in.</summary>
+    public class RibbonSearchEditItem : BarEditItem
     {
         public string AccessibleName { get; set; }
-        public int EditWidth { get; set; }
     }
 }

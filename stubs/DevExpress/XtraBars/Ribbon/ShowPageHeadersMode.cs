@@ -2,11 +2,6 @@
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum ShowPageHeadersMode
-    {
-        Default,
-        Show,
-        Hide,
-        ShowOnMultiplePages
-    }
+    /// <summary>Whether a ribbon shows its page tabs.</summary>
+    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
 }
