@@ -7,14 +7,12 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection();
-        /// <summary>Form skins are a plain flag that nothing paints with.</summary>
         public static bool FormSkinsEnabled { get; private set; }
 
         public static void EnableFormSkins()
         {
             FormSkinsEnabled = true;
         }
-
         /// <summary>Adds a skin name once.</summary>
         public void RegisterSkin(string skinName)
         {
