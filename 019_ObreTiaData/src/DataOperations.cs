@@ -14,10 +14,9 @@ namespace ObreTia.Data {
         Delete,
         View,
         Custom,
-        // Other names callers use for the same operations (adding a record is creating it,
-        // updating one is editing it); they share the values above.
-        Add = Create,
-        Insert = Create,
-        Update = Edit
-    }
+        // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
+        // password apart; they come last so the values above keep their numbers.
+        Modify,
+        ChangePassword
+,Add = Create,Insert = Create,Update = Edit    }
 }

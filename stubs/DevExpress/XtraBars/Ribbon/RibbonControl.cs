@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars.Ribbon
@@ -14,7 +15,8 @@ namespace DevExpress.XtraBars.Ribbon
     /// the item links of its groups (a separator between groups), on a TabControl when page
     /// headers are shown. Its items raise ItemClick.
     /// </summary>
-    public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
+    public class RibbonControl : Control, ISupportInitialize
+,IDXMenuManager
     {
         private readonly BarManager _Manager = new BarManager();
         private readonly List<ToolStrip> _Strips = new List<ToolStrip>();
@@ -46,6 +48,15 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
         public bool ShowQatLocationSelector { get; set; } = true;
+        public BarManager Manager => _Manager;
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
+        public int OptionsMenuMinWidth { get; set; }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
+        public bool Minimized { get; set; }
+        public object ApplicationButtonDropDownControl { get; set; }
+        public string ApplicationButtonText { get; set; }
 
         public ShowPageHeadersMode ShowPageHeadersMode
         {
