@@ -14,19 +14,10 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
-        /// <summary>A plain property: the Windows Forms tab headers stay visible.</summary>
-        public DefaultBoolean ShowTabHeader { get; set; }
         /// <summary>
         /// With a close button mode set, a middle click or a double click on a page header raises
         /// CloseButtonClick with that page (Windows Forms tabs draw no close button).
         /// </summary>
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public event EventHandler CloseButtonClick;
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            if (e.Button == MouseButtons.Middle) RaiseCloseButtonClick(e.Location);
-        }
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
@@ -36,7 +27,13 @@ namespace DevExpress.XtraTab
         {
             if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
             for (int i = 0; i < TabCount; i++)
-                if (GetTabRect(i).Contains(location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i])); return; }
+            {
+                if (!GetTabRect(i).Contains(location)) continue;
+                var page = TabPages[i] as XtraTabPage;
+                if (page == null || page.ShowCloseButton != DefaultBoolean.False)
+                    CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i]));
+                return;
+            }
         }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
@@ -79,15 +76,7 @@ namespace DevExpress.XtraTab
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            if (e.Button != MouseButtons.Middle) return;
-            for (int i = 0; i < TabCount; i++)
-            {
-                if (!GetTabRect(i).Contains(e.Location)) continue;
-                var page = TabPages[i] as XtraTabPage;
-                if (page != null && page.ShowCloseButton != DevExpress.Utils.DefaultBoolean.False)
-                    CloseButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(page));
-                break;
-            }
+            if (e.Button == MouseButtons.Middle) RaiseCloseButtonClick(e.Location);
         }
     }
 }
