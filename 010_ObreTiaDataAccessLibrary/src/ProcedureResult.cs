@@ -135,6 +135,13 @@ namespace ObreTia.DataAccessLibrary
                         return true;
                     }
                 }
+                if(ShowLevel == ProcResultShowLevels.ErrorsAndWarnings)
+                {
+                    if(ProcException != null || (ResultID.HasValue && ResultID.Value != 0))
+                    {
+                        return true;
+                    }
+                }
                 if(ShowLevel == ProcResultShowLevels.Warnings)
                 {
                     if (ResultID.HasValue)
@@ -148,6 +155,19 @@ namespace ObreTia.DataAccessLibrary
 
                 return false;
             }
+        }
+
+        /// <summary>
+        /// One line naming the procedure, its result code and message, and the exception message
+        /// when it raised one; used when several failed calls are listed together.
+        /// </summary>
+        public string GetProcResultErrorString()
+        {
+            var text = new System.Text.StringBuilder(ProcedureName ?? string.Empty);
+            text.Append(" (").Append(ResultID.HasValue ? ResultID.Value.ToString() : ResultType.ToString()).Append(")");
+            if (!string.IsNullOrWhiteSpace(ResultMessage)) text.Append(": ").Append(ResultMessage);
+            if (ProcException != null) text.Append(" - ").Append(ExceptionMessage);
+            return text.ToString();
         }
 
         /// <summary>

@@ -25,7 +25,9 @@ namespace ObreTia.DataAccessLibrary
 		None,
 		All,
 		Errors, 
-		Warnings
+		Warnings,
+		// Failures, exceptions and warnings, but not a clean result.
+		ErrorsAndWarnings
 	}
 
 }

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.DataAccessLibrary;
+using AppInfo = ObreTia.Data.AppInfo;
 using ObreTia.WinForms.ConnectionManager;
 
 namespace ObreTia.WinForms.ConnectionManager

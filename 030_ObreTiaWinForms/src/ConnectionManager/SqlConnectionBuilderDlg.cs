@@ -60,7 +60,6 @@ namespace ObreTia.WinForms.ConnectionManager
         /// </summary>
         public SqlConnectionBuilderDlg(IEnumerable<string> existingConnectionNames) : this()
         {
-            currentConnectionEdit.DataOperation = ObreTia.Data.DataOperations.Add;
             currentConnectionEdit.ServerName = "localhost";
             currentConnectionEdit.SetExistingConnectionNames(existingConnectionNames);
             IsEditMode = false;
@@ -72,7 +71,6 @@ namespace ObreTia.WinForms.ConnectionManager
         /// </summary>
         public SqlConnectionBuilderDlg(IEnumerable<string> existingConnectionNames, ConnectionEdit connectionToEdit) : this()
         {
-            currentConnectionEdit.DataOperation = ObreTia.Data.DataOperations.Edit;
             currentConnectionEdit.ConnectionName = connectionToEdit.ConnectionName;
             currentConnectionEdit.ServerName = connectionToEdit.ServerName;
             currentConnectionEdit.DatabaseName = connectionToEdit.DatabaseName;

@@ -30,7 +30,7 @@ namespace ObreTia.WinForms.Forms
         {
             control.Location = new Point(12 + CaptionWidth, nextTop);
             control.Size = new Size(editorWidth, height);
-            if (control is DevExpress.XtraEditors.BaseEdit edit) edit.StyleController = layoutControl;
+            System.ComponentModel.TypeDescriptor.GetProperties(control)["StyleController"]?.SetValue(control, layoutControl);
             layoutControl.Controls.Add(control);
             var item = new LayoutControlItem
             {

@@ -15,6 +15,7 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.Windows.Data;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 
 
 namespace ObreTia.WinForms.MenuSystem
@@ -133,7 +134,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         ProcedureResult procResult = await menuDataLib.RemoveRoleFromMenuGroup(CurrentMenuGroupName, (int)aItem.ItemID);
                         // A result that executed with warnings still counts as removed.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 
@@ -179,7 +180,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is int)
                     {
                         ProcedureResult procResult = await menuDataLib.AddRoleToMenuGroup(CurrentMenuGroupName, (int) aItem.ItemID);
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 

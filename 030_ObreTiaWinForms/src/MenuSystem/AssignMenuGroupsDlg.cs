@@ -15,6 +15,7 @@ using ObreTia.WinForms.Dialogs;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Shell;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 
 
 namespace ObreTia.WinForms.MenuSystem
@@ -146,7 +147,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // FormatException otherwise.
                         ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
                         // A result that executed with warnings still counts as removed.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 
@@ -192,7 +193,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is string)
                     {
                         ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 

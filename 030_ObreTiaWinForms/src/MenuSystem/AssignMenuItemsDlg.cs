@@ -144,7 +144,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
                         // A result that executed with warnings still counts as added.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 
@@ -192,7 +192,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is Guid)
                     {
                         ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 

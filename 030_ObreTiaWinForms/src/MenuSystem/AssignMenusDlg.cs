@@ -11,6 +11,7 @@ using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 
 namespace ObreTia.WinForms.MenuSystem
@@ -174,7 +175,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // Success and RecordCreated both count as done. Any other result sets
                         // OKToMove to false.
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             hasErrors = true;
@@ -233,7 +234,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             addErrors = true;

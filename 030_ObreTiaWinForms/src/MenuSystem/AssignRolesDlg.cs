@@ -11,6 +11,7 @@ using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 
 
@@ -173,7 +174,7 @@ namespace ObreTia.WinForms.MenuSystem
                         ProcedureResult procResult = await userDataLib.AddUserToRole(System.Convert.ToInt32(item.ItemID), CurrentUserId);
 
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             hasErrors = true;
@@ -234,7 +235,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             addErrors = true;

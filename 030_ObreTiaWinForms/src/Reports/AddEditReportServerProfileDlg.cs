@@ -93,15 +93,15 @@ namespace ObreTia.WinForms.Reports
                 FormBindingSource.Add(currentProfile);
 
                 //DataBinding - all simply TextEdits for now ...
-                teProfileName.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ProfileName", updateValueOnValidate: true, clearFormat: true));
+                teProfileName.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ProfileName", true, false));
 
-                teServerAddress.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerAddress", updateValueOnValidate: true, clearFormat: true));
+                teServerAddress.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerAddress", true, false));
 
-                rgConnectionType.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ConnectionType", updateValueOnValidate: true, clearFormat: true));
+                rgConnectionType.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ConnectionType", true, false));
 
-                teServerUserName.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerUserName", updateValueOnValidate: true, clearFormat: true));
+                teServerUserName.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerUserName", true, false));
 
-                teServerUserPassword.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerUserPassword", updateValueOnValidate: true, clearFormat: true));
+                teServerUserPassword.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ServerUserPassword", true, false));
 
                 // Add all custom enumerator items
                 rgConnectionType.Properties.AddEnum<ClientConnectionTypes>();
@@ -119,7 +119,7 @@ namespace ObreTia.WinForms.Reports
                     this.Text = $@"Editing Report Server Profile {currentProfile.ProfileName}";
 
                     // Pull out user password
-                    if (CurrenProfile.ConnectionType == ClientConnectionTypes.SQL && !string.IsNullOrWhiteSpace(CurrenProfile.ServerUserPasswordHash))
+                    if (CurrenProfile.ConnectionType == ClientConnectionTypes.ServerUser && !string.IsNullOrWhiteSpace(CurrenProfile.ServerUserPasswordHash))
                         currentProfile.ServerUserPassword = DataSecurity.Decrypt(CurrenProfile.ServerUserPasswordHash);
 
                 }
@@ -184,7 +184,7 @@ namespace ObreTia.WinForms.Reports
 
             // A true result means the connection initialized. Otherwise the message of its last
             // exception is shown.
-            if (await reportServerConn.InitializeAsync(synchronousInvoked: true))
+            if (await reportServerConn.InitializeAsync(true))
             { XtraMessageBox.Show("Success"); }
             else
             {
@@ -212,7 +212,7 @@ namespace ObreTia.WinForms.Reports
             else
             {
                 // Process user password 
-                if (CurrenProfile.ConnectionType == ClientConnectionTypes.SQL)
+                if (CurrenProfile.ConnectionType == ClientConnectionTypes.ServerUser)
                     currentProfile.ServerUserPasswordHash = DataSecurity.Encrypt(CurrenProfile.ServerUserPassword);
 
                 // The OK button's DialogResult is None in the designer, so the dialog closes only
@@ -235,11 +235,11 @@ namespace ObreTia.WinForms.Reports
             {
                 var connectionType = (ClientConnectionTypes)rgConnectionType.EditValue;
                 // Credentials can be entered only for SQL sign-in.
-                lcgServerUserCredentials.Enabled = connectionType == ClientConnectionTypes.SQL;
+                lcgServerUserCredentials.Enabled = connectionType == ClientConnectionTypes.ServerUser;
 
                 // Leaving SQL sign-in clears the user name and password, so they are not kept with
                 // a profile that does not use them.
-                if (connectionType != ClientConnectionTypes.SQL)
+                if (connectionType != ClientConnectionTypes.ServerUser)
                 { //reset existing user name and password when disabling server credentials
                     currentProfile.ServerUserName = string.Empty;
                     currentProfile.ServerUserPassword = string.Empty;

@@ -196,7 +196,7 @@ namespace ObreTia.WinForms.Reports
                         reportServerConnectionProvider = new GuestConnectionProvider(_currentReportServerProfile.ServerAddress);
                         break;
 
-                    case ClientConnectionTypes.ServerAccount:
+                    case ClientConnectionTypes.ServerUser:
                         if (string.IsNullOrWhiteSpace(_currentReportServerProfile.ServerUserName) || string.IsNullOrWhiteSpace(_currentReportServerProfile.ServerUserPasswordHash))
                         {
                             throw new ReportServerException(ReportExceptions.ConnectionException, "User name and password are required when connecting to the Report Server with Connection Type Server Account");
@@ -205,7 +205,7 @@ namespace ObreTia.WinForms.Reports
                         // point to build the provider.
                         reportServerConnectionProvider = new ServerUserConnectionProvider(_currentReportServerProfile.ServerAddress, _currentReportServerProfile.ServerUserName, DataSecurity.Decrypt(_currentReportServerProfile.ServerUserPasswordHash));
                         break;
-                    case ClientConnectionTypes.WindowsAccount:
+                    case ClientConnectionTypes.Windows:
                         reportServerConnectionProvider = new WindowsUserConnectionProvider(_currentReportServerProfile.ServerAddress);
                         break;
                     default:

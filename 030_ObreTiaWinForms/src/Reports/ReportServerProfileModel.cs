@@ -58,10 +58,10 @@ namespace ObreTia.WinForms.Reports
         // A user name and password are required only for ServerAccount connections, matching what
         // the connection code demands before it connects. Guest and Windows profiles may leave
         // them blank.
-        if (propertyName == nameof(ServerUserName) && string.IsNullOrWhiteSpace(ServerUserName) && ConnectionType == ClientConnectionTypes.ServerAccount)
+        if (propertyName == nameof(ServerUserName) && string.IsNullOrWhiteSpace(ServerUserName) && ConnectionType == ClientConnectionTypes.ServerUser)
           info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
 
-        if (propertyName == nameof(ServerUserPassword) && string.IsNullOrWhiteSpace(ServerUserPassword) && ConnectionType == ClientConnectionTypes.ServerAccount)
+        if (propertyName == nameof(ServerUserPassword) && string.IsNullOrWhiteSpace(ServerUserPassword) && ConnectionType == ClientConnectionTypes.ServerUser)
           info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
 
         // Checked after the empty test, so the duplicate message takes precedence for ProfileName.

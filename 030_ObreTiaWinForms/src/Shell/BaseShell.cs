@@ -18,6 +18,7 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.ConnectionManager;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
+using ObreTia.WinForms.MenuSystem;
 using ObreTia.WinForms.Properties;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Shell;

@@ -27,6 +27,19 @@ namespace DevExpress.XtraEditors
         }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
-        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Appearance.ApplyTo(this);
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+            // The image set through ImageOptions is shown before the text.
+            if (Image == null && ImageOptions.GetImage() != null)
+            {
+                Image = ImageOptions.GetImage();
+                if (ImageLocation == ImageLocation.Default) { ImageAlign = System.Drawing.ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; }
+            }
+        }
     }
 }

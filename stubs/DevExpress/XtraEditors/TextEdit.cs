@@ -48,6 +48,7 @@ namespace DevExpress.XtraEditors
         {
             MaxLength = _Properties.MaxLength > 0 ? _Properties.MaxLength : 32767;
             PasswordChar = _Properties.PasswordChar;
+            UseSystemPasswordChar = _Properties.UseSystemPasswordChar;
             CharacterCasing = _Properties.CharacterCasing;
             ReadOnly = _Properties.ReadOnly;
             _Properties.Appearance.ApplyTo(this);

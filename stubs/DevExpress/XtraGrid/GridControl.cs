@@ -184,5 +184,30 @@ namespace DevExpress.XtraGrid
         /// <summary>PDF is not written by the stand-in; the caller reports the failure.</summary>
         public void ExportToPdf(string filePath) { throw new NotSupportedException("Export to PDF is not available in this build; export to HTML or RTF instead."); }
         #endregion
+
+        public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
+
+        /// <summary>Lets the view build its columns from the data source now.</summary>
+        public void ForceInitialize() { (_MainView as ColumnView)?.OnDataSourceChanged(); }
+
+        /// <summary>Print preview is not available in the stand-in (IsPrintingAvailable is false).</summary>
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+
+        /// <summary>Writes the shown rows as comma-separated text.</summary>
+        public void ExportToCsv(string filePath)
+        {
+            Func<string, string> field = v => "\"" + (v ?? string.Empty).Replace("\"", "\"\"") + "\"";
+            var text = new StringBuilder();
+            text.AppendLine(string.Join(",", ExportColumns.Select(c => field(c.GetCaption()))));
+            foreach (var row in ExportRows(true)) text.AppendLine(string.Join(",", row.Select(field)));
+            File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
+        }
+
+        public void ExportToText(string filePath) { ExportToText(filePath, new TextExportOptions()); }
+
+        public void ExportToHtml(string filePath) { ExportToHtml(filePath, new HtmlExportOptions()); }
+
+        /// <summary>Writes the shown rows as an Excel workbook in the older XLS format the stand-in can write.</summary>
+        public void ExportToXlsx(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
     }
 }

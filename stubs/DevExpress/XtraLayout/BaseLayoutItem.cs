@@ -38,5 +38,8 @@ namespace DevExpress.XtraLayout
         protected internal virtual void OnItemChanged() { }
         public void BeginInit() { }
         public void EndInit() { OnItemChanged(); }
+
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

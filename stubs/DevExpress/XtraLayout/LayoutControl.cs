@@ -25,5 +25,19 @@ namespace DevExpress.XtraLayout
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }
         /// <summary>Removes an item from the layout: it and its control are no longer shown.</summary>
         public void HideItem(BaseLayoutItem item) { if (item != null) item.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
+
+        public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
+
+        /// <summary>The control that has the focus; setting it focuses that control.</summary>
+        public new Control ActiveControl
+        {
+            get { return FindForm()?.ActiveControl; }
+            set
+            {
+                if (value == null) return;
+                if (value.CanFocus) value.Focus();
+                else if (FindForm() is Form form) form.ActiveControl = value;
+            }
+        }
     }
 }

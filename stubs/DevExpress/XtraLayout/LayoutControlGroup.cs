@@ -24,5 +24,29 @@ namespace DevExpress.XtraLayout
             foreach (var item in Items) item.OnItemChanged();
         }
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+
+        private bool _Enabled = true;
+
+        /// <summary>Enables or disables the controls of every item in the group.</summary>
+        public bool Enabled
+        {
+            get { return _Enabled; }
+            set
+            {
+                _Enabled = value;
+                foreach (var item in Items)
+                {
+                    if (item is LayoutControlItem controlItem) controlItem.Enabled = value;
+                    else if (item is LayoutControlGroup group) group.Enabled = value;
+                }
+            }
+        }
+
+        /// <summary>Adds an item to the group and returns it.</summary>
+        public BaseLayoutItem AddItem(BaseLayoutItem item)
+        {
+            Items.Add(item);
+            return item;
+        }
     }
 }

@@ -6,5 +6,7 @@ namespace DevExpress.XtraLayout
     public class LayoutOptionsView
     {
         public bool UseDefaultDragAndDropRendering { get; set; } = true;
+
+        public DevExpress.Utils.DefaultBoolean IsReadOnly { get; set; }
     }
 }

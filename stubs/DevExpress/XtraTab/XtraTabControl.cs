@@ -78,5 +78,14 @@ namespace DevExpress.XtraTab
             base.OnMouseUp(e);
             if (e.Button == MouseButtons.Middle) RaiseCloseButtonClick(e.Location);
         }
+
+        private XtraTabPageCollection _TabPages;
+
+        /// <summary>The pages, as XtraTabPage objects.</summary>
+        public new XtraTabPageCollection TabPages => _TabPages ?? (_TabPages = new XtraTabPageCollection(this));
+
+        public void BeginUpdate() { SuspendLayout(); }
+
+        public void EndUpdate() { ResumeLayout(); }
     }
 }

@@ -17,5 +17,9 @@ namespace DevExpress.XtraTab
             get { return _PageVisible; }
             set { _PageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
         }
+
+        public XtraTabPage() { }
+
+        public XtraTabPage(string text) : base(text) { }
     }
 }

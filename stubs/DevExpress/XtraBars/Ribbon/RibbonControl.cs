@@ -124,5 +124,13 @@ namespace DevExpress.XtraBars.Ribbon
                 first = false;
             }
         }
+
+        public DefaultBoolean DrawGroupCaptions { get; set; }
+        public DefaultBoolean DrawGroupsBorderMode { get; set; }
+        public DefaultBoolean ShowMoreCommandsButton { get; set; }
+        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
+        public PopupShowMode PopupShowMode { get; set; }
     }
 }

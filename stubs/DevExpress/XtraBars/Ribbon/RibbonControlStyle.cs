@@ -11,6 +11,7 @@ namespace DevExpress.XtraBars.Ribbon
         Office2013,
         TabletOffice,
         OfficeUniversal,
-        Office2019
+        Office2019,
+        Office365
     }
 }

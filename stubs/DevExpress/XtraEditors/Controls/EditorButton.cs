@@ -15,5 +15,29 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public Image Image { get; set; }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible,
+            bool isLeft, EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut,
+            DevExpress.Utils.SerializableAppearanceObject appearance, DevExpress.Utils.SerializableAppearanceObject appearanceHovered,
+            DevExpress.Utils.SerializableAppearanceObject appearancePressed, DevExpress.Utils.SerializableAppearanceObject appearanceDisabled,
+            string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor)
+        {
+            Kind = kind;
+            Caption = caption ?? string.Empty;
+            Width = width;
+            Enabled = enabled;
+            Visible = visible;
+            IsLeft = isLeft;
+            ImageOptions = imageOptions ?? new EditorButtonImageOptions();
+            Image = ImageOptions.GetImage();
+            Shortcut = shortcut;
+            ToolTip = toolTip;
+            Tag = tag;
+        }
+
+        public int Width { get; set; } = -1;
+        public bool IsLeft { get; set; }
+        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
+        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
     }
 }

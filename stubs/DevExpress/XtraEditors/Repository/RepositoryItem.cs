@@ -25,5 +25,9 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; OnPropertiesChanged(); }
+
+        /// <summary>Raised by the editor (or grid cell) that uses these settings when its value changes.</summary>
+        public event EventHandler EditValueChanged;
+        protected internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
     }
 }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Repository
         private string _Caption = string.Empty;
         public string Caption { get { return _Caption; } set { _Caption = value; OnPropertiesChanged(); } }
         public CheckStyles CheckStyle { get; set; }
-        public event System.EventHandler EditValueChanged;
-        protected internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, System.EventArgs.Empty); }
+        public event System.EventHandler CheckedChanged;
+        protected internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, System.EventArgs.Empty); }
     }
 }

@@ -11,5 +11,14 @@ namespace DevExpress.XtraEditors.Repository
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+
+        /// <summary>Adds one item per value of the enumeration, its name as the description.</summary>
+        public void AddEnum<TEnum>() { AddEnum(typeof(TEnum)); }
+
+        public void AddEnum(System.Type enumType)
+        {
+            foreach (object value in System.Enum.GetValues(enumType))
+                Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(value, value.ToString()));
+        }
     }
 }

@@ -17,5 +17,9 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get { return _NullText; } set { _NullText = value; OnPropertiesChanged(); } }
         public MaskProperties Mask { get; } = new MaskProperties();
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+
+        private bool _UseSystemPasswordChar;
+        public bool UseSystemPasswordChar { get { return _UseSystemPasswordChar; } set { _UseSystemPasswordChar = value; OnPropertiesChanged(); } }
+        public bool UseReadOnlyAppearance { get; set; } = true;
     }
 }

@@ -11,5 +11,8 @@ namespace DevExpress.DocumentServices.ServiceModel.DataContracts
         public bool MultiValue { get; set; }
         public bool Visible { get; set; } = true;
         public bool AllowNull { get; set; }
+
+        public bool Enabled { get; set; } = true;
+        public bool SelectAllValues { get; set; }
     }
 }

@@ -41,5 +41,9 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         protected internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         protected internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+
+        public void BeginDataUpdate() { BeginUpdate(); }
+
+        public void EndDataUpdate() { EndUpdate(); }
     }
 }

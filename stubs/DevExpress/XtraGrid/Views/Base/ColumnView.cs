@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected ColumnView()
         {
+            OptionsSelection.View = this;
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
             OptionsBehavior.Changed += (s, e) => ApplyOptions();
@@ -32,6 +33,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; }
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler ColumnFilterChanged;
@@ -219,6 +221,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Grid;
             if (g == null) return;
             g.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
+            g.MultiSelect = OptionsSelection.MultiSelect;
         }
         internal void RaiseFocusedRowChanged()
         {

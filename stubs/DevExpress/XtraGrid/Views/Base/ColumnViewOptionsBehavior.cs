@@ -15,5 +15,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private DevExpress.Utils.DefaultBoolean _AllowDeleteRows;
         public DevExpress.Utils.DefaultBoolean AllowAddRows { get { return _AllowAddRows; } set { _AllowAddRows = value; OnChanged(); } }
         public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get { return _AllowDeleteRows; } set { _AllowDeleteRows = value; OnChanged(); } }
+
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool SummariesIgnoreNullValues { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowRuntimeCustomization { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
+
+        public bool CustomizationFormSearchBoxVisible { get; set; }
     }
 }

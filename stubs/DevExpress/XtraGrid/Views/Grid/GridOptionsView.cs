@@ -24,5 +24,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>With Top or Bottom the grid shows a row for adding a record (at the bottom in the stand-in).</summary>
         public NewItemRowPosition NewItemRowPosition { get { return _NewItemRowPosition; } set { _NewItemRowPosition = value; OnChanged(); } }
         public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+
+        private bool _EnableAppearanceOddRow;
+        public bool EnableAppearanceOddRow { get { return _EnableAppearanceOddRow; } set { _EnableAppearanceOddRow = value; OnChanged(); } }
+        public GridBestFitMode BestFitMode { get; set; }
+        public bool ShowPreview { get; set; }
+        public bool ShowPreviewRowLines { get; set; } = true;
+        public bool AutoCalcPreviewLineCount { get; set; }
+        public DevExpress.Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (DevExpress is not served by any registry).
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -119,5 +120,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AllowUserToAddRows = editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
             g.AllowUserToDeleteRows = editable && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
         }
+
+        public event EventHandler EndGrouping;
+
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public string PreviewFieldName { get; set; } = string.Empty;
+        public int PreviewIndent { get; set; } = -1;
+        public int PreviewLineCount { get; set; } = -1;
+
+        /// <summary>The stand-in does not group rows.</summary>
+        public int GroupCount => 0;
+
+        public void BestFitColumns(bool useRowsLimit) { BestFitColumns(); }
+
+        public void SelectAll() { Grid?.SelectAll(); }
+
+        public void BeginSelection() { }
+
+        public void EndSelection() { }
+
+        public void CancelSelection() { }
+
+        protected void RaiseEndGrouping() { EndGrouping?.Invoke(this, EventArgs.Empty); }
     }
 }

@@ -34,5 +34,7 @@ namespace DevExpress.XtraGrid.Views.Layout
             grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             grid.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
         }
+
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
     }
 }
