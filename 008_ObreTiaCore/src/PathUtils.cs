@@ -98,6 +98,24 @@ namespace ObreTia.Core
         }
 
         /// <summary>
+        /// Opens the file like RunCommandLineFileName(string), but hands back any exception
+        /// instead of throwing it; the exception is null when opening succeeded or the file is
+        /// missing.
+        /// </summary>
+        public static void RunCommandLineFileName(string aFileName, out Exception exception)
+        {
+            exception = null;
+            try
+            {
+                RunCommandLineFileName(aFileName);
+            }
+            catch (Exception ex)
+            {
+                exception = ex;
+            }
+        }
+
+        /// <summary>
         /// Writes the object to the file, replacing it; the folder is created when missing.
         /// </summary>
         public static void WriteSerializbleObjectToFileSystem(object objectToSerialize, string aFileName)

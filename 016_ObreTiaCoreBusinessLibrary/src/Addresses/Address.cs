@@ -7,7 +7,7 @@ namespace ObreTia.CoreBusinessLibrary.Addresses
     /// </summary>
     public class Address : BaseCoreDataObject, IAddress
     {
-        private int addressId;
+        private int? addressId;
         private string addressName;
         private string streetAddress1;
         private string streetAddress2;
@@ -17,7 +17,7 @@ namespace ObreTia.CoreBusinessLibrary.Addresses
         private string postalCode;
         private string countryCode;
 
-        public int AddressId
+        public int? AddressId
         {
             get => addressId;
             set { if (addressId == value) return; addressId = value; NotifyPropertyChanged(nameof(AddressId)); }

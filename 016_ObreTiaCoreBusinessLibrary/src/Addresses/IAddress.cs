@@ -5,7 +5,7 @@ namespace ObreTia.CoreBusinessLibrary.Addresses
     /// </summary>
     public interface IAddress
     {
-        int AddressId { get; set; }
+        int? AddressId { get; set; }
         string AddressName { get; set; }
         string StreetAddress1 { get; set; }
         string StreetAddress2 { get; set; }

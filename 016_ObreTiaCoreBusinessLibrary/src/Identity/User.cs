@@ -87,6 +87,18 @@ namespace ObreTia.CoreBusinessLibrary.Identity
             set { if (lastName == value) return; lastName = value; NotifyPropertyChanged(nameof(LastName)); }
         }
 
+        /// <summary>
+        /// "FirstName LastName", or the UserName when neither name is set.
+        /// </summary>
+        public string DisplayName
+        {
+            get
+            {
+                string name = string.Join(" ", new[] { FirstName, LastName }).Trim();
+                return name.Length > 0 ? name : UserName;
+            }
+        }
+
         public bool GUIUser
         {
             get => guiUser;

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using ObreTia.CoreBusinessLibrary.IO;
+using PathUtils = ObreTia.Core.PathUtils;
+using AppInfo = ObreTia.Data.AppInfo;
 
 namespace ObreTia.WinForms.ConnectionManager
 {

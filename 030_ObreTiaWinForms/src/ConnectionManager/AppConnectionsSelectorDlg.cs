@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.CoreBusinessLibrary.IO;
+using PathUtils = ObreTia.Core.PathUtils;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.WinForms.ConnectionManager

@@ -369,7 +369,7 @@ namespace ObreTia.WinForms.ConnectionManager
             // 
             // Root
             // 
-            this.Root.EnableIndentsWithoutBorders = true;
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             this.Root.GroupBordersVisible = false;
             this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.lciConnectionName,

@@ -16,6 +16,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using ObreTia.CoreBusinessLibrary.IO;
+using PathUtils = ObreTia.Core.PathUtils;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Designers;
 using ObreTia.WinForms.Dialogs;

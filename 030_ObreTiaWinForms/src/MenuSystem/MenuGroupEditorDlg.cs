@@ -181,7 +181,7 @@ namespace ObreTia.WinForms.MenuSystem
             // 
             // Root
             // 
-            this.Root.EnableIndentsWithoutBorders = true;
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             this.Root.GroupBordersVisible = false;
             this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.lciMenuGroupName,

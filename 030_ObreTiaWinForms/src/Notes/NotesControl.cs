@@ -206,7 +206,7 @@ namespace ObreTia.WinForms.Notes
             // A note that can no longer be loaded is ignored, and neither event is raised.
             if (noteToDelete == null) return;
 
-            var eventArgs = new CancelNoteChangeEventArgs(AssetChangeEvents.Deleting, noteToDelete);
+            var eventArgs = new CancelNoteChangeEventArgs(AssetChangeEvents.Deleting, noteToDelete, false);
             OnDeletingNote?.Invoke(this, eventArgs);
             if (!eventArgs.Cancel)
                 OnDeleteNote?.Invoke(this, new NoteChangeEventArgs(AssetChangeEvents.Deleted, await dataLib.GetNote(noteToDelete.NoteId)));

@@ -29,7 +29,7 @@ namespace DevExpress.XtraLayout
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
 
         /// <summary>The control that has the focus; setting it focuses that control.</summary>
-        public new Control ActiveControl
+        public Control ActiveControl
         {
             get { return FindForm()?.ActiveControl; }
             set

@@ -54,5 +54,24 @@ namespace ObreTia.CoreBusinessLibrary.AppSystem.TextLists
             textListDescription = sourceRecord.TextListDescription;
             isActive = sourceRecord.IsActive;
         }
+
+        /// <summary>
+        /// Copies from any ITextList; IsActive is copied only when the source is a TextList.
+        /// Does nothing for a null source. Fields are set directly, so no notifications fire.
+        /// </summary>
+        public void CloneFromSource(ITextList sourceRecord)
+        {
+            if (sourceRecord is TextList textList)
+            {
+                CloneFromSource(textList);
+                return;
+            }
+            if (sourceRecord == null)
+                return;
+
+            textListId = sourceRecord.TextListId;
+            textListName = sourceRecord.TextListName;
+            textListDescription = sourceRecord.TextListDescription;
+        }
     }
 }

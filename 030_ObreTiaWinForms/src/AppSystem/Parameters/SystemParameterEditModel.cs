@@ -32,6 +32,11 @@ namespace ObreTia.WinForms.AppSystem.Parameters {
         /// </summary>
         public bool DoesParameterNameAlreadyExist => existingListItemNames.Contains(ParameterName, System.StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>
+        /// True when the parameter carries a value: a non-blank text, an int or a decimal.
+        /// </summary>
+        public bool IsParameterValid => !string.IsNullOrWhiteSpace(TextValue) || IntValue.HasValue || DecimalValue.HasValue;
+
         #endregion
 
         #region Data Logic

@@ -18,6 +18,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool AutoPopulateColumns { get; set; } = true;
         public bool SummariesIgnoreNullValues { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowRuntimeCustomization { get; set; }
+        public bool AllowRuntimeCustomization { get; set; } = true;
     }
 }

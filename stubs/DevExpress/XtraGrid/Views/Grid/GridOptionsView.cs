@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceOddRow { get { return _EnableAppearanceOddRow; } set { _EnableAppearanceOddRow = value; OnChanged(); } }
         public GridBestFitMode BestFitMode { get; set; }
         public bool ShowPreview { get; set; }
-        public bool ShowPreviewRowLines { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AutoCalcPreviewLineCount { get; set; }
         public DevExpress.Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
     }
