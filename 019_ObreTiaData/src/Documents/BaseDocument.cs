@@ -1,4 +1,5 @@
 using System.IO;
+using System.ComponentModel;
 using ObreTia.Data.Root;
 
 namespace ObreTia.Data.Documents
@@ -19,6 +20,7 @@ namespace ObreTia.Data.Documents
             set { if (documentId == value) return; documentId = value; NotifyPropertyChanged(nameof(DocumentId)); }
         }
 
+        [Description("Document Type")]
         public string DocumentType
         {
             get => documentType;
@@ -37,6 +39,7 @@ namespace ObreTia.Data.Documents
             set { if (longFileName == value) return; longFileName = value; NotifyPropertyChanged(nameof(LongFileName)); }
         }
 
+        [Description("Short File Name")]
         public string ShortFileName
         {
             get => Path.GetFileName(LongFileName);

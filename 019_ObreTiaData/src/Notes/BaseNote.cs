@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ObreTia.Data.Root;
 
 namespace ObreTia.Data.Notes
@@ -20,6 +21,7 @@ namespace ObreTia.Data.Notes
             set { if (noteId == value) return; noteId = value; NotifyPropertyChanged(nameof(NoteId)); }
         }
 
+        [Description("Note Type")]
         public string NoteType
         {
             get => noteType;
@@ -41,6 +43,7 @@ namespace ObreTia.Data.Notes
             get => GetBooleanString(IsPublic);
         }
 
+        [Description("Note")]
         public string Note
         {
             get => note;
