@@ -35,11 +35,12 @@ namespace DevExpress.XtraLayout
 
         protected internal override void OnItemChanged()
         {
-            if (_Control == null) return;
+            // An item outside any layout (not in a group of a LayoutControl) leaves its control alone.
+            if (_Control == null || Owner == null) return;
             bool visible = IsVisibleInLayout;
             _Control.Visible = visible && _ContentVisible;
             var owner = Owner;
-            bool showCaption = visible && TextVisible && !string.IsNullOrEmpty(Text) && owner != null;
+            bool showCaption = visible && TextVisible && !string.IsNullOrEmpty(Text);
             if (showCaption && _Caption == null)
             {
                 _Caption = new Label { AutoSize = true, BackColor = Color.Transparent };
@@ -66,6 +67,13 @@ namespace DevExpress.XtraLayout
                 int width = TextSize.Width > size.Width ? TextSize.Width : size.Width;
                 _Caption.Location = new Point(Math.Max(0, _Control.Left - gap - width), _Control.Top + Math.Max(0, (Math.Min(_Control.Height, 24) - size.Height) / 2));
             }
+        }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        /// <summary>Enables or disables the hosted control and dims the caption with it.</summary>
+        public bool Enabled
+        {
+            get { return _Control == null || _Control.Enabled; }
+            set { if (_Control != null) _Control.Enabled = value; if (_Caption != null) _Caption.Enabled = value; }
         }
     }
 }

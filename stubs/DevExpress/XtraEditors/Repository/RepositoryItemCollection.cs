@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>The in-place editors kept by a ribbon, bar manager or grid.</summary>
+    /// <summary>The in-place editor settings kept by a grid or bar manager.</summary>
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
