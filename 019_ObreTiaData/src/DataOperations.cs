@@ -17,6 +17,13 @@ namespace ObreTia.Data {
         // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
         // password apart; they come last so the values above keep their numbers.
         Modify,
-        ChangePassword
-,Add = Create,Insert = Create,Update = Edit    }
+        ChangePassword,
+        // No operation in progress (records checked by ReportRecord and others); last so the
+        // values above keep their numbers.
+        None,
+        // Older names callers (030) use for the same operations.
+        Add = Create,
+        Insert = Create,
+        Update = Edit
+    }
 }

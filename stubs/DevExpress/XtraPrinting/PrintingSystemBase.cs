@@ -17,6 +17,11 @@ namespace DevExpress.XtraPrinting
 
         public byte[] Document { get; private set; }
 
+        /// <summary>Draws the pages instead of the loaded document (set by a report that renders its own data).</summary>
+        internal Action<PrintPageEventArgs> PagePainter { get; set; }
+        /// <summary>Called when a print or preview of the painted pages starts.</summary>
+        internal Action BeginPaint { get; set; }
+
         public void LoadDocument(Stream stream)
         {
             using (var copy = new MemoryStream())
@@ -37,10 +42,12 @@ namespace DevExpress.XtraPrinting
             if (!string.IsNullOrEmpty(printerName)) document.PrinterSettings.PrinterName = printerName;
             document.PrintPage += (s, e) =>
             {
+                if (PagePainter != null) { PagePainter(e); return; }
                 using (var font = new Font(FontFamily.GenericSansSerif, 10f))
                     e.Graphics.DrawString($"Report document ({(Document?.Length ?? 0)} bytes)", font, Brushes.Black, e.MarginBounds.Location);
                 e.HasMorePages = false;
             };
+            if (PagePainter != null) document.BeginPrint += (s, e) => BeginPaint?.Invoke();
             StartPrint?.Invoke(this, new PrintDocumentEventArgs(document));
             return document;
         }

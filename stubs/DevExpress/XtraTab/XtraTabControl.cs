@@ -13,28 +13,7 @@ namespace DevExpress.XtraTab
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
-        /// <summary>
-        /// With a close button mode set, a middle click or a double click on a page header raises
-        /// CloseButtonClick with that page (Windows Forms tabs draw no close button).
-        /// </summary>
-        protected override void OnMouseDoubleClick(MouseEventArgs e)
-        {
-            base.OnMouseDoubleClick(e);
-            if (e.Button == MouseButtons.Left) RaiseCloseButtonClick(e.Location);
-        }
-        private void RaiseCloseButtonClick(System.Drawing.Point location)
-        {
-            if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
-            for (int i = 0; i < TabCount; i++)
-            {
-                if (!GetTabRect(i).Contains(location)) continue;
-                var page = TabPages[i] as XtraTabPage;
-                if (page == null || page.ShowCloseButton != DefaultBoolean.False)
-                    CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i]));
-                return;
-            }
-        }
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -46,7 +25,6 @@ namespace DevExpress.XtraTab
         public void EndInit() { _Current = SelectedTabPage; }
         private DevExpress.Utils.DefaultBoolean _ShowTabHeader;
         private TabHeaderLocation _HeaderLocation;
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public TabButtons HeaderButtons { get; set; }
         public TabButtonShowMode HeaderButtonsShowMode { get; set; }
         /// <summary>Raised with ClosePageButtonEventArgs when a page's close button is used (a middle click on its tab).</summary>
@@ -76,7 +54,37 @@ namespace DevExpress.XtraTab
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            if (e.Button == MouseButtons.Middle) RaiseCloseButtonClick(e.Location);
+            if (e.Button != MouseButtons.Middle) return;
+            for (int i = 0; i < TabCount; i++)
+            {
+                if (!GetTabRect(i).Contains(e.Location)) continue;
+                var page = TabPages[i] as XtraTabPage;
+                if (page != null && page.ShowCloseButton != DevExpress.Utils.DefaultBoolean.False)
+                    CloseButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(page));
+                break;
+            }
+        }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        /// <summary>
+        /// With a close button mode set, a middle click or a double click on a page header raises
+        /// CloseButtonClick with that page (Windows Forms tabs draw no close button).
+        /// </summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            if (e.Button == MouseButtons.Left) RaiseCloseButtonClick(e.Location);
+        }
+        private void RaiseCloseButtonClick(System.Drawing.Point location)
+        {
+            if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
+            for (int i = 0; i < TabCount; i++)
+            {
+                if (!GetTabRect(i).Contains(location)) continue;
+                var page = TabPages[i] as XtraTabPage;
+                if (page == null || page.ShowCloseButton != DefaultBoolean.False)
+                    CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i]));
+                return;
+            }
         }
 
         private XtraTabPageCollection _TabPages;

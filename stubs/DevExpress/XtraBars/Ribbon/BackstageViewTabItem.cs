@@ -1,12 +1,11 @@
-// Stand-in for DevExpress.XtraBars.Ribbon.BackstageViewTabItem (DevExpress is not served by any registry).
 using System.Windows.Forms;
-
+// Stand-in for DevExpress.XtraBars.Ribbon.BackstageViewTabItem (DevExpress is not served by any registry).
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>A backstage entry that shows its content control when selected.</summary>
+    /// <summary>A backstage tab; shows its ContentControl when selected.</summary>
     public class BackstageViewTabItem : BackstageViewItemBase
     {
-        public Control ContentControl { get; set; }
+        public BackstageViewClientControl ContentControl { get; set; }
         public bool Selected { get; set; }
     }
 }
