@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 
@@ -17,6 +18,22 @@ namespace ObreTia.Core
             FieldInfo field = value.GetType().GetField(value.ToString());
             DescriptionAttribute attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
             return attribute != null ? attribute.Description : value.ToString();
+        }
+
+        /// <summary>
+        /// The values of the enumeration, leaving out those marked [Browsable(false)].
+        /// </summary>
+        public static IEnumerable<T> GetBrowsableEnumOf<T>() where T : struct
+        {
+            List<T> values = new List<T>();
+            foreach (T value in Enum.GetValues(typeof(T)))
+            {
+                FieldInfo field = typeof(T).GetField(value.ToString());
+                BrowsableAttribute browsable = field == null ? null : (BrowsableAttribute)Attribute.GetCustomAttribute(field, typeof(BrowsableAttribute));
+                if (browsable == null || browsable.Browsable)
+                    values.Add(value);
+            }
+            return values;
         }
     }
 }

@@ -295,19 +295,19 @@ namespace ObreTia.Framework
                     // leaves OKToMove untouched and sets no message.
                     switch (e.MoveDirection)
                     {
-                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.ToTop:
+                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.Top:
                             e.ItemToMove.OKToMove = _FrameworkDataLib.MenuGroupItemMoveTop(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID, out sSQLErrorMsg);
                             break;
 
-                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.MoveUp:
+                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.Up:
                             e.ItemToMove.OKToMove = _FrameworkDataLib.MenuGroupItemMoveUp(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID, out sSQLErrorMsg);
                             break;
 
-                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.MoveDown:
+                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.Down:
                             e.ItemToMove.OKToMove = _FrameworkDataLib.MenuGroupItemMoveDown(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID, out sSQLErrorMsg);
                             break;
 
-                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.ToBottom:
+                        case ObreTia.Core.AccumulatorShuttleVirticalDirections.Bottom:
                             e.ItemToMove.OKToMove = _FrameworkDataLib.MenuGroupItemMoveBottom(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID, out sSQLErrorMsg);
                             break;
                     }

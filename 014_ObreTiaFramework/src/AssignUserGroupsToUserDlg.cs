@@ -327,7 +327,7 @@ namespace ObreTia.Framework
 			// 
 			// sbBaseForm
 			// 
-			this.sbBaseForm.Name = "StatusBar";
+			this.StatusBar.BarName = "StatusBar";
 			// 
 			// appearanceBaseForm
 			// 

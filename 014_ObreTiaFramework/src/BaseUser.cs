@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.Framework.Properties;
 

@@ -4,6 +4,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 using ObreTia.Data;
+using ObreTia.WinForms.Grid;
 using ObreTia.Framework.Properties;
 
 namespace ObreTia.Framework

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text;
+using ObreTia.Core;
 
 namespace ObreTia.Data
 {
@@ -42,6 +43,44 @@ namespace ObreTia.Data
         }
 
         #endregion Constructors
+
+        #region Result Sets
+
+        /// <summary>
+        /// True when the data set holds a first table with at least one row; false for a null data
+        /// set (a call that failed).
+        /// </summary>
+        public bool DoesTableHaveRowCount(DataSet dsWork)
+        {
+            return dsWork != null && DoesTableHaveRowCount(dsWork, 0);
+        }
+
+        /// <summary>
+        /// The two sides of an accumulator shuttle from two tables: each row becomes an item whose
+        /// ID is the object field and whose text is the descriptor field. A null table gives an
+        /// empty side.
+        /// </summary>
+        public AccumulatorShuttleChoices GetAccumulatorShuttleChoices(DataTable notAssigned, string notAssignedObjectFieldName, string notAssignedDescriptorFieldName,
+                                                                      DataTable assignedTable, string assignedObjectFieldName, string assignedDescriptorFieldName)
+        {
+            AccumulatorShuttleChoices choices = new AccumulatorShuttleChoices();
+            AddShuttleItems(choices, notAssigned, notAssignedObjectFieldName, notAssignedDescriptorFieldName, false);
+            AddShuttleItems(choices, assignedTable, assignedObjectFieldName, assignedDescriptorFieldName, true);
+            return choices;
+        }
+
+        private static void AddShuttleItems(AccumulatorShuttleChoices choices, DataTable dataTable, string objectFieldName, string descriptorFieldName, bool assignedList)
+        {
+            if (dataTable == null)
+                return;
+
+            foreach (DataRow dataRow in dataTable.Rows)
+            {
+                choices.AddNewShuttleItem(dataRow[objectFieldName], dataRow[descriptorFieldName].ToString(), assignedList);
+            }
+        }
+
+        #endregion Result Sets
 
         #region Text Lists
 

@@ -674,7 +674,7 @@ namespace ObreTia.Framework.WinShell
     {
       for (int i = xtcModules.TabPages.Count - 1; i >= 0; i--)
       {
-        if (!CloseModulePage(xtcModules.TabPages[i], true))
+        if (!CloseModulePage((XtraTabPage)xtcModules.TabPages[i], true))
           return false;
       }
       return true;

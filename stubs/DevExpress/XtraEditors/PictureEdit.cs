@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         public PictureEdit()
         {
             SizeMode = PictureBoxSizeMode.Zoom;
-            _Properties.PropertiesChanged += (s, e) => { SizeMode = _Properties.SizeMode; _Properties.Appearance.ApplyTo(this); };
+            _Properties.PropertiesChanged += (s, e) => { SizeMode = ToPictureBoxSizeMode(_Properties.SizeMode); _Properties.Appearance.ApplyTo(this); };
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemPictureEdit Properties => _Properties;
@@ -40,6 +40,17 @@ namespace DevExpress.XtraEditors
                 }
                 else Image = null;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        private static PictureBoxSizeMode ToPictureBoxSizeMode(DevExpress.XtraEditors.Controls.PictureSizeMode mode)
+        {
+            switch (mode)
+            {
+                case DevExpress.XtraEditors.Controls.PictureSizeMode.Clip: return PictureBoxSizeMode.Normal;
+                case DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch:
+                case DevExpress.XtraEditors.Controls.PictureSizeMode.StretchHorizontal:
+                case DevExpress.XtraEditors.Controls.PictureSizeMode.StretchVertical: return PictureBoxSizeMode.StretchImage;
+                default: return PictureBoxSizeMode.Zoom;
             }
         }
         public void BeginInit() { }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraLayout
         }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
+        /// <summary>Takes the item out of the layout (DevExpress moves it to the customization list).</summary>
+        public void HideItem(BaseLayoutItem item) { if (item != null) item.Visibility = Utils.LayoutVisibility.Never; }
         public void BeginInit() { }
         public void EndInit() { _Root?.OnItemChanged(); }
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }

@@ -16,6 +16,8 @@ namespace DevExpress.XtraTab
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
         /// <summary>A plain property: the Windows Forms tab headers stay visible.</summary>
         public DefaultBoolean ShowTabHeader { get; set; }
+        /// <summary>The page images: an ImageList is shown by the Windows Forms tabs.</summary>
+        public object Images { get { return ImageList; } set { ImageList = value as ImageList; } }
         /// <summary>
         /// With a close button mode set, a middle click or a double click on a page header raises
         /// CloseButtonClick with that page (Windows Forms tabs draw no close button).

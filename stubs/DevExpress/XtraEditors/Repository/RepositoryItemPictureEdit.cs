@@ -1,12 +1,16 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit (DevExpress is not served by any registry).
-using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings of a PictureEdit.</summary>
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        private PictureBoxSizeMode _SizeMode = PictureBoxSizeMode.Zoom;
-        public PictureBoxSizeMode SizeMode { get { return _SizeMode; } set { _SizeMode = value; OnPropertiesChanged(); } }
+        private PictureSizeMode _SizeMode = PictureSizeMode.Zoom;
+        public PictureSizeMode SizeMode { get { return _SizeMode; } set { _SizeMode = value; OnPropertiesChanged(); } }
+        public bool ShowMenu { get; set; } = true;
+        public bool AllowFocused { get; set; } = true;
+        public BorderStyles BorderStyle { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
     }
 }
