@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry).
-using System;
-
+// The style and skin are plain names that nothing paints with.
 namespace DevExpress.LookAndFeel
 {
     /// <summary>Paint style and skin name of a control or of the whole application (Default).</summary>
@@ -14,6 +13,7 @@ namespace DevExpress.LookAndFeel
         public void SetSkinStyle(string skinName)
         {
             SkinName = skinName;
+            Style = LookAndFeelStyle.Skin;
         }
     }
 }
