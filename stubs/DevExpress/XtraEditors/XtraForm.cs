@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The form's background image (the client area when no document covers it).</summary>
         public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+        public FormBorderEffect FormBorderEffect { get; set; }
     }
 }

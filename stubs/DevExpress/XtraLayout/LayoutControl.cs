@@ -20,10 +20,10 @@ namespace DevExpress.XtraLayout
         }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
-        /// <summary>Takes the item out of the layout (DevExpress moves it to the customization list).</summary>
-        public void HideItem(BaseLayoutItem item) { if (item != null) item.Visibility = Utils.LayoutVisibility.Never; }
         public void BeginInit() { }
         public void EndInit() { _Root?.OnItemChanged(); }
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }
+        /// <summary>Removes an item from the layout: it and its control are no longer shown.</summary>
+        public void HideItem(BaseLayoutItem item) { if (item != null) item.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
     }
 }

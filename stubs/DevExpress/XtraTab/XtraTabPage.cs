@@ -9,5 +9,13 @@ namespace DevExpress.XtraTab
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
         public System.Drawing.Image Image { get; set; }
+        private bool _PageVisible = true;
+        public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
+        /// <summary>False takes the page off its tab control.</summary>
+        public bool PageVisible
+        {
+            get { return _PageVisible; }
+            set { _PageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
+        }
     }
 }
