@@ -104,6 +104,9 @@ namespace DevExpress.XtraBars.Ribbon
                 }
             }
             if (tabs != null) Controls.Add(tabs);
+            // A ribbon without pages shows nothing (the Windows Forms caption bar holds the title).
+            if (pages.Count == 0) Height = 0;
+            else if (Height < 24) Height = 60;
             ResumeLayout();
         }
 
