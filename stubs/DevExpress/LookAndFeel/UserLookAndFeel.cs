@@ -9,6 +9,7 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string SkinName { get; set; } = "DevExpress Style";
+        public string ActiveSvgPaletteName { get; set; } = string.Empty;
         public bool UseWindowsXPTheme { get; set; }
 
         public void SetSkinStyle(string skinName)
