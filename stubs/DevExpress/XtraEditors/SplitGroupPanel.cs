@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
     /// <summary>One panel of a SplitContainerControl.</summary>
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, System.ComponentModel.ISupportInitialize
     {
         private readonly SplitContainerControl _Owner;
         private readonly bool _IsPanel1;
@@ -15,5 +15,7 @@ namespace DevExpress.XtraEditors
             get { return _IsPanel1 ? _Owner.Panel1MinSize : _Owner.Panel2MinSize; }
             set { try { if (_IsPanel1) _Owner.Panel1MinSize = value; else _Owner.Panel2MinSize = value; } catch (System.InvalidOperationException) { } }
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
