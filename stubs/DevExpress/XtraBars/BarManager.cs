@@ -28,6 +28,7 @@ namespace DevExpress.XtraBars
         public Bars Bars { get; }
         public BarItems Items { get; }
         public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public BarDockControls DockControls { get; }
         public Control Form { get; set; }
         public Bar MainMenu { get { return _MainMenu; } set { _MainMenu = value; value?.Rebuild(); } }
@@ -62,6 +63,5 @@ namespace DevExpress.XtraBars
         }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
     }
 }
