@@ -93,6 +93,32 @@ namespace ObreTia.Reports
         }
 
         /// <summary>
+        /// All report groups, for the report group manager.
+        /// </summary>
+        public DataSet GetReportGroupsList()
+        {
+            return GetNoParameterStoredProcedureDataSet(SysProcNames._cp_sys_40_GetReportGroupsList);
+        }
+
+        /// <summary>
+        /// The member reports of a group, for the report group manager.
+        /// </summary>
+        public DataSet ReportGroupReportsGetList(string aReportGroup)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_41_GetReportsGroupReportsList,
+                                                                SysProcNames._cpp_pReportGroup, aReportGroup);
+        }
+
+        /// <summary>
+        /// The member parameters of a group, for the report group manager.
+        /// </summary>
+        public DataSet ReportGroupParametersGetList(string aReportGroup)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_42_ReportGroup_ParametersGetList,
+                                                                SysProcNames._cpp_pReportGroup, aReportGroup);
+        }
+
+        /// <summary>
         /// The reports of a group with their default copies, for the print dialogs.
         /// </summary>
         public DataSet GetReportListByReportGroup(string aReportGroup)
