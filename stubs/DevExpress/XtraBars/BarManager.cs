@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
         public BarDockControls DockControls { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public Control Form { get; set; }
         public Bar MainMenu { get { return _MainMenu; } set { _MainMenu = value; value?.Rebuild(); } }
         public Bar StatusBar { get { return _StatusBar; } set { _StatusBar = value; value?.Rebuild(); } }
