@@ -12,7 +12,9 @@ namespace ObreTia.DataAccessLibrary
 		OK,
 		Warning,
 		Failed,
-		Exception
+		Exception,
+		// The name most callers test a successful call against; the same value as OK.
+		Success = OK
 	}
 
 	/// <summary>
@@ -23,7 +25,9 @@ namespace ObreTia.DataAccessLibrary
 		None,
 		All,
 		Errors, 
-		Warnings
+		Warnings,
+		// Failures, exceptions and warnings, but not a clean result.
+		ErrorsAndWarnings
 	}
 
 }

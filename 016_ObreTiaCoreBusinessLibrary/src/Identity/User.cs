@@ -87,6 +87,18 @@ namespace ObreTia.CoreBusinessLibrary.Identity
             set { if (lastName == value) return; lastName = value; NotifyPropertyChanged(nameof(LastName)); }
         }
 
+        /// <summary>
+        /// "FirstName LastName", or the UserName when neither name is set.
+        /// </summary>
+        public string DisplayName
+        {
+            get
+            {
+                string name = string.Join(" ", new[] { FirstName, LastName }).Trim();
+                return name.Length > 0 ? name : UserName;
+            }
+        }
+
         public bool GUIUser
         {
             get => guiUser;
@@ -97,6 +109,15 @@ namespace ObreTia.CoreBusinessLibrary.Identity
         {
             get => webUser;
             set { if (webUser == value) return; webUser = value; NotifyPropertyChanged(nameof(WebUser)); }
+        }
+
+        /// <summary>
+        /// Gives the user a new random security stamp; the password hash is computed from it, so
+        /// the hash has to be set again after this.
+        /// </summary>
+        public void GenerateSecurityStamp()
+        {
+            SecurityStamp = System.Guid.NewGuid().ToString("N");
         }
     }
 }

@@ -3,14 +3,19 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
-using ObreTia.CoreBusinessLibrary.Application;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 using ObreTia.Windows.Shell;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 
 
 namespace ObreTia.WinForms.MenuSystem
@@ -142,7 +147,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // FormatException otherwise.
                         ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
                         // A result that executed with warnings still counts as removed.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 
@@ -188,7 +193,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is string)
                     {
                         ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 

@@ -3,11 +3,14 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using AppSession = ObreTia.Framework.AppSession;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleVerticalEventArgs = ObreTia.Core.AccumulatorShuttleVerticalEventArgs;
+using ShuttleVerticalDirections = ObreTia.Core.AccumulatorShuttleVirticalDirections;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
@@ -141,7 +144,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
                         // A result that executed with warnings still counts as added.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 
@@ -189,7 +192,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is Guid)
                     {
                         ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 

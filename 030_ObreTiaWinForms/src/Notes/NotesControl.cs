@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
+using LocalFieldNames = ObreTia.Framework.Types.LocalFieldNames;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Enums;
@@ -206,7 +206,7 @@ namespace ObreTia.WinForms.Notes
             // A note that can no longer be loaded is ignored, and neither event is raised.
             if (noteToDelete == null) return;
 
-            var eventArgs = new CancelNoteChangeEventArgs(AssetChangeEvents.Deleting, noteToDelete);
+            var eventArgs = new CancelNoteChangeEventArgs(AssetChangeEvents.Deleting, noteToDelete, false);
             OnDeletingNote?.Invoke(this, eventArgs);
             if (!eventArgs.Cancel)
                 OnDeleteNote?.Invoke(this, new NoteChangeEventArgs(AssetChangeEvents.Deleted, await dataLib.GetNote(noteToDelete.NoteId)));

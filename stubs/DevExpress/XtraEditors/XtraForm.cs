@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm (DevExpress is not served by any registry).
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -16,6 +17,9 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
+        /// <summary>The form's background image (the client area when no document covers it).</summary>
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
         public FormBorderEffect FormBorderEffect { get; set; }
     }
 }

@@ -3,10 +3,11 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>A form with a ribbon and a ribbon status bar, which it hosts as docked controls.</summary>
+    /// <summary>A form with a ribbon and a ribbon status bar; an XtraForm.</summary>
     public class RibbonForm : XtraForm
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
+        public bool AllowDisplayRibbon { get; set; } = true;
     }
 }

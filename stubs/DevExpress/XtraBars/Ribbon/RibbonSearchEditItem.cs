@@ -5,6 +5,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The ribbon's built-in search box; not shown by the stand-in.</summary>
     public class RibbonSearchEditItem : BarEditItem
     {
-        public BarItemLinkAlignment Alignment { get; set; }
+        public string AccessibleName { get; set; }
     }
 }

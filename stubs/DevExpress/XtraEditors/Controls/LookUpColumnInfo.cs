@@ -12,5 +12,12 @@ namespace DevExpress.XtraEditors.Controls
 
         public string FieldName { get; }
         public bool Visible { get; set; } = true;
+        public LookUpColumnInfo() { }
+
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public string Caption { get; set; }
+        public int Width { get; set; } = 20;
     }
 }

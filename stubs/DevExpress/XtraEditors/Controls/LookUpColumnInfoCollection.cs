@@ -14,5 +14,9 @@ namespace DevExpress.XtraEditors.Controls
                 return null;
             }
         }
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            foreach (LookUpColumnInfo column in columns) Add(column);
+        }
     }
 }
