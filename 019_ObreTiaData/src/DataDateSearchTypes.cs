@@ -22,6 +22,16 @@ namespace ObreTia.Data {
         [Description("Less Than Equal To(<=)")]
         LessThanEquals=(int)DataSearchTypes.LessThanEquals, 
         [Description("Between")]
-        Between=(int)DataSearchTypes.Between
+        Between=(int)DataSearchTypes.Between,
+        // Date and time of day together (the search dialog's second date option).
+        DateEqualsTime,
+        // Older names callers (047) use for the same search types.
+        Equal = Equals,
+        ExactMatch = Equals,
+        DateEquals = Equals,
+        GreaterThanEqualTo = GreaterThanEquals,
+        GreaterThanOrEqual = GreaterThanEquals,
+        LessThanEqualTo = LessThanEquals,
+        LessThanOrEqual = LessThanEquals
     }
 }

@@ -24,6 +24,16 @@ namespace ObreTia.Data {
         // Older names callers (030) use for the same operations.
         Add = Create,
         Insert = Create,
-        Update = Edit
+        Update = Edit,
+        // Older names callers (047) use for the same operations.
+        New = Create,
+        Inserted = Create,
+        InsertOnNew = Create,
+        Record_Create = Create,
+        Record_Update = Edit,
+        BatchEdit = Edit,
+        none = None,
+        insert = Create,
+        update = Edit
     }
 }

@@ -59,6 +59,15 @@ namespace ObreTia.Data {
         /// Ends With
         /// </summary>
         [Description("Ends With")]
-        EndsWith
+        EndsWith,
+        // Older names callers (047) use for the same search types.
+        Equal = Equals,
+        EqualTo = Equals,
+        BeginsWith = StartsWith,
+        GreaterThanEqualTo = GreaterThanEquals,
+        GreaterThanOrEqual = GreaterThanEquals,
+        LessThanEqual = LessThanEquals,
+        LessThanEqualTo = LessThanEquals,
+        LessThanOrEqual = LessThanEquals
     }
 }
