@@ -238,7 +238,7 @@ namespace ObreTia.Data
 
         [Description("Runs the property notify event for immediate screen controls wiring.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1030:UseEventsWhereAppropriate", Justification = "Method takes place of event definition for derived data objects")]
-        public virtual void NotifyPropertyChanged(string info)
+        public virtual void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string info = "")
         {
             // Listeners run before the edited flag is set, so a handler that reads HasBeenEdited
             // during the first change still sees the previous value.

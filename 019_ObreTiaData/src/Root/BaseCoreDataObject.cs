@@ -83,7 +83,7 @@ namespace ObreTia.Data.Root
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public virtual void NotifyPropertyChanged(string info)
+        public virtual void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string info = "")
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(info));
             hasBeenEdited = true;

@@ -20,6 +20,14 @@ namespace ObreTia.Data.Root
             resultMessage = aResultMessage;
         }
 
+        public ProcedureResult(string storedProcedureName, int? aResultID) : this(storedProcedureName, aResultID, null)
+        {
+        }
+
+        public ProcedureResult(string storedProcedureName) : this(storedProcedureName, null, null)
+        {
+        }
+
         [Description("Procedure Execution Results")]
         public ProcedureResultTypes ResultType
         {

@@ -131,16 +131,16 @@ namespace ObreTia.TLIMS.Data
         // the ID.
         if (_CurrentCylinder != null)
         {
-          ADialogTitle = String.Format( Resources.AddEditCylinderDlg_DialogTitle_Edit_FormatString, _CurrentCylinder.CylinderID);
+          ADialogTitle = String.Format( Properties.Resources.AddEditCylinderDlg_DialogTitle_Edit_FormatString, _CurrentCylinder.CylinderID);
         }
         else
         {
-          ADialogTitle = Resources.AddEditCylinderDlg_DialogTitle_Edit_Text;
+          ADialogTitle = Properties.Resources.AddEditCylinderDlg_DialogTitle_Edit_Text;
         }
       }
       else
       {
-        ADialogTitle = Resources.AddEditCylinderDlg_DialogTitle_Create_Text;
+        ADialogTitle = Properties.Resources.AddEditCylinderDlg_DialogTitle_Create_Text;
       }
 
       return ADialogTitle;
@@ -148,7 +148,7 @@ namespace ObreTia.TLIMS.Data
 
     private Boolean CancelCheckQuestion()
     {
-      if (XtraMessageBox.Show(Resources.AddEditCylinderDlg_CancelCheckQuestion_Text, Resources.AddEditCylinderDlg_CancelCheckQuestion_Title_Text, MessageBoxButtons.OKCancel,
+      if (XtraMessageBox.Show(Properties.Resources.AddEditCylinderDlg_CancelCheckQuestion_Text, Properties.Resources.AddEditCylinderDlg_CancelCheckQuestion_Title_Text, MessageBoxButtons.OKCancel,
           MessageBoxIcon.Warning) == DialogResult.OK)
       {
         return true;
@@ -182,7 +182,7 @@ namespace ObreTia.TLIMS.Data
     {
       if(cylinderFullIdentityControl1.HasEditorErrors == false)
       {
-        if(XtraMessageBox.Show(String.Format(Resources.AddEditCylinderDlog_btnOk_ConfirmIdentity_FormatString, CurrentCylinderFullIdentity.CylinderID), Resources.CaptionText_ConfirmNewIdentity,
+        if(XtraMessageBox.Show(String.Format(Properties.Resources.AddEditCylinderDlog_btnOk_ConfirmIdentity_FormatString, CurrentCylinderFullIdentity.CylinderID), Properties.Resources.CaptionText_ConfirmNewIdentity,
                                MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
         {
           // Takes the identity from the control at confirm time. Answering No leaves the dialog
@@ -193,7 +193,7 @@ namespace ObreTia.TLIMS.Data
       }
       else
       {
-        XtraMessageBox.Show(Resources.AddEditCylinderDlg_OKErrorsDetected_Text, Resources.AddEditCylinderDlg_OKErrorsDetected_Title_Text, 
+        XtraMessageBox.Show(Properties.Resources.AddEditCylinderDlg_OKErrorsDetected_Text, Properties.Resources.AddEditCylinderDlg_OKErrorsDetected_Title_Text, 
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }

@@ -589,24 +589,24 @@ namespace ObreTia.TLIMS.Data
 				// balance-gas text, never pass or fail.
 				if (this.IsReportedBlank && !SpecLimits.IsUOMBalanceGas)
 				{
-					return Resources.COA_MissingReportedValue_Text;
+					return Properties.Resources.COA_MissingReportedValue_Text;
 
 				}
 				if (!this.IsReportedResultNumeric && !SpecLimits.IsUOMBalanceGas)
 				{
-					return Resources.COA_NotNumericValue_Text;
+					return Properties.Resources.COA_NotNumericValue_Text;
 				}
 				if (this.IsResultOperatorBlank && !SpecLimits.IsUOMBalanceGas)
 				{
-					return Resources.COA_BlankResultOperator_Text;
+					return Properties.Resources.COA_BlankResultOperator_Text;
 				}
 				if (this.IsResultOperatorFlaggedDLWithGreaterThanSign)
 				{
-					return Resources.COA_DLFlagResultOperatorNotCorrect_Text;
+					return Properties.Resources.COA_DLFlagResultOperatorNotCorrect_Text;
 				}
 				if (SpecLimits.IsUOMBalanceGas)
 				{
-					return Resources.COA_IsBalanceGas_Text;
+					return Properties.Resources.COA_IsBalanceGas_Text;
 				}
 				return ReadingUtils.GetPassFailText(this.ReportedValueInSpec);
 			}

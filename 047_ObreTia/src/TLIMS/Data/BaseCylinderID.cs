@@ -91,7 +91,7 @@ namespace ObreTia.TLIMS.Data
 					// its previous value.
 					if (mfgMonthNumber < 1 || mfgMonthNumber > 12)
 					{
-						throw new CylinderMfgMonthFormatException(String.Format(Resources.CylinderMfgMonthFormatException_FormatString, value));
+						throw new CylinderMfgMonthFormatException(String.Format(Properties.Resources.CylinderMfgMonthFormatException_FormatString, value));
 					}
 				}
 
@@ -124,7 +124,7 @@ namespace ObreTia.TLIMS.Data
 					// the moment of setting.
 					if (mfgYearNumber < 1900 || mfgYearNumber > DateTime.Now.Year)
 					{
-						throw new CylinderMfgYearFormatException(String.Format(Resources.CylinderMfgYearFormatException_FormatString,
+						throw new CylinderMfgYearFormatException(String.Format(Properties.Resources.CylinderMfgYearFormatException_FormatString,
 																		 DateTime.Now.Year, value));
 					}
 				}

@@ -66,15 +66,15 @@ namespace ObreTia.TLIMS.Data
 			{
 				// Null gets its own resource text, separate from yes and no, so unknown values are
 				// shown apart from false.
-				return Resources.Boolean_TextValue_Null;
+				return Properties.Resources.Boolean_TextValue_Null;
 			}
 			else if (aBool.Value == true)
 			{
-				return Resources.Boolean_TextValue_Yes;
+				return Properties.Resources.Boolean_TextValue_Yes;
 			}
 			else
 			{
-				return Resources.Boolean_TextValue_No;
+				return Properties.Resources.Boolean_TextValue_No;
 			}
 		}
 
@@ -82,11 +82,11 @@ namespace ObreTia.TLIMS.Data
 		{
 			if (aBool == true)
 			{
-				return Resources.Boolean_TextValue_Yes;
+				return Properties.Resources.Boolean_TextValue_Yes;
 			}
 			else
 			{
-				return Resources.Boolean_TextValue_No;
+				return Properties.Resources.Boolean_TextValue_No;
 			}
 		}
 

@@ -144,7 +144,7 @@ namespace ObreTia.TLIMS.Data
                 if (propertyName == nameof(this.RTFText))
                 {
                     if (String.IsNullOrWhiteSpace(this.RTFText))
-                    { info.ErrorText = Resources.BasicNoteDataRecord_MissingNoteText_Error; }
+                    { info.ErrorText = Properties.Resources.BasicNoteDataRecord_MissingNoteText_Error; }
                 }
             }
         }

@@ -152,7 +152,7 @@ namespace ObreTia.TLIMS.Data
             // database call is made.
             if (string.IsNullOrWhiteSpace(aFromUOM))
             {
-                throw new ConversionMethodException(Resources.Conversion_FromUOM_Missing_Error_Text);
+                throw new ConversionMethodException(Properties.Resources.Conversion_FromUOM_Missing_Error_Text);
             }
             else
             {
@@ -161,7 +161,7 @@ namespace ObreTia.TLIMS.Data
 
             if (string.IsNullOrWhiteSpace(aToUOM))
             {
-                throw new ConversionMethodException(Resources.Conversion_ToUOM_Missing_Error_Text);
+                throw new ConversionMethodException(Properties.Resources.Conversion_ToUOM_Missing_Error_Text);
             }
             else
             {
@@ -222,7 +222,7 @@ namespace ObreTia.TLIMS.Data
             // cleared, while the old UOMs are kept.
             if (string.IsNullOrWhiteSpace(aFromUOM))
             {
-                throw new ConversionMethodException(Resources.Conversion_FromUOM_Missing_Error_Text);
+                throw new ConversionMethodException(Properties.Resources.Conversion_FromUOM_Missing_Error_Text);
             }
             else
             {
@@ -232,7 +232,7 @@ namespace ObreTia.TLIMS.Data
 
             if (string.IsNullOrWhiteSpace(aToUOM))
             {
-                throw new ConversionMethodException(Resources.Conversion_ToUOM_Missing_Error_Text);
+                throw new ConversionMethodException(Properties.Resources.Conversion_ToUOM_Missing_Error_Text);
             }
             else
             {
@@ -624,7 +624,7 @@ namespace ObreTia.TLIMS.Data
                         // callers only need to catch ConversionMethodException.
                         throw new ConversionMethodException(
                             string.Format(
-                             Resources.Conversion_NoConnection_Error_FormatString,
+                             Properties.Resources.Conversion_NoConnection_Error_FormatString,
                              Connection.DataSource, 
                              Connection.Database, 
                              ex.Source, 
@@ -648,7 +648,7 @@ namespace ObreTia.TLIMS.Data
             {
                 // Without a connection the outputs have already been reset, so the record shows as
                 // not converted.
-                throw new ConversionMethodException(Resources.Conversion_NullConnection_Error_Text);
+                throw new ConversionMethodException(Properties.Resources.Conversion_NullConnection_Error_Text);
             }
         }
 
@@ -797,7 +797,7 @@ namespace ObreTia.TLIMS.Data
                 // ConversionMethodException carrying only the source and message.
                 throw new ConversionMethodException(
                     string.Format(
-                        Resources.Conversion_Execution_Error_FormatString,
+                        Properties.Resources.Conversion_Execution_Error_FormatString,
                         ex.Source,ex.Message));
             }
             finally

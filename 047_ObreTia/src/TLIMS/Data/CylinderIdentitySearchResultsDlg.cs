@@ -79,7 +79,7 @@ namespace ObreTia.TLIMS.Data
         {
             _CylinderSearchText = aCylinderSearchText;
 
-            cylinderIdentityResultsList1.ViewCaption = string.Format(Resources.CylinderIdentitySearchResultsDlg_GridView_SearchText_FormatString,
+            cylinderIdentityResultsList1.ViewCaption = string.Format(Properties.Resources.CylinderIdentitySearchResultsDlg_GridView_SearchText_FormatString,
                 _CylinderSearchText);
 
             ConfigureData();

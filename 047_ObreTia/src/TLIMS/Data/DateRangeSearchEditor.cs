@@ -24,16 +24,16 @@ public class DateRangeSearchEditor : BaseDataControl
         switch (dateRangeSearchType)
         {
             case DateRangeSearchTypes.StartEndDateSpecific:
-                return Resources.DateRangeSearchEditor_DateRangeSearchType_StartEndDateSpecific;
+                return Properties.Resources.DateRangeSearchEditor_DateRangeSearchType_StartEndDateSpecific;
 
             case DateRangeSearchTypes.LastXDaysFromEndDate:
-                return Resources.DateRangeSearchEditor_DateRangeSearchType_LastXDaysFromEndDate;
+                return Properties.Resources.DateRangeSearchEditor_DateRangeSearchType_LastXDaysFromEndDate;
 
             case DateRangeSearchTypes.FutureXDaysFromStartDate:
-                return Resources.DateRangeSearchEditor_DateRangeSearchType_FutureXDaysFromStartDate;
+                return Properties.Resources.DateRangeSearchEditor_DateRangeSearchType_FutureXDaysFromStartDate;
 
             default:
-                return Resources.DateRangeSearchEditor_DateRangeSearchType_DefaultCondition;
+                return Properties.Resources.DateRangeSearchEditor_DateRangeSearchType_DefaultCondition;
         }
     } // end of method -- DateRangeSearchTypeToString
     #endregion static methods

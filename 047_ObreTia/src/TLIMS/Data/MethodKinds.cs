@@ -58,19 +58,19 @@ public static class MethodKindUtils
     { 
       case MethodKinds.InstrumentMeasured:
         { 
-          return Resources.MethodKinds_InstrumentMeasured_Text;
+          return Properties.Resources.MethodKinds_InstrumentMeasured_Text;
         }
       case MethodKinds.MetalsPull:
         { 
-          return Resources.MethodKinds_MetalsPull_Text;
+          return Properties.Resources.MethodKinds_MetalsPull_Text;
         }
       case MethodKinds.SourceFinalPull:
         { 
-          return Resources.MethodKinds_SourceFinalPull_Text;
+          return Properties.Resources.MethodKinds_SourceFinalPull_Text;
         }
       case MethodKinds.SourceCylinderPull:
         { 
-          return Resources.MethodKinds_SourceCylinderPull_Text;
+          return Properties.Resources.MethodKinds_SourceCylinderPull_Text;
         }
       default:
         {

@@ -21,7 +21,7 @@ namespace ObreTia.TLIMS.Data
 
             // An unset value gets the same Null text here and in the yes/no variant, so the two
             // styles differ only for set values.
-            return Resources.Boolean_TextValue_Null;
+            return Properties.Resources.Boolean_TextValue_Null;
         }
 
         public static string GetNullableBooleanYesNoText(bool? boolValue)
@@ -31,27 +31,27 @@ namespace ObreTia.TLIMS.Data
                 return GetBooleanYesNoText(boolValue.Value);
             }
 
-            return Resources.Boolean_TextValue_Null;
+            return Properties.Resources.Boolean_TextValue_Null;
         }
 
         public static string GetBooleanTrueFalseText(bool boolValue)
         {
             if (boolValue)
             {
-                return Resources.Boolean_TextValue_True;
+                return Properties.Resources.Boolean_TextValue_True;
             }
 
-            return Resources.Boolean_TextValue_False;
+            return Properties.Resources.Boolean_TextValue_False;
         }
 
         public static string GetBooleanYesNoText(bool boolValue)
         {
             if (boolValue)
             {
-                return Resources.Boolean_TextValue_Yes;
+                return Properties.Resources.Boolean_TextValue_Yes;
             }
 
-            return Resources.Boolean_TextValue_No;
+            return Properties.Resources.Boolean_TextValue_No;
         }
     }
 

@@ -54,7 +54,7 @@ namespace ObreTia.TLIMS.Data.Instruments
             if (propertyName == "ListValue" && string.IsNullOrEmpty(ListValue))
             {
                 DescriptionAttribute attribute = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-                info.ErrorText = string.Format(Resources.ErrorText_EmptyValue, attribute.Description);
+                info.ErrorText = string.Format(Properties.Resources.ErrorText_EmptyValue, attribute.Description);
             }
         }
         #endregion

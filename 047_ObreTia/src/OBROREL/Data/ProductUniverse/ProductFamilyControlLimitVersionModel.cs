@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
 			if(propertyName == nameof(NewVersionReason) && string.IsNullOrEmpty(NewVersionReason))
 			{
 				var attribute = (DescriptionAttribute) TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-				info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, attribute.Description);
+				info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, attribute.Description);
 			}
 		}
 	}

@@ -52,7 +52,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
 				)
 			{
 				var attribute = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-				info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, attribute.Description);
+				info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, attribute.Description);
 			}
 
 			// The comparison ignores case, so "abc" counts as a duplicate of "ABC". When editing

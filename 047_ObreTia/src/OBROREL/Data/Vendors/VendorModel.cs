@@ -39,13 +39,13 @@ namespace ObreTia.TLIMS.Data.Vendors {
 				if ((propertyName == nameof( VendorCode ) && string.IsNullOrWhiteSpace(VendorCode)) ||
                     (propertyName == nameof(VendorName) && string.IsNullOrWhiteSpace(VendorName)) )
 				{
-					info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+					info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 				}
 
 				// Runs after the empty check, so on Add this duplicate message replaces the empty
 				// message when both apply. Edit skips it, so a record keeps its own code.
 				if ( DataOperation == DataOperations.Add && propertyName == nameof( VendorCode ) && DoesVendorCodeAlreadyExist) {
-					info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, VendorCode);
+					info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, VendorCode);
 				}
 
 			}

@@ -45,7 +45,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                 if ((propertyName == "TemplateName" && string.IsNullOrWhiteSpace(TemplateName)) ||
                     (propertyName == "TemplateDescription" && string.IsNullOrWhiteSpace(TemplateDescription)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
                 #endregion
 
@@ -60,7 +60,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                     {
                         // Set after the empty check, so when both apply, the duplicate message
                         // replaces the empty-field message.
-                        info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, TemplateName);
+                        info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, TemplateName);
                     }
                 }
                 #endregion

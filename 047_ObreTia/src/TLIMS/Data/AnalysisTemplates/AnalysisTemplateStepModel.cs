@@ -25,7 +25,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                         (propertyName == "StepId" && !StepId.HasValue) ||
                         ((propertyName == "DefaultInstrumentProfileId" && AutoAssignInstrument && !DefaultInstrumentProfileId.HasValue)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 #endregion

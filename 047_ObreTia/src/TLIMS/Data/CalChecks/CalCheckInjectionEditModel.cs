@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
       // error type.
       if (propertyName == nameof(CalCheckInjection.IgnoreReason) && string.IsNullOrWhiteSpace(this.IgnoreReason) && this.IgnoreInjection)
       {
-        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
       }
 
       // Pressure values are checked only when the standard requires a pressure check and the

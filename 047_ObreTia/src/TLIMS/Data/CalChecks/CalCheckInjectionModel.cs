@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             //if property is ignoreReason and string is null or empty then show error
             if ((propertyName == "IgnoreReason" && string.IsNullOrWhiteSpace(this.IgnoreReason)) && this.IgnoreInjection)
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             if (this.RequirePressureCheck && !this.IgnoreInjection)

@@ -41,7 +41,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
         {
             if ((propertyName == "IgnoreReason") && (string.IsNullOrWhiteSpace(this.IgnoreReason)) && (this.IgnoreInjection))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             // A pressure that rises fails: start 30, end 35 is an error, while start 30, end 30

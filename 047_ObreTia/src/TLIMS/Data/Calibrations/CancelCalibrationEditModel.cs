@@ -26,7 +26,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 
             if (propertyName == "CalibrationStatusNote" && (string.IsNullOrWhiteSpace(this.CalibrationStatusNote)))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
     }

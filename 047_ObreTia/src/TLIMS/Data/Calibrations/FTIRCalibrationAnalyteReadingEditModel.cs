@@ -26,7 +26,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
             // The && operators bind tighter than ||, so each property name is paired only with its
             // own condition.
             if (propertyName == "Absorption" && !this.Absorption.HasValue && !this.IgnoreReading || propertyName == "WaveNumber" && !this.WaveNumber.HasValue && !this.IgnoreReading || (propertyName == "IgnoreReason" && string.IsNullOrWhiteSpace(this.IgnoreReason) && this.IgnoreReading))
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
         }
 
         public void GetError(ErrorInfo info)

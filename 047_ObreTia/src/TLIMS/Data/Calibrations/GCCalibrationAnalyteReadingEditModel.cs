@@ -28,9 +28,9 @@ namespace ObreTia.TLIMS.Data.Calibrations
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
             if (propertyName == "AreaCount" && !AreaCount.HasValue && !IgnoreReading)
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             if (propertyName == "RetentionTime" && !RetentionTime.HasValue && !IgnoreReading)
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
         }
 
         /// <summary>

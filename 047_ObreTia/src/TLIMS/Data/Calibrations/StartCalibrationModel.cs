@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			// generic empty-field text.
 			if ((base.DataOperation == DataOperations.Create || base.DataOperation == DataOperations.Update) && ((propertyName == "InstrumentId" && !this.InstrumentId.HasValue) || (propertyName == "ProfileId" && !this.ProfileId.HasValue) || (propertyName == "StandardId" && !this.StandardId.HasValue) || (propertyName == "CalibratedByUserId" && !this.CalibratedByUserId.HasValue))) 
 			{
-				info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+				info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 			}
 		}
 		/// <summary>

@@ -198,7 +198,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
             if (propertyName == nameof(CylinderNumber) && string.IsNullOrWhiteSpace(CylinderNumber))
-            { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; }
+            { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; }
 
 
             // A duplicate cylinder marks all four identity fields, so the user sees every field
@@ -235,7 +235,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
 
                 // TestExpirationDate, the stored value, is checked here, not
                 // TestExpirationDateCalculated.
-                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; } }
+                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; } }
 
                 if (propertyName == nameof(RequireTestInformationText))
                 {
@@ -251,13 +251,13 @@ namespace ObreTia.TLIMS.Data.Cylinders
                 if (propertyName == nameof(TestDate)) { if (!TestDate.HasValue) { info.ErrorText = "Test Date is REQUIRED for defined test type."; } }
                 if (propertyName == nameof(TestValidYears)) { if (TestValidYears < 1) { info.ErrorText = "Test Validity (in Years) must be greater than (>) 0"; } }
 
-                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; } }
+                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; } }
             }
 
             if (this.RequireCylinderSize)
             {
                 if (propertyName == nameof(SizeId))
-                { if (!SizeId.HasValue) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; } }
+                { if (!SizeId.HasValue) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; } }
 
                 if (propertyName == nameof(RequireCylinderSizeText))
                 {
@@ -268,7 +268,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
 
             if (this.RequireCylinderMaterial)
             {
-                if (propertyName == nameof(MaterialCode) && string.IsNullOrWhiteSpace(MaterialCode)) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; }
+                if (propertyName == nameof(MaterialCode) && string.IsNullOrWhiteSpace(MaterialCode)) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; }
 
                 if (propertyName == nameof(RequireCylinderMaterialText) && string.IsNullOrWhiteSpace(MaterialCode))
                 { info.ErrorText = "Required Material Information"; info.ErrorType = ErrorType.Warning; }

@@ -81,7 +81,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
             if (propertyName == nameof(TestValidYears))
             { if (TestValidYears < 1) { info.ErrorText = "Test Validity (in Years) must be greater than (>) 0"; } }
 
-            if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; } }
+            if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; } }
 
             // The property name is given as a literal because this class does not declare
             // RequireTestInformationText, so nameof cannot be used.
@@ -96,7 +96,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
                 if (propertyName == nameof(TestDate)) { if (!TestDate.HasValue) { info.ErrorText = "Test Date is REQUIRED for defined test type."; } }
                 if (propertyName == nameof(TestValidYears)) { if (TestValidYears < 1) { info.ErrorText = "Test Validity (in Years) must be greater than (>) 0"; } }
 
-                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText; } }
+                if (propertyName == nameof(TestExpirationDate)) { if (!TestExpirationDate.HasValue) { info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText; } }
             }
 
            

@@ -20,13 +20,13 @@ namespace ObreTia.TLIMS.Data.LabAssignments {
                 (propertyName == "ProductionReferenceLabel" && String.IsNullOrWhiteSpace(this.ProductionReferenceLabel)) ||
                 (propertyName == "ProcessLimitLabel" && String.IsNullOrWhiteSpace(this.ProcessLimitLabel)) ||
                 (propertyName == "CommercialLimitLabel" && String.IsNullOrWhiteSpace(this.CommercialLimitLabel))) {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 info.ErrorType = ErrorType.Critical;
             }
             // The minimum is 30 days, so 29 fails and 30 passes. The same number is passed into
             // the message, so a change to the limit must be made in both places.
             if (propertyName == "ClosedListViewDays" && this.ClosedListViewDays < 30) {
-                info.ErrorText = String.Format(Resources.PropertyError_GenericMinValue_FormatString, "Closed List View Days", 30);
+                info.ErrorText = String.Format(Properties.Resources.PropertyError_GenericMinValue_FormatString, "Closed List View Days", 30);
                 info.ErrorType = ErrorType.Critical;
             }
             if (propertyName == "ConfigurationName") {

@@ -74,7 +74,7 @@ namespace ObreTia.TLIMS.Data.LimitSets
 						// Equal bounds are rejected as well as reversed ones.
 						if (LowerValue.Value >= UpperValue.Value)
 						{
-							info.ErrorText = Resources.BaseLimit_RangeMismatch_Error_Text;
+							info.ErrorText = Properties.Resources.BaseLimit_RangeMismatch_Error_Text;
 							info.ErrorType = ErrorType.Critical;
 						}
 					}

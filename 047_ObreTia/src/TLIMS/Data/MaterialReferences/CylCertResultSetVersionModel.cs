@@ -165,7 +165,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
             if (propertyName == nameof(VendorCode) && string.IsNullOrWhiteSpace(VendorCode))
             {
                 var descriptionAttr = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttr.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttr.Description);
             }
 
             // Counts as valid when either weight is missing, so the error shows only once both are

@@ -206,7 +206,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 // rejected.
                 if(ShelfLife < 1 || ShelfLife > 240)
                 {
-                    info.ErrorText = Resources.CertAddModel_ShelfLifeValue_Invalid_ErrorText;
+                    info.ErrorText = Properties.Resources.CertAddModel_ShelfLifeValue_Invalid_ErrorText;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace ObreTia.TLIMS.Data.Materials
             {
                 if(!ManufactureDate.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 
@@ -223,20 +223,20 @@ namespace ObreTia.TLIMS.Data.Materials
             {
                 if(!CylinderEntryId.HasValue)
                 {
-                    info.ErrorText = Resources.CertAddModel_CylinderEntry_Missing_ErrorText;
+                    info.ErrorText = Properties.Resources.CertAddModel_CylinderEntry_Missing_ErrorText;
                 }
             }
 
             // Result type 1 may not be chosen here.
             if (propertyName == nameof(ResultTypeId) && ResultTypeId == 1)
             {
-                info.ErrorText = Resources.CertAddModel_ResultType_LabAssignment_ErrorText;
+                info.ErrorText = Properties.Resources.CertAddModel_ResultType_LabAssignment_ErrorText;
             }
 
             // A vendor code is required only when the result type is in the vendor list.
             if (propertyName == nameof(VendorCode) && IsVendorResultType && string.IsNullOrWhiteSpace(VendorCode))
             {
-                info.ErrorText = Resources.CertAddModel_ResultType_VendorCode_Missing_ErrorText;
+                info.ErrorText = Properties.Resources.CertAddModel_ResultType_VendorCode_Missing_ErrorText;
             }
         }
 

@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 {
                     if (!NewStatusCodeId.HasValue)
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }
 
@@ -25,7 +25,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 {
                     if(NewStatusCode.RequireNote && string.IsNullOrWhiteSpace(StatusNote))
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }
             }

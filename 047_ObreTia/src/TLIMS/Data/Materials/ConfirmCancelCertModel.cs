@@ -72,7 +72,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 propertyName == nameof(CancelledDate) && !CancelledDate.HasValue ||
                 propertyName == nameof(CancelledReason) && string.IsNullOrWhiteSpace(CancelledReason))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
 

@@ -30,21 +30,21 @@ namespace ObreTia.TLIMS.Data.Materials
         {
             if (propertyName == nameof(ChemCode) && string.IsNullOrWhiteSpace(ChemCode))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             // The description is required only when the chemical code's own description is not
             // being used.
             if (propertyName == nameof(COADescription) && !UseChemCodeDescription && string.IsNullOrWhiteSpace(COADescription))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             if (propertyName == nameof(ReportedValue))
             {
                 if (!ReportedValue.HasValue) 
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 
@@ -52,13 +52,13 @@ namespace ObreTia.TLIMS.Data.Materials
             {
                 if (!MeasuredValue.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
             
             if (propertyName == nameof(ResultOperator) && string.IsNullOrWhiteSpace(ResultOperator))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
 

@@ -31,19 +31,19 @@ namespace ObreTia.TLIMS.Data.Materials
         {
             if (propertyName == nameof(ChemCode) && string.IsNullOrWhiteSpace(ChemCode))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             if (propertyName == nameof(COADescription) && !UseChemCodeDescription && string.IsNullOrWhiteSpace(COADescription))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             if (propertyName == nameof(ReportedValue))
             {
                 if (!ReportedValue.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 
@@ -52,13 +52,13 @@ namespace ObreTia.TLIMS.Data.Materials
                 // Allowed to be empty when the impurity is flagged not detected.
                 if (!MeasuredValue.HasValue && !NotDetected)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
             
             if (propertyName == nameof(ResultOperator) && string.IsNullOrWhiteSpace(ResultOperator))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             if(propertyName == nameof(DetectionLimit))
@@ -66,7 +66,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 // A detection limit is required only when the impurity is not detected.
                 if(!DetectionLimit.HasValue && NotDetected)
                 {
-                    info.ErrorText = Resources.PropertyError_Impurity_NoDetectionLimitValue_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_Impurity_NoDetectionLimitValue_ErrorText;
                 }
             }
         }

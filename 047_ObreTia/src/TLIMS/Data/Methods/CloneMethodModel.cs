@@ -53,14 +53,14 @@ namespace ObreTia.TLIMS.Data.Methods
                 (propertyName == nameof(this.MethodName) && string.IsNullOrWhiteSpace(this.MethodName))||
                 (propertyName == nameof(this.MethodDescription) && string.IsNullOrWhiteSpace(this.MethodDescription)))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
             
             // Runs after the empty check and overwrites its text, so a duplicate name takes
             // priority.
             if ((propertyName == nameof(this.MethodName)) && this.DoesMethodNameAlreadyExist)
             {
-                info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString,  this.MethodName);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString,  this.MethodName);
             }
         }
 

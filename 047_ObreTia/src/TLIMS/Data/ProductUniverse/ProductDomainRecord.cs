@@ -166,7 +166,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
                 // null and reading Description throws.
                 var a = TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
                 var da = (DescriptionAttribute)a;
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, da.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, da.Description);
             }
 
             // Runs after the empty check, so a duplicate name overwrites the empty-field message.

@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
                 // reading Description throws.
                 var a = TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
                 var da = (DescriptionAttribute)a;
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, da.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, da.Description);
             }
         }
     }

@@ -660,7 +660,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
             if ((propertyName == "ProductFamilySource" && string.IsNullOrEmpty(this.ProductFamilySource)) || (propertyName == "ProductFamilyTarget" && string.IsNullOrEmpty(this.ProductFamilyTarget)))
             {
                 DescriptionAttribute descriptionAttribute = (DescriptionAttribute)System.ComponentModel.TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttribute.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttribute.Description);
             }
 
             // Runs after the empty check and overwrites its text when both apply. Matching ignores
@@ -774,7 +774,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
             if ((propertyName == nameof(ProductFamilySource) || propertyName == nameof(ProductFamilyTarget) || propertyName == nameof(NewVersionReason)) && string.IsNullOrEmpty((string)GetType()?.GetProperty(propertyName)?.GetValue(this, null)))
             {
                 DescriptionAttribute ProductFamilySourceDescriptionAttribute = (DescriptionAttribute)System.ComponentModel.TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, ProductFamilySourceDescriptionAttribute.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, ProductFamilySourceDescriptionAttribute.Description);
             }
         }
 
@@ -862,7 +862,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
             if (propertyName == nameof(ChemCode) && string.IsNullOrEmpty(this.ChemCode) || propertyName == nameof(TestCodeToMatch) && MatchTestCode && string.IsNullOrWhiteSpace(TestCodeToMatch))
             {
                 DescriptionAttribute descriptionAttribute = (DescriptionAttribute)System.ComponentModel.TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
-                info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttribute.Description);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_GenericEmpty_ErrorText, descriptionAttribute.Description);
             }
 
 

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.Production
             {
                 // The same generic message serves both fields; the error provider puts it on
                 // whichever field was asked for.
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 
                 return;
             }

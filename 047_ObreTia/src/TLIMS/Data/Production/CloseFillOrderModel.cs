@@ -60,7 +60,7 @@ namespace ObreTia.TLIMS.Data.Production
                 {
                     if (!PostFillCompletedByUserId.HasValue)
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }              
             }

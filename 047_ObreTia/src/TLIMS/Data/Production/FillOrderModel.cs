@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Data.Production
                 || (propertyName == "ManifoldId" && ManifoldId == null)
                  || (propertyName == "ProductionReference" && !IsStock && string.IsNullOrWhiteSpace(ProductionReference)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // Runs after the empty check and can overwrite its text. It applies only to a

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.Production
             if (propertyName == nameof(ConfigurationName) &&
                 string.IsNullOrWhiteSpace(ConfigurationName))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
 

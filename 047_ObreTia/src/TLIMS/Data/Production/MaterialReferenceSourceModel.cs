@@ -276,7 +276,7 @@ namespace ObreTia.TLIMS.Data.Production
             // The error sits on the ReferenceNumber field but the test looks at MaterialNumber.
             if (propertyName == "ReferenceNumber" && String.IsNullOrWhiteSpace(MaterialNumber))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             //Whole Material was mapped, so throw an error to the Material Reference Number.

@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Production
             {
                 if (CompletedByUserId == null)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 
                     // This return ends the method early; nothing follows it.
                     return;

@@ -146,7 +146,7 @@ namespace ObreTia.TLIMS.Data.Production
                 if (propertyName == "PreFillCompletedByUserId")
                 {
                     if (PreFillCompletedByUserId == null)
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 

@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Production
             if ((propertyName == "LastReopenedReason" && String.IsNullOrWhiteSpace(LastReopenedReason))
                 || (propertyName == "LastPostFillCompletedByUserId" && LastPostFillCompletedByUserId == null))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 
                 return;
             }

@@ -333,7 +333,7 @@ namespace ObreTia.TLIMS.Data.Products
 					||
 					(propertyName == "MaterialDescription" && string.IsNullOrWhiteSpace(MaterialDescription)))
 				{
-					info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+					info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 				}
 
 				if (propertyName == "SourceMaterialId")

@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.Data.Products
 				// Whitespace-only reasons count as empty here.
 				if (string.IsNullOrWhiteSpace(VersionReason))
 				{
-					info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+					info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 				}
 			}
 

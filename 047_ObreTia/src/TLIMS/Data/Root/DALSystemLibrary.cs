@@ -104,27 +104,27 @@ namespace ObreTia.TLIMS.Data.Root
 
         public string GetColumnNotInTable_Error(string columnName)
         {
-            return string.Format(Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString, columnName);
+            return string.Format(Properties.Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString, columnName);
         }
 
         public string GetColumnNotInTable_Error_FormatString()
         {
-            return Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString;
+            return Properties.Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString;
         }
 
         public string GetDataRowIsNullErrorText()
         {
-            return Resources.BaseDataLibrary_DataRowIsNullError_String;
+            return Properties.Resources.BaseDataLibrary_DataRowIsNullError_String;
         }
 
         public string GetDataTableIsNullErrorText()
         {
-            return Resources.BaseDataLibrary_DataTableIsNullError_String;
+            return Properties.Resources.BaseDataLibrary_DataTableIsNullError_String;
         }
 
         public string GetUnexpectedErrorText()
         {
-            return Resources.BaseDataLibrary_UnexpectedError_String;
+            return Properties.Resources.BaseDataLibrary_UnexpectedError_String;
         }
 
 

@@ -38,7 +38,7 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(NewServiceStatus))
                 if (string.IsNullOrWhiteSpace(NewServiceStatus))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
         }
 

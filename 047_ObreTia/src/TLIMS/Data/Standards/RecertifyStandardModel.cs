@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(CertificationNote))
                 if (string.IsNullOrWhiteSpace(CertificationNote))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
             // Compares with today's date, so a recertification whose shelf life has already lapsed
@@ -126,13 +126,13 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(NewExpirationDate))
                 if (NewExpirationDate < DateTime.Today)
                 {
-                    info.ErrorText = Resources.RecertifyStandardModel_GetPropertyError_NewExpirationDate;
+                    info.ErrorText = Properties.Resources.RecertifyStandardModel_GetPropertyError_NewExpirationDate;
                 }
 
             if (propertyName == nameof(ShelfLifeMonths))
                 if (ShelfLifeMonths < 1)
                 {
-                    info.ErrorText = Resources.StandardRecertifyModel_GetPropertyError_ShelfLifeMonths_MustBeGreaterThanZeo_Text;
+                    info.ErrorText = Properties.Resources.StandardRecertifyModel_GetPropertyError_ShelfLifeMonths_MustBeGreaterThanZeo_Text;
                 }
         }
 

@@ -99,7 +99,7 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(CertifiedValue))
                 if (!CertifiedValue.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
         }
 

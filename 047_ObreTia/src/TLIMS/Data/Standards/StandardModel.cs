@@ -19,31 +19,31 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(StandardName))
                 if (string.IsNullOrWhiteSpace(StandardName))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
             if (propertyName == nameof(CylinderId))
                 if (string.IsNullOrWhiteSpace(CylinderId))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
             if (propertyName == nameof(TemplateId))
                 if (!TemplateId.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
             if (propertyName == nameof(ProductionDate))
                 if (!ProductionDate.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
             if (propertyName == nameof(CertificationDate))
                 if (!CertificationDate.HasValue)
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
         }
 

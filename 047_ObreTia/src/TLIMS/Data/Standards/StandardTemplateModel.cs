@@ -61,7 +61,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     propertyName == "ShelfLifeMonths" && (!ShelfLifeMonths.HasValue) ||
                     (propertyName == "BalanceChemCode" && RequireBalance && string.IsNullOrWhiteSpace(BalanceChemCode)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // The duplicate check runs only on insert, so an existing template being edited is
@@ -69,7 +69,7 @@ namespace ObreTia.TLIMS.Data.Standards
                 // message.
                 if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "TemplateName" && DoesTemplateNameAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_TemplateName_DuplicateName_FormatString, TemplateName);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_TemplateName_DuplicateName_FormatString, TemplateName);
                 }
 
                 // The error is shown on all three linked fields, so fixing any one of them clears
@@ -83,7 +83,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     // required along with the minimum.
                     if (!MinPressure.HasValue || string.IsNullOrWhiteSpace(PressureUOM))
                     {
-                        info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_RequirePressure_ErrorText;
+                        info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_RequirePressure_ErrorText;
                     }
                 }
 
@@ -94,7 +94,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (!MinVolume.HasValue || string.IsNullOrWhiteSpace(VolumeUOM))
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_RequireVolume_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_RequireVolume_ErrorText;
                         }
                     }
 
@@ -106,7 +106,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (string.IsNullOrWhiteSpace(VendorCode))
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_MadeInternally_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_MadeInternally_ErrorText;
                         }
                     }
 
@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (ShelfLifeMonths.Value < 1)
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropetyError_ShelfLifeMin_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropetyError_ShelfLifeMin_ErrorText;
                         }
                     }
                 }
@@ -172,14 +172,14 @@ namespace ObreTia.TLIMS.Data.Standards
                     propertyName == "StandardValue" && (!StandardValue.HasValue) ||
                     propertyName == "UOMCode" && (string.IsNullOrWhiteSpace(UOMCode)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // Applies only on insert and takes precedence over the empty-field message set
                 // just above.
                 if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "ChemCode" && DoesComponentAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_ChemCode_DuplicateName_FormatString, ChemCode);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_ChemCode_DuplicateName_FormatString, ChemCode);
                 }
             }
         }

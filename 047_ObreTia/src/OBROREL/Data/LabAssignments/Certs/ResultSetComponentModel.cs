@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             // whitespace counts as empty.
             if (propertyName == "COADescription" && !this.UseChemCodeDescription && string.IsNullOrWhiteSpace(this.COADescription))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             return;

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             // descriptions are off, even when text is present.
             if (propertyName == "COADescription" && !this.UseChemCodeDescription)
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             return;

@@ -56,7 +56,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
                 if ((propertyName == "MfgCode" && string.IsNullOrWhiteSpace(MfgCode))
                 || (propertyName == "MfgName" && string.IsNullOrWhiteSpace(MfgName)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 
@@ -66,7 +66,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
                 // the duplicate message.
                 if (propertyName == "MfgCode" && DoesMfgCodeAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, MfgCode);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, MfgCode);
                 }
             }
         }

@@ -58,7 +58,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             // holds.
             if (propertyName == "CancelReason" && string.IsNullOrWhiteSpace(CancelReason))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
             if (propertyName == "CertsToCancel" && SelectedCount < 1)
             {

@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             if ((propertyName == "ManufacureDate" && !ManufactureDate.HasValue)
                 || (propertyName == "ShelfLife" && !ShelfLifeMonths.HasValue))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
         public void GetError(ErrorInfo info)

@@ -51,7 +51,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             // cancel model, which sets no error type.
             if (propertyName == "OpenReason" && string.IsNullOrWhiteSpace(OpenReason))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 info.ErrorType = ErrorType.Critical;
             }
             if (propertyName == "CertsToReopen" && SelectedCount < 1)

@@ -39,13 +39,13 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Cylinders {
          */
         public void GetPropertyError(string propertyName, ErrorInfo info) {
             if (propertyName == nameof(CylinderNumber) && string.IsNullOrWhiteSpace(CylinderNumber)) {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
 
             // This runs after the empty check and overwrites its text. If the list holds a blank
             // entry that matches, the duplicate message is shown instead of the empty message.
             if (propertyName == nameof(CylinderNumber) && this.DoesCylinderNumberAlreadyExist) {
-                info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, CylinderNumber);
+                info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, CylinderNumber);
             }
         }
 

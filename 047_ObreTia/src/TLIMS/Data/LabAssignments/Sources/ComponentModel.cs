@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Sources
             // Null and empty both fail; whitespace-only text passes.
             if (propertyName == "ChemCode" && string.IsNullOrEmpty(ChemCode))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
         

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests {
                 if (this.DefaultCalibrationId == null) {
                     // No ErrorType is set here, so the error keeps whatever type info already
                     // held.
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
         }

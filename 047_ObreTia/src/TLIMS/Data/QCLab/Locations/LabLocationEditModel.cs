@@ -54,7 +54,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Locations
             {
                 if ((propertyName == "LocationName" && string.IsNullOrWhiteSpace(LocationName)) || (propertyName == "LocationDescription" && string.IsNullOrWhiteSpace(LocationDescription)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // The duplicate check applies only on Add, since an updated record's own name is
@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Locations
                     // Runs after the empty check, so this message replaces it when both apply.
                     if (propertyName == "LocationName" && DoesLocationNameAlreadyExist)
                     {
-                        info.ErrorText = String.Format(Resources.PropertyError_LocationName_DuplicateName_FormatString, LocationName);
+                        info.ErrorText = String.Format(Properties.Resources.PropertyError_LocationName_DuplicateName_FormatString, LocationName);
                     }
                 }
 
@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Locations
                         || (propertyName == "DefaultBarometerUOM" && string.IsNullOrWhiteSpace(DefaultBarometerUOM))
                         || (propertyName == "DefaultHumidityUOM" && string.IsNullOrWhiteSpace(DefaultHumidityUOM)))
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
 
                     if (propertyName == "DaysFrequency")
@@ -88,7 +88,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Locations
                             // and 1 day passes.
                             if (DaysFrequency.Value < 1)
                             {
-                                info.ErrorText = Resources.LabLocationEditModel_PropertyError_FrequencyDays_ErrorText;
+                                info.ErrorText = Properties.Resources.LabLocationEditModel_PropertyError_FrequencyDays_ErrorText;
                             }
                         }
                     }

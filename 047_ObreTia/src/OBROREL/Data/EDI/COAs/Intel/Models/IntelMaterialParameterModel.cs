@@ -27,7 +27,7 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
           ((propertyName == "SortOrder") && !SortOrder.HasValue) ||
           ((propertyName == "ShowOnDocument") && !ShowOnDocument.HasValue))
       {
-        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
         info.ErrorType = ErrorType.Critical;
       }
     }

@@ -28,7 +28,7 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
           ((propertyName == "IntelPartNumber") && string.IsNullOrWhiteSpace(IntelPartNumber)) ||
           ((propertyName == "IntelPartRevision") && string.IsNullOrWhiteSpace(IntelPartRevision)))
       {
-        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
         info.ErrorType = ErrorType.Critical;
       }
     }
