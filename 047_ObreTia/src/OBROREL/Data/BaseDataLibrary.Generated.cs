@@ -9,7 +9,7 @@ using Dapper;
 
 namespace ObreTia.TLIMS.Data
 {    
-    public abstract partial class BaseDataLibrary : ObreTia.Data.Root.BaseDataLibrary {
+    public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary {
         /// <summary>
         /// Per-instance default for command timeouts. ADO.NET CommandTimeout and Dapper's
         /// commandTimeout both count seconds, so 180 means three minutes, against the ADO.NET

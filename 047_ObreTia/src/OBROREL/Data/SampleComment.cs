@@ -2,6 +2,7 @@ using System.Data;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data
 {

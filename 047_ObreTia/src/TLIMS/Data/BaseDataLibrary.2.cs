@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Data
     /// <summary>
     /// The base class for all tlims data libaries.  This derives from the core base data library.
     /// </summary>
-    public abstract partial class BaseDataLibrary : ObreTia.Data.Root.BaseDataLibrary
+    public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary
     {
         /// <summary>
         /// Returns the date parameters from a query.

@@ -1,6 +1,6 @@
 namespace ObreTia.TLIMS.Data
 {
-    public abstract partial class BaseDataLibrary : ObreTia.Data.Root.BaseDataLibrary
+    public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary
     {
         /// <summary>
         /// Command timeout in seconds, never below sixty.

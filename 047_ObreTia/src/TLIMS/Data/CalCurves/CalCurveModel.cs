@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Shared;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.CalCurves
 {

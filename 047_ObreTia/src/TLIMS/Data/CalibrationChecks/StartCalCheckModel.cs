@@ -4,6 +4,7 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
     using ObreTia.CoreBusinessLibrary.Data;
     using ObreTia.TLIMS.Data.Blenders;
     using ObreTia.TLIMS.Data.Properties;
+    using ObreTia.Data;
 
     /// <summary>
     /// Class provided as a model for collecting the active properties required

@@ -4,7 +4,7 @@ namespace ObreTia.TLIMS.Data.Images
     {
         public void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Insert || base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Update)
+            if (base.DataOperation == ObreTia.Data.DataOperations.Insert || base.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 if ((propertyName == "Caption" && string.IsNullOrWhiteSpace(this.Caption)) ||
                     (propertyName == "ImageTypeId" && !ImageTypeId.HasValue) ||

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Instruments {
     /// <summary>

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Instruments
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.LimitSets
 {

@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {

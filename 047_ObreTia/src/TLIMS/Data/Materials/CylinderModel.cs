@@ -24,7 +24,7 @@ namespace ObreTia.TLIMS.Data.Materials
 		/// </summary>
 		public CylinderModel(ICylinder aCylinder)
 		{
-			this.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Add;
+			this.DataOperation = ObreTia.Data.DataOperations.Add;
 			this.CloneFromSource(aCylinder);
 		}
 		#endregion
@@ -48,7 +48,7 @@ namespace ObreTia.TLIMS.Data.Materials
 		/// </summary>
 		public void GetPropertyError(string propertyName, ErrorInfo info)
 		{
-			if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Add || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Edit)
+			if (this.DataOperation == ObreTia.Data.DataOperations.Add || this.DataOperation == ObreTia.Data.DataOperations.Edit)
 			{
 				if ((propertyName == nameof(this.CylinderNumber) && String.IsNullOrWhiteSpace(this.CylinderNumber)) ||
 					(propertyName == nameof(VolumeUOM) && this.Volume.HasValue && String.IsNullOrWhiteSpace(this.VolumeUOM)) ||

@@ -4,7 +4,7 @@ namespace ObreTia.TLIMS.Data.Methods
     {
         public void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Insert || base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Update)
+            if (base.DataOperation == ObreTia.Data.DataOperations.Insert || base.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 if ((propertyName == "DetectorTypeId" && !this.DetectorTypeId.HasValue) ||
                     ((propertyName == "ChemCode" && string.IsNullOrWhiteSpace(this.ChemCode)) || (propertyName == "MethodUOM" && string.IsNullOrWhiteSpace(this.MethodUOM))))

@@ -10,6 +10,7 @@ namespace ObreTia.TLIMS.Data.Methods
     using ObreTia.TLIMS.Data.Instruments;
     using ObreTia.TLIMS.Data.Properties;
     using ObreTia.TLIMS.Data.QCLab;
+    using ObreTia.Data;
 
     /// <summary>
     /// Method with DevExpress per-property validation for editors.

@@ -21,7 +21,7 @@ namespace ObreTia.TLIMS.Data.Methods
 
         public void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Insert || base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Update)
+            if (base.DataOperation == ObreTia.Data.DataOperations.Insert || base.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 if ((propertyName == "MethodTypeName" && string.IsNullOrWhiteSpace(this.MethodTypeName)) ||
                     (propertyName == "MethodTypeDescription" && string.IsNullOrWhiteSpace(this.MethodTypeDescription)))
@@ -30,7 +30,7 @@ namespace ObreTia.TLIMS.Data.Methods
                 }
             }
 
-            if (base.DataOperation == CoreBusinessLibrary.Data.DataOperations.Insert && propertyName == "MethodTypeName" && this.DoesMethodTypeNameAlreadyExist)
+            if (base.DataOperation == ObreTia.Data.DataOperations.Insert && propertyName == "MethodTypeName" && this.DoesMethodTypeNameAlreadyExist)
             {
                 info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, this.MethodTypeName);
             }

@@ -4,6 +4,7 @@ using System.Linq;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.ProductDomains
 {

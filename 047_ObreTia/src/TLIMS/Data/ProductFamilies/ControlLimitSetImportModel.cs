@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.ProductFamilies {
     public class ControlLimitSetImportModel : ImportControlLimitSet, IDXDataErrorInfo {

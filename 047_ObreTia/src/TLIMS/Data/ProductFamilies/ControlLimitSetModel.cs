@@ -8,8 +8,8 @@ namespace ObreTia.TLIMS.Data.ProductFamilies {
         /// </summary>
         public virtual void GetPropertyError(string propertyName, ErrorInfo info) {
             switch (DataOperation) {
-                case CoreBusinessLibrary.Data.DataOperations.Insert:
-                case CoreBusinessLibrary.Data.DataOperations.Update:
+                case ObreTia.Data.DataOperations.Insert:
+                case ObreTia.Data.DataOperations.Update:
                     switch (propertyName) {
                         case nameof(VersionReason):
                             // IsNullOrEmpty is used here, so a reason made only of spaces passes

@@ -31,8 +31,8 @@ namespace ObreTia.TLIMS.Data.ProductFamilies
 
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == CoreBusinessLibrary.Data.DataOperations.Insert ||
-                this.DataOperation == CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert ||
+                this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 // && binds tighter than ||, so each property name is paired only with its own
                 // emptiness test.

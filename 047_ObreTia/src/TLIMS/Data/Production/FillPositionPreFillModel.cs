@@ -4,6 +4,7 @@ namespace ObreTia.TLIMS.Data.Production
     using System.Text.Json.Serialization;
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data;
 
     /// <summary>
     /// Pre-fill view that adds the cylinder number and flags missing pre-fill answers for on-screen

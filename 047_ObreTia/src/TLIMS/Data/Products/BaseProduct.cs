@@ -3,6 +3,7 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Products
 {

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Products {
     /// <summary>

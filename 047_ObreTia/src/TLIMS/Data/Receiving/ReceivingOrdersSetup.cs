@@ -567,7 +567,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 // && binds tighter than ||, so each property name is paired only with its own
                 // emptiness test. CylinderNumber is flagged when CylinderSerialId has no value,
@@ -699,7 +699,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 switch (this.ReceiptTypeId)
                 {

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
 using ObreTia.TLIMS.Data.Standards;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Standards
 {

@@ -51,7 +51,7 @@ namespace ObreTia.TLIMS.Data.Standards
         {
             // Validation runs only for inserts and definition edits; in any other data operation
             // every property reports no error.
-            if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert || DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataDefinition)
+            if (DataOperation == ObreTia.Data.DataOperations.DataInsert || DataOperation == ObreTia.Data.DataOperations.DataDefinition)
             {
                 // The && binds more tightly than ||, so each property name is paired only with its
                 // own emptiness test.
@@ -67,7 +67,7 @@ namespace ObreTia.TLIMS.Data.Standards
                 // The duplicate check runs only on insert, so an existing template being edited is
                 // not flagged against its own name. It also overwrites the generic empty-field
                 // message.
-                if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "TemplateName" && DoesTemplateNameAlreadyExist)
+                if (DataOperation == ObreTia.Data.DataOperations.DataInsert && propertyName == "TemplateName" && DoesTemplateNameAlreadyExist)
                 {
                     info.ErrorText = string.Format(Properties.Resources.PropertyError_TemplateName_DuplicateName_FormatString, TemplateName);
                 }
@@ -166,7 +166,7 @@ namespace ObreTia.TLIMS.Data.Standards
 
         public void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert || DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataDefinition)
+            if (DataOperation == ObreTia.Data.DataOperations.DataInsert || DataOperation == ObreTia.Data.DataOperations.DataDefinition)
             {
                 if (propertyName == "ChemCode" && (string.IsNullOrWhiteSpace(ChemCode)) ||
                     propertyName == "StandardValue" && (!StandardValue.HasValue) ||
@@ -177,7 +177,7 @@ namespace ObreTia.TLIMS.Data.Standards
 
                 // Applies only on insert and takes precedence over the empty-field message set
                 // just above.
-                if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "ChemCode" && DoesComponentAlreadyExist)
+                if (DataOperation == ObreTia.Data.DataOperations.DataInsert && propertyName == "ChemCode" && DoesComponentAlreadyExist)
                 {
                     info.ErrorText = string.Format(Properties.Resources.PropertyError_ChemCode_DuplicateName_FormatString, ChemCode);
                 }

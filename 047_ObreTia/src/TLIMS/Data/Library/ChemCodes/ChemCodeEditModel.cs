@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using ObreTia.CoreBusinessLibrary;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Library.ChemCodes
 {
