@@ -97,8 +97,15 @@ namespace ObreTia.Reports
         /// </summary>
         public DataSet GetReportListByReportGroup(string aReportGroup)
         {
-            return GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_41_GetReportsGroupReportsList,
-                                                                SysProcNames._cpp_pReportGroup, aReportGroup);
+            DataSet result = GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_41_GetReportsGroupReportsList,
+                                                                          SysProcNames._cpp_pReportGroup, aReportGroup);
+            // A failed call (see LastErrorMessage) returns no table; the dialogs read Tables[0], so
+            // they get an empty list instead.
+            if (result.Tables.Count == 0)
+            {
+                result.Tables.Add();
+            }
+            return result;
         }
 
         /// <summary>

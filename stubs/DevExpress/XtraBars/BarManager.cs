@@ -28,7 +28,6 @@ namespace DevExpress.XtraBars
         public Bars Bars { get; }
         public BarItems Items { get; }
         public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public BarDockControls DockControls { get; }
         public Control Form { get; set; }
         public Bar MainMenu { get { return _MainMenu; } set { _MainMenu = value; value?.Rebuild(); } }

@@ -11,7 +11,6 @@ namespace DevExpress.XtraTab
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

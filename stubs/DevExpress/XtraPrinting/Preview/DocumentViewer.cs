@@ -9,14 +9,17 @@ using DevExpress.XtraReports.UI;
 namespace DevExpress.XtraPrinting.Preview
 {
     /// <summary>
-    /// Shows a report's document in a Windows Forms print preview with a Print button. When the
-    /// report requests parameters, their visible ones are asked for above the preview first.
+    /// Shows a report's document in a Windows Forms print preview with a Print button (its data in a
+    /// table when no printer is installed). When the report requests parameters, their visible
+    /// ones are asked for above the preview first.
     /// </summary>
     public class DocumentViewer : Control
     {
         private readonly ToolStrip toolStrip = new ToolStrip { Dock = DockStyle.Top };
         private readonly FlowLayoutPanel parametersPanel = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Visible = false };
         private readonly PrintPreviewControl preview = new PrintPreviewControl { Dock = DockStyle.Fill, UseAntiAlias = true };
+        // Without an installed printer no print preview can be made; the report's data is shown instead.
+        private readonly DataGridView dataView = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, Visible = false };
         private object documentSource;
 
         public DocumentViewer()
@@ -25,6 +28,7 @@ namespace DevExpress.XtraPrinting.Preview
             print.Click += (s, e) => PrintDocument();
             toolStrip.Items.Add(print);
             Controls.Add(preview);
+            Controls.Add(dataView);
             Controls.Add(parametersPanel);
             Controls.Add(toolStrip);
         }
@@ -60,7 +64,23 @@ namespace DevExpress.XtraPrinting.Preview
                     parametersPanel.Visible = true;
                 }
             }
-            preview.Document = report.PrintingSystem.CreatePrintDocument(report.PrinterName);
+            ShowPages();
+        }
+
+        private static bool HasPrinter => PrinterSettings.InstalledPrinters.Count > 0;
+
+        private void ShowPages()
+        {
+            XtraReport report = Report;
+            preview.Visible = HasPrinter;
+            dataView.Visible = !HasPrinter;
+            if (HasPrinter)
+                preview.Document = report.PrintingSystem.CreatePrintDocument(report.PrinterName);
+            else
+            {
+                report.CreateDocument();
+                dataView.DataSource = report.GetDataTable();
+            }
         }
 
         private void SubmitParameters()
@@ -79,13 +99,14 @@ namespace DevExpress.XtraPrinting.Preview
                 }
             }
             report.RaiseParametersRequestSubmit();
-            preview.InvalidatePreview();
+            if (HasPrinter) preview.InvalidatePreview(); else dataView.DataSource = report.GetDataTable();
         }
 
         private void PrintDocument()
         {
             XtraReport report = Report;
             if (report == null) return;
+            if (!HasPrinter) { MessageBox.Show(this, "No printer is installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             using (PrintDocument document = report.PrintingSystem.CreatePrintDocument(report.PrinterName))
             using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
             {
