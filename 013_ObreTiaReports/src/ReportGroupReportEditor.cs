@@ -39,11 +39,16 @@ namespace ObreTia.Reports
             set { _GroupName = value; }
         }
 
+        /// <summary>
+        /// The chosen report; the name given when the lookup does not list it (for example while
+        /// editing).
+        /// </summary>
         public string ReportName
         {
-            get { return lueReportName.EditValue == null ? string.Empty : lueReportName.EditValue.ToString(); }
-            set { lueReportName.EditValue = value; }
+            get { return lueReportName.EditValue == null ? (_ReportName ?? string.Empty) : lueReportName.EditValue.ToString(); }
+            set { _ReportName = value; lueReportName.EditValue = value; }
         }
+        private string _ReportName;
 
         public int DefaultCopies
         {
@@ -97,9 +102,12 @@ namespace ObreTia.Reports
         private void LoadReportLookup(string aReportName)
         {
             DataSet ds = _ReportDataObjects.GetReportLookup(GroupName, aReportName);
-            lueReportName.Properties.DisplayMember = SysFieldNames._tf_ReportName;
-            lueReportName.Properties.ValueMember = SysFieldNames._tf_ReportName;
-            lueReportName.Properties.DataSource = ds.Tables.Count > 0 ? ds.Tables[0] : null;
+            if (ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains(SysFieldNames._tf_ReportName))
+            {
+                lueReportName.Properties.DisplayMember = SysFieldNames._tf_ReportName;
+                lueReportName.Properties.ValueMember = SysFieldNames._tf_ReportName;
+                lueReportName.Properties.DataSource = ds.Tables[0];
+            }
         }
 
         /// <summary>

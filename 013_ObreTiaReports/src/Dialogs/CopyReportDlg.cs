@@ -38,10 +38,13 @@ namespace ObreTia.Reports.Dialogs
         {
             _CurrentCloneReport.LoadMasterReports(aSourceReports);
 
-            lueSourceReport.Properties.DisplayMember = SysFieldNames._tf_ReportName;
-            lueSourceReport.Properties.ValueMember = SysFieldNames._tf_ReportName;
-            lueSourceReport.Properties.DataSource = aSourceReports;
-            lueSourceReport.EditValue = String.IsNullOrWhiteSpace(aDefaultSourceReportName) ? null : aDefaultSourceReportName;
+            if (aSourceReports != null && aSourceReports.Columns.Contains(SysFieldNames._tf_ReportName))
+            {
+                lueSourceReport.Properties.DisplayMember = SysFieldNames._tf_ReportName;
+                lueSourceReport.Properties.ValueMember = SysFieldNames._tf_ReportName;
+                lueSourceReport.Properties.DataSource = aSourceReports;
+                lueSourceReport.EditValue = String.IsNullOrWhiteSpace(aDefaultSourceReportName) ? null : aDefaultSourceReportName;
+            }
         }
 
         /// <summary>

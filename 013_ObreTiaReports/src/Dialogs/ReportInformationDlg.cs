@@ -39,9 +39,15 @@ namespace ObreTia.Reports.Dialogs
         {
             _CurrentReportInfo.LoadMasterReports(aMasterReports);
 
-            lueProcedure.Properties.DisplayMember = SysFieldNames._tf_ProcedureName;
-            lueProcedure.Properties.ValueMember = SysFieldNames._tf_ProcID;
-            lueProcedure.Properties.DataSource = aStoredProcedures;
+            // Without the expected columns (for example an empty result after a failed call) the
+            // list stays empty rather than binding to fields it lacks.
+            if (aStoredProcedures != null && aStoredProcedures.Columns.Contains(SysFieldNames._tf_ProcID)
+                && aStoredProcedures.Columns.Contains(SysFieldNames._tf_ProcedureName))
+            {
+                lueProcedure.Properties.DisplayMember = SysFieldNames._tf_ProcedureName;
+                lueProcedure.Properties.ValueMember = SysFieldNames._tf_ProcID;
+                lueProcedure.Properties.DataSource = aStoredProcedures;
+            }
             lueProcedure.EditValue = null;
         }
 
