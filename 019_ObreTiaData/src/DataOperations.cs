@@ -14,8 +14,16 @@ namespace ObreTia.Data {
         Delete,
         View,
         Custom,
+        // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
+        // password apart; they come last so the values above keep their numbers.
+        Modify,
+        ChangePassword,
         // No operation in progress (records checked by ReportRecord and others); last so the
         // values above keep their numbers.
-        None
+        None,
+        // Older names callers (030) use for the same operations.
+        Add = Create,
+        Insert = Create,
+        Update = Edit
     }
 }

@@ -6,6 +6,9 @@ namespace DevExpress.XtraTab
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
     public class XtraTabPage : TabPage
     {
+        public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
+        /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
+        public System.Drawing.Image Image { get; set; }
         private bool _PageVisible = true;
         public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
         /// <summary>False takes the page off its tab control.</summary>
@@ -14,5 +17,9 @@ namespace DevExpress.XtraTab
             get { return _PageVisible; }
             set { _PageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
         }
+
+        public XtraTabPage() { }
+
+        public XtraTabPage(string text) : base(text) { }
     }
 }

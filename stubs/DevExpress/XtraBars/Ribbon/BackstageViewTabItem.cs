@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 // Stand-in for DevExpress.XtraBars.Ribbon.BackstageViewTabItem (DevExpress is not served by any registry).
 namespace DevExpress.XtraBars.Ribbon
 {

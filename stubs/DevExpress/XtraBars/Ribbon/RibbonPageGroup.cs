@@ -23,5 +23,7 @@ namespace DevExpress.XtraBars.Ribbon
         public int ImageIndex { get; set; } = -1;
         public bool ShowCaptionButton { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonQuickAccessToolbar
     {
         public bool ShowCustomizeItem { get; set; } = true;
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 }
