@@ -58,6 +58,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The binding between the data source and the DataGridView.</summary>
         public BindingSource BindingSource { get; private set; }
         public ViewCollection ViewCollection { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public IDXMenuManager MenuManager { get; set; }
         /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
         public bool UseEmbeddedNavigator { get; set; }
