@@ -17,6 +17,9 @@ namespace DevExpress.Utils
         public Font Font { get { return _Font; } set { _Font = value; OnChanged(); } }
         public Color BackColor { get { return _BackColor; } set { _BackColor = value; OnChanged(); } }
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
+        /// <summary>Second gradient colour; plain property (Windows Forms paints one back colour).</summary>
+        public Color BackColor2 { get; set; }
+        public Color BorderColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 

@@ -40,6 +40,20 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The chosen date; setting it also marks the editor as having a value.</summary>
+        public DateTime DateTime
+        {
+            get { return Value; }
+            set { Value = value; Checked = true; }
+        }
+
+        /// <summary>A read-only date editor cannot be changed by the user.</summary>
+        public bool ReadOnly
+        {
+            get { return !Enabled; }
+            set { Enabled = !value; }
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);

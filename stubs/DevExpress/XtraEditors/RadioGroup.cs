@@ -29,6 +29,8 @@ namespace DevExpress.XtraEditors
         public IDXMenuManager MenuManager { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler EditValueChanged;
+        /// <summary>Raised before another item is chosen; a handler that cancels keeps the current one.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
         public int SelectedIndex
         {
             get { return _SelectedIndex; }
@@ -36,6 +38,16 @@ namespace DevExpress.XtraEditors
             {
                 if (value < -1 || value >= _Properties.Items.Count) value = -1;
                 if (_SelectedIndex == value) return;
+                if (EditValueChanging != null)
+                {
+                    var args = new DevExpress.XtraEditors.Controls.ChangingEventArgs(EditValue, value >= 0 ? _Properties.Items[value].Value : null);
+                    EditValueChanging(this, args);
+                    if (args.Cancel)
+                    {
+                        for (int i = 0; i < Controls.Count; i++) if (Controls[i] is RadioButton rb) rb.Checked = (int)rb.Tag == _SelectedIndex;
+                        return;
+                    }
+                }
                 _SelectedIndex = value;
                 for (int i = 0; i < Controls.Count; i++) if (Controls[i] is RadioButton rb) rb.Checked = (int)rb.Tag == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);

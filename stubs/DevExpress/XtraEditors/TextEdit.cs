@@ -38,8 +38,25 @@ namespace DevExpress.XtraEditors
             get { return Text; }
             set { Text = value == null || value == DBNull.Value ? string.Empty : value.ToString(); }
         }
+        /// <summary>Raised before a new value is kept; a handler that cancels puts the old text back.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+        private string _LastText = string.Empty;
+        private bool _RevertingText;
         protected override void OnTextChanged(EventArgs e)
         {
+            if (_RevertingText) return;
+            if (EditValueChanging != null && Text != _LastText)
+            {
+                var args = new DevExpress.XtraEditors.Controls.ChangingEventArgs(_LastText, Text);
+                EditValueChanging(this, args);
+                if (args.Cancel)
+                {
+                    _RevertingText = true;
+                    try { Text = _LastText; } finally { _RevertingText = false; }
+                    return;
+                }
+            }
+            _LastText = Text;
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }

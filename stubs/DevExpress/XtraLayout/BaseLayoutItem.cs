@@ -34,6 +34,8 @@ namespace DevExpress.XtraLayout
         public LayoutControl Owner => Parent?.Owner ?? OwnerControl;
         internal LayoutControl OwnerControl { get; set; }
         /// <summary>True unless the item or one of its groups is hidden.</summary>
+        /// <summary>Whether the item shows in its layout (set Visibility to change it).</summary>
+        public bool Visible => IsVisibleInLayout;
         public bool IsVisibleInLayout => (_Visibility == LayoutVisibility.Always || _Visibility == LayoutVisibility.OnlyInRuntime) && (Parent == null || (Parent.IsVisibleInLayout && Parent.ShowsChild(this)));
         protected internal virtual void OnItemChanged() { }
         public void BeginInit() { }

@@ -28,6 +28,28 @@ namespace DevExpress.XtraLayout
 
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
 
+        /// <summary>Every item of the layout, groups included.</summary>
+        public System.Collections.Generic.List<BaseLayoutItem> Items
+        {
+            get
+            {
+                var items = new System.Collections.Generic.List<BaseLayoutItem>();
+                void Add(BaseLayoutItem item)
+                {
+                    items.Add(item);
+                    if (item is LayoutControlGroup group) foreach (var child in group.Items) Add(child);
+                    if (item is TabbedControlGroup tabs) foreach (var page in tabs.TabPages) Add(page);
+                }
+                if (_Root != null) foreach (var child in _Root.Items) Add(child);
+                return items;
+            }
+        }
+        /// <summary>Whether the user may change the layout (through the customization form).</summary>
+        public bool AllowCustomization { get; set; } = true;
+        /// <summary>The form shown to customize the layout.</summary>
+        public System.Type UserCustomizationFormType { get; private set; }
+        public void RegisterUserCustomizationForm(System.Type customizationFormType) { UserCustomizationFormType = customizationFormType; }
+
         /// <summary>The control that has the focus; setting it focuses that control.</summary>
         public Control ActiveControl
         {

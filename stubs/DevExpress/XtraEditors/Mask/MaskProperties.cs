@@ -8,5 +8,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = string.Empty;
         public bool UseMaskAsDisplayFormat { get; set; }
+        public bool BeepOnError { get; set; }
     }
 }

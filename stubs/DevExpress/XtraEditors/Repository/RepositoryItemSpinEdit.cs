@@ -13,7 +13,5 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get { return _MaxValue; } set { _MaxValue = value; OnPropertiesChanged(); } }
         public decimal Increment { get { return _Increment; } set { _Increment = value; OnPropertiesChanged(); } }
         public bool IsFloatValue { get { return _IsFloatValue; } set { _IsFloatValue = value; OnPropertiesChanged(); } }
-        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
     }
 }

@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get { return _CharacterCasing; } set { _CharacterCasing = value; OnPropertiesChanged(); } }
         public string NullText { get { return _NullText; } set { _NullText = value; OnPropertiesChanged(); } }
         public MaskProperties Mask { get; } = new MaskProperties();
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
         private bool _UseSystemPasswordChar;

@@ -45,6 +45,9 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        /// <summary>Columns fixed at the left stay in view while the grid scrolls sideways.</summary>
+        public FixedStyle Fixed { get { return _Fixed; } set { _Fixed = value; if (DisplayColumn != null) DisplayColumn.Frozen = value == FixedStyle.Left; } }
+        private FixedStyle _Fixed;
         /// <summary>The editor of the column's cells (shown as text by the stand-in).</summary>
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public ColumnSortOrder SortOrder { get; set; }

@@ -8,5 +8,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowSort { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool TabStop { get; set; } = true;
     }
 }

@@ -304,6 +304,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 RaiseColumnFilterChanged();
             }
         }
+        /// <summary>Shows an error on the focused row's cell in the column, or on the row when the column is null.</summary>
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            var g = Grid;
+            if (g == null || !IsDataRow(FocusedRowHandle)) return;
+            var row = g.Rows[FocusedRowHandle];
+            if (column?.DisplayColumn == null) row.ErrorText = errorText ?? string.Empty;
+            else row.Cells[column.DisplayColumn.Index].ErrorText = errorText ?? string.Empty;
+        }
+        public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType) { SetColumnError(column, errorType == DevExpress.XtraEditors.DXErrorProvider.ErrorType.None ? string.Empty : errorText); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
     }
 }

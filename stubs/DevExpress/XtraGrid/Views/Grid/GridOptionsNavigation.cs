@@ -6,5 +6,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsNavigation
     {
         public bool UseTabKey { get; set; } = true;
+        public bool EnterMoveNextColumn { get; set; }
+        public bool AutoFocusNewRow { get; set; }
     }
 }

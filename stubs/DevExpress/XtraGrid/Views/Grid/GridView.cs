@@ -22,6 +22,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public event RowCellStyleEventHandler RowCellStyle;
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        /// <summary>Rules that colour the cells whose values meet their condition.</summary>
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public event CustomMasterRowEventHandler MasterRowExpanded;
 
         public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
@@ -83,10 +86,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Lets RowCellStyle handlers colour a cell before it is painted.</summary>
         internal void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            if (RowCellStyle == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if ((RowCellStyle == null && FormatRules.Count == 0) || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             var appearance = new AppearanceObject();
-            RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), appearance));
+            foreach (var rule in FormatRules)
+            {
+                if (rule.Rule is DevExpress.XtraEditors.FormatConditionRuleValue valueRule && (rule.ColumnApplyTo ?? rule.Column) == col
+                    && valueRule.IsMet(GetRowCellValue(e.RowIndex, rule.Column)))
+                {
+                    if (!valueRule.Appearance.BackColor.IsEmpty) appearance.BackColor = valueRule.Appearance.BackColor;
+                    if (!valueRule.Appearance.ForeColor.IsEmpty) appearance.ForeColor = valueRule.Appearance.ForeColor;
+                    if (valueRule.Appearance.Font != null) appearance.Font = valueRule.Appearance.Font;
+                }
+            }
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), appearance));
             if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
             if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
             if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
