@@ -3,6 +3,11 @@ namespace ObreTia.TLIMS.Data
     public abstract partial class BaseDataLibrary : ObreTia.Data.BaseDataLibrary
     {
         /// <summary>
+        /// The library's connection, under the name the Dapper-based libraries use.
+        /// </summary>
+        public System.Data.SqlClient.SqlConnection DbConnection => Connection;
+
+        /// <summary>
         /// Command timeout in seconds, never below sixty.
         /// </summary>
         public int DataCommandTimeout

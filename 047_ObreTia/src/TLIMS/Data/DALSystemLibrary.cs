@@ -48,6 +48,11 @@ namespace ObreTia.TLIMS.Data
 
         public DALSystemLibrary(string aConnectionString, int aSessionID) : base(aConnectionString, aSessionID) { }
 
+        /// <summary>
+        /// The connection string the library was built with (the name the data libraries use).
+        /// </summary>
+        protected internal string AppConnectionString => ConnectionString;
+
 
         #region SERVICES
 

@@ -10,7 +10,7 @@ using ObreTia.TLIMS.Data.Printing;
 
 namespace ObreTia.TLIMS.Data.Root
 {
-    public class SystemDataLibrary: BaseDataLibrary
+    public class SystemDataLibrary: ObreTia.Data.Root.BaseDataLibrary
     {
 
         #region "Protected/primary/inherited/overriden members and methods"
