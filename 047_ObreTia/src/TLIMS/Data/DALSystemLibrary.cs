@@ -53,6 +53,15 @@ namespace ObreTia.TLIMS.Data
         /// </summary>
         protected internal string AppConnectionString => ConnectionString;
 
+        /// <summary>
+        /// A new connection on the given connection string, kept encrypted like the library's own;
+        /// the caller disposes it.
+        /// </summary>
+        protected internal SqlConnection GetSqlConnection(string aConnectionString)
+        {
+            return new SqlConnection(ObreTia.Core.DataSecurity.Decrypt(aConnectionString));
+        }
+
 
         #region SERVICES
 

@@ -20,8 +20,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<ProcedureResult> AddRunTime(IBakeoutRunTime runTime)
         {
             ProcedureResult fxResult = new ProcedureResult(
-                procedureName: AppProcNames.cp_vbo_140_Bakeout_RunTimes_Add,
-                resultID: null);
+                storedProcedureName: AppProcNames.cp_vbo_140_Bakeout_RunTimes_Add,
+                aResultID: null);
 
             try
             {
@@ -84,8 +84,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<ProcedureResult> UpdateRunTime(IBakeoutRunTime runTime)
         {
             ProcedureResult fxResult = new ProcedureResult(
-                procedureName: AppProcNames.cp_vbo_140_Bakeout_RunTimes_Update,
-                resultID: null);
+                storedProcedureName: AppProcNames.cp_vbo_140_Bakeout_RunTimes_Update,
+                aResultID: null);
 
             try
             {
@@ -180,8 +180,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<ProcedureResult> AddSafetyChange(ISafetyChange safetyChange, bool isFromCylManager)
         {
             ProcedureResult fxResult = new ProcedureResult(
-                procedureName: AppProcNames.cp_cyl_400_SafetyChanges_Add,
-                resultID: null);
+                storedProcedureName: AppProcNames.cp_cyl_400_SafetyChanges_Add,
+                aResultID: null);
 
             try
             {
@@ -237,8 +237,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<ProcedureResult> AddSafetyChangeComplete(ISafetyChange safetyChange, bool isFromCylManager)
         {
             ProcedureResult fxResult = new ProcedureResult(
-                procedureName: AppProcNames.cp_cyl_400_SafetyChanges_Add_Complete,
-                resultID: null);
+                storedProcedureName: AppProcNames.cp_cyl_400_SafetyChanges_Add_Complete,
+                aResultID: null);
 
             try
             {
@@ -292,8 +292,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<ProcedureResult> UpdateSafetyChange(ISafetyChange safetyChange)
         {
             ProcedureResult fxResult = new ProcedureResult(
-                procedureName: AppProcNames.cp_cyl_400_SafetyChanges_Update,
-                resultID: null);
+                storedProcedureName: AppProcNames.cp_cyl_400_SafetyChanges_Update,
+                aResultID: null);
 
             try
             {

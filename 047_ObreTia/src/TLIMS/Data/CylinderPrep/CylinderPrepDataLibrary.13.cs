@@ -36,8 +36,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     // ResultID and ResultMsg are sent as InputOutput, seeded from whatever the new
                     // ProcedureResult holds. The procedure sets both, and lines 38 and 39 copy
                     // them back.
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
 
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     // Output values are readable only after ExecuteAsync has finished, so these
@@ -75,8 +75,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     queryParameters.Add(AppProcNames.cpp_pSafetyChangeId, safetyChangeId);
                     queryParameters.Add(AppProcNames.cpp_pNoteId, noteId);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
 
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
@@ -150,7 +150,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     // WrenchId goes in as InputOutput so the procedure can hand back the key it
                     // assigns to the new wrench. Line 127 reads it back into Tag. Update,
                     // deactivate and reactivate pass the id as input only.
-                    queryParameters.Add(AppProcNames.cpp_pWrenchId, torqueWrench.WrenchId, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_pWrenchId, torqueWrench.WrenchId, DbType.Int32, direction: ParameterDirection.InputOutput);
                     queryParameters.Add(AppProcNames.cpp_pWrenchMfgId, torqueWrench.WrenchMfgId);
                     queryParameters.Add(AppProcNames.cpp_pModelNumber, torqueWrench.ModelNumber);
                     queryParameters.Add(AppProcNames.cpp_pSerialNumber, torqueWrench.SerialNumber);
@@ -158,8 +158,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     queryParameters.Add(AppProcNames.cpp_pPurchaseDate, torqueWrench.PurchaseDate);
                     queryParameters.Add(AppProcNames.cpp_pIsAutomatedDevice, torqueWrench.IsAutomatedDevice);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
                     fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
@@ -203,8 +203,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     queryParameters.Add(AppProcNames.cpp_pPurchaseDate, torqueWrench.PurchaseDate);
                     queryParameters.Add(AppProcNames.cpp_pIsAutomatedDevice, torqueWrench.IsAutomatedDevice);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
                     fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
@@ -235,8 +235,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     var queryParameters = new DynamicParameters();
                     queryParameters.Add(AppProcNames.cpp_pWrenchId, wrenchId);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
                     fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
@@ -267,8 +267,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     var queryParameters = new DynamicParameters();
                     queryParameters.Add(AppProcNames.cpp_pWrenchId, wrenchId);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
                     fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
@@ -317,8 +317,8 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
                     queryParameters.Add(AppProcNames.cpp_pWrenchId, wrenchId);
                     queryParameters.Add(AppProcNames.cpp_pDocumentId, documentId);
                     queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
-                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, parameterDirection: ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, parameterDirection: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, direction: ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, direction: ParameterDirection.InputOutput);
 
                     await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
                     fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);

@@ -28,7 +28,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         {
             // The procedure name is stored on the result so callers and logs can tell which
             // procedure produced it. ExecuteAsync below runs that stored name.
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_100_CylinderPrep_Orders_Complete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_100_CylinderPrep_Orders_Complete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -95,7 +95,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> AddCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Add);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Add);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -126,7 +126,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> UpdateCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Updated);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Updated);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -156,7 +156,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> RemoveCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Delete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Delete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -223,7 +223,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> AddCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Add);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Add);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -252,7 +252,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> UpdateCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Updated);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Updated);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -281,7 +281,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> RemoveCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Delete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Delete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();

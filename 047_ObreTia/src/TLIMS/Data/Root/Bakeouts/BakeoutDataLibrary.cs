@@ -175,7 +175,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> AddBakeout(IBakeout bakeout)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_01_BakeOuts_Add);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_01_BakeOuts_Add);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -232,7 +232,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         {
             // ResultID and ResultMessage start at whatever the new ProcedureResult holds and are
             // sent as the input half of the InputOutput parameters.
-            ProcedureResult fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_01_BakeOuts_Cancel);
+            ProcedureResult fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_01_BakeOuts_Cancel);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -274,7 +274,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> CloseBakeout(int operationId)
         {
-            ProcedureResult fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_01_BakeOuts_Close);
+            ProcedureResult fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_01_BakeOuts_Close);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -340,7 +340,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> AddBakeoutDocument(int operationId, int documentId)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_07_BakeOut_Documents_Add);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_07_BakeOut_Documents_Add);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -382,7 +382,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> DeleteBakeoutDocument(int operationId, int documentId)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_07_BakeOut_Documents_Delete);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_07_BakeOut_Documents_Delete);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -442,7 +442,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> AddBakeoutNote(int operationId , int noteId)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_06_BakeOut_Notes_Add);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_06_BakeOut_Notes_Add);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -484,7 +484,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> DeleteBakeoutNote(int operationId,int noteId)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_06_BakeOut_Notes_Delete);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_06_BakeOut_Notes_Delete);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -556,7 +556,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         }
         public async Task<ProcedureResult> BakeOutCylinderAdd(IBakeoutCylinder cylinder)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_Add);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_Add);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -602,7 +602,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
             // The whole prep order goes in one procedure call. The cylinders are sent together as
             // a single table-valued parameter instead of one call per cylinder, so the server sees
             // the full set at once. An empty sequence still makes the call, with an empty table.
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_PrepOrder_Add);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_PrepOrder_Add);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -641,7 +641,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> BakeoutCylinderDelete(int operationId, int cylinderSerialNbr)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_Remove);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_02_BakeOut_Cylinders_Remove);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -728,7 +728,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> AddBakeoutReading(IBakeoutReading reading)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_03_BakeOut_Readings_Add_V2);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_03_BakeOut_Readings_Add_V2);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -776,7 +776,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> UpdateBakeoutReading(IBakeoutReading reading)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_03_BakeOut_Readings_Update);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_03_BakeOut_Readings_Update);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -824,7 +824,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
         /// <returns></returns>
         public async Task<ProcedureResult> BakeOutWholeRunTimeAdd(IBakeoutRunTime runTime)
         {
-            var fxResult = new ProcedureResult(procedureName: AppProcNames._cp_vbo_04_BakeOut_RunTimes_AddWholeRun);
+            var fxResult = new ProcedureResult(storedProcedureName: AppProcNames._cp_vbo_04_BakeOut_RunTimes_AddWholeRun);
             try
             {
                 using (SqlConnection connection = GetSqlConnection())
@@ -873,7 +873,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts
             // The stop flag only chooses which procedure runs. Both procedures take the same
             // parameters, so the rest of the method is shared. With the default value of false,
             // the run is started.
-            var fxResult = new ProcedureResult(procedureName: stop ?
+            var fxResult = new ProcedureResult(storedProcedureName: stop ?
                 AppProcNames._cp_vbo_01_BakeOuts_StopRun : AppProcNames._cp_vbo_01_BakeOuts_StartRun);
             try
             {
