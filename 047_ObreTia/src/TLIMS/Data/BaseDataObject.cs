@@ -9,7 +9,9 @@ namespace ObreTia.TLIMS.Data
     /// A base class used to hold common information, error dialog information and common methods used in the problem domain.
     /// Database table abstractions use this base class.
     /// </summary>
-    public abstract class BaseDataObject : ObreTia.Data.BaseObject
+    // First written on ObreTia.Data.DataObjectBase, which stands nowhere; the records built on it
+    // use the audit information, record version and change notices of the application base record.
+    public abstract class BaseDataObject : BaseDataRecord
     {
         #region Static Methods
 
