@@ -57,6 +57,33 @@ namespace ObreTia.TLIMS.Data
         /// A new connection on the given connection string, kept encrypted like the library's own;
         /// the caller disposes it.
         /// </summary>
+        /// <summary>
+        /// A table of Dapper's dynamic rows: one column per field of the first row, typed by the
+        /// first non-null value in the column; no rows give an empty table.
+        /// </summary>
+        protected internal static DataTable ToDataTable(IEnumerable<dynamic> rows)
+        {
+            var table = new DataTable();
+            var list = rows?.Cast<IDictionary<string, object>>().ToList() ?? new List<IDictionary<string, object>>();
+            if (list.Count == 0)
+            {
+                return table;
+            }
+
+            foreach (string name in list[0].Keys)
+            {
+                object sample = list.Select(r => r[name]).FirstOrDefault(v => v != null && v != DBNull.Value);
+                table.Columns.Add(name, sample?.GetType() ?? typeof(object));
+            }
+
+            foreach (var row in list)
+            {
+                table.Rows.Add(row.Values.Select(v => v ?? DBNull.Value).ToArray());
+            }
+
+            return table;
+        }
+
         protected internal SqlConnection GetSqlConnection(string aConnectionString)
         {
             return new SqlConnection(ObreTia.Core.DataSecurity.Decrypt(aConnectionString));

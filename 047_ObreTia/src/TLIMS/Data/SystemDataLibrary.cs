@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data.Dialogs;
 using ObreTia.TLIMS.Data.Types;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 using static ObreTia.TLIMS.Data.AppProcNames;
 
 namespace ObreTia.TLIMS.Data

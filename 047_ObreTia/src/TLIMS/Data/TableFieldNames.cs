@@ -1433,5 +1433,11 @@ public static class TableFieldNames
     public const string _tf_WeightUpperValue = "WeightUpperValue";
     public const string _tf_WeightUseEqualTo = "WeightUseEqualTo";
 
+    public const string _tf_LastModifiedApp = "LastModifiedApp";
+    public const string _tf_LastModifiedBy = "LastModifiedBy";
+    public const string _tf_LastModifiedDate = "LastModifiedDate";
+    public const string _tf_LastModifiedHost = "LastModifiedHost";
+    public const string _tf_RecordVersion = "RecordVersion";
+
     #endregion Older spelling with a leading underscore
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using ObreTia.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 using static ObreTia.TLIMS.Data.AppProcNames;
 
 namespace ObreTia.TLIMS.Data.Notes
