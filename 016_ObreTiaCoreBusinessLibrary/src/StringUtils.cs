@@ -21,5 +21,15 @@ namespace ObreTia.CoreBusinessLibrary
                 if (item != null && seen.Add(item)) result.Add(item);
             return result;
         }
+
+        /// <summary>
+        /// The text without special characters: letters, digits, spaces, '-', '_' and '.' are
+        /// kept; null stays null.
+        /// </summary>
+        public static string ClearSpecialCharacters(string value)
+        {
+            if (value == null) return null;
+            return System.Text.RegularExpressions.Regex.Replace(value, @"[^\p{L}\p{N} ._\-]", string.Empty);
+        }
     }
 }

@@ -205,7 +205,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference01 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference01 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref01Name" rather than the property's own name, because that is the key
                 // MaterialReferenceSetupModel checks for the empty-value error. Renaming either
@@ -252,7 +252,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference02 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference02 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Same pattern as Reference01: the value is stored cleaned and "Ref02Name" is
                 // raised to match the validation key.
@@ -298,7 +298,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference03 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference03 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref03Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref03Name");
@@ -343,7 +343,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference04 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference04 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref04Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref04Name");
@@ -388,7 +388,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference05 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference05 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref05Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref05Name");
@@ -433,7 +433,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference06 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference06 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref06Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref06Name");
@@ -478,7 +478,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference07 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference07 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref07Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref07Name");
@@ -523,7 +523,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference08 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference08 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref08Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref08Name");
@@ -568,7 +568,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference09 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference09 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref09Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref09Name");
@@ -613,7 +613,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
                 }
                 //Remove any Special Characters
-                reference10 = Core.StringUtils.ClearSpecialCharacters(value);
+                reference10 = CoreBusinessLibrary.StringUtils.ClearSpecialCharacters(value);
 
                 // Raises "Ref10Name", the key used by the setup model's empty check.
                 NotifyPropertyChanged("Ref10Name");

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 
