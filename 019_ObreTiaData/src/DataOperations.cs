@@ -34,6 +34,16 @@ namespace ObreTia.Data {
         BatchEdit = Edit,
         none = None,
         insert = Create,
-        update = Edit
+        update = Edit,
+        DataInsert = Create,
+        Adding = Create,
+        AddRecord = Create,
+        Modifying = Edit,
+        EditRecord = Edit,
+        Change = Edit,
+        // A new record made as a copy of another, and a record whose definition (not its data) is
+        // being edited.
+        Copy = None + 1,
+        DataDefinition = None + 2
     }
 }

@@ -16,6 +16,8 @@ namespace ObreTia.Data {
         IntValue,
 
         [Description("Double Search Criteria")]
-        DoubleValue
+        DoubleValue,
+        // Older name callers (047) use for a text search.
+        StringSearch = TextValue
     }
 }

@@ -460,7 +460,9 @@ namespace ObreTia.TLIMS.Data
         CalibrationHeader,
         CalibrationAnalyte,
         CalibrationCheckHeader,
-        CalibrationCheckAnalyte
+        CalibrationCheckAnalyte,
+        // Older name for the calibration header.
+        Calibration = CalibrationHeader
     }
 
     public enum InstrumentLogFieldTypes

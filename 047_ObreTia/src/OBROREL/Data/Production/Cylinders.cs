@@ -14,7 +14,9 @@ namespace ObreTia.TLIMS.Data.Production
         New,
 
         [Description("Used/Previous Fills")]
-        Used
+        Used,
+        // Older name for no condition given.
+        NONE = NotSpecified
     }
 
     /// <summary>
@@ -29,6 +31,8 @@ namespace ObreTia.TLIMS.Data.Production
         Evacuated,
 
         [Description("Vapor Filled")]
-        VaporFilled
+        VaporFilled,
+        // Older name for no method given.
+        NONE = NotSpecified
     }
 }

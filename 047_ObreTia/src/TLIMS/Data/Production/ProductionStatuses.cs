@@ -15,6 +15,8 @@ namespace ObreTia.TLIMS.Data.Production
 		[Description("Completed/Filled")]
 		COMPLETED = 2,
 		[Description("Cancelled")]
-		CANCELLED = 3
+		CANCELLED = 3,
+		// A new order is open.
+		NEW = OPEN
 	}
 }

@@ -30,6 +30,8 @@ namespace ObreTia.TLIMS.Data.Receiving
         COMPLETED,
         [Description("Cancelled")]
         CANCELLED,
+        // An open order is the active one.
+        ACTIVE = OPEN
     }
 
     /// <summary>

@@ -12,7 +12,9 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts {
         ENDTIME = 0,
 
         [Description("By Duration")]
-        DURATION=1
+        DURATION=1,
+        // Older name the run time model uses.
+        END_TIME = ENDTIME
     }
     /// <summary>
     /// The oven run time, ending either at EndTime or after HoursDuration hours.

@@ -7,6 +7,8 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Enums
         [Description("By End Time")]
         Time = 0,
         [Description("By Duration")]
-        Duration = 1
+        Duration = 1,
+        // Older name the run time record uses.
+        StartEnd = Time
     }
 }
