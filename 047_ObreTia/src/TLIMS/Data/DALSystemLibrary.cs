@@ -204,7 +204,7 @@ namespace ObreTia.TLIMS.Data
         /// QueryFirstOrDefaultAsync returns null when no row matches and the first row when several
         /// do, so callers must check for null.
         /// </summary>
-        public async Task<IBaseCylinder> GetCylinder(int cylinderSerialId)
+        public async Task<Cylinders.IBaseCylinder> GetCylinder(int cylinderSerialId)
         {
             //Open
             using (SqlConnection connection = GetSqlConnection())
@@ -216,7 +216,7 @@ namespace ObreTia.TLIMS.Data
                 queryParameters.Add(AppProcNames.cpp_pCylinderSerialId, cylinderSerialId);
             
                 //Execute
-                return await connection.QueryFirstOrDefaultAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
+                return await connection.QueryFirstOrDefaultAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
             }
         }
 
@@ -230,9 +230,9 @@ namespace ObreTia.TLIMS.Data
         /// Exact-number lookup. Returns every row the procedure yields for the number, and an empty
         /// sequence when none match.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylinders(string cylinderNumber)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylinders(string cylinderNumber)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -241,7 +241,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pCylinderNumber, cylinderNumber);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -249,9 +249,9 @@ namespace ObreTia.TLIMS.Data
         /// Prefix matching is done by the procedure. The text is passed unchanged, with no trimming
         /// or case folding here.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylindersStartingWith(string searchCriteria)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylindersStartingWith(string searchCriteria)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -260,7 +260,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pSearchCriteria, searchCriteria);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberStartsWith_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberStartsWith_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -268,9 +268,9 @@ namespace ObreTia.TLIMS.Data
         /// Substring matching is done by the procedure. The text is passed unchanged, and an empty
         /// sequence comes back when nothing matches.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylindersContaining(string searchCriteria)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylindersContaining(string searchCriteria)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -279,7 +279,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pSearchCriteria, searchCriteria);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberContains_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberContains_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -289,7 +289,7 @@ namespace ObreTia.TLIMS.Data
         /// null if the procedure leaves the id unset. Only the current valve ids are sent here; the
         /// detailed valve fields go through UpdateMasterCylinder.
         /// </summary>
-        public async Task<ProcedureResult> AddMasterCylinder(IBaseCylinder cylinderToAdd)
+        public async Task<ProcedureResult> AddMasterCylinder(Cylinders.IBaseCylinder cylinderToAdd)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Add);
             try
@@ -347,7 +347,7 @@ namespace ObreTia.TLIMS.Data
         /// detail. Stored procedure parameters are bound by name. Their order here (MfgYear before
         /// MfgMonth, unlike AddMasterCylinder) has no effect.
         /// </summary>
-        public async Task<ProcedureResult> UpdateMasterCylinder(IBaseCylinder cylinderToUpdate)
+        public async Task<ProcedureResult> UpdateMasterCylinder(Cylinders.IBaseCylinder cylinderToUpdate)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Update);
             try
@@ -411,7 +411,7 @@ namespace ObreTia.TLIMS.Data
         /// Sends only the serial id and the test fields. The valve, tare and ownership values held
         /// by the object are not passed by this call.
         /// </summary>
-        public async Task<ProcedureResult> UpdateMasterCylinderTestInfo(IBaseCylinder cylinderToUpdate)
+        public async Task<ProcedureResult> UpdateMasterCylinderTestInfo(Cylinders.IBaseCylinder cylinderToUpdate)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Update_TestInfo);
             try
@@ -453,7 +453,7 @@ namespace ObreTia.TLIMS.Data
         /// throws, and the exception is kept only in the local procResult. A false result therefore
         /// covers both "not found" and "check failed".
         /// </summary>
-        public async Task<bool> CheckIfCylinderNumberExists(IBaseCylinder cylinderToCheck)
+        public async Task<bool> CheckIfCylinderNumberExists(Cylinders.IBaseCylinder cylinderToCheck)
         {
             //Result  
             ProcedureResult procResult = new(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_CheckIfExists);

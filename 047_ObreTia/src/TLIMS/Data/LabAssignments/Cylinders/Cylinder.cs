@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Cylinders {
     /** \class Cylinder
      * \brief A class that represents a cylinder in the system that is being used for lab analyses
      */
-    public class Cylinder : BaseCylinder, ICylinder {
+    public class Cylinder : ObreTia.TLIMS.Data.Cylinders.BaseCylinder, ICylinder {
         private int labAssignmentId;
         private decimal? sequenceNumber;
         private int? cylinderEntryId;

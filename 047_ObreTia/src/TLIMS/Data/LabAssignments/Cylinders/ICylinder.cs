@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Cylinders
     /// A cylinder within a lab assignment, holding its measured values and the same values
     /// converted into the lab's units.
     /// </summary>
-    public interface ICylinder : IBaseCylinder, ICoreLabAssignmentInfo
+    public interface ICylinder : ObreTia.TLIMS.Data.Cylinders.IBaseCylinder, ICoreLabAssignmentInfo
     {
         DateTime? CalculatedExpirationDate { get; }
 
