@@ -27,6 +27,10 @@ namespace ObreTia.DataAccessLibrary
             resultMessage = aResultMessage;
         }
 
+        public ProcedureResult(string storedProcedureName, int? aResultID) : this(storedProcedureName, aResultID, null)
+        {
+        }
+
         /// <summary>
         /// A result for a call not yet run: no code and no message, so ResultType reads None.
         /// </summary>

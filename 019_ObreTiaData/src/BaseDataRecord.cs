@@ -236,6 +236,14 @@ namespace ObreTia.Data
         [Description("Property Changed Event for INotifyPropertyChanged interface")]
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>
+        /// Yes or No for a flag, as the record lists show it.
+        /// </summary>
+        public static string GetBooleanStringValue(bool booleanValue)
+        {
+            return booleanValue ? "Yes" : "No";
+        }
+
         [Description("Runs the property notify event for immediate screen controls wiring.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1030:UseEventsWhereAppropriate", Justification = "Method takes place of event definition for derived data objects")]
         public virtual void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string info = "")

@@ -78,9 +78,9 @@ namespace ObreTia.TLIMS.Data
 			}
 		}
 
-		protected static string  GetBooleanStringValue(bool aBool)
+		protected static string  GetBooleanStringValue(bool booleanValue)
 		{
-			if (aBool == true)
+			if (booleanValue == true)
 			{
 				return Properties.Resources.Boolean_TextValue_Yes;
 			}

@@ -1,7 +1,7 @@
 using Dapper;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Threading.Tasks;
 using ObreTia.Data.Root;
 using System.Collections.Generic;
