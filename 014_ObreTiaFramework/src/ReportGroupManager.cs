@@ -187,7 +187,7 @@ namespace ObreTia.Framework
 
                 // The && short-circuits, so the confirmation prompt appears only when the group
                 // was found. Answering No leaves the data untouched.
-                if (group != null && XtraMessageBox.Show(string.Format(Resources.ReportGroupManager_ConfirmDeleteReportGroup_FormatString, ReportGroup), Resources.DialogTitle_ConfirmDeleteRecord, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                if (group != null && XtraMessageBox.Show(string.Format(Resources.ReportGroupManager_ConfirmDeleteReportGroup_FormatString, ReportGroup, ReportGroup, ReportGroup), Resources.DialogTitle_ConfirmDeleteRecord, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     string Message;
 

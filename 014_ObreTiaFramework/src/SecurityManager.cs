@@ -201,7 +201,7 @@ namespace ObreTia.Framework
             string groupName = SelectedGroupName;
             if (!string.IsNullOrWhiteSpace(groupName))
             {
-                if (XtraMessageBox.Show(string.Format(Resources.SecurityManager_DeleteGroup_Confirm_FormatString, groupName), Resources.SecurityManager_DeleteGroup_Confirm_Caption_Text, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+                if (XtraMessageBox.Show(string.Format(Resources.SecurityManager_DeleteGroup_Confirm_FormatString, groupName, groupName), Resources.SecurityManager_DeleteGroup_Confirm_Caption_Text, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
                     // The group is read back only after the user confirms; if it no longer exists,
                     // nothing is deleted and no message is shown.

@@ -171,7 +171,7 @@ namespace ObreTia.Framework.WinShell
       }
 
       _ApplicationName = anApplicationName;
-      Text = string.Format(Resources.DefaultSplashScreenText, ApplicationName, ApplicationVersion);
+      Text = ApplicationName;
       bsiVersion.Caption = ApplicationVersion;
     }
 
@@ -286,6 +286,14 @@ namespace ObreTia.Framework.WinShell
 
       try
       {
+        // A server that no longer answers cannot log the session off; the user is told why.
+        if (CurrentAppSqlConnection.GetSqlConnection() == null)
+        {
+          XtraMessageBox.Show(string.Format("Session {0} could not be logged off: {1}", UserSession.SessionID, CurrentAppSqlConnection.LastErrorMessage),
+            ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+          return;
+        }
+
         AppLogon appLogon = new AppLogon(AppSqlConnections, ApplicationName);
         appLogon.LogOffApplication(CurrentAppSqlConnection, UserSession.SessionID, UserSession.UserName);
       }
@@ -885,9 +893,15 @@ namespace ObreTia.Framework.WinShell
     /// </summary>
     public virtual void ShowAboutScreen()
     {
-      XtraMessageBox.Show(string.Format(Resources.DefaultSplashScreenText, ApplicationName, ApplicationVersion)
-          + Environment.NewLine + string.Format(Resources.Copyright_FormatString, DateTime.Now.Year, Application.CompanyName),
-        ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      XtraMessageBox.Show(GetSplashScreenText(), ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+    }
+
+    /// <summary>
+    /// The program's name and version with this year's copyright line.
+    /// </summary>
+    protected string GetSplashScreenText()
+    {
+      return string.Format(Resources.DefaultSplashScreenText, ApplicationName, ApplicationVersion, DateTime.Now.Year, Application.CompanyName);
     }
 
     #endregion
@@ -925,7 +939,7 @@ namespace ObreTia.Framework.WinShell
       {
         SplashScreenManager.Default.SendCommand(ShellSplashForm.SplashScreenCommand.ChangeImage, SplashLogoImage);
       }
-      SetSplashText(string.Format(Resources.DefaultSplashScreenText, ApplicationName, ApplicationVersion));
+      SetSplashText(GetSplashScreenText());
     }
 
     private void SetSplashText(string aText)

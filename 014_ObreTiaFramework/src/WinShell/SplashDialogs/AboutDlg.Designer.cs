@@ -69,7 +69,7 @@ namespace ObreTia.Framework.WinShell.SplashDialogs
       // 
       // lblCopyright
       // 
-      this.lblCopyright.Location = new System.Drawing.Point(12, 327);
+      this.lblCopyright.Location = new System.Drawing.Point(12, 354);
       this.lblCopyright.Name = "lblCopyright";
       this.lblCopyright.Size = new System.Drawing.Size(47, 13);
       this.lblCopyright.TabIndex = 3;
@@ -77,7 +77,7 @@ namespace ObreTia.Framework.WinShell.SplashDialogs
       // 
       // lblUser
       // 
-      this.lblUser.Location = new System.Drawing.Point(12, 346);
+      this.lblUser.Location = new System.Drawing.Point(12, 373);
       this.lblUser.Name = "lblUser";
       this.lblUser.Size = new System.Drawing.Size(22, 13);
       this.lblUser.TabIndex = 4;
@@ -85,7 +85,7 @@ namespace ObreTia.Framework.WinShell.SplashDialogs
       // 
       // lblSupport
       // 
-      this.lblSupport.Location = new System.Drawing.Point(12, 365);
+      this.lblSupport.Location = new System.Drawing.Point(12, 392);
       this.lblSupport.Name = "lblSupport";
       this.lblSupport.Size = new System.Drawing.Size(38, 13);
       this.lblSupport.TabIndex = 5;
@@ -93,10 +93,10 @@ namespace ObreTia.Framework.WinShell.SplashDialogs
       // 
       // meDescription
       // 
-      this.meDescription.Location = new System.Drawing.Point(12, 384);
+      this.meDescription.Location = new System.Drawing.Point(12, 411);
       this.meDescription.Name = "meDescription";
       this.meDescription.Properties.ReadOnly = true;
-      this.meDescription.Size = new System.Drawing.Size(460, 60);
+      this.meDescription.Size = new System.Drawing.Size(460, 40);
       this.meDescription.TabIndex = 6;
       // 
       // sbtnOK

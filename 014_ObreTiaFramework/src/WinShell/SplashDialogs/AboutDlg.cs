@@ -32,10 +32,9 @@ namespace ObreTia.Framework.WinShell.SplashDialogs
 
       Text = string.Format("About {0}", anApplicationInfo.AssemblyTitle);
       lblTitle.Text = anApplicationInfo.AssemblyProduct.Length > 0 ? anApplicationInfo.AssemblyProduct : anApplicationInfo.AssemblyTitle;
-      lblVersion.Text = string.Format(Resources.DefaultSplashScreenText, anApplicationInfo.AssemblyTitle, anApplicationInfo.AssemblyVersion);
-      lblCopyright.Text = anApplicationInfo.AssemblyCopyright.Length > 0
-        ? anApplicationInfo.AssemblyCopyright
-        : string.Format(Resources.Copyright_FormatString, DateTime.Now.Year, anApplicationInfo.AssemblyCompany);
+      // The version text carries the copyright line of this year and company.
+      lblVersion.Text = string.Format(Resources.DefaultSplashScreenText, anApplicationInfo.AssemblyTitle, anApplicationInfo.AssemblyVersion, DateTime.Now.Year, anApplicationInfo.AssemblyCompany);
+      lblCopyright.Text = anApplicationInfo.AssemblyCopyright;
       lblSupport.Text = anApplicationInfo.SupportEmail;
 
       // A user the database no longer knows leaves the user line empty.
