@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
 using ObreTia.DataAccessLibrary;
+using AppInfo = ObreTia.Data.AppInfo;
 using ObreTia.WinForms.ConnectionManager;
 
 namespace ObreTia.WinForms.ConnectionManager

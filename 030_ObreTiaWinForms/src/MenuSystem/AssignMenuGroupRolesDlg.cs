@@ -4,13 +4,18 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using AppSession = ObreTia.Framework.AppSession;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleEventArgs = ObreTia.Core.AccumulatorShuttleEventArgs;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Utils;
 using ObreTia.Windows.Data;
 using ObreTia.WinForms.Properties;
+using ObreTia.WinForms.Utils;
 
 
 namespace ObreTia.WinForms.MenuSystem
@@ -129,7 +134,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         ProcedureResult procResult = await menuDataLib.RemoveRoleFromMenuGroup(CurrentMenuGroupName, (int)aItem.ItemID);
                         // A result that executed with warnings still counts as removed.
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
 
@@ -175,7 +180,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (aItem.ItemID is int)
                     {
                         ProcedureResult procResult = await menuDataLib.AddRoleToMenuGroup(CurrentMenuGroupName, (int) aItem.ItemID);
-                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.ExecutedWithWarnings);
+                        aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
 

@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.AppSystem.Parameters;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Properties;
 
 namespace ObreTia.WinForms.AppSystem.Parameters {
@@ -30,6 +31,11 @@ namespace ObreTia.WinForms.AppSystem.Parameters {
         /// must be called before this is read, or the list is null.
         /// </summary>
         public bool DoesParameterNameAlreadyExist => existingListItemNames.Contains(ParameterName, System.StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// True when the parameter carries a value: a non-blank text, an int or a decimal.
+        /// </summary>
+        public bool IsParameterValid => !string.IsNullOrWhiteSpace(TextValue) || IntValue.HasValue || DecimalValue.HasValue;
 
         #endregion
 

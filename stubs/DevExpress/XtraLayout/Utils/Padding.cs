@@ -17,5 +17,7 @@ namespace DevExpress.XtraLayout.Utils
         public int Right { get; set; }
         public int Top { get; set; }
         public int Bottom { get; set; }
+        public Padding(int all) : this(all, all, all, all) { }
+        public int All { get => Left; set { Left = Right = Top = Bottom = value; } }
     }
 }
