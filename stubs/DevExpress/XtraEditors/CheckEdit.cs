@@ -31,7 +31,21 @@ namespace DevExpress.XtraEditors
             get { return Checked; }
             set { Checked = value != null && value != DBNull.Value && Convert.ToBoolean(value); }
         }
-        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Raised before the check state is kept; a handler that cancels puts the old state back.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+        private bool _Reverting;
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (_Reverting) return;
+            if (EditValueChanging != null)
+            {
+                var args = new DevExpress.XtraEditors.Controls.ChangingEventArgs(!Checked, Checked);
+                EditValueChanging(this, args);
+                if (args.Cancel) { _Reverting = true; try { Checked = !Checked; } finally { _Reverting = false; } return; }
+            }
+            base.OnCheckedChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
         private void ApplyProperties()
         {
             Text = _Properties.Caption;

@@ -51,6 +51,7 @@ namespace DevExpress.XtraEditors
                 _SelectedIndex = value;
                 for (int i = 0; i < Controls.Count; i++) if (Controls[i] is RadioButton rb) rb.Checked = (int)rb.Tag == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                _Properties.RaiseSelectedIndexChanged(this);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }

@@ -36,7 +36,23 @@ namespace DevExpress.XtraEditors
             get { return Value; }
             set { decimal d = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); Value = Math.Max(Minimum, Math.Min(Maximum, d)); }
         }
-        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Raised before a new value is kept; a handler that cancels puts the old value back.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+        private decimal _LastValue;
+        private bool _Reverting;
+        protected override void OnValueChanged(EventArgs e)
+        {
+            if (_Reverting) return;
+            if (EditValueChanging != null && Value != _LastValue)
+            {
+                var args = new DevExpress.XtraEditors.Controls.ChangingEventArgs(_LastValue, Value);
+                EditValueChanging(this, args);
+                if (args.Cancel) { _Reverting = true; try { Value = _LastValue; } finally { _Reverting = false; } return; }
+            }
+            _LastValue = Value;
+            base.OnValueChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
         private void ApplyProperties()
         {
             if (_Properties.MinValue != 0 || _Properties.MaxValue != 0) { Minimum = _Properties.MinValue; Maximum = Math.Max(_Properties.MinValue, _Properties.MaxValue); }

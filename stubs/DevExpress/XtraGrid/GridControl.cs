@@ -62,6 +62,7 @@ namespace DevExpress.XtraGrid
         public IDXMenuManager MenuManager { get; set; }
         /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
         public bool UseEmbeddedNavigator { get; set; }
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public event EventHandler DataSourceChanged;
 
         public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebind(); } }

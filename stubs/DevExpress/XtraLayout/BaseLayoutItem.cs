@@ -36,6 +36,10 @@ namespace DevExpress.XtraLayout
         /// <summary>True unless the item or one of its groups is hidden.</summary>
         /// <summary>Whether the item shows in its layout (set Visibility to change it).</summary>
         public bool Visible => IsVisibleInLayout;
+        /// <summary>Whether the item is hidden (in the customization form's list of hidden items).</summary>
+        public bool IsHidden => _Visibility == LayoutVisibility.Never;
+        /// <summary>Whether the item is a group of items.</summary>
+        public bool IsGroup => this is LayoutControlGroup;
         public bool IsVisibleInLayout => (_Visibility == LayoutVisibility.Always || _Visibility == LayoutVisibility.OnlyInRuntime) && (Parent == null || (Parent.IsVisibleInLayout && Parent.ShowsChild(this)));
         protected internal virtual void OnItemChanged() { }
         public void BeginInit() { }

@@ -49,6 +49,34 @@ namespace DevExpress.XtraLayout
         /// <summary>The form shown to customize the layout.</summary>
         public System.Type UserCustomizationFormType { get; private set; }
         public void RegisterUserCustomizationForm(System.Type customizationFormType) { UserCustomizationFormType = customizationFormType; }
+        private int _UpdateCount;
+        public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
+        public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) _Root?.OnItemChanged(); }
+        /// <summary>Writes which named items are shown as XML.</summary>
+        public void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            var doc = new System.Xml.Linq.XElement("Layout");
+            foreach (var item in Items)
+                if (!string.IsNullOrEmpty(item.Name))
+                    doc.Add(new System.Xml.Linq.XElement("Item", new System.Xml.Linq.XAttribute("Name", item.Name), new System.Xml.Linq.XAttribute("Visibility", item.Visibility)));
+            doc.Save(stream);
+        }
+        /// <summary>Reads a layout written by SaveLayoutToStream.</summary>
+        public void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            System.Xml.Linq.XElement doc;
+            try { doc = System.Xml.Linq.XElement.Load(stream); } catch (System.Xml.XmlException) { return; }
+            BeginUpdate();
+            try
+            {
+                foreach (var e in doc.Elements("Item"))
+                {
+                    var item = Items.Find(i => i.Name == (string)e.Attribute("Name"));
+                    if (item != null && System.Enum.TryParse((string)e.Attribute("Visibility"), out DevExpress.XtraLayout.Utils.LayoutVisibility visibility)) item.Visibility = visibility;
+                }
+            }
+            finally { EndUpdate(); }
+        }
 
         /// <summary>The control that has the focus; setting it focuses that control.</summary>
         public Control ActiveControl

@@ -8,6 +8,12 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
         public event EventHandler CollectionChanged;
+        /// <summary>Adds one item per value of the enumeration, described by the converter.</summary>
+        public void AddEnum<TEnum>(Func<TEnum, string> displayTextConverter)
+        {
+            foreach (TEnum value in Enum.GetValues(typeof(TEnum)))
+                Add(new RadioGroupItem(value, displayTextConverter != null ? displayTextConverter(value) : value.ToString()));
+        }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) base.InsertItem(Count, i); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }

@@ -15,12 +15,23 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
         public DXErrorProvider(ContainerControl parentControl) : base(parentControl) { }
+        /// <summary>Errors of the controls inside a panel (a layout control); they are set control by control.</summary>
+        public DXErrorProvider(Control parentControl) : this() { if (parentControl is ContainerControl container) ContainerControl = container; }
 
         public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorType == ErrorType.None ? string.Empty : errorText); }
         public ErrorType GetErrorType(Control control) => string.IsNullOrEmpty(GetError(control)) ? ErrorType.None : ErrorType.Default;
         public void ClearErrors() { Clear(); }
 
         /// <summary>True while any control in ContainerControl shows an error.</summary>
+        /// <summary>The controls in ContainerControl that show an error.</summary>
+        public System.Collections.Generic.List<Control> GetControlsWithError()
+        {
+            RefreshErrors();
+            var result = new System.Collections.Generic.List<Control>();
+            void Collect(Control parent) { foreach (Control c in parent.Controls) { if (!string.IsNullOrEmpty(GetError(c))) result.Add(c); Collect(c); } }
+            if (ContainerControl != null) Collect(ContainerControl);
+            return result;
+        }
         public bool HasErrors
         {
             get { RefreshErrors(); return ContainerControl != null && HasErrorIn(ContainerControl); }

@@ -7,5 +7,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public CalendarView CalendarView { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
     }
 }

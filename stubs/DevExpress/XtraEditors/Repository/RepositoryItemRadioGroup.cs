@@ -9,6 +9,9 @@ namespace DevExpress.XtraEditors.Repository
         private int _Columns;
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        /// <summary>Raised by the radio group when its chosen item changes.</summary>
+        public event System.EventHandler SelectedIndexChanged;
+        protected internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, System.EventArgs.Empty); }
         public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 

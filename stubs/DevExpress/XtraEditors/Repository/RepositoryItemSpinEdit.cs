@@ -5,6 +5,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a SpinEdit: its range and step (0/0 means no range).</summary>
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        /// <summary>Mask settings by name; plain values (the stand-in does not mask input).</summary>
+        public DevExpress.XtraEditors.Mask.MaskSettingsSet MaskSettings { get; } = new DevExpress.XtraEditors.Mask.MaskSettingsSet();
         private decimal _MinValue;
         private decimal _MaxValue;
         private decimal _Increment = 1;

@@ -45,6 +45,17 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
+        /// <summary>The field sorted and grouped by, when not FieldName (kept; sorting uses FieldName).</summary>
+        public string FieldNameSortGroup { get; set; } = string.Empty;
+        private ColumnFilterInfo _FilterInfo = new ColumnFilterInfo();
+        /// <summary>The column's filter; it is applied to the view's rows.</summary>
+        public ColumnFilterInfo FilterInfo
+        {
+            get { return _FilterInfo; }
+            set { _FilterInfo = value ?? new ColumnFilterInfo(); if (View != null) View.ActiveFilterString = _FilterInfo.FilterString; }
+        }
+        public void ClearFilter() { FilterInfo = new ColumnFilterInfo(); }
         /// <summary>Columns fixed at the left stay in view while the grid scrolls sideways.</summary>
         public FixedStyle Fixed { get { return _Fixed; } set { _Fixed = value; if (DisplayColumn != null) DisplayColumn.Frozen = value == FixedStyle.Left; } }
         private FixedStyle _Fixed;

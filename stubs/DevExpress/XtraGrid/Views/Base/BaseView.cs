@@ -30,8 +30,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) ApplyOptions(); }
         public virtual void BeginUpdate() { _UpdateCount++; }
         public virtual void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; if (_UpdateCount == 0) ApplyOptions(); }
-        public void ShowLoadingPanel() { if (GridControl != null) GridControl.Cursor = Cursors.WaitCursor; }
-        public void HideLoadingPanel() { if (GridControl != null) GridControl.Cursor = Cursors.Default; }
+        public void ShowLoadingPanel() { LoadingPanelVisible = true; if (GridControl != null) GridControl.Cursor = Cursors.WaitCursor; }
+        public void HideLoadingPanel() { LoadingPanelVisible = false; if (GridControl != null) GridControl.Cursor = Cursors.Default; }
+        /// <summary>Whether the loading indicator (the wait cursor) is shown.</summary>
+        public bool LoadingPanelVisible { get; private set; }
 
         /// <summary>Called by the grid control when its data source changes.</summary>
         protected internal virtual void OnDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }

@@ -304,6 +304,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 RaiseColumnFilterChanged();
             }
         }
+        /// <summary>Clears the errors shown on the focused row and its cells.</summary>
+        public void ClearColumnErrors()
+        {
+            var g = Grid;
+            if (g == null || !IsDataRow(FocusedRowHandle)) return;
+            var row = g.Rows[FocusedRowHandle];
+            row.ErrorText = string.Empty;
+            foreach (DataGridViewCell cell in row.Cells) cell.ErrorText = string.Empty;
+        }
         /// <summary>Shows an error on the focused row's cell in the column, or on the row when the column is null.</summary>
         public void SetColumnError(GridColumn column, string errorText)
         {
