@@ -69,7 +69,7 @@ namespace ObreTia.Core
         /// <summary>
         /// Uses Yes/No wording unless told otherwise.
         /// </summary>
-        public static string GetBooleanText(bool value)
+        public static string GetBooleanText(this bool value)
         {
             return GetBooleanText(value, true);
         }

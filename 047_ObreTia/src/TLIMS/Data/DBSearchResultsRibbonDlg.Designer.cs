@@ -28,5 +28,57 @@ namespace ObreTia.TLIMS.Data
             }
             base.Dispose(disposing);
         }
+
+        private void InitializeComponent()
+        {
+            this.ResultsGrid = new ObreTia.Data.BaseDataResultsGrid();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.rpgMain = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.bsiSearchFieldDescription = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiSearchDirective = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiCriteria1 = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiCriteria2 = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiUseDateOption = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiDateSearchType = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiStartDate = new DevExpress.XtraBars.BarStaticItem();
+            this.bsiEndDate = new DevExpress.XtraBars.BarStaticItem();
+            this.ic16 = new DevExpress.Utils.ImageCollection();
+            this.ic32 = new DevExpress.Utils.ImageCollection();
+            this.bbiSelectAll = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiUnselectAll = new DevExpress.XtraBars.BarButtonItem();
+            this.SuspendLayout();
+            // 
+            // bbiSelectAll, bbiUnselectAll
+            // 
+            this.bbiSelectAll.Caption = "Select All";
+            this.bbiSelectAll.Name = "bbiSelectAll";
+            this.bbiSelectAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiSelectAll_ItemClick);
+            this.bbiUnselectAll.Caption = "Unselect All";
+            this.bbiUnselectAll.Name = "bbiUnselectAll";
+            this.bbiUnselectAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiUnselectAll_ItemClick);
+            // 
+            // ribbonPage1 with rpgMain (the Select All buttons are linked when the status bar is filled)
+            // 
+            this.rpgMain.Name = "rpgMain";
+            this.rpgMain.Text = "Selection";
+            this.ribbonPage1.Groups.Add(this.rpgMain);
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "Search Results";
+            this.rcMain.Pages.Add(this.ribbonPage1);
+            // 
+            // ResultsGrid
+            // 
+            this.ResultsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ResultsGrid.Name = "ResultsGrid";
+            this.ResultsGrid.TabIndex = 0;
+            // 
+            // DBSearchResultsRibbonDlg
+            // 
+            this.ClientSize = new System.Drawing.Size(820, 480);
+            this.Controls.Add(this.ResultsGrid);
+            this.Name = "DBSearchResultsRibbonDlg";
+            this.Text = "Search Results";
+            this.ResumeLayout(false);
+        }
     }
 }
