@@ -8,6 +8,19 @@ namespace ObreTia.TLIMS.Data
         public System.Data.SqlClient.SqlConnection DbConnection => Connection;
 
         /// <summary>
+        /// The folder the program runs from; plug-in DLLs sit there or in its Plugins folder.
+        /// </summary>
+        public string ExePath => System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+
+        /// <summary>
+        /// Loads a plug-in assembly from its full file name.
+        /// </summary>
+        protected System.Reflection.Assembly GetAssemblyByDLLFileName(string dllFullName)
+        {
+            return System.Reflection.Assembly.LoadFrom(dllFullName);
+        }
+
+        /// <summary>
         /// Command timeout in seconds, never below sixty.
         /// </summary>
         public int DataCommandTimeout

@@ -546,7 +546,7 @@ namespace ObreTia.TLIMS.Data.Notes
             lciNoteText.Name = "lciNoteText";
             lciNoteText.Size = new Size(582, 348);
             lciNoteText.Text = "Note Text";
-            lciNoteText.TextLocation = Locations.Top;
+            lciNoteText.TextLocation = DevExpress.Utils.Locations.Top;
             lciNoteText.TextSize = new Size(0, 0);
             lciNoteText.TextVisible = false;
             // 

@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Shared;
 using ObreTia.Data;
+using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.CalCurves
 {

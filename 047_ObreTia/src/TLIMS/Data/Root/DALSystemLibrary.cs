@@ -11,6 +11,8 @@ using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
 using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using EInvalidConnectionTimeout = ObreTia.DataAccessLibrary.EInvalidConnectionTimeout;
+using BaseLimitSet = ObreTia.TLIMS.Data.LimitSets.BaseLimitSet;
 using ObreTia.TLIMS.Data.Blenders;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.MaterialReferences;
@@ -1069,13 +1071,13 @@ namespace ObreTia.TLIMS.Data.Root
 
         public async Task<Types.QCLab> GetCurrentQCLab()
         {
-            var fxResult = new QCLab();
+            var fxResult = new Types.QCLab();
             using (var sqlConnection = GetSqlConnection())
             {
                 sqlConnection.Open();
 
                 // Exactly one current lab row is expected; zero or several rows throw.
-                fxResult = await sqlConnection.QuerySingleAsync<QCLab>(AppProcNames._cp_lab_01_QCLabs_CurrentLab_GetInfo,
+                fxResult = await sqlConnection.QuerySingleAsync<Types.QCLab>(AppProcNames._cp_lab_01_QCLabs_CurrentLab_GetInfo,
                     commandType: CommandType.StoredProcedure);
             }
 

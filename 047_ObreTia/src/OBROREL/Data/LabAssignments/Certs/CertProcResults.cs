@@ -4,6 +4,7 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
 using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 using ObreTia.TLIMS.Data.QCLab.Certs;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Certs
