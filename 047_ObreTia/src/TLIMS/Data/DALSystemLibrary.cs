@@ -58,6 +58,19 @@ namespace ObreTia.TLIMS.Data
         /// the caller disposes it.
         /// </summary>
         /// <summary>
+        /// The notes a list procedure returns; without parameters the procedure is called bare.
+        /// </summary>
+        public async Task<IEnumerable<ObreTia.Data.Notes.BaseNote>> GetBaseNotes(string storedProcName, DynamicParameters storedProcParameters)
+        {
+            using (var connection = GetSqlConnection())
+            {
+                connection.Open();
+                return await connection.QueryAsync<ObreTia.Data.Notes.BaseNote>(storedProcName, storedProcParameters,
+                    commandType: CommandType.StoredProcedure);
+            }
+        }
+
+        /// <summary>
         /// A table of Dapper's dynamic rows: one column per field of the first row, typed by the
         /// first non-null value in the column; no rows give an empty table.
         /// </summary>

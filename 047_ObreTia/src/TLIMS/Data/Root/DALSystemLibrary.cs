@@ -1111,17 +1111,17 @@ namespace ObreTia.TLIMS.Data.Root
         /// <param name="aNotesListProcedureName"></param>
         /// <param name="procedureParameters"></param>
         /// <returns></returns>
-        public async Task<IEnumerable<BaseNote>> GetBaseNotes(string aNotesListProcedureName,
-            DynamicParameters procedureParameters)
+        public async Task<IEnumerable<BaseNote>> GetBaseNotes(string storedProcName,
+            DynamicParameters storedProcParameters)
         {
             using (var connection = GetSqlConnection())
             {
                 connection.Open();
                 // With a null parameter set the procedure is called without any arguments.
-                if (procedureParameters != null)
-                    return await connection.QueryAsync<BaseNote>(aNotesListProcedureName, procedureParameters,
+                if (storedProcParameters != null)
+                    return await connection.QueryAsync<BaseNote>(storedProcName, storedProcParameters,
                         commandType: CommandType.StoredProcedure);
-                return await connection.QueryAsync<BaseNote>(aNotesListProcedureName,
+                return await connection.QueryAsync<BaseNote>(storedProcName,
                     commandType: CommandType.StoredProcedure);
             }
         }
