@@ -230,10 +230,10 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 			}
 			// With saveDataImmediately, each edit is written to the search object as it is made,
 			// not only when focus leaves the editor.
-			this.teCriteria1.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "SearchCriteriaText1", applyBinding: true, saveDataImmediately: true));
-			this.teCriteria2.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "SearchCriteriaText2", applyBinding: true, saveDataImmediately: true));
-			this.deStartDate.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "StartDate", applyBinding: true, saveDataImmediately: true));
-			this.deEndDate.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "EndDate", applyBinding: true, saveDataImmediately: true));
+			this.teCriteria1.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "SearchCriteriaText1", formattingEnabled: true, setDataSourceUpdateToPropertyChange: true));
+			this.teCriteria2.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "SearchCriteriaText2", formattingEnabled: true, setDataSourceUpdateToPropertyChange: true));
+			this.deStartDate.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "StartDate", formattingEnabled: true, setDataSourceUpdateToPropertyChange: true));
+			this.deEndDate.DataBindings.Add(base.GetNewEditValueBinding("EditValue", base.FormBindingSource, "EndDate", formattingEnabled: true, setDataSourceUpdateToPropertyChange: true));
 			base.FormDXErrorProvider.DataSource = base.FormBindingSource;
 			base.FormDXErrorProvider.ContainerControl = this;
 		}

@@ -63,7 +63,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
 			new DynamicParameters();
             queryParameters.Add(AppProcNames.cpp_pTemplateId, templateId, dbType: DbType.Int32, direction: ParameterDirection.Input);
 
-            return await GetNotes(storedProcedureName: AppProcNames.cp_atm_106_AnalysisTemplate_Notes_GetList, queryParameters);
+            return await GetNotes(aNotesListProcedureName: AppProcNames.cp_atm_106_AnalysisTemplate_Notes_GetList, queryParameters);
         }
         /// <summary>
         /// Rows are mapped onto BaseDocument by column name, so a renamed procedure column leaves

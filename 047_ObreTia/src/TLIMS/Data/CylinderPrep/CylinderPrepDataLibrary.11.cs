@@ -135,7 +135,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<System.Data.DataTable> GetActiveSafetyChangeListViewGetList()
         {
             return await GetAsyncNoParameterStoredProcedureDataTable(
-                sProcName: AppProcNames.cp_cyl_400_SafetyChanges_ActiveListView_GetList
+                aStoredProcedure: AppProcNames.cp_cyl_400_SafetyChanges_ActiveListView_GetList
             );
         }
 
@@ -145,7 +145,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         public async Task<System.Data.DataTable> GetRecentlyClosedSafetyChangeListViewGetList()
         {
             return await GetAsyncNoParameterStoredProcedureDataTable(
-                sProcName: AppProcNames.cp_cyl_400_SafetyChanges_InactiveListView_GetList
+                aStoredProcedure: AppProcNames.cp_cyl_400_SafetyChanges_InactiveListView_GetList
             );
         }
 

@@ -1108,8 +1108,8 @@ namespace ObreTia.TLIMS.Data.Root
         /// <summary>
         ///     Get a list of Notes using a Data Set.
         /// </summary>
-        /// <param name="aNotesListProcedureName"></param>
-        /// <param name="procedureParameters"></param>
+        /// <param name="storedProcName"></param>
+        /// <param name="storedProcParameters"></param>
         /// <returns></returns>
         public async Task<IEnumerable<BaseNote>> GetBaseNotes(string storedProcName,
             DynamicParameters storedProcParameters)
