@@ -346,7 +346,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
                     cmd.Parameters.Add(AppProcNames.cpp_pCalCheckId, SqlDbType.Int).Value = certCalCheck.CalCheckId;
                     // The status note goes through GetDBNullIfStringEmpty here, whereas the cancel
                     // path binds CalCheckStatusNote directly.
-                    cmd.Parameters.Add(AppProcNames.cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = ObreTia.DataAccessLibrary.DALSystemLibrary.GetDBNullIfStringEmpty(certCalCheck.CalCheckStatusNote);
+                    cmd.Parameters.Add(AppProcNames.cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = ObreTia.Data.DBHelperUtils.GetDBNullIfStringEmpty(certCalCheck.CalCheckStatusNote);
 
                     cmd.Parameters.Add(AppProcNames.cpp_pSessionID, SqlDbType.Int).Value = SessionID;
 
