@@ -60,6 +60,33 @@ namespace ObreTia.Data.Root
             DataOperationChanged?.Invoke(this, new DataOperationChangedEventArgs(DataOperation));
         }
 
+        /// <summary>
+        /// Copies every property of TInterface (and of the interfaces it extends) that can be read
+        /// and written from the source onto the target through the setters, so the copy raises
+        /// change notices as edits do; a null source or target copies nothing.
+        /// </summary>
+        protected static void CloneFromSource<TInterface, TClass>(TInterface source, TClass target)
+            where TClass : TInterface
+        {
+            if (source == null || target == null)
+            {
+                return;
+            }
+
+            var types = new System.Collections.Generic.List<Type> { typeof(TInterface) };
+            types.AddRange(typeof(TInterface).GetInterfaces());
+            foreach (Type type in types)
+            {
+                foreach (var property in type.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                {
+                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                    {
+                        property.SetValue(target, property.GetValue(source));
+                    }
+                }
+            }
+        }
+
         public string GetBooleanString(bool valueForString)
         {
             return (valueForString ? "YES" : "NO");
