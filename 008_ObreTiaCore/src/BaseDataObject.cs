@@ -34,19 +34,48 @@ namespace ObreTia.Core
     private readonly SqlConnection _Connection;
     private int _SessionID;
 
+    private bool _HasError;
+    private string _LastErrorMessage = string.Empty;
+
     /// <summary>
-    /// The connection is opened on first use when it is closed.
+    /// The connection is opened on first use when it is closed. A failed open is kept in HasError
+    /// and LastErrorMessage, and the closed connection is returned, so the call made on it fails
+    /// in its own error handling.
     /// </summary>
     public SqlConnection Connection
     {
       get
       {
-        if (_Connection != null && _Connection.State == ConnectionState.Closed)
+        try
         {
-          _Connection.Open();
+          if (_Connection != null && _Connection.State == ConnectionState.Closed)
+          {
+            _Connection.Open();
+          }
+        }
+        catch (Exception ex)
+        {
+          _HasError = true;
+          _LastErrorMessage = ex.Message;
         }
         return _Connection;
       }
+    }
+
+    /// <summary>
+    /// True when the last query failed; the reason is in LastErrorMessage. As in the program's
+    /// other data classes, failures are kept here instead of being thrown to the caller.
+    /// </summary>
+    public bool HasError
+    {
+      get { return _HasError; }
+      set { _HasError = value; }
+    }
+
+    public string LastErrorMessage
+    {
+      get { return _LastErrorMessage; }
+      set { _LastErrorMessage = value; }
     }
 
     public int SessionID
@@ -220,16 +249,26 @@ namespace ObreTia.Core
 
     /// <summary>
     /// Runs a procedure that takes no parameters; the result sets are named DataTable,
-    /// DataTable1 and so on.
+    /// DataTable1 and so on. Like the other query helpers, a failed call returns an empty DataSet
+    /// with HasError and LastErrorMessage set.
     /// </summary>
     protected internal DataSet GetNoParameterStoredProcedureDataSet(string aStoredProcedure)
     {
+      _HasError = false;
       DataSet aDataSet = new DataSet();
       using (SqlCommand cmd = new SqlCommand(aStoredProcedure, Connection))
       using (SqlDataAdapter da = new SqlDataAdapter(cmd))
       {
         cmd.CommandType = CommandType.StoredProcedure;
-        da.Fill(aDataSet, "DataTable");
+        try
+        {
+          da.Fill(aDataSet, "DataTable");
+        }
+        catch (Exception ex)
+        {
+          _HasError = true;
+          _LastErrorMessage = ex.Message;
+        }
       }
       return aDataSet;
     }
@@ -239,13 +278,22 @@ namespace ObreTia.Core
     /// </summary>
     protected internal DataSet GetSingleNvarCharParamStoredProcedureDataSet(string aStoredProcedure, string aNvarCharParamName, string aParamValue)
     {
+      _HasError = false;
       DataSet aDataSet = new DataSet();
       using (SqlCommand cmd = new SqlCommand(aStoredProcedure, Connection))
       using (SqlDataAdapter da = new SqlDataAdapter(cmd))
       {
         cmd.CommandType = CommandType.StoredProcedure;
         cmd.Parameters.Add(aNvarCharParamName, SqlDbType.NVarChar).Value = string.IsNullOrEmpty(aParamValue) ? (object)DBNull.Value : aParamValue;
-        da.Fill(aDataSet, "DataTable");
+        try
+        {
+          da.Fill(aDataSet, "DataTable");
+        }
+        catch (Exception ex)
+        {
+          _HasError = true;
+          _LastErrorMessage = ex.Message;
+        }
       }
       return aDataSet;
     }
@@ -608,6 +656,7 @@ namespace ObreTia.Core
 
     private DataSet GetLinkStoredProcedureDataSet(string aStoredProcedure, string aParamName, string aParamValue, bool isLinked)
     {
+      _HasError = false;
       DataSet aDataSet = new DataSet();
       using (SqlCommand cmd = new SqlCommand(aStoredProcedure, Connection))
       using (SqlDataAdapter da = new SqlDataAdapter(cmd))
@@ -615,7 +664,15 @@ namespace ObreTia.Core
         cmd.CommandType = CommandType.StoredProcedure;
         cmd.Parameters.Add(aParamName, SqlDbType.NVarChar).Value = aParamValue == null ? (object)DBNull.Value : aParamValue;
         cmd.Parameters.Add(_cpp_pSelected, SqlDbType.Bit).Value = isLinked;
-        da.Fill(aDataSet, "DataTable");
+        try
+        {
+          da.Fill(aDataSet, "DataTable");
+        }
+        catch (Exception ex)
+        {
+          _HasError = true;
+          _LastErrorMessage = ex.Message;
+        }
       }
       return aDataSet;
     }

@@ -133,6 +133,14 @@ namespace ObreTia.Reports
                 SqlDataAdapter tSqlDataAdapter = new SqlDataAdapter(tSqlCommand);
                 tSqlDataAdapter.Fill(listDS);
             }
+            catch (Exception ex)
+            {
+                // Kept as the base query helpers keep it; ReportDialog reads Tables[0], so it gets
+                // an empty list.
+                HasError = true;
+                LastErrorMessage = ex.Message;
+                listDS.Tables.Add();
+            }
             finally
             {
                 tSqlCommand.Dispose();
