@@ -5,27 +5,17 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.Data;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Tutorials;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.Data.Filtering;
 
 using System.Collections.Generic;
 using System.Configuration;
 
-using Trinity;
-using ObreTia.ServiceInterface;
-using ObreTia.Client;
 using ObreTia.Core;
 
 #endregion
@@ -651,19 +641,5 @@ namespace ObreTia.Core
         private LayoutControlItem lciCloseButton;
         private LayoutControlGroup layoutControlGroup2;
         private EmptySpaceItem emptySpaceItem1;
-        #region Public Enums
-        /// <summary>
-        /// mtUnknown is -1 and does not match an image index; DisplayMessage picks the icon
-        /// explicitly for each case.
-        /// </summary>
-        public enum MessageDlgType
-        {
-            mtUnknown = -1,
-            mtError = 0,
-            mtInformation = 1,
-            mtWarning = 2,
-            mtConfirmation = 3
-        }
-        #endregion
     }
 }
