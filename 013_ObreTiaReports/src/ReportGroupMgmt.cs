@@ -6,25 +6,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraTab;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Blending;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.Data.Helpers;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Helpers;
 
 
 using ObreTia.Core;
@@ -72,12 +63,28 @@ namespace ObreTia.Reports
                 if (this.reportGroupList1.ReportGroupReportsListing == null)
                     this.reportGroupList1.ReportGroupReportsListing = this.reportGroupReportsList1;
 
+                // The Group Parameters sub listing follows the selected group as well
+                if (!_ParametersListingLinked)
+                {
+                    this.reportGroupList1.DataRowChanged += this.reportGroupList1_DataRowChanged;
+                    _ParametersListingLinked = true;
+                }
+
                 this.reportGroupList1.OpenRefreshData();
+                this.reportGroupParametersList1.ChangeReportGroup(this.reportGroupList1.SelectedGroup);
 
                 // Set the proper state of the menu options (Edit/Delete)
                 // based on the availability of records in the primary listing
                 ReportGroupSetMenuOption();
             }
+        }
+
+        private bool _ParametersListingLinked = false;
+
+        private void reportGroupList1_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (e.FocusedRowHandle >= 0)
+                this.reportGroupParametersList1.ChangeReportGroup(this.reportGroupList1.SelectedGroup);
         }
 
         /// <summary>

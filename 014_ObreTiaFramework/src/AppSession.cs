@@ -22,12 +22,30 @@ namespace ObreTia.Framework
       public AppSession(DataRow dataRow) : base(dataRow) { }
 
       /// <summary>
-      /// SessionID has no setter, so this constructor is the only place shown that assigns it; the
-      /// other constructors leave it at zero.
+      /// The other constructors leave SessionID at zero.
       /// </summary>
       public AppSession(DataRow dataRow, int aSessionID) : base(dataRow)
       {
          _SessionID = aSessionID;
+      }
+
+      /// <summary>
+      /// A desktop session for a user who has just logged on: the user's names, the application
+      /// and the connection the session runs on. SessionID stays zero until the session is opened.
+      /// </summary>
+      public AppSession(ObreTia.CoreBusinessLibrary.Identity.IUser aUser, string anApplicationName, string aConnectionName, string aConnectionString) : base()
+      {
+         if (aUser != null)
+         {
+            UserName = aUser.UserName;
+            DisplayName = string.Format("{0} {1}", aUser.FirstName, aUser.LastName).Trim();
+            GUIUser = aUser.GUIUser;
+            WebUser = aUser.WebUser;
+         }
+         ApplicationName = anApplicationName;
+         CurrentConnectionName = aConnectionName;
+         CurrentConnectionString = aConnectionString;
+         HostName = System.Environment.MachineName;
       }
 
       #endregion // Constructors
@@ -51,11 +69,11 @@ namespace ObreTia.Framework
       }
 
       /// <summary>
-      /// Read-only: SetDataObjectFromDataRow never sets it, so the ID passed to the constructor
-      /// survives a reload from a row.
+      /// SetDataObjectFromDataRow never sets it, so the ID passed to the constructor survives a
+      /// reload from a row; opening a session (TrinityAppLibrary.OpenSession) sets the new ID.
       /// </summary>
       [Description("Session ID")]
-      public int SessionID { get { return _SessionID; } }
+      public int SessionID { get { return _SessionID; } set { _SessionID = value; } }
 
       [Description("User Name")]
       public string UserName
@@ -107,6 +125,23 @@ namespace ObreTia.Framework
             _WebUser = value;
             NotifyPropertyChanged("WebUser");
          }                 
+      }
+
+      /// <summary>
+      /// Whether the session is opened from the web rather than the desktop; sent when the session
+      /// is opened.
+      /// </summary>
+      [Description("Is Web Login?")]
+      public bool IsWebLogin
+      {
+         get {return _IsWebLogin;}
+         set
+         {
+            if (_IsWebLogin == value) { return; }
+
+            _IsWebLogin = value;
+            NotifyPropertyChanged("IsWebLogin");
+         }
       }
 
       [Description("Is Logged On?")]
@@ -219,6 +254,50 @@ namespace ObreTia.Framework
          }                 
       }
 
+      /// <summary>
+      /// The application's name; the same value as AppName, which is what the sessions procedures
+      /// store.
+      /// </summary>
+      [Description("Application Name")]
+      public string ApplicationName
+      {
+         get { return AppName; }
+         set { AppName = value; }
+      }
+
+      /// <summary>
+      /// Name of the connection the session runs on, as the connections list names it.
+      /// </summary>
+      [Description("Current Connection Name")]
+      public string CurrentConnectionName
+      {
+         get {return _CurrentConnectionName;}
+         set
+         {
+            if (_CurrentConnectionName == value) { return; }
+
+            _CurrentConnectionName = value;
+            NotifyPropertyChanged("CurrentConnectionName");
+         }
+      }
+
+      /// <summary>
+      /// Connection string of the session's database; the data libraries open their connections
+      /// with it.
+      /// </summary>
+      [Description("Current Connection String")]
+      public string CurrentConnectionString
+      {
+         get {return _CurrentConnectionString;}
+         set
+         {
+            if (_CurrentConnectionString == value) { return; }
+
+            _CurrentConnectionString = value;
+            NotifyPropertyChanged("CurrentConnectionString");
+         }
+      }
+
       #endregion // Properties
 
       #region Public Methods
@@ -281,6 +360,7 @@ namespace ObreTia.Framework
       
       private bool _GUIUser;
       private bool _WebUser;
+      private bool _IsWebLogin;
       private bool _IsLoggedOn;
 
       /// <summary>
@@ -294,6 +374,8 @@ namespace ObreTia.Framework
       private string _HostIP;
       private string _HostName;
       private string _AppName;
+      private string _CurrentConnectionName;
+      private string _CurrentConnectionString;
       /// <summary>
       /// Guid.Empty marks a session with no web token.
       /// </summary>

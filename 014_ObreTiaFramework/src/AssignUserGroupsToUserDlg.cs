@@ -3,7 +3,6 @@ using System.Text;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 using System.Data.SqlClient;
-using DevExpress.XtraBars.Docking2010.Customization;
 using System.Windows.Forms;
 
 namespace ObreTia.Framework
@@ -328,7 +327,7 @@ namespace ObreTia.Framework
 			// 
 			// sbBaseForm
 			// 
-			this.sbBaseForm.Name = "StatusBar";
+			this.StatusBar.BarName = "StatusBar";
 			// 
 			// appearanceBaseForm
 			// 

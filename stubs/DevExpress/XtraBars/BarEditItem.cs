@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarEditItem (DevExpress is not served by any registry).
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -53,10 +54,16 @@ namespace DevExpress.XtraBars
         {
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = System.Drawing.Color.Transparent, Margin = Padding.Empty };
             var label = new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 6, 3, 0) };
-            var combo = new ComboBox { Margin = new Padding(0, 2, 0, 0) };
+            // A ComboBoxEdit, so that a combo box Edit's SelectedIndexChanged gets the editor as sender.
+            var combo = new ComboBoxEdit { Margin = new Padding(0, 2, 0, 0) };
             panel.Controls.Add(label);
             panel.Controls.Add(combo);
-            combo.SelectedIndexChanged += (s, e) => { if (!_Syncing) EditValue = ReadValue(combo); };
+            combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (_Syncing) return;
+                EditValue = ReadValue(combo);
+                (_Edit as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(combo);
+            };
             combo.TextUpdate += (s, e) => { if (!_Syncing && combo.DropDownStyle == ComboBoxStyle.DropDown) EditValue = combo.Text; };
             return new ToolStripControlHost(panel);
         }

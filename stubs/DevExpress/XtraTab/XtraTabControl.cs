@@ -2,6 +2,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTab.ViewInfo;
 
 namespace DevExpress.XtraTab
 {
@@ -11,6 +13,24 @@ namespace DevExpress.XtraTab
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        /// <summary>The page images: an ImageList is shown by the Windows Forms tabs.</summary>
+        public object Images { get { return ImageList; } set { ImageList = value as ImageList; } }
+        /// <summary>
+        /// With a close button mode set, a double click on a page header also raises
+        /// CloseButtonClick with that page (Windows Forms tabs draw no close button).
+        /// </summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            if (e.Button == MouseButtons.Left) RaiseCloseButtonClick(e.Location);
+        }
+        private void RaiseCloseButtonClick(System.Drawing.Point location)
+        {
+            if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
+            for (int i = 0; i < TabCount; i++)
+                if (GetTabRect(i).Contains(location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i])); return; }
+        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -62,5 +82,14 @@ namespace DevExpress.XtraTab
                 break;
             }
         }
+
+        private XtraTabPageCollection _TabPages;
+
+        /// <summary>The pages, as XtraTabPage objects.</summary>
+        public new XtraTabPageCollection TabPages => _TabPages ?? (_TabPages = new XtraTabPageCollection(this));
+
+        public void BeginUpdate() { SuspendLayout(); }
+
+        public void EndUpdate() { ResumeLayout(); }
     }
 }

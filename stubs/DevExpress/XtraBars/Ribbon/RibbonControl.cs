@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars.Ribbon
@@ -14,7 +15,8 @@ namespace DevExpress.XtraBars.Ribbon
     /// the item links of its groups (a separator between groups), on a TabControl when page
     /// headers are shown. Its items raise ItemClick.
     /// </summary>
-    public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
+    public class RibbonControl : Control, ISupportInitialize
+,IDXMenuManager
     {
         private readonly BarManager _Manager = new BarManager();
         private readonly List<ToolStrip> _Strips = new List<ToolStrip>();
@@ -39,6 +41,11 @@ namespace DevExpress.XtraBars.Ribbon
         public object Images { get { return _Manager.Images; } set { _Manager.Images = value; } }
         public object LargeImages { get { return _Manager.LargeImages; } set { _Manager.LargeImages = value; } }
         public int MaxItemId { get; set; }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public bool ShowCategoryInCaption { get; set; } = true;
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public string ApplicationButtonText { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
         public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public DefaultBoolean ShowFullScreenButton { get; set; }
@@ -46,6 +53,11 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
         public bool ShowQatLocationSelector { get; set; } = true;
+        public BarManager Manager => _Manager;
+        public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
+        public int OptionsMenuMinWidth { get; set; }
+        public bool Minimized { get; set; }
+        public object ApplicationButtonDropDownControl { get; set; }
 
         public ShowPageHeadersMode ShowPageHeadersMode
         {
@@ -94,6 +106,9 @@ namespace DevExpress.XtraBars.Ribbon
                 }
             }
             if (tabs != null) Controls.Add(tabs);
+            // A ribbon without pages shows nothing (the Windows Forms caption bar holds the title).
+            if (pages.Count == 0) Height = 0;
+            else if (Height < 24) Height = 60;
             ResumeLayout();
         }
 
@@ -113,5 +128,13 @@ namespace DevExpress.XtraBars.Ribbon
                 first = false;
             }
         }
+
+        public DefaultBoolean DrawGroupCaptions { get; set; }
+        public DefaultBoolean DrawGroupsBorderMode { get; set; }
+        public DefaultBoolean ShowMoreCommandsButton { get; set; }
+        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
+        public PopupShowMode PopupShowMode { get; set; }
     }
 }

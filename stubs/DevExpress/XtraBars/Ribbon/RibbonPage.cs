@@ -20,5 +20,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get { return _Text; } set { _Text = value ?? string.Empty; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+        public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
     }
 }

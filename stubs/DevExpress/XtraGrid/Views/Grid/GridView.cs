@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (DevExpress is not served by any registry).
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -24,6 +25,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomMasterRowEventHandler MasterRowExpanded;
 
         public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
+        public string GroupPanelText { get; set; }
+        /// <summary>The value in the cell being edited (the cell's value when none is).</summary>
+        public object EditingValue => Grid?.CurrentCell == null ? null : (Grid.IsCurrentCellInEditMode ? Grid.CurrentCell.EditedFormattedValue : Grid.CurrentCell.Value);
+        /// <summary>Ends the cell edit, posting its value to the row.</summary>
+        public void CloseEditor() { Grid?.EndEdit(); }
+        /// <summary>Posts the focused row's changes to the data source.</summary>
+        public void UpdateCurrentRow() { GridControl?.BindingSource?.EndEdit(); }
         /// <summary>Scrolls the row into view.</summary>
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
@@ -119,5 +127,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AllowUserToAddRows = editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
             g.AllowUserToDeleteRows = editable && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
         }
+
+        public event EventHandler EndGrouping;
+
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public string PreviewFieldName { get; set; } = string.Empty;
+        public int PreviewIndent { get; set; } = -1;
+        public int PreviewLineCount { get; set; } = -1;
+
+        /// <summary>The stand-in does not group rows.</summary>
+        public int GroupCount => 0;
+
+        public void BestFitColumns(bool useRowsLimit) { BestFitColumns(); }
+
+        public void SelectAll() { Grid?.SelectAll(); }
+
+        public void BeginSelection() { }
+
+        public void EndSelection() { }
+
+        public void CancelSelection() { }
+
+        protected void RaiseEndGrouping() { EndGrouping?.Invoke(this, EventArgs.Empty); }
     }
 }
