@@ -154,7 +154,6 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components;
 
         public int CurrentCalibrationCheckId
         {
