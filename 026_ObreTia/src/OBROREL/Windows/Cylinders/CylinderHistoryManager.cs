@@ -13,7 +13,6 @@ using ObreTia.WinForms.Dialogs;
 
 using ObreTia.TLIMS.Data;
 
-using ObreTia.TLIMS.Windows.Cylinders.Dialogs;
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
 using CylinderHistoryDataLibrary = ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.CylinderHistoryDataLibrary;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.StatusAlarms;
 using ObreTia.WinForms.Dialogs;
 using NORLAVEXGrid = ObreTia.WinForms.Grid;
 using NORLAVEX = ObreTia;

@@ -20,8 +20,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Properties;
-using ObreTia.TLIMS.Windows.CylinderEntryData;
-using ObreTia.TLIMS.Windows.CylinderEntryData.Dialogs.Defects;
 using ObreTia.TLIMS.Windows.Defects.LabPackages;
 
 namespace ObreTia.TLIMS.Defects.LabPackages

@@ -7,25 +7,13 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.ToolbarForm;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.Framework.Windows;
 using ObreTia.MathLib;
-using ObreTia.MathLib.Observations;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CalibrationChecks;
-using ObreTia.TLIMS.Data.CalCheckEvents;
 using ObreTia.TLIMS.Data.CalChecks;
-using ObreTia.TLIMS.Data.Controllers.Samples;
-using ObreTia.TLIMS.Data.DataServices;
-using ObreTia.TLIMS.Data.Documents;
-using ObreTia.TLIMS.Data.General;
-using ObreTia.TLIMS.Data.Reports;
 using ObreTia.TLIMS.MetalAssignments;
 using ObreTia.TLIMS.ZALRARELCharts;
-using ObreTia.TLIMS.Reports.CalibrationChecks.CalChecks;
-using ObreTia.TLIMS.Reports.SystemReports;
-using ObreTia.TLIMS.Windows.AnalyticalSessions;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.MaterialRefs;
 using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks

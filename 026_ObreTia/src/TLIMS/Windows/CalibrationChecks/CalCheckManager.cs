@@ -14,10 +14,7 @@ using ObreTia.Data.Root;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CalibrationChecks;
-using ObreTia.TLIMS.Data.FormWorkFlows;
-using ObreTia.TLIMS.Data.ReportingObjects;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.WinForms.Controls.Panes;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 

@@ -22,9 +22,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Windows;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.MenuWindows;
 
 namespace ObreTia.TLIMS.Windows.Calibrations
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LimitSets;
-using ObreTia.TLIMS.Data.Views;
 using ObreTia.TLIMS.Windows.LimitSets;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Grid;

@@ -10,8 +10,6 @@ using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Data.Library.Authentication;
-using ObreTia.TLIMS.Data.Library.Calibrations;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Dialogs;

@@ -17,12 +17,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
-using ObreTia.TLIMS.Data.Utils;
-using ObreTia.TLIMS.Windows.Calibrations.GC;
-using ObreTia.TLIMS.Windows.Common;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Data;
-using ObreTia.TLIMS.Windows.Utils;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Utils;
 

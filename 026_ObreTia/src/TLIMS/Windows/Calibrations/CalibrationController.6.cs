@@ -10,7 +10,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Defects;
 using ObreTia.TLIMS.Data.Defects.Calibrations;
-using ObreTia.TLIMS.Data.Utils;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;

@@ -1,12 +1,9 @@
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ObreTia.Reports.Instruments;
 using ObreTia.TLIMS.Data.Calibrations;
-using ObreTia.TLIMS.Data.Reporting;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.WinForms.Forms.Common;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Reports;
 

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Base;
 
 namespace ObreTia.TLIMS.Windows.ChemCodes
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.Data.Base;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.Windows.ChemCodes

@@ -8,8 +8,6 @@ using ObreTia;
 using ObreTia.Core;
 using ObreTia.Framework;
 using ObreTia.Data;
-using ObreTia.WinForms.Common;
-using ObreTia.WinForms.Lookups;
 using ObreTia.TLIMS.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;

@@ -7,7 +7,6 @@ using ObreTia.Data.Documents;
 using ObreTia.Data.Notes;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Cylinders.Dialogs;
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
 
 namespace ObreTia.TLIMS.Windows.Cylinders;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using ObreTiaCore = ObreTia.Core;
 using DevExpress.XtraEditors;
-using ObreTia.WinForms.CoreDesignInterfaces;
 
 namespace ObreTia.TLIMS.Windows.DocumentTypes
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Properties;
-using ObreTia.Windows.DataObjects.Interface;
 
 namespace ObreTia.TLIMS.Windows.Fills
 {

@@ -9,7 +9,6 @@ using System.Drawing;
 using DevExpress.Utils;
 using ObreTia.Data;
 using ObreTia.Data.Root;
-using ObreTia.TLIMS.Data.Limits;
 using ObreTia.TLIMS.Data.LimitSets;
 using DevExpress.XtraEditors.Mask;
 

@@ -14,7 +14,6 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
 
-    using ObreTia.Core.Framework;
     using ObreTia.TLIMS.Data;
     using ObreTia.TLIMS.Data.MaterialReferences;
     using ObreTia.WinForms.Dialogs;

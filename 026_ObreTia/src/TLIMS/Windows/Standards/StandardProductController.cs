@@ -8,12 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Documents;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Documents;
-using ObreTia.TLIMS.Windows.Documents.ReportExporting;
-using ObreTia.WinForms.Menus;
 
 namespace ObreTia.TLIMS.Windows.Standards
 {

@@ -17,7 +17,6 @@ using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 

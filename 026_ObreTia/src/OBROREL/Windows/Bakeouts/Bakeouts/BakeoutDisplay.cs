@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ObreTia.TLIMS.Data.Enums;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;
-using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
 {

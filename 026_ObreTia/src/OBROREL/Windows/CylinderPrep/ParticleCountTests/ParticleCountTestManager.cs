@@ -11,7 +11,6 @@ using ObreTia.WinForms.Dialogs;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
-using ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests.Dialogs;
 using ObreTia.Framework;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;

@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Controller.Utils;
 using ObreTia.Data;
-using ObreTia.DataAccessLibrary.Framework.Extensions;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Properties;
-using ObreTia.WinForms.Printing;
 using static ObreTia.TLIMS.Data.DevExpressData;
 
 namespace ObreTia.TLIMS.Windows.Defects.Calibrations {

@@ -7,7 +7,6 @@ using System.ComponentModel;
 #region Includes
 using ObreTia.Core;
 using ObreTia.WinForms;
-using ObreTia.WinForms.BaseClasses;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraBars;
 #region Includes
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
-using ObreTia.WinForms.BaseClasses;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Properties;

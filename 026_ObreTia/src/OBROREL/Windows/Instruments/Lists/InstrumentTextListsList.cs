@@ -10,14 +10,12 @@ using DevExpress.XtraBars;
 #region Includes
 using ObreTia.Core;
 using ObreTia.WinForms;
-using ObreTia.WinForms.BaseClasses;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Data.SampleAnalytes;
 #endregion
 
 namespace ObreTia.TLIMS.Windows.Instruments.Lists

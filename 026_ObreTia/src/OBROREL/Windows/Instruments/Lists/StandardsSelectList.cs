@@ -17,10 +17,8 @@ using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
 
 using ObreTia.WinForms;
-using ObreTia.WinForms.BaseClasses;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Standards;
-using ObreTia.TLIMS.Data.Samples;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.TLIMS.Data.Instruments;
 #endregion

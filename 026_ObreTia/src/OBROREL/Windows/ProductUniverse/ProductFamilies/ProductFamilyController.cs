@@ -8,7 +8,6 @@ using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.ProductUniverse;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.ProductUniverse.SystemComponents;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 

@@ -6,7 +6,6 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory;
 using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.WinForms.Library.Code;
 
 namespace ObreTia.TLIMS.Windows.Shared.Dialogs
 {

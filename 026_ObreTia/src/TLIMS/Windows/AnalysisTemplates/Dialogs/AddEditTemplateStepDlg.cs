@@ -8,9 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ObreTia.Data;
-using ObreTia.Windows.Controls;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Types;
 
 using ObreTia.TLIMS.Windows.AnalysisTemplates.Types;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using ObreTia.WinForms;
 using ObreTia.WinForms.Grid;
-using ObreTia.Framework.WinForms.ActivityPanel;
 
 using ObreTia.Data;
 using ObreTia.Data.Documents;
@@ -27,9 +26,7 @@ using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Windows.Shared.Dialogs;
 
 using ObreTia.TLIMS.Data.Root.Bakeouts.Models;
-using ObreTia.Framework.Documents.Enums;
 using DevExpress.XtraEditors;
-using ObreTia.Data.Cylinders;
 
 namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
     public partial class BakeoutController : ObreTia.TLIMS.Windows.Controls.NavPaneViewControl {

@@ -5,7 +5,6 @@ using ObreTia.Core;
 using ObreTia.Data.Root;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;

@@ -18,7 +18,6 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges.Interfaces;
 using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
-using ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges.Dialogs;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.TLIMS.Windows.Controls.Notes;

@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Framework;
-using ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges.Dialogs;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.SafetyChanges;

@@ -19,7 +19,6 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.TorqueWrenches;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.TorqueWrenches.Classes;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.TorqueWrenches.Interfaces;
-using ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches.Dialogs;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.TLIMS.Windows.Controls.Notes;

@@ -14,7 +14,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges.Dialogs;
 using ObreTia.WinForms.Dialogs;
 
 #endregion

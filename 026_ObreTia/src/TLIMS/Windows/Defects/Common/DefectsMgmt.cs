@@ -16,7 +16,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Viewers;
 using ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs;
-using ObreTia.TLIMS.Windows.Defects.Calibrations.Viewers;
 using ObreTia.TLIMS.Windows.Defects.Common.List;
 using ObreTia.TLIMS.Windows.Defects.Common.Standard.Documents;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;

@@ -9,7 +9,6 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Windows.Attributes;
 using ObreTia.TLIMS.Windows.Defects.CorrectiveActions.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.CorrectiveActions.Types;
 using ObreTia.TLIMS.Windows.Properties;

@@ -3,16 +3,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Framework.Security;
 using ObreTia.WinForms;
 using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.Windows.Types;
-using ObreTia.CoreBusinessLibrary.Types;
 using ObreTia.TLIMS.Data;
 using ObreTia.Reports;
-using ObreTia.TLIMS.Windows.Common;
-using ObreTia.TLIMS.Windows.Defects.CAT.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.Framework.UIServices;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Shipping;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Types;

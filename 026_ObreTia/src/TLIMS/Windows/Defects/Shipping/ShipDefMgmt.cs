@@ -11,7 +11,6 @@ using ObreTia.Data;
 using ObreTia.Reports;
 using ObreTia.TLIMS.ClientWebServices;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
-using ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Lists;

@@ -6,7 +6,6 @@ namespace ObreTia.TLIMS.Windows.Defects.Utils
     using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Types;
     using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Viewers;
     using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;
-    using ObreTia.TLIMS.Windows.Defects.Calibrations.Viewers;
     using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Viewers;
     using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
     using ObreTia.TLIMS.Windows.Defects.FillFailures.Types;

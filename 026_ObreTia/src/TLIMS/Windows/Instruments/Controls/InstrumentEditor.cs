@@ -14,15 +14,12 @@ using ObreTia.WinForms;
 using ObreTia.TLIMS.ClientWebServices;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.AnalysisData;
 using ObreTia.TLIMS.Data.GCDetectorTypes;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Data.LimsTaskDataRecord;
 using ObreTia.TLIMS.ZALRARELCharts;
 using ObreTia.TLIMS.Windows.Instruments.Dialogs;
 using ObreTia.TLIMS.Windows.Instruments.Lists;
 using ObreTia.TLIMS.Windows.Instruments.Viewers;
-using ObreTia.TLIMS.Windows.LimsTask.Dialogs;
 using ObreTia.TLIMS.Windows.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
@@ -31,11 +28,6 @@ using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using ObreTia.DataAccessLibrary.ClientDataAccess;
-using ObreTia.TLIMS.Windows.Materials.Viewers;
-using ObreTia.TLIMS.Data.QVA;
-using ObreTia.TLIMS.Windows.QVA.Dialogs;
-using ObreTia.TLIMS.Windows.LimsTask.Editors;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Controls
 {

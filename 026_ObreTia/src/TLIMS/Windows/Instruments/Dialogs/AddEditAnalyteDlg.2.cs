@@ -8,7 +8,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Controls;
 
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Stations;
 using ObreTia.TLIMS.Data.Instruments;
 
 using ObreTia.TLIMS.Windows.Properties;

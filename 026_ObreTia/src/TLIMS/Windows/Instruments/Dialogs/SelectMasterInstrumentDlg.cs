@@ -3,20 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Data;
-using ObreTia.TLIMS.Windows.Samples.Lists;
-using ObreTia.TLIMS.Windows.Instruments.Tabs;
-using ObreTia.TLIMS.Windows.Instruments.Forms;
-using ObreTia.TLIMS.Windows.Instruments.Tabs.StandardsTabs;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.EquationTabs;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.VirtualParameterTabs;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.ReferenceMappingTabs;
-using ObreTia.TLIMS.Windows.UnitMapping.Tabs.UnitMappingTabs;
-using ObreTia.TLIMS.Windows.UnitMapping.Forms;
-using ObreTia.TLIMS.Windows.Samples.Forms;
-using ObreTia.TLIMS.Windows.Reports.Forms;
-using ObreTia.TLIMS.Windows.AdditionalForms.Forms;
-using ObreTia.TLIMS.Windows.Fieldwork.Forms;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
 {

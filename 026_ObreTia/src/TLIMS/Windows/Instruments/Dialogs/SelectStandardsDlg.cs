@@ -10,13 +10,6 @@ using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Windows.Instruments.Lists;
 using ObreTia.Data;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.EquationTabs;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.VirtualParameterTabs;
-using ObreTia.TLIMS.Windows.VirtualInstruments.Tabs.ReferenceMappingTabs;
-using ObreTia.TLIMS.Windows.Instruments.Forms;
-using ObreTia.TLIMS.Windows.Reports.Forms;
-using ObreTia.TLIMS.Windows.AdditionalForms.Forms;
-using ObreTia.TLIMS.Windows.Fieldwork.Forms;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
 {

@@ -4,7 +4,6 @@ using System.Data;
 
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Accounting;
 using ObreTia.TLIMS.Data.Instruments;
 using DevExpress.XtraEditors;
 

@@ -1,7 +1,6 @@
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Windows.Instruments.FormManagers;
 using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Managers

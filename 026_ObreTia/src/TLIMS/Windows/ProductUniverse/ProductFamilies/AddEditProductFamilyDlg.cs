@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ObreTia.TLIMS.Data.ProductUniverse;
 using ObreTia.TLIMS.Windows.Controls;
 using TD = ObreTia.WinForms.Dialogs.MessageDisplay;
-using ObreTia.WinForms.Controls;
 
 namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 {

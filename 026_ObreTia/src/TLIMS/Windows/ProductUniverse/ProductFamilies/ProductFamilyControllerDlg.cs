@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using CoreData = ObreTia.Core.Reflection.Data;
-using ObreTia.WinForms.Windows.Helper;
 
 using ObreTia.TLIMS.Data.ProductUniverse;
 

@@ -17,7 +17,6 @@ using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 using ObreTia.TLIMS.Data.Root.Shared.Models;
 using ObreTia.TLIMS.Data.Root.SharedEnums;
-using ObreTia.TLIMS.Windows.Cylinders.Dialogs;
 using ObreTia.TLIMS.Windows.Shared.Dialogs;
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
 using ObreTia.WinForms.Dialogs;

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using ObreTia.Framework;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.Utilities;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Core;
 using ObreTia.TLIMS.Windows.Defects.FillFailures.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs

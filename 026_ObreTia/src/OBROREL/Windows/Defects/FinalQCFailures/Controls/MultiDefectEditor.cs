@@ -37,10 +37,8 @@ using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Data.Utility;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows;
-using ObreTia.TLIMS.Windows.Cylinders.Types;
 using ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Controls

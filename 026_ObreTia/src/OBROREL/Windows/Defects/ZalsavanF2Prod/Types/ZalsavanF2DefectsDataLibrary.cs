@@ -8,7 +8,6 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
     using ObreTia.TLIMS.Data;
     using ObreTia.TLIMS.Windows.Defects.Common;
     using ObreTia.TLIMS.Windows.Defects.Common.Types;
-    using ObreTia.TLIMS.Windows.Defects.ZalsavanProd.Types;
 
     public class ZalsavanF2DefectsDataLibrary : CommonDataLibrary
     {

@@ -16,7 +16,6 @@ using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Classes;
 using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Enums;
 using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Interfaces;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs.Dialogs;
 using ObreTia.WinForms.Dialogs;
 
 namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs

@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Windows;
-using ObreTia.Windows.Utilities;
-using ObreTia.DataAccess;
 using ObreTia.Data;
-using ObreTia.Utilities;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -18,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 
 using MathLib;
 
-using ObreTia.TLIMS.Windows.Utilities;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects.CalChecks;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 using ObreTia.TLIMS.Defects.Calibrations;
-using ObreTia.TLIMS.Missions;
-using ObreTia.TLIMS.Units;
 
 using ObreTia.TLIMS.Windows.Properties;
 

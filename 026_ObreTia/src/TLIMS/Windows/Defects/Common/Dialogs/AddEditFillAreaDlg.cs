@@ -11,7 +11,6 @@ using ObreTia.TLIMS.Windows;
 using ObreTia.TLIMS.Windows.Defects;
 using ObreTia.TLIMS.Windows.Defects.Common;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.Windows.Defects.Common.Helpers;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
-using ObreTia.TLIMS.Windows.Defects.Common.Editor;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Properties;
 

@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
-using ObreTia.Data.Interface;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.TLIMS.Commands;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Types
 {

@@ -7,17 +7,13 @@ using System.Windows.Forms;
 using ObreTia.Data;
 using ObreTia.Framework;
 using ObreTia.WinForms.Forms;
-using ObreTia.Reports.Reporting;
 using ObreTia.WinForms;
 using ObreTia.MathLib;
 
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 
-using ObreTia.TLIMS.Library;
-using ObreTia.TLIMS.Data.CommonData;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.Windows.Defects.Common.Views;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
 

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Data.AuditTrail;
 using ObreTia.TLIMS.Windows.Defects.DispositionTypes.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.DispositionTypes.Lists

@@ -8,10 +8,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.ClientData;
-using ObreTia.TLIMS.ProductionCylinders;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.QCCylinders;
 
 
 namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Types

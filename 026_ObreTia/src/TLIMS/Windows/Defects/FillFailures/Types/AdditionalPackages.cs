@@ -6,10 +6,7 @@ using System.ComponentModel;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.ClientData;
-using ObreTia.TLIMS.ProductionCylinders;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.QCCylinders;
 
 namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Types
 {

@@ -1,7 +1,6 @@
 using System;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects;
-using ObreTia.TLIMS.Data.Validity;
 using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
 
 namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Interfaces

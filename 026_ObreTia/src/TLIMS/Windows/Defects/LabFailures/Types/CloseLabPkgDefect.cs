@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Windows.Common.Types.MaterialTypes.NitrogenTypes;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Properties;
 

@@ -6,8 +6,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects;
-using ObreTia.TLIMS.Data.ErrorCodes;
-using ObreTia.TLIMS.Windows.Common.Types.MaterialTypes.NitrogenTypes;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
 

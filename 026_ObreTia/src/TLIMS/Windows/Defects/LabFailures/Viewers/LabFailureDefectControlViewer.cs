@@ -2,11 +2,8 @@ using ObreTia;
 
 using ObreTia.Reports;
 using ObreTia.Framework;
-using ObreTia.Framework.Application;
-using ObreTia.Framework.Preferences;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.TLIMS.Data.LabFailures;
 
 using System.Data;
 using ObreTia.TLIMS.Data;

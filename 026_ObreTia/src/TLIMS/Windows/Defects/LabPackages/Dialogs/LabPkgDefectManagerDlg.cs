@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using ObreTia.Core;
-using ObreTia.DataAccessLibrary.Lists;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
 using ObreTia.TLIMS.Windows.Properties;

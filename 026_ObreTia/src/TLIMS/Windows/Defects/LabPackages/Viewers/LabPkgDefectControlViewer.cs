@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data.Enums;
-using ObreTia.TLIMS.Types.Enums;
-using ObreTia.TLIMS.Windows.Common;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
 

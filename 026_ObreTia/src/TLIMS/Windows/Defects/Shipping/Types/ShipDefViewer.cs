@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs;
 using System.Windows.Forms;
-using ObreTia.TLIMS.Data.CylDefects;
 using ObreTia.Core;
 
 namespace ObreTia.TLIMS.Windows.Defects.Shipping.Types

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.TLIMS.Windows.Defects.TeamFunctions.Types;
-using ObreTia.TLIMS.Windows.Lists;
 
 namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions.Lists
 {

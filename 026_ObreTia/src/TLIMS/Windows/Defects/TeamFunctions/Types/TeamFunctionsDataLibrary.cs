@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Windows.Lists;
 
 namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions.Types
 {

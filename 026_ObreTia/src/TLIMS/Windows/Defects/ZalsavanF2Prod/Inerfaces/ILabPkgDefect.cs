@@ -1,6 +1,5 @@
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects;
-using ObreTia.TLIMS.Data.Validity;
 using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
 
 namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Inerfaces

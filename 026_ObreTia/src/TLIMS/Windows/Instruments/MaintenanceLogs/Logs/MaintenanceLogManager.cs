@@ -11,7 +11,6 @@ using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs;
 using ObreTia.TLIMS.Windows.Controls;
-using ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs.Dialogs;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using ObreTia.Core;
-using ObreTia.TLIMS.Windows.Defects.Common.Actions;
-using ObreTia.TLIMS.Windows.Defects.Common.Notes;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Properties;
 namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Causes
