@@ -20,6 +20,15 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
+        /// <summary>Takes the font, colours and text options of another appearance.</summary>
+        public void Assign(AppearanceObject source)
+        {
+            if (source == null) return;
+            _Font = source._Font; _BackColor = source._BackColor; _ForeColor = source._ForeColor;
+            TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
+            OnChanged();
+        }
+
         /// <summary>Copies the set font and colours onto a Windows Forms control.</summary>
         public void ApplyTo(System.Windows.Forms.Control control)
         {

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.XtraVerticalGrid.VGridAppearanceCollection (DevExpress is not served by any registry).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraVerticalGrid
+{
+    public class VGridAppearanceCollection
+    {
+        public AppearanceObject Category { get; } = new AppearanceObject();
+        public AppearanceObject RowHeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject RecordValue { get; } = new AppearanceObject();
+        public AppearanceObject ReadOnlyRow { get; } = new AppearanceObject();
+        public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
+    }
+}
