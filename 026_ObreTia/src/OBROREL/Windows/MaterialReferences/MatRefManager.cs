@@ -19,6 +19,7 @@ using ObreTia.TLIMS.Data.MaterialReferences;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.MaterialReferences;
 using ObreTia.WinForms.Dialogs;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.MaterialReferences {
 

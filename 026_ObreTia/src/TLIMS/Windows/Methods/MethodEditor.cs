@@ -10,6 +10,7 @@ using ObreTia.TLIMS.Data.Methods;
 using System.Data.SqlClient;
 using ObreTia.Data;
 using DevExpress.XtraGrid.Views.Base;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Methods
 {

@@ -14,6 +14,7 @@ using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Methods
 {

@@ -34,6 +34,7 @@ using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Viewers;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Viewers;
 using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common
 {

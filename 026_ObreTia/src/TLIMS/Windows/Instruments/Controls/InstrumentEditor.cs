@@ -28,6 +28,7 @@ using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Controls
 {

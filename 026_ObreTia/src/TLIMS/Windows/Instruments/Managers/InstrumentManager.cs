@@ -12,6 +12,7 @@ using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Windows.Instruments.Controls;
 using ObreTia.TLIMS.Windows.Instruments.Dialogs;
 using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Managers {
 	public partial class InstrumentManager : BaseManager

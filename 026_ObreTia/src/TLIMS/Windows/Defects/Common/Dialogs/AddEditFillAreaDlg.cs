@@ -11,6 +11,7 @@ using ObreTia.TLIMS.Windows;
 using ObreTia.TLIMS.Windows.Defects;
 using ObreTia.TLIMS.Windows.Defects.Common;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Fills;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {

@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Fills;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {

@@ -8,6 +8,7 @@ using ObreTia.Core;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.Fills;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using ObreTia.Data;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Fills;
 
 // ADO and connection objects
 

@@ -8,6 +8,7 @@ using DevExpress.XtraLayout;
 
 using ObreTia.Core;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
+using ObreTia.TLIMS.Windows.Fills;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Viewer
 {
