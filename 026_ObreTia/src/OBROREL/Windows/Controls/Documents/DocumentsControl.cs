@@ -241,7 +241,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
             DeleteDocument();
         }
 
-        private void grdDocuments_DataRowDoubleClicked(object sender, Core.GridDataRowEventArgs e)
+        private void grdDocuments_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             RunDocument();
         }

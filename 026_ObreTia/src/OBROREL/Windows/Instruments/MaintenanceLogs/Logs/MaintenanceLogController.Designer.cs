@@ -481,8 +481,8 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
         private WinForms.Grid.NORLAVEXGridControl grdSymptoms;
         private WinForms.Grid.NORLAVEXGridControl grdOperators;
         private Library.Milestones.MilestonesList milestonesList;
-        private Controls.Notes.NotesControl notesControl;
-        private Controls.Documents.DocumentsControl documentsControl;
+        private Windows.Controls.Notes.NotesControl notesControl;
+        private Windows.Controls.Documents.DocumentsControl documentsControl;
         private MaintenanceLogDisplay maintenanceLogDisplay;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
     }

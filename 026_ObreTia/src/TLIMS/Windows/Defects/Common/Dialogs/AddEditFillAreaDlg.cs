@@ -44,7 +44,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
             Text = GetDialogTitle();
         }
 
-        public AddEditFillAreaDlg(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.TLIMS.Windows.Defects.Common.Types.FillArea aFillArea)
+        public AddEditFillAreaDlg(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.TLIMS.Windows.Fills.FillArea aFillArea)
             : base(aConnection, aSessionID)
         {
             InitializeComponent();

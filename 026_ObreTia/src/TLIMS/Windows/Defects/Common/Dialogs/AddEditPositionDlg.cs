@@ -10,9 +10,9 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
     public class AddEditPositionDlg : ObreTia.TLIMS.Data.BaseAddEditRecordDialog
     {
         private Types.FillAreasDataLibrary _FillAreaDataLib;
-        private readonly Types.FillAreaManifoldPosition _CurrentFillAreaManifoldPosition = new Types.FillAreaManifoldPosition();
+        private readonly Fills.FillAreaManifoldPosition _CurrentFillAreaManifoldPosition = new Fills.FillAreaManifoldPosition();
 
-        public Types.FillAreaManifoldPosition CurrentFillAreaManifoldPosition => _CurrentFillAreaManifoldPosition;
+        public Fills.FillAreaManifoldPosition CurrentFillAreaManifoldPosition => _CurrentFillAreaManifoldPosition;
 
         #region Constructors
         /// <summary>
@@ -50,7 +50,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
         /// <param name="aConnection">Connection to use with this dialog.</param>
         /// <param name="aSessionID">Session ID of the application using this dialog.</param>
         /// <param name="aFillAreaManifoldPosition">Existing manifold position data.</param>
-        public AddEditPositionDlg(SqlConnection aConnection, int aSessionID, Types.FillAreaManifoldPosition aFillAreaManifoldPosition)
+        public AddEditPositionDlg(SqlConnection aConnection, int aSessionID, Fills.FillAreaManifoldPosition aFillAreaManifoldPosition)
             :base(aConnection, aSessionID)
         {
             InitializeComponent();
@@ -98,7 +98,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
             // Setting the DataSource to the type first fixes the item type and column list, so Add
             // must follow it; each editor binding below resolves its member names against this
             // one-item list.
-            FormBindingSource.DataSource = typeof(Types.FillAreaManifoldPosition);
+            FormBindingSource.DataSource = typeof(Fills.FillAreaManifoldPosition);
             FormBindingSource.Add(CurrentFillAreaManifoldPosition);
 
             tePositionName.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "PositionName", true, false));

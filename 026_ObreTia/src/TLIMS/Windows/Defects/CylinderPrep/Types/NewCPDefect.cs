@@ -117,7 +117,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types
         }
 
         #region interface - IDXDataErrorInfo
-        public override void GetPropertyError(string propertyName, DXErrorProvider.ErrorInfo info)
+        public override void GetPropertyError(string propertyName, ErrorInfo info)
         {
             base.GetPropertyError(propertyName, info);
             // A closed defect must carry a closing date.

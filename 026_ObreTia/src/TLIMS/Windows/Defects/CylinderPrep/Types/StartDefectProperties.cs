@@ -43,7 +43,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types
         }
 
         #region implementation methods
-        public void GetError(DXErrorProvider.ErrorInfo info)
+        public void GetError(ErrorInfo info)
         {
         }
         public override void SetDataObjectFromDataRow(System.Data.DataRow dataRow)
@@ -52,7 +52,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types
             // A missing field defaults to true, so an SAP order number is required.
             UseSAPProductionOrder = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_UseSAPProductionOrder, true);
         }
-        public void GetPropertyError(string propertyName, DXErrorProvider.ErrorInfo info)
+        public void GetPropertyError(string propertyName, ErrorInfo info)
         {
             if (UseSAPProductionOrder)
             {
