@@ -13,6 +13,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraVerticalGrid.Events;
 
 namespace ObreTia.TLIMS.Data
 {
