@@ -63,10 +63,10 @@ namespace ObreTia.Data.Root
         /// <summary>
         /// Copies every property of TInterface (and of the interfaces it extends) that can be read
         /// and written from the source onto the target through the setters, so the copy raises
-        /// change notices as edits do; a null source or target copies nothing.
+        /// change notices as edits do; a null source or target copies nothing. A target that does
+        /// not implement TInterface takes the values of its own properties of the same name and type.
         /// </summary>
         protected static void CloneFromSource<TInterface, TClass>(TInterface source, TClass target)
-            where TClass : TInterface
         {
             if (source == null || target == null)
             {
@@ -81,7 +81,19 @@ namespace ObreTia.Data.Root
                 {
                     if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
                     {
-                        property.SetValue(target, property.GetValue(source));
+                        if (target is TInterface)
+                        {
+                            property.SetValue(target, property.GetValue(source));
+                        }
+                        else
+                        {
+                            var targetProperty = target.GetType().GetProperty(property.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                            if (targetProperty != null && targetProperty.CanWrite && targetProperty.GetIndexParameters().Length == 0
+                                && targetProperty.PropertyType.IsAssignableFrom(property.PropertyType))
+                            {
+                                targetProperty.SetValue(target, property.GetValue(source));
+                            }
+                        }
                     }
                 }
             }

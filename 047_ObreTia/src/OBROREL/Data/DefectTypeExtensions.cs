@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Data
         /// wins. Codes are compared in upper case or ignoring case, so "cylprep" maps to
         /// CylinderPrep. A null argument throws.
         /// </summary>
-        public static DefectTypes GetDefectTypeByDBString(string dbDefectTypeName)
+        public static DefectTypes GetDefectTypeByDBString(this string dbDefectTypeName)
         {
             DefectTypes aDefectType=DefectTypes.LabFailure;
             if (dbDefectTypeName.ToUpper() == ToDBDefectTypeName(DefectTypes.CylinderPrep))

@@ -74,6 +74,12 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
+        /// The reference-link search options; a new search covers every link type.
+        /// </summary>
+        public bool SearchAllTypes { get; set; } = true;
+        public string RefLinkName { get; set; }
+
+        /// <summary>
         /// A date search needs its start date, and a BETWEEN date search its end date as well.
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)

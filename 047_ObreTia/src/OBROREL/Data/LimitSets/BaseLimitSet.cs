@@ -76,6 +76,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
         /// </summary>
         bool? IsValueWithinLimitSet(decimal? aValueToCompare);
 
+        bool? IsValueWithinLimitSet(double? aValueToCompare);
+
         /// <summary>
         /// The result operator is passed alongside the number so a reported value can be compared
         /// together with its sign.

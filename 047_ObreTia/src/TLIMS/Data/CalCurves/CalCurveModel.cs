@@ -41,10 +41,10 @@ namespace ObreTia.TLIMS.Data.CalCurves
                             info.ErrorText = Data.Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                         }
                         break;
-                    // RegressionKinds.Invalid marks an unset regression type and is reported with
+                    // RegressionKinds.None (the older Invalid) marks an unset regression type and is reported with
                     // the same empty-value message.
                     case nameof(RegressionKind):
-                        if (this.RegressionKind == RegressionKinds.Invalid)
+                        if (this.RegressionKind == RegressionKinds.None)
                         {
                             info.ErrorText = Data.Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                         }

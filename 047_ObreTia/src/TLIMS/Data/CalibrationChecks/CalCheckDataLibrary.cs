@@ -198,9 +198,9 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
         /// Returns null when the procedure yields no row, since QuerySingleOrDefaultAsync is used;
         /// more than one row throws.
         /// </summary>
-        public async Task<ICalCheck> GetCalibrationCheck(Int32 aCalibrationCheckId)
+        public async Task<CalChecks.ICalCheck> GetCalibrationCheck(Int32 aCalibrationCheckId)
         {
-            ICalCheck calCheck;
+            CalChecks.ICalCheck calCheck;
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -399,10 +399,10 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
                     cmd.CommandText = pResult.ProcedureName;
                     cmd.CommandType = CommandType.StoredProcedure;
 
-                    cmd.Parameters.Add(AppProcNames._cpp_pCalibrationCheckID, SqlDbType.Int).Value = certifyCalCheck.CalibrationCheckId;
+                    cmd.Parameters.Add(AppProcNames._cpp_pCalibrationCheckID, SqlDbType.Int).Value = certifyCalCheck.CalCheckId;
                     // An empty status note is sent as NULL here, while CancelCalCheck passes its
                     // note as given.
-                    cmd.Parameters.Add(AppProcNames._cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(certifyCalCheck.CheckStatusNote);
+                    cmd.Parameters.Add(AppProcNames._cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(certifyCalCheck.CalCheckStatusNote);
                     cmd.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.Int).Value = SessionID;
                     cmd.Parameters.Add(AppProcNames._cpp_ResultID, SqlDbType.Int).Value = 0;
                     cmd.Parameters.Add(AppProcNames._cpp_ResultMsg, SqlDbType.NVarChar, 4000).Value = string.Empty;
@@ -441,10 +441,10 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
                     cmd.CommandText = pResult.ProcedureName;
                     cmd.CommandType = CommandType.StoredProcedure;
 
-                    cmd.Parameters.Add(AppProcNames._cpp_pCalibrationCheckID, SqlDbType.Int).Value = cancelCalCheck.CalibrationCheckId;
+                    cmd.Parameters.Add(AppProcNames._cpp_pCalibrationCheckID, SqlDbType.Int).Value = cancelCalCheck.CalCheckId;
                     // The note is passed unchanged: a null note is not turned into DBNull here,
                     // unlike in CertifyCalCheck.
-                    cmd.Parameters.Add(AppProcNames._cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = cancelCalCheck.CheckStatusNote;
+                    cmd.Parameters.Add(AppProcNames._cpp_pCheckStatusNote, SqlDbType.NVarChar).Value = cancelCalCheck.CalCheckStatusNote;
                     cmd.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.Int).Value = SessionID;
                     cmd.Parameters.Add(AppProcNames._cpp_ResultID, SqlDbType.Int).Value = 0;
                     cmd.Parameters.Add(AppProcNames._cpp_ResultMsg, SqlDbType.NVarChar, 4000).Value = string.Empty;
@@ -481,7 +481,7 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
 
                     var queryParameters = new DynamicParameters();
                     queryParameters.Add(AppProcNames._cpp_pInjectionId, anInjection.InjectionId, DbType.Int32, ParameterDirection.InputOutput);
-                    queryParameters.Add(AppProcNames._cpp_pCalibrationCheckID, anInjection.CalibrationCheckId);
+                    queryParameters.Add(AppProcNames._cpp_pCalibrationCheckID, anInjection.CalCheckId);
                     queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
                     queryParameters.Add(AppProcNames._cpp_ResultID, pResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
                     queryParameters.Add(AppProcNames._cpp_ResultMsg, pResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
@@ -623,9 +623,9 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
                     queryParameters.Add(AppProcNames._cpp_pInjectionId, anInjection.InjectionId);
                     queryParameters.Add(AppProcNames._cpp_pIgnoreInjection, anInjection.IgnoreInjection);
                     queryParameters.Add(AppProcNames._cpp_pIgnoreReason, anInjection.IgnoreReason);
-                    queryParameters.Add(AppProcNames._cpp_pPressure, anInjection.Pressure);
+                    queryParameters.Add(AppProcNames._cpp_pPressure, anInjection.PressureUsed);
                     queryParameters.Add(AppProcNames._cpp_pPressureUOM, anInjection.PressureUOM);
-                    queryParameters.Add(AppProcNames._cpp_pVolume, anInjection.Volume);
+                    queryParameters.Add(AppProcNames._cpp_pVolume, anInjection.VolumeUsed);
                     queryParameters.Add(AppProcNames._cpp_pVolumeUOM, anInjection.VolumeUOM);
                     queryParameters.Add(AppProcNames._cpp_pDataFileName, anInjection.DataFileName);
                     queryParameters.Add(AppProcNames._cpp_pInjectionNote, anInjection.InjectionNote);

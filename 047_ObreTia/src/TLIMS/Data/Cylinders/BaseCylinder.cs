@@ -1421,16 +1421,20 @@ namespace ObreTia.TLIMS.Data.Cylinders
             lastParticleCountTestDate = sourceRecord.LastParticleCountTestDate;
             lastBakeoutId = sourceRecord.LastBakeoutId;
             lastBakeoutDate = sourceRecord.LastBakeoutDate;
-            volume = sourceRecord.Volume;
-            volumeUOM = sourceRecord.VolumeUOM;
-            grossWeight = sourceRecord.GrossWeight;
-            pressure = sourceRecord.Pressure;
-            pressureUOM = sourceRecord.PressureUOM;
-            fillDate = sourceRecord.FillDate;
-            expirationDate = sourceRecord.ExpirationDate;
-            leakCheckOK = sourceRecord.LeakCheckOK;
-            surfaceTempF = sourceRecord.SurfaceTempF;
-            tempUOM = sourceRecord.TempUOM;
+            // The fill readings are part of the default cylinder contract only.
+            if (sourceRecord is IBaseCylinderDefault sourceDefault)
+            {
+                volume = sourceDefault.Volume;
+                volumeUOM = sourceDefault.VolumeUOM;
+                grossWeight = sourceDefault.GrossWeight;
+                pressure = sourceDefault.Pressure;
+                pressureUOM = sourceDefault.PressureUOM;
+                fillDate = sourceDefault.FillDate;
+                expirationDate = sourceDefault.ExpirationDate;
+                leakCheckOK = sourceDefault.LeakCheckOK;
+                surfaceTempF = sourceDefault.SurfaceTempF;
+                tempUOM = sourceDefault.TempUOM;
+            }
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace ObreTia.TLIMS.Data.Instruments
                     queryParameters.Add(AppProcNames.cpp_pCalRFWarningUL, (Double?)anAnalyte.CalRFWarningUL);
                     queryParameters.Add(AppProcNames.cpp_pCalRFWarningLL, (Double?)anAnalyte.CalRFWarningLL);
                     queryParameters.Add(AppProcNames.cpp_pUseCalRFWarning, (Boolean?)anAnalyte.UseCalRFWarning);
-                    queryParameters.Add(AppProcNames.cpp_pCapabilityRange, (Double?)anAnalyte.CapabilityRange);
+                    queryParameters.Add(AppProcNames.cpp_pCapabilityRange, anAnalyte.CapabilityRange);
                     queryParameters.Add(AppProcNames.cpp_pCalibrationFrequencyId, (Int32?)anAnalyte.CalibrationFrequencyId);
                     queryParameters.Add(AppProcNames.cpp_pMDLValidationDate, (DateTime?)anAnalyte.MDLValidationDate);
                     queryParameters.Add(AppProcNames.cpp_pMSAStatusId, (Int32?)anAnalyte.MSAStatusId);
@@ -113,7 +113,7 @@ namespace ObreTia.TLIMS.Data.Instruments
                     queryParameters.Add(AppProcNames.cpp_pSamplingPlanId, (Int32?)anAnalyte.SamplingPlanId);
                     queryParameters.Add(AppProcNames.cpp_pTestingSourceId, (Int32?)anAnalyte.TestingSourceId);
                     queryParameters.Add(AppProcNames.cpp_pColumnTypeId, (Int32?)anAnalyte.ColumnTypeId);
-                    queryParameters.Add(AppProcNames.cpp_pCellPathLength, (Double?)anAnalyte.CellPathLength);
+                    queryParameters.Add(AppProcNames.cpp_pCellPathLength, anAnalyte.CellPathLength);
                     queryParameters.Add(AppProcNames.cpp_pUseWaveNumberRange, (Boolean?)anAnalyte.UseWaveNumberRange);
                     queryParameters.Add(AppProcNames.cpp_pFTIRDefaultWaveNumber, (Double?)anAnalyte.FTIRDefaultWaveNumber);
                     queryParameters.Add(AppProcNames.cpp_pWaveNumberUpperValue, (Double?)anAnalyte.WaveNumberUpperValue);
@@ -190,7 +190,7 @@ namespace ObreTia.TLIMS.Data.Instruments
                     queryParameters.Add(AppProcNames.cpp_pCalRFWarningUL, (Double?)anAnalyte.CalRFWarningUL);
                     queryParameters.Add(AppProcNames.cpp_pCalRFWarningLL, (Double?)anAnalyte.CalRFWarningLL);
                     queryParameters.Add(AppProcNames.cpp_pUseCalRFWarning, (Boolean?)anAnalyte.UseCalRFWarning);
-                    queryParameters.Add(AppProcNames.cpp_pCapabilityRange, (Double?)anAnalyte.CapabilityRange);
+                    queryParameters.Add(AppProcNames.cpp_pCapabilityRange, anAnalyte.CapabilityRange);
                     queryParameters.Add(AppProcNames.cpp_pCalibrationFrequencyId, (Int32?)anAnalyte.CalibrationFrequencyId);
                     queryParameters.Add(AppProcNames.cpp_pMDLValidationDate, (DateTime?)anAnalyte.MDLValidationDate);
                     queryParameters.Add(AppProcNames.cpp_pMSAStatusId, (Int32?)anAnalyte.MSAStatusId);
@@ -206,7 +206,7 @@ namespace ObreTia.TLIMS.Data.Instruments
                     queryParameters.Add(AppProcNames.cpp_pSamplingPlanId, (Int32?)anAnalyte.SamplingPlanId);
                     queryParameters.Add(AppProcNames.cpp_pTestingSourceId, (Int32?)anAnalyte.TestingSourceId);
                     queryParameters.Add(AppProcNames.cpp_pColumnTypeId, (Int32?)anAnalyte.ColumnTypeId);
-                    queryParameters.Add(AppProcNames.cpp_pCellPathLength, (Double?)anAnalyte.CellPathLength);
+                    queryParameters.Add(AppProcNames.cpp_pCellPathLength, anAnalyte.CellPathLength);
                     queryParameters.Add(AppProcNames.cpp_pUseWaveNumberRange, (Boolean?)anAnalyte.UseWaveNumberRange);
                     queryParameters.Add(AppProcNames.cpp_pFTIRDefaultWaveNumber, (Double?)anAnalyte.FTIRDefaultWaveNumber);
                     queryParameters.Add(AppProcNames.cpp_pWaveNumberUpperValue, (Double?)anAnalyte.WaveNumberUpperValue);

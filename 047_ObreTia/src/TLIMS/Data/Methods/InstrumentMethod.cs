@@ -21,7 +21,7 @@ namespace ObreTia.TLIMS.Data.Methods
         private string methodDescription;
         private string methodTypeName;
         private string instrumentTypeName;
-        private MethodKinds methodKind;
+        private Data.MethodKinds methodKind;
 
         private bool isAccuratePressure;
         private bool isActive = true;
@@ -81,7 +81,7 @@ namespace ObreTia.TLIMS.Data.Methods
         }
 
         [Description("Method Kind")]
-        public MethodKinds MethodKind { get => methodKind;
+        public Data.MethodKinds MethodKind { get => methodKind;
             set
             {
                 if (methodKind == value)
@@ -91,7 +91,7 @@ namespace ObreTia.TLIMS.Data.Methods
         }
 
         [Description("Method Kind Description")]
-        public string MethodKindDescription { get { return MethodKindUtils.GetMethodKindDescription(MethodKind); } }
+        public string MethodKindDescription { get { return Data.MethodKindUtils.GetMethodKindDescription(MethodKind); } }
 
         [Description("Use For Accurate Pressure Reading")]
         public bool IsAccuratePressure { get => isAccuratePressure;
@@ -162,7 +162,7 @@ namespace ObreTia.TLIMS.Data.Methods
             methodDescription = SetStringOrNullIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_MethodDescription]);
             methodTypeName = SetStringOrNullIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_MethodType]);
             instrumentTypeName = SetStringOrNullIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_InstrumentType]);
-            methodKind = MethodKindUtils.GetMethodKind(SetStringOrNullIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_MethodKind]));
+            methodKind = Data.MethodKindUtils.GetMethodKind(SetStringOrNullIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_MethodKind]));
 
             readingType = SetStringOrDefaultValueIfDBNullOrEmptyString(dataRow[TableFieldNames._tf_ReadingType], "S");
 

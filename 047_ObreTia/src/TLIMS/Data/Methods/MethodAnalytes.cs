@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.Data.Methods
                 foreach (MethodAnalyte methodAnalyte in Items)
                 {
                     if (methodAnalyte.SortOrder > returnValue)
-                        returnValue = methodAnalyte.SortOrder;
+                        returnValue = methodAnalyte.SortOrder.Value;
                 }
             }
 

@@ -80,7 +80,7 @@ namespace ObreTia.TLIMS.Data.Production
         /// The backing field starts as a new BaseCylinder, so this is non-null unless a caller sets
         /// null. CloneFromSource skips copying the cylinder when it is null.
         /// </summary>
-        public BaseCylinder Cylinder {
+        public Cylinders.BaseCylinder Cylinder {
           get
           {
             return cylinder;
@@ -827,7 +827,7 @@ namespace ObreTia.TLIMS.Data.Production
         /// The instances are created here so the limit-set methods can copy into them without null
         /// checks. Those methods mutate these objects in place and do not swap them.
         /// </summary>
-        private BaseCylinder cylinder = new BaseCylinder();
+        private Cylinders.BaseCylinder cylinder = new Cylinders.BaseCylinder();
         private BaseLimitSet weightSpecLimits = new BaseLimitSet();
         private BaseLimitSet pressureSpecLimits = new BaseLimitSet();
 

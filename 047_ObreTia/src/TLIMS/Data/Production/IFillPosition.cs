@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data.Production
 	/// </summary>
 	public interface IFillPosition
 	{
-		BaseCylinder Cylinder { get; set; }
+		Cylinders.BaseCylinder Cylinder { get; set; }
 
 		int FillOrderId { get; set; }
 		int? CylinderSerialId { get; set; }

@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         int? ReceivingOrderId { get; set; }
         int? LineEntryId { get; set; }
         int? CylinderSerialId { get; set; }
-        BaseCylinder Cylinder { get; set; }
+        Cylinders.BaseCylinder Cylinder { get; set; }
         decimal? TareWeight { get; set; }
         decimal? GrossWeight { get; set; }
         /// <summary>

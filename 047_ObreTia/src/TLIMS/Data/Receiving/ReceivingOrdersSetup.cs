@@ -171,7 +171,7 @@ namespace ObreTia.TLIMS.Data.Receiving
             }
         }
 
-        public BaseCylinder Cylinder
+        public Cylinders.BaseCylinder Cylinder
         {
             get
             {
@@ -499,7 +499,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         private string eRPCustomCodeDescription;
         private bool requireERPCustomCode;
         private int? weightLimitSetId;
-        private BaseCylinder cylinder = new BaseCylinder();
+        private Cylinders.BaseCylinder cylinder = new Cylinders.BaseCylinder();
         private BaseLimitSet weightLimitSet = new BaseLimitSet();
         /// <summary>
         /// Copies order-level context onto a line: the parent order id and the order's weight limit

@@ -1160,7 +1160,7 @@ namespace ObreTia.TLIMS.Data.Root
         {
             // The connection created here is handed to SystemDataLibrary, and the using block
             // disposes that library once the call returns.
-            using (var dataLibrary = new SystemDataLibrary(GetSqlConnection(AppConnectionString), SessionID))
+            using (var dataLibrary = new global::ObreTia.TLIMS.Data.SystemDataLibrary(GetSqlConnection(AppConnectionString), SessionID))
             {
                 return dataLibrary.UpdateInstrumentLogData(instrumentLogData, logDataType, out aResultMsg);
             }
@@ -1176,7 +1176,7 @@ namespace ObreTia.TLIMS.Data.Root
         public InstrumentLogDataRecord GetInstrumentLogHeaderDataRecord(string anInstrumentName,
             int anInstrumentLogID, InstrumentLogDataTypes typeToGet)
         {
-            using (var dataLibrary = new SystemDataLibrary(GetSqlConnection(AppConnectionString), SessionID))
+            using (var dataLibrary = new global::ObreTia.TLIMS.Data.SystemDataLibrary(GetSqlConnection(AppConnectionString), SessionID))
             {
                 return dataLibrary.GetInstrumentLogHeaderDataRecord(anInstrumentName, anInstrumentLogID, typeToGet);
             }

@@ -24,7 +24,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
 
             if(propertyName == "EndingNbr" && EndingNbr <= 0)
             {
-                if(RangeType == CylinderSessionRangeType.RANGE)
+                if(RangeType == global::ObreTia.TLIMS.Data.Root.Cylinders.BulkOps.CylinderSessionRangeType.RANGE)
                 {
                     info.ErrorText = "Ending Number must be greater than 0.";
                 }
@@ -39,7 +39,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
             // Runs after the positive check, so in RANGE mode Start 5 and End 0 reports this
             // message, not the "greater than 0" one. Equal values fail too: Start 5, End 5 is
             // rejected.
-            if(propertyName == "EndingNbr" && RangeType == CylinderSessionRangeType.RANGE && EndingNbr <= StartingNbr)
+            if(propertyName == "EndingNbr" && RangeType == global::ObreTia.TLIMS.Data.Root.Cylinders.BulkOps.CylinderSessionRangeType.RANGE && EndingNbr <= StartingNbr)
             {
                 info.ErrorText = "Ending Number must be larger than the starting nbr.";
                 info.ErrorType = ErrorType.Critical;

@@ -312,7 +312,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager
 			// that report-cylinder rows use, and can feed CylinderReportCylinderAdd or the bulk
 			// methods directly. This runs after the connection is disposed, which works because
 			// Dapper's QueryAsync buffers rows by default.
-			result.ForEach(c => { c.CylinderSerialNumber = c.SerialNumber; });
+			result.ToList().ForEach(c => { c.CylinderSerialNumber = c.SerialNumber; });
 			return result;
 		}
 		public async Task<ICylinderReportCylinder> GetCylinderReportCylinderInfo(int cylReportCylinderId)

@@ -284,13 +284,13 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 					queryParameters.Add(AppProcNames._cpp_pIsLabeled, prepCylinder.IsLabeled);
 					queryParameters.Add(AppProcNames._cpp_pIsVisuallyInspected, prepCylinder.IsVisuallyInspected);
 					queryParameters.Add(AppProcNames._cpp_pIsPressureTestPassed, prepCylinder.IsPressureTestPassed);
-					queryParameters.Add(AppProcNames._cpp_pIsL1L9Calibrated, prepCylinder.IsL1L9Calibrated);
+					queryParameters.Add(AppProcNames._cpp_pIsL1L9Calibrated, ((ICylinderPrepCylinderProps)prepCylinder).IsL1L9Calibrated);
 					queryParameters.Add(AppProcNames._cpp_pIsPolished, prepCylinder.IsPolished);
 					queryParameters.Add(AppProcNames._cpp_pIsSteelShotBlast, prepCylinder.IsSteelShotBlast);
 					// The L1 and L9 values go along with the IsL1L9Calibrated flag; the code does
 					// not check them against each other.
-					queryParameters.Add(AppProcNames._cpp_pL1CalibrationValue, prepCylinder.L1CalibrationValue);
-					queryParameters.Add(AppProcNames._cpp_pL9CalibrationValue, prepCylinder.L9CalibrationValue);
+					queryParameters.Add(AppProcNames._cpp_pL1CalibrationValue, ((ICylinderPrepCylinderProps)prepCylinder).L1CalibrationValue);
+					queryParameters.Add(AppProcNames._cpp_pL9CalibrationValue, ((ICylinderPrepCylinderProps)prepCylinder).L9CalibrationValue);
 					queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
 
 					queryParameters.Add(AppProcNames._cpp_ResultID, fxResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
@@ -335,11 +335,11 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 					queryParameters.Add(AppProcNames._cpp_pIsLabeled, prepCylinder.IsLabeled);
 					queryParameters.Add(AppProcNames._cpp_pIsVisuallyInspected, prepCylinder.IsVisuallyInspected);
 					queryParameters.Add(AppProcNames._cpp_pIsPressureTestPassed, prepCylinder.IsPressureTestPassed);
-					queryParameters.Add(AppProcNames._cpp_pIsL1L9Calibrated, prepCylinder.IsL1L9Calibrated);
+					queryParameters.Add(AppProcNames._cpp_pIsL1L9Calibrated, ((ICylinderPrepCylinderProps)prepCylinder).IsL1L9Calibrated);
 					queryParameters.Add(AppProcNames._cpp_pIsPolished, prepCylinder.IsPolished);
 					queryParameters.Add(AppProcNames._cpp_pIsSteelShotBlast, prepCylinder.IsSteelShotBlast);
-					queryParameters.Add(AppProcNames._cpp_pL1CalibrationValue, prepCylinder.L1CalibrationValue);
-					queryParameters.Add(AppProcNames._cpp_pL9CalibrationValue, prepCylinder.L9CalibrationValue);
+					queryParameters.Add(AppProcNames._cpp_pL1CalibrationValue, ((ICylinderPrepCylinderProps)prepCylinder).L1CalibrationValue);
+					queryParameters.Add(AppProcNames._cpp_pL9CalibrationValue, ((ICylinderPrepCylinderProps)prepCylinder).L9CalibrationValue);
 					queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
 
 					queryParameters.Add(AppProcNames._cpp_ResultID, fxResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);

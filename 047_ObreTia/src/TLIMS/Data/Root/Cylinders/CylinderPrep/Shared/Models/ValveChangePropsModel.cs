@@ -23,7 +23,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Models
             }
 
             // Unknown is reported as a warning rather than left blank.
-            if (propertyName == nameof(ValveCondition) && ValveCondition == Cylinder.Interfaces.CylinderValveCondition.CylinderValveConditionUnknown)
+            if (propertyName == nameof(ValveCondition) && ValveCondition == ValveConditionTypes.Unknown)
             {
                 info.ErrorText = "You must provide a Valve Condition other than Unkown";
                 info.ErrorType = ErrorType.Warning;
