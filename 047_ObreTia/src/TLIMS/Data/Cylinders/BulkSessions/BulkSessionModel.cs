@@ -63,7 +63,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.BulkSessions
                 }
 
                 // NotSet counts as empty, since TestTypeId is not nullable.
-                if (propertyName == "TestTypeId" && TestTypeId == Shared.TestAndFillTypes.TestType.NotSet)
+                if (propertyName == "TestTypeId" && TestTypeId == TestingTypes.NONE)
                 {
                     info.ErrorText = "You are REQUIRED to fill in proper Test Information.";
                     info.ErrorType = ErrorType.Critical;
