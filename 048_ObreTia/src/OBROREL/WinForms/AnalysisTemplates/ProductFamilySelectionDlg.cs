@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AnalysisTemplates;
 using ObreTia.WinForms.Forms;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Forms;
 

@@ -72,7 +72,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
       this.npGCReadings = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.gcInjectionsDisplay = new ObreTia.TLIMS.WinForms.Calibrations.GCCalReadingsDisplay();
       this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+      this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
       this.npFTIRSummary = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.vgFAnalytes = new DevExpress.XtraVerticalGrid.VGridControl();
       this.category = new DevExpress.XtraVerticalGrid.Rows.CategoryRow();
@@ -121,7 +121,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
       this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
       this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+      this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
       ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
       this.nvpMain.SuspendLayout();
       this.npMain.SuspendLayout();
@@ -1063,10 +1063,10 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
       this.documentsControl1.Name = "documentsControl1";
       this.documentsControl1.Size = new System.Drawing.Size(571, 506);
       this.documentsControl1.TabIndex = 0;
-      this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-      this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-      this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-      this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+      this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+      this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+      this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+      this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
       // 
       // CalibrationController
       // 
@@ -1100,7 +1100,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
     private DevExpress.XtraBars.Navigation.NavigationPage npGCReadings;
     private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
     private CalibrationDisplay calibrationDisplay1;
-    private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+    private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
     private DevExpress.XtraVerticalGrid.VGridControl vgGAnalytes;
     private DevExpress.XtraBars.Navigation.NavigationPage npFTIRSummary;
     private DevExpress.XtraVerticalGrid.VGridControl vgFAnalytes;
@@ -1175,7 +1175,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
     private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
     private ObreTia.WinForms.Notes.NotesControl notesControl1;
     private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
-    private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+    private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
     private DevExpress.XtraVerticalGrid.Rows.EditorRow rowIsRFInControlText;
     private DevExpress.XtraVerticalGrid.Rows.EditorRow rowIsRFInControl;
     private DevExpress.XtraVerticalGrid.Rows.EditorRow rowIsRSDInControlText;

@@ -7,19 +7,20 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Notes;
 
 namespace ObreTia.TLIMS.WinForms.Calibrations

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Filtering;
 
-using ObreTia.WinForms.Controls.NORLAVEX;
 using ObreTia.WinForms.Forms;
 using ObreTia.TLIMS.Data;
 

@@ -84,7 +84,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npProperties = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.propertiesView1 = new AssignmentPropertiesView();
             this.npMaterialSpecifications = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -105,7 +105,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
             this.grdPrintLog = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npDefects = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npSamples = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.npOOCCheckLists = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.npNonValueEntries = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -1728,10 +1728,10 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(819, 508);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npSamples
             // 

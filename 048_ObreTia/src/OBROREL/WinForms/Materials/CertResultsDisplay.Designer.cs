@@ -202,11 +202,11 @@ namespace ObreTia.TLIMS.WinForms.Materials
         #endregion
 
         private DevExpress.XtraEditors.SplitContainerControl sccMain;
-        private WinForms.Grid.NORLAVEXGridControl gcCertsList;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl gcCertsList;
         private DevExpress.XtraTab.XtraTabControl xtcMain;
         private DevExpress.XtraTab.XtraTabPage xtpCertified;
-        private WinForms.Grid.NORLAVEXGridControl gcCertifiedResults;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl gcCertifiedResults;
         private DevExpress.XtraTab.XtraTabPage xtpEditing;
-        private WinForms.Grid.NORLAVEXGridControl gcEditingResults;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl gcEditingResults;
     }
 }

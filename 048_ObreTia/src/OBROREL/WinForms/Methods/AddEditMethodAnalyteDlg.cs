@@ -8,14 +8,13 @@ namespace ObreTia.TLIMS.WinForms.Methods
     using System.Collections.Generic;
     using System.Data;
     using System.Linq;
-    using ObreTia.CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using ObreTia.TLIMS.Data;
     using ObreTia.TLIMS.Data.Library.ChemCodes;
     using ObreTia.TLIMS.Data.Methods;
     using ObreTia.TLIMS.Data.QCLab;
     using ObreTia.TLIMS.WinForms.Properties;
     using ObreTia.WinForms.Forms;
-    using ObreTia.WinForms.TripleS;
     using static ObreTia.TLIMS.WinForms.Common.CommonHelpers;
     using static ObreTia.WinForms.Dialogs.MessageDisplay;
     

@@ -1,6 +1,6 @@
 using System;
 using DevExpress.XtraBars;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Forms;

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library.ControlLimits;
 using ObreTia.TLIMS.WinForms.Library.ControlLimits;

@@ -9,13 +9,12 @@ namespace ObreTia.TLIMS.WinForms.Production
     using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraEditors;
     using ObreTia.CoreBusinessLibrary;
-    using ObreTia.CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using ObreTia.CoreBusinessLibrary.Data;
     using ObreTia.DataAccessLibrary;
     using ObreTia.TLIMS.Data.Cylinders;
     using ObreTia.TLIMS.Data.Production;
     using ObreTia.TLIMS.WinForms.Cylinders;
-    using ObreTia.TLIMS.WinForms.Equipment;
     using ObreTia.TLIMS.WinForms.QCLab;
     using ObreTia.TLIMS.WinForms.QCLab.Conversions;
     using ObreTia.WinForms.Dialogs;

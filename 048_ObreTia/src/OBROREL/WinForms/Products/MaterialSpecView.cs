@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using ObreTia.WinForms.Admin;
-using ObreTia.WinForms.DevExpress;
 
 using ObreTia.TLIMS.Data.LimitSets;
 
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.TLIMS.Data.Admin;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Products;
-using ObreTia.CoreBusinessLibrary.WorkItems;
 
 namespace ObreTia.TLIMS.WinForms.Products
 {

@@ -8,13 +8,13 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
@@ -41,7 +41,7 @@ public class ProductController : NavPaneViewControl
 
 	private NavigationPage npMilestones;
 
-	private MilestoneList milestoneList1;
+	private MilestonesList milestoneList1;
 
 	private NavigationPage npNotes;
 
@@ -49,7 +49,7 @@ public class ProductController : NavPaneViewControl
 
 	private ObreTia.WinForms.Notes.NotesControl notesControl1;
 
-	private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+	private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
 
 	private ProductDisplay productDisplay1;
 
@@ -483,22 +483,22 @@ public class ProductController : NavPaneViewControl
 		}
 	}
 
-	private void documentsControl1_OnDocumentAdded(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+	private void documentsControl1_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
 	{
 		AddDocument(e.CurrentDocument.DocumentId);
 	}
 
-	private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+	private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
 	{
 		UpdateDocument(e.CurrentDocument.DocumentId);
 	}
 
-	private void documentsControl1_OnDeleteDocument(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+	private void documentsControl1_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
 	{
 		RemoveDocument(e.CurrentDocument.DocumentId);
 	}
 
-	private void documentsControl1_OnDeletingDocument(object sender, ObreTia.WinForms.Documents.CancelDocumentChangeEventArgs e)
+	private void documentsControl1_OnDeletingDocument(object sender, ObreTia.Framework.Controls.Documents.CancelDocumentChangeEventArgs e)
 	{
 	}
 
@@ -574,11 +574,11 @@ public class ProductController : NavPaneViewControl
 		this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.productDisplay1 = new ObreTia.TLIMS.WinForms.Products.ProductDisplay();
 		this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-		this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+		this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
 		this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
 		this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-		this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+		this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
 		this.npSpecifications = new DevExpress.XtraBars.Navigation.NavigationPage();
 		this.specificationViewer1 = new ObreTia.TLIMS.WinForms.Products.SpecificationViewer();
 		this.npSpecExports = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -807,11 +807,11 @@ public class ProductController : NavPaneViewControl
 		this.documentsControl1.Name = "documentsControl1";
 		this.documentsControl1.Size = new System.Drawing.Size(913, 650);
 		this.documentsControl1.TabIndex = 0;
-		this.documentsControl1.OnDeletingDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeletingDocumentHandler(documentsControl1_OnDeletingDocument);
-		this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(documentsControl1_OnDocumentAdded);
-		this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(documentsControl1_OnDocumentUpdated);
-		this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(documentsControl1_OnDeleteDocument);
-		this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(documentsControl1_OnOpenRefreshData);
+		this.documentsControl1.OnDeletingDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeletingDocumentHandler(documentsControl1_OnDeletingDocument);
+		this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(documentsControl1_OnDocumentAdded);
+		this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(documentsControl1_OnDocumentUpdated);
+		this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(documentsControl1_OnDeleteDocument);
+		this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(documentsControl1_OnOpenRefreshData);
 		// 
 		// npSpecifications
 		// 

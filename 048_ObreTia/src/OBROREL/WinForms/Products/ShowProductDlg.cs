@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils.Svg;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Products

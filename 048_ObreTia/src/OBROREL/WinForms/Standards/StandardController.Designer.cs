@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
             this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.standardDisplay1 = new ObreTia.TLIMS.WinForms.Standards.StandardDisplay();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npAssignedInstruments = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdAssignedInstruments = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npCalibrations = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -40,7 +40,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
             this.npCalibrationChecks = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdCalChecks = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npComponents = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -358,10 +358,10 @@ namespace ObreTia.TLIMS.WinForms.Standards
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(1045, 732);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npNotes
             // 
@@ -458,7 +458,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
         private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
         private StandardDisplay standardDisplay1;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private DevExpress.XtraBars.Navigation.NavigationPage npAssignedInstruments;
         private DevExpress.XtraBars.Navigation.NavigationPage npCalibrations;
         private DevExpress.XtraBars.Navigation.NavigationPage npCalibrationChecks;
@@ -469,7 +469,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdAssignedInstruments;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdCalibrations;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdCalChecks;
     }
 }

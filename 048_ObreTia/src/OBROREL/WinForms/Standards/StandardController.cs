@@ -11,19 +11,20 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Data.Interfaces;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 

@@ -10,24 +10,23 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
 using ObreTia.CoreBusinessLibrary.Addresses;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 
 using ObreTia.DataAccessLibrary;
 
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Vendors;
 
-using ObreTia.WinForms.Controls;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Enums;
-using ObreTia.WinForms.Library.Addresses;
 using ObreTia.WinForms.Notes;
 
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 #endregion
 
@@ -42,7 +41,7 @@ namespace ObreTia.TLIMS.WinForms.Vendors
     {
     private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
     private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-    private MilestoneList milestoneList1;
+    private MilestonesList milestoneList1;
 
     private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
     private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
@@ -429,11 +428,11 @@ namespace ObreTia.TLIMS.WinForms.Vendors
       this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.vendorDisplay1 = new ObreTia.TLIMS.WinForms.Vendors.VendorDisplay();
       this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+      this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
       this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
       this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
       this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-      this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+      this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
       ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
       this.nvpMain.SuspendLayout();
       this.npDetails.SuspendLayout();
@@ -604,10 +603,10 @@ namespace ObreTia.TLIMS.WinForms.Vendors
       this.documentsControl1.Name = "documentsControl1";
       this.documentsControl1.Size = new System.Drawing.Size(1050, 665);
       this.documentsControl1.TabIndex = 0;
-      this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-      this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-      this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-      this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+      this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+      this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+      this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+      this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
       // 
       // VendorController
       // 

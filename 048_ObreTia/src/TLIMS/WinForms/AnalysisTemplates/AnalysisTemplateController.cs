@@ -5,21 +5,18 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using ObreTia.CoreBusinessLibrary.LineManagement;
 using ObreTia.CoreBusinessLibrary.Notes;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AnalysisTemplates;
-using ObreTia.TLIMS.Data.Library.Methods;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
-using ObreTia.TLIMS.WinForms.LineRuns;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Methods;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms;
-using ObreTia.WinForms.Campaigns;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 
@@ -577,17 +574,17 @@ namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
             return Task.Run(async () => (await dataLib.GetAnalysisTemplateNotes(this.currentTemplateId)) as IEnumerable<INote>).Result;
         }
 
-        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             AddDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             UpdateDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             RemoveDocument(e.CurrentDocument.DocumentId);
         }

@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 
 	using DevExpress.XtraBars;
 	using DevExpress.XtraTab;
-	using ObreTia.CoreBusinessLibrary.Application;
+	using AppSession = ObreTia.Framework.AppSession;
 	using ObreTia.TLIMS.Data.AnalysisTemplates;
 	using ObreTia.WinForms.Forms;
 	using ObreTia.WinForms.Grid;

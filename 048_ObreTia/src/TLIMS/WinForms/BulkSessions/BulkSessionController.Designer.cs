@@ -40,11 +40,11 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions
             this.npSessionCylinders = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.gcCylinders = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
@@ -261,11 +261,11 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(755, 477);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
-            this.documentsControl1.OnDeletingDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeletingDocumentHandler(this.documentsControl1_OnDeletingDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnDeletingDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeletingDocumentHandler(this.documentsControl1_OnDeletingDocument);
             // 
             // BulkSessionController
             // 
@@ -305,9 +305,9 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions
 
         #endregion
         private BulkSessionDisplay bulkSessionDisplay1;
-        private Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl gcCylinders;
     }
 }

@@ -8,20 +8,21 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.Navigation;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Shared;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.BulkSessions.Editors;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 

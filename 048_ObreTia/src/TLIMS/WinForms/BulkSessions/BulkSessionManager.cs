@@ -19,7 +19,6 @@ using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.XTraTabControl;
 #endregion
 
 namespace ObreTia.TLIMS.WinForms.BulkSessions {
@@ -55,7 +54,7 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions {
 
         #region +++ initializations ...
 
-        public override void InitializeManager(ObreTia.CoreBusinessLibrary.Application.AppSession userAppSession) {
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession) {
             base.InitializeManager(userAppSession);
 
             ConfigureData();

@@ -10,16 +10,17 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Notes;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Data.CalChecks;
 using System.Collections.Generic;
 using System.Drawing;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.TLIMS.WinForms.Controls;
 using DevExpress.Utils.Svg;
@@ -87,11 +88,11 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
             this.rowIsInSpecValue = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.rowIsInSpecText = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npInjectionReadings = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.calCheckReadingsDisplay1 = new ObreTia.TLIMS.WinForms.CalChecks.CalCheckReadingsDisplay();
 
@@ -523,10 +524,10 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(558, 273);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             //
             // npInjectionReadings
             //
@@ -599,7 +600,7 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
         private DevExpress.XtraVerticalGrid.Rows.EditorRow rowIsInSpecText;
         private DevExpress.XtraVerticalGrid.Rows.CategoryRow catMain;
         private NavigationPage npMilestones;
-        private Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private NavigationPage npNotes;
         private NotesControl notesControl1;
         private NavigationPage npDocuments;

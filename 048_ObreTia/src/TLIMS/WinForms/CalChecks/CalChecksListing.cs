@@ -18,14 +18,11 @@ using DevExpress.XtraPrinting;
 
 
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.Windows;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.LookUp;
-using ObreTia.WinForms.TreeList;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.TLIMS.Data.StandardTemplates;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.Data.CalChecks;
 

@@ -17,15 +17,12 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraTab;
 
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.WinForms.Controls;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.TLIMS.Data.CalChecks;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Resources;
-using ObreTia.TLIMS.WinForms.LookUp;
 
 
 namespace ObreTia.TLIMS.WinForms.CalChecks

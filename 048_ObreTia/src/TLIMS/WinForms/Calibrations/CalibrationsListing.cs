@@ -1,10 +1,9 @@
 using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Helper;
 using ObreTia.WinForms.Grid;
 
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;
@@ -14,7 +14,6 @@ using Guid = System.Guid;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
-using ObreTia.WinForms.Grid.Profiles;
 
 namespace ObreTia.TLIMS.WinForms.Calibrations
 {

@@ -6,14 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms;
-using ObreTia.TLIMS.Data.Utilities;
-using ObreTia.TLIMS.Data.KalmanFilters;
-using ObreTia.TLIMS.Data.PuMMaster;
-using ObreTia.TLIMS.Data.KalmanFilters.Calculators;
 using ObreTia.DataAccessLibrary;
 using System.Text;
 

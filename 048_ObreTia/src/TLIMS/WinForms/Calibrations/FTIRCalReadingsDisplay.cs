@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 using DevExpress.XtraVerticalGrid.Rows;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Grid;

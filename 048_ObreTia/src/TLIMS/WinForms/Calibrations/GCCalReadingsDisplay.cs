@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.LimitSets;

@@ -1,4 +1,4 @@
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Controls

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Controls {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Controls

@@ -9,19 +9,17 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.AppSystem.TextLists;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AppSystem;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.TLIMS.Data.Vessels;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
-using ObreTia.WinForms.LayoutControlHelpers;
 
 
 namespace ObreTia.TLIMS.WinForms.Cylinders

@@ -34,11 +34,11 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
             this.npProperties = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.cylinderPropertiesView1 = new ObreTia.TLIMS.WinForms.Cylinders.CylinderPropertiesView();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npFillOrders = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdFillOrders = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npLabAssignments = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -295,10 +295,10 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(843, 640);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npFillOrders
             // 
@@ -513,11 +513,11 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
         private NavigationPage npProperties;
         private CylinderPropertiesView cylinderPropertiesView1;
         private NavigationPage npMilestones;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList grdMilestones;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList grdMilestones;
         private NavigationPage npNotes;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
         private NavigationPage npDocuments;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private NavigationPage npFillOrders;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdFillOrders;
         private NavigationPage npLabAssignments;

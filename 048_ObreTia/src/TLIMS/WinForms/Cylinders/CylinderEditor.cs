@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using ObreTia.TLIMS.Data;
-using ObreTia.WinForms.Controls;
 
 namespace ObreTia.TLIMS.WinForms.Cylinders
 {

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors.Mask;
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.DataAccessLibrary.CoreBusinessLibrary;
-using ObreTia.DataAccessLibrary.Database;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.WinForms.Dialogs;

@@ -21,11 +21,11 @@ namespace ObreTia.TLIMS.WinForms.GasServices
             npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
             gasServiceDisplay1 = new GasServiceDisplay();
             npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             ((System.ComponentModel.ISupportInitialize)(nvpMain)).BeginInit();
             nvpMain.SuspendLayout();
             npDetails.SuspendLayout();
@@ -194,10 +194,10 @@ namespace ObreTia.TLIMS.WinForms.GasServices
             documentsControl1.Name = "documentsControl1";
             documentsControl1.Size = new System.Drawing.Size(1050, 665);
             documentsControl1.TabIndex = 0;
-            documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(documentsControl1_OnOpenRefreshData);
-            documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(documentsControl1_OnDocumentAdded);
-            documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(documentsControl1_OnDocumentUpdated);
-            documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(documentsControl1_OnDeleteDocument);
+            documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(documentsControl1_OnOpenRefreshData);
+            documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(documentsControl1_OnDocumentAdded);
+            documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(documentsControl1_OnDocumentUpdated);
+            documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(documentsControl1_OnDeleteDocument);
             // 
             // GasServiceController
             // 
@@ -220,11 +220,11 @@ namespace ObreTia.TLIMS.WinForms.GasServices
 
         private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
         private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private GasServiceDisplay gasServiceDisplay1;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Grid;

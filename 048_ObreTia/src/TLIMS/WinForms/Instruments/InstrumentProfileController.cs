@@ -10,24 +10,19 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Base_Classes;
-using ObreTia.CoreBusinessLibrary.Common;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Devices;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Data.Interfaces;
-using ObreTia.TLIMS.Data.Library.Devices;
-using ObreTia.TLIMS.Data.Library.Milestones;
-using ObreTia.TLIMS.WinForms.Devices;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.TLIMS.WinForms.Racks;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 
@@ -1226,11 +1221,11 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             this.npCalChecks = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.npCharts = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npRackMembers = new DevExpress.XtraBars.Navigation.NavigationPage();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
@@ -1575,10 +1570,10 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(717, 694);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npNotes
             // 
@@ -1772,7 +1767,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
         private DevExpress.XtraBars.Navigation.NavigationPage npAnalytes;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdAnalytes;
         private DevExpress.XtraBars.Navigation.NavigationPage npAssignedUsers;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList grdMilestones;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList grdMilestones;
         private DevExpress.XtraBars.Navigation.NavigationPage npStandards;
         private DevExpress.XtraBars.Navigation.NavigationPage npBlenders;
         private DevExpress.XtraBars.Navigation.NavigationPage npCalibrations;
@@ -1781,7 +1776,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
         private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdStandards;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdUsers;

@@ -7,9 +7,6 @@ using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Constants;
-using ObreTia.WinForms.Utility;
-using ObreTia.TLIMS.WinForms.Constants;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments
 {

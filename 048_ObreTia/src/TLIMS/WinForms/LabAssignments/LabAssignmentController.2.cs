@@ -20,7 +20,8 @@ using ObreTia.TLIMS.WinForms.LabAssignments.Tests;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.TLIMS.WinForms.Materials;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 

@@ -13,16 +13,17 @@ using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Grids;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.TLIMS.WinForms.Products;
 using ObreTia.TLIMS.WinForms.QCLab;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 using Results = ObreTia.CoreBusinessLibrary.Utility.Results;
@@ -69,7 +70,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
 
     private NavigationPage npOOCCheckLists;
 
-    private MilestoneList grdMilestones;
+    private MilestonesList grdMilestones;
 
     private NotesControl notesControl1;
 

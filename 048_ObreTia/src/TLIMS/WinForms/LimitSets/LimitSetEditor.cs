@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.WinForms.LimitSets
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using ObreTia.CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using ObreTia.CoreBusinessLibrary.Data;
     using ObreTia.DataAccessLibrary;
     using ObreTia.WinForms.Forms;

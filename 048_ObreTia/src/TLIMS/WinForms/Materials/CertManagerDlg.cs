@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
     /// </summary>
     public class CertManagerDlg : ObreTia.WinForms.Forms.NORLAVEXEditorFormDlg
     {
-        private ObreTia.CoreBusinessLibrary.Application.AppSession applicationSession;
+        private ObreTia.Framework.AppSession applicationSession;
         private ObreTia.TLIMS.Data.Materials.MaterialReferencesDataLibrary dataLib;
         private readonly int resultSetId;
         private ResultExitModes certExitMode;
@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
         /// Stores the session and id before ConfigureData starts, because the data library and the
         /// result set query both depend on them.
         /// </summary>
-        public CertManagerDlg(ObreTia.CoreBusinessLibrary.Application.AppSession appSession, int aResultSetId)
+        public CertManagerDlg(ObreTia.Framework.AppSession appSession, int aResultSetId)
         {
             InitializeComponent();
             this.applicationSession = appSession;

@@ -4,7 +4,7 @@ using DevExpress.XtraLayout.Utils;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.WinForms.Forms;

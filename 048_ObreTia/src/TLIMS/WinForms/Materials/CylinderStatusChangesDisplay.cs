@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Materials;
 
 namespace ObreTia.TLIMS.WinForms.Materials

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Materials;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
 {
     public partial class CylindersListEditorDlg : ObreTia.WinForms.Forms.NORLAVEXEditorFormDlg
     {
-        readonly ObreTia.CoreBusinessLibrary.Application.AppSession applicationSession;
+        readonly ObreTia.Framework.AppSession applicationSession;
         MaterialReferencesDataLibrary dataLib = null;
         int? currentMaterialReferenceId = null;
         BindingList<CylinderModel> currentCylindersList = new BindingList<CylinderModel>();
@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
         /// <summary>
         /// Value is read without a check in ConfigureData, so only this constructor may load data.
         /// </summary>
-        public CylindersListEditorDlg(ObreTia.CoreBusinessLibrary.Application.AppSession appSession, int materialReferenceId)
+        public CylindersListEditorDlg(ObreTia.Framework.AppSession appSession, int materialReferenceId)
         {
             InitializeComponent();
             applicationSession = appSession;

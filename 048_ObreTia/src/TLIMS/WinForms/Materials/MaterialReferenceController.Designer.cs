@@ -27,11 +27,11 @@ namespace ObreTia.TLIMS.WinForms.Materials {
             this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.materialReferenceDisplay1 = new ObreTia.TLIMS.WinForms.Materials.MaterialReferenceDisplay();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npCylinders = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdCylinders = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npFinalResults = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -361,10 +361,10 @@ namespace ObreTia.TLIMS.WinForms.Materials {
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(782, 555);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npCylinders
             // 
@@ -822,11 +822,11 @@ namespace ObreTia.TLIMS.WinForms.Materials {
         #endregion
         private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
         private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private ObreTia.TLIMS.WinForms.Materials.MaterialReferenceDisplay materialReferenceDisplay1;
         private DevExpress.XtraBars.Navigation.NavigationPage npCylinders;
         private DevExpress.XtraBars.Navigation.NavigationPage npFinalResults;

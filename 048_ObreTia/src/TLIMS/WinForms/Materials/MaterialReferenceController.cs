@@ -7,21 +7,21 @@ namespace ObreTia.TLIMS.WinForms.Materials
     using System.Data;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using ObreTia.CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using ObreTia.CoreBusinessLibrary.Documents;
     using ObreTia.CoreBusinessLibrary.Notes;
     using ObreTia.DataAccessLibrary;
     using ObreTia.TLIMS.Data;
-    using ObreTia.TLIMS.Data.Certing;
     using ObreTia.TLIMS.Data.Library.Certing;
     using ObreTia.TLIMS.Data.Materials;
     using ObreTia.TLIMS.Data.Products;
     using ObreTia.TLIMS.WinForms.Controls;
     using ObreTia.TLIMS.WinForms.LabAssignments;
-    using ObreTia.TLIMS.WinForms.Library.Milestones;
+    using ObreTia.TLIMS.Windows.Library.Milestones;
     using ObreTia.TLIMS.WinForms.Properties;
     using ObreTia.WinForms.Dialogs;
-    using ObreTia.WinForms.Documents;
+    using ObreTia.Framework.Controls.Documents;
+    using ObreTia.TLIMS.Windows.Controls.Documents;
     using ObreTia.WinForms.Notes;
 
     /// <summary>

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.WinForms.Forms;
@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
 				private MaterialReferencesDataLibrary dataLib;
 				private const string cs_NameFormatString = "materialReferenceController{0}";
 
-				public override void InitializeManager(ObreTia.CoreBusinessLibrary.Application.AppSession userAppSession)
+				public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
 				{
 						base.InitializeManager(userAppSession);
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Common;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 using DevExpress.XtraEditors.Controls;
 

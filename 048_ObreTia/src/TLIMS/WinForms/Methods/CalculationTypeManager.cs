@@ -1,5 +1,5 @@
 using System;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.TLIMS.WinForms.Methods
 {

@@ -1,21 +1,17 @@
 using System;
 using System.Windows.Forms;
 using ObreTia.WinForms.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using System.Data;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using System.Collections.Generic;
-using ObreTia.WinForms.Grid.Controllers;
 using ObreTia.WinForms.Grid;
 using System.Linq;
-using ObreTia.WinForms.Util;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.TLIMS.WinForms.Analytes;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.CoreBusinessLibrary.Core;
 
 namespace ObreTia.TLIMS.WinForms.Methods
 {

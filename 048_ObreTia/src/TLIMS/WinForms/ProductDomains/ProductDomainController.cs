@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraGrid.Views.Grid;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
@@ -15,7 +15,8 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.ProductDomains;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 
@@ -440,11 +441,11 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.Navigation.NavigationPage npDetails;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
         private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private ProductDomainDisplay productDomainDisplay1;
         private DevExpress.XtraBars.Navigation.NavigationPage npProductFamilies;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl tgcAssignedFamilies;
@@ -464,11 +465,11 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.npDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.productDomainDisplay1 = new ProductDomainDisplay();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npProductFamilies = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.tgcAssignedFamilies = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
@@ -678,10 +679,10 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(1127, 721);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npProductFamilies
             // 

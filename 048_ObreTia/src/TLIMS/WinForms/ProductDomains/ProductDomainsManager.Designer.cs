@@ -11,8 +11,8 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
         private DevExpress.XtraBars.Navigation.NavigationPane npMain;
         private DevExpress.XtraBars.Navigation.NavigationPage npActiveProductDomains;
         private DevExpress.XtraBars.Navigation.NavigationPage npNotActiveProductDomains;
-        private WinForms.Grid.NORLAVEXGridControl grdActiveProductDomains;
-        private WinForms.Grid.NORLAVEXGridControl grdNotActiveProductDomains;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdActiveProductDomains;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdNotActiveProductDomains;
         private DevExpress.XtraBars.BarButtonItem bbiAddProductDomain;
         private DevExpress.XtraBars.BarButtonItem bbiEditProductDomain;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
@@ -163,8 +163,8 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.grdActiveProductDomains.DisableGridMenuToUser = false;
             this.grdActiveProductDomains.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveProductDomains.FocusedRowHandle = int.MinValue;
-            this.grdActiveProductDomains.GridAlternateRowStyleMode = WinForms.Grid.AlternateRowStyleModes.Always;
-            this.grdActiveProductDomains.GridGroupFooterShowMode = WinForms.Grid.ViewGroupFooterShowModes.Always;
+            this.grdActiveProductDomains.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Always;
+            this.grdActiveProductDomains.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Always;
             this.grdActiveProductDomains.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveProductDomains.GridOptionsViewColumnAutoWidth = false;
             this.grdActiveProductDomains.GridPageFooter = "";
@@ -189,9 +189,9 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.grdActiveProductDomains.StatusBarVisible = true;
             this.grdActiveProductDomains.TabIndex = 0;
             this.grdActiveProductDomains.ViewCaption = "";
-            this.grdActiveProductDomains.OnRequestRefreshData += new WinForms.Grid.RequestRefreshDataHandler(this.grdActiveProductDomains_OnRequestRefreshData);
+            this.grdActiveProductDomains.OnRequestRefreshData += new ObreTia.WinForms.Grid.RequestRefreshDataHandler(this.grdActiveProductDomains_OnRequestRefreshData);
             this.grdActiveProductDomains.OnRequestRefreshLocateData += new ObreTia.WinForms.Grid.OnRequestRefreshLocateDataHandler(this.grdActiveProductDomains_OnRequestRefreshLocateData);
-            this.grdActiveProductDomains.DataRowDoubleClicked += new WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdActiveProductDomains_DataRowDoubleClicked);
+            this.grdActiveProductDomains.DataRowDoubleClicked += new ObreTia.WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdActiveProductDomains_DataRowDoubleClicked);
             // 
             // npNotActiveProductDomains
             // 
@@ -210,8 +210,8 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.grdNotActiveProductDomains.DisableGridMenuToUser = false;
             this.grdNotActiveProductDomains.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdNotActiveProductDomains.FocusedRowHandle = int.MinValue;
-            this.grdNotActiveProductDomains.GridAlternateRowStyleMode = WinForms.Grid.AlternateRowStyleModes.Always;
-            this.grdNotActiveProductDomains.GridGroupFooterShowMode = WinForms.Grid.ViewGroupFooterShowModes.Always;
+            this.grdNotActiveProductDomains.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Always;
+            this.grdNotActiveProductDomains.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Always;
             this.grdNotActiveProductDomains.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdNotActiveProductDomains.GridOptionsViewColumnAutoWidth = false;
             this.grdNotActiveProductDomains.GridPageFooter = "";
@@ -236,9 +236,9 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
             this.grdNotActiveProductDomains.StatusBarVisible = true;
             this.grdNotActiveProductDomains.TabIndex = 0;
             this.grdNotActiveProductDomains.ViewCaption = "";
-            this.grdNotActiveProductDomains.OnRequestRefreshData += new WinForms.Grid.RequestRefreshDataHandler(this.grdNotActiveProductDomains_OnRequestRefreshData);
+            this.grdNotActiveProductDomains.OnRequestRefreshData += new ObreTia.WinForms.Grid.RequestRefreshDataHandler(this.grdNotActiveProductDomains_OnRequestRefreshData);
             this.grdNotActiveProductDomains.OnRequestRefreshLocateData += new ObreTia.WinForms.Grid.OnRequestRefreshLocateDataHandler(this.grdNotActiveProductDomains_OnRequestRefreshLocateData);
-            this.grdNotActiveProductDomains.DataRowDoubleClicked += new WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdNotActiveProductDomains_DataRowDoubleClicked);
+            this.grdNotActiveProductDomains.DataRowDoubleClicked += new ObreTia.WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdNotActiveProductDomains_DataRowDoubleClicked);
             // 
             // ribbonPageGroup1
             // 

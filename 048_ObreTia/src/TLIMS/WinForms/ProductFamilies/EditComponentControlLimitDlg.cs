@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.ProductFamilies;

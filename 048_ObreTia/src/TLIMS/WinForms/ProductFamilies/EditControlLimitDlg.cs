@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     #region Using directives
-    using CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using CoreBusinessLibrary.Data;
     using CoreBusinessLibrary.Data.Collections;
     using DevExpress.Data;

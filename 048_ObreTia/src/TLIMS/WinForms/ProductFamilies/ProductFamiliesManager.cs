@@ -1,11 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
-using ObreTia.DataAccessLibrary.Database;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
@@ -31,7 +30,7 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
 
 		public override Guid ModuleIdentifier { get { return new Guid("CF6D4385-2CB8-4B88-BBF6-E786642A13EF"); } }
 
-		public override void InitializeManager(ObreTia.CoreBusinessLibrary.Application.AppSession userAppSession)
+		public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
 		{
 			base.InitializeManager(userAppSession);
 			// At startup the main tab is selected, so this leaves only Add enabled.

@@ -26,7 +26,6 @@ using ObreTia.CoreBusinessLibrary.Notes;
 
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.WinForms.QCLab;
-using ObreTia.TLIMS.Data.System;
 
 #endregion
 
@@ -472,17 +471,17 @@ namespace ObreTia.TLIMS.WinForms.Production
             }
         }
 
-        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             AddDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             UpdateDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             RemoveDocument(e.CurrentDocument.DocumentId);
         }

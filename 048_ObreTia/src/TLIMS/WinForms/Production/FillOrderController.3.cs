@@ -1,8 +1,6 @@
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.Native.Sql;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Windows;
-using ObreTia.WinForms.Controls;
 
 using System.Windows.Forms;
 

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.WinForms.Production
             this.npFillOrderDetails = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.fillOrderViewer1 = new ObreTia.TLIMS.WinForms.Production.FillOrderViewer();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npCylinders = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.teStatusNameDescription = new DevExpress.XtraEditors.TextEdit();
@@ -115,7 +115,7 @@ namespace ObreTia.TLIMS.WinForms.Production
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npMaterialReferences = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.sccMaterialReferences = new DevExpress.XtraEditors.SplitContainerControl();
             this.grdSources = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
@@ -1451,10 +1451,10 @@ namespace ObreTia.TLIMS.WinForms.Production
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(652, 402);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npMaterialReferences
             // 

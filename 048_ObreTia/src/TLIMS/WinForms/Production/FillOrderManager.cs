@@ -9,8 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Core;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;

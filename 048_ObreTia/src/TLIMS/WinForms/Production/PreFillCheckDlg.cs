@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;

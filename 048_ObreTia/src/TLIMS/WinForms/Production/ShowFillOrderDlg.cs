@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Popup;
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Production;
 using ObreTia.TLIMS.WinForms.Properties;

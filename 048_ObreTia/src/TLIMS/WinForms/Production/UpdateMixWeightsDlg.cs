@@ -4,12 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using ObreTia.Windows.Extensions;
-using ObreTia.Windows.Managers;
 using ObreTia.TLIMS.Data.Production;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Constants;
 
 namespace ObreTia.TLIMS.WinForms.Production
 {

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors.Repository;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.LimitSets;

@@ -19,7 +19,6 @@ using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.TLIMS.WinForms.Products.Spec;
 
 
 
@@ -49,7 +48,7 @@ namespace ObreTia.TLIMS.WinForms.Products
         /// The base call must come first, because ConfigureData reads the connection string and
         /// session id from ApplicationSession.
         /// </summary>
-        public override void InitializeManager(CoreBusinessLibrary.Application.AppSession userAppSession)
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
         {
             base.InitializeManager(userAppSession);
             ConfigureData();

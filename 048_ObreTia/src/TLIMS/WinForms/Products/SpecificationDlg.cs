@@ -12,7 +12,7 @@ namespace ObreTia.TLIMS.WinForms.Products;
 
 public partial class SpecificationDlg : NORLAVEXEditorFormDlg
 {
-    private readonly CoreBusinessLibrary.Application.AppSession applicationSession;
+    private readonly ObreTia.Framework.AppSession applicationSession;
 
     private ObreTia.TLIMS.Data.Products.ProductsDataLibrary? dataLib;
 
@@ -36,7 +36,7 @@ public partial class SpecificationDlg : NORLAVEXEditorFormDlg
         InitializeComponent();
     }
 
-    public SpecificationDlg(CoreBusinessLibrary.Application.AppSession anAppSession,
+    public SpecificationDlg(ObreTia.Framework.AppSession anAppSession,
         IProductSpecification specification)
     {
         this.InitializeComponent();

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data.Products;
 

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;

@@ -33,11 +33,11 @@ namespace ObreTia.TLIMS.WinForms.Receiving
 			this.npCylinders = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.grdCylinders = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
 			this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-			this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+			this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
 			this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
 			this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-			this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+			this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
 			this.npSpecs = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.sccSpecs = new DevExpress.XtraEditors.SplitContainerControl();
 			this.grdComponoents = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
@@ -311,10 +311,10 @@ namespace ObreTia.TLIMS.WinForms.Receiving
 			this.documentsControl1.Name = "documentsControl1";
 			this.documentsControl1.Size = new System.Drawing.Size(725, 514);
 			this.documentsControl1.TabIndex = 0;
-			this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-			this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-			this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-			this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+			this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+			this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+			this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+			this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
 			// 
 			// npSpecs
 			// 
@@ -448,9 +448,9 @@ namespace ObreTia.TLIMS.WinForms.Receiving
 		private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
 		private DevExpress.XtraBars.Navigation.NavigationPage npNotes;
 		private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
-		private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+		private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
 		private ObreTia.WinForms.Notes.NotesControl notesControl1;
-		private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+		private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
 		private ReceivingOrderViewer receivingOrderViewer1;
 		private ObreTia.WinForms.Grid.NORLAVEXGridControl grdCylinders;
 		private DevExpress.XtraBars.Navigation.NavigationPage npSpecs;

@@ -9,7 +9,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraTab;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data.Receiving;

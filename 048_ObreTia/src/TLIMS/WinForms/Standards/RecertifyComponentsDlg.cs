@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using ObreTia.TLIMS.Data.Standards;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Grid;
 using System.ComponentModel;
 
@@ -37,7 +37,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
             this.npComponents = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdComponents = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npTemplateDetails.SuspendLayout();
@@ -241,6 +241,6 @@ namespace ObreTia.TLIMS.WinForms.Standards
 		private DevExpress.XtraBars.Navigation.NavigationPage npComponents;
 		private NORLAVEXGridControl grdComponents;
 		private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-		private MilestoneList grdMilestones;
+		private MilestonesList grdMilestones;
 	}
 }

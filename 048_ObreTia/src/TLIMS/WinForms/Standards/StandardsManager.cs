@@ -50,7 +50,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
         /// </summary>
         public override Guid ModuleIdentifier => new Guid("ee144275-9f3f-4b64-ad1c-ad0b85b796ee");
 
-        public override void InitializeManager(CoreBusinessLibrary.Application.AppSession userAppSession)
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
         {
             base.InitializeManager(userAppSession);
 

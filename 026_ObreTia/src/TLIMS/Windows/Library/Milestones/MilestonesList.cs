@@ -6,7 +6,7 @@ namespace ObreTia.TLIMS.Windows.Library.Milestones
     /// <summary>
     /// User control for Material Milestones list
     /// </summary>
-    public class MilestonesList : WinForms.Grid.NORLAVEXGridControl
+    public class MilestonesList : ObreTia.WinForms.Grid.NORLAVEXGridControl
     {
         /// <summary> 
         /// Required designer variable.

@@ -12,23 +12,15 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
-using ObreTia.Grid;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Cylinders.Parts;
-using ObreTia.TLIMS.Data.Maintenance;
-using ObreTia.TLIMS.Data.Rigs;
-using ObreTia.TLIMS.Data.SN_UserForms;
-using ObreTia.TLIMS.Data.UI;
 using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.TLIMS.WinForms.Cylinders.Parts;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.TLIMS.WinForms.Rigs;
-using ObreTia.TLIMS.WinForms.UI;
-using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
@@ -38,7 +30,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
     {
         #region Private Variables - Reference Variables
 
-        private global::ObreTia.CoreBusinessLibrary.Application.AppSession applicationSession;
+        private ObreTia.Framework.AppSession applicationSession;
 
         /// <summary>
         /// Created on first use in ConfigureData from the session's connection string and session

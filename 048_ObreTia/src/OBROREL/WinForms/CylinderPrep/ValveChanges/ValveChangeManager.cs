@@ -1,7 +1,7 @@
 using DevExpress.XtraBars;
 using System;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;

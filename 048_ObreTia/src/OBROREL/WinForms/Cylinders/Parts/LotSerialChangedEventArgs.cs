@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.Lots;
 
 
 namespace ObreTia.TLIMS.WinForms.Cylinders.Parts

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Cylinders.Parts;

@@ -7,24 +7,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.Expressions;
-using ObreTia.DataAccessLibrary.Exceptions;
-using ObreTia.DataAccessLibrary.Expressions.Extensions;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.DataStructures;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Creation;
 using ObreTia.TLIMS.Data.Products;
-using ObreTia.TLIMS.Data.Security;
-using ObreTia.TLIMS.WinForms.Forms.DataEntrySecurity;
-using ObreTia.TLIMS.WinForms.Personnel;
 using ObreTia.TLIMS.WinForms.Products;
 using ObreTia.WinForms.Forms;
-using ObreTia.WinForms.Utilities;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.DataStructures;
-using ObreTia.CoreBusinessLibrary.DataStructures.ExceptionSchema;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments.Creation {
 #region CreateLabAssignmentDlg class

@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.TLIMS.WinForms.Grids;

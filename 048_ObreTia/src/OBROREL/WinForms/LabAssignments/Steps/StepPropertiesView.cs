@@ -2,7 +2,6 @@ using ObreTia.TLIMS.Data.LabAssignments;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
-using ObreTia.TLIMS.Data.LabAssignments.LabTests;
 
 
 

@@ -14,21 +14,16 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraVerticalGrid;
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.Imports;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Enums;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Instruments;
-using ObreTia.TLIMS.WinForms.Reagents;
-using ObreTia.TLIMS.WinForms.TestReagents.Reports;
 using ObreTia.WinForms;
-using ObreTia.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using System.Threading.Tasks;
-using ObreTia.TLIMS.WinForms.LabAssignments.Tests.Reports;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 {

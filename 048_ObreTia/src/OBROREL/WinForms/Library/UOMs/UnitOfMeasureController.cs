@@ -5,14 +5,13 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Library.UOMs;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.TLIMS.WinForms.UOMs;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 
@@ -488,7 +487,7 @@ private UnitOfMeasureDisplay unitOfMeasureDisplay1;
 private SplitContainerControl splitContainerControl1;
 private NORLAVEXGridControl grdToUOMs;
 private NORLAVEXGridControl grdFromUOMs;
-private MilestoneList milestoneList1;
+private MilestonesList milestoneList1;
 
 protected override void Dispose(bool disposing)
 {
@@ -516,7 +515,7 @@ private void InitializeComponent()
     this.grdToUOMs = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
     this.grdFromUOMs = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
     this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-    this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+    this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
     ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
     this.nvpMain.SuspendLayout();
     this.npMain.SuspendLayout();

@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
     {
         private ConversionDirections conversionDirection;
         private decimal? startingValue;
-        private readonly CoreBusinessLibrary.Application.AppSession appSession;
+        private readonly ObreTia.Framework.AppSession appSession;
         private DALSystemLibrary dataLib;
 
         private IContainer components;
@@ -65,7 +65,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
             InitializeComponent();
         }
 
-        public SimpleConversionDlg(CoreBusinessLibrary.Application.AppSession anAppSession)
+        public SimpleConversionDlg(ObreTia.Framework.AppSession anAppSession)
         {
             InitializeComponent();
 

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.TLIMS.Data.Cylinders.CylinderParts;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

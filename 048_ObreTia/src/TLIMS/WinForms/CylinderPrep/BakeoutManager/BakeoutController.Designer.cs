@@ -62,9 +62,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npMain.SuspendLayout();
@@ -417,10 +417,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager
             this.documentsControl.Name = "documentsControl";
             this.documentsControl.Size = new System.Drawing.Size(1023, 549);
             this.documentsControl.TabIndex = 4;
-            this.documentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
-            this.documentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
-            this.documentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
-            this.documentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
+            this.documentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
+            this.documentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
+            this.documentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
+            this.documentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
             // 
             // npMilestones
             // 
@@ -584,9 +584,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdBakeoutReadings;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdRunTimes;
         private ObreTia.WinForms.Notes.NotesControl notesControl;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl;
         private BakeoutDisplay bakeoutDisplay;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList;
         private DevExpress.XtraGrid.GridControl grdCylinders;
         private DevExpress.XtraGrid.Views.Grid.GridView gvPositions;
         private DevExpress.XtraGrid.Columns.GridColumn gcPositionName;

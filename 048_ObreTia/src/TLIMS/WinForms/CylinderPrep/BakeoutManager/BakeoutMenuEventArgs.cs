@@ -1,4 +1,3 @@
-using ObreTia.TLIMS.Data.Models;
 using ObreTia.TLIMS.WinForms.Shared.EventArguments;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;

@@ -34,11 +34,11 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
             this.xtpCylindersMain = new DevExpress.XtraTab.XtraTabPage();
             this.grdPrepOrderCylinders = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npCPMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npCPProperties = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.cylinderPrepDisplay = new ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep.CylinderPrepOrderDisplay();
             this.npCPDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl2 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl2 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npCPNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl2 = new ObreTia.WinForms.Notes.NotesControl();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
@@ -404,10 +404,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
             this.documentsControl2.Name = "documentsControl2";
             this.documentsControl2.Size = new System.Drawing.Size(780, 405);
             this.documentsControl2.TabIndex = 4;
-            this.documentsControl2.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl2_OnOpenRefreshData);
-            this.documentsControl2.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl2_OnDocumentAdded);
-            this.documentsControl2.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl2_OnDocumentUpdated);
-            this.documentsControl2.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl2_OnDeleteDocument);
+            this.documentsControl2.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl2_OnOpenRefreshData);
+            this.documentsControl2.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl2_OnDocumentAdded);
+            this.documentsControl2.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl2_OnDocumentUpdated);
+            this.documentsControl2.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl2_OnDeleteDocument);
             // 
             // npCPNotes
             // 
@@ -459,11 +459,11 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
         private DevExpress.XtraBars.Navigation.NavigationPage npCPDocuments;
         private DevExpress.XtraBars.Navigation.NavigationPage npCPNotes;
         private ObreTia.WinForms.Notes.NotesControl notesControl2;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl2;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl2;
         private CylinderPrepOrderDisplay cylinderPrepDisplay;
         private DevExpress.XtraTab.XtraTabControl xtcMain;
         private DevExpress.XtraTab.XtraTabPage xtpCylindersMain;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdPrepOrderCylinders;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
     }
 }

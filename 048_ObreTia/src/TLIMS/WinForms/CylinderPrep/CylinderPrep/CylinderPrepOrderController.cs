@@ -11,28 +11,27 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Cylinders.ChangeEnums;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep;
-using ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests;
 using ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 {

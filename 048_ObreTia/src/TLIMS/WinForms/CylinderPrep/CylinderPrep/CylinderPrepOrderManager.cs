@@ -4,8 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ObreTia.WinForms;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.CoreExceptions;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using DevExpress.XtraTab;

@@ -34,9 +34,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
             this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.ovenNotesControl = new ObreTia.WinForms.Notes.NotesControl();
             this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.ovenDocumentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.ovenDocumentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npControlLimits = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdLimitVersionHistory = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             this.npPositions = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -129,10 +129,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
             this.ovenDocumentsControl.Name = "ovenDocumentsControl";
             this.ovenDocumentsControl.Size = new System.Drawing.Size(912, 484);
             this.ovenDocumentsControl.TabIndex = 4;
-            this.ovenDocumentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.ovenDocumentsControl_OnOpenRefreshData);
-            this.ovenDocumentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.ovenDocumentsControl_OnDocumentAdded);
-            this.ovenDocumentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.ovenDocumentsControl_OnDocumentUpdated);
-            this.ovenDocumentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.ovenDocumentsControl_OnDeleteDocument);
+            this.ovenDocumentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.ovenDocumentsControl_OnOpenRefreshData);
+            this.ovenDocumentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.ovenDocumentsControl_OnDocumentAdded);
+            this.ovenDocumentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.ovenDocumentsControl_OnDocumentUpdated);
+            this.ovenDocumentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.ovenDocumentsControl_OnDeleteDocument);
             // 
             // npMilestones
             // 
@@ -594,9 +594,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
         private DevExpress.XtraBars.Navigation.NavigationPage npDocuments;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
         private ObreTia.WinForms.Notes.NotesControl ovenNotesControl;
-        private ObreTia.WinForms.Documents.DocumentsControl ovenDocumentsControl;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl ovenDocumentsControl;
         private OvenDisplay ovenDisplay1;
-        private Library.Milestones.MilestoneList milestoneList;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList;
         private DevExpress.XtraBars.Navigation.NavigationPage npControlLimits;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdLimitVersionHistory;
         private DevExpress.XtraBars.Navigation.NavigationPage npPositions;

@@ -8,8 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.CoreEnums;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
@@ -17,15 +16,15 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.Ovens;
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
-using ObreTia.Windows.Forms;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
 {

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.WinForms.Dialogs;

@@ -34,9 +34,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests
             this.npPCTNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl = new ObreTia.WinForms.Notes.NotesControl();
             this.npPCTDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npPCTMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npPCTMain.SuspendLayout();
@@ -118,10 +118,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests
             this.documentsControl.Name = "documentsControl";
             this.documentsControl.Size = new System.Drawing.Size(544, 334);
             this.documentsControl.TabIndex = 4;
-            this.documentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
-            this.documentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
-            this.documentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
-            this.documentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
+            this.documentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
+            this.documentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
+            this.documentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
+            this.documentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
             // 
             // npPCTMilestones
             // 
@@ -333,8 +333,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests
         private DevExpress.XtraBars.Navigation.NavigationPage npPCTDocuments;
         private DevExpress.XtraBars.Navigation.NavigationPage npPCTMilestones;
         private ObreTia.WinForms.Notes.NotesControl notesControl;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl;
         private ParticleCountTestDisplay particleCountTestDisplay1;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList;
     }
 }

@@ -5,20 +5,20 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Shared.EventArguments;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Notes;
-using ObreTia.WinForms.Documents;
-using ObreTia.WinForms.Documents.UploadManager;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Dialogs;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests

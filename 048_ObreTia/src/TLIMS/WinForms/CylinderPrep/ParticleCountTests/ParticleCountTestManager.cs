@@ -83,7 +83,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests
         /// </summary>
         /// <param name="userAppSession">The session in which to start the manager</param>
         public override void
-        InitializeManager(CoreBusinessLibrary.Application.AppSession userAppSession)
+        InitializeManager(ObreTia.Framework.AppSession userAppSession)
         {
             // ConfigureData reads ApplicationSession, so the base initialisation must run first.
             base.InitializeManager(userAppSession);

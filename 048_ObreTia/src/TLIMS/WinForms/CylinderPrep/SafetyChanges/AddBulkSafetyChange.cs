@@ -17,11 +17,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Extensions;
-using ObreTia.TLIMS.Data.Valves;
 using DevExpress.Utils;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using SafetyChange = ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges.SafetyChange;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
 {

@@ -34,9 +34,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
             this.npSCNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.safetyChangeNotesControl = new ObreTia.WinForms.Notes.NotesControl();
             this.npSCDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.safetyChangeDocumentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.safetyChangeDocumentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npSCMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npSCMain.SuspendLayout();
@@ -119,10 +119,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
             this.safetyChangeDocumentsControl.Name = "safetyChangeDocumentsControl";
             this.safetyChangeDocumentsControl.Size = new System.Drawing.Size(912, 484);
             this.safetyChangeDocumentsControl.TabIndex = 4;
-            this.safetyChangeDocumentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.safetyChangeDocumentsControl_OnOpenRefreshData);
-            this.safetyChangeDocumentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.safetyChangeDocumentsControl_OnDocumentAdded);
-            this.safetyChangeDocumentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.safetyChangeDocumentsControl_OnDocumentUpdated);
-            this.safetyChangeDocumentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.safetyChangeDocumentsControl_OnDeleteDocument);
+            this.safetyChangeDocumentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.safetyChangeDocumentsControl_OnOpenRefreshData);
+            this.safetyChangeDocumentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.safetyChangeDocumentsControl_OnDocumentAdded);
+            this.safetyChangeDocumentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.safetyChangeDocumentsControl_OnDocumentUpdated);
+            this.safetyChangeDocumentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.safetyChangeDocumentsControl_OnDeleteDocument);
             // 
             // npSCMilestones
             // 
@@ -350,8 +350,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
         private DevExpress.XtraBars.Navigation.NavigationPage npSCDocuments;
         private DevExpress.XtraBars.Navigation.NavigationPage npSCMilestones;
         private ObreTia.WinForms.Notes.NotesControl safetyChangeNotesControl;
-        private ObreTia.WinForms.Documents.DocumentsControl safetyChangeDocumentsControl;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl safetyChangeDocumentsControl;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
         private SafetyChangeDisplay safetyChangeDisplay1;
     }
 }

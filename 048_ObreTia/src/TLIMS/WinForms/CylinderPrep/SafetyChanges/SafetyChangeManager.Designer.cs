@@ -317,8 +317,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
         private DevExpress.XtraBars.BarButtonItem bbiCloseSafetyChange;
         private DevExpress.XtraBars.Navigation.NavigationPane nvpSafetyChange;
         private DevExpress.XtraBars.Navigation.NavigationPage npActiveSafetyChange;
-        private WinForms.Grid.NORLAVEXGridControl grdActiveSafetyChange;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdActiveSafetyChange;
         private DevExpress.XtraBars.Navigation.NavigationPage npInactiveSafetyChange;
-        private WinForms.Grid.NORLAVEXGridControl grdInactiveSafetyChange;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdInactiveSafetyChange;
     }
 }

@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using ObreTia.CoreBusinessLibrary.Application;
+    using AppSession = ObreTia.Framework.AppSession;
     using ObreTia.DataAccessLibrary;
     using ObreTia.TLIMS.Data.CylinderPrep;
     using ObreTia.TLIMS.Data.Library;

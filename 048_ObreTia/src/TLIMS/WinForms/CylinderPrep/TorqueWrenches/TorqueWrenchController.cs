@@ -7,21 +7,16 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.VisualStyles;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
-using ObreTia.WinForms.Connections;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Returns;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using static ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches.TorqueWrenchController;
-using ObreTia.TLIMS.Data.Library.Milestones;
-using ObreTia.CoreBusinessLibrary.Properties;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data;
-using ObreTia.WinForms.Login;
-using ObreTia.WinForms.Labels.Printing;
-using ObreTia.CoreBusinessLibrary.Security;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.WinForms.Notes;
@@ -386,9 +381,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
             this.npWrenchNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.wrenchNotesControl = new ObreTia.WinForms.Notes.NotesControl();
             this.npWrenchDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.wrenchDocumentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.wrenchDocumentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npWrenchMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.wrenchMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.wrenchMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npWrenchMain.SuspendLayout();
@@ -475,10 +470,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
             this.wrenchDocumentsControl.Name = "wrenchDocumentsControl";
             this.wrenchDocumentsControl.Size = new System.Drawing.Size(912, 484);
             this.wrenchDocumentsControl.TabIndex = 4;
-            this.wrenchDocumentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.torqueWrenchDocumentsControl_OnOpenRefreshData);
-            this.wrenchDocumentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.torqueWrenchDocumentsControl_OnDocumentAdded);
-            this.wrenchDocumentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.torqueWrenchDocumentsControl_OnDocumentUpdated);
-            this.wrenchDocumentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.torqueWrenchDocumentsControl_OnDeleteDocument);
+            this.wrenchDocumentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.torqueWrenchDocumentsControl_OnOpenRefreshData);
+            this.wrenchDocumentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.torqueWrenchDocumentsControl_OnDocumentAdded);
+            this.wrenchDocumentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.torqueWrenchDocumentsControl_OnDocumentUpdated);
+            this.wrenchDocumentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.torqueWrenchDocumentsControl_OnDeleteDocument);
             // 
             // npWrenchMilestones
             // 
@@ -762,8 +757,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
         private DevExpress.XtraBars.Navigation.NavigationPage npWrenchDocuments;
         private DevExpress.XtraBars.Navigation.NavigationPage npWrenchMilestones;
         private ObreTia.WinForms.Notes.NotesControl wrenchNotesControl;
-        private ObreTia.WinForms.Documents.DocumentsControl wrenchDocumentsControl;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList wrenchMilestones;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl wrenchDocumentsControl;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList wrenchMilestones;
         private TorqueWrenchDisplay torqueWrenchDisplay1;
         #endregion
     }

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.WinForms.Shared.EventArguments;
 using ObreTia.WinForms.Dialogs;

@@ -7,16 +7,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 
 using ObreTia.WinForms.Forms;
-using ObreTia.WinForms.Data;
 
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.CoreBusinessLibrary.Data.Filters;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Properties;
@@ -14,7 +14,7 @@ using ObreTia.TLIMS.Data.CylinderPrep;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Data.Cylinders;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.DataAccessLibrary;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
@@ -35,9 +35,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
         private NavigationPage npVCDocuments;
         private NavigationPage npVCMilestones;
         private ObreTia.WinForms.Notes.NotesControl notesControl1;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
         private ValveChangeDisplay valveChangeDisplay1;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
 
         public int CurrentValveChangeId
         {
@@ -303,7 +303,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
             return retVal;
         }
 
-        private async void documentsControl1_OnDocumentAdded(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private async void documentsControl1_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             if (dataLib != null)
             {
@@ -321,7 +321,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
             }
         }
 
-        private async void documentsControl1_OnDocumentUpdated(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private async void documentsControl1_OnDocumentUpdated(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             if (dataLib != null)
             {
@@ -339,7 +339,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
             }
         }
 
-        private async void documentsControl1_OnDeleteDocument(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private async void documentsControl1_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             if (dataLib != null)
             {
@@ -400,9 +400,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
             this.npVCNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
             this.npVCDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.npVCMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
             this.nvpMain.SuspendLayout();
             this.npVCMain.SuspendLayout();
@@ -481,10 +481,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
             this.documentsControl1.Name = "documentsControl1";
             this.documentsControl1.Size = new System.Drawing.Size(625, 382);
             this.documentsControl1.TabIndex = 0;
-            this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-            this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-            this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-            this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+            this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+            this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+            this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+            this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
             // 
             // npVCMilestones
             // 

@@ -7,7 +7,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Cylinders.Manufacturers;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;

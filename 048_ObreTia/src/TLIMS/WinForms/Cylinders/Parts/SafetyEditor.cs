@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Cylinders.Parts;
 using ObreTia.WinForms.Dialogs;

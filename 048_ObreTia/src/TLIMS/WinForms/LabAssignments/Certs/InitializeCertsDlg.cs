@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Certs
 	using DevExpress.XtraLayout;
 	using DevExpress.XtraLayout.Utils;
 
-	using ObreTia.CoreBusinessLibrary.Application;
+	using AppSession = ObreTia.Framework.AppSession;
 	using ObreTia.TLIMS.Data.LabAssignments;
 	using ObreTia.TLIMS.Data.LabAssignments.Certs;
 	using ObreTia.TLIMS.Data.QCLab.Certs;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors.Controls;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Cylinders;
 using ObreTia.WinForms.Forms;

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Views.Grid;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.WinForms.Dialogs;

@@ -7,8 +7,7 @@ using System.Drawing;
 
 using DevExpress.XtraBars;
 
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.DataAccessLibrary.Exceptions;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 

@@ -7,20 +7,14 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LabAssignments;
-using ObreTia.TLIMS.Data.LabAssignments.Parameters;
-using ObreTia.TLIMS.Data.LabAssignments.ParameterSets;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.WinForms.Grids;
-using ObreTia.TLIMS.WinForms.LabAssignments.Parameters;
-using ObreTia.TLIMS.WinForms.LabAssignments.ParameterSets;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.FieldLimits;
 using System.Windows.Forms.VisualStyles;
-using ObreTia.WinForms.Framework;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments.Sources
 {

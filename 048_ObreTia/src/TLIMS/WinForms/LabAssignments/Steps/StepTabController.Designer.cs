@@ -41,11 +41,11 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 			this.npAssignmentProperties = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.assignmentPropertiesView1 = new AssignmentPropertiesView();
 			this.npDocuments = new DevExpress.XtraBars.Navigation.NavigationPage();
-			this.documentsControl1 = new ObreTia.WinForms.Documents.DocumentsControl();
+			this.documentsControl1 = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
 			this.npNotes = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.notesControl1 = new ObreTia.WinForms.Notes.NotesControl();
 			this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-			this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+			this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
 			this.npCalibrations = new DevExpress.XtraBars.Navigation.NavigationPage();
 			this.grdCalibrations = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
 			this.npMaterialSpecs = new DevExpress.XtraBars.Navigation.NavigationPage();
@@ -578,10 +578,10 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 			this.documentsControl1.Name = "documentsControl1";
 			this.documentsControl1.Size = new System.Drawing.Size(799, 560);
 			this.documentsControl1.TabIndex = 1;
-			this.documentsControl1.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
-			this.documentsControl1.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
-			this.documentsControl1.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
-			this.documentsControl1.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
+			this.documentsControl1.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl1_OnOpenRefreshData);
+			this.documentsControl1.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl1_OnDocumentAdded);
+			this.documentsControl1.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl1_OnDocumentUpdated);
+			this.documentsControl1.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl1_OnDeleteDocument);
 			// 
 			// npNotes
 			// 
@@ -835,9 +835,9 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 		private DevExpress.XtraVerticalGrid.VGridControl vgrdStepAnalytes;
 		private StepPropertiesView stepPropertiesView1;
 		private AssignmentPropertiesView assignmentPropertiesView1;
-		private ObreTia.WinForms.Documents.DocumentsControl documentsControl1;
+		private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl1;
 		private ObreTia.WinForms.Notes.NotesControl notesControl1;
-		private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList grdMilestones;
+		private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList grdMilestones;
 		private ObreTia.WinForms.Grid.NORLAVEXGridControl grdCalibrations;
 		private ObreTia.TLIMS.WinForms.Products.MaterialSpecView specificationsView1;
 		private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1;

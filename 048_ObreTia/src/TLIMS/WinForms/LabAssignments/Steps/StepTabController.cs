@@ -9,16 +9,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraVerticalGrid.Events;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Controls;
-using ObreTia.CoreBusinessLibrary.Users;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.Calibrations;
@@ -27,7 +25,7 @@ using ObreTia.TLIMS.WinForms.Grids;
 using ObreTia.TLIMS.WinForms.LabAssignments.Tests;
 using ObreTia.TLIMS.WinForms.Materials;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.LabAssignments.Sources;
 using ObreTia.TLIMS.WinForms.QCLab;
 using ObreTia.TLIMS.WinForms.Products;
@@ -1125,17 +1123,17 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
             }
         }
 
-        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             AddDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDocumentUpdated(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             UpdateDocument(e.CurrentDocument.DocumentId);
         }
 
-        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.WinForms.Documents.DocumentChangeEventArgs e)
+        private void documentsControl1_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             RemoveDocument(e.CurrentDocument.DocumentId);
         }

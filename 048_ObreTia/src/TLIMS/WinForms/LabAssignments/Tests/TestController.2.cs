@@ -11,33 +11,20 @@ using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
-using ObreTia.TLIMS.Data.LabAssignments.Import;
-using ObreTia.TLIMS.Data.LabAssignments.Instruments.GC;
 using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
 using ObreTia.TLIMS.Data.Methods;
-using ObreTia.TLIMS.Data.NonWorkingDays;
 using ObreTia.TLIMS.Data.Resources;
-using ObreTia.TLIMS.Data.Resources.GC;
-using ObreTia.TLIMS.Metrics;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Grids;
-using ObreTia.TLIMS.WinForms.LabAssignments.Injections;
-using ObreTia.TLIMS.WinForms.LabAssignments.Results;
 using ObreTia.TLIMS.WinForms.LabAssignments.Sources;
 using ObreTia.TLIMS.WinForms.LabAssignments.Steps;
-using ObreTia.TLIMS.WinForms.LabAssignments.Worklists;
-using ObreTia.TLIMS.WinForms.Results;
-using ObreTia.TLIMS.WinForms.Session;
-using ObreTia.TLIMS.WinForms.Setup;
-using ObreTia.TLIMS.WinForms.Utilties;
-using ObreTia.TLIMS.WinForms.Utilties.Tools;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
-using ObreTia.WinForms.SqlConsole;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ObreTia.Shared;
 using ObreTia.TLIMS.WinForms.Controls;
 
 namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests

@@ -137,7 +137,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
             this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
             npDocuments = new NavigationPage();
             this.layoutControl4 = new DevExpress.XtraLayout.LayoutControl();
-            this.documentsControl = new ObreTia.WinForms.Documents.DocumentsControl();
+            this.documentsControl = new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl();
             this.layoutControlGroup8 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(nvpMain)).BeginInit();
@@ -1626,10 +1626,10 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
             this.documentsControl.Name = "documentsControl";
             this.documentsControl.Size = new System.Drawing.Size(549, 375);
             this.documentsControl.TabIndex = 4;
-            this.documentsControl.OnOpenRefreshData += new ObreTia.WinForms.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
-            this.documentsControl.OnDocumentAdded += new ObreTia.WinForms.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
-            this.documentsControl.OnDocumentUpdated += new ObreTia.WinForms.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
-            this.documentsControl.OnDeleteDocument += new ObreTia.WinForms.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
+            this.documentsControl.OnOpenRefreshData += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnOpenRefreshDataHandler(this.documentsControl_OnOpenRefreshData);
+            this.documentsControl.OnDocumentAdded += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDocumentAddedHandler(this.documentsControl_OnDocumentAdded);
+            this.documentsControl.OnDocumentUpdated += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnNoteUpdatedHandler(this.documentsControl_OnDocumentUpdated);
+            this.documentsControl.OnDeleteDocument += new ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl.OnDeleteDocumentHandler(this.documentsControl_OnDeleteDocument);
             // 
             // layoutControlGroup8
             // 

@@ -11,26 +11,21 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraWaitForm;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.ImportExport;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
 using ObreTia.TLIMS.Data.Methods;
-using ObreTia.TLIMS.Data.Reporting;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.CRUDForms;
-using ObreTia.TLIMS.WinForms.ExcelHelper;
 using ObreTia.TLIMS.WinForms.Grids;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.TLIMS.WinForms.Materials;
-using ObreTia.TLIMS.WinForms.ReportPreview;
-using ObreTia.WinForms.Documents;
+using ObreTia.Framework.Controls.Documents;
+using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 
@@ -626,7 +621,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup8;
         private ObreTia.WinForms.Notes.NotesControl notesControl;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private ObreTia.WinForms.Documents.DocumentsControl documentsControl;
+        private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
 
         #endregion

@@ -14,19 +14,14 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
-using ObreTia.TLIMS.WinForms.Library.Main;
-using ObreTia.TLIMS.WinForms.Library.Receiving;
 using ObreTia.TLIMS.WinForms.Properties;
-using ObreTia.WinForms.Classes;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Printing;
-using ObreTia.WinForms.Validation;
 
 namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
 {

@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
          this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
          this.chemCodeDisplay1 = new ObreTia.TLIMS.WinForms.Library.ChemCodes.ChemCodeDisplay();
          this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-         this.milestoneList1 = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+         this.milestoneList1 = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
          ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
          this.nvpMain.SuspendLayout();
          this.npMain.SuspendLayout();
@@ -149,6 +149,6 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
       private DevExpress.XtraBars.Navigation.NavigationPage npMain;
       private ChemCodeDisplay chemCodeDisplay1;
       private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-      private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList milestoneList1;
+      private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList1;
    }
 }

@@ -6,10 +6,9 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils.Layout;
 using ObreTia.WinForms;
-using ObreTia.WinForms.Library;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 
 namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
@@ -71,7 +70,7 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
          InitializeComponent();
       }
 
-      public ChemCodeViewer(CoreBusinessLibrary.Application.AppSession anApplicationSession, string aChemCodeName) : base(anApplicationSession)
+      public ChemCodeViewer(ObreTia.Framework.AppSession anApplicationSession, string aChemCodeName) : base(anApplicationSession)
       {
          InitializeComponent();
          this.chemCodeName = aChemCodeName;

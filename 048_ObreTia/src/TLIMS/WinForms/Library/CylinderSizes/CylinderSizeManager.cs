@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Library.CylinderSizes;
 using ObreTia.TLIMS.WinForms.Library.CylinderSizes;

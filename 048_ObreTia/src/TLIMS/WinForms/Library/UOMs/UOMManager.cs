@@ -8,12 +8,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 
-using ObreTia.TLIMS.WinForms.UOMs;
 using ObreTia.TLIMS.Data.Library.UOMs;
 
 namespace ObreTia.TLIMS.WinForms.Library.UOMs

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Utility;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
@@ -240,7 +240,7 @@ namespace ObreTia.TLIMS.WinForms.Production.Calculator
 		/// The session must carry a connection string, or the dialog opens with no components to
 		/// pick and no presets.
 		/// </summary>
-		public AddEditProductionCalculatorDlg(ObreTia.CoreBusinessLibrary.Application.AppSession anAppSession)
+		public AddEditProductionCalculatorDlg(ObreTia.Framework.AppSession anAppSession)
 		{
 			InitializeComponent();
 			appSession = anAppSession;

@@ -20,18 +20,12 @@ using System.Reflection;
 using import = System.Reflection.BindingFlags;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Utilities;
-using ObreTia.TLIMS.WinForms.Utilities;
 using ObreTia.TLIMS.Data;
-using ObreTia.CoreBusinessLibrary.Business;
-using ObreTia.CoreBusinessLibrary.Security;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Setup;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Production;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Windows.Forms;
 using ObreTia.TLIMS.WinForms.Production.Calculator;
-using ObreTia.CoreBusinessLibrary.Home;
 using DevExpress.XtraEditors.Controls;
 
 namespace ObreTia.TLIMS.WinForms.Production.Calculator

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.QCLab.Conversions;
@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
     /// </summary>
     public class ConversionDlg : ObreTia.WinForms.Forms.NORLAVEXEditorFormDlg
     {
-        private readonly ObreTia.CoreBusinessLibrary.Application.AppSession appSession;
+        private readonly ObreTia.Framework.AppSession appSession;
         private ObreTia.TLIMS.Data.DALSystemLibrary dataLib;
         private int currentConversionId;
 

@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Locations
             this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.labLocationDisplay1 = new ObreTia.TLIMS.WinForms.QCLab.Locations.LabLocationDisplay();
             this.npMilestones = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.grdMilestones = new ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList();
+            this.grdMilestones = new ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList();
             this.npEnvironmentalLogs = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdEnvironmentalLogs = new ObreTia.WinForms.Grid.NORLAVEXGridControl();
             ((System.ComponentModel.ISupportInitialize)(this.nvpMain)).BeginInit();
@@ -223,7 +223,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Locations
         private DevExpress.XtraBars.Navigation.NavigationPage npMain;
         private LabLocationDisplay labLocationDisplay1;
         private DevExpress.XtraBars.Navigation.NavigationPage npMilestones;
-        private ObreTia.TLIMS.WinForms.Library.Milestones.MilestoneList grdMilestones;
+        private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList grdMilestones;
         private DevExpress.XtraBars.Navigation.NavigationPage npEnvironmentalLogs;
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdEnvironmentalLogs;
     }

@@ -1,13 +1,12 @@
 using System;
 using ObreTia.TLIMS.WinForms.Controls;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.QCLab.Locations;
-using ObreTia.TLIMS.WinForms.Library.Milestones;
+using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.WinForms.Grid;
-using ObreTia.TLIMS.WinForms.QCLab.EnvLogs;
 using ObreTia.TLIMS.Data.QCLab.EnvLogs;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;

@@ -10,7 +10,6 @@ using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 using DevExpress.XtraBars.Navigation;
-using ObreTia.WinForms.Forms.ViewMgrs;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AppSystem;
@@ -47,7 +46,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Locations
         /// Initialise the manager from settings in a session
         /// </summary>
         ///  <param name="userAppSession">current application session</param>
-        public override void InitializeManager(CoreBusinessLibrary.Application.AppSession userAppSession)
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
         {
             base.InitializeManager(userAppSession);
 

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.Materials;

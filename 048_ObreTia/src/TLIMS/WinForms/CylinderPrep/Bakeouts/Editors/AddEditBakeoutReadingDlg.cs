@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 using ObreTia.TLIMS.Data.CylinderPrep.Ovens;

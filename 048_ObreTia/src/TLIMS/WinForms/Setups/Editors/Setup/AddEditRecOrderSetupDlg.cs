@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Utilities;
-using ObreTia.DataAccessLibrary.AppSystem;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.Plants;
