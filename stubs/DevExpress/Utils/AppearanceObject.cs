@@ -17,6 +17,8 @@ namespace DevExpress.Utils
         public Font Font { get { return _Font; } set { _Font = value; OnChanged(); } }
         public Color BackColor { get { return _BackColor; } set { _BackColor = value; OnChanged(); } }
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
+        /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
+        public Color BackColor2 { get; set; } = Color.Empty;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 

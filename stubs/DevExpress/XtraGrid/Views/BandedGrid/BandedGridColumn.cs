@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn (DevExpress is not served by any registry).
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    /// <summary>A column under a band; shown as a plain grid column.</summary>
+    public class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties (DevExpress is not served by any registry).
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    /// <summary>The settings of one field of a multi-editor row.</summary>
+    public class MultiEditorRowProperties : RowProperties
+    {
+        public int Width { get; set; }
+    }
+}

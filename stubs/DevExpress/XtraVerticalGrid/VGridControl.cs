@@ -1,0 +1,144 @@
+// Stand-in for DevExpress.XtraVerticalGrid.VGridControl (DevExpress is not served by any registry).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraVerticalGrid.Events;
+using DevExpress.XtraVerticalGrid.Rows;
+
+namespace DevExpress.XtraVerticalGrid
+{
+    /// <summary>
+    /// A grid of records; the stand-in shows its DataSource in a Windows Forms DataGridView turned on its side:
+    /// one line per visible row (a category row shows as a caption line), one column per record.
+    /// </summary>
+    public class VGridControl : DataGridView
+    {
+        private object _DataSource;
+        private readonly List<object> _Records = new List<object>();
+        private readonly List<BaseRow> _Shown = new List<BaseRow>();
+        private int _UpdateCount;
+
+        public VGridControl()
+        {
+            Rows = new VGridRows(this);
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AutoGenerateColumns = false;
+            RowHeadersVisible = false;
+            ReadOnly = true;
+            DataError += (s, e) => e.ThrowException = false;
+            CellFormatting += OnCellFormatting;
+        }
+
+        /// <summary>The rows of the grid (fields shown one per line).</summary>
+        public new VGridRows Rows { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public VGridOptionsBehavior OptionsBehavior { get; } = new VGridOptionsBehavior();
+        public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public int RecordWidth { get; set; } = 100;
+        public int RowHeaderWidth { get; set; } = 100;
+        public Rectangle CustomizationFormBounds { get; set; }
+        /// <summary>Raised for each cell painted, so the owner can colour it.</summary>
+        public event GetCustomRowCellStyleEventHandler RecordCellStyle;
+        public event CancelEventHandler ShowingEditor;
+
+        /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>
+        public new object DataSource { get { return _DataSource; } set { _DataSource = value; Rebuild(); } }
+        public int RecordCount => _Records.Count;
+        public int FocusedRecord
+        {
+            get { return CurrentCell == null ? (_Records.Count > 0 ? 0 : -1) : Math.Max(0, CurrentCell.ColumnIndex - 1); }
+            set { if (value >= 0 && value + 1 < Columns.Count && base.Rows.Count > 0) CurrentCell = base.Rows[0].Cells[value + 1]; }
+        }
+        public BaseRow FocusedRow
+        {
+            get { return CurrentCell == null || CurrentCell.RowIndex >= _Shown.Count ? null : _Shown[CurrentCell.RowIndex]; }
+            set { int i = _Shown.IndexOf(value); if (i >= 0 && Columns.Count > 1) CurrentCell = base.Rows[i].Cells[Math.Max(1, CurrentCell?.ColumnIndex ?? 1)]; }
+        }
+
+        /// <summary>The value of a row's field in a record, or null.</summary>
+        public object GetCellValue(BaseRow row, int recordIndex)
+        {
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return null;
+            return FieldValue(_Records[recordIndex], row.Properties.FieldName);
+        }
+        public void PostEditor() { EndEdit(); }
+        public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
+        public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }
+        public void BeginDataUpdate() { BeginUpdate(); }
+        public void EndDataUpdate() { EndUpdate(); }
+
+        /// <summary>Lays the records out again: called when the data or the rows change.</summary>
+        internal void Rebuild()
+        {
+            if (_UpdateCount > 0) return;
+            _Records.Clear();
+            object src = _DataSource is BindingSource bs ? bs.List : _DataSource;
+            if (src is DataTable t) src = t.DefaultView;
+            if (src is IListSource ls) src = ls.GetList();
+            if (src is IEnumerable e && !(src is string)) foreach (var r in e) _Records.Add(r);
+            else if (src != null) _Records.Add(src);
+            _Shown.Clear();
+            foreach (var r in Rows) Flatten(r);
+            base.Rows.Clear();
+            Columns.Clear();
+            Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.Empty, Width = RowHeaderWidth, ReadOnly = true });
+            for (int i = 0; i < _Records.Count; i++)
+                Columns.Add(new DataGridViewTextBoxColumn { HeaderText = (i + 1).ToString(), Width = RecordWidth, ReadOnly = !OptionsBehavior.Editable });
+            foreach (var row in _Shown)
+            {
+                var cells = new object[Columns.Count];
+                cells[0] = row.Properties.Caption;
+                if (!(row is CategoryRow))
+                    for (int i = 0; i < _Records.Count; i++) cells[i + 1] = FieldValue(_Records[i], row.Properties.FieldName);
+                int n = base.Rows.Add(cells);
+                if (row is CategoryRow) base.Rows[n].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
+                if (row.Height > 0) base.Rows[n].Height = row.Height;
+            }
+        }
+
+        private void Flatten(BaseRow row)
+        {
+            if (!row.Visible) return;
+            _Shown.Add(row);
+            if (row.Expanded) foreach (var c in row.ChildRows) Flatten(c);
+        }
+
+        private static object FieldValue(object record, string field)
+        {
+            if (record == null || string.IsNullOrEmpty(field)) return null;
+            if (record is DataRowView v) return v.Row.Table.Columns.Contains(field) ? v[field] : null;
+            if (record is DataRow r) return r.Table.Columns.Contains(field) ? r[field] : null;
+            var p = TypeDescriptor.GetProperties(record).Find(field, true);
+            return p?.GetValue(record);
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= _Shown.Count || e.ColumnIndex < 1) return;
+            var row = _Shown[e.RowIndex];
+            var fmt = row.Properties.DisplayFormat.FormatType != DevExpress.Utils.FormatType.None ? row.Properties.DisplayFormat : row.Properties.Format;
+            if (fmt.FormatType != DevExpress.Utils.FormatType.None && !string.IsNullOrEmpty(fmt.FormatString)) e.CellStyle.Format = fmt.FormatString;
+            var app = new DevExpress.Utils.AppearanceObject();
+            RecordCellStyle?.Invoke(this, new GetCustomRowCellStyleEventArgs(row, e.ColumnIndex - 1, app));
+            var back = app.BackColor.IsEmpty ? app.BackColor2 : app.BackColor;
+            if (!back.IsEmpty) e.CellStyle.BackColor = back;
+            if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            if (app.Font != null) e.CellStyle.Font = app.Font;
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            var c = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, c);
+            e.Cancel = c.Cancel;
+            base.OnCellBeginEdit(e);
+        }
+    }
+}
