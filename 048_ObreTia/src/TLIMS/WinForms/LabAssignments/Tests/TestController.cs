@@ -211,7 +211,8 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 
         #region menus
 
-        public delegate void MenuUpdateEventHandler(Object sender, NavPaneEventArgs e);
+        // MenuUpdateEventHandler is declared in TestController.3.cs (InstrumentWorkQueueMenuEventArgs, a
+        // ControllerMenuEventArgs, as StepTabController.ControllerMenuUpdate takes it).
 
         public event MenuUpdateEventHandler OnMenuUpdate;
 
