@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Raises ButtonPressed and ButtonClick for a button.</summary>
         public void PerformClick(EditorButton button)
         {
+            if (!Properties.RaiseCustomDrawButton(this, button)) return;
             var e = new ButtonPressedEventArgs(button);
             ButtonPressed?.Invoke(this, e);
             ButtonClick?.Invoke(this, e);

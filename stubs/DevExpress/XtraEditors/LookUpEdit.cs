@@ -10,12 +10,15 @@ namespace DevExpress.XtraEditors
     /// <summary>A drop-down list of Properties.DataSource shown by DisplayMember; EditValue is the ValueMember value.</summary>
     public class LookUpEdit : ComboBox, ISupportInitialize
     {
-        private readonly RepositoryItemLookUpEdit _Properties = new RepositoryItemLookUpEdit();
+        private readonly RepositoryItemLookUpEdit _Properties;
         public LookUpEdit()
         {
+            _Properties = CreateProperties();
             DropDownStyle = ComboBoxStyle.DropDownList;
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
         }
+        /// <summary>Makes the settings object; editors with richer settings return their own.</summary>
+        protected virtual RepositoryItemLookUpEdit CreateProperties() => new RepositoryItemLookUpEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemLookUpEdit Properties => _Properties;
         public IStyleController StyleController { get; set; }

@@ -12,6 +12,14 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get { return _TextEditStyle; } set { _TextEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
+        /// <summary>Raised before a button is shown or pressed, so a handler can enable or disable it.</summary>
+        public event CustomDrawButtonEventHandler CustomDrawButton;
+        /// <summary>Lets CustomDrawButton handlers set the button's state; true when it is enabled.</summary>
+        protected internal bool RaiseCustomDrawButton(object sender, EditorButton button)
+        {
+            CustomDrawButton?.Invoke(sender, new CustomDrawButtonEventArgs(button));
+            return button.Enabled;
+        }
         protected internal void RaiseButtonClick(object sender, EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.Filtering;
 
 using ObreTia.WinForms.Forms;
 using ObreTia.TLIMS.Data;

@@ -2,7 +2,6 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraTreeList;
 using System;
 using System.Collections.Generic;
 using System.Linq;

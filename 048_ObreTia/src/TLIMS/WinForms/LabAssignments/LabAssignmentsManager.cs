@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.FilterEditor;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Generic;

@@ -5,10 +5,7 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
     using CoreBusinessLibrary.Data;
     using CoreBusinessLibrary.Data.Collections;
     using DevExpress.Data;
-    using DevExpress.Data.Filtering;
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Drawing.Helpers;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;

@@ -1,5 +1,3 @@
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Native.Sql;
 using ObreTia.TLIMS.WinForms.Controls;
 
 using System.Windows.Forms;

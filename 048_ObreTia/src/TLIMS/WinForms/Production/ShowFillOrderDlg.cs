@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Popup;
 using System;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;

@@ -23,9 +23,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public event RowCellStyleEventHandler RowCellStyle;
         public event CustomMasterRowEventHandler MasterRowExpanded;
+        /// <summary>Lets a handler choose the editor of a cell (the stand-in edits cells as text and does not raise it).</summary>
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
 
         public void BestFitColumns() { foreach (var c in Columns) c.BestFit(); }
         public string GroupPanelText { get; set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
         /// <summary>The value in the cell being edited (the cell's value when none is).</summary>
         public object EditingValue => Grid?.CurrentCell == null ? null : (Grid.IsCurrentCellInEditMode ? Grid.CurrentCell.EditedFormattedValue : Grid.CurrentCell.Value);
         /// <summary>Ends the cell edit, posting its value to the row.</summary>

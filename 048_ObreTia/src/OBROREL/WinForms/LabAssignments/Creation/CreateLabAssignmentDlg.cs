@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList.Nodes;
 
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;

@@ -13,9 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraDataLayout;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
 using ObreTia.WinForms.Forms;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using AppSession = ObreTia.Framework.AppSession;

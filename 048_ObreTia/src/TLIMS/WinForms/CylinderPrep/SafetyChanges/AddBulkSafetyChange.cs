@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Utils.Extensions;
 using DevExpress.Utils;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using SafetyChange = ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges.SafetyChange;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils.Layout;
 using ObreTia.WinForms;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.Controls;

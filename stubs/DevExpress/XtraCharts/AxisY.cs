@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XtraCharts.AxisY (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraCharts
+{
+    /// <summary>The value axis.</summary>
+    public class AxisY : Axis
+    {
+    }
+}

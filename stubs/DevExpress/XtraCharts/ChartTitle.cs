@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraCharts.ChartTitle (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraCharts
+{
+    /// <summary>A title shown above the chart.</summary>
+    public class ChartTitle
+    {
+        public string Text { get; set; } = string.Empty;
+        public DevExpress.Utils.DefaultBoolean Visibility { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+    }
+}
