@@ -49,6 +49,7 @@ namespace DevExpress.XtraGrid
             Grid.Click += (s, e) => OnClick(e);
             Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
             Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
+            Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }
