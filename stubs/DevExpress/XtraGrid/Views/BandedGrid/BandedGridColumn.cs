@@ -1,11 +1,8 @@
 // Stand-in for DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn (DevExpress is not served by any registry).
-using DevExpress.XtraGrid.Columns;
-
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    /// <summary>A grid column that stands under a band; RowIndex is its line within the band (the stand-in shows all in one line).</summary>
-    public class BandedGridColumn : GridColumn
+    /// <summary>A column under a band; shown as a plain grid column.</summary>
+    public class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
     {
-        public int RowIndex { get; set; }
     }
 }

@@ -1,10 +1,8 @@
 // Stand-in for DevExpress.XtraGrid.Views.BandedGrid.BandedGridView (DevExpress is not served by any registry).
-using DevExpress.XtraGrid.Views.Grid;
-
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    /// <summary>A grid view whose columns stand under bands; the stand-in shows the columns as a plain grid view does.</summary>
-    public class BandedGridView : GridView
+    /// <summary>A grid view whose columns sit under bands; the stand-in shows it as a grid view.</summary>
+    public class BandedGridView : DevExpress.XtraGrid.Views.Grid.GridView
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
     }

@@ -1,18 +1,13 @@
 using System;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGauges.Win.Gauges.State;
 using System.Linq.Expressions;
@@ -20,18 +15,12 @@ using System.Reflection;
 using import = System.Reflection.BindingFlags;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Utilities;
-using ObreTia.TLIMS.WinForms.Utilities;
 using ObreTia.TLIMS.Data;
-using ObreTia.CoreBusinessLibrary.Business;
-using ObreTia.CoreBusinessLibrary.Security;
-using ObreTia.CoreBusinessLibrary.Application;
-using ObreTia.CoreBusinessLibrary.Setup;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.Production;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Windows.Forms;
 using ObreTia.TLIMS.WinForms.Production.Calculator;
-using ObreTia.CoreBusinessLibrary.Home;
 using DevExpress.XtraEditors.Controls;
 
 namespace ObreTia.TLIMS.WinForms.Production.Calculator
