@@ -12,22 +12,15 @@ using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using ObreTia.Data.Root;
-using ObreTia.Framework.Extensions;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.CalChecks;
 using ObreTia.TLIMS.Data.CalibrationChecks;
 using ObreTia.TLIMS.Data.Instruments;
-using ObreTia.TLIMS.Data.MaterialRefs;
-using ObreTia.TLIMS.Data.SampleInfo;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.TLIMS.Windows.Controls.Notes;
 using ObreTia.TLIMS.Windows.Library;
-using ObreTia.TLIMS.Windows.Library.Attachments;
-using ObreTia.TLIMS.Windows.Library.DataExchange;
 using ObreTia.TLIMS.Windows.Library.Milestones;
-using ObreTia.TLIMS.Windows.Library.MonthlyClusterAnalysis;
-using ObreTia.TLIMS.Windows.Library.MonthlyClusterAnalysis.EDIT;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
@@ -154,7 +147,6 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components;
 
         public int CurrentCalibrationCheckId
         {
