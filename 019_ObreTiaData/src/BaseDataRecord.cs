@@ -236,9 +236,17 @@ namespace ObreTia.Data
         [Description("Property Changed Event for INotifyPropertyChanged interface")]
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>
+        /// Yes or No for a flag, as the record lists show it.
+        /// </summary>
+        public static string GetBooleanStringValue(bool booleanValue)
+        {
+            return booleanValue ? "Yes" : "No";
+        }
+
         [Description("Runs the property notify event for immediate screen controls wiring.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1030:UseEventsWhereAppropriate", Justification = "Method takes place of event definition for derived data objects")]
-        public virtual void NotifyPropertyChanged(string info)
+        public virtual void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string info = "")
         {
             // Listeners run before the edited flag is set, so a handler that reads HasBeenEdited
             // during the first change still sees the previous value.

@@ -5,10 +5,9 @@ namespace ObreTia.TLIMS.Data
     using System.Windows.Forms;
 
     using ObreTia.Core;
-    using ObreTia.Core.DataDictionary;
 
     using ObreTia.Data;
-    using ObreTia.Data.Lists;
+    using ObreTia.WinForms.Grid;
 
     using ObreTia.TLIMS.Data.Properties;
 
@@ -80,7 +79,7 @@ namespace ObreTia.TLIMS.Data
         {
             _CylinderSearchText = aCylinderSearchText;
 
-            cylinderIdentityResultsList1.ViewCaption = string.Format(Resources.CylinderIdentitySearchResultsDlg_GridView_SearchText_FormatString,
+            cylinderIdentityResultsList1.ViewCaption = string.Format(Properties.Resources.CylinderIdentitySearchResultsDlg_GridView_SearchText_FormatString,
                 _CylinderSearchText);
 
             ConfigureData();

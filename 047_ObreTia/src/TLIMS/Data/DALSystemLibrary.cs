@@ -19,35 +19,17 @@ using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Exchange;
 using ObreTia.TLIMS.Data.Exchange.Receiving;
 using ObreTia.TLIMS.Data.Images;
-using ObreTia.TLIMS.Data.Instrumentation;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.Library;
-using ObreTia.TLIMS.Data.Library.Calibrations;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
-using ObreTia.TLIMS.Data.Library.Cylinders;
-using ObreTia.TLIMS.Data.Library.Material;
-using ObreTia.TLIMS.Data.Library.Milestones;
-using ObreTia.TLIMS.Data.Library.Valves;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.LimitSets;
-using ObreTia.TLIMS.Data.Material.Gas;
-using ObreTia.TLIMS.Data.Material.Inventory;
-using ObreTia.TLIMS.Data.Material.Instruments;
-using ObreTia.TLIMS.Data.Material.Manifolds;
 using ObreTia.TLIMS.Data.Methods;
-using ObreTia.TLIMS.Data.Organizational;
-using ObreTia.TLIMS.Data.Ovens;
 using ObreTia.TLIMS.Data.Printing;
-using ObreTia.TLIMS.Data.Reporting;
 using ObreTia.TLIMS.Data.QCLab.Conversions;
-using ObreTia.TLIMS.Data.System;
-using ObreTia.TLIMS.Data.Tagging;
-using ObreTia.TLIMS.Data.UserGroups;
-using ObreTia.TLIMS.Data.UserSecurity;
 
 
-using ObreTia.TLIMS.Data.ValveBakeOuts;
 using ObreTia.TLIMS.Data.Plants;
-using ObreTia.TLIMS.Data.Material;
 using Microsoft.Data.SqlClient;
 using System.Data.SqlTypes;
 
@@ -65,6 +47,60 @@ namespace ObreTia.TLIMS.Data
     {
 
         public DALSystemLibrary(string aConnectionString, int aSessionID) : base(aConnectionString, aSessionID) { }
+
+        /// <summary>
+        /// The connection string the library was built with (the name the data libraries use).
+        /// </summary>
+        protected internal string AppConnectionString => ConnectionString;
+
+        /// <summary>
+        /// A new connection on the given connection string, kept encrypted like the library's own;
+        /// the caller disposes it.
+        /// </summary>
+        /// <summary>
+        /// The notes a list procedure returns; without parameters the procedure is called bare.
+        /// </summary>
+        public async Task<IEnumerable<ObreTia.Data.Notes.BaseNote>> GetBaseNotes(string storedProcName, DynamicParameters storedProcParameters)
+        {
+            using (var connection = GetSqlConnection())
+            {
+                connection.Open();
+                return await connection.QueryAsync<ObreTia.Data.Notes.BaseNote>(storedProcName, storedProcParameters,
+                    commandType: CommandType.StoredProcedure);
+            }
+        }
+
+        /// <summary>
+        /// A table of Dapper's dynamic rows: one column per field of the first row, typed by the
+        /// first non-null value in the column; no rows give an empty table.
+        /// </summary>
+        protected internal static DataTable ToDataTable(IEnumerable<dynamic> rows)
+        {
+            var table = new DataTable();
+            var list = rows?.Cast<IDictionary<string, object>>().ToList() ?? new List<IDictionary<string, object>>();
+            if (list.Count == 0)
+            {
+                return table;
+            }
+
+            foreach (string name in list[0].Keys)
+            {
+                object sample = list.Select(r => r[name]).FirstOrDefault(v => v != null && v != DBNull.Value);
+                table.Columns.Add(name, sample?.GetType() ?? typeof(object));
+            }
+
+            foreach (var row in list)
+            {
+                table.Rows.Add(row.Values.Select(v => v ?? DBNull.Value).ToArray());
+            }
+
+            return table;
+        }
+
+        protected internal SqlConnection GetSqlConnection(string aConnectionString)
+        {
+            return new SqlConnection(ObreTia.Core.DataSecurity.Decrypt(aConnectionString));
+        }
 
 
         #region SERVICES
@@ -181,7 +217,7 @@ namespace ObreTia.TLIMS.Data
         /// QueryFirstOrDefaultAsync returns null when no row matches and the first row when several
         /// do, so callers must check for null.
         /// </summary>
-        public async Task<IBaseCylinder> GetCylinder(int cylinderSerialId)
+        public async Task<Cylinders.IBaseCylinder> GetCylinder(int cylinderSerialId)
         {
             //Open
             using (SqlConnection connection = GetSqlConnection())
@@ -193,7 +229,7 @@ namespace ObreTia.TLIMS.Data
                 queryParameters.Add(AppProcNames.cpp_pCylinderSerialId, cylinderSerialId);
             
                 //Execute
-                return await connection.QueryFirstOrDefaultAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
+                return await connection.QueryFirstOrDefaultAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
             }
         }
 
@@ -207,9 +243,9 @@ namespace ObreTia.TLIMS.Data
         /// Exact-number lookup. Returns every row the procedure yields for the number, and an empty
         /// sequence when none match.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylinders(string cylinderNumber)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylinders(string cylinderNumber)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -218,7 +254,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pCylinderNumber, cylinderNumber);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -226,9 +262,9 @@ namespace ObreTia.TLIMS.Data
         /// Prefix matching is done by the procedure. The text is passed unchanged, with no trimming
         /// or case folding here.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylindersStartingWith(string searchCriteria)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylindersStartingWith(string searchCriteria)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -237,7 +273,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pSearchCriteria, searchCriteria);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberStartsWith_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberStartsWith_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -245,9 +281,9 @@ namespace ObreTia.TLIMS.Data
         /// Substring matching is done by the procedure. The text is passed unchanged, and an empty
         /// sequence comes back when nothing matches.
         /// </summary>
-        public async Task<IEnumerable<IBaseCylinder>> GetCylindersContaining(string searchCriteria)
+        public async Task<IEnumerable<Cylinders.IBaseCylinder>> GetCylindersContaining(string searchCriteria)
         {
-            IEnumerable<BaseCylinder> fxResult = new List<BaseCylinder>();
+            IEnumerable<Cylinders.BaseCylinder> fxResult = new List<Cylinders.BaseCylinder>();
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -256,7 +292,7 @@ namespace ObreTia.TLIMS.Data
                 var queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pSearchCriteria, searchCriteria);
 
-                fxResult = await connection.QueryAsync<BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberContains_GetList, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult = await connection.QueryAsync<Cylinders.BaseCylinder>(AppProcNames.cp_cyl_000_Cylinder_ByNumberContains_GetList, queryParameters, commandType: CommandType.StoredProcedure);
             }
             return fxResult;
         }
@@ -266,7 +302,7 @@ namespace ObreTia.TLIMS.Data
         /// null if the procedure leaves the id unset. Only the current valve ids are sent here; the
         /// detailed valve fields go through UpdateMasterCylinder.
         /// </summary>
-        public async Task<ProcedureResult> AddMasterCylinder(IBaseCylinder cylinderToAdd)
+        public async Task<ProcedureResult> AddMasterCylinder(Cylinders.IBaseCylinder cylinderToAdd)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Add);
             try
@@ -324,7 +360,7 @@ namespace ObreTia.TLIMS.Data
         /// detail. Stored procedure parameters are bound by name. Their order here (MfgYear before
         /// MfgMonth, unlike AddMasterCylinder) has no effect.
         /// </summary>
-        public async Task<ProcedureResult> UpdateMasterCylinder(IBaseCylinder cylinderToUpdate)
+        public async Task<ProcedureResult> UpdateMasterCylinder(Cylinders.IBaseCylinder cylinderToUpdate)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Update);
             try
@@ -388,7 +424,7 @@ namespace ObreTia.TLIMS.Data
         /// Sends only the serial id and the test fields. The valve, tare and ownership values held
         /// by the object are not passed by this call.
         /// </summary>
-        public async Task<ProcedureResult> UpdateMasterCylinderTestInfo(IBaseCylinder cylinderToUpdate)
+        public async Task<ProcedureResult> UpdateMasterCylinderTestInfo(Cylinders.IBaseCylinder cylinderToUpdate)
         {
             ProcedureResult fxResult = new(AppProcNames.cp_cyl_000_Cylinders_Update_TestInfo);
             try
@@ -430,7 +466,7 @@ namespace ObreTia.TLIMS.Data
         /// throws, and the exception is kept only in the local procResult. A false result therefore
         /// covers both "not found" and "check failed".
         /// </summary>
-        public async Task<bool> CheckIfCylinderNumberExists(IBaseCylinder cylinderToCheck)
+        public async Task<bool> CheckIfCylinderNumberExists(Cylinders.IBaseCylinder cylinderToCheck)
         {
             //Result  
             ProcedureResult procResult = new(AppProcNames.cp_cyl_000_Cylinder_ByCylinderNumber_CheckIfExists);
@@ -711,7 +747,7 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Shorthand that always asks for active items only.
         /// </summary>
-        public async Task<DataTable> GetTextItemsLookupList(TextListNames listNameToGet)
+        public async Task<DataTable> GetTextItemsLookupList(AppSystem.TextListNames listNameToGet)
         {
             // The cast sends the numeric value of the TextListNames member. Those values must
             // match the list ids the procedure expects.
@@ -720,7 +756,7 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Pass false for showActiveOnly to include inactive items.
         /// </summary>
-        public async Task<DataTable> GetTextItemsLookupList(TextListNames listNameToGet, bool showActiveOnly)
+        public async Task<DataTable> GetTextItemsLookupList(AppSystem.TextListNames listNameToGet, bool showActiveOnly)
         {
             return await GetSystemTextLookupList((int)listNameToGet, showActiveOnly);
         }

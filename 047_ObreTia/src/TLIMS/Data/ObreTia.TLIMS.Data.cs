@@ -7,14 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraVerticalGrid.Rows;
 using System.Drawing.Design;
 using System.Data;
 using System.IO;
@@ -465,7 +460,9 @@ namespace ObreTia.TLIMS.Data
         CalibrationHeader,
         CalibrationAnalyte,
         CalibrationCheckHeader,
-        CalibrationCheckAnalyte
+        CalibrationCheckAnalyte,
+        // Older name for the calibration header.
+        Calibration = CalibrationHeader
     }
 
     public enum InstrumentLogFieldTypes
@@ -476,16 +473,7 @@ namespace ObreTia.TLIMS.Data
         BoolField
     }
 
-    public enum LabAssignmentTypes
-    {
-        None,
-        Production,
-        SourceMaterial,
-        VendorSupplied,
-        Qualification,
-        Recertification,
-        LabStudy
-    }
+    // LabAssignmentTypes stands in LabAssignmentType.cs with its utils.
 
     /// <summary>
     /// The numbers in the trailing comments match the default order of the members, so inserting or
@@ -533,13 +521,7 @@ namespace ObreTia.TLIMS.Data
         TLIMS = 2
     }
 
-    public enum MethodKinds
-    {
-        InstrumentMeasured,
-        SourceFinalPull,
-        SourceCylinderPull,
-        MetalsPull
-    }
+    // MethodKinds stands in MethodKinds.cs with its utils.
 
     public enum ProductMaterialCertFormats
     {
@@ -579,16 +561,7 @@ namespace ObreTia.TLIMS.Data
         Polynomial
     }
 
-    /// <summary>
-    /// Explicit values tie each member to a stored number, so do not renumber them.
-    /// </summary>
-    public enum SampleSourceSystems
-    {
-        LA = 0,
-        MATREF = 1,
-        PRODORD = 2,
-        SAMPLELOG = 3
-    }
+    // SampleSourceSystems stands in SampleSourceSystems.cs with its utils.
 
     /// <summary>
     /// CLOSED is 99, not 1, so a test for closed must compare for equality and cannot rely on
@@ -600,11 +573,7 @@ namespace ObreTia.TLIMS.Data
         CLOSED = 99
     }
 
-    public enum SamplingTypes
-    {
-        LIQUID,
-        GAS 
-    }
+    // SamplingTypes stands in SamplingTypes.cs with its utils.
 
     public enum SpecificationSources
     {

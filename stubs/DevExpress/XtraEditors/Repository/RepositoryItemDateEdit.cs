@@ -6,5 +6,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public CalendarView CalendarView { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a SpinEdit: its range and step (0/0 means no range).</summary>
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        /// <summary>Mask settings by name; plain values (the stand-in does not mask input).</summary>
+        public DevExpress.XtraEditors.Mask.MaskSettingsSet MaskSettings { get; } = new DevExpress.XtraEditors.Mask.MaskSettingsSet();
         private decimal _MinValue;
         private decimal _MaxValue;
         private decimal _Increment = 1;
@@ -13,7 +15,5 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get { return _MaxValue; } set { _MaxValue = value; OnPropertiesChanged(); } }
         public decimal Increment { get { return _Increment; } set { _Increment = value; OnPropertiesChanged(); } }
         public bool IsFloatValue { get { return _IsFloatValue; } set { _IsFloatValue = value; OnPropertiesChanged(); } }
-        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
     }
 }

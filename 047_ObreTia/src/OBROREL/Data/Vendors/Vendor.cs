@@ -1,5 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Data.Interfaces;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Vendors {
 	/// <summary>

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {
@@ -63,7 +63,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
 			new DynamicParameters();
             queryParameters.Add(AppProcNames.cpp_pTemplateId, templateId, dbType: DbType.Int32, direction: ParameterDirection.Input);
 
-            return await GetNotes(storedProcedureName: AppProcNames.cp_atm_106_AnalysisTemplate_Notes_GetList, queryParameters);
+            return await GetNotes(aNotesListProcedureName: AppProcNames.cp_atm_106_AnalysisTemplate_Notes_GetList, queryParameters);
         }
         /// <summary>
         /// Rows are mapped onto BaseDocument by column name, so a renamed procedure column leaves

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Calibrations
 {
@@ -16,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			// generic empty-field text.
 			if ((base.DataOperation == DataOperations.Create || base.DataOperation == DataOperations.Update) && ((propertyName == "InstrumentId" && !this.InstrumentId.HasValue) || (propertyName == "ProfileId" && !this.ProfileId.HasValue) || (propertyName == "StandardId" && !this.StandardId.HasValue) || (propertyName == "CalibratedByUserId" && !this.CalibratedByUserId.HasValue))) 
 			{
-				info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+				info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 			}
 		}
 		/// <summary>

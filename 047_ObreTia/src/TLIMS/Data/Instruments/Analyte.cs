@@ -1,7 +1,6 @@
-using DevExpress.Data.Filtering;
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.ORMTypeAttributes;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Instruments {
     /// <summary>

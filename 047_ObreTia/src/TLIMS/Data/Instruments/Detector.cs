@@ -1,5 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.ORMTypeAttributes;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Instruments {
     /// <summary>

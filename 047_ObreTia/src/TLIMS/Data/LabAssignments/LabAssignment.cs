@@ -1,6 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.DataAccess;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.LabAssignments {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data.Labels;
 
 namespace ObreTia.TLIMS.Data.Labels

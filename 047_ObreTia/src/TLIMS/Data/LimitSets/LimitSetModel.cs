@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.CoreBusinessLibrary.Custom;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.LimitSets
 {
@@ -75,7 +75,7 @@ namespace ObreTia.TLIMS.Data.LimitSets
 						// Equal bounds are rejected as well as reversed ones.
 						if (LowerValue.Value >= UpperValue.Value)
 						{
-							info.ErrorText = Resources.BaseLimit_RangeMismatch_Error_Text;
+							info.ErrorText = Properties.Resources.BaseLimit_RangeMismatch_Error_Text;
 							info.ErrorType = ErrorType.Critical;
 						}
 					}

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.TLIMS.Data.Root;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data.Labels;
 using ObreTia.Data.Root;
 

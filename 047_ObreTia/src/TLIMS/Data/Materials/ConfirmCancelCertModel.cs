@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Materials
@@ -71,7 +72,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 propertyName == nameof(CancelledDate) && !CancelledDate.HasValue ||
                 propertyName == nameof(CancelledReason) && string.IsNullOrWhiteSpace(CancelledReason))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
         }
 

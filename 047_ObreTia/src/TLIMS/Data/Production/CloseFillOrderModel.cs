@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Production
 {
@@ -60,7 +61,7 @@ namespace ObreTia.TLIMS.Data.Production
                 {
                     if (!PostFillCompletedByUserId.HasValue)
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }              
             }

@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.CrossReferences;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Production
 {
@@ -65,7 +65,7 @@ namespace ObreTia.TLIMS.Data.Production
                 || (propertyName == "ManifoldId" && ManifoldId == null)
                  || (propertyName == "ProductionReference" && !IsStock && string.IsNullOrWhiteSpace(ProductionReference)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // Runs after the empty check and can overwrite its text. It applies only to a

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.Linq;
-using ObreTia.CoreBusinessLibrary.FormModels;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.Production
@@ -147,7 +146,7 @@ namespace ObreTia.TLIMS.Data.Production
                 if (propertyName == "PreFillCompletedByUserId")
                 {
                     if (PreFillCompletedByUserId == null)
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 

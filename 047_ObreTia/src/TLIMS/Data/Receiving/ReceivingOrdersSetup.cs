@@ -1,7 +1,6 @@
 using ObreTia.TLIMS.Data.AppSystem;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.AppSystem;
-using ObreTia.TLIMS.Data.Templates;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.CoreBusinessLibrary.Data;
@@ -132,7 +131,7 @@ namespace ObreTia.TLIMS.Data.Receiving
     /// and the limit set used to judge the net weight. Inspection answers are nullable so "not yet
     /// answered" is distinct from false.
     /// </summary>
-    public class ReceivingOrderLine : ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, IReceivingOrderLine
+    public class ReceivingOrderLine : ObreTia.Data.Root.BaseCoreDataObject, IReceivingOrderLine
     {
         #region --- Public Declarations ---
 
@@ -568,7 +567,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 // && binds tighter than ||, so each property name is paired only with its own
                 // emptiness test. CylinderNumber is flagged when CylinderSerialId has no value,
@@ -700,7 +699,7 @@ namespace ObreTia.TLIMS.Data.Receiving
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Insert || this.DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.Update)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Insert || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 switch (this.ReceiptTypeId)
                 {

@@ -51,7 +51,7 @@ namespace ObreTia.TLIMS.Data.Standards
         {
             // Validation runs only for inserts and definition edits; in any other data operation
             // every property reports no error.
-            if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert || DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataDefinition)
+            if (DataOperation == ObreTia.Data.DataOperations.DataInsert || DataOperation == ObreTia.Data.DataOperations.DataDefinition)
             {
                 // The && binds more tightly than ||, so each property name is paired only with its
                 // own emptiness test.
@@ -61,15 +61,15 @@ namespace ObreTia.TLIMS.Data.Standards
                     propertyName == "ShelfLifeMonths" && (!ShelfLifeMonths.HasValue) ||
                     (propertyName == "BalanceChemCode" && RequireBalance && string.IsNullOrWhiteSpace(BalanceChemCode)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // The duplicate check runs only on insert, so an existing template being edited is
                 // not flagged against its own name. It also overwrites the generic empty-field
                 // message.
-                if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "TemplateName" && DoesTemplateNameAlreadyExist)
+                if (DataOperation == ObreTia.Data.DataOperations.DataInsert && propertyName == "TemplateName" && DoesTemplateNameAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_TemplateName_DuplicateName_FormatString, TemplateName);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_TemplateName_DuplicateName_FormatString, TemplateName);
                 }
 
                 // The error is shown on all three linked fields, so fixing any one of them clears
@@ -83,7 +83,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     // required along with the minimum.
                     if (!MinPressure.HasValue || string.IsNullOrWhiteSpace(PressureUOM))
                     {
-                        info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_RequirePressure_ErrorText;
+                        info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_RequirePressure_ErrorText;
                     }
                 }
 
@@ -94,7 +94,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (!MinVolume.HasValue || string.IsNullOrWhiteSpace(VolumeUOM))
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_RequireVolume_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_RequireVolume_ErrorText;
                         }
                     }
 
@@ -106,7 +106,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (string.IsNullOrWhiteSpace(VendorCode))
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropertyError_MadeInternally_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropertyError_MadeInternally_ErrorText;
                         }
                     }
 
@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.Data.Standards
                     {
                         if (ShelfLifeMonths.Value < 1)
                         {
-                            info.ErrorText = Resources.StandardTemplateEditModel_PropetyError_ShelfLifeMin_ErrorText;
+                            info.ErrorText = Properties.Resources.StandardTemplateEditModel_PropetyError_ShelfLifeMin_ErrorText;
                         }
                     }
                 }
@@ -166,20 +166,20 @@ namespace ObreTia.TLIMS.Data.Standards
 
         public void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert || DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataDefinition)
+            if (DataOperation == ObreTia.Data.DataOperations.DataInsert || DataOperation == ObreTia.Data.DataOperations.DataDefinition)
             {
                 if (propertyName == "ChemCode" && (string.IsNullOrWhiteSpace(ChemCode)) ||
                     propertyName == "StandardValue" && (!StandardValue.HasValue) ||
                     propertyName == "UOMCode" && (string.IsNullOrWhiteSpace(UOMCode)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 // Applies only on insert and takes precedence over the empty-field message set
                 // just above.
-                if (DataOperation == ObreTia.CoreBusinessLibrary.Data.DataOperations.DataInsert && propertyName == "ChemCode" && DoesComponentAlreadyExist)
+                if (DataOperation == ObreTia.Data.DataOperations.DataInsert && propertyName == "ChemCode" && DoesComponentAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_ChemCode_DuplicateName_FormatString, ChemCode);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_ChemCode_DuplicateName_FormatString, ChemCode);
                 }
             }
         }

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 using ObreTia.TLIMS.Data.QCLab.Certs;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Certs

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
 {
@@ -56,7 +57,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
                 if ((propertyName == "MfgCode" && string.IsNullOrWhiteSpace(MfgCode))
                 || (propertyName == "MfgName" && string.IsNullOrWhiteSpace(MfgName)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
             }
 
@@ -66,7 +67,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Manufacturers
                 // the duplicate message.
                 if (propertyName == "MfgCode" && DoesMfgCodeAlreadyExist)
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, MfgCode);
+                    info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, MfgCode);
                 }
             }
         }

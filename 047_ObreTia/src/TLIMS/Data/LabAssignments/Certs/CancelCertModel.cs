@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Properties;
 
 namespace ObreTia.TLIMS.Data.LabAssignments.Certs
@@ -57,7 +58,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             // holds.
             if (propertyName == "CancelReason" && string.IsNullOrWhiteSpace(CancelReason))
             {
-                info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
             if (propertyName == "CertsToCancel" && SelectedCount < 1)
             {

@@ -1,10 +1,9 @@
 using System;
 using ObreTia.Core;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.DataAccessLibrary.Engine.DapperDAL;
+using ObreTia.Data.Root;
 using Dapper;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
-using ObreTia.TLIMS.Data.Root.Timeline;
 using ObreTia.MathLib;
 
 namespace ObreTia.TLIMS.Data.Root.MES

@@ -1,6 +1,6 @@
-using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
 using ObreTia.TLIMS.Data.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
 
 namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
 {
@@ -28,7 +28,7 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Models
           ((propertyName == "IntelPartNumber") && string.IsNullOrWhiteSpace(IntelPartNumber)) ||
           ((propertyName == "IntelPartRevision") && string.IsNullOrWhiteSpace(IntelPartRevision)))
       {
-        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
         info.ErrorType = ErrorType.Critical;
       }
     }

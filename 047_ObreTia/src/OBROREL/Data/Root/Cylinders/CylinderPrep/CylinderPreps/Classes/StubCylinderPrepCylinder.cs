@@ -1,13 +1,14 @@
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Interfaces;
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Utils;
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// Key fields that tie a cylinder to a prep order and its sequence within it.
     /// </summary>
-    public class StubCylinderPrepCylinder : BaseCylinder, IStubCylinderPrepCylinder
+    public class StubCylinderPrepCylinder : ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder, IStubCylinderPrepCylinder
     {
         private int? cylinderSerialNumber;
         private int? sequenceID;
