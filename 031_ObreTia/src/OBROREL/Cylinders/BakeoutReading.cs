@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.TLIMS.ClientWebServices.Data.WCF.BakeoutService;
+using ObreTia.TLIMS.Data.Root.Bakeouts.Enums;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.Cylinders

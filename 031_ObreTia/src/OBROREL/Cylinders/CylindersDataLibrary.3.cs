@@ -7,9 +7,7 @@ using ObreTia.Data;
 using ObreTia.Framework;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.ControlLimits;
 using ObreTia.TLIMS.Data.Notes;
-using ObreTia.TLIMS.Data.Pumps;
 
 namespace ObreTia.TLIMS.Cylinders
 {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
-using ObreTia.Framework.DataManagement;
+using ObreTia.TLIMS.Data.Notes;
 using ObreTia.TLIMS.Cylinders.Types;
 using ObreTia.TLIMS.Data;
 

@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// the shared Connection, opening it if closed and leaving it open afterwards, and returns true
     /// only when the procedure reports a non-negative ResultID.
     /// </summary>
-    public class CylindersDataLibrary : SystemDataLibrary
+    public partial class CylindersDataLibrary : SystemDataLibrary
     {
         #region BakeOut CRUD
 

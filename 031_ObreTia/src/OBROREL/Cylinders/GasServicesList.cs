@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Common;
-using ObreTia.TLIMS.DynamicLists;
 
 namespace ObreTia.TLIMS.Cylinders
 {

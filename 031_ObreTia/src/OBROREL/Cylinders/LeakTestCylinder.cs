@@ -115,14 +115,14 @@ namespace ObreTia.TLIMS.Cylinders
         /// This constructor copies only the ID and barcode from the production cylinder. A null
         /// cylinder leaves the object at its defaults.
         /// </summary>
-        public LeakTestCylinder(Cylinder prodCylinder)
+        public LeakTestCylinder(ClientWebServices.SAPProductionTags.Cylinder prodCylinder)
         {
             SetDataObjectFromProdCylinder(prodCylinder);
         }
         public LeakTestCylinder(DataRow dataRow) : base(dataRow)
         {
         }
-        private void SetDataObjectFromProdCylinder(Cylinder prodCylinder)
+        private void SetDataObjectFromProdCylinder(ClientWebServices.SAPProductionTags.Cylinder prodCylinder)
         {
             if (prodCylinder != null)
             {

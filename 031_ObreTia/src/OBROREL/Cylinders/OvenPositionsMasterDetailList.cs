@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Common;
-using ObreTia.TLIMS.DynamicLists;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Cylinders.Properties;
 

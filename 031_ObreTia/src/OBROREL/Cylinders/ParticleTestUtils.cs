@@ -5,7 +5,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.SessionManagement;
 
 namespace ObreTia.TLIMS.Cylinders
 {

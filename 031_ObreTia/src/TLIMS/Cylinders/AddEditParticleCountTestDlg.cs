@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Class_Extensions.DataRecord;
 using ObreTia.TLIMS.Data.Controls;
 using ObreTia.Data;
 using ObreTia.TLIMS.Cylinders.Properties;

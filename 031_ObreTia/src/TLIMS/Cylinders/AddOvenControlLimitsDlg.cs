@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using ObreTia.Data;
 using DevExpress.XtraEditors;
-using ObreTia.TLIMS.GenericDocs;
-using ObreTia.TLIMS.GenericDocs.Utilities;
 
 
 namespace ObreTia.TLIMS.Cylinders

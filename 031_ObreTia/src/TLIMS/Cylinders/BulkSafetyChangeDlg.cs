@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using System.ComponentModel;
 using System.Data.SqlClient;
-using ObreTia.Core.Tools;
 using ObreTia.Core;
 
 namespace ObreTia.TLIMS.Cylinders

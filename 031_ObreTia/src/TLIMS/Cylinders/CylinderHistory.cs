@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using ObreTia.Core;
-using ObreTia.Framework.DataModels;
 using ObreTia.TLIMS.ClientWebServices;
 using ObreTia.TLIMS.Data;
 

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.TLIMS.Common;
 using ObreTia.TLIMS.Common.Interface;
 using ObreTia.TLIMS.Cylinders;
 using ObreTia.TLIMS.Data;

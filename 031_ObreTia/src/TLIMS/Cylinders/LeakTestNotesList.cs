@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using ObreTia.TLIMS.Data.Notes;
-using ObreTia.TLIMS.Data.CardView;
 
 namespace ObreTia.TLIMS.Cylinders
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.SyncLinQ;
 using ObreTia.TLIMS.Documents;
 
 namespace ObreTia.TLIMS.Cylinders

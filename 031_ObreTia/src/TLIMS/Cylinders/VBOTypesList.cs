@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.SyncLinQ;
 
 namespace ObreTia.TLIMS.Cylinders
 {
