@@ -9,7 +9,7 @@ using System.Drawing;
 
 using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Framework;
 
 namespace ObreTia.TLIMS.Cylinders

@@ -9,6 +9,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Cylinders.Dialogs;
 using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.TLIMS.Cylinders.Types;
+using BakeOutStatusTypes = ObreTia.TLIMS.Data.Root.Bakeouts.Enums.BakeoutStatuses;
 
 namespace ObreTia.TLIMS.Cylinders
 {

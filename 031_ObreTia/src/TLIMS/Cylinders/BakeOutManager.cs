@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.TLIMS.Data;

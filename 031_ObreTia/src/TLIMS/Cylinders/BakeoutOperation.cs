@@ -4,6 +4,7 @@ using System.Linq;
 using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Documents;
+using BakeOutStatusTypes = ObreTia.TLIMS.Data.Root.Bakeouts.Enums.BakeoutStatuses;
 namespace ObreTia.TLIMS.Cylinders
 {
     /// <summary>

@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Cylinders.Properties;
 using ObreTia.TLIMS.Data;

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.TLIMS.Common.Interface;
 using ObreTia.TLIMS.Data;
 

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using OvenReadingTypes = ObreTia.TLIMS.Data.Root.Bakeouts.Enums.OvenReadingTypes;
 
 namespace ObreTia.TLIMS.Cylinders
 {

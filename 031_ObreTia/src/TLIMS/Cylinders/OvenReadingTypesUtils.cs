@@ -1,6 +1,7 @@
 using System;
 using ObreTia.Core;
 using ObreTia.Data;
+using OvenReadingTypes = ObreTia.TLIMS.Data.Root.Bakeouts.Enums.OvenReadingTypes;
 
 namespace ObreTia.TLIMS.Cylinders
 {
@@ -19,7 +20,7 @@ namespace ObreTia.TLIMS.Cylinders
         /// Gives C for null, empty, whitespace or unrecognised text; only "M", in any case, gives
         /// M. For example "m" returns M and "X" returns C.
         /// </summary>
-        public static ObreTia.TLIMS.Cylinders.OvenReadingTypes GetDefaultReadingType(string aDefaultReadingTypeText)
+        public static OvenReadingTypes GetDefaultReadingType(string aDefaultReadingTypeText)
         {
             OvenReadingTypes aReadingType = OvenReadingTypes.C;
             if (!String.IsNullOrWhiteSpace(aDefaultReadingTypeText))

@@ -12,7 +12,7 @@ using DevExpress.XtraTab.ViewInfo;
 
 using ObreTia;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Data;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;

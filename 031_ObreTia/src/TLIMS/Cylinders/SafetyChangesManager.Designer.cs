@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Documents;

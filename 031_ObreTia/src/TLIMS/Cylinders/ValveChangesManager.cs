@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.WinForms.Grid;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 using ObreTia.Framework;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Base;
