@@ -17,8 +17,19 @@ namespace DevExpress.Utils
         public Font Font { get { return _Font; } set { _Font = value; OnChanged(); } }
         public Color BackColor { get { return _BackColor; } set { _BackColor = value; OnChanged(); } }
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
+        /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
+        public Color BackColor2 { get; set; } = Color.Empty;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Takes the font, colours and text options of another appearance.</summary>
+        public void Assign(AppearanceObject source)
+        {
+            if (source == null) return;
+            _Font = source._Font; _BackColor = source._BackColor; _ForeColor = source._ForeColor;
+            TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
+            OnChanged();
+        }
 
         /// <summary>Copies the set font and colours onto a Windows Forms control.</summary>
         public void ApplyTo(System.Windows.Forms.Control control)

@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
