@@ -35,6 +35,9 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Raised when the drop-down list closes.</summary>
+        public event DevExpress.XtraEditors.Controls.ClosedEventHandler Closed;
+        protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); Closed?.Invoke(this, new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal)); }
         private void ApplyProperties()
         {
             if (!ReferenceEquals(DataSource, _Properties.DataSource) || DisplayMember != _Properties.DisplayMember || ValueMember != _Properties.ValueMember)

@@ -326,7 +326,7 @@ namespace ObreTia.TLIMS.Cylinders
 			beVacuumReading.EditValue = null;
 		}
 
-        private void beOvenRunTemp_ButtonClick(object sender, ButtonPredefinesHolder.Unused e)
+        private void beOvenRunTemp_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
 			// The editor's button clears the oven temperature. The cleared value then flows back
 			// to the reading through the binding.

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.Utils;
 using ObreTia.Framework;
 using ObreTia.Data;

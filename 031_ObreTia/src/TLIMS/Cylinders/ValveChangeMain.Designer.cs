@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraEditors;
 
 namespace ObreTia.TLIMS.Cylinders 

@@ -31,10 +31,12 @@ namespace DevExpress.XtraBars.Ribbon
             ExpandCollapseItem = new RibbonExpandCollapseItem();
             SearchEditItem = new RibbonSearchEditItem();
             Pages.Changed += (s, e) => Rebuild();
+            PageCategories.Changed += (s, e) => Rebuild();
         }
 
         public BarItems Items => _Manager.Items;
         public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
+        public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
         public RibbonExpandCollapseItem ExpandCollapseItem { get; }
         public RibbonSearchEditItem SearchEditItem { get; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
@@ -85,6 +87,8 @@ namespace DevExpress.XtraBars.Ribbon
 
             var pages = new List<RibbonPage>();
             foreach (var page in Pages) if (page.Visible) pages.Add(page);
+            foreach (var category in PageCategories)
+                if (category.Visible) foreach (var page in category.Pages) if (page.Visible) pages.Add(page);
             bool showHeaders = ShowPageHeadersMode != ShowPageHeadersMode.Hide
                 && (ShowPageHeadersMode != ShowPageHeadersMode.ShowOnMultiplePages || pages.Count > 1);
             TabControl tabs = showHeaders && pages.Count > 0 ? new TabControl { Dock = DockStyle.Fill } : null;

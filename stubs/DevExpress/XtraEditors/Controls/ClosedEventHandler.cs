@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraEditors.Controls.ClosedEventHandler (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
+}
