@@ -17,8 +17,8 @@ namespace DevExpress.Utils
         public Font Font { get { return _Font; } set { _Font = value; OnChanged(); } }
         public Color BackColor { get { return _BackColor; } set { _BackColor = value; OnChanged(); } }
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
-        /// <summary>Second gradient colour; plain property (Windows Forms paints one back colour).</summary>
-        public Color BackColor2 { get; set; }
+        /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
+        public Color BackColor2 { get; set; } = Color.Empty;
         public Color BorderColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

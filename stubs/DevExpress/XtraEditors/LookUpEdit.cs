@@ -10,12 +10,15 @@ namespace DevExpress.XtraEditors
     /// <summary>A drop-down list of Properties.DataSource shown by DisplayMember; EditValue is the ValueMember value.</summary>
     public class LookUpEdit : ComboBox, ISupportInitialize
     {
-        private readonly RepositoryItemLookUpEdit _Properties = new RepositoryItemLookUpEdit();
+        private readonly RepositoryItemLookUpEdit _Properties;
         public LookUpEdit()
         {
+            _Properties = CreateProperties();
             DropDownStyle = ComboBoxStyle.DropDownList;
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
         }
+        /// <summary>Makes the settings object; editors with richer settings return their own.</summary>
+        protected virtual RepositoryItemLookUpEdit CreateProperties() => new RepositoryItemLookUpEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemLookUpEdit Properties => _Properties;
         public IStyleController StyleController { get; set; }
@@ -32,6 +35,9 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Raised when the drop-down list closes.</summary>
+        public event DevExpress.XtraEditors.Controls.ClosedEventHandler Closed;
+        protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); Closed?.Invoke(this, new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal)); }
         private void ApplyProperties()
         {
             if (!ReferenceEquals(DataSource, _Properties.DataSource) || DisplayMember != _Properties.DisplayMember || ValueMember != _Properties.ValueMember)

@@ -3,164 +3,142 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid.ViewInfo;
 
 namespace DevExpress.XtraVerticalGrid
 {
     /// <summary>
-    /// A vertical grid on a Windows Forms DataGridView: each row of Rows (category rows as headings,
-    /// their child rows below) is a grid row, each record of DataSource a column.
+    /// A grid of records; the stand-in shows its DataSource in a Windows Forms DataGridView turned on its side:
+    /// one line per visible row (a category row shows as a caption line), one column per record.
     /// </summary>
-    public class VGridControl : Panel, ISupportInitialize
+    public class VGridControl : DataGridView
     {
         private object _DataSource;
-        private int _UpdateCount;
+        private readonly List<object> _Records = new List<object>();
         private readonly List<BaseRow> _Shown = new List<BaseRow>();
-        private IList _List;
-        private PropertyDescriptorCollection _Fields;
+        private int _UpdateCount;
 
         public VGridControl()
         {
-            Grid = new DataGridView
-            {
-                Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
-                ColumnHeadersVisible = false, RowHeadersWidth = 150, BackgroundColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.None,
-                SelectionMode = DataGridViewSelectionMode.CellSelect, MultiSelect = false
-            };
-            Grid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            Grid.DataError += (s, e) => e.ThrowException = false;
-            Grid.CellFormatting += Grid_CellFormatting;
-            Grid.CellEndEdit += Grid_CellEndEdit;
-            Controls.Add(Grid);
+            Rows = new VGridRows(this);
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AutoGenerateColumns = false;
+            RowHeadersVisible = false;
+            ReadOnly = true;
+            DataError += (s, e) => e.ThrowException = false;
+            CellFormatting += OnCellFormatting;
         }
 
-        /// <summary>The DataGridView that shows the rows.</summary>
-        public DataGridView Grid { get; }
-        public VGridRows Rows { get; } = new VGridRows();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public VGridAppearanceCollection Appearance { get; } = new VGridAppearanceCollection();
+        /// <summary>The rows of the grid (fields shown one per line).</summary>
+        public new VGridRows Rows { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public VGridOptionsBehavior OptionsBehavior { get; } = new VGridOptionsBehavior();
-        public BaseViewInfo ViewInfo { get; } = new BaseViewInfo();
-        public Rectangle CustomizationFormBounds { get; set; }
-        public new BorderStyles BorderStyle { get; set; }
+        public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public int RecordWidth { get; set; } = 100;
-        public int RowHeaderWidth { get { return Grid.RowHeadersWidth; } set { if (value > 3) Grid.RowHeadersWidth = value; } }
-        public int RecordCount => _List?.Count ?? 0;
+        public int RowHeaderWidth { get; set; } = 100;
+        public Rectangle CustomizationFormBounds { get; set; }
+        /// <summary>Raised for each cell painted, so the owner can colour it.</summary>
         public event GetCustomRowCellStyleEventHandler RecordCellStyle;
+        public event CancelEventHandler ShowingEditor;
 
-        public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebuild(); } }
+        /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>
+        public new object DataSource { get { return _DataSource; } set { _DataSource = value; Rebuild(); } }
+        public int RecordCount => _Records.Count;
+        public int FocusedRecord
+        {
+            get { return CurrentCell == null ? (_Records.Count > 0 ? 0 : -1) : Math.Max(0, CurrentCell.ColumnIndex - 1); }
+            set { if (value >= 0 && value + 1 < Columns.Count && base.Rows.Count > 0) CurrentCell = base.Rows[0].Cells[value + 1]; }
+        }
+        public BaseRow FocusedRow
+        {
+            get { return CurrentCell == null || CurrentCell.RowIndex >= _Shown.Count ? null : _Shown[CurrentCell.RowIndex]; }
+            set { int i = _Shown.IndexOf(value); if (i >= 0 && Columns.Count > 1) CurrentCell = base.Rows[i].Cells[Math.Max(1, CurrentCell?.ColumnIndex ?? 1)]; }
+        }
 
-        public void BeginInit() { _UpdateCount++; }
-        public void EndInit() { if (_UpdateCount > 0) _UpdateCount--; Rebuild(); }
-        public void BeginUpdate() { _UpdateCount++; }
-        public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; Rebuild(); }
-        public void BeginDataUpdate() { _UpdateCount++; }
-        public void EndDataUpdate() { if (_UpdateCount > 0) _UpdateCount--; Rebuild(); }
-        /// <summary>Writes the value in the open editor to its record.</summary>
-        public void PostEditor() { Grid.EndEdit(); }
-
-        /// <summary>The value that a row shows for a record (null when either is not there).</summary>
+        /// <summary>The value of a row's field in a record, or null.</summary>
         public object GetCellValue(BaseRow row, int recordIndex)
         {
-            if (row == null || _List == null || recordIndex < 0 || recordIndex >= _List.Count) return null;
-            var field = FieldOf(row);
-            return field == null ? null : field.GetValue(_List[recordIndex]);
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return null;
+            return FieldValue(_Records[recordIndex], row.Properties.FieldName);
         }
+        public void PostEditor() { EndEdit(); }
+        public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
+        public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }
+        public void BeginDataUpdate() { BeginUpdate(); }
+        public void EndDataUpdate() { EndUpdate(); }
 
-        private PropertyDescriptor FieldOf(BaseRow row)
-        {
-            string name = row is MultiEditorRow m && m.PropertiesCollection.Count > 0 ? m.PropertiesCollection[0].FieldName : row.Properties.FieldName;
-            return string.IsNullOrEmpty(name) || _Fields == null ? null : _Fields.Find(name, true);
-        }
-
-        private void AddShown(VGridRows rows)
-        {
-            foreach (var r in rows)
-            {
-                r.Grid = this;
-                if (!r.Visible) continue;
-                _Shown.Add(r);
-                AddShown(r.ChildRows);
-            }
-        }
-
-        private void Rebuild()
+        /// <summary>Lays the records out again: called when the data or the rows change.</summary>
+        internal void Rebuild()
         {
             if (_UpdateCount > 0) return;
-            _List = _DataSource == null ? null : ListBindingHelper.GetList(_DataSource) as IList;
-            _Fields = _List == null ? null : ListBindingHelper.GetListItemProperties(_List);
+            _Records.Clear();
+            object src = _DataSource is BindingSource bs ? bs.List : _DataSource;
+            if (src is DataTable t) src = t.DefaultView;
+            if (src is IListSource ls) src = ls.GetList();
+            if (src is IEnumerable e && !(src is string)) foreach (var r in e) _Records.Add(r);
+            else if (src != null) _Records.Add(src);
             _Shown.Clear();
-            AddShown(Rows);
-            Grid.Rows.Clear();
-            Grid.Columns.Clear();
-            int records = Math.Max(RecordCount, 1);
-            for (int i = 0; i < records; i++)
-                Grid.Columns.Add(new DataGridViewTextBoxColumn { Width = RecordWidth, SortMode = DataGridViewColumnSortMode.NotSortable, ReadOnly = !OptionsBehavior.Editable });
+            foreach (var r in Rows) Flatten(r);
+            base.Rows.Clear();
+            Columns.Clear();
+            Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.Empty, Width = RowHeaderWidth, ReadOnly = true });
+            for (int i = 0; i < _Records.Count; i++)
+                Columns.Add(new DataGridViewTextBoxColumn { HeaderText = (i + 1).ToString(), Width = RecordWidth, ReadOnly = !OptionsBehavior.Editable });
             foreach (var row in _Shown)
             {
-                int n = Grid.Rows.Add();
-                var gr = Grid.Rows[n];
-                gr.HeaderCell.Value = row.Properties.Caption;
-                if (row is CategoryRow) { gr.ReadOnly = true; gr.DefaultCellStyle.BackColor = SystemColors.Control; }
-                else if (row.Properties.ReadOnly || !row.Properties.AllowEdit) gr.ReadOnly = true;
-                if (row.Height > 0) gr.Height = row.Height;
-                for (int c = 0; c < RecordCount; c++) gr.Cells[c].Value = CellText(row, c);
+                var cells = new object[Columns.Count];
+                cells[0] = row.Properties.Caption;
+                if (!(row is CategoryRow))
+                    for (int i = 0; i < _Records.Count; i++) cells[i + 1] = FieldValue(_Records[i], row.Properties.FieldName);
+                int n = base.Rows.Add(cells);
+                if (row is CategoryRow) base.Rows[n].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
+                if (row.Height > 0) base.Rows[n].Height = row.Height;
             }
         }
 
-        private object CellText(BaseRow row, int record)
+        private void Flatten(BaseRow row)
         {
-            if (row is CategoryRow) return null;
-            if (row is MultiEditorRow m)
-            {
-                var parts = new List<string>();
-                foreach (var p in m.PropertiesCollection)
-                {
-                    var f = string.IsNullOrEmpty(p.FieldName) ? null : _Fields?.Find(p.FieldName, true);
-                    var v = f?.GetValue(_List[record]);
-                    parts.Add(p.DisplayFormat.GetDisplayText(v));
-                }
-                return string.Join(" / ", parts);
-            }
-            var value = GetCellValue(row, record);
-            return row.Properties.DisplayFormat.FormatType == FormatType.None ? value : row.Properties.DisplayFormat.GetDisplayText(value);
+            if (!row.Visible) return;
+            _Shown.Add(row);
+            if (row.Expanded) foreach (var c in row.ChildRows) Flatten(c);
         }
 
-        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private static object FieldValue(object record, string field)
         {
-            if (e.RowIndex < 0 || e.RowIndex >= _Shown.Count || e.ColumnIndex < 0 || e.ColumnIndex >= RecordCount) return;
+            if (record == null || string.IsNullOrEmpty(field)) return null;
+            if (record is DataRowView v) return v.Row.Table.Columns.Contains(field) ? v[field] : null;
+            if (record is DataRow r) return r.Table.Columns.Contains(field) ? r[field] : null;
+            var p = TypeDescriptor.GetProperties(record).Find(field, true);
+            return p?.GetValue(record);
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= _Shown.Count || e.ColumnIndex < 1) return;
             var row = _Shown[e.RowIndex];
-            var look = new AppearanceObject();
-            if (row.AppearanceCell.Font != null) look.Font = row.AppearanceCell.Font;
-            RecordCellStyle?.Invoke(this, new GetCustomRowCellStyleEventArgs(row, e.ColumnIndex, 0, look));
-            if (look.Font != null) e.CellStyle.Font = look.Font;
-            if (!look.BackColor.IsEmpty) e.CellStyle.BackColor = look.BackColor;
-            if (!look.ForeColor.IsEmpty) e.CellStyle.ForeColor = look.ForeColor;
+            var fmt = row.Properties.DisplayFormat.FormatType != DevExpress.Utils.FormatType.None ? row.Properties.DisplayFormat : row.Properties.Format;
+            if (fmt.FormatType != DevExpress.Utils.FormatType.None && !string.IsNullOrEmpty(fmt.FormatString)) e.CellStyle.Format = fmt.FormatString;
+            var app = new DevExpress.Utils.AppearanceObject();
+            RecordCellStyle?.Invoke(this, new GetCustomRowCellStyleEventArgs(row, e.ColumnIndex - 1, app));
+            var back = app.BackColor.IsEmpty ? app.BackColor2 : app.BackColor;
+            if (!back.IsEmpty) e.CellStyle.BackColor = back;
+            if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            if (app.Font != null) e.CellStyle.Font = app.Font;
         }
 
-        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (e.RowIndex < 0 || e.RowIndex >= _Shown.Count || e.ColumnIndex >= RecordCount) return;
-            var field = FieldOf(_Shown[e.RowIndex]);
-            if (field == null || field.IsReadOnly) return;
-            object text = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            try
-            {
-                var type = Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType;
-                object value = text == null || (text is string s && s.Length == 0) ? null : (type.IsInstanceOfType(text) ? text : Convert.ChangeType(text, type));
-                field.SetValue(_List[e.ColumnIndex], value);
-            }
-            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
-            {
-                Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = CellText(_Shown[e.RowIndex], e.ColumnIndex);
-            }
+            var c = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, c);
+            e.Cancel = c.Cancel;
+            base.OnCellBeginEdit(e);
         }
     }
 }

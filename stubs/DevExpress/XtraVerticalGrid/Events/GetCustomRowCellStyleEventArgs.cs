@@ -5,16 +5,17 @@ using DevExpress.XtraVerticalGrid.Rows;
 
 namespace DevExpress.XtraVerticalGrid.Events
 {
-    /// <summary>Asks for the look of one cell: the row, the record and the appearance to set.</summary>
+    /// <summary>The cell being painted: its row, record and appearance, which the handler may change.</summary>
     public class GetCustomRowCellStyleEventArgs : EventArgs
     {
-        public GetCustomRowCellStyleEventArgs(BaseRow row, int recordIndex, int cellIndex, AppearanceObject appearance)
+        public GetCustomRowCellStyleEventArgs(BaseRow row, int recordIndex, AppearanceObject appearance)
         {
-            Row = row; RecordIndex = recordIndex; CellIndex = cellIndex; Appearance = appearance;
+            Row = row;
+            RecordIndex = recordIndex;
+            Appearance = appearance;
         }
         public BaseRow Row { get; }
         public int RecordIndex { get; }
-        public int CellIndex { get; }
         public AppearanceObject Appearance { get; }
     }
 }

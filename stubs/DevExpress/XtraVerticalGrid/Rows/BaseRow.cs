@@ -3,18 +3,20 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    /// <summary>One row of a vertical grid: a caption on the left and one value a record on the right.</summary>
-    public abstract class BaseRow
+    /// <summary>A row of a vertical grid: one field shown for every record.</summary>
+    public abstract class BaseRow : System.ComponentModel.Component
     {
         public string Name { get; set; } = string.Empty;
         public bool Visible { get; set; } = true;
-        public int Height { get; set; } = -1;
+        public bool Expanded { get; set; } = true;
+        public bool ShowCollapseButton { get; set; } = true;
         public bool TabStop { get; set; } = true;
+        public int Height { get; set; }
         public FixedStyle InternalFixed { get; set; }
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public RowProperties Properties { get; } = new RowProperties();
+        public FixedStyle Fixed { get { return InternalFixed; } set { InternalFixed = value; } }
         public VGridRows ChildRows { get; } = new VGridRows();
-        /// <summary>The grid the row stands in; set when the row is added.</summary>
-        public VGridControl Grid { get; internal set; }
+        public RowProperties Properties { get; protected set; } = new RowProperties();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
     }
 }

@@ -3,9 +3,12 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    /// <summary>The rows of a grid or the child rows of a row.</summary>
+    /// <summary>The rows of a vertical grid or the child rows of a row; a change lays the grid out again.</summary>
     public class VGridRows : Collection<BaseRow>
     {
-        public void AddRange(BaseRow[] rows) { foreach (var r in rows) Add(r); }
+        private readonly VGridControl _Grid;
+        public VGridRows() { }
+        public VGridRows(VGridControl grid) { _Grid = grid; }
+        public void AddRange(BaseRow[] rows) { foreach (var r in rows) Add(r); _Grid?.Rebuild(); }
     }
 }
