@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
     /// A data grid: hosts a Windows Forms DataGridView that shows the rows and columns of
     /// DataSource/DataMember through its MainView, and exports them.
     /// </summary>
-    public class GridControl : Panel, ISupportInitialize
+    public class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
     {
         /// <summary>The handle of no row.</summary>
         public const int InvalidRowHandle = -2147483648;
@@ -59,7 +59,6 @@ namespace DevExpress.XtraGrid
         /// <summary>The binding between the data source and the DataGridView.</summary>
         public BindingSource BindingSource { get; private set; }
         public ViewCollection ViewCollection { get; }
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public IDXMenuManager MenuManager { get; set; }
         /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
         public bool UseEmbeddedNavigator { get; set; }

@@ -698,6 +698,8 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lab_120_LabAssignment_WorkQueue_ListView_GetList = "[QCLab].[cp_lab_120_LabAssignment_WorkQueue_ListView_GetList]";
         public const string cp_lab_121_LabAssignment_Step_Analytes_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analytes_GetList]";
         public const string cp_lab_121_LabAssignment_Step_Analytes_ListView_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analytes_ListView_GetList]";
+        // Member analytes of one summary step analyte (named after the cp_lab_121 step analyte procedures).
+        public const string cp_lab_121_LabAssignment_Step_Analyte_SummaryAnalytes_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analyte_SummaryAnalytes_GetList]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_ListView_GetList = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_ListView_GetList]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_GetInfo = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_GetInfo]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_ListView_GetList = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_ListView_GetList]";
@@ -2773,6 +2775,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pSTP_M3PerG = "@pSTP_M3PerG";
         public const string cpp_pSTP_MolM3 = "@pSTP_MolM3";
         public const string cpp_pSummaryAnalyteId = "@pSummaryAnalyteId";
+        public const string cpp_pStepAnalyteId = "@pStepAnalyteId";
         public const string cpp_pSummaryAnalytes = "@pSummaryAnalytes";
         public const string cpp_pSummaryTypeId = "@pSummaryTypeId";
         public const string _cpp_pSurfaceTempF = "@pSurfaceTempF";

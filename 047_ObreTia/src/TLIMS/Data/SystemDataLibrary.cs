@@ -2557,6 +2557,41 @@ namespace ObreTia.TLIMS.Data
             return GetLabAnalystRecord(GetUserNameBySessionID());
         }
 
+        /// <summary>
+        /// The user name of this library's session (the procedure's output parameter); an empty
+        /// string when the server gives none or cannot be reached.
+        /// </summary>
+        public string GetUserNameBySessionID()
+        {
+            string userName = string.Empty;
+            using (SqlCommand aSqlCommand = new SqlCommand(_cp_system_GetUserNameBySessionID, this.Connection))
+            {
+                aSqlCommand.CommandType = CommandType.StoredProcedure;
+                aSqlCommand.Parameters.Add(_cpp_pSessionID, SqlDbType.Int).Value = SessionID;
+                SqlParameter userNameParam = aSqlCommand.Parameters.Add(_cpp_pUserName, SqlDbType.NVarChar, 25);
+                userNameParam.Direction = ParameterDirection.Output;
+                try
+                {
+                    if (this.Connection.State != ConnectionState.Open)
+                    {
+                        this.Connection.Open();
+                    }
+                    aSqlCommand.ExecuteNonQuery();
+                    userName = userNameParam.Value as string ?? string.Empty;
+                }
+                catch (Exception ex)
+                {
+                    HasError = true;
+                    LastErrorMessage = ex.Message;
+                }
+                finally
+                {
+                    this.Connection.Close();
+                }
+            }
+            return userName;
+        }
+
         #endregion Lab Analysts
 
         public DataTable LookupList_MaterialReferencesByMaterialNumber(string aMaterialNumber)

@@ -108,6 +108,15 @@ namespace ObreTia.TLIMS.Data.Standards
             get { return NumberToStringNoTrailingZeros(StandardValue); }
         }
 
+        /// <summary>
+        /// Writes a value with all its significant decimals and no trailing zeros (2.50 as "2.5");
+        /// no value gives an empty string.
+        /// </summary>
+        protected static string NumberToStringNoTrailingZeros(double? aValue)
+        {
+            return aValue.HasValue ? aValue.Value.ToString("0.###############") : string.Empty;
+        }
+
         public string FormatString
         {
             get { return formatString; }
