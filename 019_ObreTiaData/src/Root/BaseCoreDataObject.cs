@@ -87,7 +87,12 @@ namespace ObreTia.Data.Root
                         }
                         else
                         {
-                            var targetProperty = target.GetType().GetProperty(property.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                            // The most derived declaration wins, so a property hidden with 'new' is no ambiguity.
+                            System.Reflection.PropertyInfo targetProperty = null;
+                            for (Type targetType = target.GetType(); targetType != null && targetProperty == null; targetType = targetType.BaseType)
+                            {
+                                targetProperty = targetType.GetProperty(property.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                            }
                             if (targetProperty != null && targetProperty.CanWrite && targetProperty.GetIndexParameters().Length == 0
                                 && targetProperty.PropertyType.IsAssignableFrom(property.PropertyType))
                             {
