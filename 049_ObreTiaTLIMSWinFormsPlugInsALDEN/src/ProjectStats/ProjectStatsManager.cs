@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Projects;

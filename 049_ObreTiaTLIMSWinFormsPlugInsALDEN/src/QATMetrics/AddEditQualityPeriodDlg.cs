@@ -27,7 +27,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.QATMetrics
             InitializeComponent();
             // A new record is saved as a single insert; the edit constructor uses a single update
             // instead.
-            currentQualityDashboard.DataOperation = CoreBusinessLibrary.Data.DataOperations.SingleInsert;
+            currentQualityDashboard.DataOperation = ObreTia.Data.DataOperations.SingleInsert;
             BindControlsToComponent();
         }
 
@@ -40,7 +40,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.QATMetrics
             // The controls bind to the dialog's own currentQualityDashboard, never to
             // aQualityDashboard. Callers take the edited values from CurrentQualityDashboard.
             currentQualityDashboard.CloneFromSource(aQualityDashboard);
-            currentQualityDashboard.DataOperation = CoreBusinessLibrary.Data.DataOperations.SingleUpdate;
+            currentQualityDashboard.DataOperation = ObreTia.Data.DataOperations.SingleUpdate;
             BindControlsToComponent();
         }
 

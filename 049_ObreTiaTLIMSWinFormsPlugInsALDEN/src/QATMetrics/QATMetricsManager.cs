@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.WinForms.Core;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics;
 using ObreTia.DataAccessLibrary;

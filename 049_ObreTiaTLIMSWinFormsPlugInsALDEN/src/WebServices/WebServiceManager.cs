@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.WebServices
         #endregion
 
         #region Initialize Manager
-        public override void InitializeManager(CoreBusinessLibrary.Application.AppSession userAppSession)
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession)
         {
             base.InitializeManager(userAppSession);
 

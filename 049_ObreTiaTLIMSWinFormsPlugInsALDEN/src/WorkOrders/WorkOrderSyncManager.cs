@@ -2,7 +2,7 @@ using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using System.Collections.Generic;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;

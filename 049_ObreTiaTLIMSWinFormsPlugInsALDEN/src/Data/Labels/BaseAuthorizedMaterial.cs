@@ -1,4 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels
 {

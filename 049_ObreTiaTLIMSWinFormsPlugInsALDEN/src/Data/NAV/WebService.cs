@@ -1,4 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
+using ObreTia.Data.Root;
 using ObreTia.CoreBusinessLibrary.Security;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV

@@ -1,5 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Properties;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV

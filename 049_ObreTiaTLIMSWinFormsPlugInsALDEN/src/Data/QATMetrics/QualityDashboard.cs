@@ -5,7 +5,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics
     /// <summary>
     /// Use this class to persist and query data against the <see cref="QualityDashboard"/> BusinessClass using the model driver against a SQL Server database.
     /// </summary>
-   public class QualityDashboard : global::ObreTia.CoreBusinessLibrary.Data.BaseCoreDataObject, ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics.IQualityDashboard
+   public class QualityDashboard : global::ObreTia.Data.Root.BaseCoreDataObject, ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics.IQualityDashboard
     {
         /// <summary>
         /// Every metric field is nullable so an unreported figure stays distinct from a reported

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics
         {
             // Validation applies only while the operation is Create or Unchanged; in any other
             // state the empty-period error is not reported.
-            if (this.DataOperation == CoreBusinessLibrary.Data.DataOperations.Create || this.DataOperation == CoreBusinessLibrary.Data.DataOperations.Unchanged)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Create || this.DataOperation == ObreTia.Data.DataOperations.Unchanged)
             {
                 if (propertyName == "Period")
                 {

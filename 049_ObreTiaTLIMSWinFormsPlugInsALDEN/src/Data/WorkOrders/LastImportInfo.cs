@@ -1,6 +1,8 @@
 #nullable enable
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.WorkOrders;
 

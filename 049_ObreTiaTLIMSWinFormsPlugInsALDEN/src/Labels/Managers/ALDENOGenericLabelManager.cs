@@ -86,7 +86,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
             InitializeComponent();
         }
 
-        public override void InitializeManager(ObreTia.CoreBusinessLibrary.Application.AppSession userAppSession) {
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession) {
             base.InitializeManager(userAppSession);
             ConfigureData();
             if (!DesignMode) {

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.API.Access;
 using ObreTia.TLIMS.Data.Printing;

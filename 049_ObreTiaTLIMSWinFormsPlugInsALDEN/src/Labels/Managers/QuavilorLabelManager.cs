@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.API.Access;
 using ObreTia.TLIMS.Data.Labels;

@@ -1,4 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
+using ObreTia.Data.Root;
 using _Data = ObreTia.TLIMS.Data.Shared;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC.ProcessAnalyzers.Configs

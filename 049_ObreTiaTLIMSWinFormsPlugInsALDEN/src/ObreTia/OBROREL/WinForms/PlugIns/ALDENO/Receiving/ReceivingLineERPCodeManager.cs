@@ -3,7 +3,7 @@ using DevExpress.XtraBars;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;

@@ -15,7 +15,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 
 using ObreTia.CoreBusinessLibrary;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.API.Access;
 using ObreTia.TLIMS.Data.Core;

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs;
 using ObreTia.TLIMS.WinForms.LabAssignments.Tests;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC;
