@@ -14,7 +14,22 @@ namespace ObreTia.DataAccessLibrary
 		Failed,
 		Exception,
 		// The name most callers test a successful call against; the same value as OK.
-		Success = OK
+		Success = OK,
+		// Older names the ALDENO plug-ins (049) test results against, for the same values.
+		Successful = OK,
+		CompletedSuccessfully = OK,
+		DataFound = OK,
+		// A call that ran without error but found or changed nothing reads as a warning.
+		SuccessNoData = Warning,
+		NoActionTaken = Warning,
+		CompletedSuccessfullyExistingDataActionStored = Warning,
+		Error = Failed,
+		Failure = Failed,
+		ProcError = Failed,
+		ProcedureError = Failed,
+		DataError = Failed,
+		ErrorMessage = Failed,
+		ExceptionError = Exception
 	}
 
 	/// <summary>

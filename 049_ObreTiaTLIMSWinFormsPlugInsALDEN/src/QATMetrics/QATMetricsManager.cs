@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ObreTia.WinForms.Core;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics;

@@ -10,5 +10,6 @@ namespace DevExpress.XtraReports
         ParameterCollection Parameters { get; }
         bool RequestParameters { get; set; }
         void CreateDocument();
+        void CreateDocument(bool buildPagesInBackground);
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Utilities;
 using ObreTia.TLIMS.Data.Labels;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels

@@ -1,7 +1,7 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data;
 using ObreTia.Data.Root;
-using ObreTia.CoreBusinessLibrary.Security;
+using ObreTia.Core;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV
 {

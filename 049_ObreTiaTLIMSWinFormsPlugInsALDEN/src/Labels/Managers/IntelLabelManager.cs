@@ -20,7 +20,6 @@ using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.API.Access;
 using ObreTia.TLIMS.Data.Printing;
 using ObreTia.TLIMS.WinForms;
-using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;

@@ -7,6 +7,23 @@ namespace ObreTia.TLIMS.Data.Printing
     {
         None = 0,
         Printed,
-        Error
+        Error,
+        // The names the ALDENO label managers (049) give the same three states: not printed
+        // (yet), printed, and failed. The Elmerex manager's NotYetPrinted is its printed state
+        // (the grid shows it green) and PrintedWithException its failure.
+        NotPrinted = None,
+        Unspecified = None,
+        NotAttempted = None,
+        NONE = None,
+        Ungenerated = None,
+        Success = Printed,
+        SUCCESS = Printed,
+        NotYetPrinted = Printed,
+        PrintFailed = Error,
+        PrintFailure = Error,
+        PrintException = Error,
+        Failed = Error,
+        FAILED = Error,
+        PrintedWithException = Error
     }
 }

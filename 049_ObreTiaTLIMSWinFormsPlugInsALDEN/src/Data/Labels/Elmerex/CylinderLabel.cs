@@ -1,4 +1,3 @@
-using DevExpress.Utils.About;
 using ObreTia.TLIMS.Data.Labels;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric;

@@ -1,4 +1,3 @@
-using DevExpress.Utils.About;
 using System;
 using ObreTia.TLIMS.Data.Labels;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;

@@ -8,7 +8,7 @@ using ObreTia.CoreBusinessLibrary.Documents;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Printing;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels;

@@ -9,7 +9,6 @@ using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.EventHandlers;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Receiving

@@ -18,7 +18,6 @@ using ObreTia.CoreBusinessLibrary;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.API.Access;
-using ObreTia.TLIMS.Data.Core;
 using ObreTia.TLIMS.Data.Labels;
 using ObreTia.TLIMS.Data.Printing;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
@@ -27,12 +26,13 @@ using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Elmerex;
+using CylinderLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Elmerex.CylinderLabel;
+using LabelParamSet = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Elmerex.LabelParamSet;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Dialogs;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Templates;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Services;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
     /// <summary>

@@ -398,14 +398,14 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
         private DevExpress.XtraTab.XtraTabPage xtpAnalyzers;
         private DevExpress.XtraTab.XtraTabPage xtpAnalyzerConfigs;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private WinForms.Grid.NORLAVEXGridControl grdAnalyzerTransactions;
-        private WinForms.Grid.NORLAVEXGridControl grdAnalyzerData;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdAnalyzerTransactions;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdAnalyzerData;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControl layoutControl2;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private WinForms.Grid.NORLAVEXGridControl grdAnalyzerConfigs;
+        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdAnalyzerConfigs;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraBars.BarButtonItem bbiViewTest;
         private DevExpress.XtraBars.BarButtonItem bbiUpdateConfig;

@@ -12,7 +12,6 @@ using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.PlugIns;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC.ProcessAnalyzers.Configs;
 
