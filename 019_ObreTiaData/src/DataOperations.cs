@@ -44,6 +44,11 @@ namespace ObreTia.Data {
         // A new record made as a copy of another, and a record whose definition (not its data) is
         // being edited.
         Copy = None + 1,
-        DataDefinition = None + 2
+        DataDefinition = None + 2,
+        // Names the ALDENO plug-ins (049) use: one record inserted or updated, and a record
+        // only viewed.
+        SingleInsert = Create,
+        SingleUpdate = Edit,
+        Unchanged = View
     }
 }

@@ -10,7 +10,18 @@ namespace ObreTia.WinForms.Grid
     {
         None = 0,
         ApplyOddRow = 1,
-        ApplyEvenRow = 2
+        ApplyEvenRow = 2,
+        // Names the ALDENO plug-in screens (049) give in their designers: the standard grid
+        // look has no alternate rows; a "green bar" or row striping styles the odd rows.
+        Default = None,
+        Empty = None,
+        Off = None,
+        Inherit = None,
+        DevExpressStandard = None,
+        WhenGroupsAreUsed = None,
+        Row = ApplyOddRow,
+        GreenBar = ApplyOddRow,
+        EvenRows = ApplyEvenRow
     }
 
 }

@@ -10,7 +10,15 @@ namespace ObreTia.WinForms.Grid
     {
         Hidden = 0,
         VisibleIfExpanded = 2,
-        VisibleAlways = 1
+        VisibleAlways = 1,
+        // Names the ALDENO plug-in screens (049) give in their designers: the grid's own
+        // behaviour shows no group footer.
+        Default = Hidden,
+        Grid = Hidden,
+        DomainBehaviour = Hidden,
+        Visible = VisibleAlways,
+        GroupFooter = VisibleIfExpanded,
+        ViewIfHasData = VisibleIfExpanded
     }
 
 }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.Core;
+using DataSecurity = ObreTia.Core.DataSecurity;
 using ObreTia.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Properties;

@@ -223,10 +223,10 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Services
                     {
                         if (prodOrderLabelNavResponse.Data is List<ProdOrderLabelV2>)
                         {
-                            List<ProdOrderLabelV2> prodOrderLabels = prodOrderLabelNavResponse.Data as List<ProdOrderLabelV2>;
-                            if (prodOrderLabels != null && prodOrderLabels.Count > 0)
+                            List<ProdOrderLabelV2> prodOrderLabelList = prodOrderLabelNavResponse.Data as List<ProdOrderLabelV2>;
+                            if (prodOrderLabelList != null && prodOrderLabelList.Count > 0)
                             {
-                                prodOrderLabel = prodOrderLabels[0];
+                                prodOrderLabel = prodOrderLabelList[0];
                             }
                         }
                     }

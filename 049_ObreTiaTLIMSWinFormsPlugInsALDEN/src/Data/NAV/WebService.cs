@@ -1,7 +1,7 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data;
 using ObreTia.Data.Root;
-using ObreTia.Core;
+using DataSecurity = ObreTia.Core.DataSecurity;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV
 {

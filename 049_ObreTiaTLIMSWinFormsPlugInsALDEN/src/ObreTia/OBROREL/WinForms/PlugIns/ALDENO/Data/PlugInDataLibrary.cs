@@ -255,9 +255,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			List<string> result = new List<string>();
 
 			DataSet ds = await GetAsyncSingleIntStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_prj_000_Projects_Names_GetList,
-				 aParamName: PlugInAppProcNames.cpp_pProjectId,
-				 aParamValue: aProjectId);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_prj_000_Projects_Names_GetList,
+				 aParameterName: PlugInAppProcNames.cpp_pProjectId,
+				 aParameterValue: aProjectId);
 
 			// A missing dataset, no tables or no rows all give an empty list, never null.
 			if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -741,9 +741,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncSingleIntStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_prj_010_Project_Stats_GetList,
-				 aParamName: PlugInAppProcNames.cpp_pProjectId,
-				 aParamValue: aProjectId);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_prj_010_Project_Stats_GetList,
+				 aParameterName: PlugInAppProcNames.cpp_pProjectId,
+				 aParameterValue: aProjectId);
 
 			// A table is returned only when it has rows. Otherwise the caller gets the new
 			// DataTable created above, which has no columns at all.
@@ -767,7 +767,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 				DynamicParameters queryParameters = new DynamicParameters();
 				queryParameters.Add(PlugInAppProcNames.cpp_pEntryId, entryId);
 
-				return await conn.QueryFirstOrDefaultAsync<ProjectStats>(
+				return await conn.QueryFirstOrDefaultAsync<Projects.ProjectStats>(
 					 sql: PlugInAppProcNames.cp_aldeno_prj_010_Project_Stats_GetInfo,
 					 param: queryParameters,
 					 commandType: CommandType.StoredProcedure);
@@ -907,7 +907,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_nav_010_WebServices_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_nav_010_WebServices_ListView_GetList);
 
 			// Unlike GetProjectStatsListView, the first table is returned even when it has no
 			// rows, so its columns are kept.
@@ -1231,9 +1231,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncSingleNvarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_100_PrintHistory_ListView_GetList,
-				 aParamName: PlugInAppProcNames.cpp_pProductionOrder,
-				 aParamValue: aProductionOrder);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_100_PrintHistory_ListView_GetList,
+				 aParameterName: PlugInAppProcNames.cpp_pProductionOrder,
+				 aParameterValue: aProductionOrder);
 
 			// The first table is returned even with zero rows, so a production order with no
 			// prints still yields the column layout.
@@ -1252,9 +1252,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			// Synchronous call. Any row in the first table counts as approval, and the dataset is
 			// disposed once the check is done.
 			using (DataSet ds = GetSingleNVarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_011_IntelApprovedMaterials_GetInfo,
-				 aParamName: PlugInAppProcNames.cpp_pMaterialNumber,
-				 aParamValue: aMaterialNumber))
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_011_IntelApprovedMaterials_GetInfo,
+				 aParameterName: PlugInAppProcNames.cpp_pMaterialNumber,
+				 aParameterValue: aMaterialNumber))
 			{
 				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
@@ -1270,9 +1270,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			bool hasRows = false;
 
 			using (DataSet ds = GetSingleNVarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_021_GFApprovedMaterials_GetInfo,
-				 aParamName: PlugInAppProcNames.cpp_pMaterialNumber,
-				 aParamValue: aMaterialNumber))
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_021_GFApprovedMaterials_GetInfo,
+				 aParameterName: PlugInAppProcNames.cpp_pMaterialNumber,
+				 aParameterValue: aMaterialNumber))
 			{
 				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
@@ -1288,9 +1288,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			bool hasRows = false;
 
 			using (DataSet ds = GetSingleNVarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_061_MicronApprovedMaterials_GetInfo,
-				 aParamName: PlugInAppProcNames.cpp_pMaterialNumber,
-				 aParamValue: aMaterialNumber))
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_061_MicronApprovedMaterials_GetInfo,
+				 aParameterName: PlugInAppProcNames.cpp_pMaterialNumber,
+				 aParameterValue: aMaterialNumber))
 			{
 				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
@@ -1307,9 +1307,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			bool hasRows = false;
 
 			using (DataSet ds = GetSingleNVarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_041_ElmerexApprovedMaterials_GetInfo,
-				 aParamName: PlugInAppProcNames.cpp_pMaterialNumber,
-				 aParamValue: aMaterialNumber))
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_041_ElmerexApprovedMaterials_GetInfo,
+				 aParameterName: PlugInAppProcNames.cpp_pMaterialNumber,
+				 aParameterValue: aMaterialNumber))
 			{
 				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
@@ -1329,7 +1329,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_011_IntelApprovedMaterials_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_011_IntelApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
@@ -1344,7 +1344,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_051_OnSemiApprovedMaterials_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_051_OnSemiApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
@@ -1359,7 +1359,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_021_GFApprovedMaterials_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_021_GFApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
@@ -1374,7 +1374,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_061_MicronApprovedMaterials_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_061_MicronApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
@@ -1389,7 +1389,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_041_ElmerexApprovedMaterials_ListView_GetList);
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_041_ElmerexApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
@@ -1902,9 +1902,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			bool hasRows = false;
 
 			using (DataSet ds = GetSingleNVarCharStoredProcedureDataSet(
-				 aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_051_OnSemiApprovedMaterials_GetInfo,
-				 aParamName: PlugInAppProcNames.cpp_pMaterialNumber,
-				 aParamValue: aMaterialNumber))
+				 aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_051_OnSemiApprovedMaterials_GetInfo,
+				 aParameterName: PlugInAppProcNames.cpp_pMaterialNumber,
+				 aParameterValue: aMaterialNumber))
 			{
 				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{
@@ -2053,7 +2053,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			DataTable result = new DataTable();
 
 			DataSet ds = await GetAsyncNoParameterStoredProcedureDataSet(
-				aProcedureName: PlugInAppProcNames.cp_aldeno_lbl_073_QuavilorApprovedMaterials_ListView_GetList);
+				aStoredProcedure: PlugInAppProcNames.cp_aldeno_lbl_073_QuavilorApprovedMaterials_ListView_GetList);
 
 			if (ds != null && ds.Tables.Count > 0)
 			{
