@@ -54,10 +54,23 @@ namespace DevExpress.XtraEditors
             set { Enabled = !value; }
         }
 
+        /// <summary>Raised when the date changes, after EditValueChanged.</summary>
+        public event EventHandler DateTimeChanged;
+        /// <summary>Raised when the drop-down button is pressed, with the editor's first button.</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnDropDown(EventArgs eventargs)
+        {
+            base.OnDropDown(eventargs);
+            var button = _Properties.Buttons.Count > 0 ? _Properties.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton();
+            ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+            DateTimeChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void BeginInit() { }

@@ -73,6 +73,18 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
         private ErrorProvider _InvalidValueError;
+        private string _ErrorText = string.Empty;
+
+        /// <summary>An error shown beside the editor (an error icon with the text as its tip); empty clears it.</summary>
+        public string ErrorText
+        {
+            get { return _ErrorText; }
+            set
+            {
+                _ErrorText = value ?? string.Empty;
+                (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, _ErrorText);
+            }
+        }
         public event InvalidValueExceptionEventHandler InvalidValue;
         /// <summary>Validates now: raises Validating, and when a handler cancels, InvalidValue (shown as an error mark).</summary>
         public bool DoValidate()

@@ -7,6 +7,7 @@ namespace DevExpress.XtraLayout
     /// <summary>A group of layout items; hiding it hides its items.</summary>
     public class LayoutControlGroup : BaseLayoutItem
     {
+        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
@@ -14,6 +15,8 @@ namespace DevExpress.XtraLayout
         public GroupStyle GroupStyle { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
+        public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>
         public void BestFit() { OnItemChanged(); }
         /// <summary>Puts a hidden group back into the layout.</summary>

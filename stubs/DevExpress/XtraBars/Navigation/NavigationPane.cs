@@ -47,7 +47,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public Size RegularSize { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public ItemShowMode ItemOrientation { get; set; }
+        public System.Windows.Forms.Orientation ItemOrientation { get; set; }
         public AppearanceObject AppearanceButton { get; } = new AppearanceObject();
         public bool AllowResize { get; set; } = true;
         public bool ShowToolTips { get; set; } = true;

@@ -36,6 +36,9 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public int Width { get; set; } = -1;
+        internal EditorButtonCollection Collection { get; set; }
+        /// <summary>The button's position among its editor's buttons, or -1 when it belongs to none.</summary>
+        public int Index => Collection != null ? Collection.IndexOf(this) : -1;
         public bool IsLeft { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
         public DevExpress.Utils.KeyShortcut Shortcut { get; set; }

@@ -7,5 +7,11 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            base.InsertItem(index, item);
+            if (item != null) item.Collection = this;
+        }
     }
 }

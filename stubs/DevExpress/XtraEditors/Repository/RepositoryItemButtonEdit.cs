@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         private TextEditStyles _TextEditStyle;
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); }
+        /// <summary>Whether Enter validates the typed value; a plain setting.</summary>
+        public bool ValidateOnEnterKey { get; set; }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get { return _TextEditStyle; } set { _TextEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;

@@ -17,6 +17,9 @@ namespace DevExpress.XtraReports.UI
 
         public IReport Report { get; }
 
+        /// <summary>The printing system of the report (its StartPrint event tells which printer is used).</summary>
+        public DevExpress.XtraPrinting.PrintingSystemBase PrintingSystem => (Report as XtraReport)?.PrintingSystem;
+
         public void Print() => Print(null);
 
         public void Print(string printerName)

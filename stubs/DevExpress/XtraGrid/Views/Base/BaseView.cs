@@ -10,6 +10,9 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private string _ViewCaption = string.Empty;
         private int _InitCount;
+
+        /// <summary>The number of data rows the view shows (grid views count their rows).</summary>
+        public virtual int DataRowCount => 0;
         private int _UpdateCount;
 
         public GridControl GridControl { get; set; }

@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region rows
         public int RowCount => Grid?.Rows.Count ?? 0;
-        public int DataRowCount => RowCount;
+        public override int DataRowCount => RowCount;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);

@@ -8,5 +8,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
     }
 }
