@@ -5,11 +5,10 @@ using DevExpress.XtraReports.Parameters;
 namespace DevExpress.XtraReports
 {
     /// <summary>A report: a document source with parameters.</summary>
-    public interface IReport : IDocumentSource
+    public interface IReport : IDocumentSource, ILink
     {
         ParameterCollection Parameters { get; }
         bool RequestParameters { get; set; }
         void CreateDocument();
-        void CreateDocument(bool buildPagesInBackground);
     }
 }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraReports.UI
     /// stand-in renders its data source as a plain table under its name, and keeps as its layout
     /// (SaveLayout/LoadLayout) its name, parameters and the SQL commands in its ComponentStorage.
     /// </summary>
-    public class XtraReport : Band, IReport, ILink, ISupportInitialize
+    public class XtraReport : Band, IReport, ISupportInitialize
     {
         private int nextRow;
 
