@@ -605,7 +605,7 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPProductionTags
             {
                 // The wait form is shown before the try block. This means the finally block always
                 // closes it, including after validation failures and service exceptions.
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(ObreTia.TLIMS.ClientWebServices.SAPProductionTags.WebServiceWaitForm));
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(ObreTia.TLIMS.ClientWebServices.WebServiceWaitForm));
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription(cs_StatusPanelMsg_Initializing);
             }
 

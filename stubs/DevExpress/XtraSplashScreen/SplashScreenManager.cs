@@ -5,46 +5,105 @@ using System.Windows.Forms;
 namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
-    /// Shows one wait form at a time: ShowForm creates and shows the form of the given type,
-    /// Default is the manager of the form on screen (null when none), CloseForm closes it.
+    /// Shows one splash or wait form at a time, on the calling thread (not on a thread of its own),
+    /// and passes it the commands and descriptions sent to it. Default is null while none is shown.
     /// </summary>
     public class SplashScreenManager
     {
-        private readonly Form _Form;
+        private Form _Form;
+        private readonly Type _FormType;
 
-        private SplashScreenManager(Form form)
+        private SplashScreenManager(Form form) { _Form = form; }
+
+        /// <summary>A manager of a wait form of the given type for a control; ShowWaitForm shows it.</summary>
+        public SplashScreenManager(Control parentControl, Type formType, bool useFadeIn, bool useFadeOut, Type parentType)
         {
-            _Form = form;
+            _FormType = formType;
+        }
+
+        /// <summary>A setting only: the form closes at once.</summary>
+        public int ClosingDelay { get; set; }
+
+        public void ShowWaitForm()
+        {
+            if (IsSplashFormVisible || _FormType == null) return;
+            _Form = (Form)Activator.CreateInstance(_FormType);
+            _Form.StartPosition = FormStartPosition.CenterScreen;
+            _Form.TopMost = true;
+            Default = this;
+            _Form.Show();
+            _Form.Refresh();
+        }
+
+        public void CloseWaitForm()
+        {
+            if (_Form != null && !_Form.IsDisposed) _Form.Close();
+            _Form = null;
+            if (Default == this) Default = null;
+        }
+
+        public void SetWaitFormCaption(string caption)
+        {
+            if (_Form == null || _Form.IsDisposed) return;
+            if (_Form is DevExpress.XtraWaitForm.WaitForm waitForm) waitForm.SetCaption(caption);
+            else _Form.Text = caption;
+            _Form.Refresh();
         }
 
         public static SplashScreenManager Default { get; private set; }
 
         public bool IsSplashFormVisible => _Form != null && !_Form.IsDisposed && _Form.Visible;
 
-        public static void ShowForm(Type formType)
+        public static void ShowForm(Type formType) { ShowForm(null, formType, true, true, false); }
+
+        public static void ShowForm(Form parentForm, Type formType) { ShowForm(parentForm, formType, true, true, false); }
+
+        public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
-            CloseForm();
+            if (Default != null)
+            {
+                if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("A splash form is already shown.");
+                CloseForm(false);
+            }
             var form = (Form)Activator.CreateInstance(formType);
             form.StartPosition = FormStartPosition.CenterScreen;
             form.TopMost = true;
+            Default = new SplashScreenManager(form);
             form.Show();
             form.Refresh();
-            Default = new SplashScreenManager(form);
         }
 
-        public static void CloseForm()
+        public static void CloseForm() { CloseForm(true); }
+
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
         {
-            if (Default == null) return;
-            if (!Default._Form.IsDisposed) Default._Form.Close();
+            if (Default == null)
+            {
+                if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("No splash form is shown.");
+                return;
+            }
+            Form form = Default._Form;
             Default = null;
+            if (!form.IsDisposed) form.Close();
         }
 
-        /// <summary>Shows the text as the wait form's caption.</summary>
+        public void SendCommand(Enum cmd, object arg)
+        {
+            if (_Form is SplashScreen splash && !splash.IsDisposed)
+            {
+                splash.ProcessCommand(cmd, arg);
+                splash.Refresh();
+            }
+        }
+
         public void SetWaitFormDescription(string description)
         {
-            if (_Form.IsDisposed) return;
-            _Form.Text = description;
-            _Form.Refresh();
+            if (_Form != null && !_Form.IsDisposed)
+            {
+                if (_Form is DevExpress.XtraWaitForm.WaitForm waitForm) waitForm.SetDescription(description);
+                else _Form.Text = description;
+                _Form.Refresh();
+            }
         }
     }
 }
