@@ -34,9 +34,6 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPProductionTags.DraravoSAPTormeroReq
 
         [System.Xml.Serialization.XmlElementAttribute("Cylinders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DT_Cylinder[] Cylinders { get; set; }
-
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DT_Result Result { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

@@ -6,49 +6,13 @@ namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
     /// Shows one splash or wait form at a time, on the calling thread (not on a thread of its own),
-    /// and passes it the commands and descriptions sent to it. Default is null while none is shown.
+    /// and shows the descriptions sent to it as its caption. Default is null while none is shown.
     /// </summary>
     public class SplashScreenManager
     {
-        private Form _Form;
-        private readonly Type _FormType;
+        private readonly Form _Form;
 
         private SplashScreenManager(Form form) { _Form = form; }
-
-        /// <summary>A manager of a wait form of the given type for a control; ShowWaitForm shows it.</summary>
-        public SplashScreenManager(Control parentControl, Type formType, bool useFadeIn, bool useFadeOut, Type parentType)
-        {
-            _FormType = formType;
-        }
-
-        /// <summary>A setting only: the form closes at once.</summary>
-        public int ClosingDelay { get; set; }
-
-        public void ShowWaitForm()
-        {
-            if (IsSplashFormVisible || _FormType == null) return;
-            _Form = (Form)Activator.CreateInstance(_FormType);
-            _Form.StartPosition = FormStartPosition.CenterScreen;
-            _Form.TopMost = true;
-            Default = this;
-            _Form.Show();
-            _Form.Refresh();
-        }
-
-        public void CloseWaitForm()
-        {
-            if (_Form != null && !_Form.IsDisposed) _Form.Close();
-            _Form = null;
-            if (Default == this) Default = null;
-        }
-
-        public void SetWaitFormCaption(string caption)
-        {
-            if (_Form == null || _Form.IsDisposed) return;
-            if (_Form is DevExpress.XtraWaitForm.WaitForm waitForm) waitForm.SetCaption(caption);
-            else _Form.Text = caption;
-            _Form.Refresh();
-        }
 
         public static SplashScreenManager Default { get; private set; }
 
@@ -87,21 +51,11 @@ namespace DevExpress.XtraSplashScreen
             if (!form.IsDisposed) form.Close();
         }
 
-        public void SendCommand(Enum cmd, object arg)
-        {
-            if (_Form is SplashScreen splash && !splash.IsDisposed)
-            {
-                splash.ProcessCommand(cmd, arg);
-                splash.Refresh();
-            }
-        }
-
         public void SetWaitFormDescription(string description)
         {
             if (_Form != null && !_Form.IsDisposed)
             {
-                if (_Form is DevExpress.XtraWaitForm.WaitForm waitForm) waitForm.SetDescription(description);
-                else _Form.Text = description;
+                _Form.Text = description;
                 _Form.Refresh();
             }
         }
