@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.Reporting;
 
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
 {

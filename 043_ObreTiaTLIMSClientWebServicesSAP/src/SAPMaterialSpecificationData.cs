@@ -1,5 +1,4 @@
 using System.Linq;
-using ObreTia.TLIMS.Data.Reporting;
 
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ObreTia.TLIMS.Data.Reporting;
 using ObreTia.Core;
 
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
