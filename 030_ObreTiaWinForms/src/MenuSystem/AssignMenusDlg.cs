@@ -2,7 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Text;
-using ObreTia.CoreBusinessLibrary.AccumulatorShuttle;
+using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
+using ShuttleItem = ObreTia.Core.AccumulatorShuttleItem;
+using ShuttleListActionEventArgs = ObreTia.Core.AccumulatorShuttleListActionEventArgs;
+using ShuttleListTypes = ObreTia.Core.AccumulatorShuttleListTypes;
+using ShuttleListActionTypes = ObreTia.Core.AccumulatorShuttleListActionTypes;
 using ObreTia.CoreBusinessLibrary.Identity;
 using ObreTia.DataAccessLibrary;
 using ObreTia.WinForms.Dialogs;
@@ -70,7 +74,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// </summary>
         /// <param name="theApplicationSession"></param>
         /// <param name="roleId"></param>
-        public AssignMenusDlg(ObreTia.CoreBusinessLibrary.Application.AppSession theApplicationSession, int roleId)
+        public AssignMenusDlg(ObreTia.Framework.AppSession theApplicationSession, int roleId)
         {
             InitializeComponent();
             // Both fields must be set before ConfigureData runs, because it reads the role ID and
@@ -135,7 +139,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. A single
@@ -171,7 +175,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // Success and RecordCreated both count as done. Any other result sets
                         // OKToMove to false.
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             hasErrors = true;
@@ -203,7 +207,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.CoreBusinessLibrary.AccumulatorShuttle.ShuttleEventArgs e)
+        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.
@@ -230,7 +234,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
-                                        procResult.ResultType == ProcedureResultTypes.RecordCreated;
+                                        procResult.ResultType == ProcedureResultTypes.OK;
 
                         if (!item.OKToMove)
                             addErrors = true;

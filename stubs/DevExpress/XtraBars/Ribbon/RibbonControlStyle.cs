@@ -2,6 +2,15 @@
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The look of a ribbon; a setting only in the stand-in.</summary>
-    public enum RibbonControlStyle { Default, MacOffice, Office2019, OfficeUniversal }
+    public enum RibbonControlStyle
+    {
+        Default,
+        Office2007,
+        Office2010,
+        MacOffice,
+        Office2013,
+        TabletOffice,
+        OfficeUniversal,
+        Office2019
+,Office365    }
 }

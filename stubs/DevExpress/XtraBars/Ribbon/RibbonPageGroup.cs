@@ -20,7 +20,10 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get { return _Text; } set { _Text = value ?? string.Empty; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowTextClipping { get; set; } = true;
+        public int ImageIndex { get; set; } = -1;
         public bool ShowCaptionButton { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
     }
 }
