@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.SAP.Materials
 	/// Adds only the target family and its validation; the current ProductFamily inherited from the
 	/// base record stays untouched.
 	/// </summary>
-	public class ChangeMaterialProductFamily : SAPMaterial, DXErrorProvider.IDXDataErrorInfo
+	public class ChangeMaterialProductFamily : SAPMaterial, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo
 	{
 		private string newProductFamily;
 
@@ -26,7 +26,7 @@ namespace ObreTia.TLIMS.SAP.Materials
 			}
 		}
 
-		public override void GetPropertyError(string propertyName, DXErrorProvider.ErrorInfo info)
+		public override void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
 		{
 			// Base errors are set first; the check below may overwrite ErrorText, so a missing
 			// family message replaces any base message for this property.

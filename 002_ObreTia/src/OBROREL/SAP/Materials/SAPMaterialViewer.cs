@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using ObreTia.TLIMS.Data.Base;
 using System.ComponentModel;
 
 namespace ObreTia.TLIMS.SAP.Materials

@@ -11,7 +11,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraSplashScreen;
 
 using ObreTia.Core;
-using ObreTia.Core.Lookup;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.SAP.Data;

@@ -8,6 +8,7 @@ using ObreTia.Core;
 using ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec;
 using ObreTia.TLIMS.Data;
 using ObreTia.Framework;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.SAP.Materials.Managers
 {
