@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get { return _DockStyle; } set { _DockStyle = value; Rebuild(); } }
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public DevExpress.Utils.DefaultBoolean HideWhenMerging { get; set; }
         public Point FloatLocation { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();

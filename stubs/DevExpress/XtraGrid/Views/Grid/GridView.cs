@@ -33,6 +33,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Posts the focused row's changes to the data source.</summary>
         public void UpdateCurrentRow() { GridControl?.BindingSource?.EndEdit(); }
         /// <summary>Scrolls the row into view.</summary>
+        public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
+        /// <summary>Scrolls the row into view.</summary>
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
             var g = Grid;
