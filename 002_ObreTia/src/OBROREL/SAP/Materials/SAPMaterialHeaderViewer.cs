@@ -7,7 +7,7 @@ using ObreTia.Core;
 namespace ObreTia.TLIMS.SAP.Materials
 {
     /// <summary>
-    /// The header panel of SAPMaterialViewer: shows the current SAP material's fields read-only and
+    /// The header panel of SAPMaterialViewer: shows the current SAP material's fields and
     /// whether all of its components' and impurities' chemical codes are mapped. Written from what
     /// SAPMaterialViewer calls on it; no file of the first commit holds it.
     /// </summary>
