@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Utils.Frames;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraTab;
@@ -19,7 +18,6 @@ using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.XTraTabControl;
 #endregion
 
 namespace ObreTia.TLIMS.WinForms.BulkSessions {
@@ -55,7 +53,7 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions {
 
         #region +++ initializations ...
 
-        public override void InitializeManager(ObreTia.CoreBusinessLibrary.Application.AppSession userAppSession) {
+        public override void InitializeManager(ObreTia.Framework.AppSession userAppSession) {
             base.InitializeManager(userAppSession);
 
             ConfigureData();

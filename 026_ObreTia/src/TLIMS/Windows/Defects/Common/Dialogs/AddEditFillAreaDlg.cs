@@ -11,7 +11,7 @@ using ObreTia.TLIMS.Windows;
 using ObreTia.TLIMS.Windows.Defects;
 using ObreTia.TLIMS.Windows.Defects.Common;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
-using ObreTia.TLIMS.Windows.Defects.Common.Helpers;
+using ObreTia.TLIMS.Windows.Fills;
 
 namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
 {
@@ -44,7 +44,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
             Text = GetDialogTitle();
         }
 
-        public AddEditFillAreaDlg(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.TLIMS.Windows.Defects.Common.Types.FillArea aFillArea)
+        public AddEditFillAreaDlg(System.Data.SqlClient.SqlConnection aConnection, int aSessionID, ObreTia.TLIMS.Windows.Fills.FillArea aFillArea)
             : base(aConnection, aSessionID)
         {
             InitializeComponent();
