@@ -34,6 +34,9 @@ namespace DevExpress.XtraBars
 
         public int EditWidth { get { return _EditWidth; } set { _EditWidth = value; UpdateViews(); } }
 
+        /// <summary>A plain property: the caption stands left of the editor.</summary>
+        public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
+
         public int Width { get { return EditWidth; } set { EditWidth = value; } }
 
         public object EditValue
@@ -65,6 +68,7 @@ namespace DevExpress.XtraBars
                 (_Edit as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(combo);
             };
             combo.TextUpdate += (s, e) => { if (!_Syncing && combo.DropDownStyle == ComboBoxStyle.DropDown) EditValue = combo.Text; };
+            combo.KeyDown += (s, e) => _Edit?.RaiseKeyDown(combo, e);
             return new ToolStripControlHost(panel);
         }
 
@@ -116,6 +120,23 @@ namespace DevExpress.XtraBars
                 }
             }
             finally { _Syncing = false; }
+        }
+
+        /// <summary>The editor of this item that has the focus, or null.</summary>
+        protected internal ComboBox GetFocusedEditor()
+        {
+            foreach (ToolStripItem view in Views)
+            {
+                var panel = (view as ToolStripControlHost)?.Control as FlowLayoutPanel;
+                if (panel != null && panel.Controls.Count > 1 && panel.Controls[1].ContainsFocus) return (ComboBox)panel.Controls[1];
+            }
+            return null;
+        }
+
+        /// <summary>Takes the editor's text or selection into EditValue.</summary>
+        protected internal void PostEditor(ComboBox editor)
+        {
+            if (editor != null && !_Syncing) EditValue = ReadValue(editor);
         }
 
         private static object ReadValue(ComboBox combo)

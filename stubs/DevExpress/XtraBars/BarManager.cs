@@ -61,6 +61,20 @@ namespace DevExpress.XtraBars
             for (int i = 0; i < ordered.Count; i++) target.Controls.SetChildIndex(ordered[i].Strip, i);
             target.FitToBars();
         }
+        /// <summary>The link of the bar editor that has the focus, or null.</summary>
+        public BarEditItemLink ActiveEditItemLink
+        {
+            get
+            {
+                foreach (BarItem item in Items)
+                {
+                    var editItem = item as BarEditItem;
+                    ComboBox editor = editItem?.GetFocusedEditor();
+                    if (editor != null) return new BarEditItemLink(editItem, editor);
+                }
+                return null;
+            }
+        }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
     }

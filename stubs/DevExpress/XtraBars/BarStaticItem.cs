@@ -8,6 +8,8 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; } = StringAlignment.Near;
+        /// <summary>The item's appearance in each state; styling only.</summary>
+        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
         /// <summary>Shows the current caption.</summary>
         public void Refresh() { UpdateViews(); }
         protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu) => new ToolStripLabel();

@@ -94,6 +94,11 @@ namespace DevExpress.XtraSplashScreen
                 splash.ProcessCommand(cmd, arg);
                 splash.Refresh();
             }
+            else if (_Form is DevExpress.XtraWaitForm.WaitForm waitForm && !waitForm.IsDisposed)
+            {
+                waitForm.ProcessCommand(cmd, arg);
+                waitForm.Refresh();
+            }
         }
 
         public void SetWaitFormDescription(string description)

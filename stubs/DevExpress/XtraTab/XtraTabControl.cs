@@ -14,6 +14,8 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        /// <summary>A plain property: Windows Forms tabs draw header text horizontally.</summary>
+        public TabOrientation HeaderOrientation { get; set; }
         /// <summary>The page images: an ImageList is shown by the Windows Forms tabs.</summary>
         public object Images { get { return ImageList; } set { ImageList = value as ImageList; } }
         /// <summary>

@@ -4,8 +4,10 @@ using System.Windows.Forms;
 namespace DevExpress.XtraTab
 {
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
-    public class XtraTabPage : TabPage
+    public class XtraTabPage : TabPage, IXtraTabPage
     {
+        private TabPageImageOptions _ImageOptions;
+        public TabPageImageOptions ImageOptions => _ImageOptions ?? (_ImageOptions = new TabPageImageOptions(this));
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
         public System.Drawing.Image Image { get; set; }

@@ -29,5 +29,9 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised by the editor (or grid cell) that uses these settings when its value changes.</summary>
         public event EventHandler EditValueChanged;
         protected internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
+
+        /// <summary>Raised by the editor (or bar editor) that uses these settings when a key is pressed in it.</summary>
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+        protected internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
     }
 }

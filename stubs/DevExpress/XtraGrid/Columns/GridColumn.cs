@@ -51,6 +51,14 @@ namespace DevExpress.XtraGrid.Columns
         public int GroupIndex { get; set; } = -1;
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
         public ColumnView View { get; internal set; }
+        /// <summary>Groups the view by this column, after the columns already grouped.</summary>
+        public void Group()
+        {
+            if (GroupIndex >= 0) return;
+            int last = -1;
+            if (View != null) foreach (GridColumn c in View.Columns) if (c.GroupIndex > last) last = c.GroupIndex;
+            GroupIndex = last + 1;
+        }
         /// <summary>The DataGridView column that shows this column.</summary>
         public DataGridViewColumn DisplayColumn { get; internal set; }
 

@@ -231,7 +231,7 @@ namespace ObreTia.TLIMS.SAP.Materials
                         string ErrorMessage = string.Empty;
                         // On failure the open tab is left as it was. On success the tab is rebuilt
                         // from the database so it shows the new family.
-                        if (!_SAPDataLib.AssignSAPMaterialNumberToProductFamily(ChangeDlg.CurrentChangeMaterialProductObject, ref ErrorMessage))
+                        if (!_SAPDataLib.AssignSAPMaterialNumberToProductFamily(ChangeDlg.CurrentChangeMaterialProductObject, out ErrorMessage))
                         {
                             ShowErrorMessage(ErrorMessage);
                             return;
@@ -258,7 +258,7 @@ namespace ObreTia.TLIMS.SAP.Materials
                         string ErrorMessage = string.Empty;
                         // This removes the material from every product family, not only the one
                         // named in the confirmation text.
-                        if (_SAPDataLib.KillSAPMaterialNumberFromAllProductFamilies(anSAPMaterialNumber.MaterialNumber, ref ErrorMessage))
+                        if (_SAPDataLib.KillSAPMaterialNumberFromAllProductFamilies(anSAPMaterialNumber.MaterialNumber, out ErrorMessage))
                         {
                             KillAndReloadOpenMaterialNumberTabPage(anSAPMaterialNumber.MaterialNumber);
                         }
@@ -334,7 +334,7 @@ namespace ObreTia.TLIMS.SAP.Materials
                     // fails.
                     System.Threading.Thread.Sleep(500); // Need some time for the database to update the entry, do not remove this Sleep...
 
-                    if (!_SAPDataLib.SAPMaterialSpecificationRequestRefreshData(ref MaterialRequest, ref ErrorMessage))
+                    if (!_SAPDataLib.SAPMaterialSpecificationRequestRefreshData(ref MaterialRequest, out ErrorMessage))
                     {
                         ShowErrorMessage(ErrorMessage);
                         break;

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.SAP.Data
 	/// This base class joins the data record with change notification and the DevExpress error-info
 	/// interface that editors query for validation messages.
 	/// </summary>
-	public abstract class BaseLIMSSAPMaterialNumber : BaseDataRecord, INotifyPropertyChanged, IDXDataErrorInfo
+	public abstract class BaseLIMSSAPMaterialNumber : ObreTia.TLIMS.Data.BaseDataRecord, INotifyPropertyChanged, IDXDataErrorInfo
 	{
 		/// <summary>
 		/// By default this reports no error. Subclasses override it to fill in the info.

@@ -155,6 +155,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>The stand-in does not group rows.</summary>
         public int GroupCount => 0;
+        /// <summary>The columns the view is grouped by, in group order.</summary>
+        public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
         public void BestFitColumns(bool useRowsLimit) { BestFitColumns(); }
 

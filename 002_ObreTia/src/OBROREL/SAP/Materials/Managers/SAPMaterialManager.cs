@@ -364,7 +364,7 @@ namespace ObreTia.TLIMS.SAP.Materials.Managers
 
 					// This clears the material from every product family, not only the one shown
 					// in the prompt. The viewer is refreshed even when the call fails.
-					if (!sapDataLib.KillSAPMaterialNumberFromAllProductFamilies(aSAPMaterialViewer.CurrentSAPMaterial.MaterialNumber, ref aErrorMessage))
+					if (!sapDataLib.KillSAPMaterialNumberFromAllProductFamilies(aSAPMaterialViewer.CurrentSAPMaterial.MaterialNumber, out aErrorMessage))
 					{
 						ShowErrorMessage(aErrorMessage);
 					}
