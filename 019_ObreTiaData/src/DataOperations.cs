@@ -24,6 +24,26 @@ namespace ObreTia.Data {
         // Older names callers (030) use for the same operations.
         Add = Create,
         Insert = Create,
-        Update = Edit
+        Update = Edit,
+        // Older names callers (047) use for the same operations.
+        New = Create,
+        Inserted = Create,
+        InsertOnNew = Create,
+        Record_Create = Create,
+        Record_Update = Edit,
+        BatchEdit = Edit,
+        none = None,
+        insert = Create,
+        update = Edit,
+        DataInsert = Create,
+        Adding = Create,
+        AddRecord = Create,
+        Modifying = Edit,
+        EditRecord = Edit,
+        Change = Edit,
+        // A new record made as a copy of another, and a record whose definition (not its data) is
+        // being edited.
+        Copy = None + 1,
+        DataDefinition = None + 2
     }
 }

@@ -8,11 +8,8 @@ namespace ObreTia.TLIMS.Data
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraBars.ToolbarForm;
 
     using ObreTia.Core;
-    using ObreTia.Core.DataDictionary;
-    using ObreTia.Core.Security;
 
     using ObreTia.Data;
     using ObreTia.Data.Dialogs;

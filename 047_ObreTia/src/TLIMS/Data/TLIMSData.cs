@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.TLIMS.Data.Root;
 
 namespace ObreTia.TLIMS.Data
 {
@@ -20,7 +21,7 @@ namespace ObreTia.TLIMS.Data
 
             // An unset value gets the same Null text here and in the yes/no variant, so the two
             // styles differ only for set values.
-            return Resources.Boolean_TextValue_Null;
+            return Properties.Resources.Boolean_TextValue_Null;
         }
 
         public static string GetNullableBooleanYesNoText(bool? boolValue)
@@ -30,27 +31,27 @@ namespace ObreTia.TLIMS.Data
                 return GetBooleanYesNoText(boolValue.Value);
             }
 
-            return Resources.Boolean_TextValue_Null;
+            return Properties.Resources.Boolean_TextValue_Null;
         }
 
         public static string GetBooleanTrueFalseText(bool boolValue)
         {
             if (boolValue)
             {
-                return Resources.Boolean_TextValue_True;
+                return Properties.Resources.Boolean_TextValue_True;
             }
 
-            return Resources.Boolean_TextValue_False;
+            return Properties.Resources.Boolean_TextValue_False;
         }
 
         public static string GetBooleanYesNoText(bool boolValue)
         {
             if (boolValue)
             {
-                return Resources.Boolean_TextValue_Yes;
+                return Properties.Resources.Boolean_TextValue_Yes;
             }
 
-            return Resources.Boolean_TextValue_No;
+            return Properties.Resources.Boolean_TextValue_No;
         }
     }
 
@@ -70,6 +71,30 @@ namespace ObreTia.TLIMS.Data
         public DBDataSearch(DataSearchCriteriaTypes aSearchCriteriaType) : this()
         {
             CriteriaType = aSearchCriteriaType;
+        }
+
+        /// <summary>
+        /// A date search needs its start date, and a BETWEEN date search its end date as well.
+        /// </summary>
+        public void GetPropertyError(string propertyName, ErrorInfo info)
+        {
+            if (!UseDateSearch)
+            {
+                return;
+            }
+
+            if (propertyName == nameof(StartDate) && !StartDate.HasValue)
+            {
+                info.ErrorText = "Enter the date to search for.";
+            }
+            else if (propertyName == nameof(EndDate) && DateSearchTypeOptions.IsBetween && !EndDate.HasValue)
+            {
+                info.ErrorText = "Enter the end date of the range.";
+            }
+        }
+
+        public void GetError(ErrorInfo info)
+        {
         }
     }
 }

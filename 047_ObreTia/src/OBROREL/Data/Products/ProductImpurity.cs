@@ -1,7 +1,7 @@
 #region using
 
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Enums;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.LimitSets;
 
 #endregion

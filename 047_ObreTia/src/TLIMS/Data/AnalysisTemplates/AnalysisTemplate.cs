@@ -1,7 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Interfaces.Data;
-using ObreTia.CoreBusinessLibrary.Security;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {

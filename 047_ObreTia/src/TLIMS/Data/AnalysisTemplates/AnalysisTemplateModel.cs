@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {
@@ -45,7 +46,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                 if ((propertyName == "TemplateName" && string.IsNullOrWhiteSpace(TemplateName)) ||
                     (propertyName == "TemplateDescription" && string.IsNullOrWhiteSpace(TemplateDescription)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
                 #endregion
 
@@ -60,7 +61,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                     {
                         // Set after the empty check, so when both apply, the duplicate message
                         // replaces the empty-field message.
-                        info.ErrorText = string.Format(Resources.PropertyError_DuplicateName_Generic_FormatString, TemplateName);
+                        info.ErrorText = string.Format(Properties.Resources.PropertyError_DuplicateName_Generic_FormatString, TemplateName);
                     }
                 }
                 #endregion

@@ -1,5 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Interfaces.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.AnalysisTemplates
 {
@@ -25,7 +26,7 @@ namespace ObreTia.TLIMS.Data.AnalysisTemplates
                         (propertyName == "StepId" && !StepId.HasValue) ||
                         ((propertyName == "DefaultInstrumentProfileId" && AutoAssignInstrument && !DefaultInstrumentProfileId.HasValue)))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
 
                 #endregion

@@ -3,6 +3,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
     using System.ComponentModel;
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.CoreBusinessLibrary.Data;
+    using ObreTia.Data.Root;
 
     /// <summary>
     /// Base model for the certify/cancel dialog of a calibration check. The user must tick
@@ -51,6 +52,26 @@ namespace ObreTia.TLIMS.Data.CalChecks
                 this.checkStatusNote = value;
                 this.NotifyPropertyChanged("CheckStatusNote");
             }
+        }
+
+        /// <summary>
+        /// The check id under the name ICalCheckCertifyCancelOperation uses; same value as
+        /// CalibrationCheckId.
+        /// </summary>
+        public int CalCheckId
+        {
+            get { return this.CalibrationCheckId; }
+            set { this.CalibrationCheckId = value; }
+        }
+
+        /// <summary>
+        /// The status note under the name ICalCheckCertifyCancelOperation uses; same value as
+        /// CheckStatusNote.
+        /// </summary>
+        public string CalCheckStatusNote
+        {
+            get { return this.CheckStatusNote; }
+            set { this.CheckStatusNote = value; }
         }
 
         private bool certifiedFlag;

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Blenders;
-using ObreTia.TLIMS.Data.Library.Services;
 using ObreTia.TLIMS.Data.Properties;
-using ObreTia.TLIMS.Data.Services;
 
 namespace ObreTia.TLIMS.Data.CalChecks
 {
@@ -18,7 +16,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
       // error type.
       if (propertyName == nameof(CalCheckInjection.IgnoreReason) && string.IsNullOrWhiteSpace(this.IgnoreReason) && this.IgnoreInjection)
       {
-        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
       }
 
       // Pressure values are checked only when the standard requires a pressure check and the

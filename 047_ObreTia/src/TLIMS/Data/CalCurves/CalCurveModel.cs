@@ -4,7 +4,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Shared;
-using static ObreTia.TLIMS.Data.Shared.ValidationHelper;
+using ObreTia.Data;
+using ObreTia.TLIMS.Data.Library.Measurements;
 
 namespace ObreTia.TLIMS.Data.CalCurves
 {

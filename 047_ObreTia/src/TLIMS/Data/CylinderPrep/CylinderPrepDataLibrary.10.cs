@@ -5,10 +5,10 @@ using System.Data;
 using System.Threading.Tasks;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep {
-    public class CylinderPrepDataLibrary : Cylinders.CylindersDataLibrary {
+    public partial class CylinderPrepDataLibrary : Cylinders.CylindersDataLibrary {
 
         #region Milestone Methods - Particle Count Module
         /// <summary>

@@ -9,8 +9,8 @@ using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;
-using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.CylinderPrep.VBOReasons;
+using ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.Classes;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep
 {

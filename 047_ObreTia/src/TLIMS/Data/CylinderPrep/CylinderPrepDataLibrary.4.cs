@@ -5,51 +5,13 @@ using System.Threading.Tasks;
 using Dapper;
 using Microsoft.Data.SqlClient;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.Addresses;
-using ObreTia.CoreBusinessLibrary.Addresses.BaseAddresses;
-using ObreTia.CoreBusinessLibrary.ContactInformations.BaseContactInformations;
-using ObreTia.CoreBusinessLibrary.Contacts;
-using ObreTia.CoreBusinessLibrary.Contacts.BaseContacts;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.CoreBusinessLibrary.Documents.BaseDocuments;
-using ObreTia.CoreBusinessLibrary.HelperObjects;
-using ObreTia.CoreBusinessLibrary.Logging;
 using ObreTia.CoreBusinessLibrary.Notes;
-using ObreTia.CoreBusinessLibrary.Notes.NoteCategories;
-using ObreTia.CoreBusinessLibrary.Notes.SubNotes;
-using ObreTia.CoreBusinessLibrary.Notes.SubNotes.BaseSubNotes;
-using ObreTia.CoreBusinessLibrary.Security.Events;
-using ObreTia.CoreBusinessLibrary.Security.Users;
-using ObreTia.CoreBusinessLibrary.Security.UserTokens;
-using ObreTia.CoreBusinessLibrary.Security.UserTokens.BaseUserTokens;
-using ObreTia.CoreBusinessLibrary.Security.UserSettings;
-using ObreTia.CoreBusinessLibrary.Security.UserTokens.BaseUserTokens.Trinity;
 using ObreTia.Windows;
-using ObreTia.CoreBusinessLibrary.Security.UserAccessRights;
-using ObreTia.CoreBusinessLibrary.Security.UserEventLogs;
-using ObreTia.CoreBusinessLibrary.Security.UserGroups;
-using ObreTia.CoreBusinessLibrary.Security.UserParameters;
-using ObreTia.CoreBusinessLibrary.Security.UserSubscriptions;
-using ObreTia.CoreBusinessLibrary.ServiceLocationURLs;
-using ObreTia.CoreBusinessLibrary.ServiceLocationURLs.BaseServiceLocationURLs;
-using ObreTia.CoreBusinessLibrary.Services;
-using ObreTia.CoreBusinessLibrary.Services.BaseServices;
-using ObreTia.CoreBusinessLibrary.Tags;
-using ObreTia.CoreBusinessLibrary.Tags.BaseTags;
-using ObreTia.TLIMS.Data.ClientContacts;
-using ObreTia.TLIMS.Data.Tests;
-using ObreTia.TLIMS.Data.Clients;
-using ObreTia.TLIMS.Data.Tests.Discrepancies;
-using ObreTia.TLIMS.Data.Tests.Discrepancies.BaseDiscrepancies;
-using ObreTia.TLIMS.Data.Tests.Discrepancies.SubDiscrepancies;
-using ObreTia.TLIMS.Data.Tests.TestFailureCodes;
-using ObreTia.TLIMS.Data.Tests.TestFailureCodes.BaseTestFailureCodes;
 using ObreTia.TLIMS.Data.Locations;
-using ObreTia.TLIMS.Data.TLIMSApplicationSettings;
-using ObreTia.TLIMS.Data.Library.ServiceCodes;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.CylinderPreps;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep
@@ -66,7 +28,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         {
             // The procedure name is stored on the result so callers and logs can tell which
             // procedure produced it. ExecuteAsync below runs that stored name.
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_100_CylinderPrep_Orders_Complete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_100_CylinderPrep_Orders_Complete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -133,7 +95,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> AddCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Add);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Add);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -164,7 +126,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> UpdateCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Updated);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Updated);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -194,7 +156,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> RemoveCylinderPrepOrderDocument(int prepOrderId, int documentId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Delete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_107_CylinderPrep_Orders_Documents_Delete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -261,7 +223,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> AddCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Add);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Add);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -290,7 +252,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> UpdateCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Updated);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Updated);
             try
             {
                 using SqlConnection connection = GetSqlConnection();
@@ -319,7 +281,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep
         /// </summary>
         public async Task<ProcedureResult> RemoveCylinderPrepOrderNote(int prepOrderId, int noteId)
         {
-            ProcedureResult fxResult = new(procedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Delete);
+            ProcedureResult fxResult = new(storedProcedureName: AppProcNames.cp_prp_106_CylinderPrep_Orders_Notes_Delete);
             try
             {
                 using SqlConnection connection = GetSqlConnection();

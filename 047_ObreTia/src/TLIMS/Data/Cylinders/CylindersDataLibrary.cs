@@ -5,15 +5,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
 using ObreTia.CoreBusinessLibrary.Documents;
-using ObreTia.CoreBusinessLibrary.Helpers;
-using ObreTia.CoreBusinessLibrary.ListView;
 using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
 using ObreTia.TLIMS.Data.Cylinders.Parts;
 using ObreTia.TLIMS.Data.Images;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Shared;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
 
 namespace ObreTia.TLIMS.Data.Cylinders
 {

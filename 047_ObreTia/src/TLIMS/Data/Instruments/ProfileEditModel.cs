@@ -1,8 +1,8 @@
-using DevExpress.Data.Async.Helpers;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Instruments
 {

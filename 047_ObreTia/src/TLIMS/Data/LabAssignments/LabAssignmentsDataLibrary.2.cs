@@ -1,12 +1,11 @@
 using ObreTia.TLIMS.Data.LabAssignments;
-using ObreTia.TLIMS.Data.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Dapper;
 using System.Data;
 using System;
 using ObreTia.DataAccessLibrary;
-using ObreTia.CoreBusinessLibrary.AppClasses;
 
 namespace ObreTia.TLIMS.Data.LabAssignments
 {

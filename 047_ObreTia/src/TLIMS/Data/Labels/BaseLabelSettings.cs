@@ -1,9 +1,9 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using Dapper;
-using ObreTia.TLIMS.Data.Scales;
 using ObreTia.TLIMS.Data;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Labels;
 
 namespace ObreTia.TLIMS.Data.Labels

@@ -2,8 +2,9 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Utilities;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.MaterialReferences
 {

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Materials
 {
@@ -15,7 +16,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 {
                     if (!NewStatusCodeId.HasValue)
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }
 
@@ -25,7 +26,7 @@ namespace ObreTia.TLIMS.Data.Materials
                 {
                     if(NewStatusCode.RequireNote && string.IsNullOrWhiteSpace(StatusNote))
                     {
-                        info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                        info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                     }
                 }
             }

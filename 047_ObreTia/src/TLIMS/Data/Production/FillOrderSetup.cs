@@ -1,5 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.TLIMS.Data.Interfaces.Production;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Production
 {

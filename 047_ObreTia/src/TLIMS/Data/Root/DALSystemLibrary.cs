@@ -10,6 +10,9 @@ using ObreTia.Core;
 using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.DataAccessLibrary;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using EInvalidConnectionTimeout = ObreTia.DataAccessLibrary.EInvalidConnectionTimeout;
+using BaseLimitSet = ObreTia.TLIMS.Data.LimitSets.BaseLimitSet;
 using ObreTia.TLIMS.Data.Blenders;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.MaterialReferences;
@@ -103,27 +106,27 @@ namespace ObreTia.TLIMS.Data.Root
 
         public string GetColumnNotInTable_Error(string columnName)
         {
-            return string.Format(Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString, columnName);
+            return string.Format(Properties.Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString, columnName);
         }
 
         public string GetColumnNotInTable_Error_FormatString()
         {
-            return Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString;
+            return Properties.Resources.BaseDataLibrary_ColumnNotInTable_Error_FormatString;
         }
 
         public string GetDataRowIsNullErrorText()
         {
-            return Resources.BaseDataLibrary_DataRowIsNullError_String;
+            return Properties.Resources.BaseDataLibrary_DataRowIsNullError_String;
         }
 
         public string GetDataTableIsNullErrorText()
         {
-            return Resources.BaseDataLibrary_DataTableIsNullError_String;
+            return Properties.Resources.BaseDataLibrary_DataTableIsNullError_String;
         }
 
         public string GetUnexpectedErrorText()
         {
-            return Resources.BaseDataLibrary_UnexpectedError_String;
+            return Properties.Resources.BaseDataLibrary_UnexpectedError_String;
         }
 
 
@@ -1068,13 +1071,13 @@ namespace ObreTia.TLIMS.Data.Root
 
         public async Task<Types.QCLab> GetCurrentQCLab()
         {
-            var fxResult = new QCLab();
+            var fxResult = new Types.QCLab();
             using (var sqlConnection = GetSqlConnection())
             {
                 sqlConnection.Open();
 
                 // Exactly one current lab row is expected; zero or several rows throw.
-                fxResult = await sqlConnection.QuerySingleAsync<QCLab>(AppProcNames._cp_lab_01_QCLabs_CurrentLab_GetInfo,
+                fxResult = await sqlConnection.QuerySingleAsync<Types.QCLab>(AppProcNames._cp_lab_01_QCLabs_CurrentLab_GetInfo,
                     commandType: CommandType.StoredProcedure);
             }
 
@@ -1105,20 +1108,20 @@ namespace ObreTia.TLIMS.Data.Root
         /// <summary>
         ///     Get a list of Notes using a Data Set.
         /// </summary>
-        /// <param name="aNotesListProcedureName"></param>
-        /// <param name="procedureParameters"></param>
+        /// <param name="storedProcName"></param>
+        /// <param name="storedProcParameters"></param>
         /// <returns></returns>
-        public async Task<IEnumerable<BaseNote>> GetBaseNotes(string aNotesListProcedureName,
-            DynamicParameters procedureParameters)
+        public async Task<IEnumerable<BaseNote>> GetBaseNotes(string storedProcName,
+            DynamicParameters storedProcParameters)
         {
             using (var connection = GetSqlConnection())
             {
                 connection.Open();
                 // With a null parameter set the procedure is called without any arguments.
-                if (procedureParameters != null)
-                    return await connection.QueryAsync<BaseNote>(aNotesListProcedureName, procedureParameters,
+                if (storedProcParameters != null)
+                    return await connection.QueryAsync<BaseNote>(storedProcName, storedProcParameters,
                         commandType: CommandType.StoredProcedure);
-                return await connection.QueryAsync<BaseNote>(aNotesListProcedureName,
+                return await connection.QueryAsync<BaseNote>(storedProcName,
                     commandType: CommandType.StoredProcedure);
             }
         }

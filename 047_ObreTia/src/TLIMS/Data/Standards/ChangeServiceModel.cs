@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Properties;
+using ObreTia.Data;
 
 namespace ObreTia.TLIMS.Data.Standards
 {
@@ -38,7 +39,7 @@ namespace ObreTia.TLIMS.Data.Standards
             if (propertyName == nameof(NewServiceStatus))
                 if (string.IsNullOrWhiteSpace(NewServiceStatus))
                 {
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
                 }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
-using static ObreTia.TLIMS.Data.Shared.Utilities;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.CylinderPrep.Bakeouts;
 

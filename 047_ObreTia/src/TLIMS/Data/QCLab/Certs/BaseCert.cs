@@ -1,14 +1,9 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.QCLab.Certs
 {
-	public interface IBaseCert
-	{
-		int CertId { get; set; }
-		string CylinderNumber { get; set; }
-		CertStatuses CertStatus { get; set; }
-		CertTypes CertType { get; set; }
-	}
+	// IBaseCert stands in IBaseCert.cs.
 
 	/// <summary>
 	/// Base for certificate models; setters raise PropertyChanged only on a real change.

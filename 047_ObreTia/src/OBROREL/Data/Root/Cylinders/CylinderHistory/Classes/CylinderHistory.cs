@@ -5,13 +5,14 @@ using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
 using ObreTia.TLIMS.Data.Utils;
 
-using ObreTia.TLIMS.Data.Root.Shared.Classes;
 
 using ObreTia.Core;
 
 
 namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes
 {
+    using ObreTia.TLIMS.Data.Root.Shared.Classes;
+
     /// <summary>
     /// This Is The Cylinder History Class
     /// </summary>
@@ -1435,7 +1436,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes
                 // The base-class copy runs afterwards, so any member set by both calls ends up
                 // with the value from the base copy.
                 GenericUtils.CloneFromSource(source, this);
-                ((BaseCylinder)this).CloneFromSource(source);
+                ((ObreTia.TLIMS.Data.Root.Shared.Classes.BaseCylinder)this).CloneFromSource(source);
             }
         }
 
