@@ -21,6 +21,7 @@ namespace ObreTia.TLIMS.Data
         #region Procedures cp_atm_
 
         public const string _cp_atm_01_AnalysisTemplates_LookupList = "[QCLab].[cp_atm_01_AnalysisTemplates_LookupList]";
+        public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_GetBySAPMaterial_ListView_GetList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_GetBySAPMaterial_ListView_GetList]";
         public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_ListView_GetList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_ListView_GetList]";
         public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_LookupList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_LookupList]";
         public const string cp_atm_100_AnalysisTemplates_ActiveListView_GetList = "[QCLab].[cp_atm_100_AnalysisTemplates_ActiveListView_GetList]";
@@ -1016,6 +1017,8 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lib_507_Vendor_Documents_GetList = "[Common].[cp_lib_507_Vendor_Documents_GetList]";
         public const string cp_lib_507_Vendor_Documents_Updated = "[Common].[cp_lib_507_Vendor_Documents_Updated]";
         public const string _cp_lib_50_ValveReasons_LookupList = "[Common].[cp_lib_50_ValveReasons_LookupList]";
+        public const string _cp_lib_700_FinalProducts_Update = "[Common].[cp_lib_700_FinalProducts_Update]";
+        public const string _cp_lib_701_FinalProduct_Milestones_GetList = "[Common].[cp_lib_701_FinalProduct_Milestones_GetList]";
         public const string cp_lib_540_CylinderSizes_ActiveListView_ListView_GetList = "[Common].[cp_lib_540_CylinderSizes_ActiveListView_ListView_GetList]";
         public const string cp_lib_540_CylinderSizes_Add = "[Common].[cp_lib_540_CylinderSizes_Add]";
         public const string cp_lib_540_CylinderSizes_CylinderSizeCodes_GetList = "[Common].[cp_lib_540_CylinderSizes_CylinderSizeCodes_GetList]";
@@ -1527,9 +1530,16 @@ namespace ObreTia.TLIMS.Data
 
         public const string _cp_sap_01_MaterialNumbers_LookupList_ByDescription = "[Common].[cp_sap_01_MaterialNumbers_LookupList_ByDescription]";
         public const string _cp_sap_01_MaterialNumbers_LookupList_ByMaterialNumber = "[Common].[cp_sap_01_MaterialNumbers_LookupList_ByMaterialNumber]";
+        public const string _cp_sap_01_Materials_ListView_GetList = "[Common].[cp_sap_01_Materials_ListView_GetList]";
         public const string _cp_sap_01_MaterialSpecifications_Components_ListView_GetList = "[Common].[cp_sap_01_MaterialSpecifications_Components_ListView_GetList]";
+        public const string _cp_sap_01_MaterialSpecifications_GetCurrent = "[Common].[cp_sap_01_MaterialSpecifications_GetCurrent]";
         public const string _cp_sap_01_MaterialSpecifications_GetInfo = "[Common].[cp_sap_01_MaterialSpecifications_GetInfo]";
         public const string _cp_sap_01_MaterialSpecifications_Impurities_ListView_GetList = "[Common].[cp_sap_01_MaterialSpecifications_Impurities_ListView_GetList]";
+        public const string _cp_sap_01_MaterialSpecifications_InitialCheck = "[Common].[cp_sap_01_MaterialSpecifications_InitialCheck]";
+        public const string _cp_sap_02_MaterialSpecification_MARA_Add = "[Common].[cp_sap_02_MaterialSpecification_MARA_Add]";
+        public const string _cp_sap_03_MaterialSpecification_Specs_Add = "[Common].[cp_sap_03_MaterialSpecification_Specs_Add]";
+        public const string _cp_sap_04_MaterialSpecification_Spec_Components_Add = "[Common].[cp_sap_04_MaterialSpecification_Spec_Components_Add]";
+        public const string _cp_sap_05_MaterialSpecification_Spec_Impurities_Add = "[Common].[cp_sap_05_MaterialSpecification_Spec_Impurities_Add]";
         public const string _cp_sap_05_SAPTestCodes_ByProductFamilyChemCode_LookupList = "[Common].[cp_sap_05_SAPTestCodes_ByProductFamilyChemCode_LookupList]";
         public const string _cp_sap_05_SAPTestCodes_ByTypeChemCode_LookupList = "[Common].[cp_sap_05_SAPTestCodes_ByTypeChemCode_LookupList]";
         public const string _cp_sap_05_SAPTestCodes_LookupList = "[Common].[cp_sap_05_SAPTestCodes_LookupList]";
@@ -1751,6 +1761,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_EntryID = "@EntryID";
         public const string _cpp_FactorValue = "@FactorValue";
         public const string _cpp_IsConverted = "@IsConverted";
+        public const string _cpp_NeedsWrite = "@NeedsWrite";
         public const string _cpp_NoteID = "@NoteID";
         public const string cpp_pAccentricFactor_w = "@pAccentricFactor_w";
         public const string cpp_pAddressId = "@pAddressId";
@@ -1786,6 +1797,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pAssignmentSourceId = "@pAssignmentSourceId";
         public const string cpp_pAssignToAllPositions = "@pAssignToAllPositions";
         public const string cpp_pAtmosFlowValue = "@pAtmosFlowValue";
+        public const string _cpp_pAssociatedCustomer = "@pAssociatedCustomer";
         public const string _cpp_pAtmosFlowValue = "@pAtmosFlowValue";
         public const string cpp_pAutoAssignInstrument = "@pAutoAssignInstrument";
         public const string cpp_pAutomatedInstrumentName = "@pAutomatedInstrumentName";
@@ -1806,6 +1818,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pBlockProcessCOAMaterial = "@pBlockProcessCOAMaterial";
         public const string cpp_pBodyMaterialId = "@pBodyMaterialId";
         public const string cpp_pBulkSessionId = "@pBulkSessionId";
+        public const string _cpp_pBlockControlViolationsCOA = "@pBlockControlViolationsCOA";
+        public const string _cpp_pBlockProcessViolationsCOA = "@pBlockProcessViolationsCOA";
         public const string _cpp_pBulkSessionID = "@pBulkSessionID";
         public const string _cpp_pBurstDiskMaterial = "@pBurstDiskMaterial";
         public const string cpp_pBurstDiskMaterialId = "@pBurstDiskMaterialId";
@@ -1896,6 +1910,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pComponentFillWeights = "@pComponentFillWeights";
         public const string cpp_pComponentId = "@pComponentId";
         public const string cpp_pComponents = "@pComponents";
+        public const string _cpp_pComponentNumber = "@pComponentNumber";
         public const string _cpp_pComponents = "@pComponents";
         public const string _cpp_pConcUOM = "@pConcUOM";
         public const string cpp_pConditionId = "@pConditionId";
@@ -1966,6 +1981,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pCylinderSerialId = "@pCylinderSerialId";
         public const string _cpp_pCylinderSerialNumber = "@pCylinderSerialNumber";
         public const string cpp_pCylinderSizeCode = "@pCylinderSizeCode";
+        public const string _cpp_pCylinderSize = "@pCylinderSize";
         public const string _cpp_pCylinderSizeID = "@pCylinderSizeID";
         public const string cpp_pCylinderSizeId = "@pCylinderSizeId";
         public const string _cpp_pCylindersList = "@pCylindersList";
@@ -2098,6 +2114,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pFillDate = "@pFillDate";
         public const string cpp_pFillOrderClosedDays = "@pFillOrderClosedDays";
         public const string cpp_pFillOrderId = "@pFillOrderId";
+        public const string _cpp_pFillingPressure = "@pFillingPressure";
         public const string _cpp_pFinalDisposition = "@pFinalDisposition";
         public const string cpp_pFinalPressure = "@pFinalPressure";
         public const string cpp_pForBurstDisks = "@pForBurstDisks";
@@ -2160,6 +2177,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pHeightInches = "@pHeightInches";
         public const string cpp_pHideSummaryAnalytes = "@pHideSummaryAnalytes";
         public const string cpp_pHoursDuration = "@pHoursDuration";
+        public const string _cpp_pHasSAPSpec = "@pHasSAPSpec";
+        public const string _cpp_pHasSpecData = "@pHasSpecData";
         public const string _cpp_pHumidityReading = "@pHumidityReading";
         public const string cpp_pHumidityUOM = "@pHumidityUOM";
         public const string _cpp_pHumidityUOM = "@pHumidityUOM";
@@ -2178,6 +2197,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pImpurityChemCode = "@pImpurityChemCode";
         public const string cpp_pImpurityId = "@pImpurityId";
         public const string cpp_pInjectionId = "@pInjectionId";
+        public const string _cpp_pImpurityDescription = "@pImpurityDescription";
         public const string _cpp_pInjectionId = "@pInjectionId";
         public const string _cpp_pInjectionID = "@pInjectionID";
         public const string cpp_pInjectionNote = "@pInjectionNote";
@@ -2248,6 +2268,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pIsSandBlasted = "@pIsSandBlasted";
         public const string _cpp_pIsSandBlasted = "@pIsSandBlasted";
         public const string cpp_pIsSteelShotBlast = "@pIsSteelShotBlast";
+        public const string _cpp_pIsShipToControl = "@pIsShipToControl";
         public const string _cpp_pIsSteelShotBlast = "@pIsSteelShotBlast";
         public const string cpp_pIssueDescription = "@pIssueDescription";
         public const string cpp_pIsSummaryAnalyte = "@pIsSummaryAnalyte";
@@ -2281,6 +2302,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pLabReference = "@pLabReference";
         public const string _cpp_pLabReference = "@pLabReference";
         public const string cpp_pLabStepId = "@pLabStepId";
+        public const string _cpp_pLanguageKey = "@pLanguageKey";
         public const string _cpp_pLastControlNumber = "@pLastControlNumber";
         public const string _cpp_pLastCylTestDate = "@pLastCylTestDate";
         public const string _cpp_pLastCylTester = "@pLastCylTester";
@@ -2299,6 +2321,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pLinearSlope = "@pLinearSlope";
         public const string _cpp_pLinearYIntercept = "@pLinearYIntercept";
         public const string cpp_pLineEntryId = "@pLineEntryId";
+        public const string _cpp_pLineNumber = "@pLineNumber";
         public const string _cpp_pLinkTypeNameToSearch = "@pLinkTypeNameToSearch";
         public const string _cpp_pListName = "@pListName";
         public const string _cpp_pListType = "@pListType";
@@ -2340,6 +2363,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMaterialId = "@pMaterialId";
         public const string cpp_pMaterialName = "@pMaterialName";
         public const string cpp_pMaterialNumber = "@pMaterialNumber";
+        public const string _cpp_pMaterialExists = "@pMaterialExists";
+        public const string _cpp_pMaterialGroup = "@pMaterialGroup";
         public const string _cpp_pMaterialNumber = "@pMaterialNumber";
         public const string cpp_pMaterialReferenceConfigId = "@pMaterialReferenceConfigId";
         public const string cpp_pMaterialReferenceId = "@pMaterialReferenceId";
@@ -2347,6 +2372,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pMaterialSource = "@pMaterialSource";
         public const string cpp_pMaterialSourceWeights = "@pMaterialSourceWeights";
         public const string cpp_pMathesonCode = "@pMathesonCode";
+        public const string _cpp_pMaterialType = "@pMaterialType";
         public const string _cpp_pMathesonSizeID = "@pMathesonSizeID";
         public const string cpp_pMaxPressurePSIG = "@pMaxPressurePSIG";
         public const string cpp_pMDLValidationDate = "@pMDLValidationDate";
@@ -2357,6 +2383,11 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMeasuredReportingMethodId = "@pMeasuredReportingMethodId";
         public const string cpp_pMeasuredTareWeight = "@pMeasuredTareWeight";
         public const string cpp_pMeasuredValue = "@pMeasuredValue";
+        public const string _cpp_pMaxConc = "@pMaxConc";
+        public const string _cpp_pMaxNetWeight = "@pMaxNetWeight";
+        public const string _cpp_pMaxPressure = "@pMaxPressure";
+        public const string _cpp_pMaxQty = "@pMaxQty";
+        public const string _cpp_pMaxQtyText = "@pMaxQtyText";
         public const string _cpp_pMeasuredValue = "@pMeasuredValue";
         public const string cpp_pMeasuredVolume = "@pMeasuredVolume";
         public const string cpp_pMeasuredVolumeUOM = "@pMeasuredVolumeUOM";
@@ -2391,6 +2422,11 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMinRequiredInjections = "@pMinRequiredInjections";
         public const string cpp_pMinUniqueReqTests = "@pMinUniqueReqTests";
         public const string cpp_pModelNumber = "@pModelNumber";
+        public const string _cpp_pMinConc = "@pMinConc";
+        public const string _cpp_pMinNetWeight = "@pMinNetWeight";
+        public const string _cpp_pMinPressure = "@pMinPressure";
+        public const string _cpp_pMinQty = "@pMinQty";
+        public const string _cpp_pMinQtyText = "@pMinQtyText";
         public const string _cpp_pModelNumber = "@pModelNumber";
         public const string cpp_pModuleGUID = "@pModuleGUID";
         public const string _cpp_pModuleGUID = "@pModuleGUID";
@@ -2414,6 +2450,11 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pNewVersionReason = "@pNewVersionReason";
         public const string cpp_pNominalTareWeightKG = "@pNominalTareWeightKG";
         public const string cpp_pNominalTareWeightLBS = "@pNominalTareWeightLBS";
+        public const string _cpp_pNominalConc = "@pNominalConc";
+        public const string _cpp_pNominalQty = "@pNominalQty";
+        public const string _cpp_pNominalQtyPPM = "@pNominalQtyPPM";
+        public const string _cpp_pNominalQtyText = "@pNominalQtyText";
+        public const string _cpp_pNominalSign = "@pNominalSign";
         public const string _cpp_pNonStdPkgDefault = "@pNonStdPkgDefault";
         public const string cpp_pNonTLIMSInstrumentId = "@pNonTLIMSInstrumentId";
         public const string cpp_pNotDetected = "@pNotDetected";
@@ -2424,6 +2465,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pNoteID = "@pNoteID";
         public const string _cpp_pNoteType = "@pNoteType";
         public const string cpp_pNumberOfPositions = "@pNumberOfPositions";
+        public const string _cpp_pOldMaterialNumber = "@pOldMaterialNumber";
         public const string _cpp_pOpenedBy = "@pOpenedBy";
         public const string cpp_pOperationDate = "@pOperationDate";
         public const string _cpp_pOperationDate = "@pOperationDate";
@@ -2534,6 +2576,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pProcessWeightLimitSetId = "@pProcessWeightLimitSetId";
         public const string cpp_pProcessWeightParamNote = "@pProcessWeightParamNote";
         public const string cpp_pProcessWeightParamTypeId = "@pProcessWeightParamTypeId";
+        public const string _cpp_pPrintFlag = "@pPrintFlag";
         public const string _cpp_pProdAccumulator = "@pProdAccumulator";
         public const string _cpp_pProdFillOrder = "@pProdFillOrder";
         public const string _cpp_pProdLocation = "@pProdLocation";
@@ -2556,9 +2599,12 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pProductFamilyToFilter = "@pProductFamilyToFilter";
         public const string _cpp_pProductFormula = "@pProductFormula";
         public const string cpp_pProductFormulaItemId = "@pProductFormulaItemId";
+        public const string _cpp_pProductHierarchy = "@pProductHierarchy";
         public const string _cpp_pProductId = "@pProductId";
         public const string cpp_pProductInspectionNote = "@pProductInspectionNote";
         public const string cpp_pProductionDate = "@pProductionDate";
+        public const string _cpp_pProductionInspectionNote = "@pProductionInspectionNote";
+        public const string _cpp_pProductionNotes = "@pProductionNotes";
         public const string _cpp_pProductionOrder = "@pProductionOrder";
         public const string cpp_pProductionReference = "@pProductionReference";
         public const string _cpp_pProductionReference = "@pProductionReference";
@@ -2610,8 +2656,13 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pReceivingLocationId = "@pReceivingLocationId";
         public const string cpp_pReceivingOrderId = "@pReceivingOrderId";
         public const string cpp_pRecertifiedByUserId = "@pRecertifiedByUserId";
+        public const string _cpp_pRecordActualPressureFlag = "@pRecordActualPressureFlag";
+        public const string _cpp_pRecordCylinderHeightFlag = "@pRecordCylinderHeightFlag";
         public const string _cpp_pRecordedBy = "@pRecordedBy";
         public const string _cpp_pRecordedDate = "@pRecordedDate";
+        public const string _cpp_pRecordGrossWeightFlag = "@pRecordGrossWeightFlag";
+        public const string _cpp_pRecordNetWeightFlag = "@pRecordNetWeightFlag";
+        public const string _cpp_pRecordTareWeightFlag = "@pRecordTareWeightFlag";
         public const string _cpp_pRecordVersion = "@pRecordVersion";
         public const string _cpp_pRef01Caption = "@pRef01Caption";
         public const string _cpp_pRef02Caption = "@pRef02Caption";
@@ -2688,6 +2739,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pSalesReference = "@pSalesReference";
         public const string cpp_pSamplingPlanId = "@pSamplingPlanId";
         public const string _cpp_pSAPMaterialNumber = "@pSAPMaterialNumber";
+        public const string _cpp_pSAPTestCode = "@pSAPTestCode";
         public const string _cpp_pSAPValvePartNumber = "@pSAPValvePartNumber";
         public const string cpp_pScaleProfileId = "@pScaleProfileId";
         public const string cpp_pScottSpecialtyCode = "@pScottSpecialtyCode";
@@ -2728,6 +2780,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pShouldCreateMaterialReference = "@pShouldCreateMaterialReference";
         public const string cpp_pShowERPCustomCode = "@pShowERPCustomCode";
         public const string cpp_pShowOutputTable = "@pShowOutputTable";
+        public const string _cpp_pShouldRefresh = "@pShouldRefresh";
         public const string _cpp_pShowOutputTable = "@pShowOutputTable";
         public const string cpp_pSigFigs = "@pSigFigs";
         public const string cpp_pSiteId = "@pSiteId";
@@ -2757,6 +2810,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pStandardId = "@pStandardId";
         public const string cpp_pStandardKindName = "@pStandardKindName";
         public const string cpp_pStandardName = "@pStandardName";
+        public const string _cpp_pSpecVersion = "@pSpecVersion";
         public const string _cpp_pStandardName = "@pStandardName";
         public const string _cpp_pStartDate = "@pStartDate";
         public const string _cpp_pStartRunTime = "@pStartRunTime";
@@ -2825,6 +2879,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pTokenId = "@pTokenId";
         public const string cpp_pTokenName = "@pTokenName";
         public const string cpp_pTormeroGasCode = "@pTormeroGasCode";
+        public const string _cpp_pTextOnlyFlag = "@pTextOnlyFlag";
         public const string _cpp_pTorque = "@pTorque";
         public const string cpp_pTorqueFtLbs = "@pTorqueFtLbs";
         public const string _cpp_pTorqueTurns = "@pTorqueTurns";
@@ -2949,9 +3004,12 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pWrenchMfgId = "@pWrenchMfgId";
         public const string _cpp_pWrenchName = "@pWrenchName";
         public const string cpp_ResultID = "@ResultID";
+        public const string _cpp_pXMLMARAData = "@pXMLMARAData";
+        public const string _cpp_pXMLSpecData = "@pXMLSpecData";
         public const string _cpp_ResultID = "@ResultID";
         public const string cpp_ResultMsg = "@ResultMsg";
         public const string _cpp_ResultMsg = "@ResultMsg";
+        public const string _cpp_SpecVersion = "@SpecVersion";
         public const string _cpp_StatusChangeID = "@StatusChangeID";
 
         #endregion Parameters (cpp_)

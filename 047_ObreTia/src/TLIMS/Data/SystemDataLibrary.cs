@@ -37,6 +37,16 @@ namespace ObreTia.TLIMS.Data
             SessionID = aSessionID;
         }
 
+        /// <summary>
+        /// One application parameter by its key: table 0 holds its row (ParamValue is the value);
+        /// a key the database does not hold gives no row. The SAP material and cylinder libraries
+        /// read their settings with it.
+        /// </summary>
+        public DataSet GetSystemParameter(string aParamKey)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(ObreTia.Data.SysProcNames._cp_sys_30_GetParameterInfo, ObreTia.Data.SysProcNames._cpp_pParamKey, aParamKey);
+        }
+
         #endregion SystemDataLibrary
 
         #region ReadOnly Encapsulated LookUpLists

@@ -1010,6 +1010,8 @@ public static class TableFieldNames
     public const string _tf_ApprovedByDescription = "ApprovedByDescription";
     public const string _tf_AssignedAnalytes = "AssignedAnalytes";
     public const string _tf_BarcodeID = "BarcodeID";
+    public const string _tf_BlockControlViolationsCOA = "BlockControlViolationsCOA";
+    public const string _tf_BlockProcessViolationsCOA = "BlockProcessViolationsCOA";
     public const string _tf_CalChkSortOrder = "CalChkSortOrder";
     public const string _tf_CalcType = "CalcType";
     public const string _tf_CalculatedConc = "CalculatedConc";
@@ -1040,6 +1042,7 @@ public static class TableFieldNames
     public const string _tf_ChemCodeDescription = "ChemCodeDescription";
     public const string _tf_CIPComments = "CIPComments";
     public const string _tf_CIPStatus = "CIPStatus";
+    public const string _tf_City = "City";
     public const string _tf_CLCalcName = "CLCalcName";
     public const string _tf_ClipTrailingZerosOnCOA = "ClipTrailingZerosOnCOA";
     public const string _tf_ClosedBy = "ClosedBy";
@@ -1081,6 +1084,9 @@ public static class TableFieldNames
     public const string _tf_CreatedBy = "CreatedBy";
     public const string _tf_CurrentGasService = "CurrentGasService";
     public const string _tf_CurrentServiceDate = "CurrentServiceDate";
+    public const string _tf_CustomerName = "CustomerName";
+    public const string _tf_CustomerNumber = "CustomerNumber";
+    public const string _tf_CustomerPONumber = "CustomerPONumber";
     public const string _tf_CustomFXName = "CustomFXName";
     public const string _tf_CustomFxName = "CustomFxName";
     public const string _tf_CustomFXResultID = "CustomFXResultID";
@@ -1099,6 +1105,7 @@ public static class TableFieldNames
     public const string _tf_CylinderStatus = "CylinderStatus";
     public const string _tf_CylOwnerID = "CylOwnerID";
     public const string _tf_DateClosed = "DateClosed";
+    public const string _tf_DateCreated = "DateCreated";
     public const string _tf_DateReported = "DateReported";
     public const string _tf_DateTimeEnd = "DateTimeEnd";
     public const string _tf_DateTimeStart = "DateTimeStart";
@@ -1121,9 +1128,11 @@ public static class TableFieldNames
     public const string _tf_FactorValue = "FactorValue";
     public const string _tf_FailureType = "FailureType";
     public const string _tf_FillDate = "FillDate";
+    public const string _tf_FillingPressure = "FillingPressure";
     public const string _tf_FinalDisposition = "FinalDisposition";
     public const string _tf_FinalDispositionDescription = "FinalDispositionDescription";
     public const string _tf_FinalDispositionStatus = "FinalDispositionStatus";
+    public const string _tf_FirstEntryDaysElapsed = "FirstEntryDaysElapsed";
     public const string _tf_FirstName = "FirstName";
     public const string _tf_ForConcentration = "ForConcentration";
     public const string _tf_ForDims = "ForDims";
@@ -1144,7 +1153,9 @@ public static class TableFieldNames
     public const string _tf_HandDryTurns = "HandDryTurns";
     public const string _tf_HandTurnsTeflonTape = "HandTurnsTeflonTape";
     public const string _tf_HasControlFailures = "HasControlFailures";
+    public const string _tf_HasInternalSpec = "HasInternalSpec";
     public const string _tf_HasProcessFailures = "HasProcessFailures";
+    public const string _tf_HasSAPSpec = "HasSAPSpec";
     public const string _tf_HasSpecFailures = "HasSpecFailures";
     public const string _tf_HostIP = "HostIP";
     public const string _tf_HostName = "HostName";
@@ -1155,6 +1166,7 @@ public static class TableFieldNames
     public const string _tf_ImpurityDescription = "ImpurityDescription";
     public const string _tf_ImpurityMolecularWeight = "ImpurityMolecularWeight";
     public const string _tf_InControl = "InControl";
+    public const string _tf_IncoTerms = "IncoTerms";
     public const string _tf_InjectionIDUsed = "InjectionIDUsed";
     public const string _tf_InProcess = "InProcess";
     public const string _tf_InSpec = "InSpec";
@@ -1168,6 +1180,8 @@ public static class TableFieldNames
     public const string _tf_IsBelowDL = "IsBelowDL";
     public const string _tf_IsCalibrationCurve = "IsCalibrationCurve";
     public const string _tf_IsCalibrationRecorded = "IsCalibrationRecorded";
+    public const string _tf_IsChemCodeMapped = "IsChemCodeMapped";
+    public const string _tf_IsComponentDescriptionOverriden = "IsComponentDescriptionOverriden";
     public const string _tf_IsConcCalculated = "IsConcCalculated";
     public const string _tf_IsConcDirectInput = "IsConcDirectInput";
     public const string _tf_IsConverted = "IsConverted";
@@ -1177,8 +1191,13 @@ public static class TableFieldNames
     public const string _tf_IsPreferredAnalyte = "IsPreferredAnalyte";
     public const string _tf_IsPrimary = "IsPrimary";
     public const string _tf_IsSample = "IsSample";
+    public const string _tf_IsShipToControl = "IsShipToControl";
+    public const string _tf_IsShipToControlQM = "IsShipToControlQM";
     public const string _tf_LabAnalyst = "LabAnalyst";
     public const string _tf_LabAssignmentID = "LabAssignmentID";
+    public const string _tf_LanguageKey = "LanguageKey";
+    public const string _tf_LastCheckedDate = "LastCheckedDate";
+    public const string _tf_LastCheckedDaysElapsed = "LastCheckedDaysElapsed";
     public const string _tf_LastCylTestDate = "LastCylTestDate";
     public const string _tf_LastCylTester = "LastCylTester";
     public const string _tf_LastCylTestType = "LastCylTestType";
@@ -1188,6 +1207,9 @@ public static class TableFieldNames
     public const string _tf_LeakCheckOK = "LeakCheckOK";
     public const string _tf_LeakCheckStatus = "LeakCheckStatus";
     public const string _tf_LimitSetStaticRF = "LimitSetStaticRF";
+    public const string _tf_LIMSMaterialNumber = "LIMSMaterialNumber";
+    public const string _tf_LIMSProductDescription = "LIMSProductDescription";
+    public const string _tf_LIMSSpecVersion = "LIMSSpecVersion";
     public const string _tf_LinearDecimalPrecision = "LinearDecimalPrecision";
     public const string _tf_LinearEquationText = "LinearEquationText";
     public const string _tf_LinearSlope = "LinearSlope";
@@ -1197,8 +1219,10 @@ public static class TableFieldNames
     public const string _tf_LiquidDilutionValue = "LiquidDilutionValue";
     public const string _tf_LiquidDilutionValueUOM = "LiquidDilutionValueUOM";
     public const string _tf_Location = "Location";
+    public const string _tf_LotNumber = "LotNumber";
     public const string _tf_LTSPlan = "LTSPlan";
     public const string _tf_ManualOverride = "ManualOverride";
+    public const string _tf_MARAChanged = "MARAChanged";
     public const string _tf_MatchCorrDateRedundant = "MatchCorrDateRedundant";
     public const string _tf_MatchCorrDateReplace = "MatchCorrDateReplace";
     public const string _tf_MatchTestCode = "MatchTestCode";
@@ -1226,6 +1250,8 @@ public static class TableFieldNames
     public const string _tf_MinNetWeight = "MinNetWeight";
     public const string _tf_MinPressure = "MinPressure";
     public const string _tf_MinQtyText = "MinQtyText";
+    public const string _tf_MixUOM = "MixUOM";
+    public const string _tf_MixVolume = "MixVolume";
     public const string _tf_MSAComment = "MSAComment";
     public const string _tf_MSAComments = "MSAComments";
     public const string _tf_MSAEndDate = "MSAEndDate";
@@ -1243,14 +1269,18 @@ public static class TableFieldNames
     public const string _tf_NoteID = "NoteID";
     public const string _tf_NoteRTFText = "NoteRTFText";
     public const string _tf_NotMeasured = "NotMeasured";
+    public const string _tf_OldMaterialNumber = "OldMaterialNumber";
     public const string _tf_OpenedBy = "OpenedBy";
     public const string _tf_OpenedByFullName = "OpenedByFullName";
     public const string _tf_OperationID = "OperationID";
     public const string _tf_OperationMode = "OperationMode";
+    public const string _tf_OrderDate = "OrderDate";
     public const string _tf_OrderReference = "OrderReference";
     public const string _tf_OutputCylinderID = "OutputCylinderID";
     public const string _tf_ParameterType = "ParameterType";
     public const string _tf_ParticleCountCF = "ParticleCountCF";
+    public const string _tf_PartnerType = "PartnerType";
+    public const string _tf_Password = "Password";
     public const string _tf_PcntSVValue = "PcntSVValue";
     public const string _tf_PositionName = "PositionName";
     public const string _tf_PrepOrderID = "PrepOrderID";
@@ -1261,6 +1291,7 @@ public static class TableFieldNames
     public const string _tf_PressureRangePercentage = "PressureRangePercentage";
     public const string _tf_PressureRatingPSIG = "PressureRatingPSIG";
     public const string _tf_PressureSigFigs = "PressureSigFigs";
+    public const string _tf_PressureSpecLimitText = "PressureSpecLimitText";
     public const string _tf_PressureTargetValue = "PressureTargetValue";
     public const string _tf_PressureUOM = "PressureUOM";
     public const string _tf_PressureUpperValue = "PressureUpperValue";
@@ -1291,10 +1322,15 @@ public static class TableFieldNames
     public const string _tf_ProductFamily = "ProductFamily";
     public const string _tf_ProductFamilyDescription = "ProductFamilyDescription";
     public const string _tf_ProductFamilyMSAStatus = "ProductFamilyMSAStatus";
+    public const string _tf_ProductHierarchy = "ProductHierarchy";
+    public const string _tf_ProductInspectionNote = "ProductInspectionNote";
+    public const string _tf_ProductionNotes = "ProductionNotes";
     public const string _tf_ProductionOrder = "ProductionOrder";
     public const string _tf_ProductionReference = "ProductionReference";
     public const string _tf_ProductPurges = "ProductPurges";
     public const string _tf_QCLab = "QCLab";
+    public const string _tf_QtyOrdered = "QtyOrdered";
+    public const string _tf_QtyShipped = "QtyShipped";
     public const string _tf_QuadDecimalPrecision = "QuadDecimalPrecision";
     public const string _tf_QuadraticA = "QuadraticA";
     public const string _tf_QuadraticB = "QuadraticB";
@@ -1317,6 +1353,11 @@ public static class TableFieldNames
     public const string _tf_ReadingInjectionID = "ReadingInjectionID";
     public const string _tf_ReadingNote = "ReadingNote";
     public const string _tf_ReadingType = "ReadingType";
+    public const string _tf_RecordActualPressureFlag = "RecordActualPressureFlag";
+    public const string _tf_RecordCylinderHeightFlag = "RecordCylinderHeightFlag";
+    public const string _tf_RecordGrossWeightFlag = "RecordGrossWeightFlag";
+    public const string _tf_RecordNetWeightFlag = "RecordNetWeightFlag";
+    public const string _tf_RecordTareWeightFlag = "RecordTareWeightFlag";
     public const string _tf_ReferenceID = "ReferenceID";
     public const string _tf_ReferenceNumber = "ReferenceNumber";
     public const string _tf_RegressionType = "RegressionType";
@@ -1356,6 +1397,8 @@ public static class TableFieldNames
     public const string _tf_ServiceName = "ServiceName";
     public const string _tf_SessionID = "SessionID";
     public const string _tf_ShelfLifeMonths = "ShelfLifeMonths";
+    public const string _tf_ShipDate = "ShipDate";
+    public const string _tf_ShipmentNumber = "ShipmentNumber";
     public const string _tf_ShortRunDateBasedStartDate = "ShortRunDateBasedStartDate";
     public const string _tf_ShortRunRollingNPoints = "ShortRunRollingNPoints";
     public const string _tf_SigFigs = "SigFigs";
@@ -1363,6 +1406,8 @@ public static class TableFieldNames
     public const string _tf_SortOrder = "SortOrder";
     public const string _tf_Source = "Source";
     public const string _tf_SourceSystem = "SourceSystem";
+    public const string _tf_SpecChanged = "SpecChanged";
+    public const string _tf_SpecDefined = "SpecDefined";
     public const string _tf_SpecLowerValue = "SpecLowerValue";
     public const string _tf_SpecOperationMode = "SpecOperationMode";
     public const string _tf_SpecPressureUOM = "SpecPressureUOM";
@@ -1377,13 +1422,16 @@ public static class TableFieldNames
     public const string _tf_SpecWeightUOM = "SpecWeightUOM";
     public const string _tf_StandardName = "StandardName";
     public const string _tf_StartDate = "StartDate";
+    public const string _tf_StateProvince = "StateProvince";
     public const string _tf_StaticRFLimitText = "StaticRFLimitText";
     public const string _tf_StdProductName = "StdProductName";
     public const string _tf_StepID = "StepID";
+    public const string _tf_Street = "Street";
     public const string _tf_SurfaceTempF = "SurfaceTempF";
     public const string _tf_SystemEndDate = "SystemEndDate";
     public const string _tf_SystemStartDate = "SystemStartDate";
     public const string _tf_TareWeight = "TareWeight";
+    public const string _tf_Terms = "Terms";
     public const string _tf_TestDate = "TestDate";
     public const string _tf_TestedBy = "TestedBy";
     public const string _tf_TestID = "TestID";
@@ -1396,6 +1444,7 @@ public static class TableFieldNames
     public const string _tf_TotalSamples = "TotalSamples";
     public const string _tf_ToUOM = "ToUOM";
     public const string _tf_UCL = "UCL";
+    public const string _tf_UnitPrice = "UnitPrice";
     public const string _tf_UOM = "UOM";
     public const string _tf_UOMDescription = "UOMDescription";
     public const string _tf_UseCalRFWarning = "UseCalRFWarning";
@@ -1428,6 +1477,7 @@ public static class TableFieldNames
     public const string _tf_WeightRangeCompareType = "WeightRangeCompareType";
     public const string _tf_WeightRangePercentage = "WeightRangePercentage";
     public const string _tf_WeightSigFigs = "WeightSigFigs";
+    public const string _tf_WeightSpecLimitText = "WeightSpecLimitText";
     public const string _tf_WeightTargetValue = "WeightTargetValue";
     public const string _tf_WeightUOM = "WeightUOM";
     public const string _tf_WeightUpperValue = "WeightUpperValue";
@@ -1438,6 +1488,7 @@ public static class TableFieldNames
     public const string _tf_LastModifiedDate = "LastModifiedDate";
     public const string _tf_LastModifiedHost = "LastModifiedHost";
     public const string _tf_RecordVersion = "RecordVersion";
+    public const string _tf_ZipPostalCode = "ZipPostalCode";
 
     #endregion Older spelling with a leading underscore
 }
