@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars.Ribbon
@@ -46,6 +47,15 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
         public bool ShowQatLocationSelector { get; set; } = true;
+        public BarManager Manager => _Manager;
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
+        public int OptionsMenuMinWidth { get; set; }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
+        public bool Minimized { get; set; }
+        public object ApplicationButtonDropDownControl { get; set; }
+        public string ApplicationButtonText { get; set; }
 
         public ShowPageHeadersMode ShowPageHeadersMode
         {
@@ -94,6 +104,9 @@ namespace DevExpress.XtraBars.Ribbon
                 }
             }
             if (tabs != null) Controls.Add(tabs);
+            // A ribbon without pages shows nothing (the Windows Forms caption bar holds the title).
+            if (pages.Count == 0) Height = 0;
+            else if (Height < 24) Height = 60;
             ResumeLayout();
         }
 

@@ -22,5 +22,8 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowTextClipping { get; set; } = true;
         public bool ShowCaptionButton { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool Enabled { get; set; } = true;
+        public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
     }
 }
