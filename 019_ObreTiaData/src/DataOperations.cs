@@ -17,6 +17,9 @@ namespace ObreTia.Data {
         // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
         // password apart; they come last so the values above keep their numbers.
         Modify,
-        ChangePassword
+        ChangePassword,
+        // No operation in progress (records checked by ReportRecord and others); last so the
+        // values above keep their numbers.
+        None
     }
 }
