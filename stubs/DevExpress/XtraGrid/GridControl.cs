@@ -60,7 +60,6 @@ namespace DevExpress.XtraGrid
         public ViewCollection ViewCollection { get; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public IDXMenuManager MenuManager { get; set; }
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
         public bool UseEmbeddedNavigator { get; set; }
         public event EventHandler DataSourceChanged;

@@ -53,14 +53,10 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowToolbarCustomizeItem { get; set; } = true;
         public bool ShowQatLocationSelector { get; set; } = true;
         public BarManager Manager => _Manager;
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
         public int OptionsMenuMinWidth { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public bool AllowMinimizeRibbon { get; set; } = true;
         public bool Minimized { get; set; }
         public object ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationButtonText { get; set; }
 
         public ShowPageHeadersMode ShowPageHeadersMode
         {

@@ -24,7 +24,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowCaptionButton { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Enabled { get; set; } = true;
-        public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }
     }
 }
