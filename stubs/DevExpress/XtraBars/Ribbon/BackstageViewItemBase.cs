@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    /// <summary>An entry of a backstage view.</summary>
     /// <summary>An item of a backstage view (a tab, a button or a separator).</summary>
     public class BackstageViewItemBase : Component
     {

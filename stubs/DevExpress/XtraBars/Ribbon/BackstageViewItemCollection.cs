@@ -3,9 +3,12 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>The entries of a backstage view.</summary>
+    /// <summary>The items of a backstage view, in display order.</summary>
     public class BackstageViewItemCollection : Collection<BackstageViewItemBase>
     {
-        public void AddRange(BackstageViewItemBase[] items) { foreach (var i in items) Add(i); }
+        public void AddRange(BackstageViewItemBase[] items)
+        {
+            foreach (BackstageViewItemBase item in items) Add(item);
+        }
     }
 }
