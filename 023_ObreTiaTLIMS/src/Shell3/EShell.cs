@@ -16,11 +16,11 @@ using System.Threading;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.WS;
-using ObreTia.Core.MenuMgmt;
+using static ObreTia.Core.MenuMgmt;
+// ObreTia.TLIMS.Data has an abstract BaseDataLibrary of its own; the shell creates the Data one.
+using BaseDataLibrary = ObreTia.Data.BaseDataLibrary;
 
 using ObreTia.TLIMS.Properties;
-using ObreTia.Core.WCFSupport;
 
 namespace ObreTia.TLIMS.Shell3
 {

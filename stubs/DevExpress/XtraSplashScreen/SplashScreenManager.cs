@@ -14,6 +14,17 @@ namespace DevExpress.XtraSplashScreen
 
         private SplashScreenManager(Form form) { _Form = form; }
 
+        /// <summary>
+        /// The manager a form designer adds for a splash screen: the splash is shown at once, while
+        /// the parent form is built, and closed when the parent form is first shown.
+        /// </summary>
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut)
+        {
+            ShowForm(parentForm, splashFormType, useFadeIn, useFadeOut, false);
+            _Form = Default?._Form;
+            if (parentForm != null) parentForm.Shown += (s, e) => CloseForm(false);
+        }
+
         public static SplashScreenManager Default { get; private set; }
 
         public bool IsSplashFormVisible => _Form != null && !_Form.IsDisposed && _Form.Visible;

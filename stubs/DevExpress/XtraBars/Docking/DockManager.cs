@@ -1,0 +1,26 @@
+// Stand-in for DevExpress.XtraBars.Docking.DockManager (DevExpress is not served by any registry).
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Docking
+{
+    /// <summary>
+    /// Keeps the dock panels of a form. The panels are docked by Windows Forms docking as their
+    /// form adds them; the manager's settings are plain properties.
+    /// </summary>
+    public class DockManager : Component, ISupportInitialize
+    {
+        public DockManager() { }
+        public DockManager(IContainer container) { container?.Add(this); }
+
+        public DockingOptions DockingOptions { get; } = new DockingOptions();
+        public ContainerControl Form { get; set; }
+        public object Images { get; set; }
+        public List<DockPanel> RootPanels { get; } = new List<DockPanel>();
+        public List<string> TopZIndexControls { get; } = new List<string>();
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

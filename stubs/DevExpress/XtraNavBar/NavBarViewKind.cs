@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraNavBar.NavBarViewKind (DevExpress is not served by any registry).
+
+namespace DevExpress.XtraNavBar
+{
+    public enum NavBarViewKind { Default, ExplorerBar, SideBar, NavigationPane }
+}
