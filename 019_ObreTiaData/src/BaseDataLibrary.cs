@@ -275,6 +275,64 @@ namespace ObreTia.Data
 
         #endregion System Catalog
 
+        #region Application Session
+
+        /// <summary>
+        /// Column names of the application version parameters (the fields of AppVersionCheck).
+        /// </summary>
+        public string _tf_ShouldCheck = "ShouldCheck";
+        public string _tf_RequireMatchedVersion = "RequireMatchedVersion";
+        public string _tf_MinApplicationVersion = "MinApplicationVersion";
+        public string _tf_AppInstallDir = "AppInstallDir";
+
+        /// <summary>
+        /// The version rules of the session's application: whether to check, the lowest version
+        /// allowed and the folder the program installs from. Without a row (or when the call
+        /// fails) nothing is checked.
+        /// </summary>
+        public AppVersionCheck GetAppVersionCheck()
+        {
+            AppVersionCheck versionCheck = new AppVersionCheck();
+
+            using (DataSet dsWork = GetSessionIDBaseStoredProcedureDataSet(SysProcNames._cp_system_ApplicationVersionParameters_GetInfo))
+            {
+                if (DoesTableHaveRowCount(dsWork))
+                {
+                    DataRow dataRow = dsWork.Tables[0].Rows[0];
+                    versionCheck.ShouldCheck = SetBooleanIfDBNull(dataRow[_tf_ShouldCheck]);
+                    versionCheck.SetRequireMatchedVersion(SetBooleanIfDBNull(dataRow[_tf_RequireMatchedVersion]));
+                    versionCheck.SetMinAppVersion(dataRow[_tf_MinApplicationVersion].ToString(), dataRow[_tf_AppInstallDir].ToString());
+                }
+            }
+            return versionCheck;
+        }
+
+        /// <summary>
+        /// The user logged on with this library's session: the session's user name (an output
+        /// parameter of cp_system_GetUserNameBySessionID), then that user's row. Null when the
+        /// session has no user or a call fails (HasError and LastErrorMessage tell why).
+        /// </summary>
+        public AppUser GetCurrentApplicationUser()
+        {
+            SqlCommand aSqlCommand = new SqlCommand(SysProcNames._cp_system_GetUserNameBySessionID, Connection);
+            aSqlCommand.CommandType = CommandType.StoredProcedure;
+            aSqlCommand.Parameters.Add(SysProcNames._cpp_pSessionID, SqlDbType.Int).Value = SessionID;
+            SqlParameter userNameParameter = aSqlCommand.Parameters.Add(SysProcNames._cpp_pUserName, SqlDbType.NVarChar, 25);
+            userNameParameter.Direction = ParameterDirection.Output;
+
+            using (GetStoredProcedureCommandDataSet(aSqlCommand)) { }
+            string userName = HasError ? null : userNameParameter.Value as string;
+            if (string.IsNullOrEmpty(userName))
+                return null;
+
+            using (DataSet dsWork = GetSingleNvarCharParamStoredProcedureDataSet(SysProcNames._cp_sys_01_UsersGetInfo, SysProcNames._cpp_pUserName, userName))
+            {
+                return DoesTableHaveRowCount(dsWork) ? new AppUser(dsWork.Tables[0].Rows[0]) : null;
+            }
+        }
+
+        #endregion Application Session
+
         #region Private Methods
 
         private bool RunHiddenFieldProcedure(string aStoredProcedure, NORLAVEXStoredProcedureHiddenField aHiddenField, out string aResultMsg)

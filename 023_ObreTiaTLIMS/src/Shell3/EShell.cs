@@ -884,7 +884,7 @@ namespace ObreTia.TLIMS.Shell3
 
             if (SessionID > 0)
             {
-                if (!_ConnLib.LogoffTrinityUser(Connection, _UserName, SessionID, ref logoffMessage, ref logoffException))
+                if (!_ConnLib.LogoffTrinityUser(Connection, _UserName, SessionID, out logoffMessage, out logoffException))
                 {
                     if (logoffException != null)
                     {
@@ -1396,10 +1396,10 @@ namespace ObreTia.TLIMS.Shell3
 
                 string errMsg = String.Empty;
                 IOnTimeSupportTicket currentOnTimeSupportTicket = null;
-                if (NORLAVEXSupportSystem.GetOnTimeSupportTicket(ref currentOnTimeSupportTicket, ref errMsg))
+                if (NORLAVEXSupportSystem.GetOnTimeSupportTicket(out currentOnTimeSupportTicket, out errMsg))
                 {
                     string resultMsg = String.Empty;
-                    var ticketID = currentOnTimeSupportTicket.AddNORLAVEXSupportTicket(ApplicationName, SessionID, currentAppUser.Email, ref resultMsg);
+                    var ticketID = currentOnTimeSupportTicket.AddNORLAVEXSupportTicket(ApplicationName, SessionID, currentAppUser.Email, out resultMsg);
                     if (currentOnTimeSupportTicket.SupportTicketResponse.UserCancelled)
                     {
                         //Do Nothing

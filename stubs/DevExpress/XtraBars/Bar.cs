@@ -37,6 +37,10 @@ namespace DevExpress.XtraBars
         public bool IsMainMenu => _Manager != null && ReferenceEquals(_Manager.MainMenu, this);
         public bool IsStatusBar => _Manager != null && ReferenceEquals(_Manager.StatusBar, this);
 
+        /// <summary>Holds the bar's layout while several items change; EndUpdate lays it out again.</summary>
+        public void BeginUpdate() { _Strip?.SuspendLayout(); }
+        public void EndUpdate() { if (_Strip != null) { _Strip.ResumeLayout(true); _Strip.Invalidate(); } }
+
         /// <summary>The ToolStrip showing this bar.</summary>
         public ToolStrip Strip => _Strip;
 
