@@ -20,6 +20,10 @@ namespace ObreTia.Data {
         ChangePassword,
         // No operation in progress (records checked by ReportRecord and others); last so the
         // values above keep their numbers.
-        None
+        None,
+        // Older names callers (030) use for the same operations.
+        Add = Create,
+        Insert = Create,
+        Update = Edit
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.FormIconOptions (DevExpress is not served by any registry).
 using System.Drawing;
 using DevExpress.Utils.Svg;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {

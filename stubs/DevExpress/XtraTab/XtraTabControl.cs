@@ -82,5 +82,14 @@ namespace DevExpress.XtraTab
                 break;
             }
         }
+
+        private XtraTabPageCollection _TabPages;
+
+        /// <summary>The pages, as XtraTabPage objects.</summary>
+        public new XtraTabPageCollection TabPages => _TabPages ?? (_TabPages = new XtraTabPageCollection(this));
+
+        public void BeginUpdate() { SuspendLayout(); }
+
+        public void EndUpdate() { ResumeLayout(); }
     }
 }

@@ -15,7 +15,8 @@ namespace DevExpress.XtraBars.Ribbon
     /// the item links of its groups (a separator between groups), on a TabControl when page
     /// headers are shown. Its items raise ItemClick.
     /// </summary>
-    public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
+    public class RibbonControl : Control, ISupportInitialize
+,IDXMenuManager
     {
         private readonly BarManager _Manager = new BarManager();
         private readonly List<ToolStrip> _Strips = new List<ToolStrip>();
@@ -127,5 +128,13 @@ namespace DevExpress.XtraBars.Ribbon
                 first = false;
             }
         }
+
+        public DefaultBoolean DrawGroupCaptions { get; set; }
+        public DefaultBoolean DrawGroupsBorderMode { get; set; }
+        public DefaultBoolean ShowMoreCommandsButton { get; set; }
+        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
+        public PopupShowMode PopupShowMode { get; set; }
     }
 }

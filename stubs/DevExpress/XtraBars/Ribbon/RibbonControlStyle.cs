@@ -12,5 +12,5 @@ namespace DevExpress.XtraBars.Ribbon
         TabletOffice,
         OfficeUniversal,
         Office2019
-    }
+,Office365    }
 }
