@@ -16,11 +16,11 @@ using System.Threading;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.WS;
-using ObreTia.Core.MenuMgmt;
+using static ObreTia.Core.MenuMgmt;
+// ObreTia.TLIMS.Data has an abstract BaseDataLibrary of its own; the shell creates the Data one.
+using BaseDataLibrary = ObreTia.Data.BaseDataLibrary;
 
 using ObreTia.TLIMS.Properties;
-using ObreTia.Core.WCFSupport;
 
 namespace ObreTia.TLIMS.Shell3
 {
@@ -884,7 +884,7 @@ namespace ObreTia.TLIMS.Shell3
 
             if (SessionID > 0)
             {
-                if (!_ConnLib.LogoffTrinityUser(Connection, _UserName, SessionID, ref logoffMessage, ref logoffException))
+                if (!_ConnLib.LogoffTrinityUser(Connection, _UserName, SessionID, out logoffMessage, out logoffException))
                 {
                     if (logoffException != null)
                     {
@@ -1396,10 +1396,10 @@ namespace ObreTia.TLIMS.Shell3
 
                 string errMsg = String.Empty;
                 IOnTimeSupportTicket currentOnTimeSupportTicket = null;
-                if (NORLAVEXSupportSystem.GetOnTimeSupportTicket(ref currentOnTimeSupportTicket, ref errMsg))
+                if (NORLAVEXSupportSystem.GetOnTimeSupportTicket(out currentOnTimeSupportTicket, out errMsg))
                 {
                     string resultMsg = String.Empty;
-                    var ticketID = currentOnTimeSupportTicket.AddNORLAVEXSupportTicket(ApplicationName, SessionID, currentAppUser.Email, ref resultMsg);
+                    var ticketID = currentOnTimeSupportTicket.AddNORLAVEXSupportTicket(ApplicationName, SessionID, currentAppUser.Email, out resultMsg);
                     if (currentOnTimeSupportTicket.SupportTicketResponse.UserCancelled)
                     {
                         //Do Nothing
