@@ -12,5 +12,7 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
         public bool Visible { get; set; } = true;
+        public string ValueInfo { get; set; }
+        public ValueSourceSettings ValueSourceSettings { get; set; }
     }
 }

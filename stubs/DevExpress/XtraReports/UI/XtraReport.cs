@@ -21,7 +21,7 @@ namespace DevExpress.XtraReports.UI
     /// stand-in renders its data source as a plain table under its name, and keeps as its layout
     /// (SaveLayout/LoadLayout) its name, parameters and the SQL commands in its ComponentStorage.
     /// </summary>
-    public class XtraReport : Component, IReport, ISupportInitialize
+    public class XtraReport : Band, IReport, ISupportInitialize
     {
         private int nextRow;
 
@@ -35,14 +35,20 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public string DisplayName { get; set; }
-        public string Name { get; set; }
         public BandCollection Bands { get; } = new BandCollection();
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public ComponentStorage ComponentStorage { get; } = new ComponentStorage();
         public bool RequestParameters { get; set; } = true;
         public string PrinterName { get; set; }
-        public DXFont Font { get; set; }
         public DXMargins Margins { get; set; }
+        public bool Landscape { get; set; }
+        public int PageHeight { get; set; }
+        public int PageWidth { get; set; }
+        public PaperKind PaperKind { get; set; }
+        public string PaperName { get; set; }
+        public bool ShowPrintMarginsWarning { get; set; } = true;
+        public float SnapGridSize { get; set; }
+        public XtraReportScripts Scripts { get; } = new XtraReportScripts();
         public string Version { get; set; }
         public SnappingMode SnappingMode { get; set; }
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using ObreTia.Data;
 using DevExpress.Utils.Svg;
-using DevExpress.XtraBars.ToolbarForm;
 using ObreTia.Core;
 using ObreTia.Framework;
 using ObreTia.MathLib;

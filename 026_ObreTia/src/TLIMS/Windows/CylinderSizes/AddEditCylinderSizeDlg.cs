@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Data.Filtering;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;

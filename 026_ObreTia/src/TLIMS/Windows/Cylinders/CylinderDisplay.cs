@@ -8,9 +8,7 @@ using ObreTia.TLIMS.Data.Root.Shared.Interfaces;
 #region UsingDirectives
 
 using DevExpress.XtraTab;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

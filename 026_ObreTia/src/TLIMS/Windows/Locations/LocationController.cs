@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.Data.Internal;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Data.Locations;
 using ObreTia.TLIMS.Windows.Controls;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;

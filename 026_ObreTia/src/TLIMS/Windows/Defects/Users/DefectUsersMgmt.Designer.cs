@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Windows.Defects.Users.Lists;
 

@@ -24,7 +24,6 @@ using ObreTia.TLIMS.Windows.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraCharts;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

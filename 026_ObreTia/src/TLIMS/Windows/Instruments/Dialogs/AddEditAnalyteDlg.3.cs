@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DevExpress.Utils.Layout;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using ObreTia.Core;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using DevExpress.Data.Filtering;
 
 
 namespace ObreTia.TLIMS.Windows.UOMs.Types

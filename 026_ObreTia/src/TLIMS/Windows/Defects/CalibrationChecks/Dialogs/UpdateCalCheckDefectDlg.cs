@@ -10,7 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 
 using MathLib;

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Container;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 
 using ObreTia.Core;

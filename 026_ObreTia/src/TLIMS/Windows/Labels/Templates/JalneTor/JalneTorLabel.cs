@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using DevExpress.DataAccess.ObjectBinding;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 

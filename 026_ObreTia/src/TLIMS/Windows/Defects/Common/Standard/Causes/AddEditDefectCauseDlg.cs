@@ -6,7 +6,6 @@ using ObreTia.Data;
 using ObreTia.Windows.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraLayout;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Properties;

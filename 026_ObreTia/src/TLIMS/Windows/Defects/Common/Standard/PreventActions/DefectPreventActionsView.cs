@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
