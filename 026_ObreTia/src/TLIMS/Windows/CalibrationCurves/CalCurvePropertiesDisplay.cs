@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.CalCurves;
 
 namespace ObreTia.TLIMS.Windows.CalibrationCurves
 {

@@ -10,7 +10,6 @@ using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.Common.Viewer;
 using ObreTia.TLIMS.Windows.Properties;
-using static ObreTia.TLIMS.Data.DevExpressData;
 
 namespace ObreTia.TLIMS.Windows.Defects.Calibrations {
     /// <summary>

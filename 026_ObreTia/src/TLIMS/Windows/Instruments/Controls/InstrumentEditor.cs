@@ -1,4 +1,3 @@
-using ClientDataAccess;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

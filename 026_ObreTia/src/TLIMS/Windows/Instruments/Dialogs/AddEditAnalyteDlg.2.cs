@@ -13,8 +13,6 @@ using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.TLIMS.Windows.LimitSets;
 
-using btn = ObreTia.TLIMS.Windows.ButtonLocalizer;
-using sn = ObreTia.TLIMS.Windows.SummaryNameLocalizer;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
 {

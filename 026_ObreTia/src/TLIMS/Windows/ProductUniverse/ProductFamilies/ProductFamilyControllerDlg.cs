@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using CoreData = ObreTia.Core.Reflection.Data;
 
 using ObreTia.TLIMS.Data.ProductUniverse;
 

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
 
-using MathLib;
+using ObreTia.MathLib;
 
 
 using ObreTia.TLIMS.Data;

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;

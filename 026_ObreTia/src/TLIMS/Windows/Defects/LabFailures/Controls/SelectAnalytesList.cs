@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Controls {
     /// <summary>

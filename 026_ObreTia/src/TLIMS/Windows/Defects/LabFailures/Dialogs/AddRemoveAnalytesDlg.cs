@@ -2,6 +2,7 @@ using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
 using DevExpress.XtraBars;
 using System.Data;
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
 {

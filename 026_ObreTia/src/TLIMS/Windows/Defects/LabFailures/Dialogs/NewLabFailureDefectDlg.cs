@@ -11,6 +11,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Controls;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 
 namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
 {

@@ -47,10 +47,10 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Causes
             this.xtpDefectCauses = new DevExpress.XtraTab.XtraTabPage();
             this.splitMain = new DevExpress.XtraEditors.SplitContainerControl();
             this.defectCausesList1 = new DefectCausesList();
-            this.defectCauseNotesList1 = new Notes.DefectCauseNotesList();
+            this.defectCauseNotesList1 = new DefectCauseNotesList();
             this.barDockControl1 = new DevExpress.XtraBars.BarDockControl();
             this.xtpAllNotes = new DevExpress.XtraTab.XtraTabPage();
-            this.defectCausesAllNotesList1 = new Notes.DefectCausesAllNotesList();
+            this.defectCausesAllNotesList1 = new DefectCausesAllNotesList();
             ((System.ComponentModel.ISupportInitialize)(this.bmMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();
             this.xtcMain.SuspendLayout();
@@ -336,9 +336,9 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Causes
         private DevExpress.XtraTab.XtraTabPage xtpDefectCauses;
         private DevExpress.XtraEditors.SplitContainerControl splitMain;
         private DefectCausesList defectCausesList1;
-        private Notes.DefectCauseNotesList defectCauseNotesList1;
+        private DefectCauseNotesList defectCauseNotesList1;
         private DevExpress.XtraBars.BarDockControl barDockControl1;
         private DevExpress.XtraTab.XtraTabPage xtpAllNotes;
-        private Notes.DefectCausesAllNotesList defectCausesAllNotesList1;
+        private DefectCausesAllNotesList defectCausesAllNotesList1;
     }
 }
