@@ -8,6 +8,7 @@ using ObreTia.TLIMS.Data.GCDetectorTypes;
 using ObreTia.TLIMS.Data.Notes;
 
 using System.Diagnostics;
+using InstrumentType = ObreTia.TLIMS.Data.InstrumentType;
 
 namespace ObreTia.TLIMS.Windows.Instruments
 {

@@ -24,6 +24,7 @@ using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ICalCheck = ObreTia.TLIMS.Data.CalChecks.ICalCheck;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks
 {

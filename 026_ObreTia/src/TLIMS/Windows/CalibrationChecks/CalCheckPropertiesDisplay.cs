@@ -1,5 +1,6 @@
 using ObreTia.TLIMS.Data.CalibrationChecks;
 using ObreTia.TLIMS.Data.CalChecks;
+using ICalCheck = ObreTia.TLIMS.Data.CalChecks.ICalCheck;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks
 {

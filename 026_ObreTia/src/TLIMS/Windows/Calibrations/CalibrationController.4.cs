@@ -14,6 +14,7 @@ using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ICalibrationInjection = ObreTia.TLIMS.Data.Calibrations.ICalibrationInjection;
 
 namespace ObreTia.TLIMS.Windows.Calibrations
 {

@@ -6,6 +6,7 @@ using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
+using BaseDataObject = ObreTia.TLIMS.Data.BaseDataObject;
 
 namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
 {

@@ -6,6 +6,7 @@ using ObreTia.TLIMS.Data.Defects.CalChecks;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.Common;
 using ObreTia.TLIMS.Windows.Properties;
+using DefectSelectAnalyte = ObreTia.TLIMS.Data.Defects.CalChecks.DefectSelectAnalyte;
 
 namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Types {
     /// <summary>

@@ -12,6 +12,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Defects.Calibrations;
 
 using ObreTia.TLIMS.Defects.Calibrations;
+using DefectSelectAnalyte = ObreTia.TLIMS.Data.Defects.Calibrations.DefectSelectAnalyte;
 
 namespace ObreTia.TLIMS.Windows.Defects.Calibrations.Types
 {

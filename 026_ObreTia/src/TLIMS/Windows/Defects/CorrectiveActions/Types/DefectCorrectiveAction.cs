@@ -3,6 +3,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data;
 using ObreTia.Core;
 using System.ComponentModel;
+using BaseDataObject = ObreTia.TLIMS.Data.BaseDataObject;
 
 namespace ObreTia.TLIMS.Windows.Defects.CorrectiveActions.Types
 {

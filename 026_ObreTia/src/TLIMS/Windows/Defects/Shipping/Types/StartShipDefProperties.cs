@@ -7,6 +7,7 @@ using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel.Design;
 using ObreTia.Core;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.Windows.Defects.Shipping.Types
 {
