@@ -19,6 +19,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.ItemCosts
 
         public int DefectID => _DefectID;
 
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
         public bool ViewOnlyMode
         {
             get => !sbEdit.Visible;

@@ -20,6 +20,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Team
 
         public int DefectID => _DefectID;
 
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
         public bool ViewOnlyMode
         {
             get => !buttonsPanel.Visible;
