@@ -50,5 +50,13 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
+        /// <summary>The value of a field of the selected list row (a DataRowView or an object with that property); null when none is selected.</summary>
+        public object GetColumnValue(string fieldName)
+        {
+            object row = SelectedItem;
+            if (row == null || string.IsNullOrEmpty(fieldName)) return null;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
+            return property?.GetValue(row);
+        }
     }
 }

@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         /// <summary>The field sorted and grouped by, when not FieldName (kept; sorting uses FieldName).</summary>
         public string FieldNameSortGroup { get; set; } = string.Empty;
