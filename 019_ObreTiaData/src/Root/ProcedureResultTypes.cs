@@ -11,6 +11,8 @@ namespace ObreTia.Data.Root {
         OK = 1,
         Warning = 2,
         Failed = 3,
-        Exception = 4
+        Exception = 4,
+        // The name most callers test a successful call against; the same value as OK.
+        Success = OK
     }
 }

@@ -247,7 +247,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             this.grdInstruments.DisableGridMenuToUser = false;
             this.grdInstruments.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInstruments.FocusedRowHandle = -2147483648;
-            this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+            this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInstruments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupFooters;
             this.grdInstruments.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInstruments.GridOptionsViewColumnAutoWidth = false;
@@ -285,7 +285,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             this.grdCalibrations.DisableGridMenuToUser = false;
             this.grdCalibrations.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdCalibrations.FocusedRowHandle = -2147483648;
-            this.grdCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+            this.grdCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdCalibrations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupFooters;
             this.grdCalibrations.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdCalibrations.GridOptionsViewColumnAutoWidth = false;

@@ -422,7 +422,7 @@ namespace ObreTia.TLIMS.Windows.Cylinders
             this.grdSearchResults.DisableGridMenuToUser = false;
             this.grdSearchResults.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdSearchResults.FocusedRowHandle = -2147483648;
-            this.grdSearchResults.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.DataRows;
+            this.grdSearchResults.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdSearchResults.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.grdSearchResults.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdSearchResults.GridOptionsViewColumnAutoWidth = false;

@@ -375,7 +375,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdActiveDipTubes.DisableGridMenuToUser = false;
             this.grdActiveDipTubes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveDipTubes.FocusedRowHandle = int.MinValue;
-            this.grdActiveDipTubes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActiveDipTubes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActiveDipTubes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActiveDipTubes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveDipTubes.GridOptionsViewColumnAutoWidth = false;
@@ -417,7 +417,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdInactiveDipTubes.DisableGridMenuToUser = false;
             this.grdInactiveDipTubes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactiveDipTubes.FocusedRowHandle = int.MinValue;
-            this.grdInactiveDipTubes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdInactiveDipTubes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactiveDipTubes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactiveDipTubes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactiveDipTubes.GridOptionsViewColumnAutoWidth = false;
@@ -504,7 +504,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdActivePRDs.DisableGridMenuToUser = false;
             this.grdActivePRDs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActivePRDs.FocusedRowHandle = int.MinValue;
-            this.grdActivePRDs.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActivePRDs.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActivePRDs.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActivePRDs.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActivePRDs.GridOptionsViewColumnAutoWidth = false;
@@ -546,7 +546,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdInactivePRDs.DisableGridMenuToUser = false;
             this.grdInactivePRDs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactivePRDs.FocusedRowHandle = int.MinValue;
-            this.grdInactivePRDs.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdInactivePRDs.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactivePRDs.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactivePRDs.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactivePRDs.GridOptionsViewColumnAutoWidth = false;
@@ -633,7 +633,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdActiveVBOTypes.DisableGridMenuToUser = false;
             this.grdActiveVBOTypes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveVBOTypes.FocusedRowHandle = int.MinValue;
-            this.grdActiveVBOTypes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActiveVBOTypes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActiveVBOTypes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActiveVBOTypes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveVBOTypes.GridOptionsViewColumnAutoWidth = false;
@@ -675,7 +675,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdInactiveVBOTypes.DisableGridMenuToUser = false;
             this.grdInactiveVBOTypes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactiveVBOTypes.FocusedRowHandle = int.MinValue;
-            this.grdInactiveVBOTypes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdInactiveVBOTypes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactiveVBOTypes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactiveVBOTypes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactiveVBOTypes.GridOptionsViewColumnAutoWidth = false;
@@ -762,7 +762,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdActiveRecoveryCats.DisableGridMenuToUser = false;
             this.grdActiveRecoveryCats.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveRecoveryCats.FocusedRowHandle = int.MinValue;
-            this.grdActiveRecoveryCats.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActiveRecoveryCats.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActiveRecoveryCats.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActiveRecoveryCats.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveRecoveryCats.GridOptionsViewColumnAutoWidth = false;
@@ -804,7 +804,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdInactiveRecoveryCats.DisableGridMenuToUser = false;
             this.grdInactiveRecoveryCats.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactiveRecoveryCats.FocusedRowHandle = int.MinValue;
-            this.grdInactiveRecoveryCats.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdInactiveRecoveryCats.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactiveRecoveryCats.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactiveRecoveryCats.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactiveRecoveryCats.GridOptionsViewColumnAutoWidth = false;
@@ -892,7 +892,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdActiveServices.DisableGridMenuToUser = false;
             this.grdActiveServices.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveServices.FocusedRowHandle = int.MinValue;
-            this.grdActiveServices.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActiveServices.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActiveServices.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActiveServices.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveServices.GridOptionsViewColumnAutoWidth = false;
@@ -934,7 +934,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             this.grdInactiveServices.DisableGridMenuToUser = false;
             this.grdInactiveServices.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactiveServices.FocusedRowHandle = int.MinValue;
-            this.grdInactiveServices.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdInactiveServices.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactiveServices.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactiveServices.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactiveServices.GridOptionsViewColumnAutoWidth = false;

@@ -394,7 +394,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                     // confirms with OK; on a failed result the method returns before the grid
                     // refresh, so the list is left as it was.
                     ProcedureResult result = await dataLib.AddDipTube(addDlg.CurrentDipTube);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Dip Tube");
                         return;
@@ -427,7 +427,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if(result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivateDipTube(dipTubeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating Dip Tube: [{dipTubeName}]");
                     return;
@@ -452,7 +452,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivateDipTube(dipTubeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating Dip Tube: [{dipTubeName}]");
                     return;
@@ -496,7 +496,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (editDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateDipTube(editDlg.CurrentDipTube);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating Dip Tube");
                         return;
@@ -581,7 +581,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddPRD(addDlg.CurrentPRD);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding PRD");
                         return;
@@ -613,7 +613,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivatePRD(prdName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating Pressure Relief Device: [{prdName}]");
                     return;
@@ -638,7 +638,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivatePRD(prdName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating Pressure Relief Device: [{prdName}]");
                     return;
@@ -674,7 +674,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdatePRD(addDlg.CurrentPRD);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating PRD");
                         return;
@@ -752,7 +752,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddVBOType(addDlg.CurrentVBOType);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding VBO Type");
                         return;
@@ -783,7 +783,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivateVBOType(vboTypeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating VBO Type: [{vboTypeName}]");
                     return;
@@ -809,7 +809,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivateVBOType(vboTypeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating VBO Type: [{vboTypeName}]");
                     return;
@@ -844,7 +844,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateVBOType(addDlg.CurrentVBOType);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating VBO Type");
                         return;
@@ -922,7 +922,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddRecoveryCategory(addDlg.CurrentRecoveryCategory);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Recovery Category");
                         return;
@@ -972,7 +972,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateRecoveryCategory(addDlg.CurrentRecoveryCategory);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating Recovery Category");
                         return;

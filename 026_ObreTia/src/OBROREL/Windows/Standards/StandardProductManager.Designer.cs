@@ -163,7 +163,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdStandardProducts.DisableGridMenuToUser = false;
             this.grdStandardProducts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdStandardProducts.FocusedRowHandle = -2147483648;
-            this.grdStandardProducts.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdStandardProducts.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdStandardProducts.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdStandardProducts.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdStandardProducts.GridOptionsViewColumnAutoWidth = false;
@@ -201,7 +201,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdStandardProductComponents.DisableGridMenuToUser = false;
             this.grdStandardProductComponents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdStandardProductComponents.FocusedRowHandle = -2147483648;
-            this.grdStandardProductComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdStandardProductComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdStandardProductComponents.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdStandardProductComponents.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdStandardProductComponents.GridOptionsViewColumnAutoWidth = true;

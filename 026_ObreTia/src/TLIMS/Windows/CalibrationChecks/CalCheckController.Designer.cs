@@ -331,7 +331,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdAnalytes.DisableGridMenuToUser = false;
       this.grdAnalytes.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdAnalytes.FocusedRowHandle = -2147483648;
-      this.grdAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdAnalytes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdAnalytes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdAnalytes.GridOptionsViewColumnAutoWidth = false;
@@ -393,7 +393,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdShortRunLiLo.DisableGridMenuToUser = false;
       this.grdShortRunLiLo.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdShortRunLiLo.FocusedRowHandle = -2147483648;
-      this.grdShortRunLiLo.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdShortRunLiLo.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdShortRunLiLo.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdShortRunLiLo.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdShortRunLiLo.GridOptionsViewColumnAutoWidth = false;
@@ -488,7 +488,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdShortRunDateBase.DisableGridMenuToUser = false;
       this.grdShortRunDateBase.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdShortRunDateBase.FocusedRowHandle = -2147483648;
-      this.grdShortRunDateBase.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdShortRunDateBase.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdShortRunDateBase.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdShortRunDateBase.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdShortRunDateBase.GridOptionsViewColumnAutoWidth = false;
@@ -584,7 +584,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdRollingN.DisableGridMenuToUser = false;
       this.grdRollingN.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdRollingN.FocusedRowHandle = -2147483648;
-      this.grdRollingN.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdRollingN.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdRollingN.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdRollingN.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdRollingN.GridOptionsViewColumnAutoWidth = false;
@@ -1292,7 +1292,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdInjections.DisableGridMenuToUser = false;
       this.grdInjections.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdInjections.FocusedRowHandle = -2147483648;
-      this.grdInjections.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdInjections.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdInjections.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdInjections.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdInjections.GridOptionsViewColumnAutoWidth = false;
@@ -1575,7 +1575,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.milestonesList1.DisableGridMenuToUser = false;
       this.milestonesList1.Dock = System.Windows.Forms.DockStyle.Fill;
       this.milestonesList1.FocusedRowHandle = -2147483648;
-      this.milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.milestonesList1.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.milestonesList1.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.milestonesList1.GridOptionsViewColumnAutoWidth = true;
@@ -1781,7 +1781,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdDefects.DisableGridMenuToUser = false;
       this.grdDefects.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdDefects.FocusedRowHandle = -2147483648;
-      this.grdDefects.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdDefects.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdDefects.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdDefects.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdDefects.GridOptionsViewColumnAutoWidth = false;
@@ -1826,7 +1826,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
       this.grdZALRARELCharts.DisableGridMenuToUser = false;
       this.grdZALRARELCharts.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdZALRARELCharts.FocusedRowHandle = -2147483648;
-      this.grdZALRARELCharts.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
+      this.grdZALRARELCharts.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
       this.grdZALRARELCharts.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
       this.grdZALRARELCharts.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
       this.grdZALRARELCharts.GridOptionsViewColumnAutoWidth = false;

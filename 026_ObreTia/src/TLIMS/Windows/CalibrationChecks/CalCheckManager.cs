@@ -683,7 +683,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 			this.grdInstruments.DisableGridMenuToUser = false;
 			this.grdInstruments.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdInstruments.FocusedRowHandle = -2147483648;
-			this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdInstruments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdInstruments.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdInstruments.GridOptionsViewColumnAutoWidth = true;
@@ -722,7 +722,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 			this.grdCalChecks.DisableGridMenuToUser = false;
 			this.grdCalChecks.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdCalChecks.FocusedRowHandle = -2147483648;
-			this.grdCalChecks.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdCalChecks.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdCalChecks.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdCalChecks.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdCalChecks.GridOptionsViewColumnAutoWidth = false;

@@ -149,8 +149,8 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             milestonesList1.DisableGridMenuToUser = false;
             milestonesList1.Dock = System.Windows.Forms.DockStyle.Fill;
             milestonesList1.FocusedRowHandle = int.MinValue;
-            milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShowAlternateColor;
-            milestonesList1.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysVisible;
+            milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            milestonesList1.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             milestonesList1.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             milestonesList1.GridOptionsViewColumnAutoWidth = true;
             milestonesList1.GridPageFooter = "";
@@ -211,8 +211,8 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             grdCalCurveCalibrationAnalytes.DisableGridMenuToUser = false;
             grdCalCurveCalibrationAnalytes.Dock = System.Windows.Forms.DockStyle.Fill;
             grdCalCurveCalibrationAnalytes.FocusedRowHandle = int.MinValue;
-            grdCalCurveCalibrationAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShowAlternateColor;
-            grdCalCurveCalibrationAnalytes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysVisible;
+            grdCalCurveCalibrationAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            grdCalCurveCalibrationAnalytes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdCalCurveCalibrationAnalytes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdCalCurveCalibrationAnalytes.GridOptionsViewColumnAutoWidth = true;
             grdCalCurveCalibrationAnalytes.GridPageFooter = "";
@@ -254,8 +254,8 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             grdCalCurveAssignedCalibrations.DisableGridMenuToUser = false;
             grdCalCurveAssignedCalibrations.Dock = System.Windows.Forms.DockStyle.Fill;
             grdCalCurveAssignedCalibrations.FocusedRowHandle = int.MinValue;
-            grdCalCurveAssignedCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShowAlternateColor;
-            grdCalCurveAssignedCalibrations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysVisible;
+            grdCalCurveAssignedCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            grdCalCurveAssignedCalibrations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdCalCurveAssignedCalibrations.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdCalCurveAssignedCalibrations.GridOptionsViewColumnAutoWidth = true;
             grdCalCurveAssignedCalibrations.GridPageFooter = "";
@@ -297,8 +297,8 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             grdCalculatedCalCurves.DisableGridMenuToUser = false;
             grdCalculatedCalCurves.Dock = System.Windows.Forms.DockStyle.Fill;
             grdCalculatedCalCurves.FocusedRowHandle = int.MinValue;
-            grdCalculatedCalCurves.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShowAlternateColor;
-            grdCalculatedCalCurves.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysVisible;
+            grdCalculatedCalCurves.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            grdCalculatedCalCurves.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdCalculatedCalCurves.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdCalculatedCalCurves.GridOptionsViewColumnAutoWidth = true;
             grdCalculatedCalCurves.GridPageFooter = "";

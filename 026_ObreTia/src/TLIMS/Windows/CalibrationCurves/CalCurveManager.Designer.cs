@@ -196,7 +196,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             this.grdInstruments.DisableGridMenuToUser = false;
             this.grdInstruments.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInstruments.FocusedRowHandle = -2147483648;
-            this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ViewTableStyle;
+            this.grdInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInstruments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.grdInstruments.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdInstruments.GridOptionsViewColumnAutoWidth = true;
@@ -234,7 +234,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             this.grdCalCurves.DisableGridMenuToUser = false;
             this.grdCalCurves.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdCalCurves.FocusedRowHandle = -2147483648;
-            this.grdCalCurves.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ViewTableStyle;
+            this.grdCalCurves.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdCalCurves.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.grdCalCurves.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdCalCurves.GridOptionsViewColumnAutoWidth = false;

@@ -524,7 +524,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             this.grdGCAnalytes.AutoShowLoadingPanel = false;
             this.grdGCAnalytes.DisableGridMenuToUser = false;
             this.grdGCAnalytes.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grdGCAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.OddRows;
+            this.grdGCAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyOddRow;
             this.grdGCAnalytes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdGCAnalytes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdGCAnalytes.GridOptionsViewColumnAutoWidth = false;

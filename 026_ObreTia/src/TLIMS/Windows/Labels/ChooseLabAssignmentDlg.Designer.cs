@@ -61,7 +61,7 @@ namespace ObreTia.TLIMS.Windows.Labels
             this.grdSearchResults.AutoShowLoadingPanel = false;
             this.grdSearchResults.DisableGridMenuToUser = false;
             this.grdSearchResults.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grdSearchResults.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdSearchResults.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdSearchResults.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdSearchResults.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdSearchResults.GridOptionsViewColumnAutoWidth = false;

@@ -75,7 +75,7 @@ namespace ObreTia.TLIMS.Windows.Locations
             this.grdEnvReadings.DisableGridMenuToUser = false;
             this.grdEnvReadings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdEnvReadings.FocusedRowHandle = int.MinValue;
-            this.grdEnvReadings.GridAlternateRowStyleMode = AlternateRowStyleModes.Default;
+            this.grdEnvReadings.GridAlternateRowStyleMode = AlternateRowStyleModes.ApplyEvenRow;
             this.grdEnvReadings.GridGroupFooterShowMode = ViewGroupFooterShowModes.VisibleAlways;
             this.grdEnvReadings.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdEnvReadings.GridOptionsViewColumnAutoWidth = false;

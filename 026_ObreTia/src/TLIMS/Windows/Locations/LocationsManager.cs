@@ -503,7 +503,7 @@ namespace ObreTia.TLIMS.Windows.Locations
 			this.grdLocations.DisableGridMenuToUser = false;
 			this.grdLocations.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdLocations.FocusedRowHandle = -2147483648;
-			this.grdLocations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Row;
+			this.grdLocations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdLocations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
 			this.grdLocations.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdLocations.GridOptionsViewColumnAutoWidth = false;
@@ -545,7 +545,7 @@ namespace ObreTia.TLIMS.Windows.Locations
 			this.grdEnvReadingsLog.DisableGridMenuToUser = false;
 			this.grdEnvReadingsLog.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdEnvReadingsLog.FocusedRowHandle = -2147483648;
-			this.grdEnvReadingsLog.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Row;
+			this.grdEnvReadingsLog.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdEnvReadingsLog.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
 			this.grdEnvReadingsLog.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdEnvReadingsLog.GridOptionsViewColumnAutoWidth = false;

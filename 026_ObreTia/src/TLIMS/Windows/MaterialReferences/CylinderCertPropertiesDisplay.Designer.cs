@@ -1206,7 +1206,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
             this.grdFinalResultsCertifiedValues.DisableGridMenuToUser = false;
             this.grdFinalResultsCertifiedValues.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdFinalResultsCertifiedValues.FocusedRowHandle = -2147483648;
-            this.grdFinalResultsCertifiedValues.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenUnevenRow;
+            this.grdFinalResultsCertifiedValues.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdFinalResultsCertifiedValues.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdFinalResultsCertifiedValues.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdFinalResultsCertifiedValues.GridOptionsViewColumnAutoWidth = false;

@@ -135,8 +135,8 @@ namespace ObreTia.TLIMS.Windows.Standards
       this.grdComponents.DisableGridMenuToUser = false;
       this.grdComponents.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdComponents.FocusedRowHandle = -2147483648;
-      this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenAndOdd;
-      this.grdComponents.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.SummaryAlways;
+      this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+      this.grdComponents.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
       this.grdComponents.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
       this.grdComponents.GridOptionsViewColumnAutoWidth = true;
       this.grdComponents.GridPageFooter = "";
@@ -178,8 +178,8 @@ namespace ObreTia.TLIMS.Windows.Standards
       this.grdAssignedInstruments.DisableGridMenuToUser = false;
       this.grdAssignedInstruments.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdAssignedInstruments.FocusedRowHandle = -2147483648;
-      this.grdAssignedInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenAndOdd;
-      this.grdAssignedInstruments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.SummaryAlways;
+      this.grdAssignedInstruments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+      this.grdAssignedInstruments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
       this.grdAssignedInstruments.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
       this.grdAssignedInstruments.GridOptionsViewColumnAutoWidth = true;
       this.grdAssignedInstruments.GridPageFooter = "";
@@ -221,8 +221,8 @@ namespace ObreTia.TLIMS.Windows.Standards
       this.grdCalibrations.DisableGridMenuToUser = false;
       this.grdCalibrations.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdCalibrations.FocusedRowHandle = -2147483648;
-      this.grdCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenAndOdd;
-      this.grdCalibrations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.SummaryAlways;
+      this.grdCalibrations.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+      this.grdCalibrations.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
       this.grdCalibrations.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
       this.grdCalibrations.GridOptionsViewColumnAutoWidth = true;
       this.grdCalibrations.GridPageFooter = "";
@@ -265,8 +265,8 @@ namespace ObreTia.TLIMS.Windows.Standards
       this.grdCalibrationChecks.DisableGridMenuToUser = false;
       this.grdCalibrationChecks.Dock = System.Windows.Forms.DockStyle.Fill;
       this.grdCalibrationChecks.FocusedRowHandle = -2147483648;
-      this.grdCalibrationChecks.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenAndOdd;
-      this.grdCalibrationChecks.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.SummaryAlways;
+      this.grdCalibrationChecks.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+      this.grdCalibrationChecks.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
       this.grdCalibrationChecks.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
       this.grdCalibrationChecks.GridOptionsViewColumnAutoWidth = true;
       this.grdCalibrationChecks.GridPageFooter = "";
@@ -350,8 +350,8 @@ namespace ObreTia.TLIMS.Windows.Standards
       this.milestonesList1.DisableGridMenuToUser = false;
       this.milestonesList1.Dock = System.Windows.Forms.DockStyle.Fill;
       this.milestonesList1.FocusedRowHandle = -2147483648;
-      this.milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenAndOdd;
-      this.milestonesList1.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.SummaryAlways;
+      this.milestonesList1.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+      this.milestonesList1.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
       this.milestonesList1.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
       this.milestonesList1.GridOptionsViewColumnAutoWidth = true;
       this.milestonesList1.GridPageFooter = "";

@@ -285,7 +285,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdComponents.DisableGridMenuToUser = false;
             this.grdComponents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdComponents.FocusedRowHandle = -2147483648;
-            this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdComponents.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdComponents.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdComponents.GridOptionsViewColumnAutoWidth = true;
@@ -328,7 +328,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdStandards.DisableGridMenuToUser = false;
             this.grdStandards.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdStandards.FocusedRowHandle = -2147483648;
-            this.grdStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdStandards.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdStandards.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdStandards.GridOptionsViewColumnAutoWidth = false;

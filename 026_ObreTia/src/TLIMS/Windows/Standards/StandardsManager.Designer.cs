@@ -224,7 +224,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdActiveStandards.DisableGridMenuToUser = false;
             this.grdActiveStandards.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActiveStandards.FocusedRowHandle = -2147483648;
-            this.grdActiveStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdActiveStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActiveStandards.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActiveStandards.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActiveStandards.GridOptionsViewColumnAutoWidth = false;
@@ -270,7 +270,7 @@ namespace ObreTia.TLIMS.Windows.Standards
             this.grdNotActiveStandards.DisableGridMenuToUser = false;
             this.grdNotActiveStandards.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdNotActiveStandards.FocusedRowHandle = -2147483648;
-            this.grdNotActiveStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdNotActiveStandards.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdNotActiveStandards.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdNotActiveStandards.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdNotActiveStandards.GridOptionsViewColumnAutoWidth = false;

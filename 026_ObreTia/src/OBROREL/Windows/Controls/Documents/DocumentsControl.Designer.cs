@@ -168,7 +168,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
             this.grdDocuments.DisableGridMenuToUser = false;
             this.grdDocuments.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdDocuments.FocusedRowHandle = -2147483648;
-            this.grdDocuments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.InfluenceEntireRow;
+            this.grdDocuments.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdDocuments.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdDocuments.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdDocuments.GridOptionsViewColumnAutoWidth = true;

@@ -117,7 +117,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
                 {
                     ProcedureResult result = await this.dataLib.AddDocumentFile(docDlg.CurrentDocument);
                             
-                    if (result.ResultType != ProcedureResultTypes.OperationSuccessful)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         XtraMessageBox.Show("There was an error saving the document", "Error Saving Document");
                         // On failure the user is told and no notification is raised.
@@ -161,7 +161,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
                 {
                     ProcedureResult result = await this.dataLib.UpdateDocument(docDlg.CurrentDocument);
                             
-                    if (result.ResultType != ProcedureResultTypes.OperationSuccessful)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         XtraMessageBox.Show("There was an error editing the document", "Error Editing Document");
                         // On failure the user is told and no notification is raised.

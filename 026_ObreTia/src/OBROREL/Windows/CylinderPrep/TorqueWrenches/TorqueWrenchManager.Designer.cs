@@ -190,7 +190,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches
             this.grdActive.DisableGridMenuToUser = false;
             this.grdActive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActive.FocusedRowHandle = int.MinValue;
-            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenRow;
+            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdActive.GridOptionsViewColumnAutoWidth = true;
@@ -236,7 +236,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches
             this.grdInactive.DisableGridMenuToUser = false;
             this.grdInactive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactive.FocusedRowHandle = int.MinValue;
-            this.grdInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.EvenRow;
+            this.grdInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdInactive.GridOptionsViewColumnAutoWidth = true;

@@ -145,10 +145,10 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
 
          switch (saveResult.ResultType)
          {
-            case ProcedureResultTypes.ERROR:
+            case ProcedureResultTypes.Failed:
                MessageDisplay.DisplayErrorDlg(saveResult.ResultMessage, "Error Saving Default Label Printer");
                break;
-            case ProcedureResultTypes.EXCEPTION:
+            case ProcedureResultTypes.Exception:
                MessageDisplay.ShowException(saveResult.ProcException, "Exception Saving Default Label Printer");
                break;
          }
@@ -372,7 +372,7 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
 
                            var result = await dataLib.AddQuavilorProducts(newProductCodes);
 
-                           if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                           if (result.ResultType != ProcedureResultTypes.Success)
                            {
                               MessageDisplay.ShowException(result,
                                  "Error Authorizing Product Code");
@@ -546,7 +546,7 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
 
                var result = await dataLib.UpdateQuavilorProducts(updatedProductCodes);
 
-               if (result.ResultType != ProcedureResultTypes.SUCCESS)
+               if (result.ResultType != ProcedureResultTypes.Success)
                {
                   MessageDisplay.ShowException(result,
                      "Error Updating Quavilor Product Codes");

@@ -324,7 +324,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductDomains
 			this.grdProductDomains.DisableGridMenuToUser = false;
 			this.grdProductDomains.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdProductDomains.FocusedRowHandle = -2147483648;
-			this.grdProductDomains.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.OddRows;
+			this.grdProductDomains.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyOddRow;
 			this.grdProductDomains.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
 			this.grdProductDomains.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdProductDomains.GridOptionsViewColumnAutoWidth = true;
@@ -362,7 +362,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductDomains
 			this.grdProductFamilies.DisableGridMenuToUser = false;
 			this.grdProductFamilies.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdProductFamilies.FocusedRowHandle = -2147483648;
-			this.grdProductFamilies.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.OddRows;
+			this.grdProductFamilies.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyOddRow;
 			this.grdProductFamilies.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
 			this.grdProductFamilies.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdProductFamilies.GridOptionsViewColumnAutoWidth = true;

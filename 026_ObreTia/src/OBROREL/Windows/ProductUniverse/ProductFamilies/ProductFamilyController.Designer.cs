@@ -127,7 +127,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdAssignedSAPMaterials.DisableGridMenuToUser = false;
             this.grdAssignedSAPMaterials.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdAssignedSAPMaterials.FocusedRowHandle = -2147483648;
-            this.grdAssignedSAPMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdAssignedSAPMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdAssignedSAPMaterials.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdAssignedSAPMaterials.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdAssignedSAPMaterials.GridOptionsViewColumnAutoWidth = false;
@@ -162,7 +162,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdAssignedOBRORELMaterials.DisableGridMenuToUser = false;
             this.grdAssignedOBRORELMaterials.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdAssignedOBRORELMaterials.FocusedRowHandle = -2147483648;
-            this.grdAssignedOBRORELMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdAssignedOBRORELMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdAssignedOBRORELMaterials.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdAssignedOBRORELMaterials.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdAssignedOBRORELMaterials.GridOptionsViewColumnAutoWidth = false;
@@ -219,7 +219,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdControlLimitVersions.DisableGridMenuToUser = false;
             this.grdControlLimitVersions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdControlLimitVersions.FocusedRowHandle = -2147483648;
-            this.grdControlLimitVersions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdControlLimitVersions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdControlLimitVersions.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdControlLimitVersions.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdControlLimitVersions.GridOptionsViewColumnAutoWidth = false;
@@ -269,7 +269,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdComponents.DisableGridMenuToUser = false;
             this.grdComponents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdComponents.FocusedRowHandle = -2147483648;
-            this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdComponents.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdComponents.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdComponents.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdComponents.GridOptionsViewColumnAutoWidth = false;
@@ -304,7 +304,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdImpurities.DisableGridMenuToUser = false;
             this.grdImpurities.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdImpurities.FocusedRowHandle = -2147483648;
-            this.grdImpurities.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdImpurities.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdImpurities.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdImpurities.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdImpurities.GridOptionsViewColumnAutoWidth = false;
@@ -361,7 +361,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdAnalysisTemplates.DisableGridMenuToUser = false;
             this.grdAnalysisTemplates.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdAnalysisTemplates.FocusedRowHandle = -2147483648;
-            this.grdAnalysisTemplates.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdAnalysisTemplates.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdAnalysisTemplates.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdAnalysisTemplates.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdAnalysisTemplates.GridOptionsViewColumnAutoWidth = false;
@@ -397,7 +397,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             this.grdMethodAnalytes.DisableGridMenuToUser = false;
             this.grdMethodAnalytes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMethodAnalytes.FocusedRowHandle = -2147483648;
-            this.grdMethodAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdMethodAnalytes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdMethodAnalytes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdMethodAnalytes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdMethodAnalytes.GridOptionsViewColumnAutoWidth = false;

@@ -317,7 +317,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
             this.grdReadings.DisableGridMenuToUser = false;
             this.grdReadings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdReadings.FocusedRowHandle = int.MinValue;
-            this.grdReadings.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShadePerDataRow;
+            this.grdReadings.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdReadings.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdReadings.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdReadings.GridOptionsViewColumnAutoWidth = true;
@@ -363,7 +363,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
             this.grdRunTimes.DisableGridMenuToUser = false;
             this.grdRunTimes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdRunTimes.FocusedRowHandle = int.MinValue;
-            this.grdRunTimes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShadePerDataRow;
+            this.grdRunTimes.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdRunTimes.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdRunTimes.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdRunTimes.GridOptionsViewColumnAutoWidth = true;
@@ -445,7 +445,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = int.MinValue;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ShadePerDataRow;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;

@@ -185,7 +185,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
             this.grdOpen.DisableGridMenuToUser = false;
             this.grdOpen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdOpen.FocusedRowHandle = -2147483648;
-            this.grdOpen.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.UseAlternateRowStyle;
+            this.grdOpen.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdOpen.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
             this.grdOpen.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdOpen.GridOptionsViewColumnAutoWidth = false;
@@ -231,7 +231,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
             this.grdClosed.DisableGridMenuToUser = false;
             this.grdClosed.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdClosed.FocusedRowHandle = -2147483648;
-            this.grdClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.UseAlternateRowStyle;
+            this.grdClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
             this.grdClosed.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdClosed.GridOptionsViewColumnAutoWidth = false;

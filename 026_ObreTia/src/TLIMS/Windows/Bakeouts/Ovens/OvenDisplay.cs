@@ -1247,8 +1247,8 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
       grdPositions.AutoShowLoadingPanel = false;
       grdPositions.DisableGridMenuToUser = true;
       grdPositions.FocusedRowHandle = int.MinValue;
-      grdPositions.GridAlternateRowStyleMode = AlternateRowStyleModes.Default;
-      grdPositions.GridGroupFooterShowMode = ViewGroupFooterShowModes.Default;
+      grdPositions.GridAlternateRowStyleMode = AlternateRowStyleModes.ApplyEvenRow;
+      grdPositions.GridGroupFooterShowMode = ViewGroupFooterShowModes.VisibleAlways;
       grdPositions.GridOptionsViewBestFitMode = GridBestFitMode.Fast;
       grdPositions.GridOptionsViewColumnAutoWidth = false;
       grdPositions.GridPageFooter = "";

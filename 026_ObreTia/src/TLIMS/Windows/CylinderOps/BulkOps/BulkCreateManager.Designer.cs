@@ -163,7 +163,7 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.BulkOps
             this.grdOpenSessions.DisableGridMenuToUser = false;
             this.grdOpenSessions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdOpenSessions.FocusedRowHandle = -2147483648;
-            this.grdOpenSessions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Instance;
+            this.grdOpenSessions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdOpenSessions.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.grdOpenSessions.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdOpenSessions.GridOptionsViewColumnAutoWidth = true;
@@ -207,7 +207,7 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.BulkOps
             this.grdClosedSessions.DisableGridMenuToUser = false;
             this.grdClosedSessions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdClosedSessions.FocusedRowHandle = -2147483648;
-            this.grdClosedSessions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Instance;
+            this.grdClosedSessions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdClosedSessions.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.grdClosedSessions.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdClosedSessions.GridOptionsViewColumnAutoWidth = true;

@@ -84,8 +84,8 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
             this.grdCylinders.DisableGridMenuToUser = false;
             this.grdCylinders.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdCylinders.FocusedRowHandle = int.MinValue;
-            this.grdCylinders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Sparse;
-            this.grdCylinders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Both;
+            this.grdCylinders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.None;
+            this.grdCylinders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdCylinders.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdCylinders.GridOptionsViewColumnAutoWidth = false;
             this.grdCylinders.GridPageFooter = "";

@@ -573,8 +573,8 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
             this.grdReportsOpen.DisableGridMenuToUser = false;
             this.grdReportsOpen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdReportsOpen.FocusedRowHandle = -2147483648;
-            this.grdReportsOpen.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
-            this.grdReportsOpen.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupFooter;
+            this.grdReportsOpen.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdReportsOpen.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdReportsOpen.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdReportsOpen.GridOptionsViewColumnAutoWidth = false;
             this.grdReportsOpen.GridPageFooter = "";
@@ -619,8 +619,8 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
             this.grdReportsClosed.DisableGridMenuToUser = false;
             this.grdReportsClosed.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdReportsClosed.FocusedRowHandle = -2147483648;
-            this.grdReportsClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
-            this.grdReportsClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupFooter;
+            this.grdReportsClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdReportsClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdReportsClosed.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdReportsClosed.GridOptionsViewColumnAutoWidth = false;
             this.grdReportsClosed.GridPageFooter = "";

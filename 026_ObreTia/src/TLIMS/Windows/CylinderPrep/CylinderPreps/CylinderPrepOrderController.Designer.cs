@@ -73,7 +73,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
             this.grdCylinders.DisableGridMenuToUser = false;
             this.grdCylinders.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdCylinders.FocusedRowHandle = -2147483648;
-            this.grdCylinders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.grdCylinders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdCylinders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdCylinders.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdCylinders.GridOptionsViewColumnAutoWidth = false;
@@ -162,7 +162,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = -2147483648;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;

@@ -287,7 +287,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
                     ProcedureResult result = await dataLib.PrepOrderAdd(addDlg.CurrentCylinderPrepOrder);
 
                     // On failure an error is shown and neither the grid nor any tab changes.
-                    if (result.ResultType != ProcedureResultTypes.Successful)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Prep Order");
                     }
@@ -895,8 +895,8 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
             grdActiveOrders.DisableGridMenuToUser = false;
             grdActiveOrders.Dock = DockStyle.Fill;
             grdActiveOrders.FocusedRowHandle = int.MinValue;
-            grdActiveOrders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Alway;
-            grdActiveOrders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysShowFooter;
+            grdActiveOrders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            grdActiveOrders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdActiveOrders.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdActiveOrders.GridOptionsViewColumnAutoWidth = false;
             grdActiveOrders.GridPageFooter = "";
@@ -942,8 +942,8 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
             grdClosedOrders.DisableGridMenuToUser = false;
             grdClosedOrders.Dock = DockStyle.Fill;
             grdClosedOrders.FocusedRowHandle = int.MinValue;
-            grdClosedOrders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Alway;
-            grdClosedOrders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.AlwaysShowFooter;
+            grdClosedOrders.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            grdClosedOrders.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdClosedOrders.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdClosedOrders.GridOptionsViewColumnAutoWidth = false;
             grdClosedOrders.GridPageFooter = "";

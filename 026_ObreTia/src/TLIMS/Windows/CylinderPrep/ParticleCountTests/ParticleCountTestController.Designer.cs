@@ -131,7 +131,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = -2147483648;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Appearance;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;

@@ -98,7 +98,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
         private async void documentsControl_OnDeleteDocument(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             var result = await this.dataLib.DeleteParticleCountTestDocument(this.testId, e.CurrentDocument.DocumentId);
-            if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+            if (result.ResultType != ProcedureResultTypes.Success)
             {
                 MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Removing Document");
             }
@@ -112,7 +112,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
         private async void documentsControl_OnDocumentAdded(object sender, ObreTia.Framework.Controls.Documents.DocumentChangeEventArgs e)
         {
             var result = await this.dataLib.AddParticleCountTestDocument(this.testId, e.CurrentDocument.DocumentId);
-            if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+            if (result.ResultType != ProcedureResultTypes.Success)
             {
                 MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Document");
             }
@@ -140,7 +140,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
         private async void notesControl_OnNoteAdded(object sender, NoteChangeEventArgs e)
         {
             var result = await this.dataLib.AddParticleCountTestNote(this.testId, e.CurrentNote.NoteId);
-            if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+            if (result.ResultType != ProcedureResultTypes.Success)
             {
                 MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Note");
             }
@@ -154,7 +154,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
         private async void notesControl_OnDeleteNote(object sender, NoteChangeEventArgs e)
         {
             var result = await this.dataLib.DeleteParticleCountTestNote(this.testId, e.CurrentNote.NoteId);
-            if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+            if (result.ResultType != ProcedureResultTypes.Success)
             {
                 MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Deleting Note");
             }
@@ -200,7 +200,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
                 {
                     var result = await this.dataLib.UpdateParticleCountTest(editDlg.CurrentTest);
 
-                    if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating Particle Count Test");
                     }
@@ -233,7 +233,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
                     // on an empty test throws.
                     var result = await this.dataLib.CancelParticleCountTest(this.currentTest.TestID.Value, reasonDlg.CurrentConfirmation.Reason);
 
-                    if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Cancelling Particle Count Test");
                     }
@@ -251,7 +251,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
             {
                 // This has the same precondition as the cancel: TestID must hold a value.
                 var result = await this.dataLib.CloseParticleCountTest(this.currentTest.TestID.Value);
-                if (result.ResultType != ProcedureResultTypes.OperationSucceeded)
+                if (result.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Closing Particle Count Test");
                 }

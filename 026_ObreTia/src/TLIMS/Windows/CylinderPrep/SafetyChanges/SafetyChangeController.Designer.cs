@@ -129,7 +129,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = int.MinValue;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Even;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleIfExpanded;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;

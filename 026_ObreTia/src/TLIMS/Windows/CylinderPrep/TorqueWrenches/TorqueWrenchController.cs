@@ -347,8 +347,8 @@ public class TorqueWrenchController : NavPaneViewControl
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = -2147483648;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Standard;
-            this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Standard;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;
             this.milestonesList.GridPageFooter = "";

@@ -860,7 +860,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 			this.grdProductFamilies.DisableGridMenuToUser = false;
 			this.grdProductFamilies.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdProductFamilies.FocusedRowHandle = int.MinValue;
-			this.grdProductFamilies.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+			this.grdProductFamilies.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdProductFamilies.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAfterGroupRow;
 			this.grdProductFamilies.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
 			this.grdProductFamilies.GridOptionsViewColumnAutoWidth = false;
@@ -918,7 +918,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 			this.grdAssignedSAPMaterials.DisableGridMenuToUser = false;
 			this.grdAssignedSAPMaterials.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdAssignedSAPMaterials.FocusedRowHandle = int.MinValue;
-			this.grdAssignedSAPMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+			this.grdAssignedSAPMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdAssignedSAPMaterials.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAfterGroupRow;
 			this.grdAssignedSAPMaterials.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
 			this.grdAssignedSAPMaterials.GridOptionsViewColumnAutoWidth = false;
@@ -953,7 +953,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 			this.grdAssignedTLIMSMaterials.DisableGridMenuToUser = false;
 			this.grdAssignedTLIMSMaterials.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdAssignedTLIMSMaterials.FocusedRowHandle = int.MinValue;
-			this.grdAssignedTLIMSMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+			this.grdAssignedTLIMSMaterials.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdAssignedTLIMSMaterials.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAfterGroupRow;
 			this.grdAssignedTLIMSMaterials.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
 			this.grdAssignedTLIMSMaterials.GridOptionsViewColumnAutoWidth = false;
@@ -1075,7 +1075,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 			this.grdControlLimitVersions.DisableGridMenuToUser = false;
 			this.grdControlLimitVersions.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdControlLimitVersions.FocusedRowHandle = int.MinValue;
-			this.grdControlLimitVersions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Both;
+			this.grdControlLimitVersions.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdControlLimitVersions.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAfterGroupRow;
 			this.grdControlLimitVersions.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
 			this.grdControlLimitVersions.GridOptionsViewColumnAutoWidth = true;

@@ -137,7 +137,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
             this.grdSymptoms.DisableGridMenuToUser = false;
             this.grdSymptoms.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdSymptoms.FocusedRowHandle = int.MinValue;
-            this.grdSymptoms.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Row;
+            this.grdSymptoms.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdSymptoms.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
             this.grdSymptoms.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdSymptoms.GridOptionsViewColumnAutoWidth = true;
@@ -180,7 +180,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
             this.grdOperators.DisableGridMenuToUser = false;
             this.grdOperators.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdOperators.FocusedRowHandle = int.MinValue;
-            this.grdOperators.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Row;
+            this.grdOperators.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdOperators.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
             this.grdOperators.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdOperators.GridOptionsViewColumnAutoWidth = true;
@@ -264,7 +264,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = int.MinValue;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Row;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Hidden;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;

@@ -66,8 +66,8 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports.Dialogs
             grdCylinders.AutoShowLoadingPanel = false;
             grdCylinders.DisableGridMenuToUser = false;
             grdCylinders.FocusedRowHandle = int.MinValue;
-            grdCylinders.GridAlternateRowStyleMode = WinForms.Grid.AlternateRowStyleModes.Disabled;
-            grdCylinders.GridGroupFooterShowMode = WinForms.Grid.ViewGroupFooterShowModes.Default;
+            grdCylinders.GridAlternateRowStyleMode = WinForms.Grid.AlternateRowStyleModes.None;
+            grdCylinders.GridGroupFooterShowMode = WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             grdCylinders.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             grdCylinders.GridOptionsViewColumnAutoWidth = false;
             grdCylinders.GridPageFooter = "";

@@ -691,8 +691,8 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
             this.grdMaintLogActive.DisableGridMenuToUser = false;
             this.grdMaintLogActive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMaintLogActive.FocusedRowHandle = int.MinValue;
-            this.grdMaintLogActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.AlternateAndSelectorColorHighContrastEnabled;
-            this.grdMaintLogActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.BottomAndTopAndGroupSummary;
+            this.grdMaintLogActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdMaintLogActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdMaintLogActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdMaintLogActive.GridOptionsViewColumnAutoWidth = true;
             this.grdMaintLogActive.GridPageFooter = "";
@@ -738,8 +738,8 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
             this.grdMaintLogClosed.DisableGridMenuToUser = false;
             this.grdMaintLogClosed.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMaintLogClosed.FocusedRowHandle = int.MinValue;
-            this.grdMaintLogClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.AlternateAndSelectorColorHighContrastEnabled;
-            this.grdMaintLogClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.BottomAndTopAndGroupSummary;
+            this.grdMaintLogClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdMaintLogClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdMaintLogClosed.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdMaintLogClosed.GridOptionsViewColumnAutoWidth = true;
             this.grdMaintLogClosed.GridPageFooter = "";

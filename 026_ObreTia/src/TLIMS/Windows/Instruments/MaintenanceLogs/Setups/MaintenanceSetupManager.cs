@@ -1542,7 +1542,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdInstActive.DisableGridMenuToUser = false;
 			this.grdInstActive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdInstActive.FocusedRowHandle = -2147483648;
-			this.grdInstActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdInstActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdInstActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdInstActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdInstActive.GridOptionsViewColumnAutoWidth = false;
@@ -1589,7 +1589,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdInstInactive.DisableGridMenuToUser = false;
 			this.grdInstInactive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdInstInactive.FocusedRowHandle = -2147483648;
-			this.grdInstInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdInstInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdInstInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdInstInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdInstInactive.GridOptionsViewColumnAutoWidth = false;
@@ -1663,7 +1663,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdMaintTypeActive.DisableGridMenuToUser = false;
 			this.grdMaintTypeActive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdMaintTypeActive.FocusedRowHandle = -2147483648;
-			this.grdMaintTypeActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdMaintTypeActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdMaintTypeActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdMaintTypeActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdMaintTypeActive.GridOptionsViewColumnAutoWidth = false;
@@ -1710,7 +1710,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdMaintTypeInactive.DisableGridMenuToUser = false;
 			this.grdMaintTypeInactive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdMaintTypeInactive.FocusedRowHandle = -2147483648;
-			this.grdMaintTypeInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdMaintTypeInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdMaintTypeInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdMaintTypeInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdMaintTypeInactive.GridOptionsViewColumnAutoWidth = false;
@@ -1784,7 +1784,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdSymptomsActive.DisableGridMenuToUser = false;
 			this.grdSymptomsActive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdSymptomsActive.FocusedRowHandle = -2147483648;
-			this.grdSymptomsActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdSymptomsActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdSymptomsActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdSymptomsActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdSymptomsActive.GridOptionsViewColumnAutoWidth = false;
@@ -1831,7 +1831,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdSymptomsInactive.DisableGridMenuToUser = false;
 			this.grdSymptomsInactive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdSymptomsInactive.FocusedRowHandle = -2147483648;
-			this.grdSymptomsInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdSymptomsInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdSymptomsInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdSymptomsInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdSymptomsInactive.GridOptionsViewColumnAutoWidth = false;
@@ -1905,7 +1905,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdSymptomGroupActive.DisableGridMenuToUser = false;
 			this.grdSymptomGroupActive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdSymptomGroupActive.FocusedRowHandle = -2147483648;
-			this.grdSymptomGroupActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdSymptomGroupActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdSymptomGroupActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdSymptomGroupActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdSymptomGroupActive.GridOptionsViewColumnAutoWidth = false;
@@ -1952,7 +1952,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups
 			this.grdSymptomGroupInactive.DisableGridMenuToUser = false;
 			this.grdSymptomGroupInactive.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdSymptomGroupInactive.FocusedRowHandle = -2147483648;
-			this.grdSymptomGroupInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.Default;
+			this.grdSymptomGroupInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
 			this.grdSymptomGroupInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
 			this.grdSymptomGroupInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
 			this.grdSymptomGroupInactive.GridOptionsViewColumnAutoWidth = false;
