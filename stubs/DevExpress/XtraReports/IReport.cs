@@ -5,7 +5,7 @@ using DevExpress.XtraReports.Parameters;
 namespace DevExpress.XtraReports
 {
     /// <summary>A report: a document source with parameters.</summary>
-    public interface IReport : IDocumentSource
+    public interface IReport : IDocumentSource, ILink
     {
         ParameterCollection Parameters { get; }
         bool RequestParameters { get; set; }

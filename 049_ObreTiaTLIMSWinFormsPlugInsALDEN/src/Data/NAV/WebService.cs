@@ -1,5 +1,7 @@
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.CoreBusinessLibrary.Security;
+using ObreTia.Data;
+using ObreTia.Data.Root;
+using DataSecurity = ObreTia.Core.DataSecurity;
 
 namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.NAV
 {

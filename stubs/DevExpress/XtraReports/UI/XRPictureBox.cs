@@ -7,5 +7,6 @@ namespace DevExpress.XtraReports.UI
     public class XRPictureBox : XRControl
     {
         public ImageSizeMode Sizing { get; set; }
+        public DevExpress.XtraPrinting.Drawing.ImageSource ImageSource { get; set; }
     }
 }

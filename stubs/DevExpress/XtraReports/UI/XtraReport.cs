@@ -65,6 +65,12 @@ namespace DevExpress.XtraReports.UI
             BeforePrint?.Invoke(this, new PrintEventArgs());
         }
 
+        /// <summary>The document is always built at once; the flag is a plain setting.</summary>
+        public void CreateDocument(bool buildPagesInBackground)
+        {
+            CreateDocument();
+        }
+
         public void Print() => Print(PrinterName);
 
         public void Print(string printerName)
