@@ -1567,5 +1567,9 @@ public static class TableFieldNames
     public const string _tf_VendorCode = "VendorCode";
     public const string _tf_VendorName = "VendorName";
 
+    public const string _tf_WrenchName = "WrenchName";
+    public const string _tf_ParameterDescription = "ParameterDescription";
+    public const string _tf_Description = "Description";
+
     #endregion Older spelling with a leading underscore
 }

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using ObreTia.Core;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.ChemCodes
 {

@@ -6,6 +6,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Windows.ControlLimitCalculations;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
 {

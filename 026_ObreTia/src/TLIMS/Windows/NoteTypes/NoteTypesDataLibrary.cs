@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Notes;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.NoteTypes
 {

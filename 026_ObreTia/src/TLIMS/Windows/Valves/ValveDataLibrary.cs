@@ -5,6 +5,7 @@ using System.Diagnostics;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.Valves
 {

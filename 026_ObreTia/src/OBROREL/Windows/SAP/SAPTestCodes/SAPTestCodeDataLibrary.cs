@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.SAP.SAPTestCodes;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 
 

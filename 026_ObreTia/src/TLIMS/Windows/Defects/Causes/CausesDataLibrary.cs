@@ -5,6 +5,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 
 using TLIMSTypes = ObreTia.TLIMS.Windows.Defects.Causes.Types;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.Defects.Causes
 {

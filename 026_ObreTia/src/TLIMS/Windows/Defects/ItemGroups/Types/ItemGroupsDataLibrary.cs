@@ -5,6 +5,7 @@ using System.Linq;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.ItemGroups.Types;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.Defects.ItemGroups.Types
 {

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Windows.Defects.PreventActions.Types
 {
