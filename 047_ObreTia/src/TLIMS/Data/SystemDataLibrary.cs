@@ -48,6 +48,14 @@ namespace ObreTia.TLIMS.Data
             return GetNoParameterStoredProcedureDataSet(AppProcNames._cp_smp_70_SampleLocations_LookupList).Tables[0];
         }
 
+        /// <summary>
+        /// The values of one system text list, picked by its name.
+        /// </summary>
+        public DataTable LookupList_SystemTextList(string aListName)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(AppProcNames._cp_system_TextLists_GetListLookupList, AppProcNames._cpp_pListName, aListName).Tables[0];
+        }
+
         public DataTable LookupList_AllUsers()
         {
             return GetNoParameterStoredProcedureDataSet(_cp_sys_01_Users_LookupList).Tables[0];
