@@ -75,5 +75,20 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Raised when a Validating handler refuses the value.</summary>
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValue;
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel) InvalidValue?.Invoke(this, new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs("Invalid value.", EditValue));
+        }
+
+        /// <summary>Reads the value again from the editor's data bindings.</summary>
+        public void RefreshEditValue()
+        {
+            foreach (Binding binding in DataBindings) binding.ReadValue();
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace DevExpress.XtraBars.Ribbon
     {
         private BackstageViewTabItem selectedTab;
 
+        public bool VisibleInDesignTime { get; set; }
+
         public BackstageViewControl()
         {
             Visible = false;

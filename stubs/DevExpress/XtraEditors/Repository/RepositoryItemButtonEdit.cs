@@ -6,8 +6,6 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a ButtonEdit: its buttons and text editing style.</summary>
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        /// <summary>Whether the editor accepts an empty value.</summary>
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         private TextEditStyles _TextEditStyle;
         public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); }
         /// <summary>Whether Enter validates the typed value; a plain setting.</summary>

@@ -11,6 +11,10 @@ namespace DevExpress.XtraEditors.Repository
         private char _PasswordChar;
         private CharacterCasing _CharacterCasing;
         private string _NullText = string.Empty;
+        /// <summary>Whether the editor takes focus (plain setting).</summary>
+        public bool AllowFocused { get; set; } = true;
+        /// <summary>Whether the editor accepts an empty value.</summary>
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public int MaxLength { get { return _MaxLength; } set { _MaxLength = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return _PasswordChar; } set { _PasswordChar = value; OnPropertiesChanged(); } }
         public CharacterCasing CharacterCasing { get { return _CharacterCasing; } set { _CharacterCasing = value; OnPropertiesChanged(); } }
