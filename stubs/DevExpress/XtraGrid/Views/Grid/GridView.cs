@@ -42,6 +42,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Posts the focused row's changes to the data source.</summary>
         public void UpdateCurrentRow() { GridControl?.BindingSource?.EndEdit(); }
         /// <summary>Scrolls the row into view.</summary>
+        public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
+        /// <summary>Scrolls the row into view.</summary>
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
             var g = Grid;
@@ -169,6 +171,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>The stand-in does not group rows.</summary>
         public int GroupCount => 0;
+        /// <summary>The columns the view is grouped by, in group order.</summary>
+        public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
         public void BestFitColumns(bool useRowsLimit) { BestFitColumns(); }
 
