@@ -992,6 +992,15 @@ public static class TableFieldNames
     public const string tf_PairId = "PairId";
     public const string tf_SymptomId = "SymptomId";
 
+    // Used by 026 (ObreTia.TLIMS.Windows).
+    public const string tf_GroupName = "GroupName";
+    public const string tf_MaintSymptomGroupId = "MaintSymptomGroupId";
+    public const string tf_MaintSymptomId = "MaintSymptomId";
+    public const string tf_MaintTypeName = "MaintTypeName";
+    public const string tf_MaintenanceLogId = "MaintenanceLogId";
+    public const string tf_MaintenanceTypeId = "MaintenanceTypeId";
+    public const string tf_SymptomName = "SymptomName";
+
     #region Older spelling with a leading underscore
 
     /// <summary>
@@ -1489,6 +1498,129 @@ public static class TableFieldNames
     public const string _tf_LastModifiedHost = "LastModifiedHost";
     public const string _tf_RecordVersion = "RecordVersion";
     public const string _tf_ZipPostalCode = "ZipPostalCode";
+
+    // Used by 026 (ObreTia.TLIMS.Windows).
+    public const string _tf_ActionDescription = "ActionDescription";
+    public const string _tf_ActionID = "ActionID";
+    public const string _tf_ActionStatus = "ActionStatus";
+    public const string _tf_Analyte = "Analyte";
+    public const string _tf_AreaID = "AreaID";
+    public const string _tf_AreaName = "AreaName";
+    public const string _tf_BOLNumber = "BOLNumber";
+    public const string _tf_Carrier = "Carrier";
+    public const string _tf_CarrierReference = "CarrierReference";
+    public const string _tf_CategoryName = "CategoryName";
+    public const string _tf_CauseDescription = "CauseDescription";
+    public const string _tf_CauseType = "CauseType";
+    public const string _tf_ChemicalBmp = "ChemicalBmp";
+    public const string _tf_ContainmentActionType = "ContainmentActionType";
+    public const string _tf_CorrectiveActionType = "CorrectiveActionType";
+    public const string _tf_CreatedByFullName = "CreatedByFullName";
+    public const string _tf_CreatedDate = "CreatedDate";
+    public const string _tf_CylReportCylinderId = "CylReportCylinderId";
+    public const string _tf_CylReportId = "CylReportId";
+    public const string _tf_CylinderHistory = "CylinderHistory";
+    public const string _tf_CylinderHistoryComments = "CylinderHistoryComments";
+    public const string _tf_CylinderHistoryText = "CylinderHistoryText";
+    public const string _tf_DataFileName = "DataFileName";
+    public const string _tf_DateAssigned = "DateAssigned";
+    public const string _tf_DateCompleted = "DateCompleted";
+    public const string _tf_DateDeAssigned = "DateDeAssigned";
+    public const string _tf_DateStarted = "DateStarted";
+    public const string _tf_DateTestEnded = "DateTestEnded";
+    public const string _tf_DateTestStarted = "DateTestStarted";
+    public const string _tf_DefaultCauseDescription = "DefaultCauseDescription";
+    public const string _tf_DefaultChangeCylinderNewStatus = "DefaultChangeCylinderNewStatus";
+    public const string _tf_DefaultChangeCylinderStatusFlag = "DefaultChangeCylinderStatusFlag";
+    public const string _tf_DefaultDescription = "DefaultDescription";
+    public const string _tf_DefaultFailureDescription = "DefaultFailureDescription";
+    public const string _tf_DefaultProductDomain = "DefaultProductDomain";
+    public const string _tf_DeliveryNumber = "DeliveryNumber";
+    public const string _tf_DepartmentName = "DepartmentName";
+    public const string _tf_DipTubeName = "DipTubeName";
+    public const string _tf_DispositionType = "DispositionType";
+    public const string _tf_ElapsedTimeDays = "ElapsedTimeDays";
+    public const string _tf_ElapsedTimeMin = "ElapsedTimeMin";
+    public const string _tf_EndRunTime = "EndRunTime";
+    public const string _tf_EnvReadingID = "EnvReadingID";
+    public const string _tf_FillOperator = "FillOperator";
+    public const string _tf_FillOperatorFullName = "FillOperatorFullName";
+    public const string _tf_FinalDispositionText = "FinalDispositionText";
+    public const string _tf_FunctionDescription = "FunctionDescription";
+    public const string _tf_InService = "InService";
+    public const string _tf_InjectionID = "InjectionID";
+    public const string _tf_IsCalibrationRecordedText = "IsCalibrationRecordedText";
+    public const string _tf_IsComplete = "IsComplete";
+    public const string _tf_IsConcCalculatedText = "IsConcCalculatedText";
+    public const string _tf_IsConcDirectInputText = "IsConcDirectInputText";
+    public const string _tf_IsInternallyCalibratedText = "IsInternallyCalibratedText";
+    public const string _tf_IsMatrix = "IsMatrix";
+    public const string _tf_IsPublic = "IsPublic";
+    public const string _tf_IsRootCause = "IsRootCause";
+    public const string _tf_IsRunning = "IsRunning";
+    public const string _tf_IsSummaryAnalyte = "IsSummaryAnalyte";
+    public const string _tf_IsSuspectedRootCause = "IsSuspectedRootCause";
+    public const string _tf_IsTestComplete = "IsTestComplete";
+    public const string _tf_IsTestCompleteText = "IsTestCompleteText";
+    public const string _tf_IsTrace = "IsTrace";
+    public const string _tf_IsValveRefurb = "IsValveRefurb";
+    public const string _tf_ItemDescription = "ItemDescription";
+    public const string _tf_ItemID = "ItemID";
+    public const string _tf_ItemName = "ItemName";
+    public const string _tf_LongMonthName = "LongMonthName";
+    public const string _tf_ManifoldID = "ManifoldID";
+    public const string _tf_ManifoldLabel = "ManifoldLabel";
+    public const string _tf_ManifoldName = "ManifoldName";
+    public const string _tf_MilestoneCode = "MilestoneCode";
+    public const string _tf_MilestoneDate = "MilestoneDate";
+    public const string _tf_MilestoneDescription = "MilestoneDescription";
+    public const string _tf_MilestoneID = "MilestoneID";
+    public const string _tf_MilestoneNote = "MilestoneNote";
+    public const string _tf_MolecularWeight = "MolecularWeight";
+    public const string _tf_MonthNumber = "MonthNumber";
+    public const string _tf_NoteDate = "NoteDate";
+    public const string _tf_NoteText = "NoteText";
+    public const string _tf_NoteType = "NoteType";
+    public const string _tf_OverrideSignActionID = "OverrideSignActionID";
+    public const string _tf_OverrideSignActionName = "OverrideSignActionName";
+    public const string _tf_PRDName = "PRDName";
+    public const string _tf_PageInfoLink = "PageInfoLink";
+    public const string _tf_ParticleCountTestID = "ParticleCountTestID";
+    public const string _tf_PkgEntryID = "PkgEntryID";
+    public const string _tf_PositionLabel = "PositionLabel";
+    public const string _tf_PrepOperator = "PrepOperator";
+    public const string _tf_PreventActionType = "PreventActionType";
+    public const string _tf_PurchaseOrderNumber = "PurchaseOrderNumber";
+    public const string _tf_ReadingID = "ReadingID";
+    public const string _tf_RequireManifold = "RequireManifold";
+    public const string _tf_RequirePosition = "RequirePosition";
+    public const string _tf_Responsibility = "Responsibility";
+    public const string _tf_RunID = "RunID";
+    public const string _tf_SAPTestCode = "SAPTestCode";
+    public const string _tf_SafetyChangeID = "SafetyChangeID";
+    public const string _tf_Shift = "Shift";
+    public const string _tf_StdProductDescription = "StdProductDescription";
+    public const string _tf_TargetDate = "TargetDate";
+    public const string _tf_TeamFunction = "TeamFunction";
+    public const string _tf_TestStatus = "TestStatus";
+    public const string _tf_TotalUnits = "TotalUnits";
+    public const string _tf_UnitCost = "UnitCost";
+    public const string _tf_UseSAPProductionOrder = "UseSAPProductionOrder";
+    public const string _tf_VBOTypeName = "VBOTypeName";
+    public const string _tf_ValueDescription = "ValueDescription";
+    public const string _tf_ValueName = "ValueName";
+    public const string _tf_ValveChangeID = "ValveChangeID";
+    public const string _tf_ValveMaterial = "ValveMaterial";
+    public const string _tf_ValveMaterialDescription = "ValveMaterialDescription";
+    public const string _tf_ValveMfgMonth = "ValveMfgMonth";
+    public const string _tf_ValveMfgYear = "ValveMfgYear";
+    public const string _tf_ValveTypeDescription = "ValveTypeDescription";
+    public const string _tf_VendorCode = "VendorCode";
+    public const string _tf_VendorName = "VendorName";
+
+    public const string _tf_WrenchName = "WrenchName";
+    public const string _tf_ParameterDescription = "ParameterDescription";
+    public const string _tf_Description = "Description";
 
     #endregion Older spelling with a leading underscore
 }

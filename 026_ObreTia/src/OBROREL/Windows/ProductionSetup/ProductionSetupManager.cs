@@ -2,13 +2,10 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.DataAccessLibrary;
@@ -397,7 +394,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                     // confirms with OK; on a failed result the method returns before the grid
                     // refresh, so the list is left as it was.
                     ProcedureResult result = await dataLib.AddDipTube(addDlg.CurrentDipTube);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Dip Tube");
                         return;
@@ -430,7 +427,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if(result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivateDipTube(dipTubeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating Dip Tube: [{dipTubeName}]");
                     return;
@@ -455,7 +452,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivateDipTube(dipTubeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating Dip Tube: [{dipTubeName}]");
                     return;
@@ -499,7 +496,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (editDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateDipTube(editDlg.CurrentDipTube);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating Dip Tube");
                         return;
@@ -584,7 +581,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddPRD(addDlg.CurrentPRD);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding PRD");
                         return;
@@ -616,7 +613,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivatePRD(prdName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating Pressure Relief Device: [{prdName}]");
                     return;
@@ -641,7 +638,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivatePRD(prdName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating Pressure Relief Device: [{prdName}]");
                     return;
@@ -677,7 +674,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdatePRD(addDlg.CurrentPRD);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating PRD");
                         return;
@@ -755,7 +752,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddVBOType(addDlg.CurrentVBOType);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding VBO Type");
                         return;
@@ -786,7 +783,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.DeactivateVBOType(vboTypeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Deactivating VBO Type: [{vboTypeName}]");
                     return;
@@ -812,7 +809,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
             if (result == DialogResult.Yes)
             {
                 ProcedureResult procResult = await dataLib.ReactivateVBOType(vboTypeName);
-                if (procResult.ResultType != ProcedureResultTypes.SUCCESS)
+                if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
                     MessageDisplay.DisplayErrorDlg(procResult.ResultMessage, $"Error Activating VBO Type: [{vboTypeName}]");
                     return;
@@ -847,7 +844,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateVBOType(addDlg.CurrentVBOType);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating VBO Type");
                         return;
@@ -925,7 +922,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.AddRecoveryCategory(addDlg.CurrentRecoveryCategory);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Recovery Category");
                         return;
@@ -975,7 +972,7 @@ namespace ObreTia.TLIMS.Windows.ProductionSetup
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     ProcedureResult result = await dataLib.UpdateRecoveryCategory(addDlg.CurrentRecoveryCategory);
-                    if (result.ResultType != ProcedureResultTypes.SUCCESS)
+                    if (result.ResultType != ProcedureResultTypes.Success)
                     {
                         MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Updating Recovery Category");
                         return;
