@@ -19,7 +19,7 @@ public partial class OutputCylindersGridEditor : BaseDataGridEditorControl
 {       
     private SamplingSystemDataLibrary sampleDataLib;
     private SampleItems currentOutputCylinders = new SampleItems();
-    private SamplingTypes sampleType = SamplingTypes.Liquid;  
+    private SamplingTypes sampleType = SamplingTypes.LIQUID;  
         
     [Description("Sample Type")]
     public SamplingTypes SampleType
@@ -240,7 +240,7 @@ public partial class OutputCylindersGridEditor : BaseDataGridEditorControl
             GridColumn column;
 
             //Is a Liquid or Gas Sample.
-            if (this.SampleType == SamplingTypes.Liquid)
+            if (this.SampleType == SamplingTypes.LIQUID)
             {
                 column = this.gvMain.Columns.ColumnByFieldName(TableFieldNames._tf_SampleVolumeUOM);
                 if (column != null)
@@ -263,7 +263,7 @@ public partial class OutputCylindersGridEditor : BaseDataGridEditorControl
                     column.Visible = true;
             }
 
-            if (this.SampleType == SamplingTypes.Gas)
+            if (this.SampleType == SamplingTypes.GAS)
             {
                 column = this.gvMain.Columns.ColumnByFieldName(TableFieldNames._tf_SampleWeight);
                 if (column != null)

@@ -8,6 +8,7 @@ using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Sampling.Lists;
 using ObreTia.TLIMS.Sampling.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Sampling
 {

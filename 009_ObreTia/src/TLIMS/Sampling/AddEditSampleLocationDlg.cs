@@ -96,7 +96,7 @@ namespace ObreTia.TLIMS.Sampling
                     seSortOrder.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "SortOrder", true, true));
 
                     if (IsEditMode)
-                        currentSampleLocation.DataOperation = DataOperations.UpdateTable;
+                        currentSampleLocation.DataOperation = DataOperations.Update;
                     else
                         currentSampleLocation.DataOperation = DataOperations.AddRecord;
 

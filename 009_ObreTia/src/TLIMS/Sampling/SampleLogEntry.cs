@@ -65,7 +65,7 @@ namespace ObreTia.TLIMS.Sampling
         /// </summary>
         public SampleLogEntry(string aProductionOrder, string aMaterialNumber, string aMaterialDescription)
         {
-            this.SampleSystem = SampleSourceSystems.WPTroubleshoot;
+            this.SampleSystem = SampleSourceSystems.PRODORD;
             this.ProductionOrder = aProductionOrder;
             this.MaterialNumber = aMaterialNumber;
             this.MaterialDescription = aMaterialDescription;
@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Sampling
         /// </summary>
         public SampleLogEntry(string aMaterialReferenceID, int totalSamples)
         {
-            this.SampleSystem = SampleSourceSystems.MaterialReference;
+            this.SampleSystem = SampleSourceSystems.MATREF;
             this.MaterialReferenceID = aMaterialReferenceID;
             outputSamples.LoadBlankSampleItems(totalSamples);
         }

@@ -644,6 +644,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_lab_01_LabAssignment_LastTest_AnalyteStatus_GetList = "[QCLab].[cp_lab_01_LabAssignment_LastTest_AnalyteStatus_GetList]";
         public const string _cp_lab_01_LabAssignment_LastTest_CylinderStatus_GetList = "[QCLab].[cp_lab_01_LabAssignment_LastTest_CylinderStatus_GetList]";
         public const string _cp_lab_01_LabAssignments_ByProductionOrder_GetList = "[QCLab].[cp_lab_01_LabAssignments_ByProductionOrder_GetList]";
+        public const string _cp_lab_01_LabAssignments_GetInfo = "[QCLab].[cp_lab_01_LabAssignments_GetInfo]";
         public const string _cp_lab_01_LabAssignments_NonActive_LastXDays_ListView = "[QCLab].[cp_lab_01_LabAssignments_NonActive_LastXDays_ListView]";
         public const string _cp_lab_01_QCLabs_CurrentLab_GetInfo = "[QCLab].[cp_lab_01_QCLabs_CurrentLab_GetInfo]";
         public const string _cp_lab_01_QCLabs_GetInfo = "[QCLab].[cp_lab_01_QCLabs_GetInfo]";
@@ -676,6 +677,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_lab_10_LabAssignment_Cylinders_LookupList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_LookupList]";
         public const string _cp_lab_10_LabAssignment_Cylinders_NoCerts_BatchSelectList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_NoCerts_BatchSelectList]";
         public const string _cp_lab_10_LabAssignment_Cylinders_NoCerts_LookupList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_NoCerts_LookupList]";
+        public const string _cp_lab_10_LabAssignment_Cylinders_Samples_Add = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_Samples_Add]";
         public const string cp_lab_110_Instrument_Cylinders_CylinderNumbers_GetList = "[QCLab].[cp_lab_110_Instrument_Cylinders_CylinderNumbers_GetList]";
         public const string cp_lab_110_LabAssignment_Cylinders_Add = "[QCLab].[cp_lab_110_LabAssignment_Cylinders_Add]";
         public const string cp_lab_110_LabAssignment_Cylinders_Blank_GetInfo = "[QCLab].[cp_lab_110_LabAssignment_Cylinders_Blank_GetInfo]";
@@ -1538,7 +1540,16 @@ namespace ObreTia.TLIMS.Data
 
         #region Procedures cp_smp_
 
+        public const string _cp_smp_01_SampleLog_Defaults_GetInfo = "[dbo].[cp_smp_01_SampleLog_Defaults_GetInfo]";
+        public const string _cp_smp_01_Samples_Active_ListView_GetList = "[dbo].[cp_smp_01_Samples_Active_ListView_GetList]";
+        public const string _cp_smp_01_Samples_NonActive_ListView_GetList = "[dbo].[cp_smp_01_Samples_NonActive_ListView_GetList]";
+        public const string _cp_smp_10_SampleLog_Samples_ListView_GetList = "[dbo].[cp_smp_10_SampleLog_Samples_ListView_GetList]";
+        public const string _cp_smp_70_SampleLocations_Add = "[dbo].[cp_smp_70_SampleLocations_Add]";
+        public const string _cp_smp_70_SampleLocations_Delete = "[dbo].[cp_smp_70_SampleLocations_Delete]";
+        public const string _cp_smp_70_SampleLocations_GetInfo = "[dbo].[cp_smp_70_SampleLocations_GetInfo]";
+        public const string _cp_smp_70_SampleLocations_GetList = "[dbo].[cp_smp_70_SampleLocations_GetList]";
         public const string _cp_smp_70_SampleLocations_LookupList = "[dbo].[cp_smp_70_SampleLocations_LookupList]";
+        public const string _cp_smp_70_SampleLocations_Update = "[dbo].[cp_smp_70_SampleLocations_Update]";
 
         #endregion Procedures cp_smp_
 
@@ -1872,6 +1883,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pCOAReportingMethodId = "@pCOAReportingMethodId";
         public const string cpp_pColorName = "@pColorName";
         public const string cpp_pColumnTypeId = "@pColumnTypeId";
+        public const string _cpp_pComment = "@pComment";
         public const string cpp_pComments = "@pComments";
         public const string cpp_pCommercialLimitLabel = "@pCommercialLimitLabel";
         public const string cpp_pCommercialPressureCalcTypeId = "@pCommercialPressureCalcTypeId";
@@ -2061,6 +2073,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pEnableExchange = "@pEnableExchange";
         public const string cpp_pEnableExchangeStock = "@pEnableExchangeStock";
         public const string _cpp_pEndDate = "@pEndDate";
+        public const string _cpp_pEndPressurePSIG = "@pEndPressurePSIG";
         public const string _cpp_pEndRunTime = "@pEndRunTime";
         public const string cpp_pEndTime = "@pEndTime";
         public const string cpp_pEndWeight = "@pEndWeight";
@@ -2198,6 +2211,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pIsBatchCert = "@pIsBatchCert";
         public const string cpp_pIsBatchTraceable = "@pIsBatchTraceable";
         public const string cpp_pIsBlanketSourcePull = "@pIsBlanketSourcePull";
+        public const string _cpp_pIsBombCleaned = "@pIsBombCleaned";
         public const string cpp_pIsBurstDiskReplaced = "@pIsBurstDiskReplaced";
         public const string _cpp_pIsBurstDiskReplaced = "@pIsBurstDiskReplaced";
         public const string cpp_pIsCalibrationRequired = "@pIsCalibrationRequired";
@@ -2225,11 +2239,13 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pIsLabeled = "@pIsLabeled";
         public const string cpp_pIsMeasuredAccurately = "@pIsMeasuredAccurately";
         public const string cpp_pIsMixture = "@pIsMixture";
+        public const string _cpp_pIsNewPrepOrPassivated = "@pIsNewPrepOrPassivated";
         public const string cpp_pIsNickelPlated = "@pIsNickelPlated";
         public const string cpp_pIsOnHold = "@pIsOnHold";
         public const string cpp_pIsOptional = "@pIsOptional";
         public const string cpp_pIsOvenMfg = "@pIsOvenMfg";
         public const string cpp_pIsOxidizer = "@pIsOxidizer";
+        public const string _cpp_pIsPigtailChanged = "@pIsPigtailChanged";
         public const string cpp_pIsPolished = "@pIsPolished";
         public const string _cpp_pIsPolished = "@pIsPolished";
         public const string _cpp_pIsPRDReplaced = "@pIsPRDReplaced";
@@ -2285,6 +2301,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pLastCylTestType = "@pLastCylTestType";
         public const string cpp_pLastReopenedByUserId = "@pLastReopenedByUserId";
         public const string cpp_pLastReopenedReason = "@pLastReopenedReason";
+        public const string _cpp_pLastXDays = "@pLastXDays";
         public const string _cpp_pLayoutViewData = "@pLayoutViewData";
         public const string _cpp_pLeakCheckOK = "@pLeakCheckOK";
         public const string cpp_pLeakCheckPassed = "@pLeakCheckPassed";
@@ -2305,6 +2322,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pLocationDescription = "@pLocationDescription";
         public const string cpp_pLocationId = "@pLocationId";
         public const string cpp_pLocationName = "@pLocationName";
+        public const string _cpp_pLocationName = "@pLocationName";
         public const string cpp_pLogId = "@pLogId";
         public const string _cpp_pLongFileName = "@pLongFileName";
         public const string cpp_pLotNumber = "@pLotNumber";
@@ -2562,6 +2580,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pProductionReference = "@pProductionReference";
         public const string cpp_pProductionReferenceLabel = "@pProductionReferenceLabel";
         public const string cpp_pProductionUOM = "@pProductionUOM";
+        public const string _cpp_pProductPurges = "@pProductPurges";
         public const string cpp_pProfileDescription = "@pProfileDescription";
         public const string cpp_pProfileId = "@pProfileId";
         public const string cpp_pProfileName = "@pProfileName";
@@ -2684,6 +2703,11 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pSafetyMaterial = "@pSafetyMaterial";
         public const string cpp_pSafetyMaterialId = "@pSafetyMaterialId";
         public const string cpp_pSalesReference = "@pSalesReference";
+        public const string _cpp_pSampleDate = "@pSampleDate";
+        public const string _cpp_pSampleItems = "@pSampleItems";
+        public const string _cpp_pSampleLocationID = "@pSampleLocationID";
+        public const string _cpp_pSampleOperator = "@pSampleOperator";
+        public const string _cpp_pSampleType = "@pSampleType";
         public const string cpp_pSamplingPlanId = "@pSamplingPlanId";
         public const string _cpp_pSAPMaterialNumber = "@pSAPMaterialNumber";
         public const string _cpp_pSAPValvePartNumber = "@pSAPValvePartNumber";
@@ -2724,6 +2748,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pShippingUNNumber = "@pShippingUNNumber";
         public const string _cpp_pShortFileName = "@pShortFileName";
         public const string cpp_pShouldCreateMaterialReference = "@pShouldCreateMaterialReference";
+        public const string _cpp_pShowAll = "@pShowAll";
         public const string cpp_pShowERPCustomCode = "@pShowERPCustomCode";
         public const string cpp_pShowOutputTable = "@pShowOutputTable";
         public const string _cpp_pShowOutputTable = "@pShowOutputTable";
@@ -2757,6 +2782,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pStandardName = "@pStandardName";
         public const string _cpp_pStandardName = "@pStandardName";
         public const string _cpp_pStartDate = "@pStartDate";
+        public const string _cpp_pStartPressurePSIG = "@pStartPressurePSIG";
         public const string _cpp_pStartRunTime = "@pStartRunTime";
         public const string cpp_pStartTime = "@pStartTime";
         public const string cpp_pStartWeight = "@pStartWeight";

@@ -10,7 +10,9 @@ public enum SampleSourceSystems
   LA = 1,
   MATREF = 2,
   PRODORD = 3,
-  METALS = 4
+  METALS = 4,
+  // A sample log entry (009) whose source is not known yet.
+  Undefined = -1
 }
 public static class SampleSourceSystemsUtils
 {

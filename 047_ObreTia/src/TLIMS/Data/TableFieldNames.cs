@@ -1102,6 +1102,14 @@ public static class TableFieldNames
     public const string _tf_DateReported = "DateReported";
     public const string _tf_DateTimeEnd = "DateTimeEnd";
     public const string _tf_DateTimeStart = "DateTimeStart";
+    public const string _tf_DefaultProductPurges = "DefaultProductPurges";
+    public const string _tf_DefaultRequireLocation = "DefaultRequireLocation";
+    public const string _tf_DefaultRequirePressure = "DefaultRequirePressure";
+    public const string _tf_DefaultRequireVolumeEntry = "DefaultRequireVolumeEntry";
+    public const string _tf_DefaultRequireWeightEntry = "DefaultRequireWeightEntry";
+    public const string _tf_DefaultSampleCount = "DefaultSampleCount";
+    public const string _tf_DefaultSampleType = "DefaultSampleType";
+    public const string _tf_DefaultWeightUOM = "DefaultWeightUOM";
     public const string _tf_DefectDescription = "DefectDescription";
     public const string _tf_DefectID = "DefectID";
     public const string _tf_DefectStatus = "DefectStatus";
@@ -1111,6 +1119,10 @@ public static class TableFieldNames
     public const string _tf_DetectorName = "DetectorName";
     public const string _tf_DetectorType = "DetectorType";
     public const string _tf_DetectorTypeDescription = "DetectorTypeDescription";
+    public const string _tf_DilutionFactor = "DilutionFactor";
+    public const string _tf_DilutionFactorUOM = "DilutionFactorUOM";
+    public const string _tf_DilutionValue = "DilutionValue";
+    public const string _tf_DilutionValueUOM = "DilutionValueUOM";
     public const string _tf_DisplayName = "DisplayName";
     public const string _tf_Disposition = "Disposition";
     public const string _tf_DispositionDescription = "DispositionDescription";
@@ -1166,6 +1178,7 @@ public static class TableFieldNames
     public const string _tf_IsActive = "IsActive";
     public const string _tf_IsApproved = "IsApproved";
     public const string _tf_IsBelowDL = "IsBelowDL";
+    public const string _tf_IsBombCleaned = "IsBombCleaned";
     public const string _tf_IsCalibrationCurve = "IsCalibrationCurve";
     public const string _tf_IsCalibrationRecorded = "IsCalibrationRecorded";
     public const string _tf_IsConcCalculated = "IsConcCalculated";
@@ -1174,6 +1187,8 @@ public static class TableFieldNames
     public const string _tf_IsCylinderIdentified = "IsCylinderIdentified";
     public const string _tf_IsFirstTest = "IsFirstTest";
     public const string _tf_IsInternallyCalibrated = "IsInternallyCalibrated";
+    public const string _tf_IsNewPrepOrPassivated = "IsNewPrepOrPassivated";
+    public const string _tf_IsPigtailChanged = "IsPigtailChanged";
     public const string _tf_IsPreferredAnalyte = "IsPreferredAnalyte";
     public const string _tf_IsPrimary = "IsPrimary";
     public const string _tf_IsSample = "IsSample";
@@ -1197,6 +1212,8 @@ public static class TableFieldNames
     public const string _tf_LiquidDilutionValue = "LiquidDilutionValue";
     public const string _tf_LiquidDilutionValueUOM = "LiquidDilutionValueUOM";
     public const string _tf_Location = "Location";
+    public const string _tf_LocationDescription = "LocationDescription";
+    public const string _tf_LocationName = "LocationName";
     public const string _tf_LTSPlan = "LTSPlan";
     public const string _tf_ManualOverride = "ManualOverride";
     public const string _tf_MatchCorrDateRedundant = "MatchCorrDateRedundant";
@@ -1345,6 +1362,8 @@ public static class TableFieldNames
     public const string _tf_SampleOperator = "SampleOperator";
     public const string _tf_SampleStatus = "SampleStatus";
     public const string _tf_SampleType = "SampleType";
+    public const string _tf_SampleVolume = "SampleVolume";
+    public const string _tf_SampleVolumeUOM = "SampleVolumeUOM";
     public const string _tf_SampleWeight = "SampleWeight";
     public const string _tf_SampleWeightUOM = "SampleWeightUOM";
     public const string _tf_SamplingPlan = "SamplingPlan";
