@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Locations {
     /// text. Numbers default to 0 and units to an empty string, so an unset reading looks like a
     /// recorded zero.
     /// </summary>
-    public class EnvironmentalReading : BaseDataRecord, INotifyPropertyChanged, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo {
+    public class EnvironmentalReading : ObreTia.TLIMS.Data.BaseDataRecord, INotifyPropertyChanged, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo {
 
         #region Private variables
         string _Location;

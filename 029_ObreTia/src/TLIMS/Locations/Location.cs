@@ -663,14 +663,14 @@ namespace ObreTia.TLIMS.Locations
                     lLocation.RecordedDate = lDataRow[this._tf_RecordedDate].ToString();
                     lLocation.NeedReading = this.SetBooleanIfDBNull(lDataRow[this._tf_NeedReading]);
 
-                    lLocation.AuditInformation.LastModifiedBy = lDataRow[this._tf_LastModifiedBy].ToString();
-                    lLocation.AuditInformation.LastModifiedDate = lDataRow[this._tf_LastModifiedDate].ToString();
-                    lLocation.AuditInformation.LastModifiedApp = lDataRow[this._tf_LastModifiedApp].ToString();
-                    lLocation.AuditInformation.LastModifiedHost = lDataRow[this._tf_LastModifiedHost].ToString();
+                    lLocation.AuditInformation.LastModifiedBy = lDataRow[TableFieldNames._tf_LastModifiedBy].ToString();
+                    lLocation.AuditInformation.LastModifiedDate = lDataRow[TableFieldNames._tf_LastModifiedDate].ToString();
+                    lLocation.AuditInformation.LastModifiedApp = lDataRow[TableFieldNames._tf_LastModifiedApp].ToString();
+                    lLocation.AuditInformation.LastModifiedHost = lDataRow[TableFieldNames._tf_LastModifiedHost].ToString();
                     // Row version loaded here is passed back by UpdateLocation and DeleteLocation
                     // as a timestamp. It must come from the same load as the other fields being
                     // saved.
-                    lLocation.RecordVersion = this.SetByteArrayIfDBNull(lDataRow[this._tf_RecordVersion]);
+                    lLocation.RecordVersion = this.SetByteArrayIfDBNull(lDataRow[TableFieldNames._tf_RecordVersion]);
                 }
             }
             return lLocation;
@@ -925,9 +925,9 @@ namespace ObreTia.TLIMS.Locations
         /// Always returns an object with Location set. The remaining fields are filled only when
         /// the check on the result set succeeds.
         /// </summary>
-        public ObreTia.TLIMS.Reports.EnvironmentalReading GetLastLocationEnvironmentReadingByLocation(string aLocation)
+        public EnvironmentalReading GetLastLocationEnvironmentReadingByLocation(string aLocation)
         {
-            ObreTia.TLIMS.Reports.EnvironmentalReading lReading = new ObreTia.TLIMS.Reports.EnvironmentalReading();
+            EnvironmentalReading lReading = new EnvironmentalReading();
             lReading.Location = aLocation;
             using (System.Data.DataSet lDataSet = this.LastLocationEnvironmentReadingByLocationGetInfo(aLocation))
             {

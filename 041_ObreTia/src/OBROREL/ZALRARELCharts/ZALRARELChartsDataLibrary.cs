@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.ZALRARELCharts
 {

@@ -1010,6 +1010,8 @@ public static class TableFieldNames
     public const string _tf_ApprovedByDescription = "ApprovedByDescription";
     public const string _tf_AssignedAnalytes = "AssignedAnalytes";
     public const string _tf_BarcodeID = "BarcodeID";
+    public const string _tf_BarometerReading = "BarometerReading";
+    public const string _tf_BarometerUOM = "BarometerUOM";
     public const string _tf_CalChkSortOrder = "CalChkSortOrder";
     public const string _tf_CalcType = "CalcType";
     public const string _tf_CalculatedConc = "CalculatedConc";
@@ -1160,6 +1162,8 @@ public static class TableFieldNames
     public const string _tf_HasSpecFailures = "HasSpecFailures";
     public const string _tf_HostIP = "HostIP";
     public const string _tf_HostName = "HostName";
+    public const string _tf_HumidityReading = "HumidityReading";
+    public const string _tf_HumidityUOM = "HumidityUOM";
     public const string _tf_IgnoreReading = "IgnoreReading";
     public const string _tf_IgnoreReason = "IgnoreReason";
     public const string _tf_ImpurityChemCode = "ImpurityChemCode";
@@ -1331,9 +1335,12 @@ public static class TableFieldNames
     public const string _tf_Reading2UOM = "Reading2UOM";
     public const string _tf_Reading2Value = "Reading2Value";
     public const string _tf_ReadingId = "ReadingId";
+    public const string _tf_ReadingID = "ReadingID";
     public const string _tf_ReadingInjectionID = "ReadingInjectionID";
     public const string _tf_ReadingNote = "ReadingNote";
     public const string _tf_ReadingType = "ReadingType";
+    public const string _tf_RecordedBy = "RecordedBy";
+    public const string _tf_RecordedDate = "RecordedDate";
     public const string _tf_ReferenceID = "ReferenceID";
     public const string _tf_ReferenceNumber = "ReferenceNumber";
     public const string _tf_RegressionType = "RegressionType";
@@ -1403,6 +1410,8 @@ public static class TableFieldNames
     public const string _tf_SystemEndDate = "SystemEndDate";
     public const string _tf_SystemStartDate = "SystemStartDate";
     public const string _tf_TareWeight = "TareWeight";
+    public const string _tf_TempReading = "TempReading";
+    public const string _tf_TempUOM = "TempUOM";
     public const string _tf_TestDate = "TestDate";
     public const string _tf_TestedBy = "TestedBy";
     public const string _tf_TestID = "TestID";

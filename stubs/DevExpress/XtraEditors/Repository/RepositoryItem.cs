@@ -25,6 +25,9 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; OnPropertiesChanged(); }
+        /// <summary>Holds back PropertiesChanged until EndUpdate, as BeginInit/EndInit do.</summary>
+        public void BeginUpdate() { BeginInit(); }
+        public void EndUpdate() { EndInit(); }
 
         /// <summary>Raised by the editor (or grid cell) that uses these settings when its value changes.</summary>
         public event EventHandler EditValueChanged;
