@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using EventServices;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Master;
-using ObreTia.TLIMS.DataServices;
-using ObreTia.TLIMS.DataServices.Sample;
 using ObreTia.TLIMS.Documents;
 
 namespace ObreTia.TLIMS.Materials

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Definitions.Base;
 using ObreTia.TLIMS.Materials.Properties;
 
 
