@@ -24,6 +24,8 @@ namespace DevExpress.XtraGrid
     {
         /// <summary>The handle of no row.</summary>
         public const int InvalidRowHandle = -2147483648;
+        /// <summary>The handle of the row for a new record.</summary>
+        public const int NewItemRowHandle = -2147483647;
         private object _DataSource;
         private string _DataMember = string.Empty;
         private BaseView _MainView;

@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Materials
     /// <summary>
     /// Specification Object for Internal Production material
     /// </summary>
-    public class InternalProductSpec : BaseDataObject, IDXDataErrorInfo
+    public class InternalProductSpec : ObreTia.TLIMS.Data.BaseDataObject, IDXDataErrorInfo
     {
         private string _MaterialNumber;
         private int? _Version;

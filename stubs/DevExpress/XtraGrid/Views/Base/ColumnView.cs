@@ -47,6 +47,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle || (rowHandle >= 0 && rowHandle < RowCount && Grid.Rows[rowHandle].IsNewRow);
         public int FocusedRowHandle
         {
             get { var cell = Grid?.CurrentCell; return cell != null ? cell.RowIndex : (RowCount > 0 && Grid.CurrentRow != null ? Grid.CurrentRow.Index : GridControl.InvalidRowHandle); }

@@ -24,6 +24,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public Size CardMinSize { get; set; }
         public int CardHorzInterval { get; set; }
         public int CardVertInterval { get; set; }
+        /// <summary>Raised to let the code change a card's caption; the stand-in draws no card captions.</summary>
+        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
 
         protected internal override void ApplyOptions()
         {
