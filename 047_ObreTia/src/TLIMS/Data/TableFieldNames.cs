@@ -1129,6 +1129,7 @@ public static class TableFieldNames
     public const string _tf_Disposition = "Disposition";
     public const string _tf_DispositionDescription = "DispositionDescription";
     public const string _tf_DLUOM = "DLUOM";
+    public const string _tf_DocumentType = "DocumentType";
     public const string _tf_DoesCertifyProduct = "DoesCertifyProduct";
     public const string _tf_EndDate = "EndDate";
     public const string _tf_ExpirationDate = "ExpirationDate";
