@@ -6,6 +6,7 @@ using System.Text;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Notes;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.Materials
 {

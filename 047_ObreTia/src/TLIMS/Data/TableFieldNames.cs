@@ -1446,6 +1446,7 @@ public static class TableFieldNames
     public const string _tf_ValveSerialNumber = "ValveSerialNumber";
     public const string _tf_ValveType = "ValveType";
     public const string _tf_VBOReason = "VBOReason";
+    public const string _tf_Version = "Version";
     public const string _tf_Volume = "Volume";
     public const string _tf_VolumeUOM = "VolumeUOM";
     public const string _tf_WaveNumberLimitSet = "WaveNumberLimitSet";
