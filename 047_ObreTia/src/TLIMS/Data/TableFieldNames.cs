@@ -1021,6 +1021,8 @@ public static class TableFieldNames
     public const string _tf_BarcodeID = "BarcodeID";
     public const string _tf_BlockControlViolationsCOA = "BlockControlViolationsCOA";
     public const string _tf_BlockProcessViolationsCOA = "BlockProcessViolationsCOA";
+    public const string _tf_BarometerReading = "BarometerReading";
+    public const string _tf_BarometerUOM = "BarometerUOM";
     public const string _tf_CalChkSortOrder = "CalChkSortOrder";
     public const string _tf_CalcType = "CalcType";
     public const string _tf_CalculatedConc = "CalculatedConc";
@@ -1118,6 +1120,14 @@ public static class TableFieldNames
     public const string _tf_DateReported = "DateReported";
     public const string _tf_DateTimeEnd = "DateTimeEnd";
     public const string _tf_DateTimeStart = "DateTimeStart";
+    public const string _tf_DefaultProductPurges = "DefaultProductPurges";
+    public const string _tf_DefaultRequireLocation = "DefaultRequireLocation";
+    public const string _tf_DefaultRequirePressure = "DefaultRequirePressure";
+    public const string _tf_DefaultRequireVolumeEntry = "DefaultRequireVolumeEntry";
+    public const string _tf_DefaultRequireWeightEntry = "DefaultRequireWeightEntry";
+    public const string _tf_DefaultSampleCount = "DefaultSampleCount";
+    public const string _tf_DefaultSampleType = "DefaultSampleType";
+    public const string _tf_DefaultWeightUOM = "DefaultWeightUOM";
     public const string _tf_DefectDescription = "DefectDescription";
     public const string _tf_DefectID = "DefectID";
     public const string _tf_DefectStatus = "DefectStatus";
@@ -1127,10 +1137,15 @@ public static class TableFieldNames
     public const string _tf_DetectorName = "DetectorName";
     public const string _tf_DetectorType = "DetectorType";
     public const string _tf_DetectorTypeDescription = "DetectorTypeDescription";
+    public const string _tf_DilutionFactor = "DilutionFactor";
+    public const string _tf_DilutionFactorUOM = "DilutionFactorUOM";
+    public const string _tf_DilutionValue = "DilutionValue";
+    public const string _tf_DilutionValueUOM = "DilutionValueUOM";
     public const string _tf_DisplayName = "DisplayName";
     public const string _tf_Disposition = "Disposition";
     public const string _tf_DispositionDescription = "DispositionDescription";
     public const string _tf_DLUOM = "DLUOM";
+    public const string _tf_DocumentType = "DocumentType";
     public const string _tf_DoesCertifyProduct = "DoesCertifyProduct";
     public const string _tf_EndDate = "EndDate";
     public const string _tf_ExpirationDate = "ExpirationDate";
@@ -1168,6 +1183,8 @@ public static class TableFieldNames
     public const string _tf_HasSpecFailures = "HasSpecFailures";
     public const string _tf_HostIP = "HostIP";
     public const string _tf_HostName = "HostName";
+    public const string _tf_HumidityReading = "HumidityReading";
+    public const string _tf_HumidityUOM = "HumidityUOM";
     public const string _tf_IgnoreReading = "IgnoreReading";
     public const string _tf_IgnoreReason = "IgnoreReason";
     public const string _tf_ImpurityChemCode = "ImpurityChemCode";
@@ -1187,6 +1204,7 @@ public static class TableFieldNames
     public const string _tf_IsActive = "IsActive";
     public const string _tf_IsApproved = "IsApproved";
     public const string _tf_IsBelowDL = "IsBelowDL";
+    public const string _tf_IsBombCleaned = "IsBombCleaned";
     public const string _tf_IsCalibrationCurve = "IsCalibrationCurve";
     public const string _tf_IsCalibrationRecorded = "IsCalibrationRecorded";
     public const string _tf_IsChemCodeMapped = "IsChemCodeMapped";
@@ -1197,6 +1215,8 @@ public static class TableFieldNames
     public const string _tf_IsCylinderIdentified = "IsCylinderIdentified";
     public const string _tf_IsFirstTest = "IsFirstTest";
     public const string _tf_IsInternallyCalibrated = "IsInternallyCalibrated";
+    public const string _tf_IsNewPrepOrPassivated = "IsNewPrepOrPassivated";
+    public const string _tf_IsPigtailChanged = "IsPigtailChanged";
     public const string _tf_IsPreferredAnalyte = "IsPreferredAnalyte";
     public const string _tf_IsPrimary = "IsPrimary";
     public const string _tf_IsSample = "IsSample";
@@ -1229,6 +1249,8 @@ public static class TableFieldNames
     public const string _tf_LiquidDilutionValueUOM = "LiquidDilutionValueUOM";
     public const string _tf_Location = "Location";
     public const string _tf_LotNumber = "LotNumber";
+    public const string _tf_LocationDescription = "LocationDescription";
+    public const string _tf_LocationName = "LocationName";
     public const string _tf_LTSPlan = "LTSPlan";
     public const string _tf_ManualOverride = "ManualOverride";
     public const string _tf_MARAChanged = "MARAChanged";
@@ -1359,6 +1381,7 @@ public static class TableFieldNames
     public const string _tf_Reading2UOM = "Reading2UOM";
     public const string _tf_Reading2Value = "Reading2Value";
     public const string _tf_ReadingId = "ReadingId";
+    public const string _tf_ReadingID = "ReadingID";
     public const string _tf_ReadingInjectionID = "ReadingInjectionID";
     public const string _tf_ReadingNote = "ReadingNote";
     public const string _tf_ReadingType = "ReadingType";
@@ -1367,6 +1390,8 @@ public static class TableFieldNames
     public const string _tf_RecordGrossWeightFlag = "RecordGrossWeightFlag";
     public const string _tf_RecordNetWeightFlag = "RecordNetWeightFlag";
     public const string _tf_RecordTareWeightFlag = "RecordTareWeightFlag";
+    public const string _tf_RecordedBy = "RecordedBy";
+    public const string _tf_RecordedDate = "RecordedDate";
     public const string _tf_ReferenceID = "ReferenceID";
     public const string _tf_ReferenceNumber = "ReferenceNumber";
     public const string _tf_RegressionType = "RegressionType";
@@ -1395,6 +1420,8 @@ public static class TableFieldNames
     public const string _tf_SampleOperator = "SampleOperator";
     public const string _tf_SampleStatus = "SampleStatus";
     public const string _tf_SampleType = "SampleType";
+    public const string _tf_SampleVolume = "SampleVolume";
+    public const string _tf_SampleVolumeUOM = "SampleVolumeUOM";
     public const string _tf_SampleWeight = "SampleWeight";
     public const string _tf_SampleWeightUOM = "SampleWeightUOM";
     public const string _tf_SamplingPlan = "SamplingPlan";
@@ -1441,6 +1468,8 @@ public static class TableFieldNames
     public const string _tf_SystemStartDate = "SystemStartDate";
     public const string _tf_TareWeight = "TareWeight";
     public const string _tf_Terms = "Terms";
+    public const string _tf_TempReading = "TempReading";
+    public const string _tf_TempUOM = "TempUOM";
     public const string _tf_TestDate = "TestDate";
     public const string _tf_TestedBy = "TestedBy";
     public const string _tf_TestID = "TestID";
@@ -1475,6 +1504,7 @@ public static class TableFieldNames
     public const string _tf_ValveSerialNumber = "ValveSerialNumber";
     public const string _tf_ValveType = "ValveType";
     public const string _tf_VBOReason = "VBOReason";
+    public const string _tf_Version = "Version";
     public const string _tf_Volume = "Volume";
     public const string _tf_VolumeUOM = "VolumeUOM";
     public const string _tf_WaveNumberLimitSet = "WaveNumberLimitSet";

@@ -16,5 +16,6 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The date that stands for no date.</summary>
         public System.DateTime NullDate { get; set; }
         public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
     }
 }
