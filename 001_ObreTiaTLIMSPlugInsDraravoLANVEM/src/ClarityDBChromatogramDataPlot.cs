@@ -4,6 +4,7 @@ using w=System.Windows.Forms;
 using System.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
 {

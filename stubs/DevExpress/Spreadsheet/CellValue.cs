@@ -14,6 +14,19 @@ namespace DevExpress.Spreadsheet
 
         public string TextValue => _Text;
 
+        /// <summary>The cell's text read as a date and time (DateTime.MinValue when it is none).</summary>
+        public System.DateTime DateTimeValue
+        {
+            get
+            {
+                System.DateTime value;
+                if (System.DateTime.TryParse(_Text, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out value)) return value;
+                if (System.DateTime.TryParse(_Text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out value)) return value;
+                double oaDate;
+                return double.TryParse(_Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out oaDate) ? System.DateTime.FromOADate(oaDate) : System.DateTime.MinValue;
+            }
+        }
+
         public override string ToString() => _Text;
     }
 }

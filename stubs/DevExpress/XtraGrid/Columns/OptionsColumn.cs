@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public bool TabStop { get; set; } = true;
         public bool FixedWidth { get; set; }
+        public bool ShowCaption { get; set; } = true;
     }
 }
