@@ -19,6 +19,7 @@ namespace DevExpress.Utils
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
         /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
         public Color BackColor2 { get; set; } = Color.Empty;
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Color BorderColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

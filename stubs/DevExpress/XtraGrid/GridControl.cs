@@ -49,6 +49,8 @@ namespace DevExpress.XtraGrid
             Grid.Click += (s, e) => OnClick(e);
             Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
             Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
+            Grid.CellValidating += (s, e) => (MainView as GridView)?.OnCellValidating(e);
+            Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
             Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);

@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.MetalAssignments.Dialogs;
 
 namespace ObreTia.TLIMS.MetalAssignments
 {

@@ -6,13 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 
-using DevExpress.XtraBars.Mdi;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 
 using ObreTia.Core;
-using ObreTia.Framework.Forms;
 using ObreTia.TLIMS.Data;
 using DevExpress.XtraBars.Alerter;
 using ObreTia.Framework;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSpreadsheet;

@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using ObreTia.TLIMS.Common;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Locations;
 using ObreTia.Reports;

@@ -1,7 +1,6 @@
 #region
 
 using ObreTia.Core;
-using ObreTia.Core.DataManagement;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MetalAssignments.Properties;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 

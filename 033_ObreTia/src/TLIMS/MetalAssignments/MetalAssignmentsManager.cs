@@ -14,6 +14,7 @@ using ObreTia.Framework;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MetalAssignments.Properties;
+using GridDataRowEventArgs = ObreTia.WinForms.Grid.GridDataRowEventArgs;
 
 namespace ObreTia.TLIMS.MetalAssignments
 {

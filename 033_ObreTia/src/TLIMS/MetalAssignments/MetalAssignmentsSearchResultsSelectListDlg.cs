@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraPrinting;
 using ObreTia.TLIMS.MetalAssignments.Properties;
 

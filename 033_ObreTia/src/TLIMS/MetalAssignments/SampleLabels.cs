@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraVerticalGrid.Rows;
 using System.Collections.Generic;
 using System.ComponentModel;
-using ObreTia.TLIMS.MetalAssignments.Dialogs;
 
 namespace ObreTia.TLIMS.MetalAssignments
 {

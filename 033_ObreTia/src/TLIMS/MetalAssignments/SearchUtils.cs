@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ObreTia.TLIMS.MetalAssignments.Dialogs;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.MetalAssignments.Properties;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Data.Async;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

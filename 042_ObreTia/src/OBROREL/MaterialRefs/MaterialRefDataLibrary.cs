@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
 
-using ObreTia.Frameworks.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.DocPackages;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 

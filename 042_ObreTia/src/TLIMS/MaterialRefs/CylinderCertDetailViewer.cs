@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Framework.PropertyExtensions;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.MaterialRefs.Viewers;

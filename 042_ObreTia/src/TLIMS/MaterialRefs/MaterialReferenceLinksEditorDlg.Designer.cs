@@ -8,7 +8,6 @@ namespace ObreTia.TLIMS.MaterialRefs
 	using DevExpress.XtraBars;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraGrid.Views.Layout.ViewInfo;
     using DevExpress.XtraGrid.Views.Tile;
     using DevExpress.XtraGrid.Views.Tile.ViewInfo;
 

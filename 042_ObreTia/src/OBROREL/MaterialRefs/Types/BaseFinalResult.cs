@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Framework.Controlling;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
-using ObreTia.Core.Attributes;
 using ObreTia.Core;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using ObreTia.Core.Attributes;
 using ObreTia.Core;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;

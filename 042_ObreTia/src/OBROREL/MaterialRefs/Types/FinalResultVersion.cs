@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
-using ObreTia.Core.Attributes;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types

@@ -1,12 +1,8 @@
 using System;
 using ObreTia.TLIMS.MetalAssignments;
-using ObreTia.TLIMS.MetalAssignments.Providers;
-using ObreTia.TLIMS.Documents.Providers;
 using ObreTia.TLIMS.Documents;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.MaterialRefs.Providers;
-using ObreTia.TLIMS.MetalAssignments.Resources;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {

@@ -8,7 +8,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.Framework;
 
 using ObreTia.TLIMS.MaterialRefs.Types;
-using ObreTia.TLIMS.Documents.Forms;
 using ObreTia.TLIMS.MaterialRefs.Properties;
 
 

@@ -135,6 +135,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
             if (!args.Valid) e.Cancel = true;
         }
+        /// <summary>Raised before a value edited in a cell is saved; an invalid value keeps the cell in edit and shows why.</summary>
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        internal void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            var g = Grid;
+            if (ValidatingEditor == null || g == null || !g.IsCurrentCellDirty) return;
+            var args = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            ValidatingEditor(this, args);
+            g.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
+            if (!args.Valid) e.Cancel = true;
+        }
         /// <summary>Raised after a changed row is saved to its data object.</summary>
         public event RowObjectEventHandler RowUpdated;
         private bool _RowDirty;

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs (DevExpress is not served by any registry).
+using System;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>Data of a ValidatingEditor event: the edited value; a handler clears Valid and sets ErrorText to keep the editor open.</summary>
+    public class BaseContainerValidateEditorEventArgs : EventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+}
