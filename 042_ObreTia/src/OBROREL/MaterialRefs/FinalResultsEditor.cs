@@ -15,7 +15,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Properties;
 using ObreTia.TLIMS.MaterialRefs.Types;
-using IBaseFinalResult = ObreTia.TLIMS.MaterialRefs.Types.IBaseFinalResult;
+using IBaseFinalResult = ObreTia.TLIMS.MaterialRefs.IBaseFinalResult;
 using Component = ObreTia.TLIMS.MaterialRefs.Types.Component;
 
 namespace ObreTia.TLIMS.MaterialRefs {
