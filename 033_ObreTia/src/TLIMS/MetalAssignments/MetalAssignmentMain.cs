@@ -234,7 +234,7 @@ namespace ObreTia.TLIMS.MetalAssignments {
 
           // The data load runs on every call, including refreshes, so every tab re-queries the
           // database each time this method is invoked.
-          DataTable assignmentResults =
+          MetalAssignment assignmentResults =
             this.metalsDataLib.GetMetalAssignment(this.CurrentMetalAssignmentIdentifier.AssignmentID,
                                                   this.CurrentMetalAssignmentIdentifier.QCLab);
           this.metalAssignmentViewer1.ChangeMetalAssignment(assignmentResults);

@@ -3,6 +3,7 @@ using System.Data;
 using ObreTia.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.MaterialRefs
 {

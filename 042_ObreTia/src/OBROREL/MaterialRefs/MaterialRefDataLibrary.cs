@@ -8,6 +8,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using CylinderCert = ObreTia.TLIMS.MaterialRefs.Types.CylinderCert;
 
 
 

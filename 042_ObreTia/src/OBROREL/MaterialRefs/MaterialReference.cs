@@ -5,6 +5,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.TLIMS.MaterialRefs.Properties;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.MaterialRefs
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
-using ObreTia.TLIMS.ClientWebServices.DC_DocImg;
-using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Notes;
 using ObreTia.TLIMS.Data.Types;

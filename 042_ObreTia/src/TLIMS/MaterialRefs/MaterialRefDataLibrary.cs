@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.MetalAssignments;
+using CylinderCert = ObreTia.TLIMS.MaterialRefs.Types.CylinderCert;
 
 namespace ObreTia.TLIMS.MaterialRefs
 {

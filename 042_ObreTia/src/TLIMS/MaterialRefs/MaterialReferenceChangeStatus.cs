@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.MaterialRefs
 {

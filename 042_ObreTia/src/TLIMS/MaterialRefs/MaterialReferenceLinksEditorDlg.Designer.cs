@@ -9,7 +9,6 @@ namespace ObreTia.TLIMS.MaterialRefs
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraGrid.Views.Tile;
-    using DevExpress.XtraGrid.Views.Tile.ViewInfo;
 
 	public class MaterialReferenceLinksEditorDlg : ObreTia.Data.BaseRibbonFormDlg
 	{

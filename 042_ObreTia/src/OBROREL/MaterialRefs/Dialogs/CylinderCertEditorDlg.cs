@@ -15,6 +15,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.MaterialRefs.Properties;
+using CylinderCert = ObreTia.TLIMS.MaterialRefs.Types.CylinderCert;
 
 namespace ObreTia.TLIMS.MaterialRefs.Dialogs
 {
