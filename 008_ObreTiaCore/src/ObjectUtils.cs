@@ -34,7 +34,7 @@ namespace ObreTia.Core
         /// Index of the nth occurrence of c, counting from 1. For example, ("a,b,c", ',', 2) gives
         /// 3. Gives -1 when there are fewer than n matches or when n is 0 or less.
         /// </summary>
-        public static int IndexOfNth(string str, char c, int n)
+        public static int IndexOfNth(this string str, char c, int n)
         {
             int i = -1;
             for (int j = 0; j < n; j++)

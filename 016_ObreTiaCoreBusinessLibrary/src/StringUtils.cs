@@ -26,7 +26,7 @@ namespace ObreTia.CoreBusinessLibrary
         /// The text without special characters: letters, digits, spaces, '-', '_' and '.' are
         /// kept; null stays null.
         /// </summary>
-        public static string ClearSpecialCharacters(string value)
+        public static string ClearSpecialCharacters(this string value)
         {
             if (value == null) return null;
             return System.Text.RegularExpressions.Regex.Replace(value, @"[^\p{L}\p{N} ._\-]", string.Empty);

@@ -25,6 +25,11 @@ namespace ObreTia.Data {
         Add = Create,
         Insert = Create,
         Update = Edit,
+        // Older names callers (042) use for the same operations.
+        ADD = Create,
+        UPDATE = Edit,
+        FormAdd = Create,
+        FormUpdate = Edit,
         // Older names callers (047) use for the same operations.
         New = Create,
         Inserted = Create,

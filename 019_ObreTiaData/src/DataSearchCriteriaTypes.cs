@@ -18,6 +18,8 @@ namespace ObreTia.Data {
         [Description("Double Search Criteria")]
         DoubleValue,
         // Older name callers (047) use for a text search.
-        StringSearch = TextValue
+        StringSearch = TextValue,
+        // Older name callers (042) use for a text search.
+        CriteriaText1 = TextValue
     }
 }

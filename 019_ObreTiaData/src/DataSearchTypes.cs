@@ -68,6 +68,8 @@ namespace ObreTia.Data {
         GreaterThanOrEqual = GreaterThanEquals,
         LessThanEqual = LessThanEquals,
         LessThanEqualTo = LessThanEquals,
-        LessThanOrEqual = LessThanEquals
+        LessThanOrEqual = LessThanEquals,
+        // Older name callers (042) use for an exact match.
+        Search_Exact = Equals
     }
 }

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.MaterialRefs.Properties;
 using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.Core;
+using ObreTia.CoreBusinessLibrary;
 
 namespace ObreTia.TLIMS.MaterialRefs
 {

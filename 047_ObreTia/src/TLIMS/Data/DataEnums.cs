@@ -65,7 +65,14 @@ namespace ObreTia.TLIMS.Data
         Shipping = 8,        
         Receiving = 9,
         F2PkgDefect = 10,
-        F2TestFailure = 11        
+        F2TestFailure = 11,
+        // Older names callers (042) use for the same defect types.
+        LabPackaging = LabPkgDefect,
+        LabAnalysis = LabFailure,
+        FinalQC = FinalQCFailure,
+        CylinderPreparation = CylinderPrep,
+        FillFailures = FillFailure,
+        CalCheck = CalibrationCheck
     }
 
 
