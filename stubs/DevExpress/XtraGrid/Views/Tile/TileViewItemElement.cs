@@ -15,5 +15,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public int AnchorIndent { get; set; }
         public Point AnchorOffset { get; set; }
         public Point TextLocation { get; set; }
+        public int Width { get; set; }
+        public int Height { get; set; }
     }
 }
