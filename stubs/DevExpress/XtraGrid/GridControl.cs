@@ -50,6 +50,7 @@ namespace DevExpress.XtraGrid
             Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
             Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
             Grid.CellValidating += (s, e) => (MainView as GridView)?.OnCellValidating(e);
+            Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
             Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
             Controls.Add(Grid);

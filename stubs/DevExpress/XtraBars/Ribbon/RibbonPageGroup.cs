@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowTextClipping { get; set; } = true;
         public int ImageIndex { get; set; } = -1;
         public bool ShowCaptionButton { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get { return ShowCaptionButton ? DevExpress.Utils.DefaultBoolean.Default : DevExpress.Utils.DefaultBoolean.False; } set { ShowCaptionButton = value != DevExpress.Utils.DefaultBoolean.False; } }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }

@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = string.Empty;
+        /// <summary>The button's position among its editor's buttons (-1 when in none).</summary>
+        public int Index { get; internal set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }

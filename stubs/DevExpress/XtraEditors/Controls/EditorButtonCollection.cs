@@ -7,5 +7,10 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
+        protected override void SetItem(int index, EditorButton item) { base.SetItem(index, item); Renumber(); }
+        /// <summary>Tells each button its position (EditorButton.Index).</summary>
+        private void Renumber() { for (int i = 0; i < Count; i++) if (this[i] != null) this[i].Index = i; }
     }
 }

@@ -15,6 +15,21 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         /// <summary>Holds change notifications until EndUpdate, which applies all changes at once.</summary>
         public void BeginUpdate() { BeginInit(); }
+        /// <summary>The data source row whose ValueMember equals keyValue (a DataRowView for tables), or null.</summary>
+        public object GetDataSourceRowByKeyValue(object keyValue)
+        {
+            if (keyValue == null || keyValue == System.DBNull.Value) return null;
+            var list = (DataSource as System.ComponentModel.IListSource)?.GetList() ?? DataSource as System.Collections.IList;
+            if (list == null) return null;
+            var properties = (list as System.ComponentModel.ITypedList)?.GetItemProperties(null);
+            foreach (object row in list)
+            {
+                var property = properties?[ValueMember] ?? (row == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(row)[ValueMember]);
+                object value = property != null ? property.GetValue(row) : row;
+                if (value != null && (Equals(value, keyValue) || string.Equals(System.Convert.ToString(value), System.Convert.ToString(keyValue)))) return row;
+            }
+            return null;
+        }
         public void EndUpdate() { EndInit(); }
     }
 }

@@ -62,6 +62,9 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The editor of the column's cells (shown as text by the stand-in).</summary>
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
+        public ColumnSortMode SortMode { get; set; }
+        /// <summary>The width that fits the column's contents.</summary>
+        public int GetBestWidth() => DisplayColumn?.DataGridView != null ? DisplayColumn.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true) : _Width;
         public int GroupIndex { get; set; } = -1;
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
         public ColumnView View { get; internal set; }

@@ -146,6 +146,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
             if (!args.Valid) e.Cancel = true;
         }
+        /// <summary>The view's data source (the grid control's).</summary>
+        public object DataSource => GridControl?.DataSource;
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        /// <summary>Sets a cell of the focused row.</summary>
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
+        /// <summary>The position in the data source list of the row shown at rowHandle (-1 when none).</summary>
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null) return -1;
+            var list = (DataSource as System.ComponentModel.IListSource)?.GetList() ?? DataSource as System.Collections.IList;
+            if (row is System.Data.DataRowView rowView && rowView.Row.Table != null) return rowView.Row.Table.Rows.IndexOf(rowView.Row);
+            return list != null ? list.IndexOf(row) : rowHandle;
+        }
+        /// <summary>Raised when a cell's editor has been shown.</summary>
+        public event EventHandler ShownEditor;
+        internal void OnShownEditor() { ShownEditor?.Invoke(this, EventArgs.Empty); }
         /// <summary>Raised after a changed row is saved to its data object.</summary>
         public event RowObjectEventHandler RowUpdated;
         private bool _RowDirty;
