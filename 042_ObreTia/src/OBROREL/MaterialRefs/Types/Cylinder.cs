@@ -5,6 +5,7 @@ using System.Data;
 using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
 using ObreTia.Core;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {

@@ -7,6 +7,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.TLIMS.MaterialRefs.Properties;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {

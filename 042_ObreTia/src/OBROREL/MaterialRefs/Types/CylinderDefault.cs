@@ -2,6 +2,7 @@ using ObreTia.TLIMS.Data;
 using System.Data;
 using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {
