@@ -86,7 +86,7 @@ namespace ObreTia.TLIMS.MetalAssignments
             this.cylinderFinalResultsList1.Location = new System.Drawing.Point(0, 0);
             this.cylinderFinalResultsList1.Name = "cylinderFinalResultsList1";
             this.cylinderFinalResultsList1.ReportGroupName = null;
-            this.cylinderFinalResultsList1.RetrievalType = ObreTia.Core.DataRetrievalTypes.LocalResults;
+            this.cylinderFinalResultsList1.RetrievalType = ObreTia.TLIMS.MetalAssignments.DataRetrievalTypes.LocalResults;
             this.cylinderFinalResultsList1.ScreenName = "";
             this.cylinderFinalResultsList1.SessionID = 0;
             this.cylinderFinalResultsList1.Size = new System.Drawing.Size(665, 202);

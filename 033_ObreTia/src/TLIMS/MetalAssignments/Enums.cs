@@ -43,7 +43,9 @@ namespace ObreTia.TLIMS.MetalAssignments
     public enum DataRetrievalTypes
     {
         LocalResults,
-        CommonResults
+        CommonResults,
+        // Older name a caller (Trinity) uses for local results.
+        Local = LocalResults
     }
     public enum MetalAssignmentSummaryTypes
     {

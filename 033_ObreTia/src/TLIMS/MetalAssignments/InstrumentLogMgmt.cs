@@ -111,7 +111,7 @@ namespace ObreTia.TLIMS.MetalAssignments
                     // shown to the user.
                     if (newInstrumentLogID > 0)
                     {
-                        DataSet theDS = _MetalAssignmentsDataLib.GetInstrumentLog(newInstrumentLogID);
+                        InstrumentLog theDS = _MetalAssignmentsDataLib.GetInstrumentLog(newInstrumentLogID);
                         // The new entry opens for editing right away; the grids are reloaded only
                         // after this dialog closes.
                         using (InstrumentLogDlg instrumentLogDlg = new InstrumentLogDlg(Connection, SessionID, newInstrumentLogID, theDS))
@@ -146,7 +146,7 @@ namespace ObreTia.TLIMS.MetalAssignments
             if (currentInstrumentLogID > 0)
             {
                 Cursor = Cursors.WaitCursor;
-                DataSet theDS = _MetalAssignmentsDataLib.GetInstrumentLog(currentInstrumentLogID);
+                InstrumentLog theDS = _MetalAssignmentsDataLib.GetInstrumentLog(currentInstrumentLogID);
 
                 using (InstrumentLogDlg theDlg = new InstrumentLogDlg(Connection, SessionID, currentInstrumentLogID, theDS, isViewOnly))
                 {

@@ -178,4 +178,11 @@ public static partial class TableFieldNames
     public const string _tf_VendorReference = "VendorReference";
     public const string _tf_Version = "Version";
     public const string _tf_VesselNumber = "VesselNumber";
+    public const string _tf_TotalVersions = "TotalVersions";
+    public const string _tf_CertSource = "CertSource";
+    public const string _tf_CertType = "CertType";
+    public const string _tf_IsBatchCert = "IsBatchCert";
+    public const string _tf_VersionStatus = "VersionStatus";
+    public const string _tf_VersionReason = "VersionReason";
+    public const string _tf_IsCurrentVersion = "IsCurrentVersion";
 }

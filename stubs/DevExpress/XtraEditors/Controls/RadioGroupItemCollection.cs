@@ -14,6 +14,16 @@ namespace DevExpress.XtraEditors.Controls
             foreach (TEnum value in Enum.GetValues(typeof(TEnum)))
                 Add(new RadioGroupItem(value, displayTextConverter != null ? displayTextConverter(value) : value.ToString()));
         }
+        /// <summary>Adds one item per value of the enumeration type, described by its Description attribute or name.</summary>
+        public void AddEnum(Type enumType)
+        {
+            foreach (object value in Enum.GetValues(enumType))
+            {
+                var description = (System.ComponentModel.DescriptionAttribute)Attribute.GetCustomAttribute(
+                    enumType.GetField(Enum.GetName(enumType, value)), typeof(System.ComponentModel.DescriptionAttribute));
+                Add(new RadioGroupItem(value, description != null ? description.Description : value.ToString()));
+            }
+        }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) base.InsertItem(Count, i); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
