@@ -177,7 +177,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 				// DeleteInstrumentLogDocument.
 				if (DeleteDocument(deleteDocumentId,
 					deleteDocumentName,
-					ref documentExists))
+					out documentExists))
 				{
 					// Document can be deleted, retrieve all information from
 					// the Instrument Log Documents (control)

@@ -732,7 +732,7 @@ namespace ObreTia.TLIMS.MetalAssignments
             // The note record and the link to the assignment are written in two separate calls. If
             // the link fails, the note created by the first call remains and nothing here removes
             // it.
-            int aNoteID = aNotesDataLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+            int aNoteID = aNotesDataLibrary.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of zero or below means the note was not created. The link step is skipped,
             // and the message set by CreateNote is returned.
@@ -1679,7 +1679,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 
             // The note record and the log link are written in two separate calls. If the link
             // fails, the note created here remains and nothing removes it.
-            int aNoteID = aNotesDataLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+            int aNoteID = aNotesDataLibrary.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of zero or below skips the link step, and CreateNote's message is returned
             // unchanged.

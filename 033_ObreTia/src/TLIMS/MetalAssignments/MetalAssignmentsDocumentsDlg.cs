@@ -202,7 +202,7 @@ namespace ObreTia.TLIMS.MetalAssignments
                 string shortFileName = metalAssignmentsDocumentsList1.SelectedDocumentShortFileName;
                 bool lFileDeleted = false;
 
-                if (DeleteDocument(documentID, shortFileName, ref lFileDeleted))
+                if (DeleteDocument(documentID, shortFileName, out lFileDeleted))
                 {
                     string errorMessage = String.Empty;
                     bool success = false;

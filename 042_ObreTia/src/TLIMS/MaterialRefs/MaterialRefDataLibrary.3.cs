@@ -95,7 +95,7 @@ namespace ObreTia.TLIMS.MaterialRefs
             notesDL.SessionID = SessionID;
             // The note is created before it is linked. If the link fails, the new note stays in
             // the database with no reference pointing to it.
-            int newNoteID = notesDL.CreateNote(aNoteToAdd, ref aResultMsg);
+            int newNoteID = notesDL.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of zero or less means creation failed. In that case the method returns
             // false, and aResultMsg holds whatever CreateNote wrote into it.

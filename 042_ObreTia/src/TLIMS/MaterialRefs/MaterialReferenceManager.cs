@@ -663,7 +663,7 @@ namespace ObreTia.TLIMS.MaterialRefs
 
                     // dt and lErrMsg are filled by the search. The pull runs only if the search
                     // succeeds, and lErrMsg is passed on to the update.
-                    if (lSearchUtils.GetMetalAssignmentSearchResultSelectList(ReferenceID, ref dt, ref lErrMsg))
+                    if (lSearchUtils.GetMetalAssignmentSearchResultSelectList(ReferenceID, out dt, out lErrMsg))
                     {
                         string lResultMsg = string.Empty;
 
@@ -1035,7 +1035,7 @@ namespace ObreTia.TLIMS.MaterialRefs
                 // True means a defect was created. lIsFullyCompleted then tells whether all of its
                 // follow-up steps succeeded.
                 if (lDefectAdder.AddMaterialReferenceDefect(this.Connection, this.SessionID, this.ReferenceID,
-                                                            ref lDefectID, ref lIsFullyCompleted, ref lReturnedErrMsg, ref lIsError))
+                                                            out lDefectID, out lIsFullyCompleted, out lReturnedErrMsg, out lIsError))
                 {
                     if (!xtcMain.SelectedTabPage.Equals(this.xtpDefects))
                     {
