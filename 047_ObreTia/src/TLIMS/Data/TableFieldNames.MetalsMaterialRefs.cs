@@ -1,8 +1,8 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Column names under the older "_tf_" spelling that the metal assignment (033) and material
-/// reference (042) parts use; each value is the bare column name, as in BaseDataLibrary.
+/// Column names under the older "_tf_" spelling that the metal assignment (033), material
+/// reference (042) and documents (011) parts use; each value is the bare column name, as in BaseDataLibrary.
 /// </summary>
 public static partial class TableFieldNames
 {
@@ -185,4 +185,5 @@ public static partial class TableFieldNames
     public const string _tf_VersionStatus = "VersionStatus";
     public const string _tf_VersionReason = "VersionReason";
     public const string _tf_IsCurrentVersion = "IsCurrentVersion";
+    public const string _tf_DocumentType = "DocumentType";
 }

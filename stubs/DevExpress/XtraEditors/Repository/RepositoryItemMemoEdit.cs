@@ -5,5 +5,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a MemoEdit.</summary>
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
+        public bool AllowFocused { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public System.Windows.Forms.ScrollBars ScrollBars { get; set; } = System.Windows.Forms.ScrollBars.Vertical;
     }
 }
