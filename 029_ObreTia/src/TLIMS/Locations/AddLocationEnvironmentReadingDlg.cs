@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
@@ -124,13 +123,13 @@ namespace ObreTia.TLIMS.Locations
 
                 // Formatting is on for the date and lookup editors. The numeric text editors bind
                 // raw values and rely on their N2 masks instead.
-                deRecordDate.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "RecordedDate", bindingModeTwoWay: true, bindingFormattingEnabled: true));
-                teTemp.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempReading", bindingModeTwoWay: true, bindingFormattingEnabled: false));
-                teBarometer.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerReading", bindingModeTwoWay: true, bindingFormattingEnabled: false));
-                teHumidityReading.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityReading", bindingModeTwoWay: true, bindingFormattingEnabled: false));
-                lueBarometerUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerUOM", bindingModeTwoWay: true, bindingFormattingEnabled: true));
-                lueTempUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempUOM", bindingModeTwoWay: true, bindingFormattingEnabled: true));
-                lueHumidityUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityUOM", bindingModeTwoWay: true, bindingFormattingEnabled: true));
+                deRecordDate.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "RecordedDate", true, true));
+                teTemp.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempReading", false, true));
+                teBarometer.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerReading", false, true));
+                teHumidityReading.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityReading", false, true));
+                lueBarometerUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerUOM", true, true));
+                lueTempUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempUOM", true, true));
+                lueHumidityUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityUOM", true, true));
 
                 // Tell the dxErrorProvider where to get info about what has an error
                 FormDXErrorProvider.DataSource = FormBindingSource;

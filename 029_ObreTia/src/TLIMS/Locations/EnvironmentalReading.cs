@@ -3,6 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.Locations {
     /// <summary>

@@ -925,9 +925,9 @@ namespace ObreTia.TLIMS.Locations
         /// Always returns an object with Location set. The remaining fields are filled only when
         /// the check on the result set succeeds.
         /// </summary>
-        public ObreTia.TLIMS.Reports.EnvironmentalReading GetLastLocationEnvironmentReadingByLocation(string aLocation)
+        public EnvironmentalReading GetLastLocationEnvironmentReadingByLocation(string aLocation)
         {
-            ObreTia.TLIMS.Reports.EnvironmentalReading lReading = new ObreTia.TLIMS.Reports.EnvironmentalReading();
+            EnvironmentalReading lReading = new EnvironmentalReading();
             lReading.Location = aLocation;
             using (System.Data.DataSet lDataSet = this.LastLocationEnvironmentReadingByLocationGetInfo(aLocation))
             {

@@ -2,7 +2,7 @@ namespace ObreTia.TLIMS.Data;
 
 /// <summary>
 /// Column names under the older "_tf_" spelling that the metal assignment (033), material
-/// reference (042) and documents (011) parts use; each value is the bare column name, as in BaseDataLibrary.
+/// reference (042), documents (011) and locations (029) parts use; each value is the bare column name, as in BaseDataLibrary.
 /// </summary>
 public static partial class TableFieldNames
 {
@@ -186,4 +186,6 @@ public static partial class TableFieldNames
     public const string _tf_VersionReason = "VersionReason";
     public const string _tf_IsCurrentVersion = "IsCurrentVersion";
     public const string _tf_DocumentType = "DocumentType";
+    public const string _tf_RecordedDate = "RecordedDate";
+    public const string _tf_RecordedBy = "RecordedBy";
 }

@@ -9,5 +9,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
     }
 }
