@@ -21,6 +21,8 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; } = Color.Empty;
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Color BorderColor { get; set; }
+        /// <summary>Styles added to the inherited font (e.g. Bold); a plain setting.</summary>
+        public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
