@@ -19,6 +19,8 @@ namespace DevExpress.XtraEditors
         public new SplitGroupPanel Panel1 { get; }
         public new SplitGroupPanel Panel2 { get; }
         /// <summary>True puts the panels side by side, false one above the other.</summary>
+        /// <summary>Which panel the splitter's collapse button hides: a setting only.</summary>
+        public SplitCollapsePanel CollapsePanel { get; set; }
         public bool Horizontal
         {
             get { return Orientation == Orientation.Vertical; }

@@ -105,5 +105,25 @@ namespace DevExpress.XtraSplashScreen
                 _Form.Refresh();
             }
         }
+
+        /// <summary>A manager of a wait form of the given type with the given properties; ShowWaitForm shows it.</summary>
+        public SplashScreenManager(Type formType, SplashFormProperties properties)
+        {
+            _FormType = formType;
+        }
+
+        /// <summary>Drops a wait form that failed to show, so the manager can show a new one.</summary>
+        public void Invalidate()
+        {
+            if (_Form != null && !_Form.IsDisposed) _Form.Dispose();
+            _Form = null;
+            if (Default == this) Default = null;
+        }
+
+        /// <summary>Closes the wait form, if shown.</summary>
+        public void Dispose()
+        {
+            CloseWaitForm();
+        }
     }
 }

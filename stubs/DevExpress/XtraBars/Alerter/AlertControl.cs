@@ -15,6 +15,8 @@ namespace DevExpress.XtraBars.Alerter
         public AlertControl(IContainer container) : this() { container?.Add(this); }
 
         public int AutoFormDelay { get; set; } = 7000;
+        /// <summary>The images alerts may show (an ImageCollection or ImageList): a setting only.</summary>
+        public object Images { get; set; }
 
         public void Show(Form owner, string caption, string text) { Show(owner, caption, text, null); }
 

@@ -48,6 +48,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public string ApplicationButtonText { get; set; }
         public bool AllowMinimizeRibbon { get; set; } = true;
+        public bool AllowMdiChildButtons { get; set; } = true;
         public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public DefaultBoolean ShowFullScreenButton { get; set; }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowSort { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool TabStop { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
     }
 }

@@ -30,6 +30,7 @@ namespace DevExpress.XtraReports.UI
         public DialogResult ShowPreviewDialog() => Report is XtraReport report ? report.ShowPreviewDialog() : DialogResult.None;
 
         public void ShowPreview() => ShowPreviewDialog();
+        public DialogResult ShowRibbonPreviewDialog() => ShowPreviewDialog();
 
         public void Dispose() { }
     }

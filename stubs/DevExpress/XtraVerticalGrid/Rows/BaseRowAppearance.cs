@@ -9,5 +9,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public BaseRowAppearance(AppearanceObject cell, AppearanceObject header) { Cell = cell; Header = header; }
         public AppearanceObject Cell { get; }
         public AppearanceObject Header { get; }
+        /// <summary>The cell appearance's options and text options (the row's own appearance is its cell's).</summary>
+        public AppearanceOptions Options => Cell.Options;
+        public TextOptions TextOptions => Cell.TextOptions;
     }
 }
