@@ -1,0 +1,26 @@
+using DevExpress.XtraReports.UI;
+
+namespace ObreTia.TLIMS.MetalAssignments.Reports
+{
+    /// <summary>
+    /// The label sheet LabelMaker prints: one label a sample of the current label set (written
+    /// from LabelMaker's calls).
+    /// </summary>
+    public class CustomProductLabelReport : XtraReport
+    {
+        public CustomProductLabelReport()
+        {
+            DisplayName = "Sample Labels";
+        }
+
+        /// <summary>
+        /// Binds the labels to print; the set's name names the report.
+        /// </summary>
+        public void LoadSampleData(SampleLabels aSampleLabels)
+        {
+            DataSource = aSampleLabels;
+            if (aSampleLabels != null && !string.IsNullOrEmpty(aSampleLabels.LabelSetName))
+                DisplayName = aSampleLabels.LabelSetName;
+        }
+    }
+}
