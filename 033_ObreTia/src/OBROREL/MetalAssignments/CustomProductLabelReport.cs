@@ -1,10 +1,12 @@
 using DevExpress.XtraReports.UI;
+using ObreTia.TLIMS.MetalAssignments;
 
-namespace ObreTia.TLIMS.MetalAssignments.Reports
+namespace ObreTia.Reports
 {
     /// <summary>
     /// The label sheet LabelMaker prints: one label a sample of the current label set (written
-    /// from LabelMaker's calls).
+    /// from LabelMaker's calls, in the namespace it names; it stands here because it prints this
+    /// part's SampleLabels).
     /// </summary>
     public class CustomProductLabelReport : XtraReport
     {
