@@ -37,7 +37,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 		/// ConfigureData reads AssignmentID and QCLab from this for every listed run type, so it
 		/// must be set before any type other than Unknown is used.
 		/// </summary>
-		private MetalAssignmentIdentifier _CurrentMetalAssignment = null;
+		private MetalAssignmentIdentifier _CurrentMetalAssignment = new MetalAssignmentIdentifier();
 
 
 

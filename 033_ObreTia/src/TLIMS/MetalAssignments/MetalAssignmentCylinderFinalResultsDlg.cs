@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.MetalAssignments
     /// </summary>
     public class MetalAssignmentCylinderFinalResultsDlg : BaseDataForm
     {
-        MetalAssignmentIdentifier _CurrentMetalAssignment = null;
+        MetalAssignmentIdentifier _CurrentMetalAssignment = new MetalAssignmentIdentifier();
         /// <summary>
         /// Gets the metal assignment that is currently active in this viewer.
         /// </summary>

@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.MetalAssignments
         #region Private data members
 
         private MetalAssignmentsDataLibrary _MetalAssignmentsDataLibrary = null;
-        private MetalAssignmentIdentifier _CurrentMetalAssignment = null;
+        private MetalAssignmentIdentifier _CurrentMetalAssignment = new MetalAssignmentIdentifier();
 
         #endregion //Private data members
 
