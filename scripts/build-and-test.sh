@@ -4,11 +4,16 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build TLIMS.slnx -nologo -v:q -clp:ErrorsOnly
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner runs from a copy whose config adds legacyUnhandledExceptionPolicy, as the programs' configs do:
+# under Mono, Microsoft.Data.SqlClient's finalizer fails on the Windows-only SNI library after a failed call.
+mkdir -p bin/tests/runner
+cp "$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)"/* bin/tests/runner/
+sed -i 's|<runtime>|<runtime><legacyUnhandledExceptionPolicy enabled="1" />|' bin/tests/runner/xunit.console.exe.config
+runner=bin/tests/runner/xunit.console.exe
 results=bin/tests/results.xml
 rm -f "$results"
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" bin/tests/TLIMS.Tests.dll -noshadow -xml "$results" || true
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" bin/tests/TLIMS.Tests.dll -noshadow -parallel none -xml "$results" || true
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:

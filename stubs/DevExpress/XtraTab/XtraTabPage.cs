@@ -4,12 +4,13 @@ using System.Windows.Forms;
 namespace DevExpress.XtraTab
 {
     /// <summary>A page of an XtraTabControl, on a Windows Forms TabPage.</summary>
-    public class XtraTabPage : TabPage
+    public class XtraTabPage : TabPage, IXtraTabPage
     {
+        private TabPageImageOptions _ImageOptions;
+        public TabPageImageOptions ImageOptions => _ImageOptions ?? (_ImageOptions = new TabPageImageOptions(this));
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
         public System.Drawing.Image Image { get; set; }
-        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         private bool _PageVisible = true;
         public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
         /// <summary>False takes the page off its tab control.</summary>
