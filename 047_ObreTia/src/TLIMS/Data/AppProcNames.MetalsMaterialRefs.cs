@@ -63,7 +63,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pImportType = "@pImportType";
         public const string _cpp_pInjectionIDUsed = "@pInjectionIDUsed";
         public const string _cpp_pInstrumentLogID = "@pInstrumentLogID";
-        public const string _cpp_pLineNumber = "@pLineNumber";
         public const string _cpp_pMetalAssignmentID = "@pMetalAssignmentID";
         public const string _cpp_pPlasmaLabFileContents = "@pPlasmaLabFileContents";
         public const string _cpp_pPlasmaLabFileName = "@pPlasmaLabFileName";

@@ -48,7 +48,6 @@ public static partial class TableFieldNames
     public const string _tf_DelimiterString = "DelimiterString";
     public const string _tf_DocumentID = "DocumentID";
     public const string _tf_EnvReadingID = "EnvReadingID";
-    public const string _tf_FillingPressure = "FillingPressure";
     public const string _tf_HasUnits = "HasUnits";
     public const string _tf_Humidity = "Humidity";
     public const string _tf_HumidityReading = "HumidityReading";
@@ -92,7 +91,6 @@ public static partial class TableFieldNames
     public const string _tf_ProductDomainIsActive = "ProductDomainIsActive";
     public const string _tf_ProductFamilyIsActive = "ProductFamilyIsActive";
     public const string _tf_ProductFormula = "ProductFormula";
-    public const string _tf_ProductInspectionNote = "ProductInspectionNote";
     public const string _tf_ProductType = "ProductType";
     public const string _tf_ReadingID = "ReadingID";
     public const string _tf_ReadingText = "ReadingText";
