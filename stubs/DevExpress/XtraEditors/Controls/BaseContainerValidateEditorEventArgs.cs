@@ -3,10 +3,11 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    /// <summary>Data of a ValidatingEditor event: the edited value; a handler clears Valid and sets ErrorText to keep the editor open.</summary>
+    /// <summary>A cell editor's value about to be kept; a handler clears Valid (and sets ErrorText) to refuse it.</summary>
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+
         public object Value { get; set; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
