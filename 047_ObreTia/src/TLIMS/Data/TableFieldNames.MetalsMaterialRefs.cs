@@ -37,8 +37,6 @@ public static partial class TableFieldNames
     public const string _tf_ControlNumberSuffix = "ControlNumberSuffix";
     public const string _tf_ControlNumberTotalDigits = "ControlNumberTotalDigits";
     public const string _tf_CreateDate = "CreateDate";
-    public const string _tf_CreatedByFullName = "CreatedByFullName";
-    public const string _tf_CreatedDate = "CreatedDate";
     public const string _tf_CurrentVersion = "CurrentVersion";
     public const string _tf_CylinderMode = "CylinderMode";
     public const string _tf_DefaultCylinderMode = "DefaultCylinderMode";
@@ -47,7 +45,6 @@ public static partial class TableFieldNames
     public const string _tf_DefaultVendor = "DefaultVendor";
     public const string _tf_DelimiterString = "DelimiterString";
     public const string _tf_DocumentID = "DocumentID";
-    public const string _tf_EnvReadingID = "EnvReadingID";
     public const string _tf_HasUnits = "HasUnits";
     public const string _tf_Humidity = "Humidity";
     public const string _tf_HumidityReading = "HumidityReading";
@@ -69,7 +66,6 @@ public static partial class TableFieldNames
     public const string _tf_IsQuantified = "IsQuantified";
     public const string _tf_IsStatusOnly = "IsStatusOnly";
     public const string _tf_IsSystem = "IsSystem";
-    public const string _tf_ItemDescription = "ItemDescription";
     public const string _tf_LabelName = "LabelName";
     public const string _tf_LabelText = "LabelText";
     public const string _tf_LastControlNumber = "LastControlNumber";
@@ -82,7 +78,6 @@ public static partial class TableFieldNames
     public const string _tf_MaxCols = "MaxCols";
     public const string _tf_MaxSpecValue = "MaxSpecValue";
     public const string _tf_MetalAssignmentID = "MetalAssignmentID";
-    public const string _tf_MilestoneID = "MilestoneID";
     public const string _tf_MinSpecValue = "MinSpecValue";
     public const string _tf_PlasmaLabFileContents = "PlasmaLabFileContents";
     public const string _tf_PlasmaLabFileName = "PlasmaLabFileName";
@@ -92,7 +87,6 @@ public static partial class TableFieldNames
     public const string _tf_ProductFamilyIsActive = "ProductFamilyIsActive";
     public const string _tf_ProductFormula = "ProductFormula";
     public const string _tf_ProductType = "ProductType";
-    public const string _tf_ReadingID = "ReadingID";
     public const string _tf_ReadingText = "ReadingText";
     public const string _tf_ReceiptDate = "ReceiptDate";
     public const string _tf_RecordActualPressure = "RecordActualPressure";
@@ -122,7 +116,6 @@ public static partial class TableFieldNames
     public const string _tf_Reference10 = "Reference10";
     public const string _tf_RequireNote = "RequireNote";
     public const string _tf_RequireVendorCert = "RequireVendorCert";
-    public const string _tf_RunID = "RunID";
     public const string _tf_RunTime = "RunTime";
     public const string _tf_RunType = "RunType";
     public const string _tf_SMC_Co59_PeakWidth_amu = "SMC_Co59_PeakWidth_amu";
@@ -171,8 +164,6 @@ public static partial class TableFieldNames
     public const string _tf_UseRef10 = "UseRef10";
     public const string _tf_UserDilution = "UserDilution";
     public const string _tf_UsrElapsedTimeMins = "UsrElapsedTimeMins";
-    public const string _tf_VendorCode = "VendorCode";
-    public const string _tf_VendorName = "VendorName";
     public const string _tf_VendorReference = "VendorReference";
     public const string _tf_Version = "Version";
     public const string _tf_VesselNumber = "VesselNumber";
