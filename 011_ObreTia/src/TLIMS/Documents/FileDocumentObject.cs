@@ -1,8 +1,8 @@
 namespace ObreTia.TLIMS.Documents
 {
     /// <summary>
-    /// A file document as the documents data library reads, adds, updates and deletes it: the file
-    /// based document of BaseFileDocumentObject (written from the callers in this part and 033).
+    /// A file based document: the document record that the documents data library reads and saves
+    /// and that the document dialogs edit and run; all its members are the base's.
     /// </summary>
     public class FileDocumentObject : BaseFileDocumentObject
     {

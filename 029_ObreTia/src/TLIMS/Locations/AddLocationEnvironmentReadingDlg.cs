@@ -123,13 +123,13 @@ namespace ObreTia.TLIMS.Locations
 
                 // Formatting is on for the date and lookup editors. The numeric text editors bind
                 // raw values and rely on their N2 masks instead.
-                deRecordDate.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "RecordedDate", true, true));
-                teTemp.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempReading", false, true));
-                teBarometer.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerReading", false, true));
-                teHumidityReading.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityReading", false, true));
-                lueBarometerUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerUOM", true, true));
-                lueTempUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempUOM", true, true));
-                lueHumidityUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityUOM", true, true));
+                deRecordDate.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "RecordedDate", setDataSourceUpdateToPropertyChange: true, formattingEnabled: true));
+                teTemp.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempReading", setDataSourceUpdateToPropertyChange: true, formattingEnabled: false));
+                teBarometer.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerReading", setDataSourceUpdateToPropertyChange: true, formattingEnabled: false));
+                teHumidityReading.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityReading", setDataSourceUpdateToPropertyChange: true, formattingEnabled: false));
+                lueBarometerUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "BarometerUOM", setDataSourceUpdateToPropertyChange: true, formattingEnabled: true));
+                lueTempUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "TempUOM", setDataSourceUpdateToPropertyChange: true, formattingEnabled: true));
+                lueHumidityUOM.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "HumidityUOM", setDataSourceUpdateToPropertyChange: true, formattingEnabled: true));
 
                 // Tell the dxErrorProvider where to get info about what has an error
                 FormDXErrorProvider.DataSource = FormBindingSource;

@@ -13,9 +13,7 @@ public static partial class TableFieldNames
     public const string _tf_AssignmentStatus = "AssignmentStatus";
     public const string _tf_AssignmentStatusNote = "AssignmentStatusNote";
     public const string _tf_Barometer = "Barometer";
-    public const string _tf_BarometerReading = "BarometerReading";
     public const string _tf_BarometerReadingText = "BarometerReadingText";
-    public const string _tf_BarometerUOM = "BarometerUOM";
     public const string _tf_BatchReference = "BatchReference";
     public const string _tf_BreakAfterSample = "BreakAfterSample";
     public const string _tf_CCS_CeO156_Co140_cps = "CCS_CeO156_Co140_cps";
@@ -47,9 +45,7 @@ public static partial class TableFieldNames
     public const string _tf_DocumentID = "DocumentID";
     public const string _tf_HasUnits = "HasUnits";
     public const string _tf_Humidity = "Humidity";
-    public const string _tf_HumidityReading = "HumidityReading";
     public const string _tf_HumidityReadingText = "HumidityReadingText";
-    public const string _tf_HumidityUOM = "HumidityUOM";
     public const string _tf_ImportType = "ImportType";
     public const string _tf_InControlValue = "InControlValue";
     public const string _tf_InProcessControl = "InProcessControl";
@@ -70,7 +66,6 @@ public static partial class TableFieldNames
     public const string _tf_LabelText = "LabelText";
     public const string _tf_LastControlNumber = "LastControlNumber";
     public const string _tf_LinkTypeDescription = "LinkTypeDescription";
-    public const string _tf_LocationDescription = "LocationDescription";
     public const string _tf_LogStatus = "LogStatus";
     public const string _tf_LogStatusNote = "LogStatusNote";
     public const string _tf_ManufactureDate = "ManufactureDate";
@@ -144,9 +139,7 @@ public static partial class TableFieldNames
     public const string _tf_SysDateEnded = "SysDateEnded";
     public const string _tf_SysElapsedTimeMins = "SysElapsedTimeMins";
     public const string _tf_Temp = "Temp";
-    public const string _tf_TempReading = "TempReading";
     public const string _tf_TempReadingText = "TempReadingText";
-    public const string _tf_TempUOM = "TempUOM";
     public const string _tf_Title = "Title";
     public const string _tf_TotalVolume = "TotalVolume";
     public const string _tf_TypeDescription = "TypeDescription";
@@ -165,7 +158,6 @@ public static partial class TableFieldNames
     public const string _tf_UserDilution = "UserDilution";
     public const string _tf_UsrElapsedTimeMins = "UsrElapsedTimeMins";
     public const string _tf_VendorReference = "VendorReference";
-    public const string _tf_Version = "Version";
     public const string _tf_VesselNumber = "VesselNumber";
     public const string _tf_TotalVersions = "TotalVersions";
     public const string _tf_CertSource = "CertSource";
@@ -174,7 +166,4 @@ public static partial class TableFieldNames
     public const string _tf_VersionStatus = "VersionStatus";
     public const string _tf_VersionReason = "VersionReason";
     public const string _tf_IsCurrentVersion = "IsCurrentVersion";
-    public const string _tf_DocumentType = "DocumentType";
-    public const string _tf_RecordedDate = "RecordedDate";
-    public const string _tf_RecordedBy = "RecordedBy";
 }
