@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.MetalAssignments
         #region Private data members
 
         private MetalAssignmentsDataLibrary _MetalAssignmentsDataLibrary = null;
-        private MetalAssignmentIdentifier _CurrentMetalAssignment = null;
+        private MetalAssignmentIdentifier _CurrentMetalAssignment = new MetalAssignmentIdentifier();
 
         #endregion //Private data members
 
@@ -202,7 +202,7 @@ namespace ObreTia.TLIMS.MetalAssignments
                 string shortFileName = metalAssignmentsDocumentsList1.SelectedDocumentShortFileName;
                 bool lFileDeleted = false;
 
-                if (DeleteDocument(documentID, shortFileName, ref lFileDeleted))
+                if (DeleteDocument(documentID, shortFileName, out lFileDeleted))
                 {
                     string errorMessage = String.Empty;
                     bool success = false;

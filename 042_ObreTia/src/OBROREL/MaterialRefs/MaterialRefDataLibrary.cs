@@ -4,12 +4,11 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
 
-using ObreTia.Frameworks.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.DocPackages;
 using ObreTia.TLIMS.MaterialRefs.Types;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using CylinderCert = ObreTia.TLIMS.MaterialRefs.Types.CylinderCert;
 
 
 
