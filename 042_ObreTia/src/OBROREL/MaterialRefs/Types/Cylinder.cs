@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using ObreTia.TLIMS.MetalAssignments;
 using System.ComponentModel;
-using ObreTia.Core.Attributes;
 using ObreTia.Core;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {
