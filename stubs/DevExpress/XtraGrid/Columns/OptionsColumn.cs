@@ -12,6 +12,5 @@ namespace DevExpress.XtraGrid.Columns
         public bool TabStop { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
     }
 }
