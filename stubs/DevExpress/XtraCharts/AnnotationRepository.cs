@@ -6,6 +6,8 @@ namespace DevExpress.XtraCharts
     /// <summary>The annotations a chart holds.</summary>
     public class AnnotationRepository : List<Annotation>
     {
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
         public new void AddRange(IEnumerable<Annotation> annotations) { base.AddRange(annotations); }
     }
 }

@@ -26,6 +26,15 @@ namespace DevExpress.XtraCharts
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public Legend Legend { get; } = new Legend();
         public AnnotationRepository AnnotationRepository { get; } = new AnnotationRepository();
+        /// <summary>The chart's own annotations (kept apart from the repository, as the code clears them).</summary>
+        public AnnotationCollection Annotations { get; } = new AnnotationCollection();
+        /// <summary>The series that data-bound series are made from: plain properties.</summary>
+        public Series SeriesTemplate { get; } = new Series();
+        /// <summary>The chart's data; series with no DataSource of their own read their points from it.</summary>
+        public object DataSource { get { return _DataSource; } set { _DataSource = value; Invalidate(); } }
+        private object _DataSource;
+        /// <summary>Raised after the data-bound series have read their points.</summary>
+        public event BoundDataChangedEventHandler BoundDataChanged;
         public Diagram Diagram { get { return _Diagram ?? (_Diagram = new XYDiagram()); } set { _Diagram = value; Invalidate(); } }
         /// <summary>The series as the designer writes them.</summary>
         public Series[] SeriesSerializable
@@ -39,6 +48,9 @@ namespace DevExpress.XtraCharts
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            bool bound = false;
+            foreach (Series s in Series) bound |= s.BindPoints(DataSource);
+            if (bound) BoundDataChanged?.Invoke(this, EventArgs.Empty);
             Rectangle area = ClientRectangle;
             if (Titles.Count > 0 && !string.IsNullOrEmpty(Titles[0].Text))
             {

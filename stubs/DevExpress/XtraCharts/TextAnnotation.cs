@@ -8,5 +8,6 @@ namespace DevExpress.XtraCharts
         public TextAnnotation() { }
         public TextAnnotation(string name, string text) { Name = name; Text = text; }
         public string Text { get; set; } = string.Empty;
+        public bool AutoSize { get; set; } = true;
     }
 }

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraCharts.BoundDataChangedEventHandler (DevExpress is not served by any registry).
+using System;
+
+namespace DevExpress.XtraCharts
+{
+    public delegate void BoundDataChangedEventHandler(object sender, EventArgs e);
+}
