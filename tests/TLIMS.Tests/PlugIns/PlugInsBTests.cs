@@ -11,6 +11,7 @@ namespace TLIMS.Tests.PlugIns {
 
         [Theory]
         [InlineData("ObreTia.TLIMS.PlugIns.Alpha.F2System.dll", "GCDataFileImport")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity.dll", "ClarityMgmt")]
         public void ShellCreatesTheEntryClassFromItsDll(string dll, string className) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(className, plugin.GetType().Name);
