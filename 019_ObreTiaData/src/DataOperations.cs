@@ -49,6 +49,8 @@ namespace ObreTia.Data {
         // only viewed.
         SingleInsert = Create,
         SingleUpdate = Edit,
+        // A record edited on its own in a dialog (017 disposal log).
+        IndependentEdit = Edit,
         Unchanged = View
     }
 }

@@ -1,5 +1,6 @@
 using ObreTia.Core;
 using ObreTia.Framework;
+using ObreTia.WinForms.Grid;
 
 
 namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
@@ -192,6 +193,19 @@ namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
         private void bbiAddDisposalLog_ItemClick( object sender, DevExpress.XtraBars.ItemClickEventArgs e )
         {
             AddLog();
+        }
+
+        private void xtcMain_CloseButtonClick( object sender, System.EventArgs e )
+        {
+            // The list tab is never closed; a closed log tab is disposed with its viewer.
+            if ( this.xtcMain.SelectedTabPage != this.xtpMain )
+            {
+                this.xtcMain.BeginUpdate();
+                DevExpress.XtraTab.XtraTabPage _tabPage = this.xtcMain.SelectedTabPage;
+                this.xtcMain.TabPages.Remove( _tabPage );
+                _tabPage.Dispose();
+                this.xtcMain.EndUpdate();
+            }
         }
 
         private void xtcMain_SelectedPageChanged( object sender, DevExpress.XtraTab.TabPageChangedEventArgs e )

@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
     /// Bindable record of one disposal run; raises PropertyChanged for editors and reports
     /// required-field errors through IDXDataErrorInfo for DevExpress error providers.
     /// </summary>
-    public class DisposalLog : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
+    public class DisposalLog : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
     {
         #region Construction / Destruction
 

@@ -4,12 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.Core.Data;
-using ObreTia.Core.DialogInterface;
-using ObreTia.Core.User;
-using ObreTia.Data.Collections;
 using ObreTia.Framework;
-using ObreTia.TLIMS.Commands;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
