@@ -231,12 +231,12 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
 
         #region IDXDataErrorInfo Members and Overrides
         // called for a form
-        public virtual void GetError(DXErrorProvider.ErrorInfo info)
+        public virtual void GetError(DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
         }
 
         // called for a property
-        public virtual void GetPropertyError(string propertyName, DXErrorProvider.ErrorInfo info)
+        public virtual void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
             // Required-field errors are raised only while the record is being added or edited, so
             // records that are only viewed or loaded show no error marks even if Product or

@@ -22,7 +22,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
         /// <summary>
         /// Stays null when the dialog is built without a connection.
         /// </summary>
-        private Data.ProductionLogsDataLibrary _ProductionLogsDataLib;
+        private ProductionLogsDataLibrary _ProductionLogsDataLib;
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl lcMain;
         private DevExpress.XtraEditors.LookUpEdit lueProduct;
@@ -202,7 +202,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
                 if (_ProductionLogsDataLib == null)
                 {
                     // The data library receives the same connection and session as the dialog.
-                    _ProductionLogsDataLib = new Data.ProductionLogsDataLibrary(this.Connection, this.SessionID);
+                    _ProductionLogsDataLib = new ProductionLogsDataLibrary(this.Connection, this.SessionID);
                 }
 
                 // Make sure it created OK

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Framework;
 using ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.Properties;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
 {

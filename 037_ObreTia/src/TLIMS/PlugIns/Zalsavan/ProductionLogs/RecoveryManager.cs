@@ -8,6 +8,7 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.Properties;
 using ObreTia.TLIMS.Data;
+using ObreTia.WinForms.Grid;
 #endregion
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
