@@ -214,6 +214,19 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
         #endregion
 
         #region Event Handlers
+        private void xtcMain_CloseButtonClick(object sender, System.EventArgs e)
+        {
+            // The list tab is never closed; a closed log tab is disposed with its viewer.
+            if (this.xtcMain.SelectedTabPage != this.xtpMain)
+            {
+                this.xtcMain.BeginUpdate();
+                DevExpress.XtraTab.XtraTabPage tabPage = this.xtcMain.SelectedTabPage;
+                this.xtcMain.TabPages.Remove(tabPage);
+                tabPage.Dispose();
+                this.xtcMain.EndUpdate();
+            }
+        }
+
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // When user has selected the list page, force the list to refresh, because user intends to see the most current data within the database.
