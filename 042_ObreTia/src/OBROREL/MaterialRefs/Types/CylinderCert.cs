@@ -2,12 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using ObreTia.Core.Attributes;
 using ObreTia.Core;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs.Enums;
 using ObreTia.TLIMS.MaterialRefs.Properties;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {
