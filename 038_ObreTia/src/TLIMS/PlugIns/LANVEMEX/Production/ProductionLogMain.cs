@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
-    public partial class ProductionLogMain : Data.BaseDataRibbonControl
+    public partial class ProductionLogMain : ObreTia.Data.BaseDataRibbonControl
     {
         private ProductionDataLibrary _ProductionDataLib;
         private int _OperationID;

@@ -8,6 +8,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.Core;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
+using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
