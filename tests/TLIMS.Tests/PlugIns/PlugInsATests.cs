@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // Instrument and production plug-ins (017, 036, 037) as the shell loads and uses them.
+    // Instrument and production plug-ins (017, 036, 037, 038) as the shell loads and uses them.
     public class PlugInsATests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
@@ -13,6 +13,7 @@ namespace TLIMS.Tests.PlugIns {
         [InlineData("ObreTia.TLIMS.PlugIns.CYVANIX.Disposals.dll", "DisposalsManager")]
         [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.dll", "LiquidSampleManager")]
         [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.dll", "RecoveryManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.LANVEMEX.Production.dll", "ProductionLogManager")]
         public void TheShellCreatesEachEntryClassFromItsDll(string dll, string className) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(className, plugin.GetType().Name);

@@ -6,6 +6,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         public int PopupWidth { get; set; }
+        /// <summary>How many rows the drop-down shows at once.</summary>
+        public int DropDownRows { get; set; } = 7;
         private object _DataSource;
         private string _DisplayMember = string.Empty;
         private string _ValueMember = string.Empty;

@@ -423,6 +423,19 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 
         #region Form Event Handlers
 
+        private void xtcMain_CloseButtonClick(object sender, EventArgs e)
+        {
+            // The page whose close button was used; the main list tab has none and stays open.
+            XtraTabPage page = ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage) ?? xtcMain.SelectedTabPage;
+            if (page != null && page != xtpMain && page.ShowCloseButton != DefaultBoolean.False)
+            {
+                xtcMain.BeginUpdate();
+                xtcMain.TabPages.Remove(page);
+                page.Dispose();
+                xtcMain.EndUpdate();
+            }
+        }
+
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
             //check menu options
