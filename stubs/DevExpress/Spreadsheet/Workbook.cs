@@ -8,8 +8,9 @@ namespace DevExpress.Spreadsheet
 {
     /// <summary>
     /// A workbook loaded from a file or from bytes. The stand-in reads comma-separated text (a
-    /// .csv/.txt file or DocumentFormat.Csv) into one sheet; any other format loads as one empty
-    /// sheet.
+    /// .csv/.txt file or DocumentFormat.Csv) into one sheet, and .xlsx/.xls workbooks (through
+    /// ExcelDataReader) sheet by sheet with each cell as its text; any other format loads as one
+    /// empty sheet.
     /// </summary>
     public class Workbook : IWorkbook
     {
@@ -23,14 +24,20 @@ namespace DevExpress.Spreadsheet
         public void LoadDocument(string fileName)
         {
             string extension = Path.GetExtension(fileName ?? string.Empty).ToLowerInvariant();
-            DocumentFormat format = (extension == ".csv" || extension == ".txt") ? DocumentFormat.Csv : DocumentFormat.Undefined;
+            DocumentFormat format = (extension == ".csv" || extension == ".txt") ? DocumentFormat.Csv
+                : extension == ".xlsx" ? DocumentFormat.Xlsx : extension == ".xls" ? DocumentFormat.Xls : DocumentFormat.Undefined;
             LoadDocument(File.ReadAllBytes(fileName), format);
         }
 
         public void LoadDocument(byte[] buffer, DocumentFormat format)
         {
-            List<List<string>> rows = format == DocumentFormat.Csv ? ReadCsv(Encoding.UTF8.GetString(buffer ?? new byte[0])) : null;
             Worksheets.Clear();
+            if ((format == DocumentFormat.Xlsx || format == DocumentFormat.Xls) && buffer != null)
+            {
+                ReadExcel(buffer);
+                if (Worksheets.Count > 0) return;
+            }
+            List<List<string>> rows = format == DocumentFormat.Csv ? ReadCsv(Encoding.UTF8.GetString(buffer ?? new byte[0])) : null;
             Worksheets.Add(new Worksheet("Sheet1", rows));
         }
 
@@ -38,6 +45,29 @@ namespace DevExpress.Spreadsheet
         public void Dispose()
         {
             Worksheets.Clear();
+        }
+
+        private void ReadExcel(byte[] buffer)
+        {
+            using (var stream = new MemoryStream(buffer))
+            using (var reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+            {
+                do
+                {
+                    var rows = new List<List<string>>();
+                    while (reader.Read())
+                    {
+                        var row = new List<string>();
+                        for (int i = 0; i < reader.FieldCount; i++)
+                        {
+                            object value = reader.GetValue(i);
+                            row.Add(value == null ? string.Empty : System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture));
+                        }
+                        rows.Add(row);
+                    }
+                    Worksheets.Add(new Worksheet(reader.Name, rows));
+                } while (reader.NextResult());
+            }
         }
 
         private static List<List<string>> ReadCsv(string text)
