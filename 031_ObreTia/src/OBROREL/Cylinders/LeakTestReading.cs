@@ -553,7 +553,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// Has no fields of its own. Both error methods leave ErrorInfo untouched, so this record never
     /// reports a validation error.
     /// </summary>
-    public class OvenControlLimits : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
+    public class OvenControlLimits : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
     {
         public override void SetDataObjectFromDataRow(DataRow dataRow)
         {

@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// <summary>
     /// A Leak Test Recovery Category
     /// </summary>
-    public class RecoveryCategory : BaseDataRecord
+    public class RecoveryCategory : ObreTia.TLIMS.Data.BaseDataRecord
     {
 
         private string _CategoryName;

@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// <summary>
     /// A Leak Test Recovery Log entry
     /// </summary>
-    public class RecoveryLog : BaseDataRecord
+    public class RecoveryLog : ObreTia.TLIMS.Data.BaseDataRecord
     {
 
         private string _Operator;

@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// Reference record for a dip tube, filled from a data row and validated cell by cell through
     /// the DevExpress error provider.
     /// </summary>
-    public class DipTube : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
+    public class DipTube : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
     {
         #region Private Members
 

@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// A lookup record for a gas service. Its name and description are required, and on create the
     /// name must not match one loaded through LoadExistingGasServiceNames.
     /// </summary>
-    public class GasService : BaseDataRecord, IDXDataErrorInfo
+    public class GasService : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo
     {
         private string _ServiceName;
         private string _ServiceDescription;

@@ -7,7 +7,6 @@ namespace ObreTia.TLIMS.Cylinders
 
     using ObreTia.Core;
     using ObreTia.TLIMS.Data;
-    using ObreTia.TLIMS.Data.SyncLinQ;
 
     /// <summary>
     /// Grid of milestones for one leak test; the test is set only through ChangeTestID.

@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// Reference record for an oven, holding identity data, reading defaults and the vacuum and
     /// temperature control limits, with validation per data operation.
     /// </summary>
-    public class Oven : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
+    public class Oven : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
     {
         #region Member Variables
 

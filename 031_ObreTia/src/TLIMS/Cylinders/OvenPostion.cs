@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// <summary>
     /// Data class for oven positions.
     /// </summary>
-    public class OvenPostion : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged, ISortOrder
+    public class OvenPostion : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged, ISortOrder
     {
         #region Private Fields
         

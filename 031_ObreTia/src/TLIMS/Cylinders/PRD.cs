@@ -12,7 +12,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// <summary>
     /// Class that represents a PRD
     /// </summary>
-    public class PRD : BaseDataRecord , IDXDataErrorInfo
+    public class PRD : ObreTia.TLIMS.Data.BaseDataRecord , IDXDataErrorInfo
     {
         // Private member variables
         private string _PRDName;  

@@ -3,7 +3,6 @@ namespace ObreTia.TLIMS.Cylinders
     using System.Windows.Forms;
 
     using ObreTia.Core;
-    using ObreTia.TLIMS.Data.SyncLinQ;
 
     /// <summary>
     /// Recovery Logs Grid Control

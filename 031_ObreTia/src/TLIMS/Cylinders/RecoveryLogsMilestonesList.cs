@@ -3,7 +3,6 @@ namespace ObreTia.TLIMS.Cylinders
     using System;
     using System.Windows.Forms;
 
-    using ObreTia.TLIMS.Data.SyncLinQ;
     using ObreTia.Core;
 
     /// <summary>

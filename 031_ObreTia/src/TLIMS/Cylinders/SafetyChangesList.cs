@@ -8,7 +8,6 @@ namespace ObreTia.TLIMS.Cylinders
 
     using ObreTia.Core;
     using ObreTia.TLIMS.Data;
-    using ObreTia.TLIMS.Data.SyncLinQ;
 
     /// <summary>
     /// Safety Changes

@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// <summary>
     /// Reference record for a torque wrench, loaded from a data row and validated for grid entry.
     /// </summary>
-    public class TorqueWrench : BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
+    public class TorqueWrench : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo, INotifyPropertyChanged
     {
         #region Private Members
 

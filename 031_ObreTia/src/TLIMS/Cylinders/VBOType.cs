@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Cylinders
     /// A lookup record for a valve body type. Its name is required, and on create it must differ
     /// from the names loaded through LoadExistingVBOTypeNames.
     /// </summary>
-    public class VBOType : BaseDataRecord, IDXDataErrorInfo
+    public class VBOType : ObreTia.TLIMS.Data.BaseDataRecord, IDXDataErrorInfo
     {
         private string _VBOTypeName;
         /// <summary>

@@ -1,0 +1,85 @@
+using System.ComponentModel;
+
+using ObreTia.Core;
+using ObreTia.TLIMS.Data;
+
+namespace ObreTia.TLIMS.Cylinders
+{
+    /// <summary>
+    /// Cylinder history documents list
+    /// </summary>
+    [Description("Cylinder history documents list")]
+    public class CylHistDocumentsList : BaseGridControl
+    {
+        private CylindersDataLibrary _CylindersDataLib;
+        private IContainer components = null;
+
+        private int _CylinderSerialNumber;
+
+        /// <summary>Serial number of the cylinder whose history the list shows.</summary>
+        public int CylinderSerialNumber
+        {
+            get { return _CylinderSerialNumber; }
+            set { _CylinderSerialNumber = value; }
+        }
+
+        public void ChangeCylinderSerialNumber(int aCylinderSerialNumber)
+        {
+            _CylinderSerialNumber = aCylinderSerialNumber;
+            OpenRefreshData();
+        }
+
+        public int SelectedDocumentID
+        {
+            get { return GetSelectedIntValueByFieldName(TableFieldNames._tf_DocumentID); }
+        }
+
+        public string SelectedShortFileName
+        {
+            get { return GetSelectedStringValueByFieldName("ShortFileName"); }
+        }
+
+        public CylHistDocumentsList()
+        {
+            InitializeComponent();
+        }
+
+        public void ConfigureData()
+        {
+            if (Connection != null)
+            {
+                if (_CylindersDataLib == null)
+                {
+                    _CylindersDataLib = new CylindersDataLibrary(Connection, SessionID);
+                }
+
+                if (_CylinderSerialNumber > 0)
+                {
+                    AssignDataSet(_CylindersDataLib.CylinderHistoryDocumentsGetList(_CylinderSerialNumber));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Open and refresh data
+        /// </summary>
+        public override void OpenRefreshData()
+        {
+            ConfigureData();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+        }
+    }
+}
