@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data
     /// cpp_, and a table type is "[dbo].[name]". The names with a leading underscore are the older
     /// spelling of the same names and hold the same values.
     /// </summary>
-    public static class AppProcNames
+    public static partial class AppProcNames
     {
         #region Procedures cp_api_
 

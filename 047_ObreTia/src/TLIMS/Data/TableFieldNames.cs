@@ -3,7 +3,7 @@ namespace ObreTia.TLIMS.Data;
 /// <summary>
 /// Centralizes the string literals for commonly used field names.
 /// </summary>
-public static class TableFieldNames
+public static partial class TableFieldNames
 {
     /// <summary>
     /// Values are declared const, so the C# compiler copies each string into every assembly that

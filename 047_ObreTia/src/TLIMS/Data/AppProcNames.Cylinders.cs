@@ -1,0 +1,104 @@
+namespace ObreTia.TLIMS.Data
+{
+    /// <summary>
+    /// Procedure and parameter names the cylinders part (031) uses, valued by the same rule as the rest of the class.
+    /// </summary>
+    public static partial class AppProcNames
+    {
+        public const string _cp_cyl_01_Cylinders_ByCylinderID_SelectList = "[Production].[cp_cyl_01_Cylinders_ByCylinderID_SelectList]";
+        public const string _cp_cyl_02_Cylinder_Notes_ByCylinderSerialNumber_GetList = "[Production].[cp_cyl_02_Cylinder_Notes_ByCylinderSerialNumber_GetList]";
+        public const string _cp_cyl_10_Cylinder_PrepOrderHistory_GetList = "[Production].[cp_cyl_10_Cylinder_PrepOrderHistory_GetList]";
+        public const string _cp_cyl_10_Cylinder_VBOHistory_GetList = "[Production].[cp_cyl_10_Cylinder_VBOHistory_GetList]";
+        public const string _cp_cyl_20_ParticleCountTests_Active_GetList = "[Production].[cp_cyl_20_ParticleCountTests_Active_GetList]";
+        public const string _cp_cyl_20_ParticleCountTests_Add = "[Production].[cp_cyl_20_ParticleCountTests_Add]";
+        public const string _cp_cyl_20_ParticleCountTests_NonActive_GetList = "[Production].[cp_cyl_20_ParticleCountTests_NonActive_GetList]";
+        public const string _cp_cyl_30_LeakTests_Active_GetList = "[Production].[cp_cyl_30_LeakTests_Active_GetList]";
+        public const string _cp_cyl_30_LeakTests_Add = "[Production].[cp_cyl_30_LeakTests_Add]";
+        public const string _cp_cyl_30_LeakTests_Cancel = "[Production].[cp_cyl_30_LeakTests_Cancel]";
+        public const string _cp_cyl_30_LeakTests_CheckProductionOrder_GetInfo = "[Production].[cp_cyl_30_LeakTests_CheckProductionOrder_GetInfo]";
+        public const string _cp_cyl_30_LeakTests_Close = "[Production].[cp_cyl_30_LeakTests_Close]";
+        public const string _cp_cyl_30_LeakTests_GetInfo = "[Production].[cp_cyl_30_LeakTests_GetInfo]";
+        public const string _cp_cyl_30_LeakTests_NonActive_GetList = "[Production].[cp_cyl_30_LeakTests_NonActive_GetList]";
+        public const string _cp_cyl_30_LeakTests_Update = "[Production].[cp_cyl_30_LeakTests_Update]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_Add = "[Production].[cp_cyl_31_LeakTest_Cylinders_Add]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_FlagDeleted = "[Production].[cp_cyl_31_LeakTest_Cylinders_FlagDeleted]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_FlagNotDeleted = "[Production].[cp_cyl_31_LeakTest_Cylinders_FlagNotDeleted]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_GetInfo = "[Production].[cp_cyl_31_LeakTest_Cylinders_GetInfo]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_GetList = "[Production].[cp_cyl_31_LeakTest_Cylinders_GetList]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_LookupList = "[Production].[cp_cyl_31_LeakTest_Cylinders_LookupList]";
+        public const string _cp_cyl_31_LeakTest_Cylinders_Update = "[Production].[cp_cyl_31_LeakTest_Cylinders_Update]";
+        public const string _cp_cyl_32_LeakTest_Readings_Add = "[Production].[cp_cyl_32_LeakTest_Readings_Add]";
+        public const string _cp_cyl_32_LeakTest_Readings_ByTestID_GetList = "[Production].[cp_cyl_32_LeakTest_Readings_ByTestID_GetList]";
+        public const string _cp_cyl_32_LeakTest_Readings_GetInfo = "[Production].[cp_cyl_32_LeakTest_Readings_GetInfo]";
+        public const string _cp_cyl_32_LeakTest_Readings_Update = "[Production].[cp_cyl_32_LeakTest_Readings_Update]";
+        public const string _cp_cyl_33_LeakTest_Notes_Add = "[Production].[cp_cyl_33_LeakTest_Notes_Add]";
+        public const string _cp_cyl_33_LeakTest_Notes_Delete = "[Production].[cp_cyl_33_LeakTest_Notes_Delete]";
+        public const string _cp_cyl_33_LeakTest_Notes_GetList = "[Production].[cp_cyl_33_LeakTest_Notes_GetList]";
+        public const string _cp_cyl_34_LeakTest_Documents_Add = "[Production].[cp_cyl_34_LeakTest_Documents_Add]";
+        public const string _cp_cyl_34_LeakTest_Documents_Delete = "[Production].[cp_cyl_34_LeakTest_Documents_Delete]";
+        public const string _cp_cyl_34_LeakTest_Documents_GetList = "[Production].[cp_cyl_34_LeakTest_Documents_GetList]";
+        public const string _cp_cyl_35_LeakTest_Milestones_GetList = "[Production].[cp_cyl_35_LeakTest_Milestones_GetList]";
+        public const string _cp_cyl_40_SafetyChanges_Active_GetList = "[Production].[cp_cyl_40_SafetyChanges_Active_GetList]";
+        public const string _cp_cyl_40_SafetyChanges_Add = "[Production].[cp_cyl_40_SafetyChanges_Add]";
+        public const string _cp_cyl_40_SafetyChanges_AllSites_GetInfo = "[Production].[cp_cyl_40_SafetyChanges_AllSites_GetInfo]";
+        public const string _cp_cyl_40_SafetyChanges_NonActive_GetList = "[Production].[cp_cyl_40_SafetyChanges_NonActive_GetList]";
+        public const string _cp_cyl_50_ValveChanges_Active_GetList = "[Production].[cp_cyl_50_ValveChanges_Active_GetList]";
+        public const string _cp_cyl_50_ValveChanges_Add = "[Production].[cp_cyl_50_ValveChanges_Add]";
+        public const string _cp_cyl_50_ValveChanges_Add_FromPrep = "[Production].[cp_cyl_50_ValveChanges_Add_FromPrep]";
+        public const string _cp_cyl_50_ValveChanges_GetInfo = "[Production].[cp_cyl_50_ValveChanges_GetInfo]";
+        public const string _cp_cyl_50_ValveChanges_NonActive_GetList = "[Production].[cp_cyl_50_ValveChanges_NonActive_GetList]";
+        public const string _cp_ovn_01_Ovens_GetList = "[dbo].[cp_ovn_01_Ovens_GetList]";
+        public const string _cp_ovn_02_Oven_Positions_GetInfo = "[dbo].[cp_ovn_02_Oven_Positions_GetInfo]";
+        public const string _cp_prp_01_CylinderPrepOrders_Active_GetList = "[dbo].[cp_prp_01_CylinderPrepOrders_Active_GetList]";
+        public const string _cp_prp_01_CylinderPrepOrders_NonActive_GetList = "[dbo].[cp_prp_01_CylinderPrepOrders_NonActive_GetList]";
+        public const string _cp_prp_02_CylinderPrepOrder_Cylinders_Delete = "[dbo].[cp_prp_02_CylinderPrepOrder_Cylinders_Delete]";
+        public const string _cp_prp_02_CylinderPrepOrder_Cylinders_LoadSafety_GetList = "[dbo].[cp_prp_02_CylinderPrepOrder_Cylinders_LoadSafety_GetList]";
+        public const string _cp_prp_02_CylinderPrepOrder_Cylinders_LoadValves_GetList = "[dbo].[cp_prp_02_CylinderPrepOrder_Cylinders_LoadValves_GetList]";
+        public const string _cp_vbo_01_BakeOuts_Active_GetList = "[dbo].[cp_vbo_01_BakeOuts_Active_GetList]";
+        public const string _cp_vbo_01_BakeOuts_LoadFromPrepOrder_GetList = "[dbo].[cp_vbo_01_BakeOuts_LoadFromPrepOrder_GetList]";
+        public const string _cp_vbo_01_BakeOuts_NonActive_GetList = "[dbo].[cp_vbo_01_BakeOuts_NonActive_GetList]";
+        public const string _cp_vbo_03_BakeOut_Readings_Add = "[dbo].[cp_vbo_03_BakeOut_Readings_Add]";
+        public const string _cp_vbo_03_BakeOut_Readings_GetList = "[dbo].[cp_vbo_03_BakeOut_Readings_GetList]";
+        public const string _cp_vbo_04_BakeOut_RunTimes_GetList = "[dbo].[cp_vbo_04_BakeOut_RunTimes_GetList]";
+        public const string _cpp_OperationID = "@OperationID";
+        public const string _cpp_ReadingID = "@ReadingID";
+        public const string _cpp_TestID = "@TestID";
+        public const string _cpp_pComments = "@pComments";
+        public const string _cpp_pFlaggedBy = "@pFlaggedBy";
+        public const string _cpp_pHasSecondaryValve = "@pHasSecondaryValve";
+        public const string _cpp_pHeliumBackgroundValue = "@pHeliumBackgroundValue";
+        public const string _cpp_pHeliumDecayValue = "@pHeliumDecayValue";
+        public const string _cpp_pHeliumPressureValue = "@pHeliumPressureValue";
+        public const string _cpp_pIsFlaggedDeleted = "@pIsFlaggedDeleted";
+        public const string _cpp_pIsPassTest = "@pIsPassTest";
+        public const string _cpp_pMeasuredLeakRateValue = "@pMeasuredLeakRateValue";
+        public const string _cpp_pReadingBy = "@pReadingBy";
+        public const string _cpp_pReadingDate = "@pReadingDate";
+        public const string _cpp_pReason = "@pReason";
+        public const string _cpp_pSecondaryHeliumBackgroundValue = "@pSecondaryHeliumBackgroundValue";
+        public const string _cpp_pSecondaryHeliumDecayValue = "@pSecondaryHeliumDecayValue";
+        public const string _cpp_pSecondaryHeliumPressureValue = "@pSecondaryHeliumPressureValue";
+        public const string _cpp_pSecondaryIsPassTest = "@pSecondaryIsPassTest";
+        public const string _cpp_pSecondaryMeasuredLeakRateValue = "@pSecondaryMeasuredLeakRateValue";
+        public const string _cpp_pSecondaryValveSerialNumber = "@pSecondaryValveSerialNumber";
+        public const string cp_cyl_01_Cylinder_LabAssignments_GetList = "[Production].[cp_cyl_01_Cylinder_LabAssignments_GetList]";
+        public const string cp_ins_01_TorqueWrenches_Delete = "[Instruments].[cp_ins_01_TorqueWrenches_Delete]";
+        public const string cp_ins_01_TorqueWrenches_GetList = "[Instruments].[cp_ins_01_TorqueWrenches_GetList]";
+        public const string cp_lib_01_DipTubes_Delete = "[Common].[cp_lib_01_DipTubes_Delete]";
+        public const string cp_lib_01_DipTubes_GetList = "[Common].[cp_lib_01_DipTubes_GetList]";
+        public const string cp_lib_01_DipTubes_LookupList = "[Common].[cp_lib_01_DipTubes_LookupList]";
+        public const string cp_lib_02_PRDs_Delete = "[Common].[cp_lib_02_PRDs_Delete]";
+        public const string cp_lib_02_PRDs_LookupList = "[Common].[cp_lib_02_PRDs_LookupList]";
+        public const string cp_lib_03_VBOTypes_Delete = "[Common].[cp_lib_03_VBOTypes_Delete]";
+        public const string cp_lib_03_VBOTypes_LookupList = "[Common].[cp_lib_03_VBOTypes_LookupList]";
+        public const string cp_lib_04_RecoveryCategories_Delete = "[Common].[cp_lib_04_RecoveryCategories_Delete]";
+        public const string cp_lib_04_RecoveryCategories_LookupList = "[Common].[cp_lib_04_RecoveryCategories_LookupList]";
+        public const string cp_lib_19_GasServices_AddToList = "[Common].[cp_lib_19_GasServices_AddToList]";
+        public const string cp_lib_19_GasServices_DeleteFromList = "[Common].[cp_lib_19_GasServices_DeleteFromList]";
+        public const string cp_lib_19_GasServices_GetList = "[Common].[cp_lib_19_GasServices_GetList]";
+        public const string cp_lib_19_GasServices_GetShuttleLists = "[Common].[cp_lib_19_GasServices_GetShuttleLists]";
+        public const string cp_lib_19_GasServices_MoveDown = "[Common].[cp_lib_19_GasServices_MoveDown]";
+        public const string cp_lib_19_GasServices_MoveUp = "[Common].[cp_lib_19_GasServices_MoveUp]";
+        public const string cp_prp_02_CylinderPrepOrder_Cylinders_BulkUpdate = "[dbo].[cp_prp_02_CylinderPrepOrder_Cylinders_BulkUpdate]";
+    }
+}
