@@ -36,6 +36,11 @@ namespace ObreTia.Core
 		MoveTop = Top,
 		MoveUp = Up,
 		MoveDown = Down,
-		MoveBottom = Bottom
+		MoveBottom = Bottom,
+		// Names the gas services shuttle (031) uses for the same moves in its assigned list.
+		TopOfAssignedList = Top,
+		UpInAssignedList = Up,
+		DownInAssignedList = Down,
+		BottomOfAssignedList = Bottom
 	}
 }

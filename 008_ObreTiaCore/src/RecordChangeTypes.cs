@@ -8,6 +8,23 @@ namespace ObreTia.Core
         None,
         Updated,
         Cancelled,
-        Closed
+        Closed,
+        // A record removed; last so the values above keep their numbers.
+        Deleted,
+        // Older names callers (031) use for the same changes.
+        Update = Updated,
+        CHANGED = Updated,
+        DataModified = Updated,
+        Cancel = Cancelled,
+        Canceled = Cancelled,
+        RecordCanceled = Cancelled,
+        Close = Closed,
+        RecordClosed = Closed,
+        DataClosed = Closed,
+        CloseMilitoneSignoff = Closed,
+        Delete = Deleted,
+        DeleteRecord = Deleted,
+        REMOVED = Deleted,
+        RecordDeleted = Deleted
     }
 }

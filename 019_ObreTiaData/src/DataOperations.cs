@@ -49,6 +49,14 @@ namespace ObreTia.Data {
         // only viewed.
         SingleInsert = Create,
         SingleUpdate = Edit,
-        Unchanged = View
+        Unchanged = View,
+        // Names the cylinders part (031) uses: older spellings of create and edit, a record being
+        // closed, and an oven whose control limits (not its data) are being edited.
+        doAdd = Create,
+        doCreate = Create,
+        doUpdate = Edit,
+        EDIT = Edit,
+        Close = None + 3,
+        ControlLimits = None + 4
     }
 }

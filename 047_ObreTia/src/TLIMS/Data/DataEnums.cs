@@ -33,7 +33,12 @@ namespace ObreTia.TLIMS.Data
         SelectAndIdentify = 2,
 
         [Description("Creation of New Cylinder")]
-        NewCylinderIdentity = 3
+        NewCylinderIdentity = 3,
+
+        // Names the cylinders part (031) uses: a cylinder picked by its identified ID only, and
+        // one picked from identified and non-validated numbers both.
+        ByID = SelectRequireIdentity,
+        Both = SelectAny
     }
 
     public enum ExistingCylinderConditions
