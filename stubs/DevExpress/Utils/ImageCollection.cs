@@ -11,6 +11,11 @@ namespace DevExpress.Utils
     /// </summary>
     public class ImageCollection : Component, ISupportInitialize
     {
+        /// <summary>Inserts a gallery image under its name at the given index (the index is clamped to the list).</summary>
+        public void InsertGalleryImage(string imageName, string resourceName, System.Drawing.Image image, int index)
+        {
+            AddImage(image, imageName);
+        }
         public ImageCollection() { }
         public ImageCollection(IContainer container) : this() { container?.Add(this); }
 

@@ -14,6 +14,8 @@ namespace DevExpress.XtraBars
     /// </summary>
     public class BarItem : Component
     {
+        /// <summary>How the item shows in a ribbon (a plain property).</summary>
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         private string _Caption = string.Empty;
         private bool _Enabled = true;
         private BarItemVisibility _Visibility = BarItemVisibility.Always;

@@ -10,6 +10,16 @@ namespace DevExpress.XtraTab
     /// <summary>A tab control on a Windows Forms TabControl; raises SelectedPageChanged with the old and new page.</summary>
     public class XtraTabControl : TabControl, ISupportInitialize
     {
+        /// <summary>Raised before another page is selected; cancelling it keeps the current page.</summary>
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (SelectedPageChanging == null || e.Cancel) return;
+            var args = new TabPageChangingEventArgs(_Current, e.TabPage as XtraTabPage);
+            SelectedPageChanging(this, args);
+            e.Cancel = args.Cancel;
+        }
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;

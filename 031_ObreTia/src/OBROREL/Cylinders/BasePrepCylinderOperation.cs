@@ -82,7 +82,7 @@ namespace ObreTia.TLIMS.Cylinders
         {
             base.GetPropertyError(propertyName, info);
 
-            if (DataOperation == DataOperations.Add || DataOperation == DataOperations.Edit)
+            if (DataOperation == ObreTia.Data.DataOperations.Add || DataOperation == ObreTia.Data.DataOperations.Edit)
             {
                 // A serial of zero or less counts as missing, so the default value of zero is
                 // flagged until the user sets a real serial.

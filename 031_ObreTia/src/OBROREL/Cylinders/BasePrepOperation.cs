@@ -245,7 +245,7 @@ namespace ObreTia.TLIMS.Cylinders
         {
             // Only the date and operator are checked, and only while adding or editing; viewing
             // never reports errors.
-            if (DataOperation == DataOperations.Add || DataOperation == DataOperations.Edit)
+            if (DataOperation == ObreTia.Data.DataOperations.Add || DataOperation == ObreTia.Data.DataOperations.Edit)
             {
                 if ((propertyName == nameof(OperationDate) && OperationDate == null)
                     || (propertyName == nameof(Operator) && string.IsNullOrWhiteSpace(Operator)))

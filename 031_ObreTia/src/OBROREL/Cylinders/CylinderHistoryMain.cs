@@ -234,7 +234,7 @@ namespace ObreTia.TLIMS.Cylinders
                     {
                         String errorMessage = String.Empty;
                         if (this._CylindersDataLib.CylinderChangeTestInfo(
-                            changeCylinderTestInfo.CurrentCylinderTestInfoChange, ref errorMessage))
+                            changeCylinderTestInfo.CurrentCylinderTestInfoChange, out errorMessage))
                         {
                             this.cylinderDetailViewer1.OpenRefreshData();
                         }

@@ -337,7 +337,7 @@ namespace ObreTia.TLIMS.Cylinders
       // under the same session as the link that follows.
       NotesDataLibrary lNotesLibrary = new NotesDataLibrary( Connection );
       lNotesLibrary.SessionID = SessionID;
-      int lRecordID = lNotesLibrary.CreateNote( aNoteToAdd, ref aResultMsg );
+      int lRecordID = lNotesLibrary.CreateNote( aNoteToAdd, out aResultMsg );
       if ( lRecordID > 0 )
       {
         // The out parameter is overwritten here, so CreateNote's message is replaced by the link

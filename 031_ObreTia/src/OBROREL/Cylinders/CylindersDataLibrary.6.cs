@@ -208,7 +208,7 @@ namespace ObreTia.TLIMS.Cylinders
             NotesDataLibrary notesDataLibrary = new NotesDataLibrary(Connection){SessionID=SessionID};
             // aResultMsg is passed by ref so a creation error reaches the caller. On success it is
             // replaced by the link call's message.
-            int noteID = notesDataLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+            int noteID = notesDataLibrary.CreateNote(aNoteToAdd, out aResultMsg);
             if (noteID > 0 ) 
             {
                 tReturnValue = BakeOutAddNote(aOperationID, noteID, out aResultMsg);

@@ -502,7 +502,7 @@ namespace ObreTia.TLIMS.Cylinders {
 
 			// aResultMsg is passed by ref so any message from note creation reaches the caller
 			// when no note ID comes back.
-			var lNoteID = lNoteDataLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+			var lNoteID = lNoteDataLibrary.CreateNote(aNoteToAdd, out aResultMsg);
 
 			// The note is linked to the order only when creation returned a positive ID. If
 			// linking then fails, the created note stays. aResultMsg is then overwritten by the

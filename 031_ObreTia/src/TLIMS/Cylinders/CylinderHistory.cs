@@ -1321,7 +1321,7 @@ namespace ObreTia.TLIMS.Cylinders
         {
             // During a delete, no property errors are reported. Other operations also add nothing
             // here.
-            if (DataOperation == ObreTia.Data.DataOperation.Delete)
+            if (DataOperation == ObreTia.Data.DataOperations.Delete)
                 return;
         }
     }

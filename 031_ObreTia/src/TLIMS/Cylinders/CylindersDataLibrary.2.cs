@@ -458,7 +458,7 @@ namespace ObreTia.TLIMS.Cylinders
             // The notes library is given the same connection and SessionID, so both steps run on
             // one connection under the same session. Any message from CreateNote is written into
             // aResultMsg.
-            int iNoteID = notesDataLib.CreateNote(aNoteToAdd, ref aResultMsg);
+            int iNoteID = notesDataLib.CreateNote(aNoteToAdd, out aResultMsg);
 
             //If the note was created successfully, add the note id to the oven
             if (iNoteID > 0)

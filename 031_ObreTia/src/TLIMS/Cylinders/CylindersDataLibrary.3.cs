@@ -571,7 +571,7 @@ namespace ObreTia.TLIMS.Cylinders
 
             // aResultMsg is passed by ref so CreateNote's message survives when no link is
             // attempted. ParticleCountTestAddNote then replaces it with its own out value.
-            var aNoteID = aNotesDL.CreateNote(aNoteToAdd, ref aResultMsg);
+            var aNoteID = aNotesDL.CreateNote(aNoteToAdd, out aResultMsg);
             // The link step runs only when CreateNote returned a positive id. On zero or a
             // negative id, aResultMsg keeps whatever CreateNote wrote and the method returns
             // false. If the link fails, the note already exists but is not attached to the test.

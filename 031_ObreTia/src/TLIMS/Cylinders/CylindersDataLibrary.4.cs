@@ -402,7 +402,7 @@ namespace ObreTia.TLIMS.Cylinders
             aResultMsg = string.Empty;
             // The note library shares this connection and session so both steps run under the same
             // SessionID; CreateNote fills aResultMsg through ref.
-            int lNoteID = new NotesDataLibrary(Connection){SessionID = SessionID}.CreateNote(aNoteToAdd, ref aResultMsg);
+            int lNoteID = new NotesDataLibrary(Connection){SessionID = SessionID}.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of zero or less means creation failed; linking is skipped and the method
             // returns false, keeping the message from CreateNote.

@@ -490,7 +490,7 @@ namespace ObreTia.TLIMS.Cylinders
 			NotesDataLibrary notesDataLibrary = new NotesDataLibrary(Connection);
 			notesDataLibrary.SessionID = this.SessionID;
 
-			int noteID = notesDataLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+			int noteID = notesDataLibrary.CreateNote(aNoteToAdd, out aResultMsg);
 
 			if (noteID > 0)
 				ts = SafetyChangeAddNote(aOperationID, noteID, out aResultMsg);

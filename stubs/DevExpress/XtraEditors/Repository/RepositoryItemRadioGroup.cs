@@ -6,6 +6,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a RadioGroup: its options and how many columns they take.</summary>
     public class RepositoryItemRadioGroup : RepositoryItem
     {
+        /// <summary>Text shown when no item is selected (a plain property).</summary>
+        public string NullText { get; set; }
         private int _Columns;
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();

@@ -7,6 +7,9 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a TextEdit.</summary>
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        /// <summary>Styling options of the mask (plain properties).</summary>
+        public bool UseMaskAsDisplayFormat { get; set; }
+        public bool BeepOnError { get; set; }
         private int _MaxLength;
         private char _PasswordChar;
         private CharacterCasing _CharacterCasing;
