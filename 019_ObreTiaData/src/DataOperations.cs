@@ -53,6 +53,7 @@ namespace ObreTia.Data {
         // Names the cylinders part (031) uses: older spellings of create and edit, a record being
         // closed, and an oven whose control limits (not its data) are being edited.
         doAdd = Create,
+        Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,
         EDIT = Edit,

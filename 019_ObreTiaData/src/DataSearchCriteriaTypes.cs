@@ -18,6 +18,8 @@ namespace ObreTia.Data {
         [Description("Double Search Criteria")]
         DoubleValue,
         // Older name callers (047) use for a text search.
-        StringSearch = TextValue
+        StringSearch = TextValue,
+        // Name the cylinder prep search (031) uses for a text search.
+        String = TextValue
     }
 }

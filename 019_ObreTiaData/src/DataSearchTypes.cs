@@ -68,6 +68,8 @@ namespace ObreTia.Data {
         GreaterThanOrEqual = GreaterThanEquals,
         LessThanEqual = LessThanEquals,
         LessThanEqualTo = LessThanEquals,
-        LessThanOrEqual = LessThanEquals
+        LessThanOrEqual = LessThanEquals,
+        // Name the cylinder prep search (031) uses: a value picked from a list, matched exactly.
+        FromList = Equals
     }
 }

@@ -116,8 +116,8 @@ namespace ObreTia.TLIMS.Cylinders
 
         public override void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (DataOperation == Data.DataOperations.Adding ||
-                DataOperation == Data.DataOperations.Editing)
+            if (DataOperation == ObreTia.Data.DataOperations.Adding ||
+                DataOperation == ObreTia.Data.DataOperations.Editing)
             {
                 // required fields
                 if (propertyName == nameof(OperationID) ||

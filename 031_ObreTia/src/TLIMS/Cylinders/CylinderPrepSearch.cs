@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Cylinders.Properties;
 using DevExpress.XtraSplashScreen;

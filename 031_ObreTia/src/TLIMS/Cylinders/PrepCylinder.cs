@@ -265,8 +265,8 @@ namespace ObreTia.TLIMS.Cylinders
 
                 // Calibration values are cleared only while adding or editing. Loading from a row
                 // in any other mode keeps the stored values even when the flag is false or null.
-                if (DataOperation == Data.DataOperations.Adding ||
-                    DataOperation == Data.DataOperations.Editing)
+                if (DataOperation == ObreTia.Data.DataOperations.Adding ||
+                    DataOperation == ObreTia.Data.DataOperations.Editing)
                 {
                     // Null counts the same as false here, and both calibration values become empty
                     // strings rather than null.
@@ -423,8 +423,8 @@ namespace ObreTia.TLIMS.Cylinders
         /// </summary>
         public override void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            if (DataOperation == Data.DataOperations.Adding ||
-                DataOperation == Data.DataOperations.Editing)
+            if (DataOperation == ObreTia.Data.DataOperations.Adding ||
+                DataOperation == ObreTia.Data.DataOperations.Editing)
             {
                 // required fields
                 if (propertyName == nameof(SerialNumber) ||
