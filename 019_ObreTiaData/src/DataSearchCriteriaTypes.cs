@@ -20,6 +20,8 @@ namespace ObreTia.Data {
         // Older name callers (047) use for a text search.
         StringSearch = TextValue,
         // Name the cylinder prep search (031) uses for a text search.
-        String = TextValue
+        String = TextValue,
+        // Older name callers (042) use for a text search.
+        CriteriaText1 = TextValue
     }
 }

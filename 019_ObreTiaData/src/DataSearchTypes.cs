@@ -70,6 +70,8 @@ namespace ObreTia.Data {
         LessThanEqualTo = LessThanEquals,
         LessThanOrEqual = LessThanEquals,
         // Name the cylinder prep search (031) uses: a value picked from a list, matched exactly.
-        FromList = Equals
+        FromList = Equals,
+        // Older name callers (042) use for an exact match.
+        Search_Exact = Equals
     }
 }

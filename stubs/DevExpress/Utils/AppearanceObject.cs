@@ -19,6 +19,7 @@ namespace DevExpress.Utils
         public Color ForeColor { get { return _ForeColor; } set { _ForeColor = value; OnChanged(); } }
         /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
         public Color BackColor2 { get; set; } = Color.Empty;
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Color BorderColor { get; set; }
         /// <summary>Styles added to the inherited font (e.g. Bold); a plain setting.</summary>
         public FontStyle FontStyleDelta { get; set; }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowSort { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool TabStop { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
     }
 }

@@ -4,8 +4,8 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
-using ObreTia.Core.Attributes;
 using ObreTia.TLIMS.Data;
+using static ObreTia.TLIMS.Data.TableFieldNames;
 
 namespace ObreTia.TLIMS.MaterialRefs.Types
 {
