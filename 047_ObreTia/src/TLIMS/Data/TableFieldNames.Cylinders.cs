@@ -23,7 +23,6 @@ public static partial class TableFieldNames
     public const string _tf_DefaultVacuumUOM = "DefaultVacuumUOM";
     public const string _tf_DeflectionValue = "DeflectionValue";
     public const string _tf_DipTube = "DipTube";
-    public const string _tf_DocumentID = "DocumentID";
     public const string _tf_ECVNumber = "ECVNumber";
     public const string _tf_ElapsedTimeHrs = "ElapsedTimeHrs";
     public const string _tf_FinalReadingID = "FinalReadingID";
@@ -33,7 +32,6 @@ public static partial class TableFieldNames
     public const string _tf_HeliumBackgroundValue = "HeliumBackgroundValue";
     public const string _tf_HeliumDecayValue = "HeliumDecayValue";
     public const string _tf_HeliumPressureValue = "HeliumPressureValue";
-    public const string _tf_InstrumentDescription = "InstrumentDescription";
     public const string _tf_IsBurstDiskReplaced = "IsBurstDiskReplaced";
     public const string _tf_IsCylinderUsed = "IsCylinderUsed";
     public const string _tf_IsDeleted = "IsDeleted";

@@ -6,8 +6,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>A group of item links on a ribbon page.</summary>
     public class RibbonPageGroup
     {
-        /// <summary>A plain property: no caption button is drawn.</summary>
-        public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get; set; }
         private string _Text = string.Empty;
         private bool _Visible = true;
 

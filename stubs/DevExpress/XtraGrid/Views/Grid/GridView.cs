@@ -17,8 +17,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         /// <summary>Raised before a cell editor opens; the Windows Forms grid edits in place, so it is a plain event here.</summary>
         public event System.ComponentModel.CancelEventHandler ShowingEditor;
-        /// <summary>Raised after a cell editor opens.</summary>
-        public event System.EventHandler ShownEditor;
         public GridView() { OptionsView.Changed += (s, e) => ApplyOptions(); }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
