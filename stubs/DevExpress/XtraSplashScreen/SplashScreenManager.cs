@@ -66,6 +66,7 @@ namespace DevExpress.XtraSplashScreen
         public bool IsSplashFormVisible => _Form != null && !_Form.IsDisposed && _Form.Visible;
 
         public static void ShowForm(Type formType) { ShowForm(null, formType, true, true, false); }
+        public static void ShowForm(Type formType, bool useFadeIn, bool useFadeOut) { ShowForm(null, formType, useFadeIn, useFadeOut, false); }
 
         public static void ShowForm(Form parentForm, Type formType) { ShowForm(parentForm, formType, true, true, false); }
 
