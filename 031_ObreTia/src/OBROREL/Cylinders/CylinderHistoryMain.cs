@@ -201,7 +201,7 @@ namespace ObreTia.TLIMS.Cylinders
                         // gas service. On failure, the library's message is shown and the viewer
                         // keeps its current data.
                         if (this._CylindersDataLib.CylinderChangeGasService(
-                            changeCylinderGasService.CurrentCylinderGasServiceChange, ref errorMessage))
+                            changeCylinderGasService.CurrentCylinderGasServiceChange, out errorMessage))
                         {
                             this.cylinderDetailViewer1.OpenRefreshData();
                         }
