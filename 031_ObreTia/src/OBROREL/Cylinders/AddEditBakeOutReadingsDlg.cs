@@ -8,13 +8,14 @@ namespace ObreTia.TLIMS.Cylinders
 
 	using ObreTia.Data;
 	using ObreTia.TLIMS.Data;
+	using ObreTia.TLIMS.Data.Root.Bakeouts.Enums;
 
 	using System.Data.SqlClient;
 
 	/// <summary>
 	/// BakeOut Readings for a particular BakeOut Operation ID # - user may add/edit as necessary
 	/// </summary>
-	public class AddEditBakeOutReadingsDlg : BaseRibbonFormDlg
+	public partial class AddEditBakeOutReadingsDlg : BaseRibbonFormDlg
 	{
 		private CylindersDataLibrary _CylindersDataLib = null;
 		private BakeoutReading _CurrentBakeOutReading = null;

@@ -53,7 +53,7 @@ namespace ObreTia.TLIMS.Cylinders
         }
 
         /// <summary>Reloads, then focuses the row of the given cylinder serial number.</summary>
-        public void OpenRefreshAndLocate(int aSerialNumber)
+        public void OpenRefreshAndLocate(int? aSerialNumber)
         {
             OpenRefreshData();
             LocateByColumnValue(TableFieldNames._tf_SerialNumber, aSerialNumber);
