@@ -56,6 +56,15 @@ namespace ObreTia.Data {
         SingleUpdate = Edit,
         // A record edited on its own in a dialog (017 disposal log).
         IndependentEdit = Edit,
-        Unchanged = View
+        Unchanged = View,
+        // Names the cylinders part (031) uses: older spellings of create and edit, a record being
+        // closed, and an oven whose control limits (not its data) are being edited.
+        doAdd = Create,
+        Editing = Edit,
+        doCreate = Create,
+        doUpdate = Edit,
+        EDIT = Edit,
+        Close = None + 3,
+        ControlLimits = None + 4
     }
 }

@@ -19,6 +19,8 @@ namespace ObreTia.Data {
         DoubleValue,
         // Older name callers (047) use for a text search.
         StringSearch = TextValue,
+        // Name the cylinder prep search (031) uses for a text search.
+        String = TextValue,
         // Older name callers (042) use for a text search.
         CriteriaText1 = TextValue
     }

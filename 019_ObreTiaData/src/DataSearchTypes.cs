@@ -69,6 +69,8 @@ namespace ObreTia.Data {
         LessThanEqual = LessThanEquals,
         LessThanEqualTo = LessThanEquals,
         LessThanOrEqual = LessThanEquals,
+        // Name the cylinder prep search (031) uses: a value picked from a list, matched exactly.
+        FromList = Equals,
         // Older name callers (042) use for an exact match.
         Search_Exact = Equals
     }
