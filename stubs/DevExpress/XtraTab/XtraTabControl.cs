@@ -33,6 +33,16 @@ namespace DevExpress.XtraTab
             for (int i = 0; i < TabCount; i++)
                 if (GetTabRect(i).Contains(location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i])); return; }
         }
+        /// <summary>Raised before another page is selected; Cancel keeps the current page.</summary>
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (e.Cancel || SelectedPageChanging == null) return;
+            var args = new TabPageChangingEventArgs(_Current, e.TabPage as XtraTabPage);
+            SelectedPageChanging(this, args);
+            e.Cancel = args.Cancel;
+        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

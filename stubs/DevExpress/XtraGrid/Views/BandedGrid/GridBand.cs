@@ -10,6 +10,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public string Caption { get; set; } = string.Empty;
         public int VisibleIndex { get; set; }
         public int Width { get; set; }
+        public int MinWidth { get; set; }
+        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
+        public GridBandOptions OptionsBand { get; } = new GridBandOptions();
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
     }

@@ -4,5 +4,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class GridBandOptions
     {
         public bool FixedWidth { get; set; }
+        public bool AllowMove { get; set; } = true;
     }
 }
