@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors
     public abstract class BaseEdit : Control
     {
         public abstract RepositoryItem Properties { get; }
+        /// <summary>True when the value was edited and is to be posted.</summary>
+        public virtual bool IsModified { get; set; }
 
         public virtual object EditValue { get; set; }
 

@@ -20,6 +20,17 @@ namespace DevExpress.XtraEditors
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemSpinEdit Properties => _Properties;
+        /// <summary>Raised when the up or down spin button is pressed, with the editor's button of that kind.</summary>
+        public event ButtonPressedEventHandler ButtonPressed;
+        public override void UpButton() { base.UpButton(); RaiseButtonPressed(ButtonPredefines.SpinUp, ButtonPredefines.Up); }
+        public override void DownButton() { base.DownButton(); RaiseButtonPressed(ButtonPredefines.SpinDown, ButtonPredefines.Down); }
+        private void RaiseButtonPressed(ButtonPredefines spinKind, ButtonPredefines kind)
+        {
+            if (ButtonPressed == null) return;
+            EditorButton button = null;
+            foreach (EditorButton b in _Properties.Buttons) if (b.Kind == spinKind || b.Kind == kind) { button = b; break; }
+            ButtonPressed(this, new ButtonPressedEventArgs(button ?? new EditorButton(spinKind)));
+        }
         public IStyleController StyleController { get; set; }
         private SuperToolTip _SuperTip;
         private string _ToolTip;

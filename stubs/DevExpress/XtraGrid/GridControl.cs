@@ -53,6 +53,7 @@ namespace DevExpress.XtraGrid
             Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
             Grid.CellValidating += (s, e) => (MainView as GridView)?.OnCellValidating(e);
             Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
+            Grid.CellBeginEdit += (s, e) => { if ((MainView as GridView)?.OnShowingEditor() == true) e.Cancel = true; };
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
             Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
             Controls.Add(Grid);

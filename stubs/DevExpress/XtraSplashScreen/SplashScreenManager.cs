@@ -68,6 +68,9 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowForm(Type formType) { ShowForm(null, formType, true, true, false); }
 
         public static void ShowForm(Form parentForm, Type formType) { ShowForm(parentForm, formType, true, true, false); }
+        public static void ShowForm(Type formType, bool useFadeIn, bool useFadeOut) { ShowForm(null, formType, useFadeIn, useFadeOut, false); }
+        /// <summary>Shows the wait form over the form holding parentControl.</summary>
+        public static void ShowForm(Control parentControl, Type formType, bool useFadeIn, bool useFadeOut) { ShowForm(parentControl as Form ?? parentControl?.FindForm(), formType, useFadeIn, useFadeOut, false); }
 
         public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {

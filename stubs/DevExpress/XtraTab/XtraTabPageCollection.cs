@@ -34,6 +34,17 @@ namespace DevExpress.XtraTab
 
         public void Remove(XtraTabPage page) => tabs.TabPages.Remove(page);
 
+        /// <summary>Removes the page, disposing it when dispose is true.</summary>
+        public void Remove(XtraTabPage page, bool dispose) { tabs.TabPages.Remove(page); if (dispose) page?.Dispose(); }
+
+        /// <summary>Moves the page to newIndex.</summary>
+        public void Move(int newIndex, XtraTabPage page)
+        {
+            if (page == null || !tabs.TabPages.Contains(page)) return;
+            tabs.TabPages.Remove(page);
+            tabs.TabPages.Insert(System.Math.Min(newIndex, tabs.TabPages.Count), page);
+        }
+
         public void RemoveAt(int index) => tabs.TabPages.RemoveAt(index);
 
         public void Clear() => tabs.TabPages.Clear();

@@ -122,7 +122,7 @@ namespace ObreTia.TLIMS.MaterialRefs
       // With no reference or no selected cylinder the button does nothing and shows no message.
       if (!String.IsNullOrWhiteSpace(ReferenceID) && !String.IsNullOrWhiteSpace(aCylinderID))
       {
-        ICylinder currentCylinder = _MatRefDataLib.GetCylinder(ReferenceID, aCylinderID);
+        Cylinder currentCylinder = _MatRefDataLib.GetCylinder(ReferenceID, aCylinderID);
 
         using (AddCylinderCertDlg addCylCertDlg = new AddCylinderCertDlg(Connection, SessionID, currentCylinder))
         {
@@ -174,8 +174,8 @@ namespace ObreTia.TLIMS.MaterialRefs
             // SourceCertID is nullable, so OK without a chosen source cert copies nothing.
             if (ccDlg.SourceCertID != null)
             {
-              CylinderCertCopy certCopy = new CylinderCertCopy(referenceID: ReferenceID, sourceCertID: ccDlg.SourceCertID.Value, 
-                sourceCylinderId: ccDlg.SourceCylinderID, destCylinderIds: ccDlg.GetSelectedDestCylinderIds);
+              CylinderCertCopy certCopy = new CylinderCertCopy(aReferenceID: ReferenceID, aCertID: ccDlg.SourceCertID.Value, 
+                aSourceCylinderID: ccDlg.SourceCylinderID, aDestinationCylinderID: ccDlg.GetSelectedDestCylinderIds);
               Dictionary<string, int> destCylinderToCertMapping;
               string resultMsg;
 
@@ -224,7 +224,7 @@ namespace ObreTia.TLIMS.MaterialRefs
         };
 
         using (ConfirmOperationDlg confirmOperationDlg1 = new ConfirmOperationDlg(_MatRefDataLib.LookupList_AllUsers(), 
-          addVersionTypeMock, dialogName: "Add New Version"))
+          addVersionTypeMock, aDialogTitle: "Add New Version"))
         {
           confirmOperationDlg1.ReasonLabelText = Resources.CaptionText_VersionReason;
           confirmOperationDlg1.ConfirmDateLabelText = Resources.CaptionText_VersionDate;

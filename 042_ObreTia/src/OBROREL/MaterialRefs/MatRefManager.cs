@@ -326,6 +326,18 @@ namespace ObreTia.TLIMS.MaterialRefs
             }
         }
 
+        /// <summary>
+        /// Closes the reference page whose close button was used.
+        /// </summary>
+        private void xtcMain_CloseButtonClick(Object sender, EventArgs e)
+        {
+            XtraTabPage tabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage;
+            if (tabPage != null)
+            {
+                this.xtcMain.TabPages.Remove(tabPage, true);
+            }
+        }
+
         #region REFRENCE ID ITEMS...
 
         private void riteSearchReference_KeyDown(Object sender, KeyEventArgs e)

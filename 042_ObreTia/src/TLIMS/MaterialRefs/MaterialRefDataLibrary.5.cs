@@ -321,8 +321,8 @@ namespace ObreTia.TLIMS.MaterialRefs
 				command.Parameters.Add(AppProcNames._cpp_pIsCriteriaBetween,SqlDbType.Bit).Value = dataSearch.SearchTypeOptions.IsBetween;
 				// Criteria text goes through GetSQLFormattedCriteriaText before it is sent as a
 				// parameter value.
-				command.Parameters.Add(AppProcNames._cpp_pCriteriaValue1,SqlDbType.NVarChar).Value = dataSearch.GetSQLFormattedCriteriaText(dataSearch.SearchCriteriaText1);
-				command.Parameters.Add(AppProcNames._cpp_pCriteriaValue2,SqlDbType.NVarChar).Value = dataSearch.GetSQLFormattedCriteriaText(dataSearch.SearchCriteriaText2);
+				command.Parameters.Add(AppProcNames._cpp_pCriteriaValue1,SqlDbType.NVarChar).Value = dataSearch.SearchCriteriaText1SQLFormatted;
+				command.Parameters.Add(AppProcNames._cpp_pCriteriaValue2,SqlDbType.NVarChar).Value = dataSearch.SearchCriteriaText2SQLFormatted;
 				command.Parameters.Add(AppProcNames._cpp_pUseDateOption,SqlDbType.Bit).Value = dataSearch.UseDateSearch;
 				// When searchAllLinkTypes is set, the link type name is still sent, and the
 				// procedure decides whether it is ignored.
@@ -367,8 +367,8 @@ namespace ObreTia.TLIMS.MaterialRefs
 				command.Parameters.Add("@pFieldName",SqlDbType.NVarChar).Value = dataSearch.SearchFieldName;
 				command.Parameters.Add("@pDirective",SqlDbType.NVarChar).Value = dataSearch.SearchTypeOptions.SearchTypeOperator;
 				command.Parameters.Add("@pIsCriteriaBetween",SqlDbType.Bit).Value = dataSearch.SearchTypeOptions.IsBetween;
-				command.Parameters.Add("@pCriteriaValue1",SqlDbType.NVarChar).Value = dataSearch.GetSQLFormattedCriteriaText(dataSearch.SearchCriteriaText1);
-				command.Parameters.Add("@pCriteriaValue2",SqlDbType.NVarChar).Value = dataSearch.GetSQLFormattedCriteriaText(dataSearch.SearchCriteriaText2);
+				command.Parameters.Add("@pCriteriaValue1",SqlDbType.NVarChar).Value = dataSearch.SearchCriteriaText1SQLFormatted;
+				command.Parameters.Add("@pCriteriaValue2",SqlDbType.NVarChar).Value = dataSearch.SearchCriteriaText2SQLFormatted;
 				command.Parameters.Add("@pUseDateOption",SqlDbType.Bit).Value = dataSearch.UseDateSearch;
 				// The date handling is the same as in the reference number search: an empty string
 				// when there is no date, otherwise culture-dependent short date text.

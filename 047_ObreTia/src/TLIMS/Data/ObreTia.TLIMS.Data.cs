@@ -506,7 +506,9 @@ namespace ObreTia.TLIMS.Data
         [Description("TLIMS")]
         TLIMS,
         [Description("SAP")]
-        SAP
+        SAP,
+        [Description("MES")]
+        MES
     }
 
     /// <summary>

@@ -9,5 +9,12 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public bool AllowDisplayRibbon { get; set; } = true;
+        private RibbonVisibility _RibbonVisibility;
+        /// <summary>Hidden hides the ribbon.</summary>
+        public RibbonVisibility RibbonVisibility
+        {
+            get { return _RibbonVisibility; }
+            set { _RibbonVisibility = value; if (Ribbon != null) Ribbon.Visible = value != RibbonVisibility.Hidden; }
+        }
     }
 }

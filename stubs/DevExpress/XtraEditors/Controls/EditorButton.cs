@@ -37,6 +37,16 @@ namespace DevExpress.XtraEditors.Controls
             Tag = tag;
         }
 
+        /// <summary>The older form: image and its location given directly.</summary>
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible,
+            bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, DevExpress.Utils.KeyShortcut shortcut,
+            DevExpress.Utils.SerializableAppearanceObject appearance, string toolTip, object tag,
+            DevExpress.Utils.SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, null, shortcut, appearance, null, null, null, toolTip, tag, superTip, default(DevExpress.Utils.ToolTipAnchor))
+        {
+            if (image != null) Image = image;
+        }
+
         public int Width { get; set; } = -1;
         public bool IsLeft { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();

@@ -157,7 +157,7 @@ namespace ObreTia.TLIMS.MaterialRefs.Lists
                 if (labAssignmentID > 0)
                 {
                     // Show the selected assignment normally modal:
-                    RemoteLabAssignmentViewer.ShowViewer(this.Connection, this.SessionID, labAssignmentID, showAsModal: true);
+                    RemoteLabAssignmentViewer.ShowViewer(this.Connection, this.SessionID, labAssignmentID, viewOnly: true);
 
                 }//if
 

@@ -168,6 +168,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         /// <summary>Raised when a cell's editor has been shown.</summary>
         public event EventHandler ShownEditor;
+        /// <summary>Raised before a cell's editor is shown; Cancel keeps the cell read-only.</summary>
+        public event System.ComponentModel.CancelEventHandler ShowingEditor;
+        internal bool OnShowingEditor()
+        {
+            var e = new System.ComponentModel.CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            return e.Cancel;
+        }
+        /// <summary>The editor of the cell being edited (null when none is).</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => Grid != null && Grid.IsCurrentCellInEditMode ? new GridCellEditor(Grid) : null;
+        /// <summary>The grid's cell editor as a BaseEdit: IsModified marks the cell dirty so its value is posted.</summary>
+        private sealed class GridCellEditor : DevExpress.XtraEditors.BaseEdit
+        {
+            private readonly DataGridView _Grid;
+            private readonly DevExpress.XtraEditors.Repository.RepositoryItem _Properties = new DevExpress.XtraEditors.Repository.RepositoryItem();
+            public GridCellEditor(DataGridView grid) { _Grid = grid; }
+            public override DevExpress.XtraEditors.Repository.RepositoryItem Properties => _Properties;
+            public override bool IsModified { get { return _Grid.IsCurrentCellDirty; } set { if (value) _Grid.NotifyCurrentCellDirty(true); } }
+        }
         internal void OnShownEditor() { ShownEditor?.Invoke(this, EventArgs.Empty); }
         /// <summary>Raised after a changed row is saved to its data object.</summary>
         public event RowObjectEventHandler RowUpdated;
