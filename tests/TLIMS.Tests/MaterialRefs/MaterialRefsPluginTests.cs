@@ -10,10 +10,10 @@ namespace TLIMS.Tests.MaterialRefs {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
         [Theory]
-        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "InstrumentLogMgmt", PluginTypes.IBaseControlPlugin)]
-        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentMgmt", PluginTypes.IBaseControlPlugin)]
-        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentsResultsMgmt", PluginTypes.IBaseControlPlugin)]
-        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentsSearchMgmt", PluginTypes.IBaseControlPlugin)]
+        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "InstrumentLogMgmt", PluginTypes.IBaseDataControlPlugin)]
+        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentMgmt", PluginTypes.IBaseDataControlPlugin)]
+        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentsResultsMgmt", PluginTypes.IBaseDataControlPlugin)]
+        [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentsSearchMgmt", PluginTypes.IBaseDataControlPlugin)]
         [InlineData("ObreTia.TLIMS.MetalAssignments.dll", "MetalAssignmentsManager", PluginTypes.ITDSDataPlugin)]
         [InlineData("ObreTia.TLIMS.MaterialRefs.dll", "MatRefManager", PluginTypes.ITDSDataPlugin)]
         public void ShellCreatesTheManagerAsAPluginItCanHost(string dll, string className, PluginTypes expected) {
