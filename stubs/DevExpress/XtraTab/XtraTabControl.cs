@@ -11,15 +11,6 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         /// <summary>Raised before another page is selected; cancelling it keeps the current page.</summary>
-        public event TabPageChangingEventHandler SelectedPageChanging;
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            if (SelectedPageChanging == null || e.Cancel) return;
-            var args = new TabPageChangingEventArgs(_Current, e.TabPage as XtraTabPage);
-            SelectedPageChanging(this, args);
-            e.Cancel = args.Cancel;
-        }
         private XtraTabPage _Current;
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public event TabPageChangedEventHandler SelectedPageChanged;
@@ -42,6 +33,16 @@ namespace DevExpress.XtraTab
             if (ClosePageButtonShowMode == ClosePageButtonShowMode.Default) return;
             for (int i = 0; i < TabCount; i++)
                 if (GetTabRect(i).Contains(location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(TabPages[i])); return; }
+        }
+        /// <summary>Raised before another page is selected; Cancel keeps the current page.</summary>
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (e.Cancel || SelectedPageChanging == null) return;
+            var args = new TabPageChangingEventArgs(_Current, e.TabPage as XtraTabPage);
+            SelectedPageChanging(this, args);
+            e.Cancel = args.Cancel;
         }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
