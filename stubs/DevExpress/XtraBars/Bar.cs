@@ -27,6 +27,9 @@ namespace DevExpress.XtraBars
         public string Text { get { return _Text; } set { _Text = value ?? string.Empty; if (_Strip != null) _Strip.Text = _Text; } }
         public int DockCol { get; set; }
         public int DockRow { get; set; }
+        /// <summary>A dock control placed anywhere on the form that holds this bar instead of the form's edge.</summary>
+        public StandaloneBarDockControl StandaloneBarDockControl { get { return _Standalone; } set { _Standalone = value; Rebuild(); } }
+        private StandaloneBarDockControl _Standalone;
         public BarDockStyle DockStyle { get { return _DockStyle; } set { _DockStyle = value; Rebuild(); } }
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
         public DevExpress.Utils.DefaultBoolean HideWhenMerging { get; set; }

@@ -46,7 +46,7 @@ namespace DevExpress.XtraBars
         protected internal void DockBar(Bar bar)
         {
             if (_InitCount > 0 || bar.Strip == null) return;
-            var target = DockControls.FirstOrDefault(d => d.BarDockStyle == bar.DockStyle);
+            BarDockControl target = (BarDockControl)bar.StandaloneBarDockControl ?? DockControls.FirstOrDefault(d => d.BarDockStyle == bar.DockStyle);
             if (target == null) return;
             if (bar.Strip.Parent != target) { bar.Strip.Parent?.Controls.Remove(bar.Strip); target.Controls.Add(bar.Strip); }
             bar.Strip.Dock = target.Dock == DockStyle.Left || target.Dock == DockStyle.Right ? target.Dock : DockStyle.Top;

@@ -9,6 +9,7 @@ namespace ObreTia.TLIMS.LabAssignments
     using System.Drawing;
     using System.Windows.Forms;
     using ObreTia.Core;
+    using ObreTia.WinForms.Grid;
     using ObreTia.Data;
     using ObreTia.TLIMS.Data;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.Documents;
 using ObreTia.Framework;
 
 

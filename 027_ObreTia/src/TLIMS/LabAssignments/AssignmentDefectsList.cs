@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using ObreTia.Core;
-using ObreTia.Framework.Utils;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;
 using ObreTia.TLIMS.Defects.LabPackages;
 using ObreTia.TLIMS.Data;

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Documents;
 

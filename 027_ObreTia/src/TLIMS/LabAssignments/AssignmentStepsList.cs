@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using ObreTia.Core;
-using ObreTia.Framework.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.SAP.MaterialSpecs;
 using ObreTia.TLIMS.Sampling;

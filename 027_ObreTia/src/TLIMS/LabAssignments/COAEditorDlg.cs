@@ -11,6 +11,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;

@@ -13,14 +13,10 @@ using ObreTia.Core;
 using ObreTia.Data.Root;
 using ObreTia.Data.Dialogs;
 using ObreTia.WinForms.Dialogs;
-using ObreTia.WinForms.UserControls;
 
 using ObreTia.TLIMS.Windows;
-using ObreTia.TLIMS.ReportDataProcs;
 using DevExpress.XtraEditors;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Procedures;
-using ObreTia.TLIMS.Data.Views;
 using ObreTia.TLIMS.Data.Root.LabAssignments;
 using DevExpress.XtraSplashScreen;
 using ObreTia.TLIMS.LabAssignments.Dialogs;

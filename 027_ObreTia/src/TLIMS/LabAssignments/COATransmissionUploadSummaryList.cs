@@ -10,8 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using ObreTia.Core;
-using ObreTia.Core.Logging;
-using ObreTia.TLIMS.Assignments;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;
 

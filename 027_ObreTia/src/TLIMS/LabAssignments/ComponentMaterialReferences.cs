@@ -7,13 +7,10 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Common;
-using ObreTia.TLIMS.Data.Classifications;
 using ObreTia.TLIMS.Data.Interfaces;
 using ObreTia.TLIMS.Data.Types;
 using ObreTia.TLIMS.LabAssignments.Properties;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.Data.ReferenceMaterials;
-using ObreTia.TLIMS.Data.ReferenceMaterials.Cylinders;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

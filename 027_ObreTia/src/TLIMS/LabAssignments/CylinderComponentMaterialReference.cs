@@ -2,12 +2,8 @@ using System.Data;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Data.Classifications;
-using ObreTia.TLIMS.Data.QCTests;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
-using ObreTia.TLIMS.Data.ReferenceMaterials;
-using ObreTia.TLIMS.Data.ReferenceMaterials.Cylinders;
 using ObreTia.TLIMS.LabAssignments.Properties;
 
 namespace ObreTia.TLIMS.LabAssignments

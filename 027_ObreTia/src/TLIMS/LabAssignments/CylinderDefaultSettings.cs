@@ -6,12 +6,9 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Common;
-using ObreTia.TLIMS.Data.Classifications;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data.Interfaces;
-using ObreTia.TLIMS.Data.ReferenceMaterials.Cylinders;
 using ObreTia.TLIMS.Data.Types;
-using ObreTia.TLIMS.Data.ReferenceMaterials;
 using ObreTia.TLIMS.LabAssignments.Properties;
 
 namespace ObreTia.TLIMS.LabAssignments

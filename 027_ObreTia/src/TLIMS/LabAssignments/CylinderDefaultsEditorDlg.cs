@@ -5,13 +5,11 @@ using ObreTia.Core;
 using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 
 namespace ObreTia.TLIMS.LabAssignments

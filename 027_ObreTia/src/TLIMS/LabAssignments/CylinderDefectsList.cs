@@ -8,8 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using ObreTia.Core;
-using ObreTia.Core.Logging;
-using ObreTia.TLIMS.Assignments;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;
 

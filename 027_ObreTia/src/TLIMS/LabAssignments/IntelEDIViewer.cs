@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.Framework.UIHelpers;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;
 

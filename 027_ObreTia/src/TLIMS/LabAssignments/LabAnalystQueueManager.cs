@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Windows;
    
 using ObreTia.TLIMS.Data;

@@ -5,7 +5,6 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows;
-using ObreTia.TLIMS.Windows.Administration;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Types;
-using ObreTia.TLIMS.Extensions;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

@@ -802,7 +802,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.ReOpenAssignment(laID);
         }
 
-        private void activeLabAssignmentsList1_DataRowDoubleClicked(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        private void activeLabAssignmentsList1_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             int laID = activeLabAssignmentsList1.SelectedLabAssignmentID;
             
@@ -812,7 +812,7 @@ namespace ObreTia.TLIMS.LabAssignments
             }
         }
 
-        private void activeLabAssignmentsWithStepsList1_DataRowDoubleClicked(object sender, ObreTia.Core.GridDataRowEventArgs e)
+        private void activeLabAssignmentsWithStepsList1_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
             int? val = activeLabAssignmentsWithStepsList1.SelectedLabAssignmentID;
             if (val != null && val.Value > 0)

@@ -5,9 +5,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Views.Grid;
-using ObreTia.Base.StoreObjects;
 using ObreTia.TLIMS.Data;
-using static ObreTia.TLIMS.StoreObjects.Enumerations;
 using Properties = ObreTia.TLIMS.LabAssignments.Properties;
 
 namespace ObreTia.TLIMS.LabAssignments

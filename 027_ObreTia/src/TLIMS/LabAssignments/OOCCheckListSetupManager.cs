@@ -1,4 +1,3 @@
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

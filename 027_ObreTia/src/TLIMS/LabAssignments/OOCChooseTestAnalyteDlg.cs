@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Data.Reference;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;
 using DevExpress.XtraBars;

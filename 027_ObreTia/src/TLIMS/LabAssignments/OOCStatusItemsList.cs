@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Framework;
-using ObreTia.Framework.UIHelpers;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
 

@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;

@@ -15,16 +15,11 @@ using DXColumn = DevExpress.XtraGrid.Columns.GridColumn;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.Core;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraBars.Collections;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Data;
 

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
-using ObreTia.WinForms.Data;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -2,15 +2,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using ObreTia.Core;
-using ObreTia.Forms;
 using ObreTia.WinForms;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using ObreTia.TLIMS.Data;
-using ObreTia.BarItems;
 using ObreTia.Reports;
-using ObreTia.TLIMS.Data.Reports;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

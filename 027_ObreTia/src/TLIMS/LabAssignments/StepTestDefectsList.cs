@@ -1,4 +1,5 @@
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
 using System;
 using System.Windows.Forms;

@@ -15,7 +15,6 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Documents;
 using ObreTia.TLIMS.Windows;
-using ObreTia.Utilities;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

@@ -6,12 +6,9 @@ using System.Drawing;
 
 using DevExpress;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -19,16 +16,13 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Data;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraBars;
 
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.Reports;
 using ObreTia.Data;
 using ObreTia.TLIMS.Windows.MaterialReferences;
-using ObreTia.TLIMS.UserSettings;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

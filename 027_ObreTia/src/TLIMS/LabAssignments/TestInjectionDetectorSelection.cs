@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 
-using ObreTia.Framework.Objects;
 using ObreTia.Data;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;

@@ -12,6 +12,7 @@ namespace ObreTia.TLIMS.LabAssignments
     using DevExpress.XtraBars;
     using DevExpress.Utils;
     using ObreTia.Core;
+    using ObreTia.WinForms.Grid;
     using ObreTia.TLIMS.Documents;
     using ObreTia.TLIMS.Data;
 

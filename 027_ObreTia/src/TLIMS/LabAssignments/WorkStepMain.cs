@@ -16,7 +16,6 @@ namespace ObreTia.TLIMS.LabAssignments {
     using ObreTia.TLIMS.Data.Defects;
     using ObreTia.TLIMS.Defects.LabPackages;
     using ObreTia.TLIMS.LabAssignments.Dialogs;
-    using ObreTia.TLIMS.Sampling.Dialogs;
     using ObreTia.TLIMS.Windows.Defects.Common.Interfaces;
     using ObreTia.TLIMS.Windows.Defects.Common.Types;
     using ObreTia.TLIMS.Windows.Defects.LabFailures;

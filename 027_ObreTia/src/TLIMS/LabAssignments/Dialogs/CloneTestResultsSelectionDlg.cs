@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using ObreTia.TLIMS.Data;
-using ObreTia.Data.HelperClasses;
 using ObreTia.TLIMS.LabAssignments;
 
 namespace ObreTia.TLIMS.LabAssignments.Dialogs

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit (DevExpress is not served by any registry).
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a memo editor that drops down a larger text box; edits text as a MemoEdit.</summary>
+    public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit
+    {
+        public bool ShowIcon { get; set; } = true;
+    }
+}
