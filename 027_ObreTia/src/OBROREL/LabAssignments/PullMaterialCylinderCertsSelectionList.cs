@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using Resources;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
