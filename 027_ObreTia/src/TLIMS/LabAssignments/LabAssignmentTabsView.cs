@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.LabAssignments
         private DevExpress.XtraTab.XtraTabPage xtpCylinders;
         private ObreTia.TLIMS.LabAssignments.LabAssignmentCylindersView labAssignmentCylindersView1;
         private DevExpress.XtraTab.XtraTabPage xtpNotes;
-        private ObreTia.TLIMS.Documents.AssignmentNotesList labAssignmentNotesList1;
+        private ObreTia.TLIMS.LabAssignments.AssignmentNotesList labAssignmentNotesList1;
         private DevExpress.XtraTab.XtraTabPage xtpMilestones;
         private ObreTia.TLIMS.LabAssignments.AssignmentMilestonesList labAssignmentMilestonesList1;
         private DevExpress.XtraTab.XtraTabPage xtpProperties;
@@ -47,7 +47,7 @@ namespace ObreTia.TLIMS.LabAssignments
         private DevExpress.XtraTab.XtraTabPage xtpTestsView;
         private ObreTia.TLIMS.LabAssignments.LabAssignmentTestsViewer labAssignmentTestsViewer1;
         private DevExpress.XtraTab.XtraTabPage xtpDocuments;
-        private ObreTia.TLIMS.Documents.AssignmentDocumentsList labAssignmentsDocumentsList1;
+        private ObreTia.TLIMS.LabAssignments.AssignmentDocumentsList labAssignmentsDocumentsList1;
         private DevExpress.XtraTab.XtraTabPage xtpSamples;
         private ObreTia.TLIMS.Sampling.AssignmentSamplesList assignmentSamplesList1;
         private DevExpress.Utils.ImageCollection ilTabPages;
@@ -690,7 +690,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.xtpTestsView = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentTestsViewer1 = new ObreTia.TLIMS.LabAssignments.LabAssignmentTestsViewer();
             this.xtpNotes = new DevExpress.XtraTab.XtraTabPage();
-            this.labAssignmentNotesList1 = new ObreTia.TLIMS.Documents.AssignmentNotesList();
+            this.labAssignmentNotesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentNotesList();
             this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentMilestonesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentMilestonesList();
             this.xtpProperties = new DevExpress.XtraTab.XtraTabPage();
@@ -704,7 +704,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.xtpDefects = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentDefectsList1 = new ObreTia.TLIMS.LabAssignments.AssignmentDefectsList();
             this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
-            this.labAssignmentsDocumentsList1 = new ObreTia.TLIMS.Documents.AssignmentDocumentsList();
+            this.labAssignmentsDocumentsList1 = new ObreTia.TLIMS.LabAssignments.AssignmentDocumentsList();
             this.xtpSamples = new DevExpress.XtraTab.XtraTabPage();
             this.assignmentSamplesList1 = new ObreTia.TLIMS.Sampling.AssignmentSamplesList();
             this.xtpOOCCheckLists = new DevExpress.XtraTab.XtraTabPage();

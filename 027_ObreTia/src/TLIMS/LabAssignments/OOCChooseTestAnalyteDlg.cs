@@ -11,7 +11,6 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;
 using DevExpress.XtraBars;
-using Code = ObreTia.Data.Reference.Code;
 using System.Data.SqlClient;
 using DevExpress.Utils;
 
