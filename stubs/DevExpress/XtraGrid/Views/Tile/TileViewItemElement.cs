@@ -17,5 +17,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public Point TextLocation { get; set; }
         public int Width { get; set; }
         public int Height { get; set; }
+        public int MaxWidth { get; set; }
+        public int ImageToTextIndent { get; set; }
     }
 }
