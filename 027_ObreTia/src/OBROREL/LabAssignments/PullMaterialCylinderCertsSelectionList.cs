@@ -1,14 +1,12 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using Resources;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.Documents;
 using ObreTia.Framework;
 
 

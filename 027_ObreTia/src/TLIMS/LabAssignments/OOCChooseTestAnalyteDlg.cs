@@ -8,11 +8,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Core;
 using ObreTia.Data;
-using ObreTia.Data.Reference;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;
 using DevExpress.XtraBars;
-using Code = ObreTia.Data.Reference.Code;
 using System.Data.SqlClient;
 using DevExpress.Utils;
 
