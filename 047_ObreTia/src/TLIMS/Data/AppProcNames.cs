@@ -3038,6 +3038,53 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_SpecVersion = "@SpecVersion";
         public const string _cpp_StatusChangeID = "@StatusChangeID";
 
+
+        // Calibrations (CalibrationDataLibrary)
+        public const string _cp_cal_100_Instrument_Calibrations_MasterListView_GetList = "[Instruments].[cp_cal_100_Instrument_Calibrations_MasterListView_GetList]";
+        public const string _cp_cal_100_Instrument_Calibrations_ListView_GetList = "[Instruments].[cp_cal_100_Instrument_Calibrations_ListView_GetList]";
+        public const string _cp_cal_100_Instrument_Calibrations_ListView_ByInstrumentId_GetList = "[Instruments].[cp_cal_100_Instrument_Calibrations_ListView_ByInstrumentId_GetList]";
+        public const string _cp_cal_100_Calibration_Instruments_LookupList = "[Instruments].[cp_cal_100_Calibration_Instruments_LookupList]";
+        public const string _cp_cal_111_Instrument_Calibration_Injections_ListView_GetList = "[Instruments].[cp_cal_111_Instrument_Calibration_Injections_ListView_GetList]";
+        public const string _cp_cal_112_Instrument_Calibration_GC_Injection_Readings_ListView_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_GC_Injection_Readings_ListView_GetList]";
+        public const string _cp_cal_120_Instrument_Calibration_GC_Chart_ListView_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_GC_Chart_ListView_GetList]";
+        public const string _cp_cal_120_Instrument_Calibration_FTIR_Chart_ListView_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_FTIR_Chart_ListView_GetList]";
+        public const string _cp_cal_105_Instrument_Calibration_Milestones_ListView_GetList = "[Instruments].[cp_cal_105_Instrument_Calibration_Milestones_ListView_GetList]";
+        public const string _cp_cal_100_Calibration_Defects_ListView_GetList = "[Instruments].[cp_cal_100_Calibration_Defects_ListView_GetList]";
+        public const string _cp_cal_100_Instrument_Calibrations_GetInfo = "[Instruments].[cp_cal_100_Instrument_Calibrations_GetInfo]";
+        public const string _cp_cal_111_Instrument_Calibration_Injections_GetInfo = "[Instruments].[cp_cal_111_Instrument_Calibration_Injections_GetInfo]";
+        public const string _cp_cal_110_Instrument_Calibration_GC_Analytes_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_GC_Analytes_GetList]";
+        public const string _cp_cal_110_Instrument_Calibration_FTIR_Analytes_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_FTIR_Analytes_GetList]";
+        public const string _cp_cal_110_Instrument_Calibration_RemoveAnalytes_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_RemoveAnalytes_GetList]";
+        public const string _cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_GetList]";
+        public const string _cp_cal_120_Instrument_Calibration_GC_Chart_Analyte_Readings_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_GC_Chart_Analyte_Readings_GetList]";
+        public const string _cp_cal_120_Instrument_Calibration_FTIR_Chart_Analyte_Readings_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_FTIR_Chart_Analyte_Readings_GetList]";
+        public const string _cp_cal_106_Instrument_Calibration_Notes_GetList = "[Instruments].[cp_cal_106_Instrument_Calibration_Notes_GetList]";
+        public const string _cp_cal_107_Instrument_Calibration_Documents_GetList = "[Instruments].[cp_cal_107_Instrument_Calibration_Documents_GetList]";
+        public const string _cp_cal_100_Instrument_Calibrations_Add = "[Instruments].[cp_cal_100_Instrument_Calibrations_Add]";
+        public const string _cp_cal_100_Instrument_Calibrations_Certify = "[Instruments].[cp_cal_100_Instrument_Calibrations_Certify]";
+        public const string _cp_cal_100_Instrument_Calibrations_Cancel = "[Instruments].[cp_cal_100_Instrument_Calibrations_Cancel]";
+        public const string _cp_cal_111_Instrument_Calibration_Injections_Add = "[Instruments].[cp_cal_111_Instrument_Calibration_Injections_Add]";
+        public const string _cp_cal_111_Instrument_Calibration_Injections_Cancel = "[Instruments].[cp_cal_111_Instrument_Calibration_Injections_Cancel]";
+        public const string _cp_cal_111_Instrument_Calibration_GC_Injections_Update = "[Instruments].[cp_cal_111_Instrument_Calibration_GC_Injections_Update]";
+        public const string _cp_cal_111_Instrument_Calibration_FTIR_Injections_Update = "[Instruments].[cp_cal_111_Instrument_Calibration_FTIR_Injections_Update]";
+        public const string _cp_cal_112_Instrument_Calibration_GC_Injection_Readings_Update = "[Instruments].[cp_cal_112_Instrument_Calibration_GC_Injection_Readings_Update]";
+        public const string _cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_Update = "[Instruments].[cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_Update]";
+        public const string _cp_cal_113_Instrument_Calibration_GC_Summaries_Update = "[Instruments].[cp_cal_113_Instrument_Calibration_GC_Summaries_Update]";
+        public const string _cp_cal_113_Instrument_Calibration_FTIR_Summaries_Update = "[Instruments].[cp_cal_113_Instrument_Calibration_FTIR_Summaries_Update]";
+        public const string _cp_cal_110_Instrument_Calibration_Analytes_Remove = "[Instruments].[cp_cal_110_Instrument_Calibration_Analytes_Remove]";
+        public const string _cp_cal_106_Instrument_Calibration_Notes_Add = "[Instruments].[cp_cal_106_Instrument_Calibration_Notes_Add]";
+        public const string _cp_cal_107_Instrument_Calibration_Documents_Add = "[Instruments].[cp_cal_107_Instrument_Calibration_Documents_Add]";
+        public const string _cp_cal_106_Instrument_Calibration_Notes_Update = "[Instruments].[cp_cal_106_Instrument_Calibration_Notes_Update]";
+        public const string _cp_cal_107_Instrument_Calibration_Documents_Update = "[Instruments].[cp_cal_107_Instrument_Calibration_Documents_Update]";
+        public const string _cp_cal_106_Instrument_Calibration_Notes_Delete = "[Instruments].[cp_cal_106_Instrument_Calibration_Notes_Delete]";
+        public const string _cp_cal_107_Instrument_Calibration_Documents_Delete = "[Instruments].[cp_cal_107_Instrument_Calibration_Documents_Delete]";
+        public const string _cpp_pInstrumentId = "@pInstrumentId";
+        public const string _cpp_pCalibrationStatusNote = "@pCalibrationStatusNote";
+        public const string _cpp_pProfileId = "@pProfileId";
+        public const string _cpp_pStandardId = "@pStandardId";
+        public const string _cpp_pCalibratedByUserId = "@pCalibratedByUserId";
+        public const string _cpp_pCalibrationDate = "@pCalibrationDate";
+
         #endregion Parameters (cpp_)
     }
 }
