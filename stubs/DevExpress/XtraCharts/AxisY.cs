@@ -5,5 +5,7 @@ namespace DevExpress.XtraCharts
     /// <summary>The value axis.</summary>
     public class AxisY : Axis
     {
+        public ConstantLineCollection ConstantLines { get; } = new ConstantLineCollection();
+        public VisualAxisRange VisualRange { get; } = new VisualAxisRange();
     }
 }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public class MultiEditorRowProperties : RowProperties
     {
         public int Width { get; set; }
+        public string CustomizationCaption { get; set; }
     }
 }

@@ -12,6 +12,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Windows.LimitSets;
+using LimitSetUtils = ObreTia.TLIMS.Data.LimitSets.LimitSetUtils;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Grid;
 using DevExpress.Utils;

@@ -6,6 +6,7 @@ namespace ObreTia.TLIMS.Windows.DevTest
     using ObreTia.Framework;
     using ObreTia.TLIMS.Data.LimitSets;
     using ObreTia.TLIMS.Windows.LimitSets;
+    using LimitSetUtils = ObreTia.TLIMS.Windows.LimitSets.LimitSetUtils;
 
     /// <summary>
     /// Developer test screen that hosts a LimitSetEditor, with ribbon buttons that save the edited

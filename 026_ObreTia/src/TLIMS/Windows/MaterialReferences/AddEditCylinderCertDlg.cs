@@ -23,6 +23,7 @@ using ObreTia.TLIMS.Data.Root;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 namespace ObreTia.TLIMS.Windows.MaterialReferences
 {

@@ -18,6 +18,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
 
 using DevExpress.XtraBars.Navigation;

@@ -16,6 +16,7 @@ using ObreTia.TLIMS.Data.Printing;
 using ObreTia.TLIMS.Data.Root;
 using ObreTia.TLIMS.Windows.Labels.Templates.Intel;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 namespace ObreTia.TLIMS.Windows.Labels.Intel {
     public partial class IntelSIGACManager : Framework.BaseManager {

@@ -9,6 +9,7 @@ using ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies;
 using ObreTia.TLIMS.Data.ProductUniverse;
 using ObreTia.Data.Root;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductDomains

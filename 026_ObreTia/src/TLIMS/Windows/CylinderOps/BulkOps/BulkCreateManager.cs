@@ -10,6 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTab;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.TLIMS.Data.Root.Cylinders.BulkOps;
 
 namespace ObreTia.TLIMS.Windows.CylinderOps.BulkOps

@@ -11,6 +11,7 @@ using ObreTia.TLIMS.Data.Root.Cylinders.ReportsManager;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.CylinderOps.Reports.Dialogs;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.CylinderOps.Reports

@@ -13,6 +13,7 @@ using ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
