@@ -65,7 +65,38 @@ namespace ObreTia.TLIMS.Data
         Shipping = 8,        
         Receiving = 9,
         F2PkgDefect = 10,
-        F2TestFailure = 11        
+        F2TestFailure = 11,
+
+        // Other names the older screens of 026 use for the same defect types.
+        Undefined = -1,
+        Cylinder = CylinderPrep,
+        CylinderPreparationDefect = CylinderPrep,
+        LabAnalysis = LabFailure,
+        LabPackage = LabPkgDefect,
+        LabPackages = LabPkgDefect,
+        LabPkgDef = LabPkgDefect,
+        FinalQC = FinalQCFailure,
+        FinalQCFail = FinalQCFailure,
+        Fill = FillFailure,
+        FillDefectTreeView = FillFailure,
+        CalibrationChecks = CalibrationCheck,
+        CalChecksDefects = CalibrationCheck,
+        Calibrations = Calibration,
+        CaliDefect = Calibration,
+        Ship = Shipping,
+        ShipDefect = Shipping,
+        Shipment = Shipping,
+        ShippingDefect = Shipping,
+        ShippingComplaint = Shipping,
+        Receipt = Receiving,
+        RcvDefect = Receiving,
+        F2PackDefect = F2PkgDefect,
+        F2PackageDefect = F2PkgDefect,
+        F2_Package = F2PkgDefect,
+        ZalsavanF2Defect = F2PkgDefect,
+        F2AnalysisDefect = F2TestFailure,
+        F2_Analysis = F2TestFailure,
+        CylinderAnalysis11651 = F2TestFailure
     }
 
 

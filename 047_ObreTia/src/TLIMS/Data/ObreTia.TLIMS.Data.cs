@@ -452,7 +452,13 @@ namespace ObreTia.TLIMS.Data
     public enum InstrumentLogConfigTypes
     {
         Calibration,
-        CalibrationCheck
+        CalibrationCheck,
+
+        // Other names the older screens of 026 use.
+        Cal = Calibration,
+        CalibrationLog = Calibration,
+        CalCheck = CalibrationCheck,
+        CalCheckLog = CalibrationCheck
     }
 
     public enum InstrumentLogDataTypes
@@ -592,7 +598,12 @@ namespace ObreTia.TLIMS.Data
         [Description("Specific From UOM")]
         FromUOM = 2,
         [Description("Specific To UOM")]
-        ToUOM = 3
+        ToUOM = 3,
+
+        // Other names the older converter screen of 026 uses.
+        MeasurementTypeList = User,
+        ValueToConvertInFrom = FromUOM,
+        ValueToConvertInTo = ToUOM
     }
 
     /// <summary>
@@ -1042,7 +1053,41 @@ namespace ObreTia.TLIMS.Data.Instruments
         CalCheckAnalyteBoolFields,
         CalCheckAnalyteFloatFields,
         CalCheckAnalyteIntFields,
-        CalCheckAnalyteTextFields 
+        CalCheckAnalyteTextFields,
+
+        // Other names the older screens of 026 use for the same lists.
+        CalibrationBool = CalBoolFields,
+        InstrumentCalibrationLogSetupBoolFields = CalBoolFields,
+        CalibrationABool = CalAnalyteBoolFields,
+        InstrumentCalibrationLogAnalyteReadingSetupBoolFields = CalAnalyteBoolFields,
+        CalibrationCheckBool = CalCheckBoolFields,
+        InstrumentCalibrationCheckLogSetupBoolFields = CalCheckBoolFields,
+        CalibrationCheckABool = CalCheckAnalyteBoolFields,
+        InstrumentCalibrationCheckLogAnalyteReadingSetupBoolFields = CalCheckAnalyteBoolFields,
+        CalibrationFloat = CalFloatFields,
+        InstrumentCalibrationLogSetupFloatFields = CalFloatFields,
+        CalibrationAFloat = CalAnalyteFloatFields,
+        InstrumentCalibrationLogAnalyteReadingSetupFloatFields = CalAnalyteFloatFields,
+        CalibrationCheckFloat = CalCheckFloatFields,
+        InstrumentCalibrationCheckLogSetupFloatFields = CalCheckFloatFields,
+        CalibrationCheckAFloat = CalCheckAnalyteFloatFields,
+        InstrumentCalibrationCheckLogAnalyteReadingSetupFloatFields = CalCheckAnalyteFloatFields,
+        CalibrationInt = CalIntFields,
+        InstrumentCalibrationLogSetupIntFields = CalIntFields,
+        CalibrationAInt = CalAnalyteIntFields,
+        InstrumentCalibrationLogAnalyteReadingSetupIntFields = CalAnalyteIntFields,
+        CalibrationCheckInt = CalCheckIntFields,
+        InstrumentCalibrationCheckLogSetupIntFields = CalCheckIntFields,
+        CalibrationCheckAInt = CalCheckAnalyteIntFields,
+        InstrumentCalibrationCheckLogAnalyteReadingSetupIntFields = CalCheckAnalyteIntFields,
+        CalibrationText = CalTextFields,
+        InstrumentCalibrationLogSetupTextFields = CalTextFields,
+        CalibrationAText = CalAnalyteTextFields,
+        InstrumentCalibrationLogAnalyteReadingSetupTextFields = CalAnalyteTextFields,
+        CalibrationCheckText = CalCheckTextFields,
+        InstrumentCalibrationCheckLogSetupTextFields = CalCheckTextFields,
+        CalibrationCheckAText = CalCheckAnalyteTextFields,
+        InstrumentCalibrationCheckLogAnalyteReadingSetupTextFields = CalCheckAnalyteTextFields
     }
 
     public enum InstrumentEditorKind

@@ -1652,4 +1652,19 @@ public static class TableFieldNames
     public const string _tf_Description = "Description";
 
     #endregion Older spelling with a leading underscore
+
+    // Field names the 026 screens use that this list did not hold.
+    public const string _tf_CalibrationId = tf_CalibrationId;
+    public const string _tf_CapexRiskPriority = "CapexRiskPriority";
+    public const string _tf_ChartName = "ChartName";
+    public const string _tf_FrequencyDescription = "FrequencyDescription";
+    public const string _tf_FrequencyName = "FrequencyName";
+    public const string _tf_InstrumentDescription = tf_InstrumentDescription;
+    public const string _tf_MFCFlowName = tf_MFCFlowName;
+    public const string _tf_MSAStatusCode = "MSAStatusCode";
+    public const string _tf_MSAStausCodeDescription = "MSAStausCodeDescription";
+    public const string _tf_ReferenceStandardName = "ReferenceStandardName";
+    public const string _tf_RiskItemDescription = tf_RiskItemDescription;
+    public const string _tf_RiskItemID = "RiskItemID";
+    public const string _tf_SummaryAnalyte = "SummaryAnalyte";
 }

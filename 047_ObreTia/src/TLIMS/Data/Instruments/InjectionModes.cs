@@ -3,6 +3,10 @@ namespace ObreTia.TLIMS.Data.Instruments
     public enum InjectionModes
     {
         None = 0,
-        NewInjection = 1
+        NewInjection = 1,
+
+        // Other names the older screens of 026 use.
+        Add = NewInjection,
+        Create = NewInjection
     }
 }

@@ -19,6 +19,9 @@ namespace ObreTia.TLIMS.Data.Instruments
     {
         None = 0,
         GasChrome = 1,
+        // Other names the older screens of 026 use.
+        GC = GasChrome,
+        InstrumentGC = GasChrome,
         GCAuto = 2,
         FTIR = 3,
         FTIRAuto = 4,
