@@ -208,6 +208,19 @@ namespace ObreTia.Core
 			return GetNewEditValueBinding("EditValue", aBindingSource, aDataFieldName, true, true);
 		}
 
+
+		// The older screens of 026 pass the control property, source and field, with or without the
+		// formatting flag; like the overload taking a source and field, the source then updates on every change.
+		protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind)
+		{
+			return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, true);
+		}
+
+		protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled)
+		{
+			return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled, true);
+		}
+
 		/// <summary>
 		/// formattingEnabled and the update mode are passed through; when the flag is set, the
 		/// source updates on every property change instead of on validation.

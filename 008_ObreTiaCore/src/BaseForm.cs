@@ -100,6 +100,19 @@ namespace ObreTia.Core
       return GetNewEditValueBinding("EditValue", aBindingSource, aDataFieldName, true, true); 
     }
 
+
+    // The older screens of 026 pass the control property, source and field, with or without the
+    // formatting flag; like the overload taking a source and field, the source then updates on every change.
+    protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind)
+    {
+      return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, true);
+    }
+
+    protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled)
+    {
+      return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled, true);
+    }
+
     protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled, bool setDataSourceUpdateToPropertyChange)
     {
       System.Windows.Forms.Binding LocalBinding = new System.Windows.Forms.Binding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled);

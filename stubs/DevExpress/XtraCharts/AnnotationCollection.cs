@@ -13,5 +13,11 @@ namespace DevExpress.XtraCharts
             Add(annotation);
             return annotation;
         }
+
+        /// <summary>Adds a text annotation with no text yet; the caller sets it.</summary>
+        public TextAnnotation AddTextAnnotation(string name)
+        {
+            return AddTextAnnotation(name, string.Empty);
+        }
     }
 }
