@@ -13,5 +13,6 @@ namespace DevExpress.XtraBars
         public Image LargeImage { get; set; }
         public SvgImage SvgImage { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        public System.Drawing.Size SvgImageSize { get; set; }
     }
 }

@@ -14,5 +14,7 @@ namespace DevExpress.XtraBars
         public void Refresh() { UpdateViews(); }
         protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu) => new ToolStripLabel();
         public BarItemLinkAlignment Alignment { get; set; }
+        public int LeftIndent { get; set; }
+        public int RightIndent { get; set; }
     }
 }

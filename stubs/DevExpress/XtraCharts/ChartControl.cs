@@ -72,5 +72,6 @@ namespace DevExpress.XtraCharts
             try { return value == null ? double.NaN : Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture); }
             catch (Exception) { return double.NaN; }
         }
+        public string PaletteName { get; set; }
     }
 }

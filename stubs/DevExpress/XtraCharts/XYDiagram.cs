@@ -9,5 +9,9 @@ namespace DevExpress.XtraCharts
         public AxisY AxisY { get; } = new AxisY();
         public SecondaryAxisXCollection SecondaryAxesX { get; } = new SecondaryAxisXCollection();
         public SecondaryAxisYCollection SecondaryAxesY { get; } = new SecondaryAxisYCollection();
+        public bool EnableAxisXScrolling { get; set; }
+        public bool EnableAxisXZooming { get; set; }
+        public bool EnableAxisYScrolling { get; set; }
+        public bool EnableAxisYZooming { get; set; }
     }
 }

@@ -62,5 +62,9 @@ namespace DevExpress.XtraEditors
             PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
             return property?.GetValue(row);
         }
+        public string ErrorText { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        /// <summary>The position of the selected row in the list; -1 when none is selected.</summary>
+        public int ItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
     }
 }

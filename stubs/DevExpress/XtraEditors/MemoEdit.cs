@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
         public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; AcceptsReturn = true; }
         protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        public bool UseOptimizedRendering { get; set; }
     }
 }

@@ -94,5 +94,6 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { BuildButtons(); }
+        public bool ReadOnly { get; set; }
     }
 }

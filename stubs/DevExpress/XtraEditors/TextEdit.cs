@@ -103,5 +103,6 @@ namespace DevExpress.XtraEditors
             if (args.ExceptionMode == ExceptionMode.DisplayError)
                 (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, args.ErrorText);
         }
+        public bool EnterMoveNextControl { get; set; }
     }
 }

@@ -54,5 +54,6 @@ namespace DevExpress.XtraLayout
             Items.Add(item);
             return item;
         }
+        public bool ShowInCustomizationForm { get; set; } = true;
     }
 }

@@ -93,5 +93,6 @@ namespace DevExpress.XtraTab
         public void BeginUpdate() { SuspendLayout(); }
 
         public void EndUpdate() { ResumeLayout(); }
+        public DevExpress.Utils.DefaultBoolean MultiLine { get => Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; set => Multiline = value == DevExpress.Utils.DefaultBoolean.True; }
     }
 }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraVerticalGrid
     public class VGridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
+        public bool AllowCollapseRows { get; set; } = true;
     }
 }

@@ -16,5 +16,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Holds change notifications until EndUpdate, which applies all changes at once.</summary>
         public void BeginUpdate() { BeginInit(); }
         public void EndUpdate() { EndInit(); }
+        public int DropDownRows { get; set; } = 7;
+        public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }

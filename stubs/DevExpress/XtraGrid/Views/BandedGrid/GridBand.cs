@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; }
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public bool Visible { get; set; } = true;
     }
 }

@@ -20,5 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AutoPopulateColumns { get; set; } = true;
         public bool SummariesIgnoreNullValues { get; set; }
         public bool AllowRuntimeCustomization { get; set; } = true;
+        public bool AutoExpandAllGroups { get; set; }
     }
 }

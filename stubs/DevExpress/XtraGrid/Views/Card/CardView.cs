@@ -20,5 +20,6 @@ namespace DevExpress.XtraGrid.Views.Card
         }
 
         protected internal void RaiseCustomDrawCardCaption(CardCaptionCustomDrawEventArgs e) { CustomDrawCardCaption?.Invoke(this, e); }
+        public int FocusedCardTopFieldIndex { get; set; }
     }
 }

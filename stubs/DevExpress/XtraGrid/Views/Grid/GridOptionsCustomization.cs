@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
 
         public bool CustomizationFormSearchBoxVisible { get; set; }
+        public DevExpress.Utils.DefaultBoolean UseAdvancedCustomizationForm { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

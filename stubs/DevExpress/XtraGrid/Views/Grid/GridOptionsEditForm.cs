@@ -5,5 +5,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsEditForm
     {
         public int PopupEditFormWidth { get; set; }
+        public string FormCaptionFormat { get; set; }
+        public int EditFormColumnCount { get; set; } = 3;
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string RtfPageHeader { get; set; } = string.Empty;
         public string RtfPageFooter { get; set; } = string.Empty;
         public bool EnableAppearanceOddRow { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
     }
 }

@@ -32,5 +32,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AutoCalcPreviewLineCount { get; set; }
         public DevExpress.Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
+        public bool ShowGroupedColumns { get; set; }
     }
 }
