@@ -67,6 +67,37 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(GetResultText(aResult), aTitle, MessageBoxButtons.OK, icon);
         }
 
+        // The same two messages for the results of the ObreTia.Data libraries, which the older
+        // screens of 026 pass.
+        public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)
+        {
+            if (aResult == null) return;
+            if (aResult.ProcException != null)
+                ShowException(aResult.ProcException, aTitle);
+            else
+                DisplayErrorDlg(GetResultText(aResult.ResultMessage, aResult.ProcedureName, aResult.ResultID, aResult.ResultType.ToString()), aTitle);
+        }
+
+        public static void ShowProperty(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)
+        {
+            if (aResult == null) return;
+            MessageBoxIcon icon = aResult.ResultType.ToString() == "Warning" ? MessageBoxIcon.Warning : MessageBoxIcon.Error;
+            string text = aResult.ProcException != null
+                ? aResult.ExceptionMessage + Environment.NewLine + GetResultText(aResult.ResultMessage, aResult.ProcedureName, aResult.ResultID, aResult.ResultType.ToString())
+                : GetResultText(aResult.ResultMessage, aResult.ProcedureName, aResult.ResultID, aResult.ResultType.ToString());
+            XtraMessageBox.Show(text, aTitle, MessageBoxButtons.OK, icon);
+        }
+
+        private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)
+        {
+            var text = new StringBuilder();
+            if (!string.IsNullOrWhiteSpace(aResultMessage)) text.AppendLine(aResultMessage);
+            text.AppendLine();
+            text.AppendLine("Procedure: " + aProcedureName);
+            text.Append("Result: " + (aResultID.HasValue ? aResultID.Value.ToString() : aResultType));
+            return text.ToString();
+        }
+
         private static string GetResultText(ProcedureResult aResult)
         {
             var text = new StringBuilder();
