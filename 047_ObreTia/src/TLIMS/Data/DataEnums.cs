@@ -66,6 +66,7 @@ namespace ObreTia.TLIMS.Data
         Receiving = 9,
         F2PkgDefect = 10,
         F2TestFailure = 11,
+<<<<<<< HEAD
 
         // Other names the older screens of 026 use for the same defect types.
         Undefined = -1,
@@ -97,6 +98,15 @@ namespace ObreTia.TLIMS.Data
         F2AnalysisDefect = F2TestFailure,
         F2_Analysis = F2TestFailure,
         CylinderAnalysis11651 = F2TestFailure
+=======
+        // Older names callers (042) use for the same defect types.
+        LabPackaging = LabPkgDefect,
+        LabAnalysis = LabFailure,
+        FinalQC = FinalQCFailure,
+        CylinderPreparation = CylinderPrep,
+        FillFailures = FillFailure,
+        CalCheck = CalibrationCheck
+>>>>>>> main
     }
 
 
