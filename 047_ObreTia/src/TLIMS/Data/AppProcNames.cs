@@ -3187,7 +3187,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pContingencyPlan = cpp_pContingencyPlan;
         public const string _cpp_pCorrectiveActionType = "@pCorrectiveActionType";
         public const string _cpp_pDLUOM = cpp_pDLUOM;
-        public const string _cpp_pDetectionLimit = cpp_pDetectionLimit;
         public const string _cpp_pDetectorDescription = "@pDetectorDescription";
         public const string _cpp_pDetectorType = "@pDetectorType";
         public const string _cpp_pDispositionType = "@pDispositionType";

@@ -66,17 +66,20 @@ namespace ObreTia.TLIMS.Data
         Receiving = 9,
         F2PkgDefect = 10,
         F2TestFailure = 11,
-<<<<<<< HEAD
-
+        // Older names callers (042) use for the same defect types.
+        LabPackaging = LabPkgDefect,
+        LabAnalysis = LabFailure,
+        FinalQC = FinalQCFailure,
+        CylinderPreparation = CylinderPrep,
+        FillFailures = FillFailure,
+        CalCheck = CalibrationCheck,
         // Other names the older screens of 026 use for the same defect types.
         Undefined = -1,
         Cylinder = CylinderPrep,
         CylinderPreparationDefect = CylinderPrep,
-        LabAnalysis = LabFailure,
         LabPackage = LabPkgDefect,
         LabPackages = LabPkgDefect,
         LabPkgDef = LabPkgDefect,
-        FinalQC = FinalQCFailure,
         FinalQCFail = FinalQCFailure,
         Fill = FillFailure,
         FillDefectTreeView = FillFailure,
@@ -98,15 +101,6 @@ namespace ObreTia.TLIMS.Data
         F2AnalysisDefect = F2TestFailure,
         F2_Analysis = F2TestFailure,
         CylinderAnalysis11651 = F2TestFailure
-=======
-        // Older names callers (042) use for the same defect types.
-        LabPackaging = LabPkgDefect,
-        LabAnalysis = LabFailure,
-        FinalQC = FinalQCFailure,
-        CylinderPreparation = CylinderPrep,
-        FillFailures = FillFailure,
-        CalCheck = CalibrationCheck
->>>>>>> main
     }
 
 

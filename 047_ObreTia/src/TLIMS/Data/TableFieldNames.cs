@@ -1659,7 +1659,6 @@ public static partial class TableFieldNames
     public const string _tf_ChartName = "ChartName";
     public const string _tf_FrequencyDescription = "FrequencyDescription";
     public const string _tf_FrequencyName = "FrequencyName";
-    public const string _tf_InstrumentDescription = tf_InstrumentDescription;
     public const string _tf_MFCFlowName = tf_MFCFlowName;
     public const string _tf_MSAStatusCode = "MSAStatusCode";
     public const string _tf_MSAStausCodeDescription = "MSAStausCodeDescription";

@@ -26,6 +26,5 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
-        public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

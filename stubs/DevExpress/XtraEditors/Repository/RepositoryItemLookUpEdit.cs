@@ -33,7 +33,6 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
-        public int DropDownRows { get; set; } = 7;
         public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }
