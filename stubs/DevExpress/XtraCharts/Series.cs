@@ -58,9 +58,6 @@ namespace DevExpress.XtraCharts
         public void BeginInit() { }
         public void EndInit() { }
         public bool ShowInLegend { get; set; } = true;
-        public string ArgumentDataMember { get; set; }
-        public string ValueDataMembersSerializable { get; set; }
-        public object DataSource { get; set; }
         public SortingMode SeriesPointsSorting { get; set; }
     }
 }

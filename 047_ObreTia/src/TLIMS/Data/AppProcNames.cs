@@ -3227,7 +3227,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pReading2Caption = "@pReading2Caption";
         public const string _cpp_pReading2DecimalPrecision = cpp_pReading2DecimalPrecision;
         public const string _cpp_pReading2UOM = "@pReading2UOM";
-        public const string _cpp_pReason = "@pReason";
         public const string _cpp_pReferenceStandardType = "@pReferenceStandardType";
         public const string _cpp_pReferenceStandardTypeDescription = "@pReferenceStandardTypeDescription";
         public const string _cpp_pRiskNoOfProductsId = "@pRiskNoOfProductsId";

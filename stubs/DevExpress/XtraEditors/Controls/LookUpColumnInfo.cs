@@ -5,9 +5,6 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a look-up editor's drop-down list.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort) : this(fieldName, caption, width)
-        {
-        }
         public LookUpColumnInfo(string fieldName)
         {
             FieldName = fieldName;

@@ -25,6 +25,5 @@ namespace DevExpress.XtraEditors.Repository
             foreach (object value in System.Enum.GetValues(enumType))
                 Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(value, value.ToString()));
         }
-        public string NullText { get; set; }
     }
 }

@@ -32,6 +32,5 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; } = true;
         public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
         public bool ValidateOnEnterKey { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
