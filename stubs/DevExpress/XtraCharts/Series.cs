@@ -57,5 +57,7 @@ namespace DevExpress.XtraCharts
         internal void Invalidate() { Chart?.Invalidate(); }
         public void BeginInit() { }
         public void EndInit() { }
+        public bool ShowInLegend { get; set; } = true;
+        public SortingMode SeriesPointsSorting { get; set; }
     }
 }

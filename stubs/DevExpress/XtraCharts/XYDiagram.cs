@@ -10,8 +10,8 @@ namespace DevExpress.XtraCharts
         public SecondaryAxisXCollection SecondaryAxesX { get; } = new SecondaryAxisXCollection();
         public SecondaryAxisYCollection SecondaryAxesY { get; } = new SecondaryAxisYCollection();
         public bool EnableAxisXScrolling { get; set; }
-        public bool EnableAxisYScrolling { get; set; }
         public bool EnableAxisXZooming { get; set; }
+        public bool EnableAxisYScrolling { get; set; }
         public bool EnableAxisYZooming { get; set; }
     }
 }

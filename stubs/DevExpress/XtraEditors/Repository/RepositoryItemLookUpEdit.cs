@@ -33,5 +33,6 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }

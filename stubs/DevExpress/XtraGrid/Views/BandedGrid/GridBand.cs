@@ -15,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandOptions OptionsBand { get; } = new GridBandOptions();
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public bool Visible { get; set; } = true;
     }
 }
