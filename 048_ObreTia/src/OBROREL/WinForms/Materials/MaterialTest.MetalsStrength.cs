@@ -8,7 +8,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using ScintillaNET;
 using System.Windows.Forms;
 using ObreTia.WinForms;
-using static ObreTia.TLIMS.WinForms.Materials.MaterialTest;
 
 namespace ObreTia.TLIMS.WinForms.Materials
 {

@@ -15,8 +15,8 @@ namespace ObreTia.TLIMS.WinForms.Methods
     using ObreTia.TLIMS.Data.QCLab;
     using ObreTia.TLIMS.WinForms.Properties;
     using ObreTia.WinForms.Forms;
-    using static ObreTia.TLIMS.WinForms.Common.CommonHelpers;
     using static ObreTia.WinForms.Dialogs.MessageDisplay;
+    using MethodKinds = ObreTia.TLIMS.Data.Methods.MethodKinds;
     
     /// <summary>
     /// Add/Edit dialog for method analytes

@@ -26,6 +26,9 @@ using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
+using static ObreTia.TLIMS.Data.Cylinders.ChangeEnums;
+using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
+using BaseCylinder = ObreTia.TLIMS.Data.Cylinders.BaseCylinder;
 
 namespace ObreTia.TLIMS.WinForms.Cylinders
 {

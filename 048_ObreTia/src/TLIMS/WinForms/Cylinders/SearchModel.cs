@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.TLIMS.WinForms.Properties;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.WinForms.Cylinders
 {

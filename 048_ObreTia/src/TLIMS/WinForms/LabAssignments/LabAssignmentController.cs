@@ -26,7 +26,6 @@ using ObreTia.Framework.Controls.Documents;
 using ObreTia.TLIMS.Windows.Controls.Documents;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
-using Results = ObreTia.CoreBusinessLibrary.Utility.Results;
 
 #endregion
 

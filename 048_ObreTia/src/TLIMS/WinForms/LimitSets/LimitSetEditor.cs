@@ -16,6 +16,7 @@ namespace ObreTia.TLIMS.WinForms.LimitSets
     using ObreTia.WinForms.Dialogs;
     using ObreTia.TLIMS.Data.LimitSets;
     using ObreTia.TLIMS.WinForms.Properties;
+    using LimitSetSavedEventArgs = ObreTia.TLIMS.Windows.LimitSets.LimitSetSavedEventArgs;
 
     /// <summary>
     /// Defines editor component for displaying and managing limit sets.

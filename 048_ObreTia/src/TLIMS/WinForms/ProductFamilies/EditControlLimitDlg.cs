@@ -3,7 +3,6 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
     #region Using directives
     using AppSession = ObreTia.Framework.AppSession;
     using CoreBusinessLibrary.Data;
-    using CoreBusinessLibrary.Data.Collections;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraBars;

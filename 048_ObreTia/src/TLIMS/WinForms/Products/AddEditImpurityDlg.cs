@@ -9,6 +9,8 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.WinForms.Forms;
+using LimitSetSavedEventArgs = ObreTia.TLIMS.Windows.LimitSets.LimitSetSavedEventArgs;
+using LimitSetEditor = ObreTia.TLIMS.WinForms.LimitSets.LimitSetEditor;
 
 namespace ObreTia.TLIMS.WinForms.Products
 {

@@ -18,6 +18,7 @@ using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.WinForms.QCLab;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
+using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
 
 namespace ObreTia.TLIMS.WinForms.Receiving
 {

@@ -21,6 +21,7 @@ using ObreTia.TLIMS.WinForms.Cylinders.Parts;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
+using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
 {

@@ -1,4 +1,3 @@
-using static ObreTia.TLIMS.WinForms.LabAssignments.Steps.LogEntryStep;
 using ObreTia.TLIMS.Data;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;

@@ -39,7 +39,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
             this.npMain = new DevExpress.XtraBars.Navigation.NavigationPage();
-            this.bakeoutDisplay = new BakeoutDisplay();
+            this.bakeoutDisplay = new ObreTia.TLIMS.Windows.Bakeouts.Bakeouts.BakeoutDisplay();
             this.npCylinders = new DevExpress.XtraBars.Navigation.NavigationPage();
             this.grdCylinders = new DevExpress.XtraGrid.GridControl();
             this.gvPositions = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -585,7 +585,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.BakeoutManager
         private ObreTia.WinForms.Grid.NORLAVEXGridControl grdRunTimes;
         private ObreTia.WinForms.Notes.NotesControl notesControl;
         private ObreTia.TLIMS.Windows.Controls.Documents.DocumentsControl documentsControl;
-        private BakeoutDisplay bakeoutDisplay;
+        private ObreTia.TLIMS.Windows.Bakeouts.Bakeouts.BakeoutDisplay bakeoutDisplay;
         private ObreTia.TLIMS.Windows.Library.Milestones.MilestonesList milestoneList;
         private DevExpress.XtraGrid.GridControl grdCylinders;
         private DevExpress.XtraGrid.Views.Grid.GridView gvPositions;

@@ -32,6 +32,7 @@ using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Notes;
 using ObreTia.Framework.Controls.Documents;
 using ObreTia.TLIMS.Windows.Controls.Documents;
+using static ObreTia.TLIMS.Data.Cylinders.ChangeEnums;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 {

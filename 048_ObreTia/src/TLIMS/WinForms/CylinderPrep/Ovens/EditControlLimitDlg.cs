@@ -15,6 +15,7 @@ using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.ProductFamilies;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.WinForms.LimitSets;
+using LimitSetEditor = ObreTia.TLIMS.WinForms.LimitSets.LimitSetEditor;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
 {

@@ -7,6 +7,7 @@ using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.Plants;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
+using ISite = ObreTia.TLIMS.Data.Plants.ISite;
 
 namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
 {
