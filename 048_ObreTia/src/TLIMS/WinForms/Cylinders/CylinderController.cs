@@ -29,6 +29,7 @@ using ObreTia.WinForms.Notes;
 using static ObreTia.TLIMS.Data.Cylinders.ChangeEnums;
 using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
 using BaseCylinder = ObreTia.TLIMS.Data.Cylinders.BaseCylinder;
+using ObreTia.TLIMS.WinForms.Images;
 
 namespace ObreTia.TLIMS.WinForms.Cylinders
 {
