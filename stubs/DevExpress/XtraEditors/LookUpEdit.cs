@@ -24,6 +24,10 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
+        /// <summary>Read-only keeps the value and disables the list.</summary>
+        public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; Enabled = !value; } }
+        /// <summary>Raised for a click on one of the editor's buttons (the stand-in shows only the drop-down button).</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
         [Bindable(true)]
         public object EditValue
         {

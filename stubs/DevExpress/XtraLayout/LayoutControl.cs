@@ -20,6 +20,8 @@ namespace DevExpress.XtraLayout
         }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
+        /// <summary>Items kept in the customization form, not shown in the layout.</summary>
+        public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public void BeginInit() { }
         public void EndInit() { _Root?.OnItemChanged(); }
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraLayout
     /// <summary>A group of layout items; hiding it hides its items.</summary>
     public class LayoutControlGroup : BaseLayoutItem
     {
+        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;

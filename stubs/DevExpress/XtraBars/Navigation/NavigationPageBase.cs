@@ -22,6 +22,9 @@ namespace DevExpress.XtraBars.Navigation
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+        /// <summary>False hides the page (and its button) from its pane.</summary>
+        public bool PageVisible { get { return _PageVisible; } set { _PageVisible = value; Visible = value; } }
+        private bool _PageVisible = true;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public NavigationPageProperties Properties { get; } = new NavigationPageProperties();

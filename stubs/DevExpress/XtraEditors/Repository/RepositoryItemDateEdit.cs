@@ -9,5 +9,12 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.XtraEditors.Mask.MaskSettingsSet MaskSettings { get; } = new DevExpress.XtraEditors.Mask.MaskSettingsSet();
+        public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
+        public DevExpress.XtraEditors.VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
+        /// <summary>The date that stands for no date.</summary>
+        public System.DateTime NullDate { get; set; }
+        public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;
     }
 }

@@ -18,5 +18,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public RowProperties Properties { get; protected set; } = new RowProperties();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        /// <summary>The row's cell and header appearances (Cell is AppearanceCell, Header is AppearanceHeader).</summary>
+        public BaseRowAppearance Appearance => _Appearance ?? (_Appearance = new BaseRowAppearance(AppearanceCell, AppearanceHeader));
+        private BaseRowAppearance _Appearance;
     }
 }

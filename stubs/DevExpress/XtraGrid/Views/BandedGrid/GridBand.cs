@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int VisibleIndex { get; set; }
         public int Width { get; set; }
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

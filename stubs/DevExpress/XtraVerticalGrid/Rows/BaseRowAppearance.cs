@@ -1,0 +1,13 @@
+// Stand-in for the appearances of a DevExpress.XtraVerticalGrid row (DevExpress is not served by any registry).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    /// <summary>The cell and header appearances of a vertical grid row.</summary>
+    public class BaseRowAppearance
+    {
+        public BaseRowAppearance(AppearanceObject cell, AppearanceObject header) { Cell = cell; Header = header; }
+        public AppearanceObject Cell { get; }
+        public AppearanceObject Header { get; }
+    }
+}
