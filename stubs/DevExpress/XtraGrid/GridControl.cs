@@ -64,6 +64,8 @@ namespace DevExpress.XtraGrid
         /// <summary>The record navigator below the grid; a setting only in the stand-in.</summary>
         public bool UseEmbeddedNavigator { get; set; }
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+        /// <summary>The grid's detail levels (kept; the stand-in shows the master rows only).</summary>
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public event EventHandler DataSourceChanged;
 
         public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebind(); } }

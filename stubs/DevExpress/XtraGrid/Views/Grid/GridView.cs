@@ -25,6 +25,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         /// <summary>Rules that colour the cells whose values meet their condition.</summary>
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        /// <summary>Group-row summaries (kept; the stand-in does not group rows).</summary>
+        public System.Collections.Generic.List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new System.Collections.Generic.List<DevExpress.XtraGrid.GridSummaryItem>();
         public event CustomMasterRowEventHandler MasterRowExpanded;
         /// <summary>Lets a handler choose the editor of a cell (the stand-in edits cells as text and does not raise it).</summary>
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
