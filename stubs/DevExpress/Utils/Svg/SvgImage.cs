@@ -21,5 +21,7 @@ namespace DevExpress.Utils.Svg
         public static SvgImage FromFile(string path) { using (var fs = File.OpenRead(path)) return new SvgImage(fs); }
         public static SvgImage FromStream(Stream stream) => new SvgImage(stream);
         public static implicit operator SvgImage(Image image) => image == null ? null : new SvgImage { Image = image };
+        /// <summary>Resources hold vector images as bytes; the stand-in reads them as a raster picture where it can.</summary>
+        public static implicit operator SvgImage(byte[] data) => data == null ? null : new SvgImage(new MemoryStream(data));
     }
 }

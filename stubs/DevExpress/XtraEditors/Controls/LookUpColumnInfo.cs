@@ -17,6 +17,17 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
 
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible,
+            DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort)
+            : this(fieldName, caption, width)
+        {
+            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; AllowSort = allowSort;
+        }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = string.Empty;
+        public DevExpress.Utils.HorzAlignment Alignment { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
     }
