@@ -7,6 +7,8 @@ namespace DevExpress.Utils
     /// <summary>Font, colours and text options of a visual element; Changed tells the owner to repaint.</summary>
     public class AppearanceObject
     {
+        /// <summary>Style added to the inherited font (plain; ApplyTo uses Font only).</summary>
+        public System.Drawing.FontStyle FontStyleDelta { get; set; }
         private Font _Font;
         private Color _BackColor = Color.Empty;
         private Color _ForeColor = Color.Empty;

@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors
     /// <summary>A drop-down list of Properties.DataSource shown by DisplayMember; EditValue is the ValueMember value.</summary>
     public class LookUpEdit : ComboBox, ISupportInitialize
     {
+        /// <summary>Index of the selected row of the list, -1 for none.</summary>
+        public int ItemIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
         private readonly RepositoryItemLookUpEdit _Properties;
         public LookUpEdit()
         {

@@ -5,6 +5,7 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a LookUpEdit: the list it shows and which members it shows and returns.</summary>
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
+        public int DropDownRows { get; set; } = 7;
         public int PopupWidth { get; set; }
         private object _DataSource;
         private string _DisplayMember = string.Empty;

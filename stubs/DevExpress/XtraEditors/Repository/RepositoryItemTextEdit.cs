@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of a TextEdit.</summary>
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         private int _MaxLength;
         private char _PasswordChar;
         private CharacterCasing _CharacterCasing;

@@ -6,6 +6,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>Display options of a GridView.</summary>
     public class GridOptionsView : BaseOptions
     {
+        public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
         private bool _ShowIndicator = true;
         private bool _ShowViewCaption;
         private bool _ColumnAutoWidth = true;

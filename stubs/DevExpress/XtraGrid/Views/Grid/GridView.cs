@@ -15,6 +15,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// </summary>
     public class GridView : ColumnView
     {
+        /// <summary>Height of a detail view (kept; the stand-in shows no detail views).</summary>
+        public int DetailHeight { get; set; } = 350;
         public GridView() { OptionsView.Changed += (s, e) => ApplyOptions(); }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
