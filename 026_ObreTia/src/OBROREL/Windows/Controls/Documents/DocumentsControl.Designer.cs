@@ -223,7 +223,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private ObreTia.WinForms.Grid.NORLAVEXGridControl grdDocuments;
+        internal ObreTia.WinForms.Grid.NORLAVEXGridControl grdDocuments;
         private DevExpress.XtraBars.BarButtonItem bbiAddDocument;
         private DevExpress.XtraBars.BarButtonItem bbiEditDocument;
         private DevExpress.XtraBars.BarButtonItem bbiDeleteDocument;
