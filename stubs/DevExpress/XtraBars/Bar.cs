@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get { return _DockStyle; } set { _DockStyle = value; Rebuild(); } }
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public DevExpress.Utils.DefaultBoolean HideWhenMerging { get; set; }
         public Point FloatLocation { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
@@ -36,6 +37,10 @@ namespace DevExpress.XtraBars
         public bool Visible { get { return _Visible; } set { _Visible = value; if (_Strip != null) _Strip.Visible = value; _Manager?.LayoutDockControls(); } }
         public bool IsMainMenu => _Manager != null && ReferenceEquals(_Manager.MainMenu, this);
         public bool IsStatusBar => _Manager != null && ReferenceEquals(_Manager.StatusBar, this);
+
+        /// <summary>Holds the bar's layout while several items change; EndUpdate lays it out again.</summary>
+        public void BeginUpdate() { _Strip?.SuspendLayout(); }
+        public void EndUpdate() { if (_Strip != null) { _Strip.ResumeLayout(true); _Strip.Invalidate(); } }
 
         /// <summary>The ToolStrip showing this bar.</summary>
         public ToolStrip Strip => _Strip;

@@ -54,13 +54,41 @@ namespace DevExpress.XtraEditors
             set { Enabled = !value; }
         }
 
+        /// <summary>Raised when the date changes, after EditValueChanged.</summary>
+        public event EventHandler DateTimeChanged;
+        /// <summary>Raised when the drop-down button is pressed, with the editor's first button.</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnDropDown(EventArgs eventargs)
+        {
+            base.OnDropDown(eventargs);
+            var button = _Properties.Buttons.Count > 0 ? _Properties.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton();
+            ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+            DateTimeChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Raised when a Validating handler refuses the value.</summary>
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValue;
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel) InvalidValue?.Invoke(this, new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs("Invalid value.", EditValue));
+        }
+
+        /// <summary>Reads the value again from the editor's data bindings.</summary>
+        public void RefreshEditValue()
+        {
+            foreach (Binding binding in DataBindings) binding.ReadValue();
+        }
     }
 }

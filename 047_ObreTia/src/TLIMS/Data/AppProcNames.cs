@@ -21,6 +21,7 @@ namespace ObreTia.TLIMS.Data
         #region Procedures cp_atm_
 
         public const string _cp_atm_01_AnalysisTemplates_LookupList = "[QCLab].[cp_atm_01_AnalysisTemplates_LookupList]";
+        public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_GetBySAPMaterial_ListView_GetList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_GetBySAPMaterial_ListView_GetList]";
         public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_ListView_GetList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_ListView_GetList]";
         public const string _cp_atm_04_AnalysisTemplate_ProductFamilies_LookupList = "[QCLab].[cp_atm_04_AnalysisTemplate_ProductFamilies_LookupList]";
         public const string cp_atm_100_AnalysisTemplates_ActiveListView_GetList = "[QCLab].[cp_atm_100_AnalysisTemplates_ActiveListView_GetList]";
@@ -644,6 +645,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_lab_01_LabAssignment_LastTest_AnalyteStatus_GetList = "[QCLab].[cp_lab_01_LabAssignment_LastTest_AnalyteStatus_GetList]";
         public const string _cp_lab_01_LabAssignment_LastTest_CylinderStatus_GetList = "[QCLab].[cp_lab_01_LabAssignment_LastTest_CylinderStatus_GetList]";
         public const string _cp_lab_01_LabAssignments_ByProductionOrder_GetList = "[QCLab].[cp_lab_01_LabAssignments_ByProductionOrder_GetList]";
+        public const string _cp_lab_01_LabAssignments_GetInfo = "[QCLab].[cp_lab_01_LabAssignments_GetInfo]";
         public const string _cp_lab_01_LabAssignments_NonActive_LastXDays_ListView = "[QCLab].[cp_lab_01_LabAssignments_NonActive_LastXDays_ListView]";
         public const string _cp_lab_01_QCLabs_CurrentLab_GetInfo = "[QCLab].[cp_lab_01_QCLabs_CurrentLab_GetInfo]";
         public const string _cp_lab_01_QCLabs_GetInfo = "[QCLab].[cp_lab_01_QCLabs_GetInfo]";
@@ -676,6 +678,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_lab_10_LabAssignment_Cylinders_LookupList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_LookupList]";
         public const string _cp_lab_10_LabAssignment_Cylinders_NoCerts_BatchSelectList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_NoCerts_BatchSelectList]";
         public const string _cp_lab_10_LabAssignment_Cylinders_NoCerts_LookupList = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_NoCerts_LookupList]";
+        public const string _cp_lab_10_LabAssignment_Cylinders_Samples_Add = "[QCLab].[cp_lab_10_LabAssignment_Cylinders_Samples_Add]";
         public const string cp_lab_110_Instrument_Cylinders_CylinderNumbers_GetList = "[QCLab].[cp_lab_110_Instrument_Cylinders_CylinderNumbers_GetList]";
         public const string cp_lab_110_LabAssignment_Cylinders_Add = "[QCLab].[cp_lab_110_LabAssignment_Cylinders_Add]";
         public const string cp_lab_110_LabAssignment_Cylinders_Blank_GetInfo = "[QCLab].[cp_lab_110_LabAssignment_Cylinders_Blank_GetInfo]";
@@ -698,6 +701,8 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lab_120_LabAssignment_WorkQueue_ListView_GetList = "[QCLab].[cp_lab_120_LabAssignment_WorkQueue_ListView_GetList]";
         public const string cp_lab_121_LabAssignment_Step_Analytes_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analytes_GetList]";
         public const string cp_lab_121_LabAssignment_Step_Analytes_ListView_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analytes_ListView_GetList]";
+        // Member analytes of one summary step analyte (named after the cp_lab_121 step analyte procedures).
+        public const string cp_lab_121_LabAssignment_Step_Analyte_SummaryAnalytes_GetList = "[QCLab].[cp_lab_121_LabAssignment_Step_Analyte_SummaryAnalytes_GetList]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_ListView_GetList = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_ListView_GetList]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_GetInfo = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_GetInfo]";
         public const string cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_ListView_GetList = "[QCLab].[cp_lab_125_LabAssignment_Step_PullSourceRuns_Summary_ListView_GetList]";
@@ -1014,6 +1019,8 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lib_507_Vendor_Documents_GetList = "[Common].[cp_lib_507_Vendor_Documents_GetList]";
         public const string cp_lib_507_Vendor_Documents_Updated = "[Common].[cp_lib_507_Vendor_Documents_Updated]";
         public const string _cp_lib_50_ValveReasons_LookupList = "[Common].[cp_lib_50_ValveReasons_LookupList]";
+        public const string _cp_lib_700_FinalProducts_Update = "[Common].[cp_lib_700_FinalProducts_Update]";
+        public const string _cp_lib_701_FinalProduct_Milestones_GetList = "[Common].[cp_lib_701_FinalProduct_Milestones_GetList]";
         public const string cp_lib_540_CylinderSizes_ActiveListView_ListView_GetList = "[Common].[cp_lib_540_CylinderSizes_ActiveListView_ListView_GetList]";
         public const string cp_lib_540_CylinderSizes_Add = "[Common].[cp_lib_540_CylinderSizes_Add]";
         public const string cp_lib_540_CylinderSizes_CylinderSizeCodes_GetList = "[Common].[cp_lib_540_CylinderSizes_CylinderSizeCodes_GetList]";
@@ -1525,9 +1532,16 @@ namespace ObreTia.TLIMS.Data
 
         public const string _cp_sap_01_MaterialNumbers_LookupList_ByDescription = "[Common].[cp_sap_01_MaterialNumbers_LookupList_ByDescription]";
         public const string _cp_sap_01_MaterialNumbers_LookupList_ByMaterialNumber = "[Common].[cp_sap_01_MaterialNumbers_LookupList_ByMaterialNumber]";
+        public const string _cp_sap_01_Materials_ListView_GetList = "[Common].[cp_sap_01_Materials_ListView_GetList]";
         public const string _cp_sap_01_MaterialSpecifications_Components_ListView_GetList = "[Common].[cp_sap_01_MaterialSpecifications_Components_ListView_GetList]";
+        public const string _cp_sap_01_MaterialSpecifications_GetCurrent = "[Common].[cp_sap_01_MaterialSpecifications_GetCurrent]";
         public const string _cp_sap_01_MaterialSpecifications_GetInfo = "[Common].[cp_sap_01_MaterialSpecifications_GetInfo]";
         public const string _cp_sap_01_MaterialSpecifications_Impurities_ListView_GetList = "[Common].[cp_sap_01_MaterialSpecifications_Impurities_ListView_GetList]";
+        public const string _cp_sap_01_MaterialSpecifications_InitialCheck = "[Common].[cp_sap_01_MaterialSpecifications_InitialCheck]";
+        public const string _cp_sap_02_MaterialSpecification_MARA_Add = "[Common].[cp_sap_02_MaterialSpecification_MARA_Add]";
+        public const string _cp_sap_03_MaterialSpecification_Specs_Add = "[Common].[cp_sap_03_MaterialSpecification_Specs_Add]";
+        public const string _cp_sap_04_MaterialSpecification_Spec_Components_Add = "[Common].[cp_sap_04_MaterialSpecification_Spec_Components_Add]";
+        public const string _cp_sap_05_MaterialSpecification_Spec_Impurities_Add = "[Common].[cp_sap_05_MaterialSpecification_Spec_Impurities_Add]";
         public const string _cp_sap_05_SAPTestCodes_ByProductFamilyChemCode_LookupList = "[Common].[cp_sap_05_SAPTestCodes_ByProductFamilyChemCode_LookupList]";
         public const string _cp_sap_05_SAPTestCodes_ByTypeChemCode_LookupList = "[Common].[cp_sap_05_SAPTestCodes_ByTypeChemCode_LookupList]";
         public const string _cp_sap_05_SAPTestCodes_LookupList = "[Common].[cp_sap_05_SAPTestCodes_LookupList]";
@@ -1538,7 +1552,16 @@ namespace ObreTia.TLIMS.Data
 
         #region Procedures cp_smp_
 
+        public const string _cp_smp_01_SampleLog_Defaults_GetInfo = "[dbo].[cp_smp_01_SampleLog_Defaults_GetInfo]";
+        public const string _cp_smp_01_Samples_Active_ListView_GetList = "[dbo].[cp_smp_01_Samples_Active_ListView_GetList]";
+        public const string _cp_smp_01_Samples_NonActive_ListView_GetList = "[dbo].[cp_smp_01_Samples_NonActive_ListView_GetList]";
+        public const string _cp_smp_10_SampleLog_Samples_ListView_GetList = "[dbo].[cp_smp_10_SampleLog_Samples_ListView_GetList]";
+        public const string _cp_smp_70_SampleLocations_Add = "[dbo].[cp_smp_70_SampleLocations_Add]";
+        public const string _cp_smp_70_SampleLocations_Delete = "[dbo].[cp_smp_70_SampleLocations_Delete]";
+        public const string _cp_smp_70_SampleLocations_GetInfo = "[dbo].[cp_smp_70_SampleLocations_GetInfo]";
+        public const string _cp_smp_70_SampleLocations_GetList = "[dbo].[cp_smp_70_SampleLocations_GetList]";
         public const string _cp_smp_70_SampleLocations_LookupList = "[dbo].[cp_smp_70_SampleLocations_LookupList]";
+        public const string _cp_smp_70_SampleLocations_Update = "[dbo].[cp_smp_70_SampleLocations_Update]";
 
         #endregion Procedures cp_smp_
 
@@ -1749,6 +1772,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_EntryID = "@EntryID";
         public const string _cpp_FactorValue = "@FactorValue";
         public const string _cpp_IsConverted = "@IsConverted";
+        public const string _cpp_NeedsWrite = "@NeedsWrite";
         public const string _cpp_NoteID = "@NoteID";
         public const string cpp_pAccentricFactor_w = "@pAccentricFactor_w";
         public const string cpp_pAddressId = "@pAddressId";
@@ -1784,6 +1808,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pAssignmentSourceId = "@pAssignmentSourceId";
         public const string cpp_pAssignToAllPositions = "@pAssignToAllPositions";
         public const string cpp_pAtmosFlowValue = "@pAtmosFlowValue";
+        public const string _cpp_pAssociatedCustomer = "@pAssociatedCustomer";
         public const string _cpp_pAtmosFlowValue = "@pAtmosFlowValue";
         public const string cpp_pAutoAssignInstrument = "@pAutoAssignInstrument";
         public const string cpp_pAutomatedInstrumentName = "@pAutomatedInstrumentName";
@@ -1804,6 +1829,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pBlockProcessCOAMaterial = "@pBlockProcessCOAMaterial";
         public const string cpp_pBodyMaterialId = "@pBodyMaterialId";
         public const string cpp_pBulkSessionId = "@pBulkSessionId";
+        public const string _cpp_pBlockControlViolationsCOA = "@pBlockControlViolationsCOA";
+        public const string _cpp_pBlockProcessViolationsCOA = "@pBlockProcessViolationsCOA";
         public const string _cpp_pBulkSessionID = "@pBulkSessionID";
         public const string _cpp_pBurstDiskMaterial = "@pBurstDiskMaterial";
         public const string cpp_pBurstDiskMaterialId = "@pBurstDiskMaterialId";
@@ -1872,6 +1899,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pCOAReportingMethodId = "@pCOAReportingMethodId";
         public const string cpp_pColorName = "@pColorName";
         public const string cpp_pColumnTypeId = "@pColumnTypeId";
+        public const string _cpp_pComment = "@pComment";
         public const string cpp_pComments = "@pComments";
         public const string cpp_pCommercialLimitLabel = "@pCommercialLimitLabel";
         public const string cpp_pCommercialPressureCalcTypeId = "@pCommercialPressureCalcTypeId";
@@ -1894,6 +1922,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pComponentFillWeights = "@pComponentFillWeights";
         public const string cpp_pComponentId = "@pComponentId";
         public const string cpp_pComponents = "@pComponents";
+        public const string _cpp_pComponentNumber = "@pComponentNumber";
         public const string _cpp_pComponents = "@pComponents";
         public const string _cpp_pConcUOM = "@pConcUOM";
         public const string cpp_pConditionId = "@pConditionId";
@@ -1964,6 +1993,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pCylinderSerialId = "@pCylinderSerialId";
         public const string _cpp_pCylinderSerialNumber = "@pCylinderSerialNumber";
         public const string cpp_pCylinderSizeCode = "@pCylinderSizeCode";
+        public const string _cpp_pCylinderSize = "@pCylinderSize";
         public const string _cpp_pCylinderSizeID = "@pCylinderSizeID";
         public const string cpp_pCylinderSizeId = "@pCylinderSizeId";
         public const string _cpp_pCylindersList = "@pCylindersList";
@@ -2061,6 +2091,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pEnableExchange = "@pEnableExchange";
         public const string cpp_pEnableExchangeStock = "@pEnableExchangeStock";
         public const string _cpp_pEndDate = "@pEndDate";
+        public const string _cpp_pEndPressurePSIG = "@pEndPressurePSIG";
         public const string _cpp_pEndRunTime = "@pEndRunTime";
         public const string cpp_pEndTime = "@pEndTime";
         public const string cpp_pEndWeight = "@pEndWeight";
@@ -2096,6 +2127,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pFillDate = "@pFillDate";
         public const string cpp_pFillOrderClosedDays = "@pFillOrderClosedDays";
         public const string cpp_pFillOrderId = "@pFillOrderId";
+        public const string _cpp_pFillingPressure = "@pFillingPressure";
         public const string _cpp_pFinalDisposition = "@pFinalDisposition";
         public const string cpp_pFinalPressure = "@pFinalPressure";
         public const string cpp_pForBurstDisks = "@pForBurstDisks";
@@ -2158,6 +2190,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pHeightInches = "@pHeightInches";
         public const string cpp_pHideSummaryAnalytes = "@pHideSummaryAnalytes";
         public const string cpp_pHoursDuration = "@pHoursDuration";
+        public const string _cpp_pHasSAPSpec = "@pHasSAPSpec";
+        public const string _cpp_pHasSpecData = "@pHasSpecData";
         public const string _cpp_pHumidityReading = "@pHumidityReading";
         public const string cpp_pHumidityUOM = "@pHumidityUOM";
         public const string _cpp_pHumidityUOM = "@pHumidityUOM";
@@ -2176,6 +2210,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pImpurityChemCode = "@pImpurityChemCode";
         public const string cpp_pImpurityId = "@pImpurityId";
         public const string cpp_pInjectionId = "@pInjectionId";
+        public const string _cpp_pImpurityDescription = "@pImpurityDescription";
         public const string _cpp_pInjectionId = "@pInjectionId";
         public const string _cpp_pInjectionID = "@pInjectionID";
         public const string cpp_pInjectionNote = "@pInjectionNote";
@@ -2198,6 +2233,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pIsBatchCert = "@pIsBatchCert";
         public const string cpp_pIsBatchTraceable = "@pIsBatchTraceable";
         public const string cpp_pIsBlanketSourcePull = "@pIsBlanketSourcePull";
+        public const string _cpp_pIsBombCleaned = "@pIsBombCleaned";
         public const string cpp_pIsBurstDiskReplaced = "@pIsBurstDiskReplaced";
         public const string _cpp_pIsBurstDiskReplaced = "@pIsBurstDiskReplaced";
         public const string cpp_pIsCalibrationRequired = "@pIsCalibrationRequired";
@@ -2225,11 +2261,13 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pIsLabeled = "@pIsLabeled";
         public const string cpp_pIsMeasuredAccurately = "@pIsMeasuredAccurately";
         public const string cpp_pIsMixture = "@pIsMixture";
+        public const string _cpp_pIsNewPrepOrPassivated = "@pIsNewPrepOrPassivated";
         public const string cpp_pIsNickelPlated = "@pIsNickelPlated";
         public const string cpp_pIsOnHold = "@pIsOnHold";
         public const string cpp_pIsOptional = "@pIsOptional";
         public const string cpp_pIsOvenMfg = "@pIsOvenMfg";
         public const string cpp_pIsOxidizer = "@pIsOxidizer";
+        public const string _cpp_pIsPigtailChanged = "@pIsPigtailChanged";
         public const string cpp_pIsPolished = "@pIsPolished";
         public const string _cpp_pIsPolished = "@pIsPolished";
         public const string _cpp_pIsPRDReplaced = "@pIsPRDReplaced";
@@ -2246,6 +2284,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pIsSandBlasted = "@pIsSandBlasted";
         public const string _cpp_pIsSandBlasted = "@pIsSandBlasted";
         public const string cpp_pIsSteelShotBlast = "@pIsSteelShotBlast";
+        public const string _cpp_pIsShipToControl = "@pIsShipToControl";
         public const string _cpp_pIsSteelShotBlast = "@pIsSteelShotBlast";
         public const string cpp_pIssueDescription = "@pIssueDescription";
         public const string cpp_pIsSummaryAnalyte = "@pIsSummaryAnalyte";
@@ -2279,12 +2318,14 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pLabReference = "@pLabReference";
         public const string _cpp_pLabReference = "@pLabReference";
         public const string cpp_pLabStepId = "@pLabStepId";
+        public const string _cpp_pLanguageKey = "@pLanguageKey";
         public const string _cpp_pLastControlNumber = "@pLastControlNumber";
         public const string _cpp_pLastCylTestDate = "@pLastCylTestDate";
         public const string _cpp_pLastCylTester = "@pLastCylTester";
         public const string _cpp_pLastCylTestType = "@pLastCylTestType";
         public const string cpp_pLastReopenedByUserId = "@pLastReopenedByUserId";
         public const string cpp_pLastReopenedReason = "@pLastReopenedReason";
+        public const string _cpp_pLastXDays = "@pLastXDays";
         public const string _cpp_pLayoutViewData = "@pLayoutViewData";
         public const string _cpp_pLeakCheckOK = "@pLeakCheckOK";
         public const string cpp_pLeakCheckPassed = "@pLeakCheckPassed";
@@ -2297,6 +2338,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pLinearSlope = "@pLinearSlope";
         public const string _cpp_pLinearYIntercept = "@pLinearYIntercept";
         public const string cpp_pLineEntryId = "@pLineEntryId";
+        public const string _cpp_pLineNumber = "@pLineNumber";
         public const string _cpp_pLinkTypeNameToSearch = "@pLinkTypeNameToSearch";
         public const string _cpp_pListName = "@pListName";
         public const string _cpp_pListType = "@pListType";
@@ -2305,6 +2347,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pLocationDescription = "@pLocationDescription";
         public const string cpp_pLocationId = "@pLocationId";
         public const string cpp_pLocationName = "@pLocationName";
+        public const string _cpp_pLocationName = "@pLocationName";
         public const string cpp_pLogId = "@pLogId";
         public const string _cpp_pLongFileName = "@pLongFileName";
         public const string cpp_pLotNumber = "@pLotNumber";
@@ -2338,6 +2381,8 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMaterialId = "@pMaterialId";
         public const string cpp_pMaterialName = "@pMaterialName";
         public const string cpp_pMaterialNumber = "@pMaterialNumber";
+        public const string _cpp_pMaterialExists = "@pMaterialExists";
+        public const string _cpp_pMaterialGroup = "@pMaterialGroup";
         public const string _cpp_pMaterialNumber = "@pMaterialNumber";
         public const string cpp_pMaterialReferenceConfigId = "@pMaterialReferenceConfigId";
         public const string cpp_pMaterialReferenceId = "@pMaterialReferenceId";
@@ -2345,6 +2390,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pMaterialSource = "@pMaterialSource";
         public const string cpp_pMaterialSourceWeights = "@pMaterialSourceWeights";
         public const string cpp_pMathesonCode = "@pMathesonCode";
+        public const string _cpp_pMaterialType = "@pMaterialType";
         public const string _cpp_pMathesonSizeID = "@pMathesonSizeID";
         public const string cpp_pMaxPressurePSIG = "@pMaxPressurePSIG";
         public const string cpp_pMDLValidationDate = "@pMDLValidationDate";
@@ -2355,6 +2401,11 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMeasuredReportingMethodId = "@pMeasuredReportingMethodId";
         public const string cpp_pMeasuredTareWeight = "@pMeasuredTareWeight";
         public const string cpp_pMeasuredValue = "@pMeasuredValue";
+        public const string _cpp_pMaxConc = "@pMaxConc";
+        public const string _cpp_pMaxNetWeight = "@pMaxNetWeight";
+        public const string _cpp_pMaxPressure = "@pMaxPressure";
+        public const string _cpp_pMaxQty = "@pMaxQty";
+        public const string _cpp_pMaxQtyText = "@pMaxQtyText";
         public const string _cpp_pMeasuredValue = "@pMeasuredValue";
         public const string cpp_pMeasuredVolume = "@pMeasuredVolume";
         public const string cpp_pMeasuredVolumeUOM = "@pMeasuredVolumeUOM";
@@ -2389,6 +2440,11 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pMinRequiredInjections = "@pMinRequiredInjections";
         public const string cpp_pMinUniqueReqTests = "@pMinUniqueReqTests";
         public const string cpp_pModelNumber = "@pModelNumber";
+        public const string _cpp_pMinConc = "@pMinConc";
+        public const string _cpp_pMinNetWeight = "@pMinNetWeight";
+        public const string _cpp_pMinPressure = "@pMinPressure";
+        public const string _cpp_pMinQty = "@pMinQty";
+        public const string _cpp_pMinQtyText = "@pMinQtyText";
         public const string _cpp_pModelNumber = "@pModelNumber";
         public const string cpp_pModuleGUID = "@pModuleGUID";
         public const string _cpp_pModuleGUID = "@pModuleGUID";
@@ -2412,6 +2468,11 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pNewVersionReason = "@pNewVersionReason";
         public const string cpp_pNominalTareWeightKG = "@pNominalTareWeightKG";
         public const string cpp_pNominalTareWeightLBS = "@pNominalTareWeightLBS";
+        public const string _cpp_pNominalConc = "@pNominalConc";
+        public const string _cpp_pNominalQty = "@pNominalQty";
+        public const string _cpp_pNominalQtyPPM = "@pNominalQtyPPM";
+        public const string _cpp_pNominalQtyText = "@pNominalQtyText";
+        public const string _cpp_pNominalSign = "@pNominalSign";
         public const string _cpp_pNonStdPkgDefault = "@pNonStdPkgDefault";
         public const string cpp_pNonTLIMSInstrumentId = "@pNonTLIMSInstrumentId";
         public const string cpp_pNotDetected = "@pNotDetected";
@@ -2422,6 +2483,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pNoteID = "@pNoteID";
         public const string _cpp_pNoteType = "@pNoteType";
         public const string cpp_pNumberOfPositions = "@pNumberOfPositions";
+        public const string _cpp_pOldMaterialNumber = "@pOldMaterialNumber";
         public const string _cpp_pOpenedBy = "@pOpenedBy";
         public const string cpp_pOperationDate = "@pOperationDate";
         public const string _cpp_pOperationDate = "@pOperationDate";
@@ -2532,6 +2594,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pProcessWeightLimitSetId = "@pProcessWeightLimitSetId";
         public const string cpp_pProcessWeightParamNote = "@pProcessWeightParamNote";
         public const string cpp_pProcessWeightParamTypeId = "@pProcessWeightParamTypeId";
+        public const string _cpp_pPrintFlag = "@pPrintFlag";
         public const string _cpp_pProdAccumulator = "@pProdAccumulator";
         public const string _cpp_pProdFillOrder = "@pProdFillOrder";
         public const string _cpp_pProdLocation = "@pProdLocation";
@@ -2554,14 +2617,18 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pProductFamilyToFilter = "@pProductFamilyToFilter";
         public const string _cpp_pProductFormula = "@pProductFormula";
         public const string cpp_pProductFormulaItemId = "@pProductFormulaItemId";
+        public const string _cpp_pProductHierarchy = "@pProductHierarchy";
         public const string _cpp_pProductId = "@pProductId";
         public const string cpp_pProductInspectionNote = "@pProductInspectionNote";
         public const string cpp_pProductionDate = "@pProductionDate";
+        public const string _cpp_pProductionInspectionNote = "@pProductionInspectionNote";
+        public const string _cpp_pProductionNotes = "@pProductionNotes";
         public const string _cpp_pProductionOrder = "@pProductionOrder";
         public const string cpp_pProductionReference = "@pProductionReference";
         public const string _cpp_pProductionReference = "@pProductionReference";
         public const string cpp_pProductionReferenceLabel = "@pProductionReferenceLabel";
         public const string cpp_pProductionUOM = "@pProductionUOM";
+        public const string _cpp_pProductPurges = "@pProductPurges";
         public const string cpp_pProfileDescription = "@pProfileDescription";
         public const string cpp_pProfileId = "@pProfileId";
         public const string cpp_pProfileName = "@pProfileName";
@@ -2608,8 +2675,13 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pReceivingLocationId = "@pReceivingLocationId";
         public const string cpp_pReceivingOrderId = "@pReceivingOrderId";
         public const string cpp_pRecertifiedByUserId = "@pRecertifiedByUserId";
+        public const string _cpp_pRecordActualPressureFlag = "@pRecordActualPressureFlag";
+        public const string _cpp_pRecordCylinderHeightFlag = "@pRecordCylinderHeightFlag";
         public const string _cpp_pRecordedBy = "@pRecordedBy";
         public const string _cpp_pRecordedDate = "@pRecordedDate";
+        public const string _cpp_pRecordGrossWeightFlag = "@pRecordGrossWeightFlag";
+        public const string _cpp_pRecordNetWeightFlag = "@pRecordNetWeightFlag";
+        public const string _cpp_pRecordTareWeightFlag = "@pRecordTareWeightFlag";
         public const string _cpp_pRecordVersion = "@pRecordVersion";
         public const string _cpp_pRef01Caption = "@pRef01Caption";
         public const string _cpp_pRef02Caption = "@pRef02Caption";
@@ -2684,8 +2756,14 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pSafetyMaterial = "@pSafetyMaterial";
         public const string cpp_pSafetyMaterialId = "@pSafetyMaterialId";
         public const string cpp_pSalesReference = "@pSalesReference";
+        public const string _cpp_pSampleDate = "@pSampleDate";
+        public const string _cpp_pSampleItems = "@pSampleItems";
+        public const string _cpp_pSampleLocationID = "@pSampleLocationID";
+        public const string _cpp_pSampleOperator = "@pSampleOperator";
+        public const string _cpp_pSampleType = "@pSampleType";
         public const string cpp_pSamplingPlanId = "@pSamplingPlanId";
         public const string _cpp_pSAPMaterialNumber = "@pSAPMaterialNumber";
+        public const string _cpp_pSAPTestCode = "@pSAPTestCode";
         public const string _cpp_pSAPValvePartNumber = "@pSAPValvePartNumber";
         public const string cpp_pScaleProfileId = "@pScaleProfileId";
         public const string cpp_pScottSpecialtyCode = "@pScottSpecialtyCode";
@@ -2724,8 +2802,10 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pShippingUNNumber = "@pShippingUNNumber";
         public const string _cpp_pShortFileName = "@pShortFileName";
         public const string cpp_pShouldCreateMaterialReference = "@pShouldCreateMaterialReference";
+        public const string _cpp_pShowAll = "@pShowAll";
         public const string cpp_pShowERPCustomCode = "@pShowERPCustomCode";
         public const string cpp_pShowOutputTable = "@pShowOutputTable";
+        public const string _cpp_pShouldRefresh = "@pShouldRefresh";
         public const string _cpp_pShowOutputTable = "@pShowOutputTable";
         public const string cpp_pSigFigs = "@pSigFigs";
         public const string cpp_pSiteId = "@pSiteId";
@@ -2755,8 +2835,10 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pStandardId = "@pStandardId";
         public const string cpp_pStandardKindName = "@pStandardKindName";
         public const string cpp_pStandardName = "@pStandardName";
+        public const string _cpp_pSpecVersion = "@pSpecVersion";
         public const string _cpp_pStandardName = "@pStandardName";
         public const string _cpp_pStartDate = "@pStartDate";
+        public const string _cpp_pStartPressurePSIG = "@pStartPressurePSIG";
         public const string _cpp_pStartRunTime = "@pStartRunTime";
         public const string cpp_pStartTime = "@pStartTime";
         public const string cpp_pStartWeight = "@pStartWeight";
@@ -2773,6 +2855,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pSTP_M3PerG = "@pSTP_M3PerG";
         public const string cpp_pSTP_MolM3 = "@pSTP_MolM3";
         public const string cpp_pSummaryAnalyteId = "@pSummaryAnalyteId";
+        public const string cpp_pStepAnalyteId = "@pStepAnalyteId";
         public const string cpp_pSummaryAnalytes = "@pSummaryAnalytes";
         public const string cpp_pSummaryTypeId = "@pSummaryTypeId";
         public const string _cpp_pSurfaceTempF = "@pSurfaceTempF";
@@ -2822,6 +2905,7 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pTokenId = "@pTokenId";
         public const string cpp_pTokenName = "@pTokenName";
         public const string cpp_pTormeroGasCode = "@pTormeroGasCode";
+        public const string _cpp_pTextOnlyFlag = "@pTextOnlyFlag";
         public const string _cpp_pTorque = "@pTorque";
         public const string cpp_pTorqueFtLbs = "@pTorqueFtLbs";
         public const string _cpp_pTorqueTurns = "@pTorqueTurns";
@@ -2946,9 +3030,12 @@ namespace ObreTia.TLIMS.Data
         public const string cpp_pWrenchMfgId = "@pWrenchMfgId";
         public const string _cpp_pWrenchName = "@pWrenchName";
         public const string cpp_ResultID = "@ResultID";
+        public const string _cpp_pXMLMARAData = "@pXMLMARAData";
+        public const string _cpp_pXMLSpecData = "@pXMLSpecData";
         public const string _cpp_ResultID = "@ResultID";
         public const string cpp_ResultMsg = "@ResultMsg";
         public const string _cpp_ResultMsg = "@ResultMsg";
+        public const string _cpp_SpecVersion = "@SpecVersion";
         public const string _cpp_StatusChangeID = "@StatusChangeID";
 
         #endregion Parameters (cpp_)

@@ -37,6 +37,16 @@ namespace ObreTia.TLIMS.Data
             SessionID = aSessionID;
         }
 
+        /// <summary>
+        /// One application parameter by its key: table 0 holds its row (ParamValue is the value);
+        /// a key the database does not hold gives no row. The SAP material and cylinder libraries
+        /// read their settings with it.
+        /// </summary>
+        public DataSet GetSystemParameter(string aParamKey)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(ObreTia.Data.SysProcNames._cp_sys_30_GetParameterInfo, ObreTia.Data.SysProcNames._cpp_pParamKey, aParamKey);
+        }
+
         #endregion SystemDataLibrary
 
         #region ReadOnly Encapsulated LookUpLists
@@ -46,6 +56,14 @@ namespace ObreTia.TLIMS.Data
             // Only the first result table is returned. Any further tables from the procedure are
             // dropped.
             return GetNoParameterStoredProcedureDataSet(AppProcNames._cp_smp_70_SampleLocations_LookupList).Tables[0];
+        }
+
+        /// <summary>
+        /// The values of one system text list, picked by its name.
+        /// </summary>
+        public DataTable LookupList_SystemTextList(string aListName)
+        {
+            return GetSingleNvarCharParamStoredProcedureDataSet(AppProcNames._cp_system_TextLists_GetListLookupList, AppProcNames._cpp_pListName, aListName).Tables[0];
         }
 
         public DataTable LookupList_AllUsers()
@@ -2555,6 +2573,41 @@ namespace ObreTia.TLIMS.Data
         public LabAnalyst GetLabAnalystRecord()
         {
             return GetLabAnalystRecord(GetUserNameBySessionID());
+        }
+
+        /// <summary>
+        /// The user name of this library's session (the procedure's output parameter); an empty
+        /// string when the server gives none or cannot be reached.
+        /// </summary>
+        public string GetUserNameBySessionID()
+        {
+            string userName = string.Empty;
+            using (SqlCommand aSqlCommand = new SqlCommand(_cp_system_GetUserNameBySessionID, this.Connection))
+            {
+                aSqlCommand.CommandType = CommandType.StoredProcedure;
+                aSqlCommand.Parameters.Add(_cpp_pSessionID, SqlDbType.Int).Value = SessionID;
+                SqlParameter userNameParam = aSqlCommand.Parameters.Add(_cpp_pUserName, SqlDbType.NVarChar, 25);
+                userNameParam.Direction = ParameterDirection.Output;
+                try
+                {
+                    if (this.Connection.State != ConnectionState.Open)
+                    {
+                        this.Connection.Open();
+                    }
+                    aSqlCommand.ExecuteNonQuery();
+                    userName = userNameParam.Value as string ?? string.Empty;
+                }
+                catch (Exception ex)
+                {
+                    HasError = true;
+                    LastErrorMessage = ex.Message;
+                }
+                finally
+                {
+                    this.Connection.Close();
+                }
+            }
+            return userName;
         }
 
         #endregion Lab Analysts

@@ -25,9 +25,16 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; OnPropertiesChanged(); }
+        /// <summary>Holds back PropertiesChanged until EndUpdate, as BeginInit/EndInit do.</summary>
+        public void BeginUpdate() { BeginInit(); }
+        public void EndUpdate() { EndInit(); }
 
         /// <summary>Raised by the editor (or grid cell) that uses these settings when its value changes.</summary>
         public event EventHandler EditValueChanged;
         protected internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
+
+        /// <summary>Raised by the editor (or bar editor) that uses these settings when a key is pressed in it.</summary>
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+        protected internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
     }
 }

@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         public object DisplayValueChecked { get; set; }
         public object DisplayValueUnchecked { get; set; }
         public object DisplayValueGrayed { get; set; }
+        public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
         public event System.EventHandler CheckedChanged;
         protected internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, System.EventArgs.Empty); }
     }

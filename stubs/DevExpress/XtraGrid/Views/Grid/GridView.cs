@@ -20,6 +20,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { OptionsView.Changed += (s, e) => ApplyOptions(); }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+        /// <summary>The height of detail views; a plain setting.</summary>
+        public int DetailHeight { get; set; }
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
@@ -42,6 +45,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CloseEditor() { Grid?.EndEdit(); }
         /// <summary>Posts the focused row's changes to the data source.</summary>
         public void UpdateCurrentRow() { GridControl?.BindingSource?.EndEdit(); }
+        /// <summary>Scrolls the row into view.</summary>
+        public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
         /// <summary>Scrolls the row into view.</summary>
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
@@ -170,6 +175,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>The stand-in does not group rows.</summary>
         public int GroupCount => 0;
+        /// <summary>The columns the view is grouped by, in group order.</summary>
+        public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
         public void BestFitColumns(bool useRowsLimit) { BestFitColumns(); }
 

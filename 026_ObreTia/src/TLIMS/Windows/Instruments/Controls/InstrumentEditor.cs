@@ -1,4 +1,3 @@
-using ClientDataAccess;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -24,7 +23,6 @@ using ObreTia.TLIMS.Windows.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraCharts;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -10,10 +10,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 
-using MathLib;
+using ObreTia.MathLib;
 
 
 using ObreTia.TLIMS.Data;

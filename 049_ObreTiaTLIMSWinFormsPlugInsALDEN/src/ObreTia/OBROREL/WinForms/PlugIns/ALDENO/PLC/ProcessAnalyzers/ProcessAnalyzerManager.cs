@@ -5,14 +5,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs;
 using ObreTia.TLIMS.WinForms.LabAssignments.Tests;
-using ObreTia.CoreBusinessLibrary.Application;
+using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.PlugIns;
 using DevExpress.XtraGrid.Views.Grid;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.PLC.ProcessAnalyzers.Configs;
 
