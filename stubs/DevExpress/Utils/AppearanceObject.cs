@@ -22,8 +22,6 @@ namespace DevExpress.Utils
         /// <summary>The second colour of a gradient fill; the stand-in paints BackColor2 when BackColor is not set.</summary>
         public Color BackColor2 { get; set; } = Color.Empty;
         public Color BorderColor { get; set; }
-        /// <summary>Styles added to the inherited font (e.g. Bold); a plain setting.</summary>
-        public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 

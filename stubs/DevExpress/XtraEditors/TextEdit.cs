@@ -12,17 +12,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A text editor on a Windows Forms TextBox; EditValue is its text.</summary>
     public class TextEdit : TextBox, ISupportInitialize
     {
-        private string _ErrorText = string.Empty;
-        /// <summary>An error shown beside the editor; empty clears it.</summary>
-        public string ErrorText
-        {
-            get { return _ErrorText; }
-            set
-            {
-                _ErrorText = value ?? string.Empty;
-                (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, _ErrorText);
-            }
-        }
         private RepositoryItemTextEdit _Properties;
         public TextEdit()
         {

@@ -11,7 +11,6 @@ namespace DevExpress.XtraTab
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         /// <summary>A plain property: Windows Forms tabs show images only from an image list.</summary>
         public System.Drawing.Image Image { get; set; }
-        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         private bool _PageVisible = true;
         public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
         /// <summary>False takes the page off its tab control.</summary>

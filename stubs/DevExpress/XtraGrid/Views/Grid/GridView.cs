@@ -21,8 +21,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
-        /// <summary>The height of detail views; a plain setting.</summary>
-        public int DetailHeight { get; set; }
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
