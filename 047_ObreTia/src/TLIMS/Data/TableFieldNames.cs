@@ -1621,7 +1621,6 @@ public static class TableFieldNames
     public const string _tf_PrepOperator = "PrepOperator";
     public const string _tf_PreventActionType = "PreventActionType";
     public const string _tf_PurchaseOrderNumber = "PurchaseOrderNumber";
-    public const string _tf_ReadingID = "ReadingID";
     public const string _tf_RequireManifold = "RequireManifold";
     public const string _tf_RequirePosition = "RequirePosition";
     public const string _tf_Responsibility = "Responsibility";

@@ -13,6 +13,8 @@ using ObreTia.CoreBusinessLibrary.Notes;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
+using ICalibrationInjection = ObreTia.TLIMS.Data.Calibrations.ICalibrationInjection;
+using CalibrationInjection = ObreTia.TLIMS.Data.Calibrations.CalibrationInjection;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.LimitSets;

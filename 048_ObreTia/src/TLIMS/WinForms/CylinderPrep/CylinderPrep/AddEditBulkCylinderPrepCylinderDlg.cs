@@ -95,14 +95,14 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                 this.IsEditMode = false;
                 // The operation tells the caller whether to create new rows or update existing
                 // ones.
-                this.currentBulkCylinder.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Create;
+                this.currentBulkCylinder.DataOperation = ObreTia.Data.DataOperations.Create;
             }
             else
             {
                 this.currentBulkCylinder.CloneCylinders(cylinders);
                 this.IsEditMode = true;
                 // Edit mode works on copies of the passed cylinders and marks them for update.
-                this.currentBulkCylinder.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Update;
+                this.currentBulkCylinder.DataOperation = ObreTia.Data.DataOperations.Update;
             }
 
             // Both the session and the prep order id must be set before ConfigureData. It builds
