@@ -18,7 +18,30 @@ namespace ObreTia.WinForms.Grid
         DomainBehaviour = Hidden,
         Visible = VisibleAlways,
         GroupFooter = VisibleIfExpanded,
-        ViewIfHasData = VisibleIfExpanded
+        ViewIfHasData = VisibleIfExpanded,
+        // Names the TLIMS WinForms screens (048) give in their designers: names of showing footers
+        // show them always, names tied to expanded groups show them when expanded, the rest hide them.
+        AllGroups = VisibleAlways,
+        Always = VisibleAlways,
+        AlwaysShowGroupFooter = VisibleAlways,
+        AlwaysVisible = VisibleAlways,
+        Both = VisibleAlways,
+        BottomOfGroup = VisibleAlways,
+        BottomOfView = VisibleAlways,
+        ByGroupFooterValue = VisibleAlways,
+        Detail = VisibleAlways,
+        GroupFooterShowGroupPanel = VisibleAlways,
+        GroupedColumns = VisibleAlways,
+        ShowIfGroupsExist = VisibleAlways,
+        SummaryAlways = VisibleAlways,
+        SummaryAsGroupRow = VisibleAlways,
+        WhenGrouped = VisibleAlways,
+        WithTotalsOnly = VisibleAlways,
+        VisibleIfNotExpanded = VisibleIfExpanded,
+        WhenGroupIsExpanded = VisibleIfExpanded,
+        Empty = Hidden,
+        Hide_All = Hidden,
+        Never = Hidden
     }
 
 }

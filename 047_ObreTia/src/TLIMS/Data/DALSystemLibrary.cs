@@ -49,6 +49,38 @@ namespace ObreTia.TLIMS.Data
         public DALSystemLibrary(string aConnectionString, int aSessionID) : base(aConnectionString, aSessionID) { }
 
         /// <summary>
+        /// Runs a write procedure with the session and the result parameters added. A result the
+        /// procedure reports comes back in ResultID and ResultMessage; a failure to open or run
+        /// comes back as ProcException with ResultID null. No exception escapes to the caller.
+        /// </summary>
+        protected internal async Task<ProcedureResult> RunWrite(string procedureName, DynamicParameters queryParameters)
+        {
+            ProcedureResult result = new ProcedureResult(procedureName);
+            try
+            {
+                using (SqlConnection queryConnection = GetSqlConnection())
+                {
+                    queryConnection.Open();
+                    queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
+                    queryParameters.Add(AppProcNames.cpp_ResultID, result.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+                    queryParameters.Add(AppProcNames.cpp_ResultMsg, result.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+
+                    await queryConnection.ExecuteAsync(result.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
+
+                    result.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
+                    result.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
+                    result.ProcException = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                result.ProcException = ex;
+                result.ResultID = null;
+            }
+            return result;
+        }
+
+        /// <summary>
         /// The connection string the library was built with (the name the data libraries use).
         /// </summary>
         protected internal string AppConnectionString => ConnectionString;

@@ -14,6 +14,7 @@ using DevExpress.XtraLayout.Utils;
 
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AppSystem;
 using ObreTia.TLIMS.Data.Instruments;

@@ -1,5 +1,6 @@
 namespace ObreTia.TLIMS.WinForms.Production
 {
+    using DataOperations = ObreTia.Data.DataOperations;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.WinForms.Dialogs;

@@ -1,5 +1,6 @@
 namespace ObreTia.TLIMS.WinForms.LimitSets
 {
+    using DataOperations = ObreTia.Data.DataOperations;
     using System;
     using System.Linq;
     using System.Text.RegularExpressions;

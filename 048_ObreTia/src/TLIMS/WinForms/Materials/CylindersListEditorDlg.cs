@@ -86,7 +86,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
         private void gridView1_InitNewRow(object sender, InitNewRowEventArgs e)
         {
             Cylinder newCyl = gvCylinders.GetRow(gvCylinders.FocusedRowHandle) as Cylinder;
-            newCyl.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Create;
+            newCyl.DataOperation = ObreTia.Data.DataOperations.Create;
             // Marks the row for creation, then pre-fills it from the current defaults.
             newCyl.LoadFromDefaults(currentCylinderDefault);
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.ProductFamilies;
 using ObreTia.TLIMS.WinForms.LimitSets;

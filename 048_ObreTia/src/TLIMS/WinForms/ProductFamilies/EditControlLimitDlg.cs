@@ -1,6 +1,7 @@
 namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     #region Using directives
+    using DataOperations = ObreTia.Data.DataOperations;
     using AppSession = ObreTia.Framework.AppSession;
     using CoreBusinessLibrary.Data;
     using DevExpress.Data;

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;

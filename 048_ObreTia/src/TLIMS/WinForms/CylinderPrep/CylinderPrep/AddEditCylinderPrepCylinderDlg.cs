@@ -5,6 +5,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.TLIMS.Data.Cylinders;

@@ -11,6 +11,7 @@ using ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.Cylinders;
 using DevExpress.XtraLayout;
 using ObreTia.TLIMS.WinForms.Properties;

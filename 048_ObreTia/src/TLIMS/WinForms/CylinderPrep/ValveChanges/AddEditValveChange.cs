@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveChanges;

@@ -51,7 +51,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
       InitializeComponent();
 
       IsEditMode = false;
-      currentValveChange.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.None;
+      currentValveChange.DataOperation = ObreTia.Data.DataOperations.None;
 
       // ConfigureData is async void and awaits the reason lookup, so the bindings are usually not
       // in place when the constructor returns.

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.LabAssignments.Cylinders;
 using ObreTia.TLIMS.WinForms.Properties;

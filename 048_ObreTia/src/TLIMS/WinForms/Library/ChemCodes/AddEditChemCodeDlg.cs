@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.Library.CylinderSizes;
 using ObreTia.WinForms.Dialogs;
 using DevExpress.XtraEditors.Controls;

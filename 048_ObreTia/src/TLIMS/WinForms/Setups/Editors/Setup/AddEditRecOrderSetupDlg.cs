@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.EDI.COAs.Intel.Interfaces;
 using ObreTia.TLIMS.Data.EDI;
 using ObreTia.TLIMS.Data.EDI.COAs.Intel;
