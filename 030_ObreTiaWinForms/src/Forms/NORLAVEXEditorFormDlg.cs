@@ -368,6 +368,15 @@ namespace ObreTia.WinForms.Forms
         #region Class Methods Section
 
         /// <summary>
+        /// Binding with formatting on and the source updated as the property changes (the usual
+        /// settings of the editors).
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind)
+        {
+            return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, true);
+        }
+
+        /// <summary>
         /// Creator Method that creates a new binding with the supplied
         /// parameters.  This is a convenience because this can be used in every
         /// edit form created using the DevEx controls.  This will simplify the

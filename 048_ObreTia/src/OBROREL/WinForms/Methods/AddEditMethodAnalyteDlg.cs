@@ -78,7 +78,7 @@ namespace ObreTia.TLIMS.WinForms.Methods
             IsEditMode = false;
 
             currentMethodAnalyte.MethodId = aMethodId;
-            currentMethodAnalyte.DataOperation = CoreBusinessLibrary.Data.DataOperations.Add;
+            currentMethodAnalyte.DataOperation = ObreTia.Data.DataOperations.Add;
 
             // Only Instrumental methods are marked as not source pull; every other kind is a
             // source pull.
@@ -104,7 +104,7 @@ namespace ObreTia.TLIMS.WinForms.Methods
             // Edits happen on currentMethodAnalyte, filled from aMethodAnalyte. Callers read the
             // result through CurrentMethodAnalyte.
             currentMethodAnalyte.CloneFromSource(aMethodAnalyte);
-            currentMethodAnalyte.DataOperation = CoreBusinessLibrary.Data.DataOperations.Edit;
+            currentMethodAnalyte.DataOperation = ObreTia.Data.DataOperations.Edit;
 
             ConfigureData();
         }

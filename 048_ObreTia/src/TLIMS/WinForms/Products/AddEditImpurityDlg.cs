@@ -61,7 +61,7 @@ namespace ObreTia.TLIMS.WinForms.Products
             componentsList = existingComponents;
             // New impurities are marked for creation, and every new impurity saves a limit set on
             // OK.
-            currentImpurity.DataOperation = CoreBusinessLibrary.Data.DataOperations.Create;
+            currentImpurity.DataOperation = ObreTia.Data.DataOperations.Create;
             currentImpurity.SetExistingPrecursors(existingPrecursors);
             applicationSession = anAppSession;
             ConfigureData();
@@ -82,7 +82,7 @@ namespace ObreTia.TLIMS.WinForms.Products
             // Edit operation on that model.
             currentImpurity.CloneFromSource(impurity);
             currentImpurity.SetExistingPrecursors(existingPrecursors);
-            currentImpurity.DataOperation = CoreBusinessLibrary.Data.DataOperations.Edit;
+            currentImpurity.DataOperation = ObreTia.Data.DataOperations.Edit;
             applicationSession = anAppSession;
             this.ConfigureData();
         }

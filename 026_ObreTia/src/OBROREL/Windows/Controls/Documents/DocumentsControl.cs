@@ -62,6 +62,12 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
         /// Call this once the refresh handler is attached. It stores the session and connection
         /// string used by the data layer and the dialogs, then loads the grid.
         /// </summary>
+        /// <summary>Takes the session id and connection string from the application session.</summary>
+        public void InitializeDocumentsControl(ObreTia.Framework.AppSession anAppSession)
+        {
+            InitializeDocumentsControl(anAppSession.SessionID, anAppSession.CurrentConnectionString);
+        }
+
         public void InitializeDocumentsControl(int aSessionId, string aApplicationConnectionString)
         {
             this.applicationConnectionString = aApplicationConnectionString;

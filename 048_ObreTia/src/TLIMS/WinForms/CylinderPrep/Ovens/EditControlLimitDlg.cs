@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
 
             currentControlLimit.ControlLimitDescription = controlLimitDescription;
             // Marks the limit as new. The edit constructor marks it Edit instead.
-            currentControlLimit.DataOperation = CoreBusinessLibrary.Data.DataOperations.Add;
+            currentControlLimit.DataOperation = ObreTia.Data.DataOperations.Add;
 
             this.ConfigureData();
             
@@ -85,7 +85,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
             currentControlLimit.CloneFromSource(controlLimitToEdit);
 
             currentControlLimit.ControlLimitDescription = controlLimitDescription;
-            currentControlLimit.DataOperation = CoreBusinessLibrary.Data.DataOperations.Edit;
+            currentControlLimit.DataOperation = ObreTia.Data.DataOperations.Edit;
 
             this.ConfigureData();
 

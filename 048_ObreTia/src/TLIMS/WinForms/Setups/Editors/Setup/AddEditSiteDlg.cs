@@ -39,7 +39,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
             applicationSession = anAppSession;
 
             //Set the Data operation flag
-            currentSite.DataOperation = CoreBusinessLibrary.Data.DataOperations.Insert;
+            currentSite.DataOperation = ObreTia.Data.DataOperations.Insert;
 
             // Set up the form
             ConfigureData();
@@ -60,7 +60,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
             currentSite.CloneFromSource(aSite);
 
             //Set the Data Operation flag
-            currentSite.DataOperation = CoreBusinessLibrary.Data.DataOperations.Update;
+            currentSite.DataOperation = ObreTia.Data.DataOperations.Update;
 
             //Set up the form
             ConfigureData();

@@ -14,6 +14,9 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Shared.Classes
         [Description("Error Condition")]
         Error,
         [Description("Exception Occurred")]
-        Exception
+        Exception,
+        // Names the COA manager (048) logs with.
+        Info = Information,
+        Critical = Error
     }
 }
