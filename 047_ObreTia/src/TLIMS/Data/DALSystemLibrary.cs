@@ -48,6 +48,34 @@ namespace ObreTia.TLIMS.Data
 
         public DALSystemLibrary(string aConnectionString, int aSessionID) : base(aConnectionString, aSessionID) { }
 
+        protected internal static DataTable FirstTable(DataSet results) => results != null && results.Tables.Count > 0 ? results.Tables[0] : null;
+
+        protected internal async Task<IEnumerable<T>> QueryList<T>(string procedureName, DynamicParameters parameters)
+        {
+            using (SqlConnection connection = GetSqlConnection())
+            {
+                connection.Open();
+                return await connection.QueryAsync<T>(procedureName, parameters, null, null, CommandType.StoredProcedure);
+            }
+        }
+
+        /// <summary>
+        /// One "@p" parameter per readable property of the record's interface (and the interfaces
+        /// it extends), named after the property; names in except are left out.
+        /// </summary>
+        protected internal static DynamicParameters PropertyParameters(object aRecord, Type anInterface, params string[] except)
+        {
+            var p = new DynamicParameters();
+            foreach (var property in new[] { anInterface }.Concat(anInterface.GetInterfaces()).SelectMany(i => i.GetProperties()))
+            {
+                if (!property.CanRead || except.Contains(property.Name) || p.ParameterNames.Contains(property.Name)) { continue; }
+                object value = property.GetValue(aRecord);
+                if (value != null && !(value is string) && !value.GetType().IsValueType) { continue; }
+                p.Add("@p" + property.Name, value);
+            }
+            return p;
+        }
+
         /// <summary>
         /// Runs a write procedure with the session and the result parameters added. A result the
         /// procedure reports comes back in ResultID and ResultMessage; a failure to open or run

@@ -198,17 +198,6 @@ namespace ObreTia.TLIMS.Data.Calibrations
 
         #region Helpers
 
-        private static DataTable FirstTable(DataSet results) => results != null && results.Tables.Count > 0 ? results.Tables[0] : null;
-
-        private async Task<IEnumerable<T>> QueryList<T>(string procedureName, DynamicParameters parameters)
-        {
-            using (SqlConnection connection = GetSqlConnection())
-            {
-                connection.Open();
-                return await connection.QueryAsync<T>(procedureName, parameters, null, null, CommandType.StoredProcedure);
-            }
-        }
-
         private static DynamicParameters CalibrationIdParameter(int aCalibrationId, string otherName = null, int otherValue = 0)
         {
             var p = new DynamicParameters();
@@ -233,23 +222,6 @@ namespace ObreTia.TLIMS.Data.Calibrations
         }
 
         private static DynamicParameters InjectionParameters(ICalibrationInjection anInjection) => PropertyParameters(anInjection, typeof(ICalibrationInjection));
-
-        /// <summary>
-        /// One "@p" parameter per readable property of the record's interface (and the interfaces
-        /// it extends), named after the property; names in except are left out.
-        /// </summary>
-        private static DynamicParameters PropertyParameters(object aRecord, Type anInterface, params string[] except)
-        {
-            var p = new DynamicParameters();
-            foreach (var property in new[] { anInterface }.Concat(anInterface.GetInterfaces()).SelectMany(i => i.GetProperties()))
-            {
-                if (!property.CanRead || except.Contains(property.Name) || p.ParameterNames.Contains(property.Name)) { continue; }
-                object value = property.GetValue(aRecord);
-                if (value != null && !(value is string) && !value.GetType().IsValueType) { continue; }
-                p.Add("@p" + property.Name, value);
-            }
-            return p;
-        }
 
         private async Task<ProcedureResult> WriteEach<T>(string procedureName, IEnumerable<T> records, Type anInterface)
         {

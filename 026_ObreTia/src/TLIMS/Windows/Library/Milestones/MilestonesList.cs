@@ -33,6 +33,30 @@ namespace ObreTia.TLIMS.Windows.Library.Milestones
             AssignDataSource(milestonesList);
         }
 
+        /// <summary>
+        /// Milestones read as records (the newer data libraries) are shown as a table with the same
+        /// columns as the procedure's result set.
+        /// </summary>
+        public void LoadMilestones(System.Collections.Generic.IEnumerable<ObreTia.TLIMS.Data.Root.Library.Milestones.Milestone> milestones)
+        {
+            DataTable milestonesTable = new DataTable("Milestones");
+            milestonesTable.Columns.Add("MilestoneID", typeof(int));
+            milestonesTable.Columns.Add("SystemSourceName", typeof(string));
+            milestonesTable.Columns.Add("MilestoneName", typeof(string));
+            milestonesTable.Columns.Add("Description", typeof(string));
+            milestonesTable.Columns.Add("MilestoneNote", typeof(string));
+            milestonesTable.Columns.Add("LoggedBy", typeof(string));
+            milestonesTable.Columns.Add("LoggedDate", typeof(System.DateTime));
+            if (milestones != null)
+            {
+                foreach (var milestone in milestones)
+                {
+                    milestonesTable.Rows.Add(milestone.MilestoneId, milestone.SystemSourceName, milestone.MilestoneName, milestone.Description, milestone.MilestoneNote, milestone.LoggedBy, milestone.LoggedDate);
+                }
+            }
+            LoadMilestones(milestonesTable);
+        }
+
         #region Component Designer generated code
 
         /// <summary> 
