@@ -28,6 +28,9 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.Utils.HorzAlignment Alignment { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
+            : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
     }
