@@ -68,7 +68,7 @@ namespace ObreTia.TLIMS.Data
             var p = new DynamicParameters();
             foreach (var property in new[] { anInterface }.Concat(anInterface.GetInterfaces()).SelectMany(i => i.GetProperties()))
             {
-                if (!property.CanRead || except.Contains(property.Name) || p.ParameterNames.Contains(property.Name)) { continue; }
+                if (!property.CanRead || except.Contains(property.Name) || p.ParameterNames.Contains("p" + property.Name)) { continue; }
                 object value = property.GetValue(aRecord);
                 if (value != null && !(value is string) && !value.GetType().IsValueType) { continue; }
                 p.Add("@p" + property.Name, value);
