@@ -151,6 +151,13 @@ namespace ObreTia.TLIMS.Data.Materials
         /// <summary>Null when the procedure yields no row.</summary>
         public async Task<IMaterialReferenceSetup> GetMaterialReferenceSetupInfo(int? aMaterialReferenceSetupId) => (await QueryList<MaterialReferenceSetup>(cp_mat_310_MaterialReferenceSetups_GetInfo, IdParameter(cpp_pMaterialReferenceId, aMaterialReferenceSetupId))).FirstOrDefault();
 
+        /// <summary>The configuration id of the default setup; 0 when none is set.</summary>
+        public async Task<int> GetMaterialReferenceSetupDefaultKey()
+        {
+            IMaterialReferenceSetup setup = await GetMaterialReferenceSetup();
+            return setup?.ConfigurationId ?? 0;
+        }
+
         public async Task<ProcedureResult> AddMaterialReferenceSetup(IMaterialReferenceSetup aSetup) => await RunWrite(cp_mat_310_MaterialReferenceSetups_Add, PropertyParameters(aSetup, typeof(IMaterialReferenceSetup)));
 
         public async Task<ProcedureResult> UpdateMaterialReferenceSetup(IMaterialReferenceSetup aSetup) => await RunWrite(cp_mat_310_MaterialReferenceSetups_Update, PropertyParameters(aSetup, typeof(IMaterialReferenceSetup)));
