@@ -14,6 +14,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
         /// <summary>The elements a tile shows, each bound to a column.</summary>
         public TileViewItemElementCollection TileTemplate { get; } = new TileViewItemElementCollection();
+        public TileViewColumns ColumnSet { get; } = new TileViewColumns();
 
         protected internal override void ApplyOptions()
         {
