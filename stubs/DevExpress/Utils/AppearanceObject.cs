@@ -7,6 +7,8 @@ namespace DevExpress.Utils
     /// <summary>Font, colours and text options of a visual element; Changed tells the owner to repaint.</summary>
     public class AppearanceObject
     {
+        /// <summary>Style added to the inherited font (plain; ApplyTo uses Font only).</summary>
+        public System.Drawing.FontStyle FontStyleDelta { get; set; }
         private Font _Font;
         private Color _BackColor = Color.Empty;
         private Color _ForeColor = Color.Empty;
@@ -21,8 +23,6 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; } = Color.Empty;
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Color BorderColor { get; set; }
-        /// <summary>Styles added to the inherited font (e.g. Bold); a plain setting.</summary>
-        public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 

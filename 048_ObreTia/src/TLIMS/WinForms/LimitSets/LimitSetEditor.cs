@@ -1,5 +1,6 @@
 namespace ObreTia.TLIMS.WinForms.LimitSets
 {
+    using DataOperations = ObreTia.Data.DataOperations;
     using System;
     using System.Linq;
     using System.Text.RegularExpressions;
@@ -16,6 +17,7 @@ namespace ObreTia.TLIMS.WinForms.LimitSets
     using ObreTia.WinForms.Dialogs;
     using ObreTia.TLIMS.Data.LimitSets;
     using ObreTia.TLIMS.WinForms.Properties;
+    using LimitSetSavedEventArgs = ObreTia.TLIMS.Windows.LimitSets.LimitSetSavedEventArgs;
 
     /// <summary>
     /// Defines editor component for displaying and managing limit sets.

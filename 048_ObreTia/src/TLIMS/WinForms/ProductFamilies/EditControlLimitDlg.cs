@@ -1,9 +1,9 @@
 namespace ObreTia.TLIMS.WinForms.ProductFamilies
 {
     #region Using directives
+    using DataOperations = ObreTia.Data.DataOperations;
     using AppSession = ObreTia.Framework.AppSession;
     using CoreBusinessLibrary.Data;
-    using CoreBusinessLibrary.Data.Collections;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraBars;

@@ -9,6 +9,8 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.LimitSets;
 using ObreTia.WinForms.Forms;
+using LimitSetSavedEventArgs = ObreTia.TLIMS.Windows.LimitSets.LimitSetSavedEventArgs;
+using LimitSetEditor = ObreTia.TLIMS.WinForms.LimitSets.LimitSetEditor;
 
 namespace ObreTia.TLIMS.WinForms.Products
 {
@@ -59,7 +61,7 @@ namespace ObreTia.TLIMS.WinForms.Products
             componentsList = existingComponents;
             // New impurities are marked for creation, and every new impurity saves a limit set on
             // OK.
-            currentImpurity.DataOperation = CoreBusinessLibrary.Data.DataOperations.Create;
+            currentImpurity.DataOperation = ObreTia.Data.DataOperations.Create;
             currentImpurity.SetExistingPrecursors(existingPrecursors);
             applicationSession = anAppSession;
             ConfigureData();
@@ -80,7 +82,7 @@ namespace ObreTia.TLIMS.WinForms.Products
             // Edit operation on that model.
             currentImpurity.CloneFromSource(impurity);
             currentImpurity.SetExistingPrecursors(existingPrecursors);
-            currentImpurity.DataOperation = CoreBusinessLibrary.Data.DataOperations.Edit;
+            currentImpurity.DataOperation = ObreTia.Data.DataOperations.Edit;
             applicationSession = anAppSession;
             this.ConfigureData();
         }

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
@@ -18,6 +19,7 @@ using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.TLIMS.WinForms.QCLab;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
+using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
 
 namespace ObreTia.TLIMS.WinForms.Receiving
 {

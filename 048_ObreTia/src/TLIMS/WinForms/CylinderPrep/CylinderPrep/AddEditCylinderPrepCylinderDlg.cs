@@ -5,6 +5,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using ObreTia.TLIMS.Data.Cylinders;
@@ -14,6 +15,7 @@ using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.TLIMS.WinForms.Properties;
 using System.Collections.Generic;
 using ObreTia.DataAccessLibrary;
+using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 {

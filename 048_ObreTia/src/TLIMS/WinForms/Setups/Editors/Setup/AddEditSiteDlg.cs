@@ -7,6 +7,7 @@ using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.Plants;
 using ObreTia.WinForms.Forms;
 using ObreTia.WinForms.Dialogs;
+using ISite = ObreTia.TLIMS.Data.Plants.ISite;
 
 namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
 {
@@ -38,7 +39,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
             applicationSession = anAppSession;
 
             //Set the Data operation flag
-            currentSite.DataOperation = CoreBusinessLibrary.Data.DataOperations.Insert;
+            currentSite.DataOperation = ObreTia.Data.DataOperations.Insert;
 
             // Set up the form
             ConfigureData();
@@ -59,7 +60,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
             currentSite.CloneFromSource(aSite);
 
             //Set the Data Operation flag
-            currentSite.DataOperation = CoreBusinessLibrary.Data.DataOperations.Update;
+            currentSite.DataOperation = ObreTia.Data.DataOperations.Update;
 
             //Set up the form
             ConfigureData();
