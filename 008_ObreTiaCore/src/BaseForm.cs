@@ -110,6 +110,25 @@ namespace ObreTia.Core
       return LocalBinding;
     }
 
+    /// <summary>
+    /// A binding that writes to the source when the editor validates (or on each change when
+    /// dataSourceUpdateModeOnPositiveValidation is false); a value that is not required writes
+    /// null to the source when the editor is emptied.
+    /// </summary>
+    protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool dataSourceUpdateModeOnPositiveValidation, bool notRequired = false)
+    {
+      System.Windows.Forms.Binding LocalBinding = GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, !dataSourceUpdateModeOnPositiveValidation);
+      if (dataSourceUpdateModeOnPositiveValidation)
+      {
+        LocalBinding.DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode.OnValidation;
+      }
+      if (notRequired)
+      {
+        LocalBinding.DataSourceNullValue = null;
+      }
+      return LocalBinding;
+    }
+
     [System.ComponentModel.Description("Control are now Bound")]
     [System.ComponentModel.Category("Data")]
     public bool ControlsAreBoundToSource

@@ -49,9 +49,9 @@ namespace DevExpress.XtraGrid
             Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };
             Grid.DoubleClick += (s, e) => { OnDoubleClick(e); MainView?.RaiseDoubleClick(e); };
             Grid.Click += (s, e) => OnClick(e);
-            Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
-            Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
-            Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
+            Grid.UserAddedRow += (s, e) => (MainView as ColumnView)?.OnUserAddedRow(e);
+            Grid.RowValidating += (s, e) => (MainView as ColumnView)?.OnRowValidating(e);
+            Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }

@@ -28,6 +28,7 @@ namespace DevExpress.XtraLayout
         public bool AllowHotTrack { get; set; }
         public LayoutVisibility Visibility { get { return _Visibility; } set { _Visibility = value; OnItemChanged(); } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public float BestFitWeight { get; set; } = 100;
         public LayoutControlGroup Parent { get; internal set; }
         /// <summary>The LayoutControl that shows the item.</summary>

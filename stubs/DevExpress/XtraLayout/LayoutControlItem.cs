@@ -31,7 +31,6 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
         public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
-        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public bool ContentVisible { get { return _ContentVisible; } set { _ContentVisible = value; OnItemChanged(); } }
         public bool HideToCustomization() { Visibility = Utils.LayoutVisibility.Never; return true; }
         private void ControlMoved(object sender, EventArgs e) { PlaceCaption(); }

@@ -45,6 +45,8 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public ColumnSortMode SortMode { get; set; }
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         /// <summary>The field sorted and grouped by, when not FieldName (kept; sorting uses FieldName).</summary>

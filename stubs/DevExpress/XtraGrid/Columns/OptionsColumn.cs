@@ -7,7 +7,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowFocus { get; set; } = true;
         public bool TabStop { get; set; } = true;
         public bool FixedWidth { get; set; }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean FilterBySortField { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

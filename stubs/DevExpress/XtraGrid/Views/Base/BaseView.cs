@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid.Views.Base
         protected bool IsLoading => _InitCount > 0;
         protected bool IsUpdateLocked => _UpdateCount > 0;
 
+        /// <summary>Saves the value being edited to the row; views without an editor have nothing to save.</summary>
+        public virtual void PostEditor() { }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) ApplyOptions(); }
         public virtual void BeginUpdate() { _UpdateCount++; }

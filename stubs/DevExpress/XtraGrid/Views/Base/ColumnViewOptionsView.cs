@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool ShowViewCaption { get => showViewCaption; set { showViewCaption = value; View?.ApplyOptions(); } }
         public DefaultBoolean IsReadOnly { get; set; }
-        public bool ShowButtonMode { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 }

@@ -113,45 +113,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
         }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
-        public event InitNewRowEventHandler InitNewRow;
-        public event ValidateRowEventHandler ValidateRow;
-        /// <summary>Saves the value being edited in the focused cell to the row.</summary>
-        public void PostEditor()
-        {
-            var g = Grid;
-            if (g == null || !g.IsCurrentCellDirty) return;
-            g.CommitEdit(DataGridViewDataErrorContexts.Commit);
-        }
-        /// <summary>Lets InitNewRow handlers fill in a row the user has just started.</summary>
-        internal void OnUserAddedRow(DataGridViewRowEventArgs e)
-        {
-            int rowHandle = e.Row.Index - 1;
-            if (IsDataRow(rowHandle)) InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
-        }
-        /// <summary>Lets ValidateRow handlers keep an invalid row in edit and show why.</summary>
-        internal void OnRowValidating(DataGridViewCellCancelEventArgs e)
-        {
-            var g = Grid;
-            if (g != null && g.IsCurrentRowDirty) _RowDirty = true;
-            if (ValidateRow == null || g == null || e.RowIndex < 0 || e.RowIndex >= g.Rows.Count || g.Rows[e.RowIndex].IsNewRow || !g.IsCurrentRowDirty) return;
-            g.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            var args = new ValidateRowEventArgs(e.RowIndex, g.Rows[e.RowIndex].DataBoundItem);
-            ValidateRow(this, args);
-            g.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
-            if (!args.Valid) e.Cancel = true;
-        }
-        /// <summary>Raised after a changed row is saved to its data object.</summary>
-        public event RowObjectEventHandler RowUpdated;
-        private bool _RowDirty;
-        /// <summary>Tells RowUpdated handlers that a row the user changed has been committed.</summary>
-        internal void OnRowValidated(DataGridViewCellEventArgs e)
-        {
-            var g = Grid;
-            if (g == null || e.RowIndex < 0 || e.RowIndex >= g.Rows.Count || g.Rows[e.RowIndex].IsNewRow) return;
-            if (!_RowDirty) return;
-            _RowDirty = false;
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, g.Rows[e.RowIndex].DataBoundItem));
-        }
         /// <summary>New-row and delete permissions follow NewItemRowPosition and OptionsBehavior.</summary>
         internal void ApplyEditOptions()
         {

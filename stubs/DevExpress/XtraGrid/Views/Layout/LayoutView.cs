@@ -17,6 +17,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutView(GridControl gridControl) : this() { GridControl = gridControl; }
 
         public LayoutViewOptionsView OptionsView { get; } = new LayoutViewOptionsView();
+        public LayoutViewAppearances Appearance { get; } = new LayoutViewAppearances();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public LayoutViewCard TemplateCard { get; set; }
         public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection(new LayoutControlGroup());

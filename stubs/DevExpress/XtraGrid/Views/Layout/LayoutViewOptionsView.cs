@@ -9,5 +9,9 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool ShowCardCaption { get; set; } = true;
         public bool ShowHeaderPanel { get; set; } = true;
         public bool ShowCardExpandButton { get; set; } = true;
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowCardFieldBorders { get; set; }
+        public DevExpress.Utils.DefaultBoolean PartialCardsSimpleScrolling { get; set; }
+        public CardsAlignment CardsAlignment { get; set; }
     }
 }
