@@ -113,11 +113,12 @@ namespace ObreTia.Core
     /// <summary>
     /// A binding that writes to the source when the editor validates (or on each change when
     /// dataSourceUpdateModeOnPositiveValidation is false); a value that is not required writes
-    /// null to the source when the editor is emptied.
+    /// null to the source when the editor is emptied. (Its arity differs from the five-argument
+    /// overload, which takes the same types.)
     /// </summary>
-    protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool dataSourceUpdateModeOnPositiveValidation, bool notRequired = false)
+    protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind, bool dataSourceUpdateModeOnPositiveValidation, bool notRequired = false, bool formattingEnabled = true)
     {
-      System.Windows.Forms.Binding LocalBinding = GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, true, !dataSourceUpdateModeOnPositiveValidation);
+      System.Windows.Forms.Binding LocalBinding = GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled, !dataSourceUpdateModeOnPositiveValidation);
       if (dataSourceUpdateModeOnPositiveValidation)
       {
         LocalBinding.DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode.OnValidation;

@@ -39,6 +39,8 @@ namespace DevExpress.XtraBars
         public bool IsStatusBar => _Manager != null && ReferenceEquals(_Manager.StatusBar, this);
 
         /// <summary>Holds the bar's layout while several items change; EndUpdate lays it out again.</summary>
+        /// <summary>Adds a link to the item at the end of the bar.</summary>
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void BeginUpdate() { _Strip?.SuspendLayout(); }
         public void EndUpdate() { if (_Strip != null) { _Strip.ResumeLayout(true); _Strip.Invalidate(); } }
 

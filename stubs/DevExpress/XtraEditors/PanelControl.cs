@@ -15,6 +15,8 @@ namespace DevExpress.XtraEditors
             get { return _BorderStyle; }
             set { _BorderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
+        /// <summary>Set by designer code (to null); the stand-in keeps it only.</summary>
+        public object SelectPanel { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

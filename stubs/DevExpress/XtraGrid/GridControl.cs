@@ -52,6 +52,14 @@ namespace DevExpress.XtraGrid
             Grid.UserAddedRow += (s, e) => (MainView as ColumnView)?.OnUserAddedRow(e);
             Grid.RowValidating += (s, e) => (MainView as ColumnView)?.OnRowValidating(e);
             Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
+            Grid.CellValidating += (s, e) =>
+            {
+                var edit = (Grid.Columns[e.ColumnIndex].Tag as DevExpress.XtraGrid.Columns.GridColumn)?.ColumnEdit;
+                if (edit == null || !Grid.IsCurrentCellDirty) return;
+                var args = new System.ComponentModel.CancelEventArgs();
+                edit.RaiseValidating(Grid.EditingControl ?? (object)Grid, args);
+                if (args.Cancel) e.Cancel = true;
+            };
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }

@@ -19,6 +19,14 @@ namespace ObreTia.TLIMS.Materials
     public class InternalProduct : BaseProductMaterial, IDXDataErrorInfo
     {
         #region Properties
+        // Filled by MaterialDataLibrary from the row's audit columns and shown on the editors.
+        [Description("History Audit Info Record")]
+        public ObreTia.Data.AuditRecordInfo AuditInformation { get; } = new ObreTia.Data.AuditRecordInfo();
+
+        // The row's version stamp, sent back as @pRecordVersion on update and delete.
+        [Description("Record Version")]
+        public byte[] RecordVersion { get; set; }
+
         private string _ProductFamily;
         [Description("Product Family")]
         public string ProductFamily

@@ -124,7 +124,7 @@ namespace ObreTia.TLIMS.Materials
 			string aFileName = internalProductDocumentsList1.SelectedShortFileName;
 			bool aFileExists = false;
 
-			if (this.DeleteDocument(aDocumentID, aFileName, ref aFileExists))
+			if (this.DeleteDocument(aDocumentID, aFileName, out aFileExists))
 			{
 				string aErrorMessage = string.Empty;
 				bool IsSuccessed = false;

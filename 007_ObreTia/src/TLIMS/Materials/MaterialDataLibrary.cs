@@ -20,6 +20,9 @@ namespace ObreTia.TLIMS.Materials
             : base(aSqlConn)
         { }
 
+        // Spec version column, read by the specs list beside the inherited _tf_ field names.
+        public string _tf_Version = TableFieldNames._tf_Version;
+
         #region REGION: Internal Product Master
         /// <summary>
         /// Get a dataset representing all the Internal Product Masters in the system
@@ -296,7 +299,7 @@ namespace ObreTia.TLIMS.Materials
             // attributed to the same session.
             NotesDataLibrary notesDL = new NotesDataLibrary(Connection) { SessionID = this.SessionID };
 
-            int newNoteID = notesDL.CreateNote(aNoteToAdd, ref aResultMsg);
+            int newNoteID = notesDL.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of zero or less is taken as failure. In that case aResultMsg keeps
             // whatever CreateNote wrote through the ref parameter.

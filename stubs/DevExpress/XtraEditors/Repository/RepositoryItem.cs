@@ -33,6 +33,10 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler EditValueChanged;
         protected internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
 
+        /// <summary>Raised by the grid cell that uses these settings before its edited value is accepted; cancel keeps the cell in edit.</summary>
+        public event System.ComponentModel.CancelEventHandler Validating;
+        protected internal void RaiseValidating(object sender, System.ComponentModel.CancelEventArgs e) { Validating?.Invoke(sender, e); }
+
         /// <summary>Raised by the editor (or bar editor) that uses these settings when a key is pressed in it.</summary>
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         protected internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         public int PopupWidth { get; set; }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
         private object _DataSource;
         private string _DisplayMember = string.Empty;
         private string _ValueMember = string.Empty;

@@ -66,6 +66,24 @@ namespace ObreTia.TLIMS.Materials.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Add Internal Product.
+        /// </summary>
+        internal static string InternalProductsMasterMgmt_AddInternalProduct_Title {
+            get {
+                return ResourceManager.GetString("InternalProductsMasterMgmt_AddInternalProduct_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Edit Internal Product.
+        /// </summary>
+        internal static string InternalProductsMasterMgmt_EditInternalProduct_Title {
+            get {
+                return ResourceManager.GetString("InternalProductsMasterMgmt_EditInternalProduct_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Please select the source Material.
         /// </summary>
         internal static string InternalProductCopyMaterialDlg_PleaseSelectSourceMaterial {
