@@ -39,7 +39,8 @@ namespace DevExpress.Utils
         {
             if (control == null) return;
             if (_Font != null) control.Font = _Font;
-            if (!_BackColor.IsEmpty) control.BackColor = _BackColor;
+            // Windows Forms text boxes take no transparent back colour (DevExpress editors draw it as the parent's).
+            if (!_BackColor.IsEmpty) control.BackColor = _BackColor.A < 255 && control is System.Windows.Forms.TextBoxBase ? (control.Parent?.BackColor ?? System.Drawing.SystemColors.Control) : _BackColor;
             if (!_ForeColor.IsEmpty) control.ForeColor = _ForeColor;
         }
     }
