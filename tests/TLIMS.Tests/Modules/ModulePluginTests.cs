@@ -16,6 +16,7 @@ namespace TLIMS.Tests.Modules {
         [InlineData("ObreTia.TLIMS.ZALRARELCharts.dll", "ZALRARELChartMgmt", "ObreTia.TLIMS.ZALRARELCharts.ZALRARELChartMgmt")]
         [InlineData("ObreTia.TLIMS.Sampling.dll", "SampleLocationsManager", "ObreTia.TLIMS.Sampling.SampleLocationsManager")]
         [InlineData("ObreTia.TLIMS.Sampling.dll", "SampleSystemManager", "ObreTia.TLIMS.Sampling.Managers.SampleSystemManager")]
+        [InlineData("ObreTia.TLIMS.Materials.dll", "InternalProductsMasterMgmt", "ObreTia.TLIMS.Materials.InternalProductsMasterMgmt")]
         public void TheShellCreatesTheModuleManagerFromItsDll(string dll, string className, string fullName) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(fullName, plugin.GetType().FullName);
