@@ -51,15 +51,18 @@ namespace DevExpress.XtraGrid
             Grid.Click += (s, e) => OnClick(e);
             Grid.UserAddedRow += (s, e) => (MainView as ColumnView)?.OnUserAddedRow(e);
             Grid.RowValidating += (s, e) => (MainView as ColumnView)?.OnRowValidating(e);
-            Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
+            Grid.CellValidating += (s, e) => (MainView as GridView)?.OnCellValidating(e);
             Grid.CellValidating += (s, e) =>
             {
                 var edit = (Grid.Columns[e.ColumnIndex].Tag as DevExpress.XtraGrid.Columns.GridColumn)?.ColumnEdit;
-                if (edit == null || !Grid.IsCurrentCellDirty) return;
+                if (edit == null || e.Cancel || !Grid.IsCurrentCellDirty) return;
                 var args = new System.ComponentModel.CancelEventArgs();
                 edit.RaiseValidating(Grid.EditingControl ?? (object)Grid, args);
                 if (args.Cancel) e.Cancel = true;
             };
+            Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
+            Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
+            Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }

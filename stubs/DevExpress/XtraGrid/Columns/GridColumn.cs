@@ -46,7 +46,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
-        public ColumnSortMode SortMode { get; set; }
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         /// <summary>The field sorted and grouped by, when not FieldName (kept; sorting uses FieldName).</summary>
@@ -65,6 +64,9 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The editor of the column's cells (shown as text by the stand-in).</summary>
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
+        public ColumnSortMode SortMode { get; set; }
+        /// <summary>The width that fits the column's contents.</summary>
+        public int GetBestWidth() => DisplayColumn?.DataGridView != null ? DisplayColumn.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true) : _Width;
         public int GroupIndex { get; set; } = -1;
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
         public ColumnView View { get; internal set; }
