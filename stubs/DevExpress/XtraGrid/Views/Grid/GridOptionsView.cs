@@ -6,6 +6,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>Display options of a GridView.</summary>
     public class GridOptionsView : BaseOptions
     {
+        /// <summary>When cell buttons show (a plain property).</summary>
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
         private bool _ShowIndicator = true;
         private bool _ShowViewCaption;
         private bool _ColumnAutoWidth = true;
