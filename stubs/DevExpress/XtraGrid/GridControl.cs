@@ -61,6 +61,7 @@ namespace DevExpress.XtraGrid
                 if (args.Cancel) e.Cancel = true;
             };
             Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
+            Grid.CellBeginEdit += (s, e) => { if ((MainView as GridView)?.OnShowingEditor() == true) e.Cancel = true; };
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
             Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
