@@ -49,13 +49,21 @@ namespace DevExpress.XtraGrid
             Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };
             Grid.DoubleClick += (s, e) => { OnDoubleClick(e); MainView?.RaiseDoubleClick(e); };
             Grid.Click += (s, e) => OnClick(e);
-            Grid.UserAddedRow += (s, e) => (MainView as GridView)?.OnUserAddedRow(e);
-            Grid.RowValidating += (s, e) => (MainView as GridView)?.OnRowValidating(e);
+            Grid.UserAddedRow += (s, e) => (MainView as ColumnView)?.OnUserAddedRow(e);
+            Grid.RowValidating += (s, e) => (MainView as ColumnView)?.OnRowValidating(e);
             Grid.CellValidating += (s, e) => (MainView as GridView)?.OnCellValidating(e);
+            Grid.CellValidating += (s, e) =>
+            {
+                var edit = (Grid.Columns[e.ColumnIndex].Tag as DevExpress.XtraGrid.Columns.GridColumn)?.ColumnEdit;
+                if (edit == null || e.Cancel || !Grid.IsCurrentCellDirty) return;
+                var args = new System.ComponentModel.CancelEventArgs();
+                edit.RaiseValidating(Grid.EditingControl ?? (object)Grid, args);
+                if (args.Cancel) e.Cancel = true;
+            };
             Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
             Grid.CellBeginEdit += (s, e) => { if ((MainView as GridView)?.OnShowingEditor() == true) e.Cancel = true; };
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
-            Grid.RowValidated += (s, e) => (MainView as GridView)?.OnRowValidated(e);
+            Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
         }
