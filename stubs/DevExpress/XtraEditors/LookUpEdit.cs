@@ -67,6 +67,5 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public bool EnterMoveNextControl { get; set; }
         /// <summary>The position of the selected row in the list; -1 when none is selected.</summary>
-        public int ItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
     }
 }

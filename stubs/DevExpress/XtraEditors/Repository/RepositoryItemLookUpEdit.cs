@@ -34,6 +34,5 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
-        public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }
