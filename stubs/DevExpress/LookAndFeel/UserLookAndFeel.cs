@@ -1,6 +1,6 @@
-using System;
 // Stand-in for DevExpress.LookAndFeel.UserLookAndFeel (DevExpress is not served by any registry).
 // The style and skin are plain names that nothing paints with.
+using System;
 namespace DevExpress.LookAndFeel
 {
     /// <summary>Paint style and skin name of a control or of the whole application (Default).</summary>
