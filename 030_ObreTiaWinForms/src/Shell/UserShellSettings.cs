@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using ObreTia.CoreBusinessLibrary.IO;
-using ObreTia.CoreBusinessLibrary.Utility;
+using StreamUtils = ObreTia.Data.StreamUtils;
 using ObreTia.WinForms.MenuSystem;
 using NavElementTag = ObreTia.Framework.NavElementTag;
 
