@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using AppSession = ObreTia.Framework.AppSession;
-using ObreTia.CoreBusinessLibrary.Utility;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.Production;
