@@ -1678,6 +1678,10 @@ namespace ObreTia.Data
         {
             return DBHelperUtils.SetDoubleIfDBNull(value, fallbackValue);
         }	//  End of Protected function SetDoubleIfDBNull(aValue As Object, fallbackValue As Double) As Double
+        protected internal double SetDoubleIfDBNull(object value)
+        {
+            return DBHelperUtils.SetDoubleIfDBNull(value, 0);
+        }	//  End of Protected function SetDoubleIfDBNull(aValue As Object) As Double
         protected internal double? SetDoubleOrNullIfDBNull(object value)
         {
             return DBHelperUtils.SetDoubleOrNullIfDBNull(value);
@@ -1703,6 +1707,10 @@ namespace ObreTia.Data
         {
             return DBHelperUtils.SetIntIfDBNull(value, fallbackValue);
         }	//  End of Protected function SetIntIfDBNull(aValue As Object, fallbackValue As Int32) As Int32
+        protected internal int SetIntIfDBNull(object value)
+        {
+            return DBHelperUtils.SetIntIfDBNull(value, 0);
+        }	//  End of Protected function SetIntIfDBNull(aValue As Object) As Int32
         protected internal int? SetIntOrNullIfDBNull(object value)
         {
             return DBHelperUtils.SetIntOrNullIfDBNull(value);

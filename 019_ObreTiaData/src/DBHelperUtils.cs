@@ -56,7 +56,7 @@ namespace ObreTia.Data
         /// Anything Convert.ToDateTime cannot handle, such as an unparsable string, returns null
         /// rather than throwing.
         /// </summary>
-        public static DateTime? SetDateTimeOrNullIfDBNull(object value)
+        public static DateTime? SetDateTimeOrNullIfDBNull(this object value)
         {
             try
             {
@@ -77,7 +77,7 @@ namespace ObreTia.Data
         /// Both DBNull and an unconvertible value give the current local time, so the result
         /// depends on when it is read.
         /// </summary>
-        public static DateTime SetDateTimeNowIfDBNull(object value)
+        public static DateTime SetDateTimeNowIfDBNull(this object value)
         {
             try
             {
@@ -89,7 +89,7 @@ namespace ObreTia.Data
             }
         }
 
-        public static bool SetBooleanIfDBNull(object value)
+        public static bool SetBooleanIfDBNull(this object value)
         {
             return SetBooleanIfDBNull(value, false);
         }
@@ -98,7 +98,7 @@ namespace ObreTia.Data
         /// Any conversion failure returns fallbackValue, so a bad value cannot be told apart from
         /// DBNull.
         /// </summary>
-        public static bool SetBooleanIfDBNull(object value, bool fallbackValue)
+        public static bool SetBooleanIfDBNull(this object value, bool fallbackValue)
         {
             try
             {
@@ -143,7 +143,7 @@ namespace ObreTia.Data
             }
         }
 
-        public static double? SetDoubleOrNullIfDBNull(object value)
+        public static double? SetDoubleOrNullIfDBNull(this object value)
         {
             try
             {
@@ -189,7 +189,7 @@ namespace ObreTia.Data
             }
         }
 
-        public static int SetIntIfDBNull(object value, int fallbackValue)
+        public static int SetIntIfDBNull(this object value, int fallbackValue)
         {
             try
             {
@@ -201,7 +201,7 @@ namespace ObreTia.Data
             }
         }
 
-        public static int? SetIntOrNullIfDBNull(object value)
+        public static int? SetIntOrNullIfDBNull(this object value)
         {
             try
             {

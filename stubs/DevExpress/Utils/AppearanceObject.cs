@@ -35,6 +35,12 @@ namespace DevExpress.Utils
             OnChanged();
         }
 
+        /// <summary>Draws text in the bounds with this appearance's font (the default font when none is set).</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds, Brush foreBrush)
+        {
+            cache?.Graphics?.DrawString(text, _Font ?? System.Windows.Forms.Control.DefaultFont, foreBrush, bounds);
+        }
+
         /// <summary>Copies the set font and colours onto a Windows Forms control.</summary>
         public void ApplyTo(System.Windows.Forms.Control control)
         {

@@ -35,9 +35,11 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public virtual object EditValue
         {
-            get { return Text; }
+            get { return _Properties == null ? Text : _Properties.RaiseParseEditValue(this, Text); }
             set { Text = value == null || value == DBNull.Value ? string.Empty : value.ToString(); }
         }
+        /// <summary>Raised when the text is turned into EditValue (see RepositoryItemTextEdit.ParseEditValue).</summary>
+        public event ConvertEditValueEventHandler ParseEditValue { add { Properties.ParseEditValue += value; } remove { Properties.ParseEditValue -= value; } }
         /// <summary>Raised before a new value is kept; a handler that cancels puts the old text back.</summary>
         public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
         private string _LastText = string.Empty;

@@ -89,6 +89,8 @@ namespace DevExpress.XtraGrid
             set { _MainView = value; if (value != null) { ViewCollection.AddRange(new[] { value }); value.GridControl = this; } Rebind(); }
         }
         public BaseView FocusedView => _MainView;
+        /// <summary>The view of the top level (the MainView).</summary>
+        public BaseView DefaultView => _MainView;
         public bool IsPrintingAvailable => false;
         /// <summary>Printing is not available in the stand-in (IsPrintingAvailable is false).</summary>
         public void ShowPrintPreview() { }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ObreTia.TLIMS.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags;
 
 namespace ObreTia.TLIMS.Cylinders
 {

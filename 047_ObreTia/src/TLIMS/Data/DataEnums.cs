@@ -105,7 +105,11 @@ namespace ObreTia.TLIMS.Data
         ZalsavanF2Defect = F2PkgDefect,
         F2AnalysisDefect = F2TestFailure,
         F2_Analysis = F2TestFailure,
-        CylinderAnalysis11651 = F2TestFailure
+        CylinderAnalysis11651 = F2TestFailure,
+        // Closing an F2 analysis defect (026's F2 defect manager) is the F2 test failure type;
+        // the cause dialog's designer default names no type of this plant.
+        CloseF2Analysis = F2TestFailure,
+        TubeMill = Undefined
     }
 
 

@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DevExpress.XtraEditors.VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         /// <summary>The date that stands for no date.</summary>
-        public System.DateTime NullDate { get; set; }
+        public object NullDate { get; set; }
         public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;
     }
 }

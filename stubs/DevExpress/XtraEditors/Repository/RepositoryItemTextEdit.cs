@@ -32,5 +32,14 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; } = true;
         public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
         public bool ValidateOnEnterKey { get; set; }
+        /// <summary>Raised when the editor's text is turned into its EditValue; a handler that sets Handled supplies the value.</summary>
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
+        protected internal object RaiseParseEditValue(object sender, object value)
+        {
+            if (ParseEditValue == null) return value;
+            var e = new DevExpress.XtraEditors.Controls.ConvertEditValueEventArgs(value);
+            ParseEditValue(sender, e);
+            return e.Handled ? e.Value : value;
+        }
     }
 }

@@ -21,5 +21,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool SummariesIgnoreNullValues { get; set; }
         public bool AllowRuntimeCustomization { get; set; } = true;
         public bool AutoExpandAllGroups { get; set; }
+        /// <summary>How rows are edited (plain setting; the stand-in edits in place).</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
     }
 }

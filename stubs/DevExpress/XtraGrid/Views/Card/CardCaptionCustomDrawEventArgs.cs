@@ -10,5 +10,10 @@ namespace DevExpress.XtraGrid.Views.Card
         public int RowHandle { get; }
         public string CardCaption { get; set; }
         public bool Handled { get; set; }
+        /// <summary>Where and with what the caption is drawn.</summary>
+        public System.Drawing.Graphics Graphics => Cache?.Graphics;
+        public System.Drawing.Rectangle Bounds { get; set; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

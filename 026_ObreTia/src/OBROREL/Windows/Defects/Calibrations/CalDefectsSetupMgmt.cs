@@ -66,7 +66,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations {
                     ttglApprovals.Connection    = Connection;
                     ttglApprovals.SessionID     = SessionID;
 
-                    ttglApprovals.ListName = Utils.CalDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.CalDefApprovalListName;
                     ttglApprovals.ListDescription = Resources.CALDEFAPPROVALS;
                 }
 
@@ -74,7 +74,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations {
                     ttglApprovals.OpenRefreshData();
 
                 if (ttglFinalDispositions.Connection == null) {
-                    ttglFinalDispositions.ListName = Utils.CalDefFinalDisposition;
+                    ttglFinalDispositions.ListName = Types.Utils.CalDefFinalDisposition;
                     ttglFinalDispositions.ListDescription = Resources.CALDEFFINALDISP;
 
                     ttglFinalDispositions.Connection    = Connection;

@@ -458,7 +458,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 			{
 				return;
 			}
-			using (FinalPrepQCDefectDlg finalPrepQCDefectDlg = new FinalPrepQCDefectDlg(base.Connection, base.SessionID, aDefectID, aViewOnly: true))
+			using (FinalPrepQCDefectDlg finalPrepQCDefectDlg = new FinalPrepQCDefectDlg(base.Connection, base.SessionID, aDefectID, viewOnly: true))
 			{
 				finalPrepQCDefectDlg.ShowDialog();
 			}

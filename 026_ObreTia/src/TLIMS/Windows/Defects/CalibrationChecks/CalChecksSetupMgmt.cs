@@ -68,7 +68,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks
                     ttglApprovals.SessionID = SessionID;
                     // List name and description must be set before OpenRefreshData, which loads
                     // the list they name.
-                    ttglApprovals.ListName = Utils.CalChecksApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.CalChecksApprovalListName;
                     ttglApprovals.ListDescription = Resources.CCDEFAPPROVALS;
                 }
                 if (ttglApprovals.Connection != null)
@@ -80,7 +80,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks
                 {
                     // Here name and description are assigned before the connection, the reverse of
                     // the approvals list; both are in place before the refresh below.
-                    ttglFinalDispositions.ListName = Utils.CalChecksFinalDisposition;
+                    ttglFinalDispositions.ListName = Types.Utils.CalChecksFinalDisposition;
                     ttglFinalDispositions.ListDescription = Resources.CCDEFFINALDISP;
                     ttglFinalDispositions.Connection = Connection;
                     ttglFinalDispositions.SessionID = SessionID;

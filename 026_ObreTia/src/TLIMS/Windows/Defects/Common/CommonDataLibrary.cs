@@ -38,7 +38,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 					{
 						foreach (DataRow dr in (ds.Tables[0].Rows))
 						{
-							catListItems.AddNewShuttleItem(dr[0].ToString(), dr[1].ToString(), isSelectedItem:true);
+							catListItems.AddNewShuttleItem(dr[0].ToString(), dr[1].ToString(), AssignedList:true);
 						}
 
 						// The second result set is optional, so one table leaves the available
@@ -47,7 +47,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 						{ 
 							foreach (DataRow dr in (ds.Tables[1].Rows))
 							{
-								catListItems.AddNewShuttleItem(dr[0].ToString(), dr[1].ToString(), isSelectedItem:false);
+								catListItems.AddNewShuttleItem(dr[0].ToString(), dr[1].ToString(), AssignedList:false);
 							}
 						}
 					}
@@ -1084,7 +1084,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 														// ItemID is read as 0 and looked up as item 0.
 														// GetDefectItemCost returns an object carrying that
 														// key even when no row matches.
-														DefectItemCost r = this.GetDefectItemCost(aDefectID, this.SetIntIfDBNull(dr[Tname_Costs._tf_ItemID], 0));
+														DefectItemCost r = this.GetDefectItemCost(aDefectID, this.SetIntIfDBNull(dr[TableFieldNames._tf_ItemID], 0));
 														rec.Add(r);
 													}
 											}

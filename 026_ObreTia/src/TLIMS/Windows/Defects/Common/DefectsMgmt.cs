@@ -16,6 +16,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Viewers;
 using ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.Calibrations.Viewers;
 using ObreTia.TLIMS.Windows.Defects.Common.List;
 using ObreTia.TLIMS.Windows.Defects.Common.Standard.Documents;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
@@ -283,6 +284,22 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
             this.EnableDisableMenuButtons();
 
             this.UpdateStatusBar();
+        }
+
+        private void xtcMain_CloseButtonClick(object sender, EventArgs e)
+        {
+            // Only the viewer tabs opened for a defect can be closed; the Active and Closed list
+            // pages stay. A removed page is not disposed by removal alone, so it is disposed here
+            // along with the viewer it hosts.
+            XtraTabPage closingPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+
+            if (closingPage != null && closingPage != this.xtpActiveDefects && closingPage != this.xtpClosedDefects)
+            {
+                this.xtcMain.BeginUpdate();
+                this.xtcMain.TabPages.Remove(closingPage);
+                closingPage.Dispose();
+                this.xtcMain.EndUpdate();
+            }
         }
 
         private void defectsActiveList1_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -887,7 +904,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
                         if (calCheckViewer != null)
                         {
                             calCheckViewer.ShowViewer(this.Connection, this.SessionID, dbStart.CalibrationCheckID.Value,
-                                dbStart.InstrumentName, isViewOnly: true);
+                                dbStart.InstrumentName, viewOnly: true);
                         }
                     }
                 }
@@ -974,7 +991,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 
                         if (calibrationViewer != null)
                         {
-                            calibrationViewer.ShowViewer(this.Connection, this.SessionID, dbStart.CalibrationID.Value, isViewOnly: true);
+                            calibrationViewer.ShowViewer(this.Connection, this.SessionID, dbStart.CalibrationID.Value, viewOnly: true);
                         }
                     }
                 }
@@ -1040,7 +1057,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 
                         if (assignmentViewer != null)
                         {
-                            assignmentViewer.ShowViewer(this.Connection, this.SessionID, dbStart.LabAssignmentID.Value, isViewOnly: true);
+                            assignmentViewer.ShowViewer(this.Connection, this.SessionID, dbStart.LabAssignmentID.Value, viewOnly: true);
                         }
                     }
                 }
@@ -1070,7 +1087,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
                             {
                                 // StepID has been checked for a value, so this cast is safe from a
                                 // null value.
-                                assignmentViewer.ShowStepViewer(this.Connection, this.SessionID, dbStart.LabAssignmentID.Value, (int)dbStart.StepID, isViewOnly: true);
+                                assignmentViewer.ShowStepViewer(this.Connection, this.SessionID, dbStart.LabAssignmentID.Value, (int)dbStart.StepID, viewOnly: true);
                             }
                         }
                     }

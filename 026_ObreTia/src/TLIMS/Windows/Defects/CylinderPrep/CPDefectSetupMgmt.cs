@@ -91,7 +91,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
                 {
                     ttglApprovals.Connection = Connection;
                     ttglApprovals.SessionID = SessionID;
-                    ttglApprovals.ListName = Utils.CPDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.CPDefApprovalListName;
                     ttglApprovals.ListDescription = Windows.Properties.Resources.FQCDEFAPRVLS;
                 }
 
@@ -104,7 +104,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 
                 if (null == ttglCylHistory.Connection)
                 {
-                    ttglCylHistory.ListName = Utils.CPDefCylinderHistory;
+                    ttglCylHistory.ListName = Types.Utils.CPDefCylinderHistory;
                     ttglCylHistory.ListDescription = Windows.Properties.Resources.FQCDEFCYLHS;
                     ttglCylHistory.Connection = Connection;
                     ttglCylHistory.SessionID = SessionID;
@@ -117,7 +117,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 
                 if (null == ttglFinalDispositions.Connection)
                 {
-                    ttglFinalDispositions.ListName = Utils.CPDefFinalDisposition;
+                    ttglFinalDispositions.ListName = Types.Utils.CPDefFinalDisposition;
                     ttglFinalDispositions.ListDescription = Windows.Properties.Resources.FQCDEFFINDISP;
                     ttglFinalDispositions.Connection = Connection;
                     ttglFinalDispositions.SessionID = SessionID;
@@ -130,7 +130,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 
                 if (null == ttglValveTypes.Connection)
                 {
-                    ttglValveTypes.ListName = Utils.CPDefValveTypes;
+                    ttglValveTypes.ListName = Types.Utils.CPDefValveTypes;
                     ttglValveTypes.ListDescription = Windows.Properties.Resources.FQCDEFVAVLETYPES;
                     ttglValveTypes.Connection = Connection;
                     ttglValveTypes.SessionID = SessionID;
@@ -143,7 +143,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep
 
                 if (null == ttglValveMaterials.Connection)
                 {
-                    ttglValveMaterials.ListName = Utils.CPDefValveMaterials;
+                    ttglValveMaterials.ListName = Types.Utils.CPDefValveMaterials;
                     ttglValveMaterials.ListDescription = Windows.Properties.Resources.FQCDEFVALVEMATS;
                     ttglValveMaterials.Connection = Connection;
                     ttglValveMaterials.SessionID = SessionID;

@@ -11,6 +11,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Departments
     using ObreTia.Core;
     using ObreTia.Framework;
     using ObreTia.Reports;
+    using ObreTia.TLIMS.Windows.Defects.Departments.Dialogs;
     using ObreTia.TLIMS.Windows.Defects.Departments.Lists;
     using ObreTia.TLIMS.Windows.Defects.Departments.Types;
     using ObreTia.TLIMS.Windows.Properties;

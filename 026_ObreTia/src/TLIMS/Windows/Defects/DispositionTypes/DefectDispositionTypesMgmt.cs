@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using ObreTia.Core;
 using ObreTia.TLIMS.Windows.Properties;
+using ObreTia.TLIMS.Windows.Defects.DispositionTypes.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.DispositionTypes.Lists;
 using ObreTia.TLIMS.Windows.Defects.DispositionTypes.Types;
 using ObreTia.Reports;

@@ -5,6 +5,7 @@ using System;
 using System.Windows.Forms;
 using ObreTia.Reports;
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Windows.Defects.FailureTypes.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.FailureTypes.Lists;
 using ObreTia.TLIMS.Windows.Defects.FailureTypes.Types;
 

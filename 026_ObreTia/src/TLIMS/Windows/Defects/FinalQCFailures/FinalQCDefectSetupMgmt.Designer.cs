@@ -88,7 +88,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
                 {
                     ttglApprovals.Connection = base.Connection;
                     ttglApprovals.SessionID = this.SessionID;
-                    ttglApprovals.ListName = Utils.FinalQCDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.FinalQCDefApprovalListName;
                     ttglApprovals.ListDescription = Resources.FQCDEFAPRVLS;
                 }
                 if (ttglApprovals.Connection != null)
@@ -98,7 +98,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 
                 if (ttglCylHistory.Connection == null)
                 {
-                    ttglCylHistory.ListName = Utils.FinalQCDefCylinderHistory;
+                    ttglCylHistory.ListName = Types.Utils.FinalQCDefCylinderHistory;
                     ttglCylHistory.ListDescription = Resources.FQCDEFCYLHS;
                     ttglCylHistory.Connection = base.Connection;
                     ttglCylHistory.SessionID = this.SessionID;
@@ -111,7 +111,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 
                 if (ttglFinalDispositions.Connection == null)
                 {
-                    ttglFinalDispositions.ListName = Utils.FinalQCDefFinalDisposition;
+                    ttglFinalDispositions.ListName = Types.Utils.FinalQCDefFinalDisposition;
                     ttglFinalDispositions.ListDescription = Resources.FQCDEFFINDISP;
                     ttglFinalDispositions.Connection = base.Connection;
                     ttglFinalDispositions.SessionID = this.SessionID;
@@ -123,7 +123,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 
                 if (ttglValveTypes.Connection == null)
                 {
-                    ttglValveTypes.ListName = Utils.FinalQCDefValveTypes;
+                    ttglValveTypes.ListName = Types.Utils.FinalQCDefValveTypes;
                     ttglValveTypes.ListDescription = Resources.FQCDEFVAVLETYPES;
                     ttglValveTypes.Connection = base.Connection;
                     ttglValveTypes.SessionID = this.SessionID;
@@ -135,7 +135,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 
                 if (ttglValveMaterials.Connection == null)
                 {
-                    ttglValveMaterials.ListName = Utils.FinalQCDefValveMaterials;
+                    ttglValveMaterials.ListName = Types.Utils.FinalQCDefValveMaterials;
                     ttglValveMaterials.ListDescription = Resources.FQCDEFVALVEMATS;
                     ttglValveMaterials.Connection = base.Connection;
                     ttglValveMaterials.SessionID = this.SessionID;

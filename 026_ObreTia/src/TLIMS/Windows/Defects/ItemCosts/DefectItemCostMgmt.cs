@@ -156,7 +156,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemCosts
                         defectItemCostsList1.OpenRefreshData();
                         // After the reload the new row is found again by the name entered in the
                         // dialog. The library's ItemName supplies the column to search.
-                        defectItemCostsList1.LocateByColumnValue(_ItemCostsDataLib.ItemName, lNewForm.CurrentDefectItem.ItemName);
+                        defectItemCostsList1.LocateByColumnValue(_ItemCostsDataLib._tf_ItemName, lNewForm.CurrentDefectItem.ItemName);
                         // Scroll the row found above into view. If no match was found, this acts
                         // on whatever row has focus.
                         defectItemCostsList1.gridView.MakeRowVisible(defectItemCostsList1.gridView.FocusedRowHandle, true);
@@ -186,7 +186,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemCosts
             {
                 var lDefectItemCost = _ItemCostsDataLib.GetDefectItemCost(lItemName);
 
-                using (AddEditItemCostDlg lNewForm = new AddEditItemCostDlg(base.Connection, base.SessionID, lDefectItemCost.ItemGroupName, lDefectItemCost.ItemName, lDefectItemCost.ItemCost, lDefectItemCost.Notes))
+                using (AddEditItemCostDlg lNewForm = new AddEditItemCostDlg(base.Connection, base.SessionID, lDefectItemCost))
                 {
                     if (lNewForm.ShowDialog() == DialogResult.OK)
                     {
@@ -196,7 +196,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemCosts
                             // The row is relocated by the name read before editing, not by the
                             // dialog's value. This holds the focus only while the edit keeps the
                             // name unchanged.
-                            defectItemCostsList1.LocateByColumnValue(_ItemCostsDataLib.ItemName, lDefectItemCost.ItemName);
+                            defectItemCostsList1.LocateByColumnValue(_ItemCostsDataLib._tf_ItemName, lDefectItemCost.ItemName);
                             defectItemCostsList1.gridView.MakeRowVisible(defectItemCostsList1.gridView.FocusedRowHandle, true);
                         }
                         else

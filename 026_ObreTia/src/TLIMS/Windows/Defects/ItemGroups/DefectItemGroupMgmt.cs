@@ -11,6 +11,7 @@ using DevExpress.XtraTab;
 using ObreTia.Core;
 using ObreTia.Reports;
 
+using ObreTia.TLIMS.Windows.Defects.ItemGroups.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.ItemGroups.Lists;
 using ObreTia.TLIMS.Windows.Defects.ItemGroups.Types;
 using Properties = ObreTia.TLIMS.Windows.Properties;

@@ -115,7 +115,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
                     ttglApprovals.Connection = Connection;
                     ttglApprovals.SessionID = SessionID;
 
-                    ttglApprovals.ListName = Utils.RcvDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.RcvDefApprovalListName;
                     ttglApprovals.ListDescription = Properties.Resources.RCVDEFAPRVLS;
                 }
                 if (ttglApprovals.Connection != null)
@@ -128,7 +128,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
                     // ListName and ListDescription are set before Connection so the grid knows
                     // which list it holds before it has a connection to load from; the approvals
                     // grid below sets them after the connection.
-                    ttglCylHistory.ListName = Utils.RcvDefCylinderHistoryListName;
+                    ttglCylHistory.ListName = Types.Utils.RcvDefCylinderHistoryListName;
                     ttglCylHistory.ListDescription = Properties.Resources.RCVDEFCYLHS;
                     ttglCylHistory.Connection = Connection;
                     ttglCylHistory.SessionID = SessionID;
@@ -140,7 +140,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if (ttglFinalDispositions.Connection == null)
                 {
-                    ttglFinalDispositions.ListName = Utils.RcvDefFinalDispositionListName;
+                    ttglFinalDispositions.ListName = Types.Utils.RcvDefFinalDispositionListName;
                     ttglFinalDispositions.ListDescription = Properties.Resources.RCVDEFFINDISP;
                     ttglFinalDispositions.Connection = Connection;
                     ttglFinalDispositions.SessionID = SessionID;
@@ -155,7 +155,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if (ttglValveTypes.Connection == null)
                 {
-                    ttglValveTypes.ListName = Utils.RcvDefValveTypesListName;
+                    ttglValveTypes.ListName = Types.Utils.RcvDefValveTypesListName;
                     ttglValveTypes.ListDescription = Properties.Resources.RCVDEFVAVLETYPES;
                     ttglValveTypes.Connection = Connection;
                     ttglValveTypes.SessionID = SessionID;
@@ -167,7 +167,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if (ttglValveMaterials.Connection == null)
                 {
-                    ttglValveMaterials.ListName = Utils.RcvDefValveMaterialsListName;
+                    ttglValveMaterials.ListName = Types.Utils.RcvDefValveMaterialsListName;
                     ttglValveMaterials.ListDescription = Properties.Resources.RCVDEFVALVEMATS;
                     ttglValveMaterials.Connection = Connection;
                     ttglValveMaterials.SessionID = SessionID;
@@ -179,7 +179,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if (ttglCarriers.Connection == null)
                 {
-                    ttglCarriers.ListName = Utils.RcvDefShipCarriersListName;
+                    ttglCarriers.ListName = Types.Utils.RcvDefShipCarriersListName;
                     ttglCarriers.ListDescription = Properties.Resources.RCVDEFCARRIERS;
                     ttglCarriers.Connection = Connection;
                     ttglCarriers.SessionID = SessionID; 

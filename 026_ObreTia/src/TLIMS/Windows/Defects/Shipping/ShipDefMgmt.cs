@@ -11,6 +11,7 @@ using ObreTia.Data;
 using ObreTia.Reports;
 using ObreTia.TLIMS.ClientWebServices;
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
+using ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Lists;
@@ -218,7 +219,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
         {
             Cursor = Cursors.WaitCursor;
 
-            var deliveryInfo = new DeliveryInfo(aDeliveryNumber, Utils.GetSAPProductionTagsWebServiceParam(Connection), isLog: true);
+            var deliveryInfo = new DeliveryInfo(aDeliveryNumber, ObreTia.TLIMS.ClientWebServices.Utils.GetSAPProductionTagsWebServiceParam(Connection));
 
             Cursor = Cursors.Default;
 

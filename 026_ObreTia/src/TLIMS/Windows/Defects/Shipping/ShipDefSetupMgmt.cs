@@ -67,7 +67,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
                 {
                     ttglApprovals.Connection = Connection;
                     ttglApprovals.SessionID = SessionID;
-                    ttglApprovals.ListName = Utils.ShipDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.ShipDefApprovalListName;
                     ttglApprovals.ListDescription = Resources.SHIPDEFAPRVLS;
                 }
                 if ( ttglApprovals.Connection != null )
@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if ( ttglCylHistory.Connection == null )
                 {
-                    ttglCylHistory.ListName = Utils.ShipDefCylinderHistoryListName;
+                    ttglCylHistory.ListName = Types.Utils.ShipDefCylinderHistoryListName;
                     ttglCylHistory.ListDescription = Resources.SHIPDEFCYLHS;
                     ttglCylHistory.Connection = Connection;
                     ttglCylHistory.SessionID = SessionID;
@@ -89,7 +89,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
                 if ( ttglFinalDispositions.Connection == null )
                 {
-                    ttglFinalDispositions.ListName = Utils.ShipDefFinalDispositionListName;
+                    ttglFinalDispositions.ListName = Types.Utils.ShipDefFinalDispositionListName;
                     ttglFinalDispositions.ListDescription = Resources.SHIPDEFFINDISP;
                     ttglFinalDispositions.Connection = Connection;
                     ttglFinalDispositions.SessionID = SessionID;
@@ -102,7 +102,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
                 }
                 if ( ttglValveTypes.Connection == null )
                 {
-                    ttglValveTypes.ListName = Utils.ShipDefValveTypesListName;
+                    ttglValveTypes.ListName = Types.Utils.ShipDefValveTypesListName;
                     ttglValveTypes.ListDescription = Resources.SHIPDEFVAVLETYPES;
                     ttglValveTypes.Connection = Connection;
                     ttglValveTypes.SessionID = SessionID;
@@ -113,7 +113,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
                 }
                 if ( ttglValveMaterials.Connection == null )
                 {
-                    ttglValveMaterials.ListName = Utils.ShipDefValveMaterialsListName;
+                    ttglValveMaterials.ListName = Types.Utils.ShipDefValveMaterialsListName;
                     ttglValveMaterials.ListDescription = Resources.SHIPDEFVALVEMATS;
                     ttglValveMaterials.Connection = Connection;
                     ttglValveMaterials.SessionID = SessionID;

@@ -6,6 +6,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Utils
     using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Types;
     using ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Viewers;
     using ObreTia.TLIMS.Windows.Defects.Calibrations.Types;
+    using ObreTia.TLIMS.Windows.Defects.Calibrations.Viewers;
     using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Viewers;
     using ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types;
     using ObreTia.TLIMS.Windows.Defects.FillFailures.Types;

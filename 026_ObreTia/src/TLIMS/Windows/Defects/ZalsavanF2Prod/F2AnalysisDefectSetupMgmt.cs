@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod {
                 // List name, description and session are set only while Connection is null. After
                 // the first set-up they stay fixed, even if the plugin's Connection changes.
                 if (ttglApprovals.Connection == null) {
-                    ttglApprovals.ListName = Utils.F2TestDefApprovalListName;
+                    ttglApprovals.ListName = Types.Utils.F2TestDefApprovalListName;
                     ttglApprovals.ListDescription = Properties.Resources.LADEFAPRVLS;
                     ttglApprovals.Connection = Connection;
                     ttglApprovals.SessionID = SessionID;
@@ -75,7 +75,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod {
                 }
 
                 if (ttglCylHistory.Connection == null) {
-                    ttglCylHistory.ListName = Utils.F2TestDefCylinderHistory;
+                    ttglCylHistory.ListName = Types.Utils.F2TestDefCylinderHistory;
                     ttglCylHistory.ListDescription = Properties.Resources.LADEFCYLHS;
                     ttglCylHistory.Connection = Connection;
                     ttglCylHistory.SessionID = SessionID;
@@ -85,7 +85,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod {
                 }
 
                 if (ttglFinalDispositions.Connection == null) {
-                    ttglFinalDispositions.ListName = Utils.F2TestDefFinalDisposition;
+                    ttglFinalDispositions.ListName = Types.Utils.F2TestDefFinalDisposition;
                     ttglFinalDispositions.ListDescription = Properties.Resources.LADEFFINALDISP;
                     ttglFinalDispositions.Connection = Connection;
                     ttglFinalDispositions.SessionID = SessionID;

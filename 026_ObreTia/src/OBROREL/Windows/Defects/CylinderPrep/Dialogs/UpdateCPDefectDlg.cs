@@ -119,7 +119,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
 
 
 					lueShift.Properties.DataSource = _CPDefectsDataLib.LookupList_SystemTextList(
-						Utils.PlantShifts);
+						Types.Utils.PlantShifts);
 					lueShift.Properties.ValueMember = TableFieldNames._tf_ValueName;
 					lueShift.Properties.DisplayMember = TableFieldNames._tf_ValueDescription;
 					lueShift.Properties.NullText = Windows.Properties.Resources.NullText_Shift;

@@ -215,7 +215,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
                     //       
                     // lueShift
                     // 
-                    this.lueShift.Properties.DataSource = _FillDefectsDataLib.LookupList_SystemTextList(Utils.PlantShifts);
+                    this.lueShift.Properties.DataSource = _FillDefectsDataLib.LookupList_SystemTextList(Types.Utils.PlantShifts);
                     this.lueShift.Properties.ValueMember = TableFieldNames._tf_ValueName;
                     this.lueShift.Properties.DisplayMember = TableFieldNames._tf_ValueDescription;
                     this.lueShift.Properties.NullText = ObreTia.TLIMS.Windows.Properties.Resources.NullText_Shift;

@@ -16,6 +16,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows;
 using ObreTia.TLIMS.Windows.Defects.Common.Dialogs;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Lists;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;

@@ -380,7 +380,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
             blbiReports,
             blbiDocuments});
             bmBaseForm.MaxItemId = 39;
-            Images16x.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("Images16x.ImageStream")));
+            Images16x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images16x.ImageStream")));
             Images16x.Images.SetKeyName(0, "Abstract.ico");
             Images16x.Images.SetKeyName(1, "Armor Helmet.ico");
             Images16x.Images.SetKeyName(2, "Data Blue.ico");
@@ -411,7 +411,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Dialogs
             // 
             // Images32x
             // 
-            Images32x.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("Images32x.ImageStream")));
+            Images32x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images32x.ImageStream")));
             Images32x.Images.SetKeyName(0, "Abstract.ico");
             Images32x.Images.SetKeyName(1, "Armor Helmet.ico");
             Images32x.Images.SetKeyName(2, "Data Blue.ico");

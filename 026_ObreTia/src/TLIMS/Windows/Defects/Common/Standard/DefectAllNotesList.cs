@@ -11,6 +11,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard
     /// </summary>
     public class DefectAllNotesList : BaseDefectNotesCardList
     {
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
 
         private int _DefectID;
         private System.ComponentModel.IContainer components;

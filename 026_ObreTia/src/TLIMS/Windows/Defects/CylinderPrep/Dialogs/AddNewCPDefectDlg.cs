@@ -167,7 +167,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
                     lueValveMfgMonth.Properties.PopupWidth = 450;
 
                     //++ Cylinder Production Shift ++
-                    lueShift.Properties.DataSource = _CPDefectsDataLib.LookupList_SystemTextList(Utils.PlantShifts);
+                    lueShift.Properties.DataSource = _CPDefectsDataLib.LookupList_SystemTextList(Types.Utils.PlantShifts);
                     lueShift.Properties.ValueMember = TableFieldNames._tf_ValueName;
                     lueShift.Properties.DisplayMember = TableFieldNames._tf_ValueDescription;
                     lueShift.Properties.NullText = Resources.NullText_Shift;

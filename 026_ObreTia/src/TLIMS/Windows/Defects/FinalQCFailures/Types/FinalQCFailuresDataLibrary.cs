@@ -7,6 +7,7 @@ using System.Data;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 using ObreTia.TLIMS.Data.Defects;
 
 using ObreTia.TLIMS.Windows.Defects.Common;

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types
 {

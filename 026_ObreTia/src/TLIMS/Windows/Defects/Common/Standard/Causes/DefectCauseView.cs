@@ -11,6 +11,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Causes
 {
     public partial class DefectCauseView : BaseDataControl
     {
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
         /// <summary>
         /// Created lazily in ConfigureData on the first call that has a Connection; until then it
         /// is null and the add, edit and delete paths would fail on it.

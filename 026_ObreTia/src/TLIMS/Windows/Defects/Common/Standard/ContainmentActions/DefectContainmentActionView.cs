@@ -17,6 +17,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.ContainmentActions
     /// </summary>
     public partial class DefectContainmentActionView : BaseDataControl
     {
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
         #region [Private Constants]
         /// <summary>
         /// Also the status bar caption set in the designer, shown while no action is selected.

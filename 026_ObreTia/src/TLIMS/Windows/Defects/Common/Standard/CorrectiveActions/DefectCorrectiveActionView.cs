@@ -17,6 +17,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.CorrectiveActions
     /// </summary>
     public partial class DefectCorrectiveActionView : BaseDataControl
     {
+        public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
         #region Member Variables
 
         private CommonDataLibrary _DefectsDataLib;

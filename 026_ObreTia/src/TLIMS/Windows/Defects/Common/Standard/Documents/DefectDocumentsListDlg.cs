@@ -140,7 +140,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Documents
 
             // DeleteDocument decides whether to go on and sets vHardDelete to choose between
             // unlinking and deleting for good.
-            if (DeleteDocument(vFileDocumentID, vShortFileName, ref vHardDelete))
+            if (DeleteDocument(vFileDocumentID, vShortFileName, out vHardDelete))
             {
                 string vErrorMessage = string.Empty;
                 bool vOperationResult = false;

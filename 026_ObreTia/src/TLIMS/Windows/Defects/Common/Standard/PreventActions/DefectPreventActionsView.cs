@@ -20,6 +20,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.PreventActions
 {
   public partial class DefectPreventActionsView : BaseDataControl
   {
+    public DevExpress.XtraBars.BarManager BarManager { get; set; }
+
     #region Public Properties
 
     public int DefectID { get { return _DefectID; } }

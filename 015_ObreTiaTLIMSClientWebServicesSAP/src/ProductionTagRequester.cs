@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 
-namespace ObreTia.TLIMS.Cylinders
+namespace ObreTia.TLIMS.ClientWebServices.SAPProductionTags.SAP.ProductionTags
 {
     /// <summary>
     /// Asks the SAP production tags web service for the tag of one production order, with the
