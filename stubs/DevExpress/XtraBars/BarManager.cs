@@ -40,6 +40,7 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool HideBarsWhenMerging { get; set; } = true;
+        public BarMdiMenuMergeStyle MdiMenuMergeStyle { get; set; }
         public Font DockWindowTabFont { get; set; }
 
         /// <summary>Puts a bar's ToolStrip into the dock control of its DockStyle.</summary>

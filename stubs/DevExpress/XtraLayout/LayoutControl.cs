@@ -20,6 +20,7 @@ namespace DevExpress.XtraLayout
         }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
+        public LayoutOptionsPrint OptionsPrint { get; } = new LayoutOptionsPrint();
         /// <summary>Items kept in the customization form, not shown in the layout.</summary>
         public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public void BeginInit() { }

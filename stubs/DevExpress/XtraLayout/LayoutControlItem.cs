@@ -31,6 +31,8 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
         public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
+        /// <summary>A setting only: the item keeps the place the designer gave it.</summary>
+        public bool StartNewLine { get; set; }
         public bool ContentVisible { get { return _ContentVisible; } set { _ContentVisible = value; OnItemChanged(); } }
         public bool HideToCustomization() { Visibility = Utils.LayoutVisibility.Never; return true; }
         private void ControlMoved(object sender, EventArgs e) { PlaceCaption(); }

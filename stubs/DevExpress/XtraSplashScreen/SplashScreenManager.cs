@@ -53,6 +53,9 @@ namespace DevExpress.XtraSplashScreen
             if (Default == this) Default = null;
         }
 
+        /// <summary>The form closes on the calling thread in CloseWaitForm, so there is nothing to wait for.</summary>
+        public void WaitForSplashFormClose() { }
+
         public void SetWaitFormCaption(string caption)
         {
             if (_Form == null || _Form.IsDisposed) return;

@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // Instrument and production plug-ins (017, 036, 037, 038) as the shell loads and uses them.
+    // Instrument and production plug-ins (017, 036, 037, 038, 039) as the shell loads and uses them.
     public class PlugInsATests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
@@ -14,10 +14,12 @@ namespace TLIMS.Tests.PlugIns {
         [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.dll", "LiquidSampleManager")]
         [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs.dll", "RecoveryManager")]
         [InlineData("ObreTia.TLIMS.PlugIns.LANVEMEX.Production.dll", "ProductionLogManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.dll", "CO2FillLogMgmt")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.dll", "CO2ImportStep")]
         public void TheShellCreatesEachEntryClassFromItsDll(string dll, string className) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(className, plugin.GetType().Name);
-            ((IDisposable)plugin).Dispose();
+            (plugin as IDisposable)?.Dispose();
         }
 
         class GCResult : BaseGCReadResult { }
@@ -33,6 +35,26 @@ namespace TLIMS.Tests.PlugIns {
             Assert.Equal(123456, result.AreaCount);
             // The status-code block is present, so the notes stand at lines 39 and 41.
             Assert.Equal("second note", result.NoteTwo);
+        }
+        [Fact]
+        public void CO2SyncSamplesAreReadFromTheSyncListColumnsAndReplaceTheList() {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("CylinderID", typeof(string));
+            table.Columns.Add("SampleID", typeof(int));
+            table.Rows.Add("CYL-1", 17);
+            table.Rows.Add("CYL-2", DBNull.Value);
+            var samples = new ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Types.CO2SyncSamples();
+            samples.LoadListFromDataTable(table);
+            samples.LoadListFromDataTable(table);
+            Assert.Equal(2, samples.Count);
+            Assert.Equal("CYL-1", samples[0].CylinderID);
+            Assert.Equal(17, samples[0].SampleID);
+            Assert.Equal(0, samples[1].SampleID);
+
+            var fill = new ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.CO2FillRecord();
+            Assert.Equal("N/A", fill.PassText);
+            fill.Pass = false;
+            Assert.Equal("No", fill.PassText);
         }
     }
 }

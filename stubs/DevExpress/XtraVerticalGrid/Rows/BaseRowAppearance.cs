@@ -12,5 +12,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         /// <summary>The cell appearance's options and text options (the row's own appearance is its cell's).</summary>
         public AppearanceOptions Options => Cell.Options;
         public TextOptions TextOptions => Cell.TextOptions;
+        public System.Drawing.Font Font { get => Cell.Font; set => Cell.Font = value; }
     }
 }

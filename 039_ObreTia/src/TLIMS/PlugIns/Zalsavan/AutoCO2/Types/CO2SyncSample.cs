@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using ObreTia.TLIMS.Data;
-using _tfMF = ObreTia.TLIMS.PlugIns.Zalsavan.ZalsavanFieldNames;
+using _tfMF = ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.ZalsavanFieldNames;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Types
 {
