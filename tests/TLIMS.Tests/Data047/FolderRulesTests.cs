@@ -6,6 +6,8 @@ using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.CylinderPrep.ValveProperties.Models;
 using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.Locations;
+using ObreTia.TLIMS.Data.Materials;
 using ObreTia.TLIMS.Data.MaterialReferences;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.TLIMS.Data.ProductFamilies;
@@ -125,7 +127,7 @@ namespace TLIMS.Tests.Data047 {
         // MaterialReferences: automatic control numbers take 10 to 20 digits.
         [Fact]
         public void AutoNumberedControlNumbersTakeTenToTwentyDigits() {
-            var setup = new MaterialReferenceSetupModel { DataOperation = DataOperations.Edit, UseAutoNumber = true, ControlNumberTotalDigits = 9 };
+            var setup = new ObreTia.TLIMS.Data.MaterialReferences.MaterialReferenceSetupModel { DataOperation = DataOperations.Edit, UseAutoNumber = true, ControlNumberTotalDigits = 9 };
             Assert.NotEqual("", ErrorOf(setup, "ControlNumberTotalDigits"));
             setup.ControlNumberTotalDigits = 20;
             Assert.Equal("", ErrorOf(setup, "ControlNumberTotalDigits"));
@@ -146,6 +148,32 @@ namespace TLIMS.Tests.Data047 {
             var product = new StandardProductModel { StdProductName = "he 5.0" };
             product.SetExistingStandardProductNames(new List<string> { "HE 5.0" });
             Assert.Equal("The Standard Product Name he 5.0 already exists", ErrorOf(product, "StdProductName"));
+        }
+        // Materials: a certificate impurity that was not detected needs its detection limit instead of a value.
+        [Fact]
+        public void UndetectedImpurityNeedsADetectionLimitInsteadOfAValue() {
+            var impurity = new MaterialReferenceCertImpurityModel { ChemCode = "O2" };
+            Assert.Equal("A value is required.", ErrorOf(impurity, "MeasuredValue"));
+            impurity.NotDetected = true;
+            Assert.Equal("", ErrorOf(impurity, "MeasuredValue"));
+            Assert.Equal("A detection limit is required when the impurity is not detected.", ErrorOf(impurity, "DetectionLimit"));
+        }
+
+        // Locations: a new location's name must not repeat an existing one, whatever its case.
+        [Fact]
+        public void LocationNameMustBeNew() {
+            var location = new LocationRecordModel { Location = "lab 2" };
+            location.SetExistingLocations(new[] { "LAB 2" });
+            Assert.Equal("The Location lab 2 already exists.", ErrorOf(location, "Location"));
+        }
+
+        // OBROREL Instruments: a mass-flow gas that is used needs its chemical code.
+        [Fact]
+        public void UsedMfcGasFlowNeedsItsChemCode() {
+            var flow = new MFCFlow { MFCFlowName = "F1", MFCDescription = "Flow 1", AtmosFlowCaption = "Air", UseGas1Flow = false };
+            Assert.Equal("", ErrorOf(flow, "Gas1FlowChemCode"));
+            flow.UseGas1Flow = true;
+            Assert.Equal("Gas Flow #1 Chemical Code cannot be empty.", ErrorOf(flow, "Gas1FlowChemCode"));
         }
     }
 }
