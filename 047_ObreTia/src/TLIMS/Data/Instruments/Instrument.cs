@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data.Instruments
   /// Bindable instrument record. Each setter returns early when the value is unchanged, so
   /// NotifyPropertyChanged fires only on a real change.
   /// </summary>
-  public class Instrument : BaseCoreDataObject, IInstrument, IInstrumentType
+  public partial class Instrument : BaseCoreDataObject, IInstrument, IInstrumentType
   {
     private int instrumentId = default;
     public int InstrumentId
@@ -27,6 +27,7 @@ namespace ObreTia.TLIMS.Data.Instruments
     }
 
     private string instrumentName = default;
+    [System.ComponentModel.Description("Instrument Name")]
     public string InstrumentName
     {
       get => instrumentName;
@@ -61,6 +62,7 @@ namespace ObreTia.TLIMS.Data.Instruments
     }
 
     private string instrumentDescription = default;
+    [System.ComponentModel.Description("Instrument Description")]
     public string InstrumentDescription
     {
       get => instrumentDescription;
