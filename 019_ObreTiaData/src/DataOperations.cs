@@ -64,6 +64,8 @@ namespace ObreTia.Data {
         doCreate = Create,
         doUpdate = Edit,
         EDIT = Edit,
+        // The add path of 026's GC detector dialog.
+        SELECT = Create,
         Close = None + 3,
         ControlLimits = None + 4
     }

@@ -458,7 +458,9 @@ namespace ObreTia.TLIMS.Data
         Cal = Calibration,
         CalibrationLog = Calibration,
         CalCheck = CalibrationCheck,
-        CalCheckLog = CalibrationCheck
+        CalCheckLog = CalibrationCheck,
+        // The designer default of 026's custom field designer dialog (a log of its own kind).
+        Custom
     }
 
     public enum InstrumentLogDataTypes
@@ -672,7 +674,9 @@ namespace ObreTia.TLIMS.Data.CalCurves
         Creating = 0,
         Calculated = 1,
         Cancelled = 2,
-        Inactive = 3
+        Inactive = 3,
+        // The name 026's calibration curve controller uses for a curve still being built.
+        OPEN = Creating
     }
 
     public interface ICalCurve
@@ -1032,7 +1036,12 @@ namespace ObreTia.TLIMS.Data.Instruments
         MainListActive,
         MainListNonActive,
         DetailViewClosed,
-        DetailViewOpen 
+        DetailViewOpen,
+        // The button states of 026's older instrument manager (its switch needs them distinct).
+        Nothing,
+        Reacivate,
+        Deactivate,
+        Activate
     }
 
     public enum InstrumentCalibrationListType
@@ -1096,7 +1105,12 @@ namespace ObreTia.TLIMS.Data.Instruments
     {
         Default,
         GCInstrument,
-        Rack 
+        Rack,
+        // Other names the older screens of 026 use.
+        GasChromatograph = GCInstrument,
+        GC_Instrument = GCInstrument,
+        RackLoader = Rack,
+        Autosampler = Rack
     }
 
     public enum InstrumentManagerMenuTypes
@@ -1133,13 +1147,30 @@ namespace ObreTia.TLIMS.Data.Instruments
         BCPRiskStatus,
         PercentDowntime, 
         CommercialRisk,
-        RiskProducts
+        RiskProducts,
+        // The names 026's older instrument screens pass (the lookup sends the name to the
+        // procedure, so they stay distinct).
+        Capex,
+        Downtime,
+        Commercial,
+        NoOfProductsId,
+        DowntimeRisk,
+        CommercialImpact,
+        NoOfProductsProduced
     }
 
     public enum SelectionTypes
     {
         Assigned,
-        NotAssigned
+        NotAssigned,
+        // Other names the older screens of 026 use: a list to pick from for assigning (not yet
+        // assigned), and one to pick from for removing (assigned).
+        SelectToAssign = NotAssigned,
+        Assign = NotAssigned,
+        Assignments = NotAssigned,
+        GjStandards = NotAssigned,
+        SelectAnalysts = NotAssigned,
+        SelectToUnAssign = Assigned
     }
 }
 

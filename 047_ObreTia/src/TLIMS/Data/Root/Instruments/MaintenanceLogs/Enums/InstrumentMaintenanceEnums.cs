@@ -16,6 +16,9 @@ namespace ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Enums {
         [Description("CLOSED")] CLOSED = 0,
         [Description("OPEN")] OPEN = 1,
         [Description("CANCELLED")] CANCELLED = 2,
+        // Other names 026's maintenance log screens use.
+        Completed = CLOSED,
+        Cancelled = CANCELLED,
     }
 
     /// <summary>
