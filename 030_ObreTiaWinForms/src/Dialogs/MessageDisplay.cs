@@ -88,6 +88,24 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(text, aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several ObreTia.Data procedure calls (026's calibration curve
+        /// controller collects them) one after another in one message.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var text = new StringBuilder();
+            foreach (ObreTia.Data.Root.ProcedureResult aResult in aResults)
+            {
+                if (aResult == null) continue;
+                if (aResult.ProcException != null) text.AppendLine(aResult.ExceptionMessage);
+                text.AppendLine(GetResultText(aResult.ResultMessage, aResult.ProcedureName, aResult.ResultID, aResult.ResultType.ToString()));
+                text.AppendLine();
+            }
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)
         {
             var text = new StringBuilder();

@@ -22,6 +22,15 @@ namespace ObreTia.TLIMS.Data
         /// Column-name fields share the "_tf_" prefix and hold the bare column name with no "@".
         /// This separates them from the "_cpp_" parameter names further down.
         /// </summary>
+        // Audit, list and user columns 026's InstrumentDataLibrary and its lists read.
+        public string _tf_LastModifiedBy = "LastModifiedBy";
+        public string _tf_LastModifiedDate = "LastModifiedDate";
+        public string _tf_LastModifiedApp = "LastModifiedApp";
+        public string _tf_LastModifiedHost = "LastModifiedHost";
+        public string _tf_RecordVersion = "RecordVersion";
+        public string _tf_SortOrder = "SortOrder";
+        public string _tf_ListName = "ListName";
+        public string _tf_UserName = "UserName";
         public string _tf_EnvReadingID = "EnvReadingID";
         public string _tf_Reading2UOM = "Reading2UOM";
         public string _tf_BoolField01Caption = "BoolField01Caption";

@@ -67,26 +67,29 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        public NavigationPageBase SelectedPage
+        /// <summary>The shown page (the pages of a navigation pane are NavigationPages).</summary>
+        public NavigationPage SelectedPage
         {
-            get => selectedPage;
-            set
-            {
-                if (selectedPage == value) return;
-                var changing = new SelectedPageChangingEventArgs(selectedPage, value);
-                SelectedPageChanging?.Invoke(this, changing);
-                if (changing.Cancel) return;
-                NavigationPageBase old = selectedPage;
-                selectedPage = value;
-                ShowSelectedPage();
-                if (!initializing) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
-            }
+            get => selectedPage as NavigationPage;
+            set => SelectPage(value);
+        }
+
+        private void SelectPage(NavigationPageBase value)
+        {
+            if (selectedPage == value) return;
+            var changing = new SelectedPageChangingEventArgs(selectedPage, value);
+            SelectedPageChanging?.Invoke(this, changing);
+            if (changing.Cancel) return;
+            NavigationPageBase old = selectedPage;
+            selectedPage = value;
+            ShowSelectedPage();
+            if (!initializing) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
         }
 
         public int SelectedPageIndex
         {
             get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage);
-            set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null;
+            set => SelectPage(value >= 0 && value < Pages.Count ? Pages[value] : null);
         }
 
         public void BeginInit() => initializing = true;
@@ -108,7 +111,7 @@ namespace DevExpress.XtraBars.Navigation
                 if (page.Parent != content) content.Controls.Add(page);
             }
             RebuildButtons();
-            if (selectedPage == null && Pages.Count > 0 && !initializing) SelectedPage = Pages[0];
+            if (selectedPage == null && Pages.Count > 0 && !initializing) SelectPage(Pages[0]);
             else ShowSelectedPage();
         }
 
@@ -119,7 +122,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 NavigationPageBase current = page;
                 var button = new ToolStripButton(current.Caption) { Image = current.ImageOptions.GetImage(), ToolTipText = current.ToolTip, Checked = current == selectedPage };
-                button.Click += (s, e) => SelectedPage = current;
+                button.Click += (s, e) => SelectPage(current);
                 buttons.Items.Add(button);
             }
         }

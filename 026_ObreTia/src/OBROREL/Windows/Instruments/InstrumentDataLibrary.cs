@@ -60,8 +60,8 @@ namespace ObreTia.TLIMS.Windows.Instruments
                     cmd.CommandType = CommandType.StoredProcedure;
                     // GetDBNullIfStringEmpty turns an empty name into NULL, so a blank type name
                     // reaches the procedure as NULL and any rejection happens there.
-                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.TypeName);
-                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentTypeDescription, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.Description);
+                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.InstrumentTypeName);
+                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentTypeDescription, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.InstrumentTypeDescription);
                     // ReadingType is sent as NChar. A fixed-length column pads shorter values with
                     // spaces on the database side.
                     cmd.Parameters.Add(AppProcNames._cpp_pReadingType, SqlDbType.NChar).Value = GetDBNullIfStringEmpty(anInstrumentType.ReadingType);
@@ -140,8 +140,8 @@ namespace ObreTia.TLIMS.Windows.Instruments
                     //build stored procedure call
                     cmd.CommandText = AppProcNames._cp_ins_90_InstrumentTypes_Update;
                     cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.TypeName);
-                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentTypeDescription, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.Description);
+                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.InstrumentTypeName);
+                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentTypeDescription, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.InstrumentTypeDescription);
                     cmd.Parameters.Add(AppProcNames._cpp_pReadingType, SqlDbType.NChar).Value = GetDBNullIfStringEmpty(anInstrumentType.ReadingType);
                     cmd.Parameters.Add(AppProcNames._cpp_pIsConcDirectInput, SqlDbType.Bit).Value = anInstrumentType.IsConcDirectInput;
                     cmd.Parameters.Add(AppProcNames._cpp_pIsConcCalculated, SqlDbType.Bit).Value = anInstrumentType.IsConcCalculated;
@@ -201,7 +201,7 @@ namespace ObreTia.TLIMS.Windows.Instruments
                     //build stored procedure call
                     cmd.CommandText = AppProcNames._cp_ins_90_InstrumentTypes_Delete;
                     cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.TypeName);                 
+                    cmd.Parameters.Add(AppProcNames._cpp_pInstrumentType, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anInstrumentType.InstrumentTypeName);                 
                     // An empty or missing version array is sent as DBNull instead of an empty
                     // timestamp.
                     cmd.Parameters.Add(AppProcNames._cpp_pRecordVersion, SqlDbType.Timestamp).Value = GetDBNullIfByteArrayHasNoValue(anInstrumentType.RecordVersion);
@@ -1329,7 +1329,7 @@ namespace ObreTia.TLIMS.Windows.Instruments
             var notesLibrary = new NotesDataLibrary(Connection) { SessionID = SessionID };
             // CreateNote reports through a ref message. A non-positive id means it failed, and
             // that message is returned with false.
-            var noteId = notesLibrary.CreateNote(aNoteToAdd, ref aResultMsg);
+            var noteId = notesLibrary.CreateNote(aNoteToAdd, out aResultMsg);
             if (noteId > 0)
             {
                 // On success the link call overwrites the out message, so the caller sees only the

@@ -179,8 +179,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int PreviewIndent { get; set; } = -1;
         public int PreviewLineCount { get; set; } = -1;
 
-        /// <summary>The stand-in does not group rows.</summary>
-        public int GroupCount => 0;
+        /// <summary>The stand-in does not group rows. Setting it (as designers do) ungroups the
+        /// columns at or beyond the count.</summary>
+        public int GroupCount
+        {
+            get => 0;
+            set { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) if (c.GroupIndex >= value) c.GroupIndex = -1; }
+        }
         /// <summary>The columns the view is grouped by, in group order.</summary>
         public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 

@@ -122,7 +122,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
             string aFileName = instrumentDocumentsList1.SelectedShortFileName;
             bool isDataSourceItemDocumentRef = false;
 
-            if (DeleteDocument(aDocumentID, aFileName, ref isDataSourceItemDocumentRef))
+            if (DeleteDocument(aDocumentID, aFileName, out isDataSourceItemDocumentRef))
             {
                 string aMessage = string.Empty;
                 bool deleteSucceeded = false;

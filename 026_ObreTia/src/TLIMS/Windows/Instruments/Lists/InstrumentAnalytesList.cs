@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using ObreTia.WinForms.Grid;
 
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
