@@ -1678,6 +1678,10 @@ namespace ObreTia.Data
         {
             return DBHelperUtils.SetDoubleIfDBNull(value, fallbackValue);
         }	//  End of Protected function SetDoubleIfDBNull(aValue As Object, fallbackValue As Double) As Double
+        protected internal double SetDoubleIfDBNull(object value)
+        {
+            return DBHelperUtils.SetDoubleIfDBNull(value, 0);
+        }	//  End of Protected function SetDoubleIfDBNull(aValue As Object) As Double
         protected internal double? SetDoubleOrNullIfDBNull(object value)
         {
             return DBHelperUtils.SetDoubleOrNullIfDBNull(value);

@@ -13,7 +13,7 @@ using ObreTia.TLIMS.Windows.Instruments.Controls;
 using ObreTia.TLIMS.Windows.Instruments.Dialogs;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Grid;
-using ObreTia.WinForms.Forms;
+using ScreenUtils = ObreTia.WinForms.Forms.ScreenUtils;
 
 namespace ObreTia.TLIMS.Windows.Instruments.Managers {
 	public partial class InstrumentManager : BaseManager
