@@ -66,7 +66,9 @@ namespace ObreTia.WinForms.Grid
         OnViewLocalization = None,
         PreviewRow = None,
         SelectedRowAppearance = None,
-        SortAndFilter = None
+        SortAndFilter = None,
+        // Named by the TLIMS Windows calibration chart (026).
+        ShowOnRowsWithoutPreviews = ApplyEvenRow
     }
 
 }

@@ -41,7 +41,9 @@ namespace ObreTia.WinForms.Grid
         WhenGroupIsExpanded = VisibleIfExpanded,
         Empty = Hidden,
         Hide_All = Hidden,
-        Never = Hidden
+        Never = Hidden,
+        // Named by the TLIMS Windows calibration screens (026).
+        GroupFooters = VisibleIfExpanded
     }
 
 }

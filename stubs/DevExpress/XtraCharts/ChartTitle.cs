@@ -3,9 +3,7 @@
 namespace DevExpress.XtraCharts
 {
     /// <summary>A title shown above the chart.</summary>
-    public class ChartTitle
+    public class ChartTitle : Title
     {
-        public string Text { get; set; } = string.Empty;
-        public DevExpress.Utils.DefaultBoolean Visibility { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

@@ -18,7 +18,7 @@ namespace DevExpress.XtraCharts
         public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
         public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string LegendName { get; set; }
-        public SeriesLabelBase Label { get; } = new SeriesLabelBase();
+        public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
         public DevExpress.Utils.DefaultBoolean LabelsVisibility { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool Visible { get; set; } = true;
         public SeriesPointCollection Points { get; }

@@ -41,6 +41,9 @@ namespace DevExpress.XtraVerticalGrid
         public VGridOptionsBehavior OptionsBehavior { get; } = new VGridOptionsBehavior();
         public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public VGridAppearanceCollection Appearance { get; } = new VGridAppearanceCollection();
+        /// <summary>What the grid paints with.</summary>
+        public DevExpress.XtraVerticalGrid.ViewInfo.BaseViewInfo ViewInfo { get; } = new DevExpress.XtraVerticalGrid.ViewInfo.BaseViewInfo();
         public int RecordWidth { get; set; } = 100;
         public int RowHeaderWidth { get; set; } = 100;
         public Rectangle CustomizationFormBounds { get; set; }

@@ -18,6 +18,10 @@ namespace DevExpress.XtraBars.Navigation
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { base.ClearItems(); OnChanged(); }
 
+        /// <summary>Holds layout while pages change (the stand-in applies each change at once).</summary>
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+
         private void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
     }
 }

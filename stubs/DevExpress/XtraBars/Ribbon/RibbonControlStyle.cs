@@ -10,6 +10,7 @@ namespace DevExpress.XtraBars.Ribbon
         MacOffice,
         Office2013,
         TabletOffice,
+        TabletOfficeCompact,
         OfficeUniversal,
         Office2019
 ,Office365    }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         public int PopupWidth { get; set; }
+        public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
         public System.Drawing.Size PopupFormMinSize { get; set; }
         /// <summary>How many rows the drop-down shows at once.</summary>
         public int DropDownRows { get; set; } = 7;

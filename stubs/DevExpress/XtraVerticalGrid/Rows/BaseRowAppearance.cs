@@ -12,5 +12,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         /// <summary>The cell appearance's options and text options (the row's own appearance is its cell's).</summary>
         public AppearanceOptions Options => Cell.Options;
         public TextOptions TextOptions => Cell.TextOptions;
+        /// <summary>Copies the source appearance into both the cell and the header.</summary>
+        public void Assign(AppearanceObject source) { Cell.Assign(source); Header.Assign(source); }
     }
 }

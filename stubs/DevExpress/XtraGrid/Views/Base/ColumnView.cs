@@ -162,8 +162,17 @@ namespace DevExpress.XtraGrid.Views.Base
             var args = new ValidateRowEventArgs(e.RowIndex, g.Rows[e.RowIndex].DataBoundItem);
             ValidateRow(this, args);
             g.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
-            if (!args.Valid) e.Cancel = true;
+            if (!args.Valid)
+            {
+                e.Cancel = true;
+                var ex = new InvalidRowExceptionEventArgs(args.ErrorText, e.RowIndex, args.Row);
+                InvalidRowException?.Invoke(this, ex);
+                if (ex.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError && !string.IsNullOrEmpty(ex.ErrorText))
+                    MessageBox.Show(ex.ErrorText, ex.WindowCaption);
+            }
         }
+        /// <summary>Raised for a row that failed ValidateRow; the handler says whether the view shows its own message.</summary>
+        public event InvalidRowExceptionEventHandler InvalidRowException;
         /// <summary>Raised after a changed row is saved to its data object.</summary>
         public event RowObjectEventHandler RowUpdated;
         private bool _RowDirty;
