@@ -6,7 +6,7 @@ namespace ObreTia.TLIMS.Data
     /// the nine-plus badge, and only a negative count reaches the default case. The byte arrays
     /// come straight from the resource classes, so callers get whatever those properties return.
     /// </summary>
-    public static class ImageLib
+    public static partial class ImageLib
     {
         /// <summary>
         /// Returns the milestone badge for theCount. Negative counts give the plain milestone

@@ -468,7 +468,10 @@ namespace ObreTia.TLIMS.Data
         CalibrationCheckHeader,
         CalibrationCheckAnalyte,
         // Older name for the calibration header.
-        Calibration = CalibrationHeader
+        Calibration = CalibrationHeader,
+        // The names the TLIMS Windows calibration and calibration check screens (026) give the headers.
+        InstrumentCalibration = CalibrationHeader,
+        CalibrationChecks = CalibrationCheckHeader
     }
 
     public enum InstrumentLogFieldTypes

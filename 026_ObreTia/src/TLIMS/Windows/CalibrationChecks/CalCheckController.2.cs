@@ -41,7 +41,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         /// </summary>
         public async void NewDefect()
         {
-            var sqlConnection = this.dataLib.GetSqlConnection();
+            var sqlConnection = new System.Data.SqlClient.SqlConnection(this.dataLib.GetSqlConnection().ConnectionString);
 
             var sesionId = SessionID;
 

@@ -70,7 +70,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 // The wait cursor covers building the dialog as well as showing it, and goes back
                 // to the default only once the dialog has closed.
                 Cursor = Cursors.WaitCursor;
-                using (ZALRARELChartViewerDlg dlg = new ZALRARELChartViewerDlg(dataLib.GetSqlConnection(), this.SessionID, chartName))
+                using (ZALRARELChartViewerDlg dlg = new ZALRARELChartViewerDlg(new System.Data.SqlClient.SqlConnection(dataLib.GetSqlConnection().ConnectionString), this.SessionID, chartName))
                 {
                     dlg.ShowDialog();
                 }

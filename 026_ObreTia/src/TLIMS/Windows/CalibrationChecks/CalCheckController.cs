@@ -168,12 +168,12 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         protected internal override ControllerMenuEventArgs GetMenuUpdatedEventArgs()
         {
             CalCheckMenuStatus menuStatus = new CalCheckMenuStatus(CurrentCalibrationCheckId);
-            if (CurrentCalibrationCheck.CalibrationCheckStatusId == CalCheckStatuses.Awaiting_Certification)
+            if (CurrentCalibrationCheck.IsActive)
             {
                 menuStatus.SetAllEnabled(true);
                 // Editing an existing reading needs at least one injection on the check; with zero
                 // injections there is nothing to open.
-                menuStatus.EditInjectionEnabled = CurrentCalibrationCheck.CurrentInjections != 0;
+                menuStatus.EditInjectionEnabled = CurrentCalibrationCheck.TotalInjections != 0;
                 menuStatus.CompleteEnabled = CurrentCalibrationCheck.CanCertify;
                 // Removal is offered only when more than one removable analyte exists. This
                 // matches the guard in RemoveAnalytes, which refuses to run at a count of one or
@@ -219,7 +219,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         {
             this.InitializeComponent();
             this.currentCalibrationCheck.CloneFromSource(calibrationCheck);
-            this.currentCalibrationCheckId = this.currentCalibrationCheck.CalibrationCheckId;
+            this.currentCalibrationCheckId = this.currentCalibrationCheck.CalCheckId;
             ConfigureData();
         }
 
@@ -290,7 +290,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         {
             this.applicationConnectionString = anApplicationString;
             this.currentCalibrationCheck.CloneFromSource(aCalCheck);
-            this.currentCalibrationCheckId = this.currentCalibrationCheck.CalibrationCheckId;
+            this.currentCalibrationCheckId = this.currentCalibrationCheck.CalCheckId;
             ConfigureData();
         }
 
@@ -472,7 +472,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             if (this.dataLib != null)
             {
                 this.FocusInjectionPage();
-                ProcedureResult fxResult = await this.dataLib.AddCalCheckInjection(new CalCheckInjection() { CalibrationCheckId = this.CurrentCalibrationCheckId });
+                ProcedureResult fxResult = await this.dataLib.AddCalCheckInjection(new CalCheckInjection() { CalCheckId = this.CurrentCalibrationCheckId });
 
                 if (fxResult.ResultType != ProcedureResultTypes.Success)
                 {
@@ -515,7 +515,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                         }
                         else
                         {
-                            fxResult = await dataLib.UpdateCalibrationCheckAnalytes(injectionToEdit.CalibrationCheckId);
+                            fxResult = await dataLib.UpdateCalibrationCheckAnalytes(injectionToEdit.CalCheckId);
                             if (fxResult.ResultType != ProcedureResultTypes.Success)
                             {
                                 MessageDisplay.ShowException(fxResult, "Summary Update Failed");

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.TLIMS.Data.CalibrationChecks;
 using ObreTia.TLIMS.Windows.Controls;
+using ICalCheck = ObreTia.TLIMS.Data.CalChecks.ICalCheck;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks
 {

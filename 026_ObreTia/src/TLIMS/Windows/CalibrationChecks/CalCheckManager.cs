@@ -16,6 +16,7 @@ using ObreTia.TLIMS.Data.CalibrationChecks;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ICalCheck = ObreTia.TLIMS.Data.CalChecks.ICalCheck;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks
 {
@@ -186,7 +187,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 				{
 					ProcedureResult result = await dataLib.AddCalCheck((IStartCalCheck)addDlg.CurrentCalCheck);
 
-                    if( result.ResultType != ProcedureResultTypes.SUCCEEDED )
+                    if( result.ResultType != ProcedureResultTypes.Success )
                     {
                         MessageDisplay.ShowProperty(result, "Error Creating Cal Check");
                         return;

@@ -75,14 +75,14 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             if (currentCalibrationCheck != null)
             {
                 this.teInstrumentName.EditValue = currentCalibrationCheck.InstrumentName;
-                this.teCalibrationCheckId.EditValue = currentCalibrationCheck.CalibrationCheckId;
+                this.teCalibrationCheckId.EditValue = currentCalibrationCheck.CalCheckId;
                 this.teCheckDate.EditValue = currentCalibrationCheck.CheckDate;
                 this.teCheckedBy.EditValue = currentCalibrationCheck.CheckedBy;
                 this.teCheckStatus.EditValue = currentCalibrationCheck.CheckStatus;
                 this.teCanCertifyText.EditValue = currentCalibrationCheck.CanCertifyText;
                 this.teCertificationStatus.EditValue = currentCalibrationCheck.CertificationStatus;
                 this.meCheckStatusNote.EditValue = currentCalibrationCheck.CheckStatusNote;
-                this.teCertifiedBy.EditValue = currentCalibrationCheck.CertifiedBy;
+                this.teCertifiedBy.EditValue = currentCalibrationCheck.CertifiedByUser;
                 this.teCertifiedDate.EditValue = currentCalibrationCheck.CertifiedDate;
             }
         }

@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
+using ObreTia.TLIMS.Data.Utils;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Utils;

@@ -8,6 +8,7 @@ using ObreTia.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Calibrations;
+using ObreTia.TLIMS.Data.Utils;
 using ObreTia.TLIMS.Data.Defects;
 using ObreTia.TLIMS.Data.Defects.Calibrations;
 using ObreTia.TLIMS.Windows.Controls;

@@ -330,7 +330,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations {
         protected internal override ControllerMenuEventArgs GetMenuUpdatedEventArgs() {
             var menuStatus = new CalibrationMenuStatus(this.CurrentCalibrationId, CurrentCalibration.InstrumentName);
 
-            if (CurrentCalibration.CalibrationStatusId == CalibrationStatuses.Reference) {
+            if (CurrentCalibration.IsActive) {
                 // Everything is switched on first and the specific rules below then narrow it. A
                 // new menu flag added to CalibrationMenuStatus is therefore on by default for a
                 // Reference calibration unless a line is added here to restrict it.

@@ -164,6 +164,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
     {
         PlusMinus = 0,
         PlusOnly,
-        MinusOnly
+        MinusOnly,
+        // The name the TLIMS limit set editors (026, 048) give plus-and-minus.
+        PlusAndMinus = PlusMinus
     }
 }

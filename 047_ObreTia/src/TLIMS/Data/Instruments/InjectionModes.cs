@@ -7,6 +7,8 @@ namespace ObreTia.TLIMS.Data.Instruments
 
         // Other names the older screens of 026 use.
         Add = NewInjection,
-        Create = NewInjection
+        Create = NewInjection,
+        // The TLIMS Windows calibration screens (026) reset to Normal after an edit: no new injection.
+        Normal = None
     }
 }
