@@ -88,6 +88,28 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(text, aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several procedure calls in one message (the calls that failed;
+        /// all of them when none failed), for screens that run one call per selected row.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var results = new System.Collections.Generic.List<ObreTia.Data.Root.ProcedureResult>();
+            foreach (var result in aResults) if (result != null) results.Add(result);
+            var failed = results.FindAll(r => r.ProcException != null || r.ResultType != ObreTia.Data.Root.ProcedureResultTypes.Success);
+            if (failed.Count > 0) results = failed;
+            if (results.Count == 0) return;
+            var text = new StringBuilder();
+            foreach (var result in results)
+            {
+                if (result.ProcException != null) text.AppendLine(result.ExceptionMessage);
+                text.AppendLine(GetResultText(result.ResultMessage, result.ProcedureName, result.ResultID, result.ResultType.ToString()));
+                text.AppendLine();
+            }
+            XtraMessageBox.Show(text.ToString().TrimEnd(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)
         {
             var text = new StringBuilder();

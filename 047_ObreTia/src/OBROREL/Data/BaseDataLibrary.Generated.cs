@@ -809,6 +809,8 @@ namespace ObreTia.TLIMS.Data
         public string _tf_DataPoints = "DataPoints";
         public string _tf_IsCloseStatus = "IsCloseStatus";
         public string _tf_StandardProductName = "StandardProductName";
+        public string _tf_ParameterName = "ParameterName";
+        public string _tf_ParameterDescription = "ParameterDescription";
         public string _tf_CertFillDate = "CertFillDate";
         public string _tf_ActualOverride = "ActualOverride";
         public string _tf_TextField04ListCaption = "TextField04ListCaption";

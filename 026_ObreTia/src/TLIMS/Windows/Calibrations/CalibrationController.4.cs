@@ -15,6 +15,7 @@ using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
 using ICalibrationInjection = ObreTia.TLIMS.Data.Calibrations.ICalibrationInjection;
+using CalibrationInjection = ObreTia.TLIMS.Data.Calibrations.CalibrationInjection;
 
 namespace ObreTia.TLIMS.Windows.Calibrations
 {

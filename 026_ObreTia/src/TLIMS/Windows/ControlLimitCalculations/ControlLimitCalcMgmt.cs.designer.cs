@@ -136,7 +136,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
                 if (this._CLCalcDataLib.AddControlLimitCalculation(dlg.CurrentCLCalculation, out msgError))
                 {
                     this.controlLimitCalculationsList1.OpenRefreshData();
-                    this.controlLimitCalculationsList1.LocateByColumnValue(this._CLCalcDataLib._tf_MessageType, dlg.CurrentCLCalculation.CLCalcName);
+                    this.controlLimitCalculationsList1.LocateByColumnValue(this._CLCalcDataLib._tf_CLCalcName, dlg.CurrentCLCalculation.CLCalcName);
                     this.controlLimitCalculationsList1.gridView.MakeRowVisible(this.controlLimitCalculationsList1.gridView.FocusedRowHandle, true);
                 }
                 else
@@ -164,7 +164,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
                     if (this._CLCalcDataLib.UpdateControlLimitCalculation(dlg.CurrentCLCalculation, out msgError))
                     {
                         this.controlLimitCalculationsList1.OpenRefreshData();
-                        this.controlLimitCalculationsList1.LocateByColumnValue(this._CLCalcDataLib._tf_MessageType, calc.CLCalcName);
+                        this.controlLimitCalculationsList1.LocateByColumnValue(this._CLCalcDataLib._tf_CLCalcName, calc.CLCalcName);
                         this.controlLimitCalculationsList1.gridView.MakeRowVisible(this.controlLimitCalculationsList1.gridView.FocusedRowHandle, true);
                     }
                     else

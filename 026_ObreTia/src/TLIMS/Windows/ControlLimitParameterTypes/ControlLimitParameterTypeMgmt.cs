@@ -115,7 +115,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitParameterTypes
                     // searched for by name.
                     controlLimitParameterTypesList1.OpenRefreshData();
 
-                    controlLimitParameterTypesList1.LocateByColumnValue(_CLParamTypeDataLib._tf_MessageType, frm.CurrentParameterType.ParameterName);
+                    controlLimitParameterTypesList1.LocateByColumnValue(_CLParamTypeDataLib._tf_ParameterName, frm.CurrentParameterType.ParameterName);
 
                     // Scrolls the row just focused by the locate call into view, so this must run
                     // after it.
@@ -150,7 +150,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitParameterTypes
 
                         // The row is located by the name loaded before editing, not by the name
                         // the dialog returns.
-                        controlLimitParameterTypesList1.LocateByColumnValue(_CLParamTypeDataLib._tf_MessageType, CLParamType.ParameterName);
+                        controlLimitParameterTypesList1.LocateByColumnValue(_CLParamTypeDataLib._tf_ParameterName, CLParamType.ParameterName);
 
                         controlLimitParameterTypesList1.gridView.MakeRowVisible(controlLimitParameterTypesList1.gridView.FocusedRowHandle, true);
                     }

@@ -11,6 +11,7 @@ using ObreTia.Data;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.LimitSets;
 using DevExpress.XtraEditors.Mask;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 
 namespace ObreTia.TLIMS.Windows.LimitSets

@@ -20,6 +20,8 @@ using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
 using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 using DevExpress.XtraBars.Navigation;
 

@@ -20,6 +20,119 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
         {
         }
 
+        #region Add cal check lookups (the TLIMS Windows add-check and reading dialogs of 026)
+
+        /// <summary>
+        /// The user of the given session (name and details), or null when the procedure returns no
+        /// row.
+        /// </summary>
+        public async Task<UserSessionInfo> GetUserSessionInfo(int aSessionID)
+        {
+            using (var sqlConnection = GetSqlConnection())
+            {
+                sqlConnection.Open();
+                var parameters = new DynamicParameters();
+                parameters.Add(AppProcNames._cpp_pSessionID, aSessionID);
+                return await sqlConnection.QuerySingleOrDefaultAsync<UserSessionInfo>(
+                    AppProcNames._cp_sys_11_Sessions_UserSession_BySessionID_GetInfo, parameters,
+                    commandType: CommandType.StoredProcedure);
+            }
+        }
+
+        /// <summary>
+        /// The calibrations of an instrument, or null when no table comes back.
+        /// </summary>
+        public async Task<DataTable> LookupList_InstrumentCalibrations(string anInstrumentName)
+        {
+            DataSet dsResult = await GetAsyncSingleNvarCharStoredProcedureDataSet(
+                AppProcNames._cp_ins_100_Instrument_Calibrations_LookupList,
+                AppProcNames._cpp_pInstrumentName, anInstrumentName);
+            if (dsResult != null && dsResult.Tables.Count > 0) return dsResult.Tables[0];
+            return null;
+        }
+
+        /// <summary>
+        /// The MFC flows of an instrument, or null when no table comes back.
+        /// </summary>
+        public async Task<DataTable> LookupList_InstrumentMFCFlows(string anInstrumentName)
+        {
+            DataSet dsResult = await GetAsyncSingleNvarCharStoredProcedureDataSet(
+                AppProcNames._cp_ins_08_Instrument_MFCFlows_LookupList,
+                AppProcNames._cpp_pInstrumentName, anInstrumentName);
+            if (dsResult != null && dsResult.Tables.Count > 0) return dsResult.Tables[0];
+            return null;
+        }
+
+        /// <summary>
+        /// One MFC flow of an instrument; exactly one row is required.
+        /// </summary>
+        public async Task<Blenders.BaseMFCFlow> GetInstrumentMFCFlow(string anInstrumentName, string anMFCFlowName)
+        {
+            using (var connection = GetSqlConnection())
+            {
+                connection.Open();
+                var parameters = new DynamicParameters();
+                parameters.Add(AppProcNames._cpp_pInstrumentName, anInstrumentName);
+                parameters.Add(AppProcNames._cpp_pMFCFlowName, anMFCFlowName);
+                return await connection.QuerySingleAsync<Blenders.BaseMFCFlow>(
+                    AppProcNames._cp_ins_000_Instrument_Calibration_MFCFlows_GetInfo, parameters,
+                    commandType: CommandType.StoredProcedure);
+            }
+        }
+
+        /// <summary>
+        /// All units of measure, in the lookup's own order.
+        /// </summary>
+        public async Task<DataTable> LookupList_UOMs_All()
+        {
+            return await Task.Run(() =>
+            {
+                using (var dataLibrary = new SystemDataLibrary(GetSystemSqlConnection(), SessionID))
+                {
+                    return dataLibrary.LookupList_UOMs_All();
+                }
+            });
+        }
+
+        #endregion
+
+        #region Instrument Log Data
+
+        /// <summary>
+        /// Saves the instrument log fields of a calibration check through the system library.
+        /// </summary>
+        public bool UpdateInstrumentLogData(InstrumentLogDataRecord instrumentLogData,
+            InstrumentLogDataTypes logDataType, out string aResultMsg)
+        {
+            using (var dataLibrary = new SystemDataLibrary(GetSystemSqlConnection(), SessionID))
+            {
+                return dataLibrary.UpdateInstrumentLogData(instrumentLogData, logDataType, out aResultMsg);
+            }
+        }
+
+        /// <summary>
+        /// The instrument log header record of a calibration check.
+        /// </summary>
+        public InstrumentLogDataRecord GetInstrumentLogHeaderDataRecord(string anInstrumentName,
+            int anInstrumentLogID, InstrumentLogDataTypes typeToGet)
+        {
+            using (var dataLibrary = new SystemDataLibrary(GetSystemSqlConnection(), SessionID))
+            {
+                return dataLibrary.GetInstrumentLogHeaderDataRecord(anInstrumentName, anInstrumentLogID, typeToGet);
+            }
+        }
+
+        /// <summary>
+        /// The system library works on System.Data.SqlClient; it gets a connection to the same
+        /// database.
+        /// </summary>
+        private System.Data.SqlClient.SqlConnection GetSystemSqlConnection()
+        {
+            return new System.Data.SqlClient.SqlConnection(GetSqlConnection().ConnectionString);
+        }
+
+        #endregion
+
         public async Task<DataSet> InstrumentZALRARELChartsListView(string anIntrumentName)
         {
             return await GetAsyncSingleNvarCharStoredProcedureDataSet(
