@@ -14,7 +14,7 @@ using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.Data.Calibrations
 {
-    public class CalibrationDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLibrary
+    public partial class CalibrationDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLibrary
     {
         public CalibrationDataLibrary(string anAppConnectionString, int aSessionId) : base(anAppConnectionString, aSessionId)
         {
