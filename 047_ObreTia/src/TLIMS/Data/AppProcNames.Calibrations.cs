@@ -1,7 +1,7 @@
 // Written for the build recovery: the procedures of the calibration list views, reference
 // calibration charts and calibration defects that the TLIMS Windows calibration screens (026)
-// call through CalibrationDataLibrary; the names follow the method names and the neighbouring
-// calibration and calibration check procedures.
+// call through CalibrationDataLibrary; the list-view names follow the method names and the
+// neighbouring calibration and calibration check procedures.
 namespace ObreTia.TLIMS.Data
 {
     public static partial class AppProcNames
@@ -15,7 +15,8 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_cal_115_Instrument_Calibration_FTIR_Analyte_AutoShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_115_Instrument_Calibration_FTIR_Analyte_AutoShortRun_ReferenceCals_ListView]";
         public const string _cp_cal_116_Instrument_Calibration_FTIR_Analyte_AutoDateShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_116_Instrument_Calibration_FTIR_Analyte_AutoDateShortRun_ReferenceCals_ListView]";
         public const string _cp_cal_117_Instrument_Calibration_FTIR_Analyte_AutoRollingNShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_117_Instrument_Calibration_FTIR_Analyte_AutoRollingNShortRun_ReferenceCals_ListView]";
-        public const string _cp_def_40_Defect_Calibration_Add = "[Defects].[cp_def_40_Defect_Calibration_Add]";
-        public const string _cp_def_41_Defect_Calibration_Analytes_Add = "[Defects].[cp_def_41_Defect_Calibration_Analytes_Add]";
+        // The calibration defect procedures the defects screens (026 CalDefectsDataLibrary) call.
+        public const string _cp_def_55_Defect_Calibration_Add = "[Defects].[cp_def_55_Defect_Calibration_Add]";
+        public const string _cp_def_56_Defect_Calibration_Analytes_Add = "[Defects].[cp_def_56_Defect_Calibration_Analytes_Add]";
     }
 }

@@ -68,7 +68,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             this.InitializeComponent();
             this.applicationConnectionString = appConnectionString;
             this.sessionID = aSessionID;
-            this.currentCalCheck.DataOperation = ObreTia.CoreBusinessLibrary.Data.DataOperations.Add;
+            this.currentCalCheck.DataOperation = ObreTia.Data.DataOperations.Add;
             this.ConfigureData();
         }
 

@@ -237,7 +237,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 
 					// Header text is "ID - InstrumentName", for example "42 - HPLC-3", while the
 					// Tag keeps the bare ID used for lookup.
-					xtpCalibrationCheck = this.xtcMain.TabPages.Add($"{calCheckRecord.CalibrationCheckId} - {calCheckRecord.InstrumentName}");
+					xtpCalibrationCheck = this.xtcMain.TabPages.Add($"{calCheckRecord.CalCheckId} - {calCheckRecord.InstrumentName}");
 					xtpCalibrationCheck.Tag = aCalibrationCheckId;
                     // The controller is parented and docked only after its handlers are wired, so
                     // it can report menu and status changes from its first use in the tab.

@@ -52,7 +52,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             sessionID = aSessionID;
 
             // Marks the model as a new record rather than an edit of an existing one.
-            currentCalibration.DataOperation = CoreBusinessLibrary.Data.DataOperations.EditNew;
+            currentCalibration.DataOperation = ObreTia.Data.DataOperations.Create;
 
             ConfigureData();
         }

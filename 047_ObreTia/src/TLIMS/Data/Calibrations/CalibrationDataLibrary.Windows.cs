@@ -205,7 +205,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
         /// </summary>
         public async Task<ProcedureResult> CalDefectAdd(NewCalDefect calDefect)
         {
-            ProcedureResult pResult = new ProcedureResult(AppProcNames._cp_def_40_Defect_Calibration_Add);
+            ProcedureResult pResult = new ProcedureResult(AppProcNames._cp_def_55_Defect_Calibration_Add);
 
             try
             {
@@ -253,7 +253,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
         /// </summary>
         public async Task<ProcedureResult> CalDefectAnalyteAdd(Int32 aDefectID, DefectSelectAnalyte aDefectSelectAnalyte)
         {
-            ProcedureResult pResult = new ProcedureResult(AppProcNames._cp_def_41_Defect_Calibration_Analytes_Add);
+            ProcedureResult pResult = new ProcedureResult(AppProcNames._cp_def_56_Defect_Calibration_Analytes_Add);
 
             try
             {
@@ -265,6 +265,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
                     queryParameters.Add(AppProcNames._cpp_pDefectID, aDefectID);
                     queryParameters.Add(AppProcNames._cpp_pInjectionID, aDefectSelectAnalyte.InjectionID);
                     queryParameters.Add(AppProcNames._cpp_pAnalyte, aDefectSelectAnalyte.Analyte);
+                    queryParameters.Add(AppProcNames._cpp_pDetectorName, aDefectSelectAnalyte.DetectorName);
                     queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
                     queryParameters.Add(AppProcNames._cpp_ResultID, pResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
                     queryParameters.Add(AppProcNames._cpp_ResultMsg, pResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
