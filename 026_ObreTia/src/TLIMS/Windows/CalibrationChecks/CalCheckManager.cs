@@ -16,6 +16,7 @@ using ObreTia.TLIMS.Data.CalibrationChecks;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ICalCheck = ObreTia.TLIMS.Data.CalChecks.ICalCheck;
 
 namespace ObreTia.TLIMS.Windows.CalibrationChecks
 {
@@ -186,7 +187,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 				{
 					ProcedureResult result = await dataLib.AddCalCheck((IStartCalCheck)addDlg.CurrentCalCheck);
 
-                    if( result.ResultType != ProcedureResultTypes.SUCCEEDED )
+                    if( result.ResultType != ProcedureResultTypes.Success )
                     {
                         MessageDisplay.ShowProperty(result, "Error Creating Cal Check");
                         return;
@@ -236,7 +237,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 
 					// Header text is "ID - InstrumentName", for example "42 - HPLC-3", while the
 					// Tag keeps the bare ID used for lookup.
-					xtpCalibrationCheck = this.xtcMain.TabPages.Add($"{calCheckRecord.CalibrationCheckId} - {calCheckRecord.InstrumentName}");
+					xtpCalibrationCheck = this.xtcMain.TabPages.Add($"{calCheckRecord.CalCheckId} - {calCheckRecord.InstrumentName}");
 					xtpCalibrationCheck.Tag = aCalibrationCheckId;
                     // The controller is parented and docked only after its handlers are wired, so
                     // it can report menu and status changes from its first use in the tab.
