@@ -72,6 +72,10 @@ namespace ObreTia.Data {
         // Name the cylinder prep search (031) uses: a value picked from a list, matched exactly.
         FromList = Equals,
         // Older name callers (042) use for an exact match.
-        Search_Exact = Equals
+        Search_Exact = Equals,
+        // Older names the material reference search dialog (026) uses.
+        BeginMatch = StartsWith,
+        ExactMatch = Equals,
+        EndMatch = EndsWith
     }
 }

@@ -66,7 +66,9 @@ namespace ObreTia.WinForms.Grid
         OnViewLocalization = None,
         PreviewRow = None,
         SelectedRowAppearance = None,
-        SortAndFilter = None
+        SortAndFilter = None,
+        // Name the material reference manager (026) gives in its designer.
+        AlternateStylingOff = None
     }
 
 }

@@ -41,7 +41,9 @@ namespace ObreTia.WinForms.Grid
         WhenGroupIsExpanded = VisibleIfExpanded,
         Empty = Hidden,
         Hide_All = Hidden,
-        Never = Hidden
+        Never = Hidden,
+        // Name the product families manager (026) gives: the footer shown after each group's rows.
+        VisibleAfterGroupRow = VisibleAlways
     }
 
 }

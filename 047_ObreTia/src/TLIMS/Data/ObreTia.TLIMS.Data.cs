@@ -631,6 +631,8 @@ namespace ObreTia.TLIMS.Data
         Concentration = 8,
         [Description("Temperature")]
         Temp = 9,
+        // Name the UOM conversion editor (026) uses for weight units.
+        Mass = Weight,
     }
 
     public enum ValveConditionTypes

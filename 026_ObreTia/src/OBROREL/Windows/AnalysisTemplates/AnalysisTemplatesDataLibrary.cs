@@ -57,13 +57,13 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates
             {
                 DataRow row = ds.Tables[0].Rows[0];
                 aAnalysisTemplate.TemplateDescription = row[this._tf_TemplateDescription].ToString();
-                aAnalysisTemplate.AuditInformation.LastModifiedBy = row[this._tf_LastModifiedBy].ToString();
-                aAnalysisTemplate.AuditInformation.LastModifiedDate = row[this._tf_LastModifiedDate].ToString();
-                aAnalysisTemplate.AuditInformation.LastModifiedApp = row[this._tf_LastModifiedApp].ToString();
-                aAnalysisTemplate.AuditInformation.LastModifiedHost = row[this._tf_LastModifiedHost].ToString();
+                aAnalysisTemplate.AuditInformation.LastModifiedBy = row[TableFieldNames._tf_LastModifiedBy].ToString();
+                aAnalysisTemplate.AuditInformation.LastModifiedDate = row[TableFieldNames._tf_LastModifiedDate].ToString();
+                aAnalysisTemplate.AuditInformation.LastModifiedApp = row[TableFieldNames._tf_LastModifiedApp].ToString();
+                aAnalysisTemplate.AuditInformation.LastModifiedHost = row[TableFieldNames._tf_LastModifiedHost].ToString();
                 // The version is stored so a later Update or Delete can pass it back for the
                 // concurrency check.
-                aAnalysisTemplate.RecordVersion = SetByteArrayIfDBNull(row[this._tf_RecordVersion]);
+                aAnalysisTemplate.RecordVersion = SetByteArrayIfDBNull(row[TableFieldNames._tf_RecordVersion]);
             }
 
             return aAnalysisTemplate;
@@ -326,16 +326,16 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates
                 aAnalysisTemplateStep.CylinderCountToAnalyze = SetShortOrNullIfDBNull(row[this._tf_CylinderCountToAnalyze]);
                 aAnalysisTemplateStep.DefaultInstrument = row[this._tf_DefaultInstrument].ToString();
                 aAnalysisTemplateStep.AutoAssignInstrument = SetBooleanIfDBNull(row[this._tf_AutoAssignInstrument]);
-                aAnalysisTemplateStep.SortOrder = SetShortIfDBNull(row[this._tf_SortOrder], 1);
+                aAnalysisTemplateStep.SortOrder = SetShortIfDBNull(row[TableFieldNames._tf_SortOrder], 1);
                 aAnalysisTemplateStep.IsOptional = SetBooleanIfDBNull(row[this._tf_IsOptional], false);
-                aAnalysisTemplateStep.AuditInformation.LastModifiedBy = row[this._tf_LastModifiedBy].ToString();
-                aAnalysisTemplateStep.AuditInformation.LastModifiedDate = row[this._tf_LastModifiedDate].ToString();
-                aAnalysisTemplateStep.AuditInformation.LastModifiedApp = row[this._tf_LastModifiedApp].ToString();
-                aAnalysisTemplateStep.AuditInformation.LastModifiedHost = row[this._tf_LastModifiedHost].ToString();
+                aAnalysisTemplateStep.AuditInformation.LastModifiedBy = row[TableFieldNames._tf_LastModifiedBy].ToString();
+                aAnalysisTemplateStep.AuditInformation.LastModifiedDate = row[TableFieldNames._tf_LastModifiedDate].ToString();
+                aAnalysisTemplateStep.AuditInformation.LastModifiedApp = row[TableFieldNames._tf_LastModifiedApp].ToString();
+                aAnalysisTemplateStep.AuditInformation.LastModifiedHost = row[TableFieldNames._tf_LastModifiedHost].ToString();
                 // Sequences are fetched with a second procedure call, made before RecordVersion is
                 // read. The step and its sequences are two separate reads, not one snapshot.
                 aAnalysisTemplateStep.CylinderSequences = GetAnalysisTemplateStepCylinderSequences(aTemplateName, aMethodName);
-                aAnalysisTemplateStep.RecordVersion = SetByteArrayIfDBNull(row[this._tf_RecordVersion]);
+                aAnalysisTemplateStep.RecordVersion = SetByteArrayIfDBNull(row[TableFieldNames._tf_RecordVersion]);
             }
 
             return aAnalysisTemplateStep;

@@ -20,6 +20,7 @@ using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.MaterialReferences;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 namespace ObreTia.TLIMS.Windows.MaterialReferences {
 

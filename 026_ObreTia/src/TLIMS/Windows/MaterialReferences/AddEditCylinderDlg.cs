@@ -56,7 +56,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
             //put into add mode
             IsEditMode = false;
             // Marks the model for insert. Edit mode uses Update instead.
-            currentCylinder.DataOperation = CoreBusinessLibrary.Data.DataOperations.Add;
+            currentCylinder.DataOperation = ObreTia.Data.DataOperations.Add;
             this.currentCylinder.ReferenceId = aReferenceId;
 
 
@@ -78,7 +78,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
             this.currentCylinder.CloneFromSource(aCylinder);
             // Set after the clone so the Update operation is the one that stays.
-            currentCylinder.DataOperation = CoreBusinessLibrary.Data.DataOperations.Update;
+            currentCylinder.DataOperation = ObreTia.Data.DataOperations.Update;
             ConfigureData();
         }
 

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary.Data;
+using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data.MaterialReferences;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Properties;

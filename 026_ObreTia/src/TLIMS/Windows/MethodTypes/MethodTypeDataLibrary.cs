@@ -12,6 +12,11 @@ namespace ObreTia.TLIMS.Windows.MethodTypes
     /// </summary>
     public class MethodTypeDataLibrary : SystemDataLibrary
     {
+        /// <summary>
+        /// Field name the method types screen locates new rows by.
+        /// </summary>
+        public string _tf_MessageType = "MessageType";
+
         #region Constructors
 
         public MethodTypeDataLibrary(SqlConnection aSqlConnection) : base(aSqlConnection)

@@ -21,7 +21,13 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         /// <summary>
         ///     SAP Only
         /// </summary>
-        [Description("SAP")] SAP = 2
+        [Description("SAP")] SAP = 2,
+
+        // Sources the material reference dialogs (026) pick from: internal (TLIMS) products, and
+        // the internal product master; the material selection dialog lists TLIMS materials for both.
+        [Description("Internal")] Internal = 3,
+
+        [Description("Internal Product Master")] InternalProductMaster = 4
     }
 
 
@@ -137,7 +143,25 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         /// </summary>
         [Description("SAP Inspection Lot #")]
         [DbFieldName("Reference01")]
-        SAPInspectionLot = 13
+        SAPInspectionLot = 13,
+
+        // Names the material reference search dialog (026) uses for the lookup-list searches;
+        // they carry the same field names as the members they stand for.
+        [Description("Material Number")]
+        [DbFieldName("MaterialNumber")]
+        InternalProducts = MaterialNumber,
+        [Description("Product Family Search")]
+        [DbFieldName("ProductFamily")]
+        ProductFamilies = ProductFamily,
+        [Description("Vendor Search")]
+        [DbFieldName("VendorCode")]
+        Vendors = Vendor,
+        [Description("Grade Code Search")]
+        [DbFieldName("GradeCodeName")]
+        GradeCodes = GradeCode,
+        [Description("ChemCode Component Search")]
+        [DbFieldName("ChemCode")]
+        ChemCodes = ChemCodeComponent
     }
 
 

@@ -9,13 +9,16 @@ using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root;
 namespace ObreTia.TLIMS.Data.MaterialReferences;
+// The search criteria are the Root DBDataSearch that the search dialogs (026) fill; the older
+// ObreTia.TLIMS.Data.DBDataSearch would otherwise win as a member of an enclosing namespace (so the alias stands inside this one).
+using DBDataSearch = ObreTia.TLIMS.Data.Root.DBDataSearch;
 /// <summary>
 /// Data-access class for material references and the records attached to them. Every database call
 /// goes through a named stored procedure, and each method opens and disposes its own connection.
 /// Write methods do not throw; they return a ProcedureResult that holds either the procedure's
 /// output values or the caught exception.
 /// </summary>
-public class MaterialReferenceDataLibrary : DALSystemLibrary
+public class MaterialReferenceDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLibrary
 {
     public MaterialReferenceDataLibrary(string anAppConnectionString, int aSessionID) : base(anAppConnectionString,
         aSessionID)

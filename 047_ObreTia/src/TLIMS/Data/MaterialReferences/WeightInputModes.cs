@@ -11,6 +11,12 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         [Description("Net Weight Entry")]
         NetWeightEntry = 0,
         [Description("Gross Tare Entry")]
-        GrossTareEntry = 1
+        GrossTareEntry = 1,
+        // Names the cylinder cert dialog (026) uses: the total (gross and tare) and the product
+        // (net) weight entry.
+        [Description("Gross Tare Entry")]
+        Total = GrossTareEntry,
+        [Description("Net Weight Entry")]
+        Product = NetWeightEntry
     }
 }

@@ -67,12 +67,12 @@ namespace CymeNo.TLIMS.Windows.Defects.Departments.Types
 
                     // The row version is kept so a later update or delete can send it back as
                     // @pRecordVersion.
-                    result.RecordVersion = SetByteArrayIfDBNull(dr[BaseDataLibrary._tf_RecordVersion]);
+                    result.RecordVersion = SetByteArrayIfDBNull(dr[TableFieldNames._tf_RecordVersion]);
 
-                    result.AuditInformation.LastModifiedBy = dr[BaseDataLibrary._tf_LastModifiedBy].ToString();
-                    result.AuditInformation.LastModifiedDate = dr[BaseDataLibrary._tf_LastModifiedDate].ToString();
-                    result.AuditInformation.LastModifiedApp = dr[BaseDataLibrary._tf_LastModifiedApp].ToString();
-                    result.AuditInformation.LastModifiedHost = dr[BaseDataLibrary._tf_LastModifiedHost].ToString();
+                    result.AuditInformation.LastModifiedBy = dr[TableFieldNames._tf_LastModifiedBy].ToString();
+                    result.AuditInformation.LastModifiedDate = dr[TableFieldNames._tf_LastModifiedDate].ToString();
+                    result.AuditInformation.LastModifiedApp = dr[TableFieldNames._tf_LastModifiedApp].ToString();
+                    result.AuditInformation.LastModifiedHost = dr[TableFieldNames._tf_LastModifiedHost].ToString();
                 }
             }
 
