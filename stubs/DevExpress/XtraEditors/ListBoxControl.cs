@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public int ItemCount => Items.Count;
+        /// <summary>The item at the index.</summary>
+        public object GetItem(int index) => Items[index];
         /// <summary>Selects every item (multi-select lists).</summary>
         public void SelectAll()
         {

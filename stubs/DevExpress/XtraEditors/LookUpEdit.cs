@@ -30,6 +30,10 @@ namespace DevExpress.XtraEditors
         public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; Enabled = !value; } }
         /// <summary>Raised for a click on one of the editor's buttons (the stand-in shows only the drop-down button).</summary>
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        /// <summary>Raised when one of the editor's buttons is pressed (the stand-in shows only the drop-down button).</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
+        /// <summary>The selected row of the list (a DataRowView for a table source); null when none is selected.</summary>
+        public object GetSelectedDataRow() => SelectedIndex >= 0 ? SelectedItem : null;
         [Bindable(true)]
         public object EditValue
         {

@@ -63,9 +63,20 @@ namespace DevExpress.XtraGrid
             Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
             Grid.CellBeginEdit += (s, e) => { if ((MainView as GridView)?.OnShowingEditor() == true) e.Cancel = true; };
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
+            Grid.UserDeletingRow += (s, e) => { if (!e.Cancel && (MainView as GridView)?.OnRowDeleting(e) == true) e.Cancel = true; };
+            Grid.CellValueChanged += (s, e) => (MainView as GridView)?.OnCellValueChanged(e);
+            Grid.EditingControlShowing += (s, e) => { e.Control.KeyPress -= Grid_EditingControlKeyPress; e.Control.KeyPress += Grid_EditingControlKeyPress; };
+            Grid.ColumnAdded += (s, e) => (MainView as GridView)?.OnColumnChanged();
+            Grid.ColumnRemoved += (s, e) => (MainView as GridView)?.OnColumnChanged();
             Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
+        }
+
+        /// <summary>Hands a key typed in a cell editor to its column's ColumnEdit KeyPress handlers.</summary>
+        private void Grid_EditingControlKeyPress(object sender, KeyPressEventArgs e)
+        {
+            (Grid.CurrentCell?.OwningColumn?.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.ColumnEdit?.RaiseKeyPress(sender, e);
         }
 
         /// <summary>The DataGridView that shows the data.</summary>

@@ -73,6 +73,10 @@ namespace DevExpress.XtraLayout
             }
         }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        /// <summary>The caption's image (kept; the stand-in caption shows text only).</summary>
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        /// <summary>The item's tooltip texts.</summary>
+        public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
         /// <summary>Enables or disables the hosted control and dims the caption with it.</summary>
         public bool Enabled
         {

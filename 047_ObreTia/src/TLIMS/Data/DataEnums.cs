@@ -38,13 +38,7 @@ namespace ObreTia.TLIMS.Data
         // Names the cylinders part (031) uses: a cylinder picked by its identified ID only, and
         // one picked from identified and non-validated numbers both.
         ByID = SelectRequireIdentity,
-        Both = SelectAny,
-
-        // States the cylinder identity control (026) gives an identity: a known cylinder that can
-        // be edited, one shown read-only, and one not (yet) identified.
-        Know = 4,
-        Readonly = 5,
-        Unknown = 6
+        Both = SelectAny
     }
 
     public enum ExistingCylinderConditions

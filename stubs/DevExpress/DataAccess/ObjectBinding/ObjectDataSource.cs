@@ -5,13 +5,12 @@ using System.ComponentModel;
 namespace DevExpress.DataAccess.ObjectBinding
 {
     /// <summary>Names the object (or type of object) a report binds to.</summary>
-    public class ObjectDataSource : Component, ISupportInitialize
+    public class ObjectDataSource : DevExpress.DataAccess.DataComponentBase, ISupportInitialize
     {
         public ObjectDataSource() { }
 
         public ObjectDataSource(IContainer container) { container?.Add(this); }
 
-        public string Name { get; set; }
         public object DataSource { get; set; }
         public Type DataSourceType { get; set; }
 

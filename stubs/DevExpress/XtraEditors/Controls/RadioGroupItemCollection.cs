@@ -11,13 +11,14 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>Adds one item per value of the enumeration, described by the converter.</summary>
         public void AddEnum<TEnum>(Func<TEnum, string> displayTextConverter)
         {
-            foreach (TEnum value in Enum.GetValues(typeof(TEnum)))
+            // Alias names share a value; each value is listed once.
+            foreach (TEnum value in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<TEnum>(Enum.GetValues(typeof(TEnum)))))
                 Add(new RadioGroupItem(value, displayTextConverter != null ? displayTextConverter(value) : value.ToString()));
         }
         /// <summary>Adds one item per value of the enumeration type, described by its Description attribute or name.</summary>
         public void AddEnum(Type enumType)
         {
-            foreach (object value in Enum.GetValues(enumType))
+            foreach (object value in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<object>(Enum.GetValues(enumType))))
             {
                 var description = (System.ComponentModel.DescriptionAttribute)Attribute.GetCustomAttribute(
                     enumType.GetField(Enum.GetName(enumType, value)), typeof(System.ComponentModel.DescriptionAttribute));

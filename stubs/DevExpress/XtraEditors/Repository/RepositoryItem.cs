@@ -40,5 +40,9 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised by the editor (or bar editor) that uses these settings when a key is pressed in it.</summary>
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         protected internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
+
+        /// <summary>Raised by the editor (or grid cell) that uses these settings when a character key is pressed in it.</summary>
+        public event System.Windows.Forms.KeyPressEventHandler KeyPress;
+        protected internal void RaiseKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
     }
 }

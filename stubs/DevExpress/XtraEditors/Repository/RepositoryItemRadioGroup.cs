@@ -23,8 +23,11 @@ namespace DevExpress.XtraEditors.Repository
 
         public void AddEnum(System.Type enumType)
         {
-            foreach (object value in System.Enum.GetValues(enumType))
+            foreach (object value in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<object>(System.Enum.GetValues(enumType))))
                 Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(value, value.ToString()));
         }
+
+        /// <summary>Adds one item per value of the enumeration, described by the converter.</summary>
+        public void AddEnum<TEnum>(System.Func<TEnum, string> displayTextConverter) { Items.AddEnum(displayTextConverter); }
     }
 }

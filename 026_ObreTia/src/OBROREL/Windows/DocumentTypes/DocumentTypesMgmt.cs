@@ -176,7 +176,7 @@ namespace ObreTia.TLIMS.Windows.DocumentTypes
             string wErrorXML = string.Empty;
             // If nothing is selected or the type cannot be loaded, the method returns without
             // asking or deleting anything.
-            ObreTia.TLIMS.Data.DocumentType wDocumentTypeToDelete = this._DocumentTypesDataLibrary.GetDocumentType(this.documentTypesList1.SelectedDocumentType);
+            ObreTia.TLIMS.Windows.DocumentTypes.DocumentType wDocumentTypeToDelete = this._DocumentTypesDataLibrary.GetDocumentType(this.documentTypesList1.SelectedDocumentType);
             if (wDocumentTypeToDelete != null)
             {
                 // Name and description fill the {0} and {1} slots of the confirmation text; only

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using DevExpress.Data.Mask;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
@@ -445,6 +446,16 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
             }
         }
 
+
+        /// <summary>
+        /// The chem code can be set only on the new-item row; existing component rows keep their
+        /// code.
+        /// </summary>
+        private void gvComponents_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (gvComponents.FocusedColumn == gcComChemCode && !gvComponents.IsNewItemRow(gvComponents.FocusedRowHandle))
+                e.Cancel = true;
+        }
 
         /// <summary>
         /// Numbers impurity rows in steps of 10 in the same way as components.

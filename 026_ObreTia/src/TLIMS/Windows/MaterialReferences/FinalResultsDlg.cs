@@ -515,6 +515,16 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         }
 
         /// <summary>
+        /// The chem code can be set only on the new-item row; existing component rows keep their
+        /// code.
+        /// </summary>
+        private void gvComponents_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (gvComponents.FocusedColumn == gcComChemCode && !gvComponents.IsNewItemRow(gvComponents.FocusedRowHandle))
+                e.Cancel = true;
+        }
+
+        /// <summary>
         /// Method to ensure all changes made is posted to the underlying bound objects
         /// </summary>
         /// <param name="sender">An Object</param>

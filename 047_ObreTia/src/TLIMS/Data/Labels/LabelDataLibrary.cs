@@ -30,6 +30,71 @@ namespace ObreTia.TLIMS.Data.Labels
         }
 
         /// <summary>
+        /// The default printer stored for a label module (the label managers of 026 call this on
+        /// their shared connection). Exactly one row is expected, as in DALSystemLibrary.
+        /// </summary>
+        public async Task<ObreTia.TLIMS.Data.Printing.ModuleDefaultPrinter> GetModuleDefaultPrinter(Guid aModuleGUID)
+        {
+            if (DbConnection.State != ConnectionState.Open)
+            {
+                await DbConnection.OpenAsync();
+            }
+            try
+            {
+                var queryParameters = new DynamicParameters();
+                queryParameters.Add(AppProcNames.cpp_pModuleGUID, aModuleGUID, DbType.Guid, ParameterDirection.Input);
+                return await DbConnection.QuerySingleAsync<ObreTia.TLIMS.Data.Printing.ModuleDefaultPrinter>(
+                    AppProcNames.cp_sys_061_Module_DefaultPrinters_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
+            }
+            finally
+            {
+                if (DbConnection.State == ConnectionState.Open)
+                {
+                    DbConnection.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Stores the default printer of a label module; errors come back in ProcException with
+        /// ResultID null.
+        /// </summary>
+        public async Task<ObreTia.Data.Root.ProcedureResult> SetModuleDefaultPrinter(ObreTia.TLIMS.Data.Printing.IModuleDefaultPrinter printerToSet)
+        {
+            var fxResult = new ObreTia.Data.Root.ProcedureResult(AppProcNames.cp_sys_061_Module_DefaultPrinters_AddUpdate);
+            try
+            {
+                if (DbConnection.State != ConnectionState.Open)
+                {
+                    await DbConnection.OpenAsync();
+                }
+                var queryParameters = new DynamicParameters();
+                queryParameters.Add(AppProcNames.cpp_pModuleGUID, printerToSet.ModuleGUID, DbType.Guid, ParameterDirection.Input);
+                queryParameters.Add(AppProcNames.cpp_pDefaultPrinterName, printerToSet.DefaultPrinterName);
+                queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
+                queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+                queryParameters.Add(AppProcNames.cpp_ResultMsg, fxResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+                await DbConnection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
+                fxResult.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
+                fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
+                fxResult.ProcException = null;
+            }
+            catch (Exception exp)
+            {
+                fxResult.ProcException = exp;
+                fxResult.ResultID = null;
+            }
+            finally
+            {
+                if (DbConnection.State == ConnectionState.Open)
+                {
+                    DbConnection.Close();
+                }
+            }
+            return fxResult;
+        }
+
+        /// <summary>
         /// Passes config id 0 to the overload below. The meaning of 0 rests with the stored
         /// procedure.
         /// </summary>

@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse {
 /// Each call opens and disposes its own connection. SessionID from the base class is passed to
 /// every write procedure.
 /// </summary>
-public class ProductUniverseDataLibrary : DALSystemLibrary
+public class ProductUniverseDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLibrary
 {
 	public ProductUniverseDataLibrary(String anAppConnectionString, int aSessionID)
 		: base(anAppConnectionString, aSessionID)

@@ -162,8 +162,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var args = new ValidateRowEventArgs(e.RowIndex, g.Rows[e.RowIndex].DataBoundItem);
             ValidateRow(this, args);
             g.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
-            if (!args.Valid) e.Cancel = true;
+            if (!args.Valid)
+            {
+                InvalidRowException?.Invoke(this, new InvalidRowExceptionEventArgs(args.ErrorText, e.RowIndex, g.Rows[e.RowIndex].DataBoundItem));
+                e.Cancel = true;
+            }
         }
+        /// <summary>Raised when ValidateRow finds a row invalid.</summary>
+        public event InvalidRowExceptionEventHandler InvalidRowException;
         /// <summary>Raised after a changed row is saved to its data object.</summary>
         public event RowObjectEventHandler RowUpdated;
         private bool _RowDirty;

@@ -195,5 +195,30 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CancelSelection() { }
 
         protected void RaiseEndGrouping() { EndGrouping?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Group summaries (kept; the stand-in does not group rows).</summary>
+        public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
+        /// <summary>Raised after the user changed a cell's value.</summary>
+        public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanged;
+        /// <summary>Raised when the view's columns change.</summary>
+        public event EventHandler ColumnChanged;
+        /// <summary>Raised before the user deletes a row; a handler can cancel it.</summary>
+        public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
+        internal void OnCellValueChanged(System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+            var g = Grid;
+            if (CellValueChanged == null || g == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var column = g.Columns[e.ColumnIndex].Tag as DevExpress.XtraGrid.Columns.GridColumn;
+            CellValueChanged(this, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(e.RowIndex, column, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+        }
+        internal void OnColumnChanged() { ColumnChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>True when a RowDeleting handler cancelled the delete.</summary>
+        internal bool OnRowDeleting(System.Windows.Forms.DataGridViewRowCancelEventArgs e)
+        {
+            if (RowDeleting == null || e.Row == null) return false;
+            var args = new DevExpress.Data.RowDeletingEventArgs(e.Row.Index, e.Row.DataBoundItem);
+            RowDeleting(this, args);
+            return args.Cancel;
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
             try
             {
                 var dataLib = new FrameworkDataLibrary(anAppConnectionString, aSessionID);
-                DataTable types = Task.Run(async () => await dataLib.LookupList_DocumentTypes()).Result;
+                DataTable types = dataLib.LookupList_DocumentTypes();
                 if (types != null && types.Columns.Count > 0)
                 {
                     cbDocumentType.ValueMember = types.Columns.Contains(@"DocumentType") ? @"DocumentType" : types.Columns[0].ColumnName;

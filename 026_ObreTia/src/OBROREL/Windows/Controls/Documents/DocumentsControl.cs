@@ -9,6 +9,8 @@ using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Enums;
 using ObreTia.Framework.Types;
 using ObreTia.TLIMS.Data.Root;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 namespace ObreTia.TLIMS.Windows.Controls.Documents
 {

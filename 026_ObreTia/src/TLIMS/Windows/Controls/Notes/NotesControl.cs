@@ -7,6 +7,7 @@ using ObreTia.Framework.Enums;
 using ObreTia.Framework.Notes;
 using ObreTia.Framework.Types;
 using ObreTia.TLIMS.Data.Root;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 

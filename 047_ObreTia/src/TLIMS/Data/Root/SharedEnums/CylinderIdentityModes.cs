@@ -23,6 +23,13 @@ namespace ObreTia.TLIMS.Data.Root.SharedEnums
 	   /// Used when a new cylinder is being created rather than selected.
 	   /// </summary>
 	   [Description("Creation of New Cylinder")]
-      NewCylinderIdentity
+      NewCylinderIdentity,
+	   /// <summary>
+	   /// States the cylinder identity control (026) gives an identity: a known cylinder that can
+	   /// be edited, one shown read-only, and one not (yet) identified. Added at the end.
+	   /// </summary>
+	   Know = 4,
+	   Readonly = 5,
+	   Unknown = 6
    }
 }
