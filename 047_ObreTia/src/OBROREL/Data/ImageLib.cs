@@ -681,6 +681,12 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
+        /// The certificate badge under the name the product family screens (026) use for their
+        /// control limit versions page; the same images as GetCOAsSVG.
+        /// </summary>
+        public static byte[] GetCertsSVG(int theCount) => GetCOAsSVG(theCount);
+
+        /// <summary>
         /// Returns the control limits badge for theCount. Negative counts give the plain control
         /// limits image.
         /// </summary>

@@ -14,6 +14,9 @@ using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ProcedureResult = ObreTia.Data.Root.ProcedureResult;
+using ProcedureResultTypes = ObreTia.Data.Root.ProcedureResultTypes;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
