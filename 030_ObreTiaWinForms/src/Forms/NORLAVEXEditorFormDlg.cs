@@ -377,6 +377,15 @@ namespace ObreTia.WinForms.Forms
         }
 
         /// <summary>
+        /// Binding with the given formatting flag and the source updated as the property changes
+        /// (the overload 008's BaseForm has; 026's location dialogs call it).
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled)
+        {
+            return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled, true);
+        }
+
+        /// <summary>
         /// Creator Method that creates a new binding with the supplied
         /// parameters.  This is a convenience because this can be used in every
         /// edit form created using the DevEx controls.  This will simplify the

@@ -3,5 +3,5 @@
 namespace DevExpress.XtraBars
 {
     /// <summary>Which side of a bar an item sits on.</summary>
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Left, Right, Far = Right }
 }

@@ -17,6 +17,8 @@ namespace DevExpress.XtraLayout
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
+        /// <summary>Direction items flow in a flow layout (a plain setting in this stand-in).</summary>
+        public System.Windows.Forms.FlowDirection FlowDirection { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>
         public void BestFit() { OnItemChanged(); }

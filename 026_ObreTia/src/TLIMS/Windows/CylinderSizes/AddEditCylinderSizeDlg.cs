@@ -149,7 +149,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
                 {
                     // A record being created has no audit history yet, so the audit panel is
                     // filled and the last modification shown only in edit mode.
-                    historyAuditInfo1.HistoryAuditRecord = ((ObreTia.Data.DataObjectBase)this.CurrentCylinderSize).AuditInformation;
+                    historyAuditInfo1.HistoryAuditRecord = ((ObreTia.TLIMS.Data.BaseDataRecord)this.CurrentCylinderSize).AuditInformation;
                     LastModificationVisible = true;
                 }
 

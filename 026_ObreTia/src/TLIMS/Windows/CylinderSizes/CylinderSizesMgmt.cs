@@ -114,7 +114,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
             cylinderSizesList1.OpenRefreshData();
             // The row is located by the value of _tf_MessageType on the data library; an empty ID,
             // as after a delete, matches nothing and leaves focus where the refresh put it.
-            cylinderSizesList1.LocateByColumnValue(_CylSizesDataLib._tf_MessageType, aCylinderSizeIDToLocate);
+            cylinderSizesList1.LocateByColumnValue(_CylSizesDataLib._tf_CylinderSizeID, aCylinderSizeIDToLocate);
             // Scrolls the focused row into view, since the located row may lie outside the visible
             // part of the grid.
             cylinderSizesList1.gridView.MakeRowVisible(cylinderSizesList1.gridView.FocusedRowHandle, true);
@@ -130,7 +130,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
                 {
                     // On failure resultDesc carries the text shown to the user; on success the new
                     // ID is located in the grid.
-                    if (_CylSizesDataLib.CylinderSizesAdd(addCylSizeDlg.CurrentCylinderSize, ref resultDesc))
+                    if (_CylSizesDataLib.CylinderSizesAdd(addCylSizeDlg.CurrentCylinderSize, out resultDesc))
                         LocateAndRefreshCylinderSizes(addCylSizeDlg.CurrentCylinderSize.CylinderSizeID);
                     else
                         this.ShowErrorMessage(resultDesc);
@@ -152,7 +152,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
                 {
                     if (editCylSizeDlg.ShowDialog() == DialogResult.OK)
                     {
-                        if (_CylSizesDataLib.CylinderSizesUpdate(editCylSizeDlg.CurrentCylinderSize, ref resultDesc))
+                        if (_CylSizesDataLib.CylinderSizesUpdate(editCylSizeDlg.CurrentCylinderSize, out resultDesc))
                             LocateAndRefreshCylinderSizes(selCylinderSizeID);
                         else
                             this.ShowErrorMessage(resultDesc);
@@ -178,7 +178,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
                     if (XtraMessageBox.Show(string.Format(cs_DeleteCylSize_Msg, lCylSize.CylinderSizeID), cs_DeleteCylSize_Title, 
                                             MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                     {
-                        if (_CylSizesDataLib.CylinderSizesDelete(lCylSize, ref resultDesc))
+                        if (_CylSizesDataLib.CylinderSizesDelete(lCylSize, out resultDesc))
                             LocateAndRefreshCylinderSizes(string.Empty);
                         else
                             this.ShowErrorMessage(resultDesc);

@@ -63,7 +63,7 @@ namespace ObreTia.TLIMS.Windows.Locations
             {
                 lueDefaultTempUOM.Properties.DataSource = await dataLib.LookupList_UOMs_ForTemp();
                 lueDefaultBarometerUOM.Properties.DataSource = await dataLib.LookupList_UOMs_ForPressure();
-                lueDefaultHumidityUOM.Properties.DataSource = await dataLib.LookupList_UOMs_Volume();
+                lueDefaultHumidityUOM.Properties.DataSource = await dataLib.LookupList_UOMs_ForVolume();
                 if (!IsEditMode)
                 {
                     // Only new locations load the existing names, presumably for a duplicate-name

@@ -86,7 +86,7 @@ namespace ObreTia.TLIMS.Windows.Locations
                 lueBarometerUOM.Properties.DataSource = await dataLib.LookupList_UOMs_ForPressure();
                 // The humidity unit list comes from the volume UOM lookup, not a humidity-specific
                 // one.
-                lueHumidityUOM.Properties.DataSource = await dataLib.LookupList_UOMs_Volume();
+                lueHumidityUOM.Properties.DataSource = await dataLib.LookupList_UOMs_ForVolume();
             }
 
             this.BindControlsToComponent();

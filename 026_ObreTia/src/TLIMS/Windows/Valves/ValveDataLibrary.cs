@@ -57,7 +57,7 @@ namespace ObreTia.TLIMS.Windows.Valves
                 {
                     DataRow aRow = aDataSet.Tables[0].Rows[0];
                     // A NULL active flag is read as active.
-                    aCylinderValve.IsActive = this.SetBooleanIfDBNull(aRow[this._tf_IsActive], true);
+                    aCylinderValve.IsActive = this.SetBooleanIfDBNull(aRow[_tf_IsActive], true);
                     // Kept so that a later delete can send it back as @pRecordVersion and have it
                     // matched against the stored row.
                     aCylinderValve.RecordVersion = this.SetByteArrayIfDBNull(aRow[_tf_RecordVersion]);            

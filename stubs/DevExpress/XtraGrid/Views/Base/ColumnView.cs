@@ -37,6 +37,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler ColumnFilterChanged;
+        /// <summary>Raised when the selected rows change.</summary>
+        public event SelectionChangedEventHandler SelectionChanged;
 
         /// <summary>The visible columns in their display order.</summary>
         public IList<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
@@ -277,6 +279,7 @@ namespace DevExpress.XtraGrid.Views.Base
             _LastFocusedRow = current;
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, current));
         }
+        internal void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); }
         internal void RaiseColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         #endregion
 

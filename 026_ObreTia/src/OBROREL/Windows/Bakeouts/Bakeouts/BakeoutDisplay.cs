@@ -46,7 +46,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
         {
             teOperation.EditValue = currentBakeout.OperationID;
             teOperationDate.EditValue = currentBakeout.OperationDate;
-            teStatus.EditValue = currentBakeout.BakeoutStatus.GetEnumDescription();
+            teStatus.EditValue = ObreTia.TLIMS.Data.Utils.GenericUtils.GetEnumDescription(currentBakeout.BakeoutStatus);
             teVBOType.EditValue = currentBakeout.VBOTypeName;
             teOperator.EditValue = currentBakeout.Operator;
             teProductionOrder.EditValue = currentBakeout.ProductionReference;

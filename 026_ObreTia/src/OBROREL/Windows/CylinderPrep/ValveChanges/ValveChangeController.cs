@@ -119,7 +119,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges {
             // The menu is enabled only when the job's status text matches the TopOpen description,
             // ignoring case. Any other status, including an empty one, gives false for all three
             // flags, so edit, cancel and close are disabled together.
-            var TOP = string.Equals(currentValveChange.OperationStatus, GenericUtils.GetEnumDescription(ObreTia.TLIMS.Data.Root.SharedEnums.DefaultStatuses.TopOpen), StringComparison.OrdinalIgnoreCase);
+            var TOP = string.Equals(currentValveChange.OperationStatus, ObreTia.TLIMS.Data.Utils.GenericUtils.GetEnumDescription(ObreTia.TLIMS.Data.Root.SharedEnums.DefaultStatuses.OPEN), StringComparison.OrdinalIgnoreCase);
 
             // Build the menu as a cancelable menu event args
             var beaEventArgs = new CancelableMenuEventArgs(TOP, TOP, TOP);
@@ -413,8 +413,8 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges {
             this.milestonesList.DisableGridMenuToUser = false;
             this.milestonesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.milestonesList.FocusedRowHandle = -2147483648;
-            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.RowData;
-            this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Automatic;
+            this.milestonesList.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.milestonesList.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.milestonesList.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.milestonesList.GridOptionsViewColumnAutoWidth = true;
             this.milestonesList.GridPageFooter = "";

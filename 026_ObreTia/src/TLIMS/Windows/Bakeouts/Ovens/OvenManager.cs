@@ -575,8 +575,8 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
             this.grdActive.DisableGridMenuToUser = false;
             this.grdActive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActive.FocusedRowHandle = -2147483648;
-            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ProportionallyDarkerBachground;
-            this.grdActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupsGroupFooter;
+            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdActive.GridOptionsViewColumnAutoWidth = false;
             this.grdActive.GridPageFooter = "";
@@ -622,8 +622,8 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
             this.grdInactive.DisableGridMenuToUser = false;
             this.grdInactive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdInactive.FocusedRowHandle = -2147483648;
-            this.grdInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ProportionallyDarkerBachground;
-            this.grdInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.GroupsGroupFooter;
+            this.grdInactive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
+            this.grdInactive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.VisibleAlways;
             this.grdInactive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Fast;
             this.grdInactive.GridOptionsViewColumnAutoWidth = false;
             this.grdInactive.GridPageFooter = "";

@@ -110,7 +110,7 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
 
             // Only this refresh path updates the icon, so the plain refresh leaves the previous
             // icon in place.
-            npCylReportCylinders.ImageOptions.SvgImage = (SvgImage)ImageLib.GetFilledCylinders(grdCylinders.DataRowCount);
+            npCylReportCylinders.ImageOptions.SvgImage = (SvgImage)ImageLib.GetBlueCylindersSVG(grdCylinders.DataRowCount);
         }
 
         // In-Control Events /////////////////////////////////////////////////////////////

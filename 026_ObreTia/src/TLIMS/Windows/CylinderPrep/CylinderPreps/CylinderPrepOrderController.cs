@@ -30,6 +30,9 @@ using ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps.Dialogs;
 using ObreTia.TLIMS.Windows.Library.Milestones;
 using ObreTia.TLIMS.Windows.Shared.Dialogs;
 using static ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.CylinderPrepOrderDataLibrary;
+using ChangeCylinderTestInfoDlg = ObreTia.TLIMS.Windows.Cylinders.ChangeCylinderTestInfoDlg;
+using CylinderGasServiceChangeDlg = ObreTia.TLIMS.Windows.Cylinders.CylinderGasServiceChangeDlg;
+using CylinderHistoryViewerDlg = ObreTia.TLIMS.Windows.Cylinders.CylinderHistoryViewerDlg;
 
 namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
 {
@@ -372,7 +375,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
                 UserName = (await dataLib.GetUserNameBySessionId()).ToUpper()
             };
 
-            using (Shared.Dialogs.OperationConfirmationDlg reasonDlg = new Shared.Dialogs.OperationConfirmationDlg(dataLib, reason))
+            using (OperationConfirmationDlg reasonDlg = new OperationConfirmationDlg(dataLib, reason))
             {
                 if (reasonDlg.ShowDialog() == DialogResult.OK)
                 {

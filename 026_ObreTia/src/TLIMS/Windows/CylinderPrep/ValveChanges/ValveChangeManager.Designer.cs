@@ -160,7 +160,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges
             this.grdActive.DisableGridMenuToUser = false;
             this.grdActive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdActive.FocusedRowHandle = int.MinValue;
-            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.RowColor;
+            this.grdActive.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdActive.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Always;
             this.grdActive.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdActive.GridOptionsViewColumnAutoWidth = false;
@@ -208,7 +208,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges
             this.grdClosed.DisableGridMenuToUser = false;
             this.grdClosed.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdClosed.FocusedRowHandle = int.MinValue;
-            this.grdClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.RowColor;
+            this.grdClosed.GridAlternateRowStyleMode = ObreTia.WinForms.Grid.AlternateRowStyleModes.ApplyEvenRow;
             this.grdClosed.GridGroupFooterShowMode = ObreTia.WinForms.Grid.ViewGroupFooterShowModes.Always;
             this.grdClosed.GridOptionsViewBestFitMode = DevExpress.XtraGrid.Views.Grid.GridBestFitMode.Full;
             this.grdClosed.GridOptionsViewColumnAutoWidth = false;

@@ -87,7 +87,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges
             // With no event data, a default menu state is used; cancel, complete and edit then
             // take its defaults, as on the main tab.
             var controllerMenuCfg =
-                e != null ? e.MenuStatus : new Shared.EventArguments.CancelableMenuEventArgs();
+                e != null ? (ObreTia.TLIMS.Windows.Shared.EventArguments.CancelableMenuEventArgs)e.MenuStatus : new ObreTia.TLIMS.Windows.Shared.EventArguments.CancelableMenuEventArgs();
 
             // Add and View only apply on the main tab; View also needs a focused row in whichever
             // list the pane shows.

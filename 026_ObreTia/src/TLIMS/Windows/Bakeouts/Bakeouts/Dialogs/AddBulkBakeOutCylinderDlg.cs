@@ -17,6 +17,8 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts.Dialogs
     using Windows.Controls;
     using Windows.Shared.Dialogs;
     using CylinderIdentitySearchDlg = Shared.Dialogs.CylinderIdentitySearchDlg;
+    using CylinderIdentity = ObreTia.TLIMS.Data.Root.Shared.Classes.CylinderIdentity;
+    using ICylinderID = ObreTia.TLIMS.Data.Root.Shared.Interfaces.ICylinderID;
 
     public class AddBulkBakeOutCylinderDlg : EditorFormDlg
     {

@@ -13,7 +13,12 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Enums
         [Description("RUNNING")]
         Running = 2,
         [Description("CLOSED")]
-        Closed = 3
+        Closed = 3,
+        // New (not yet started) and cancelled runs, which the bake-out screens of 026 test for.
+        [Description("NEW")]
+        New = 4,
+        [Description("CANCELLED")]
+        Canceled = 5
     }
 
 
