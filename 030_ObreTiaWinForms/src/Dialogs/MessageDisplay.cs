@@ -89,18 +89,12 @@ namespace ObreTia.WinForms.Dialogs
         }
 
         /// <summary>
-<<<<<<< HEAD
         /// Shows the outcomes of several ObreTia.Data procedure calls (026's calibration curve
         /// controller collects them) one after another in one message.
-=======
-        /// Shows the outcomes of several procedure calls in one message (the calls that failed;
-        /// all of them when none failed), for screens that run one call per selected row.
->>>>>>> n26c
         /// </summary>
         public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)
         {
             if (aResults == null) return;
-<<<<<<< HEAD
             var text = new StringBuilder();
             foreach (ObreTia.Data.Root.ProcedureResult aResult in aResults)
             {
@@ -110,21 +104,6 @@ namespace ObreTia.WinForms.Dialogs
                 text.AppendLine();
             }
             XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-=======
-            var results = new System.Collections.Generic.List<ObreTia.Data.Root.ProcedureResult>();
-            foreach (var result in aResults) if (result != null) results.Add(result);
-            var failed = results.FindAll(r => r.ProcException != null || r.ResultType != ObreTia.Data.Root.ProcedureResultTypes.Success);
-            if (failed.Count > 0) results = failed;
-            if (results.Count == 0) return;
-            var text = new StringBuilder();
-            foreach (var result in results)
-            {
-                if (result.ProcException != null) text.AppendLine(result.ExceptionMessage);
-                text.AppendLine(GetResultText(result.ResultMessage, result.ProcedureName, result.ResultID, result.ResultType.ToString()));
-                text.AppendLine();
-            }
-            XtraMessageBox.Show(text.ToString().TrimEnd(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
->>>>>>> n26c
         }
 
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)

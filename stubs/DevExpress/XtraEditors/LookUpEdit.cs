@@ -68,8 +68,6 @@ namespace DevExpress.XtraEditors
             PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
             return property?.GetValue(row);
         }
-        /// <summary>The selected row of the list (a DataRowView for tables), or null when none is selected.</summary>
-        public object GetSelectedDataRow() { return SelectedItem; }
         /// <summary>The editor whose value filters this one's list (plain setting; the code reloads the list itself).</summary>
         public LookUpEdit CascadingOwner { get; set; }
         public string ErrorText { get; set; }
