@@ -332,6 +332,30 @@ namespace ObreTia.Framework
          WebToken = GetGuidFromFieldValue(dataRow, SysFieldNames._tf_WebToken); 
       }
 
+      /// <summary>
+      /// Copies another session's identity (ID, user, host, application, log-on state and
+      /// connection) into this one, so a hosted control works on its host's session.
+      /// </summary>
+      public void CloneSession(AppSession sourceSession)
+      {
+         if (sourceSession == null) { return; }
+
+         SessionID = sourceSession.SessionID;
+         WebToken = sourceSession.WebToken;
+         UserName = sourceSession.UserName;
+         DisplayName = sourceSession.DisplayName;
+         GUIUser = sourceSession.GUIUser;
+         WebUser = sourceSession.WebUser;
+         IsLoggedOn = sourceSession.IsLoggedOn;
+         LogonTime = sourceSession.LogonTime;
+         LogoffTime = sourceSession.LogoffTime;
+         HostIP = sourceSession.HostIP;
+         HostName = sourceSession.HostName;
+         AppName = sourceSession.AppName;
+         CurrentConnectionName = sourceSession.CurrentConnectionName;
+         CurrentConnectionString = sourceSession.CurrentConnectionString;
+      }
+
       #endregion // Public Methods
 
       #region IDXDataErrorInfo Members

@@ -88,6 +88,21 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(text, aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows any record passed as object: a procedure result as above, anything else as its
+        /// public property names and values.
+        /// </summary>
+        public static void ShowProperty(object aRecord, string aTitle)
+        {
+            if (aRecord == null) return;
+            if (aRecord is ProcedureResult procedureResult) { ShowProperty(procedureResult, aTitle); return; }
+            if (aRecord is ObreTia.Data.Root.ProcedureResult dataResult) { ShowProperty(dataResult, aTitle); return; }
+            var text = new StringBuilder();
+            foreach (System.ComponentModel.PropertyDescriptor property in System.ComponentModel.TypeDescriptor.GetProperties(aRecord))
+                text.AppendLine(property.Name + ": " + property.GetValue(aRecord));
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)
         {
             var text = new StringBuilder();

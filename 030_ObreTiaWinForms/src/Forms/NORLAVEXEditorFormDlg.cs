@@ -399,6 +399,19 @@ namespace ObreTia.WinForms.Forms
             return binding;
         }
 
+        /// <summary>
+        /// Binding for an editor whose value the record requires. With isAutoValidate the source is
+        /// updated as the property changes, so the record's own validation runs as the user types;
+        /// otherwise it is updated on validation. Whether a value is required is checked by the
+        /// record's own validation; isRequired names it at the call.
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind, bool isRequired, bool isAutoValidate, bool formattingEnabled = true)
+        {
+            Binding binding = new Binding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled);
+            binding.DataSourceUpdateMode = isAutoValidate ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation;
+            return binding;
+        }
+
 
 
         /// <summary>

@@ -8,7 +8,10 @@ namespace ObreTia.WinForms.Reports
     public enum PrintResultTypes
     {
         Info = 0, 
-        Error = 1
+        Error = 1,
+        // Names the cert printing of the lab-assignment screens uses.
+        Success = Info,
+        Failed = Error
     }
 
     /// <summary>

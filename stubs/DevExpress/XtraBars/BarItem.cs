@@ -23,6 +23,8 @@ namespace DevExpress.XtraBars
 
         public string Caption { get { return _Caption; } set { _Caption = value ?? string.Empty; UpdateViews(); } }
         public int Id { get; set; }
+        /// <summary>Whether clicking the item validates the focused editor first (a plain property).</summary>
+        public bool CausesValidation { get; set; }
         public string Name { get; set; }
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; UpdateViews(); } }
         public BarItemVisibility Visibility { get { return _Visibility; } set { _Visibility = value; UpdateViews(); } }

@@ -58,12 +58,16 @@ namespace DevExpress.XtraEditors
         public event EventHandler DateTimeChanged;
         /// <summary>Raised when the drop-down button is pressed, with the editor's first button.</summary>
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        /// <summary>Raised with ButtonClick when the drop-down button is pressed.</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
 
         protected override void OnDropDown(EventArgs eventargs)
         {
             base.OnDropDown(eventargs);
             var button = _Properties.Buttons.Count > 0 ? _Properties.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton();
-            ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            var pressedArgs = new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, pressedArgs);
+            ButtonClick?.Invoke(this, pressedArgs);
         }
 
         protected override void OnValueChanged(EventArgs eventargs)

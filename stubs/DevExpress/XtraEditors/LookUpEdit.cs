@@ -64,6 +64,8 @@ namespace DevExpress.XtraEditors
             PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
             return property?.GetValue(row);
         }
+        /// <summary>The selected list row (a DataRowView or the bound object); null when none is selected.</summary>
+        public object GetSelectedDataRow() => SelectedItem;
         public string ErrorText { get; set; }
         public bool EnterMoveNextControl { get; set; }
         /// <summary>The position of the selected row in the list; -1 when none is selected.</summary>

@@ -16,6 +16,8 @@ namespace DevExpress.XtraLayout
         public GroupStyle GroupStyle { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        /// <summary>The look of the group's page header when it is a tab page (plain settings).</summary>
+        public DevExpress.XtraTab.PageAppearance AppearanceTabPage { get; } = new DevExpress.XtraTab.PageAppearance();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>

@@ -42,6 +42,25 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
+        /// The lab-assignment screens of 048 open the dialog on their session and read the chosen
+        /// material back from NewMaterialSelection.
+        /// </summary>
+        public MaterialSelectionDlg(ObreTia.Framework.AppSession anAppSession, Products.IMaterialSelection anExistingSelection)
+            : this(new SqlConnection(anAppSession.CurrentConnectionString), anAppSession.SessionID,
+                  anExistingSelection == null ? null : new MaterialSelection { MaterialNumber = anExistingSelection.MaterialNumber, MaterialDescription = anExistingSelection.MaterialDescription })
+        {
+            if (!string.IsNullOrEmpty(anExistingSelection?.MaterialNumber))
+            {
+                ApplyMaterialNumberFilter(anExistingSelection.MaterialNumber);
+            }
+        }
+
+        /// <summary>
+        /// The material chosen with OK (id, number, description and product family); null until then.
+        /// </summary>
+        public Products.IMaterialSelection NewMaterialSelection { get; private set; }
+
+        /// <summary>
         /// The selection the dialog started from, filled from the chosen row when OK is pressed.
         /// </summary>
         public MaterialSelection CurrentMaterialSelection { get; private set; }
@@ -102,6 +121,14 @@ namespace ObreTia.TLIMS.Data
             if (grdMaterials.CurrentRow?.DataBoundItem is DataRowView rowView)
             {
                 CurrentMaterialSelection.SetDataObjectFromDataRow(rowView.Row);
+                DataRow row = rowView.Row;
+                NewMaterialSelection = new Products.MaterialSelection
+                {
+                    MaterialId = row.Table.Columns.Contains("MaterialId") && row["MaterialId"] != DBNull.Value ? Convert.ToInt32(row["MaterialId"]) : (int?)null,
+                    MaterialNumber = CurrentMaterialSelection.MaterialNumber,
+                    MaterialDescription = CurrentMaterialSelection.MaterialDescription,
+                    ProductFamily = CurrentMaterialSelection.ProductFamily
+                };
                 DialogResult = DialogResult.OK;
             }
         }

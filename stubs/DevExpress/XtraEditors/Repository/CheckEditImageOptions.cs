@@ -9,5 +9,7 @@ namespace DevExpress.XtraEditors.Repository
         public SvgImage SvgImageChecked { get; set; }
         public SvgImage SvgImageUnchecked { get; set; }
         public SvgImage SvgImageGrayed { get; set; }
+        public System.Drawing.Image ImageChecked { get; set; }
+        public System.Drawing.Image ImageUnchecked { get; set; }
     }
 }

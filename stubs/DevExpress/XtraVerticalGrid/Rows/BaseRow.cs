@@ -9,7 +9,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public string Name { get; set; } = string.Empty;
         public bool Visible { get; set; } = true;
         public bool Expanded { get; set; } = true;
-        public bool ShowCollapseButton { get; set; } = true;
+        public DefaultBoolean ShowCollapseButton { get; set; } = DefaultBoolean.Default;
         public bool TabStop { get; set; } = true;
         public int Height { get; set; }
         public FixedStyle InternalFixed { get; set; }

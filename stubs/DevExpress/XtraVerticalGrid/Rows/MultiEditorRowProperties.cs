@@ -5,6 +5,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public class MultiEditorRowProperties : RowProperties
     {
         public int Width { get; set; }
+        public int CellWidth { get; set; }
+        public string Name { get; set; }
         public string CustomizationCaption { get; set; }
     }
 }

@@ -27,7 +27,51 @@ namespace ObreTia.TLIMS.Data.Methods
         SourceVendor = 3,
 
         [System.ComponentModel.Description("Pull Function - Source Material 3rd Party Results")]
-        SourceThirdParty = 4
+        SourceThirdParty = 4,
+
+        // Kinds the lab-assignment screens of 048 name: an analytical step is instrument
+        // measured; the step kinds below follow the stored ones.
+        [System.ComponentModel.Description("Analytical")]
+        Analytical = InstrumentMeasured,
+
+        [System.ComponentModel.Description("Preparation")]
+        Preparation = 5,
+
+        [System.ComponentModel.Description("Pull")]
+        Pull = 6,
+
+        [System.ComponentModel.Description("Container")]
+        Container = 7,
+
+        [System.ComponentModel.Description("Sparging")]
+        Sparging = 8,
+
+        [System.ComponentModel.Description("Pull Source")]
+        PullSource = 9,
+
+        [System.ComponentModel.Description("Pull Source - Pull Solvent")]
+        PullSourcePullSolvent = 10,
+
+        [System.ComponentModel.Description("Pull Source - Metals")]
+        PullSourceMetals = 11,
+
+        [System.ComponentModel.Description("Absorbent Tubing")]
+        AbsorbentTubing = 12,
+
+        [System.ComponentModel.Description("Impinger Collection")]
+        ImpingerCollection = 13,
+
+        [System.ComponentModel.Description("Bag Collection")]
+        BagCollection = 14,
+
+        [System.ComponentModel.Description("GC Cylinder")]
+        GCCylinder = 15,
+
+        [System.ComponentModel.Description("GC SSMO")]
+        GCSSMO = 16,
+
+        [System.ComponentModel.Description("GC Pinnacle")]
+        GCPinnacle = 17
     }
 
     /// <summary>

@@ -31,6 +31,9 @@ namespace ObreTia.TLIMS.Data.Instruments
         SourcePull = 8,
         VacuumPressure = 9,
         Temperature = 10,
+        // Names the lab-assignment test screen of 048 uses for the two chromatograph kinds.
+        Chromatograph_Single = GasChrome,
+        Chromatograph_DectectorArray = GCAuto,
     }
 
     /// <summary>

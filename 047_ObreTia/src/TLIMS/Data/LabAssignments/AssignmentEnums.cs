@@ -9,7 +9,12 @@ namespace ObreTia.TLIMS.Data.LabAssignments
     {
         OPEN,
         CLOSED,
-        CANCELLED
+        CANCELLED,
+        // Names the lab-assignment screens of 048 use for the same statuses.
+        Open = OPEN,
+        Active = OPEN,
+        Closed = CLOSED,
+        Completed = CLOSED
     };
 
     /// <summary>
@@ -22,6 +27,8 @@ namespace ObreTia.TLIMS.Data.LabAssignments
         [Description("Material References")]
         MaterialReference,
         [Description("Fill Order System")]
-        FillOrder
+        FillOrder,
+        // Name the lab-assignment screens of 048 use.
+        Production = ProductionOrder
     };
 }

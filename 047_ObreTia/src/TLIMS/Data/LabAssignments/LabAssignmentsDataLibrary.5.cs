@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments
         /// Lists the cylinder numbers already recorded on a lab assignment. cylinderEntryId is
         /// passed to the procedure along with the assignment id.
         /// </summary>
-        public async Task<List<string>> GetExistingLabAssignmentCylinderNumbers(int labAssignmentId, int? cylinderEntryId)
+        public async Task<List<string>> GetExistingLabAssignmentCylinderNumbers(int labAssignmentId, int? cylinderEntryId = null)
         {
             List<SqlParameter> fxParams = new List<SqlParameter>()
             {

@@ -19,6 +19,13 @@ namespace ObreTia.TLIMS.Data.Methods
                     return MethodKinds.SourceVendor;
                 case 4:
                     return MethodKinds.SourceThirdParty;
+                default:
+                    // The step kinds the lab-assignment screens name are stored by their number.
+                    if (System.Enum.IsDefined(typeof(MethodKinds), aMethodKindId))
+                    {
+                        return (MethodKinds)aMethodKindId;
+                    }
+                    break;
             }
             // Any id outside 0 to 4, including negative numbers, falls back to InstrumentMeasured
             // instead of throwing.

@@ -13,6 +13,10 @@ namespace ObreTia.TLIMS.Data.Shared
         YES,
         [Description("No")]
         NO,
+        // Names the EDI screens of 048 use.
+        None = NOTAPPLICABLE,
+        Yes = YES,
+        No = NO,
     }
 
     /// <summary>
@@ -26,6 +30,10 @@ namespace ObreTia.TLIMS.Data.Shared
         PASSED,
         [Description("Failed")]
         FAILED,
+        // Names the EDI screens of 048 use.
+        None = NOTAPPLICABLE,
+        Pass = PASSED,
+        Fail = FAILED,
     }
 
     /// <summary>

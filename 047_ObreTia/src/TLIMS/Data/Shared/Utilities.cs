@@ -41,5 +41,14 @@ namespace ObreTia.TLIMS.Data.Shared
         {
             return EnumUtils.GetEnumDescription(value);
         }
+
+        /// <summary>
+        /// The member whose Description (or name) matches the text; the enum's default when none
+        /// does.
+        /// </summary>
+        public static T GetEnumFromDescription<T>(string description) where T : struct
+        {
+            return ObreTia.TLIMS.Data.Utils.GenericUtils.GetEnumFromDescription<T>(description);
+        }
     }
 }

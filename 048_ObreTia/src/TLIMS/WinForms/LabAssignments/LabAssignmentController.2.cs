@@ -11,6 +11,8 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Certs;
 using ObreTia.TLIMS.Data.Methods;
+using MethodKinds = ObreTia.TLIMS.Data.Methods.MethodKinds;
+using MethodKindUtils = ObreTia.TLIMS.Data.Methods.MethodKindUtils;
 using ObreTia.TLIMS.Data.QCLab.Certs;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Grids;
@@ -74,6 +76,12 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
             if (dataLib != null) {
                 grdMilestones.AssignDataSource(await dataLib.GetLabAssignmentMilestones(CurrentLabAssignmentId));
                 this.npMilestones.ImageOptions.SvgImage = ImageLib.GetMilestonesSVG(grdMilestones.DataRowCount);
+            }
+        }
+
+        private async void grdCylinerTextValues_OnRequestRefreshData(object sender, System.EventArgs e) {
+            if (dataLib != null) {
+                grdCylinerTextValues.AssignDataSource(await dataLib.GetLabAssignmentCylinderTextValuesListView(CurrentLabAssignmentId));
             }
         }
 

@@ -20,6 +20,7 @@ using ObreTia.TLIMS.Data.QCLab.Certs;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.LabAssignments.Certs;
 using ObreTia.TLIMS.WinForms.LabAssignments.Cylinders;
+using AddEditCylinderDlg = ObreTia.TLIMS.WinForms.LabAssignments.Cylinders.AddEditCylinderDlg;
 using ObreTia.TLIMS.WinForms.LabAssignments.Sources;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;

@@ -16,6 +16,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
+using ObreTia.TLIMS.Data.QCLab.Certs;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Grids;
 using ObreTia.TLIMS.Windows.Library.Milestones;

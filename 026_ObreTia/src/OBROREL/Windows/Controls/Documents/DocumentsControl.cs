@@ -36,9 +36,11 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
 
         /// <summary>
         /// The host supplies the grid rows through this delegate. If several handlers are
-        /// subscribed, Invoke returns only the last handler's list.
+        /// subscribed, Invoke returns only the last handler's list. The screens of 026 hand back
+        /// ObreTia.Data documents and those of 048 ObreTia.CoreBusinessLibrary documents, so the
+        /// list is typed by its rows only (both convert to it); the grid shows either.
         /// </summary>
-        public delegate IEnumerable<IBaseDocument> OnOpenRefreshDataHandler(object sender, EventArgs e);
+        public delegate IEnumerable<object> OnOpenRefreshDataHandler(object sender, EventArgs e);
 
         public event OnOpenRefreshDataHandler OnOpenRefreshData;
 

@@ -6,6 +6,10 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Sources
     public enum ComponentSourceTypes
     {
         Component,
-        Premix
+        Premix,
+        // Names the component reference dialog of 048 uses for a source taken from a material
+        // reference.
+        ComponentMaterialReference = Component,
+        PremixMaterialReference = Premix
     }
 }

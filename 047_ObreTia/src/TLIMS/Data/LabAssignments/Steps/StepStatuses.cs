@@ -8,6 +8,13 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Steps
         OPEN,
         ASSIGNED,
         INPROGRESS,
-        COMPLETED
+        COMPLETED,
+        // Names the lab-assignment screens of 048 use for the same statuses.
+        Open = OPEN,
+        Unopened = OPEN,
+        Pending = ASSIGNED,
+        InProcess = INPROGRESS,
+        Completed = COMPLETED,
+        Closed = COMPLETED
     }
 }

@@ -17,6 +17,13 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
         OPEN = 0,
         TESTING = 1,
         CLOSED = 2,
-        CANCELLED = 3
+        CANCELLED = 3,
+        // Names the lab-assignment screens of 048 use; a test completed out of tolerance under an
+        // override is a closed test of its own status, so reopening and completing stay blocked.
+        Pending = OPEN,
+        InProgress = TESTING,
+        Incomplete = TESTING,
+        Closed = CLOSED,
+        CompleteOutOfToleranceOverride = 4
     }
 }

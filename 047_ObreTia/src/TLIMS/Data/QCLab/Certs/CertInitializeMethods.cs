@@ -9,6 +9,11 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		IndividualActual = 0,
 		IndividualBatchCopy = 1,
 		IndividualNominal = 2,
-		TrueBatch = 3
+		TrueBatch = 3,
+		// Names the cert initialize dialog of 048 uses.
+		InitializeSingleActual = IndividualActual,
+		InitializeSingleBatch = IndividualBatchCopy,
+		InitializeSingleNominal = IndividualNominal,
+		InitializeTrueBatch = TrueBatch
 	}
 }

@@ -15,6 +15,11 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		[Description("Certified")]
 		Certified = 2,
 		[Description("Cancelled")]
-		Cancelled = 3
+		Cancelled = 3,
+		// Names the lab-assignment and EDI screens of 048 use: a cert still being edited is new,
+		// a certified one is final (verified).
+		New = InProgress,
+		Final = Certified,
+		Verified = Certified
 	}
 }

@@ -10,6 +10,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LabAssignments;
 using ObreTia.TLIMS.Data.LabAssignments.Creation;
 using ObreTia.TLIMS.Data.Products;
+using MaterialSelection = ObreTia.TLIMS.Data.Products.MaterialSelection;
 using ObreTia.TLIMS.WinForms.Products;
 using ObreTia.WinForms.Forms;
 using ObreTia.CoreBusinessLibrary;

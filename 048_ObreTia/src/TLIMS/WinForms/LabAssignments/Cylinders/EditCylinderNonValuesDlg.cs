@@ -47,7 +47,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Cylinders {
         #region host controls
         private async void ConfigureData() {
             // configure local variables
-            dataLib = new LabAssignmentsDataLibrary(applicationSession.SchemaName, applicationSession.ConnectionString);
+            dataLib = new LabAssignmentsDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID);
 
             // configure ui controls
             base.Text = "Cylinder Entry Data Values for LabAssignment Id: " + currentLabAssignmentId.ToString();

@@ -18,6 +18,7 @@ using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
 using ObreTia.TLIMS.Data.Methods;
+using MethodKinds = ObreTia.TLIMS.Data.Methods.MethodKinds;
 using ObreTia.TLIMS.Data.Products;
 using ObreTia.TLIMS.WinForms.Calibrations;
 using ObreTia.TLIMS.WinForms.Controls;

@@ -20,6 +20,7 @@ using ObreTia.TLIMS.Data.LabAssignments.Sources;
 using ObreTia.TLIMS.Data.LabAssignments.Steps;
 using ObreTia.TLIMS.Data.LabAssignments.Tests;
 using ObreTia.TLIMS.Data.Methods;
+using MethodKinds = ObreTia.TLIMS.Data.Methods.MethodKinds;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.Grids;
 using ObreTia.TLIMS.WinForms.LimitSets;
