@@ -53,7 +53,8 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Cylinders {
             base.Text = "Cylinder Entry Data Values for LabAssignment Id: " + currentLabAssignmentId.ToString();
             // The constructor returns before this query finishes, so the grid stays empty until
             // the await completes.
-            gcCylinderEntries.DataSource = await dataLib.GetCylinderEntriesByLabAssignmentIdAsync(currentLabAssignmentId);
+            currentTextValues = new System.Collections.Generic.List<CylinderTextValue>(await dataLib.GetLabAssignmentCylinderTextValues(currentLabAssignmentId));
+            gcCylinderEntries.DataSource = currentTextValues;
         }
 
         /// <summary>
