@@ -10,7 +10,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public string FieldName { get; set; } = string.Empty;
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool DrawEditorBorder { get; set; }
+        public bool? DrawEditorBorder { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get; set; }

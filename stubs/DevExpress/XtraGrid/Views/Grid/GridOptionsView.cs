@@ -35,6 +35,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoCalcPreviewLineCount { get; set; }
         public DevExpress.Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool ShowGroupedColumns { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowGroupPanelColumnsAsSingleRow { get; set; }
+        public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
     }
 }

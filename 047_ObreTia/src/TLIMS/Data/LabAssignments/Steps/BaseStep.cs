@@ -317,8 +317,8 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Steps
             }
         }
 
-        private MethodKinds methodKindId;
-        public MethodKinds MethodKindId
+        private Methods.MethodKinds methodKindId;
+        public Methods.MethodKinds MethodKindId
         {
             get => methodKindId;
             set

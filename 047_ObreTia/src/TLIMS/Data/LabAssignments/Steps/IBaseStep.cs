@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Steps
 
         string MethodKindDescription { get; set; }
 
-        MethodKinds MethodKindId { get; set; }
+        Methods.MethodKinds MethodKindId { get; set; }
 
         string MethodKindName { get; set; }
 

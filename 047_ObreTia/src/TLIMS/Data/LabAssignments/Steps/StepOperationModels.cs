@@ -80,11 +80,28 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Steps
         public void GetError(ErrorInfo info) { }
     }
 
-    /// <summary>A new current instrument for a step (ChangeStepCurrentInstrument).</summary>
+    /// <summary>
+    /// A new current instrument for a step (ChangeStepCurrentInstrument); InstrumentName and
+    /// CurrentInstrumentProfileName keep the instrument and profile the step is moved from.
+    /// </summary>
     public class StepInstrumentChange : BaseCoreDataObject, IDXDataErrorInfo
     {
         private int labStepId;
         private int? instrumentId;
+        private string instrumentName;
+        private string currentInstrumentProfileName;
+
+        public string InstrumentName
+        {
+            get => instrumentName;
+            set { if (instrumentName == value) return; instrumentName = value; NotifyPropertyChanged(nameof(InstrumentName)); }
+        }
+
+        public string CurrentInstrumentProfileName
+        {
+            get => currentInstrumentProfileName;
+            set { if (currentInstrumentProfileName == value) return; currentInstrumentProfileName = value; NotifyPropertyChanged(nameof(CurrentInstrumentProfileName)); }
+        }
 
         public int LabStepId
         {
