@@ -39,6 +39,29 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
         /// <summary>The position entry ids of the fill order the assignment covers.</summary>
         public List<int> PositionSelections { get { return positionSelections; } set { Set(ref positionSelections, value); } }
 
+        /// <summary>
+        /// Copies the shared creation fields, and the fill order and positions when the source is a
+        /// fill-order create too.
+        /// </summary>
+        public void CloneFromSource(IBaseCreateLabAssignment sourceRecord)
+        {
+            if (sourceRecord == null) return;
+            AnalysisTypeId = sourceRecord.AnalysisTypeId;
+            AssignmentSourceId = sourceRecord.AssignmentSourceId;
+            SiteId = sourceRecord.SiteId;
+            TemplateId = sourceRecord.TemplateId;
+            SalesReference = sourceRecord.SalesReference;
+            CustomerReference = sourceRecord.CustomerReference;
+            LabReference = sourceRecord.LabReference;
+            ProductionReference = sourceRecord.ProductionReference;
+            AssignmentNote = sourceRecord.AssignmentNote;
+            if (sourceRecord is IFillOrderCreate fillOrderSource)
+            {
+                FillOrderId = fillOrderSource.FillOrderId;
+                PositionSelections = new List<int>(fillOrderSource.PositionSelections ?? new List<int>());
+            }
+        }
+
         private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
         {
             if (EqualityComparer<T>.Default.Equals(field, value))
