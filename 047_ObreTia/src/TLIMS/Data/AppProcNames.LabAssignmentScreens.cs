@@ -64,6 +64,38 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lab_133_LabAssignment_Step_Test_Injection_AnalyteReadings_ListView_GetList = "[QCLab].[cp_lab_133_LabAssignment_Step_Test_Injection_AnalyteReadings_ListView_GetList]";
         public const string cp_lab_133_LabAssignment_Step_Test_Injection_AnalyteReadings_Update = "[QCLab].[cp_lab_133_LabAssignment_Step_Test_Injection_AnalyteReadings_Update]";
 
+        public const string cp_edi_100_IntelLotNumbers_AddUpdate = "[EDI].[cp_edi_100_IntelLotNumbers_AddUpdate]";
+        public const string cp_edi_100_IntelLotNumbers_ByLabAssignmentId_GetInfo = "[EDI].[cp_edi_100_IntelLotNumbers_ByLabAssignmentId_GetInfo]";
+        public const string cp_edi_100_IntelLotNumbers_ByLotNumberId_GetInfo = "[EDI].[cp_edi_100_IntelLotNumbers_ByLotNumberId_GetInfo]";
+        public const string cp_edi_110_IntelLotNumber_Certs_Add = "[EDI].[cp_edi_110_IntelLotNumber_Certs_Add]";
+        public const string cp_edi_110_IntelLotNumber_Certs_ListView_GetList = "[EDI].[cp_edi_110_IntelLotNumber_Certs_ListView_GetList]";
+        public const string cp_edi_120_LabAssignment_CertStubs_GetList = "[EDI].[cp_edi_120_LabAssignment_CertStubs_GetList]";
+        public const string cp_edi_120_LabAssignments_WithCerts_ListView_GetList = "[EDI].[cp_edi_120_LabAssignments_WithCerts_ListView_GetList]";
+        public const string cp_edi_120_LabAssignments_ByProductionReference_WithCerts_ListView_GetList = "[EDI].[cp_edi_120_LabAssignments_ByProductionReference_WithCerts_ListView_GetList]";
+        public const string cp_edi_900_IntelConfigs_GetInfo = "[EDI].[cp_edi_900_IntelConfigs_GetInfo]";
+        public const string cp_edi_900_IntelConfigs_Update = "[EDI].[cp_edi_900_IntelConfigs_Update]";
+        public const string cp_edi_905_Materials_Add = "[EDI].[cp_edi_905_Materials_Add]";
+        public const string cp_edi_905_Materials_ByMaterialId_GetInfo = "[EDI].[cp_edi_905_Materials_ByMaterialId_GetInfo]";
+        public const string cp_edi_905_Materials_GetInfo = "[EDI].[cp_edi_905_Materials_GetInfo]";
+        public const string cp_edi_905_Materials_Update = "[EDI].[cp_edi_905_Materials_Update]";
+        public const string cp_edi_906_Material_Parameters_AddUpdate = "[EDI].[cp_edi_906_Material_Parameters_AddUpdate]";
+        public const string cp_edi_906_Material_Parameters_ByCert_GetList = "[EDI].[cp_edi_906_Material_Parameters_ByCert_GetList]";
+        public const string cp_edi_906_Material_Parameters_Extended_GetList = "[EDI].[cp_edi_906_Material_Parameters_Extended_GetList]";
+        public const string cp_edi_906_Material_Parameters_GetList = "[EDI].[cp_edi_906_Material_Parameters_GetList]";
+
+        public const string cpp_pAdjustedManufacturerPartNumber = "@pAdjustedManufacturerPartNumber";
+        public const string cpp_pIntelCertId = "@pIntelCertId";
+        public const string cpp_pIntelPartNumber = "@pIntelPartNumber";
+        public const string cpp_pIntelPartRevision = "@pIntelPartRevision";
+        public const string cpp_pManufacturerPartNumber = "@pManufacturerPartNumber";
+        public const string cpp_pOutputFileName = "@pOutputFileName";
+        public const string cpp_pProductName = "@pProductName";
+        public const string cpp_pReleaseTypeCode = "@pReleaseTypeCode";
+        public const string cpp_pXMLOutputText = "@pXMLOutputText";
+        public const string cpp_pIntelLotNumberId = "@pIntelLotNumberId";
+        public const string cpp_pIntelMaterialId = "@pIntelMaterialId";
+        public const string cpp_pLabAssignmentNumber = "@pLabAssignmentNumber";
+
         public const string cpp_pCertCreateMethodId = "@pCertCreateMethodId";
         public const string cpp_pCertTypeId = "@pCertTypeId";
         public const string cpp_pBatchCylinderEntryIds = "@pBatchCylinderEntryIds";

@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data.EDI
     /// class) add their stored-procedure calls; the connection and session come from
     /// DALSystemLibrary.
     /// </summary>
-    public class EDIDataLibrary : DALSystemLibrary
+    public partial class EDIDataLibrary : DALSystemLibrary
     {
         public EDIDataLibrary(string aConnectionString, int aSessionID) : base(aConnectionString, aSessionID)
         {
