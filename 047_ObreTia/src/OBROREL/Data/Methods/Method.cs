@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.Data.Methods
 
         // Kinds the lab-assignment screens of 048 name: an analytical step is instrument
         // measured; the step kinds below follow the stored ones.
-        [System.ComponentModel.Description("Analytical")]
+        [System.ComponentModel.Description("Instrument Measured")]
         Analytical = InstrumentMeasured,
 
         [System.ComponentModel.Description("Preparation")]

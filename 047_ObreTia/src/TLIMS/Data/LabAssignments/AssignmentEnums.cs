@@ -28,7 +28,8 @@ namespace ObreTia.TLIMS.Data.LabAssignments
         MaterialReference,
         [Description("Fill Order System")]
         FillOrder,
-        // Name the lab-assignment screens of 048 use.
+        // Name the lab-assignment screens of 048 use (with the same text).
+        [Description("Production Order (non-TLIMS)")]
         Production = ProductionOrder
     };
 }

@@ -13,9 +13,12 @@ namespace ObreTia.TLIMS.Data.Shared
         YES,
         [Description("No")]
         NO,
-        // Names the EDI screens of 048 use.
+        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        [Description("N/A")]
         None = NOTAPPLICABLE,
+        [Description("Yes")]
         Yes = YES,
+        [Description("No")]
         No = NO,
     }
 
@@ -30,9 +33,12 @@ namespace ObreTia.TLIMS.Data.Shared
         PASSED,
         [Description("Failed")]
         FAILED,
-        // Names the EDI screens of 048 use.
+        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        [Description("N/A")]
         None = NOTAPPLICABLE,
+        [Description("Passed")]
         Pass = PASSED,
+        [Description("Failed")]
         Fail = FAILED,
     }
 

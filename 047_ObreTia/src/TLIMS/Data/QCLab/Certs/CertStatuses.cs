@@ -18,8 +18,11 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		Cancelled = 3,
 		// Names the lab-assignment and EDI screens of 048 use: a cert still being edited is new,
 		// a certified one is final (verified).
+		[Description("InProgress")]
 		New = InProgress,
+		[Description("Certified")]
 		Final = Certified,
+		[Description("Certified")]
 		Verified = Certified
 	}
 }
