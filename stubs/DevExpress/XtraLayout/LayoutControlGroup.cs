@@ -16,6 +16,8 @@ namespace DevExpress.XtraLayout
         public GroupStyle GroupStyle { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        /// <summary>The look of the group's page header when it is a tab page (plain settings).</summary>
+        public DevExpress.XtraTab.PageAppearance AppearanceTabPage { get; } = new DevExpress.XtraTab.PageAppearance();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
         /// <summary>Direction items flow in a flow layout (a plain setting in this stand-in).</summary>
         public System.Windows.Forms.FlowDirection FlowDirection { get; set; }

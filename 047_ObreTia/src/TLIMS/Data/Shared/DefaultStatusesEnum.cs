@@ -13,6 +13,13 @@ namespace ObreTia.TLIMS.Data.Shared
         YES,
         [Description("No")]
         NO,
+        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        [Description("N/A")]
+        None = NOTAPPLICABLE,
+        [Description("Yes")]
+        Yes = YES,
+        [Description("No")]
+        No = NO,
     }
 
     /// <summary>
@@ -26,6 +33,13 @@ namespace ObreTia.TLIMS.Data.Shared
         PASSED,
         [Description("Failed")]
         FAILED,
+        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        [Description("N/A")]
+        None = NOTAPPLICABLE,
+        [Description("Passed")]
+        Pass = PASSED,
+        [Description("Failed")]
+        Fail = FAILED,
     }
 
     /// <summary>

@@ -47,13 +47,14 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Cylinders {
         #region host controls
         private async void ConfigureData() {
             // configure local variables
-            dataLib = new LabAssignmentsDataLibrary(applicationSession.SchemaName, applicationSession.ConnectionString);
+            dataLib = new LabAssignmentsDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID);
 
             // configure ui controls
             base.Text = "Cylinder Entry Data Values for LabAssignment Id: " + currentLabAssignmentId.ToString();
             // The constructor returns before this query finishes, so the grid stays empty until
             // the await completes.
-            gcCylinderEntries.DataSource = await dataLib.GetCylinderEntriesByLabAssignmentIdAsync(currentLabAssignmentId);
+            currentTextValues = new System.Collections.Generic.List<CylinderTextValue>(await dataLib.GetLabAssignmentCylinderTextValues(currentLabAssignmentId));
+            gcCylinderEntries.DataSource = currentTextValues;
         }
 
         /// <summary>
