@@ -13,7 +13,7 @@ namespace ObreTia.Core
         /// <summary>
         /// The text of the value's Description attribute, or the value's name when it has none.
         /// </summary>
-        public static string GetEnumDescription(Enum value)
+        public static string GetEnumDescription(this Enum value)
         {
             FieldInfo field = value.GetType().GetField(value.ToString());
             DescriptionAttribute attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));

@@ -37,6 +37,21 @@ namespace ObreTia.DataAccessLibrary
         public ProcedureResult(string storedProcedureName) : this(storedProcedureName, null, null)
         {
         }
+
+        /// <summary>
+        /// The ObreTia.Data libraries (019, 047) return their own ProcedureResult; screens written
+        /// against this one take it as the same outcome: code, message, exception, level and tag.
+        /// </summary>
+        public static implicit operator ProcedureResult(ObreTia.Data.Root.ProcedureResult aResult)
+        {
+            if (aResult == null) return null;
+            return new ProcedureResult(aResult.ProcedureName, aResult.ResultID, aResult.ResultMessage)
+            {
+                ProcException = aResult.ProcException,
+                ShowLevel = (ProcResultShowLevels)(int)aResult.ShowLevel,
+                Tag = aResult.Tag
+            };
+        }
         [Description("Procedure Execution Results")]
         public ProcedureResultTypes ResultType
         {

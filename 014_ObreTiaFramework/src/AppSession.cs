@@ -332,6 +332,31 @@ namespace ObreTia.Framework
          WebToken = GetGuidFromFieldValue(dataRow, SysFieldNames._tf_WebToken); 
       }
 
+      /// <summary>
+      /// Takes over another session's identity and connection, so a screen opened from that
+      /// session runs as the same user on the same server.
+      /// </summary>
+      public void CloneSession(AppSession aSession)
+      {
+         if (aSession == null) return;
+         SessionID = aSession.SessionID;
+         WebToken = aSession.WebToken;
+         UserName = aSession.UserName;
+         DisplayName = aSession.DisplayName;
+         GUIUser = aSession.GUIUser;
+         WebUser = aSession.WebUser;
+         IsWebLogin = aSession.IsWebLogin;
+         IsLoggedOn = aSession.IsLoggedOn;
+         LogonTime = aSession.LogonTime;
+         LogoffTime = aSession.LogoffTime;
+         LoggedInTimeMins = aSession.LoggedInTimeMins;
+         HostIP = aSession.HostIP;
+         HostName = aSession.HostName;
+         AppName = aSession.AppName;
+         CurrentConnectionName = aSession.CurrentConnectionName;
+         CurrentConnectionString = aSession.CurrentConnectionString;
+      }
+
       #endregion // Public Methods
 
       #region IDXDataErrorInfo Members

@@ -65,6 +65,8 @@ namespace ObreTia.Data {
         doUpdate = Edit,
         EDIT = Edit,
         Close = None + 3,
-        ControlLimits = None + 4
+        ControlLimits = None + 4,
+        // The name 048's control-limit editors use for no operation in progress.
+        NoOperation = None
     }
 }

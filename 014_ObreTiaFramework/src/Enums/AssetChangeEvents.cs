@@ -12,5 +12,10 @@ namespace ObreTia.Framework.Enums
 		/// </summary>
 		Deleting    = 3,
 		Deleted     = 4,
+		// Names the documents and notes controls use for the same events.
+		NoteAdded    = Added,
+		NoteUpdated  = Updated,
+		NoteDeleting = Deleting,
+		NoteDeleted  = Deleted,
 	}
 }

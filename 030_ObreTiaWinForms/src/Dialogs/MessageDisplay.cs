@@ -67,6 +67,23 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(GetResultText(aResult), aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several procedure calls together, one after another in one message.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var text = new StringBuilder();
+            MessageBoxIcon icon = MessageBoxIcon.Warning;
+            foreach (ProcedureResult aResult in aResults)
+            {
+                if (aResult == null) continue;
+                if (aResult.ResultType != ProcedureResultTypes.OK && aResult.ResultType != ProcedureResultTypes.Warning) icon = MessageBoxIcon.Error;
+                text.AppendLine(GetResultText(aResult));
+            }
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, icon);
+        }
+
         // The same two messages for the results of the ObreTia.Data libraries, which the older
         // screens of 026 pass.
         public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)

@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars
         private readonly List<ToolStripItem> _Views = new List<ToolStripItem>();
 
         public string Caption { get { return _Caption; } set { _Caption = value ?? string.Empty; UpdateViews(); } }
+        public string Description { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; UpdateViews(); } }

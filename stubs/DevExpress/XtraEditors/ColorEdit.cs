@@ -12,8 +12,9 @@ namespace DevExpress.XtraEditors
         public Color Color
         {
             get { return _Color; }
-            set { _Color = value; BackColor = value.IsEmpty ? System.Drawing.SystemColors.Window : value; Text = value.IsEmpty ? string.Empty : value.Name; }
+            set { bool changed = _Color != value; _Color = value; BackColor = value.IsEmpty ? System.Drawing.SystemColors.Window : value; Text = value.IsEmpty ? string.Empty : value.Name; if (changed) ColorChanged?.Invoke(this, System.EventArgs.Empty); }
         }
+        public event System.EventHandler ColorChanged;
         public override object EditValue { get { return Color; } set { Color = value is Color c ? c : Color.Empty; } }
         protected override void OnDoubleClick(System.EventArgs e)
         {

@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
         public FormIconOptions(System.Windows.Forms.Form form) { _Form = form; }
         public Icon Icon { get { return _Form?.Icon; } set { if (_Form != null && value != null) _Form.Icon = value; } }
         public Image Image { get; set; }
+        public Image LargeImage { get; set; }
         public SvgImage SvgImage { get; set; }
         public bool ShowIcon { get { return _Form == null || _Form.ShowIcon; } set { if (_Form != null) _Form.ShowIcon = value; } }
     }

@@ -30,6 +30,10 @@ namespace DevExpress.XtraEditors
         public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; Enabled = !value; } }
         /// <summary>Raised for a click on one of the editor's buttons (the stand-in shows only the drop-down button).</summary>
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
+        /// <summary>Raised when the user picks a value.</summary>
+        public event EventHandler Modified;
+        protected override void OnSelectionChangeCommitted(EventArgs e) { base.OnSelectionChangeCommitted(e); Modified?.Invoke(this, EventArgs.Empty); }
         [Bindable(true)]
         public object EditValue
         {

@@ -26,6 +26,7 @@ namespace DevExpress.XtraLayout
         public Locations TextLocation { get; set; }
         public int TextToControlDistance { get; set; } = -1;
         public bool AllowHotTrack { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
         public LayoutVisibility Visibility { get { return _Visibility; } set { _Visibility = value; OnItemChanged(); } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();

@@ -7,6 +7,7 @@ namespace DevExpress.XtraTab
         Default,
         InActiveTabPageHeader,
         InActiveTabPageHeaderAndOnMouseHover,
+        InActiveTabPageAndTabControlHeader,
         InAllTabPageHeaders,
         InAllTabPagesAndTabControlHeader,
         InTabControlHeader

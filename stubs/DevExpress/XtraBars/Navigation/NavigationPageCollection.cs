@@ -14,10 +14,23 @@ namespace DevExpress.XtraBars.Navigation
             OnChanged();
         }
 
+        private int updateCount;
+
+        /// <summary>Holds back layout until the matching EndUpdate.</summary>
+        public void BeginUpdate() => updateCount++;
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) OnChanged();
+        }
+
         protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { base.ClearItems(); OnChanged(); }
 
-        private void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
+        private void OnChanged()
+        {
+            if (updateCount == 0) CollectionChanged?.Invoke(this, EventArgs.Empty);
+        }
     }
 }

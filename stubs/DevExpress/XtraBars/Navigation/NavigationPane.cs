@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     /// Pages with a button strip at the left: a click on a page button shows that page and raises
     /// SelectedPageChanging and SelectedPageChanged.
     /// </summary>
-    public class NavigationPane : Control, ISupportInitialize
+    public class NavigationPane : NavigationFrame, ISupportInitialize
     {
         private readonly ToolStrip buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden, TextDirection = ToolStripTextDirection.Vertical90 };
         private readonly Panel content = new Panel { Dock = DockStyle.Fill };
@@ -37,6 +37,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         public event SelectedPageChangingEventHandler SelectedPageChanging;
+        public event EventHandler SelectedPageIndexChanged;
         public event StateChangingEventHandler StateChanging;
         public event EventHandler StateChanged;
 
@@ -67,26 +68,32 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        public NavigationPageBase SelectedPage
+        public override NavigationPage SelectedPage
         {
-            get => selectedPage;
-            set
+            get => selectedPage as NavigationPage;
+            set => SelectPage(value);
+        }
+
+        private void SelectPage(NavigationPageBase value)
+        {
+            if (selectedPage == value) return;
+            var changing = new SelectedPageChangingEventArgs(selectedPage, value);
+            SelectedPageChanging?.Invoke(this, changing);
+            if (changing.Cancel) return;
+            NavigationPageBase old = selectedPage;
+            selectedPage = value;
+            ShowSelectedPage();
+            if (!initializing)
             {
-                if (selectedPage == value) return;
-                var changing = new SelectedPageChangingEventArgs(selectedPage, value);
-                SelectedPageChanging?.Invoke(this, changing);
-                if (changing.Cancel) return;
-                NavigationPageBase old = selectedPage;
-                selectedPage = value;
-                ShowSelectedPage();
-                if (!initializing) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
+                SelectedPageIndexChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
         public int SelectedPageIndex
         {
             get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage);
-            set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null;
+            set => SelectPage(value >= 0 && value < Pages.Count ? Pages[value] : null);
         }
 
         public void BeginInit() => initializing = true;
@@ -108,7 +115,7 @@ namespace DevExpress.XtraBars.Navigation
                 if (page.Parent != content) content.Controls.Add(page);
             }
             RebuildButtons();
-            if (selectedPage == null && Pages.Count > 0 && !initializing) SelectedPage = Pages[0];
+            if (selectedPage == null && Pages.Count > 0 && !initializing) SelectPage(Pages[0]);
             else ShowSelectedPage();
         }
 
@@ -119,7 +126,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 NavigationPageBase current = page;
                 var button = new ToolStripButton(current.Caption) { Image = current.ImageOptions.GetImage(), ToolTipText = current.ToolTip, Checked = current == selectedPage };
-                button.Click += (s, e) => SelectedPage = current;
+                button.Click += (s, e) => SelectPage(current);
                 buttons.Items.Add(button);
             }
         }

@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors.Repository
         private string _Caption = string.Empty;
         public string Caption { get { return _Caption; } set { _Caption = value; OnPropertiesChanged(); } }
         public CheckStyles CheckStyle { get; set; }
+        public BorderStyles BorderStyle { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         /// <summary>Values that stand for checked, unchecked and grayed when the edit value is not a bool.</summary>
         public object DisplayValueChecked { get; set; }

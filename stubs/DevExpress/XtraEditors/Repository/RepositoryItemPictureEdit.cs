@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
+        public PictureStoreMode PictureStoreMode { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
     }
 }

@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         private bool _UseSystemPasswordChar;
         public bool UseSystemPasswordChar { get { return _UseSystemPasswordChar; } set { _UseSystemPasswordChar = value; OnPropertiesChanged(); } }
         public bool UseReadOnlyAppearance { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
         public bool ValidateOnEnterKey { get; set; }
     }

@@ -164,6 +164,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
     {
         PlusMinus = 0,
         PlusOnly,
-        MinusOnly
+        MinusOnly,
+        // The name 048's limit set editor uses.
+        PlusAndMinus = PlusMinus
     }
 }

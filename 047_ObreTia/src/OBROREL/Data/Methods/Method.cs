@@ -27,7 +27,10 @@ namespace ObreTia.TLIMS.Data.Methods
         SourceVendor = 3,
 
         [System.ComponentModel.Description("Pull Function - Source Material 3rd Party Results")]
-        SourceThirdParty = 4
+        SourceThirdParty = 4,
+
+        // The name 048's method analyte editor uses for a measured (not pulled) method.
+        Instrumental = InstrumentMeasured
     }
 
     /// <summary>

@@ -23,6 +23,13 @@ namespace ObreTia.TLIMS.Data.AppSystem {
         Pumps = 1113,
         ValvePartNumbers = 1115,
         Carriers = 1116,
-        ImageTypes = 1117
+        ImageTypes = 1117,
+        // Names 048's analyte editor uses for the analyte lists above.
+        Analytes_CalFrequency = CalibrationFrequencies,
+        Analytes_MsaStatus = MSAStatus,
+        Analytes_CipStatus = CIPStatus,
+        Analytes_SamplePlan = SamplingPlans,
+        Analytes_TestingSource = LabTestingSource,
+        Analytes_ColumnType = GCColumnTypes
     }
 }

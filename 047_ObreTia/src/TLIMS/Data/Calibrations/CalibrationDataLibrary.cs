@@ -253,16 +253,18 @@ namespace ObreTia.TLIMS.Data.Calibrations
             return result;
         }
 
-        public async Task<IEnumerable<INote>> GetCalibrationNotes(Int32 aCalibrationId)
+        // The calibration screen's notes and documents controls take the CoreBusinessLibrary
+        // records, so these two lists are read as those (the base GetNotes helper reads notes so).
+        public async Task<IEnumerable<ObreTia.CoreBusinessLibrary.Notes.INote>> GetCalibrationNotes(Int32 aCalibrationId)
         {
             DynamicParameters p = new DynamicParameters();
             p.Add(AppProcNames._cpp_pCalibrationID, aCalibrationId);
-            return await GetBaseNotes(AppProcNames._cp_cal_106_Instrument_Calibration_Notes_GetList, p);
+            return await GetNotes(AppProcNames._cp_cal_106_Instrument_Calibration_Notes_GetList, p);
         }
 
-        public async Task<IEnumerable<IBaseDocument>> GetCalibrationDocuments(Int32 aCalibrationId)
+        public async Task<IEnumerable<ObreTia.CoreBusinessLibrary.Documents.IBaseDocument>> GetCalibrationDocuments(Int32 aCalibrationId)
         {
-            IEnumerable<IBaseDocument> result;
+            IEnumerable<ObreTia.CoreBusinessLibrary.Documents.IBaseDocument> result;
 
             using (SqlConnection connection = GetSqlConnection())
             {
@@ -270,7 +272,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
                 var p = new DynamicParameters();
                 p.Add(AppProcNames._cpp_pCalibrationID, aCalibrationId);
 
-                result = (await connection.QueryAsync<BaseDocument>(AppProcNames._cp_cal_107_Instrument_Calibration_Documents_GetList, p, null, null, CommandType.StoredProcedure)).ToList<IBaseDocument>();
+                result = (await connection.QueryAsync<ObreTia.CoreBusinessLibrary.Documents.BaseDocument>(AppProcNames._cp_cal_107_Instrument_Calibration_Documents_GetList, p, null, null, CommandType.StoredProcedure)).ToList<ObreTia.CoreBusinessLibrary.Documents.IBaseDocument>();
             }
             return result;
         }

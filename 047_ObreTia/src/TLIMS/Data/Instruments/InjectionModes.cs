@@ -7,6 +7,11 @@ namespace ObreTia.TLIMS.Data.Instruments
 
         // Other names the older screens of 026 use.
         Add = NewInjection,
-        Create = NewInjection
+        Create = NewInjection,
+
+        // Names 048's calibration and cal-check screens use: only looking at an injection, and a
+        // new injection whose readings are being edited (a cancel then deletes it).
+        View = None,
+        Edit = 2
     }
 }

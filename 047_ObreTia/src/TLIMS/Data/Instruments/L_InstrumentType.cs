@@ -22,6 +22,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         // Other names the older screens of 026 use.
         GC = GasChrome,
         InstrumentGC = GasChrome,
+        GasChromatograph = GasChrome,
         GCAuto = 2,
         FTIR = 3,
         FTIRAuto = 4,
@@ -41,6 +42,9 @@ namespace ObreTia.TLIMS.Data.Instruments
         None = 0,
         BCPRiskStatus = 100,
         CommercialRisk = 101,
-        PercentDowntime = 102
+        PercentDowntime = 102,
+        // Names 048's instrument profile screen uses.
+        BCPRisk = BCPRiskStatus,
+        DownTime = PercentDowntime
     }
 }

@@ -17,6 +17,7 @@ using ObreTia.CoreBusinessLibrary.Data;
 using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AppSystem;
+using TextListNames = ObreTia.TLIMS.Data.AppSystem.TextListNames;
 using ObreTia.TLIMS.Data.Instruments;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;

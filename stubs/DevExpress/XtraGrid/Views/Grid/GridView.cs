@@ -178,9 +178,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; } = string.Empty;
         public int PreviewIndent { get; set; } = -1;
         public int PreviewLineCount { get; set; } = -1;
+        public string NewItemRowText { get; set; } = string.Empty;
 
-        /// <summary>The stand-in does not group rows.</summary>
-        public int GroupCount => 0;
+        /// <summary>The stand-in does not group rows; the designer's value is kept.</summary>
+        public int GroupCount { get; set; }
         /// <summary>The columns the view is grouped by, in group order.</summary>
         public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 

@@ -1,6 +1,7 @@
 #nullable disable
 using System;
 using System.Windows.Forms;
+using ObreTia.Core;
 using ObreTia.TLIMS.Data.Enums;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces;

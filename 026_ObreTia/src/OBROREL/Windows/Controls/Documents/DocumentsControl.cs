@@ -37,8 +37,10 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
         /// <summary>
         /// The host supplies the grid rows through this delegate. If several handlers are
         /// subscribed, Invoke returns only the last handler's list.
+        /// The rows are typed as object so that hosts on either document record (ObreTia.Data's and
+        /// ObreTia.CoreBusinessLibrary's IBaseDocument) bind; the grid shows them by field name.
         /// </summary>
-        public delegate IEnumerable<IBaseDocument> OnOpenRefreshDataHandler(object sender, EventArgs e);
+        public delegate IEnumerable<object> OnOpenRefreshDataHandler(object sender, EventArgs e);
 
         public event OnOpenRefreshDataHandler OnOpenRefreshData;
 
