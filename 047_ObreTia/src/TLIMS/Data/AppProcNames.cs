@@ -784,6 +784,8 @@ namespace ObreTia.TLIMS.Data
         public const string cp_lab_999_LabAssignments_Setup_GetInfo = "[QCLab].[cp_lab_999_LabAssignments_Setup_GetInfo]";
         public const string cp_lab_999_LabAssignments_Setup_ListView_GetList = "[QCLab].[cp_lab_999_LabAssignments_Setup_ListView_GetList]";
         public const string cp_lab_999_LabAssignments_Setup_LookupList = "[QCLab].[cp_lab_999_LabAssignments_Setup_LookupList]";
+        public const string cp_lab_999_LabAssignments_Setup_Update = "[QCLab].[cp_lab_999_LabAssignments_Setup_Update]";
+        public const string cp_lab_999_LabAssignments_Setup_Delete = "[QCLab].[cp_lab_999_LabAssignments_Setup_Delete]";
 
         #endregion Procedures cp_lab_
 

@@ -12,7 +12,7 @@ namespace ObreTia.TLIMS.Data
     /// CalcType. CalcType defaults to "*", and the factor starts out null so that it must be
     /// entered.
     /// </summary>
-    public class UOMConversion : BaseDataRecord, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo, INotifyPropertyChanged, IUOMConversion
+    public class UOMConversion : BaseDataRecord, DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo, INotifyPropertyChanged, IUOMConversion, ObreTia.TLIMS.Data.Library.UOMs.IUOMConversion
     {
         private string _FromUOM;
         [Description("From UOM")]
@@ -117,6 +117,19 @@ namespace ObreTia.TLIMS.Data
                 _CustomFxName = value;
                 NotifyPropertyChanged(nameof(CustomFxName));
             }
+        }
+
+        /// <summary>
+        /// Copies the conversion's values (units, factor and calculation) from another conversion.
+        /// </summary>
+        public void CloneFromSource(ObreTia.TLIMS.Data.Library.UOMs.IUOMConversion source)
+        {
+            if (source == null) return;
+            FromUOM = source.FromUOM;
+            ToUOM = source.ToUOM;
+            FactorValue = source.FactorValue;
+            CalcType = source.CalcType;
+            CustomFxName = source.CustomFxName;
         }
 
         #region Data Methods

@@ -549,7 +549,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         /// Reads detector names already used on an instrument. The detector's own id is sent along
         /// with the instrument id.
         /// </summary>
-        public async Task<List<String>> GetExistingInstrumentDetectorNames(Int32 instrumentId, Int32 detectorId)
+        public async Task<List<String>> GetExistingInstrumentDetectorNames(Int32 instrumentId, Int32 detectorId = 0)
         {
             List<SqlParameter> parameters = new List<SqlParameter>() { new SqlParameter(AppProcNames.cpp_pInstrumentId, SqlDbType.Int){Value = instrumentId }, new SqlParameter(AppProcNames.cpp_pDetectorId, SqlDbType.Int){Value = detectorId } };
 
@@ -1424,7 +1424,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         /// Reads profile names already used on an instrument. The profile's own id is sent along
         /// with the instrument id.
         /// </summary>
-        public async Task<List<String>> GetExistingInstrumentProfileNames(Int32 instrumentId,Int32 profileId)
+        public async Task<List<String>> GetExistingInstrumentProfileNames(Int32 instrumentId,Int32 profileId = 0)
         {
             List<SqlParameter> parameters = new List<SqlParameter>() { new SqlParameter(AppProcNames.cpp_pInstrumentId, SqlDbType.Int){Value = instrumentId }, new SqlParameter(AppProcNames.cpp_pProfileId, SqlDbType.Int){Value = profileId } };
 

@@ -764,7 +764,7 @@ namespace ObreTia.TLIMS.Data.Methods
         /// Names come from GetMethodsAllNamesGetList with the same method id. An empty table gives
         /// an empty list, never null.
         /// </summary>
-        public async Task<List<string>> GetExistingMethodNames(int methodId)
+        public async Task<List<string>> GetExistingMethodNames(int methodId = 0)
         {
             // Reads the MethodName column, so the procedure's result must keep that column name. A
             // missing column throws ArgumentException from the DataRow indexer, and nothing here

@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
             {
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
-                    var result = await dataLib.AddCalibration(addDlg.CurrentCalibration);
+                    ProcedureResult result = await dataLib.AddCalibration(addDlg.CurrentCalibration);
 
                     if (result.ResultType != ProcedureResultTypes.Success)
                     {

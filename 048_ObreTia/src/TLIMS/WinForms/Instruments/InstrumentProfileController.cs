@@ -274,7 +274,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             }
         }
 
-        public async void DeactivateInstrument()
+        public async Task DeactivateInstrument()
         {
 
             // The instrument is shown as name plus id. For example, "GC-1" with id 12 reads "GC-1
@@ -304,7 +304,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             }
         }
 
-        public async void ReactivateInstrument()
+        public async Task ReactivateInstrument()
         {
             if (XtraMessageBox.Show(string.Format(Resources.InstrumentProfileController_ReactivateInstrument_Question_FormatString, string.Format("{0} ({1})", this.CurrentProfile.InstrumentName, this.CurrentProfile.InstrumentId)),
                 Resources.InstrumentProfileController_ReactivateInstrument_Title,
@@ -596,7 +596,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             }
         }
 
-        public async void ReAssignAnalytes()
+        public async Task ReAssignAnalytes()
         {
             this.nvpMain.SelectedPage = npAnalytes;
             var detectorsList = await this.dataLib.LookupList_InstrumentDetectors(this.CurrentProfile.InstrumentId);
