@@ -1,84 +1,70 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using ObreTia.TLIMS.Data.Interfaces;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Controls
 {
     /// <summary>
-    /// The dialogs that let the user tick items of a list (rows of a table or records) to assign,
-    /// remove or re-assign them: every item is listed with a check box, OK needs at least one
-    /// ticked item, and the caller reads the ticked ones.
+    /// The dialogs that let the user tick records of a list (ISelectable: instruments, standards,
+    /// users, analytes) to assign, remove or re-assign them: the records are shown in a grid whose
+    /// Selected column is ticked, other editable columns (e.g. a primary-user flag) can be set too,
+    /// OK needs at least one ticked record, and the caller reads the ticked ones.
     /// </summary>
     public class SelectItemsDlg : NORLAVEXEditorFormDlg
     {
-        private readonly CheckedListBox itemsList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
-        private readonly List<object> items = new List<object>();
+        private readonly DataGridView itemsGrid = new DataGridView
+        {
+            Dock = DockStyle.Fill,
+            AllowUserToAddRows = false,
+            AllowUserToDeleteRows = false,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+            RowHeadersVisible = false
+        };
+        private IList items = new List<ISelectable>();
 
         public SelectItemsDlg()
         {
             RememberSize = false;
-            pnlMain.Controls.Add(itemsList);
+            pnlMain.Controls.Add(itemsGrid);
+            itemsGrid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                // A tick counts at once, not only when the cell is left.
+                if (itemsGrid.IsCurrentCellDirty) itemsGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
         }
 
         /// <summary>
-        /// Lists the rows of a table (shown by the display column, or by their values) or the
-        /// items of a list (shown by a property, or by their text).
+        /// Lists the records (a typed list, so that the grid shows the record's own columns),
+        /// none ticked, or as they come when keepSelection is true.
         /// </summary>
-        protected void ListItems(object aSource, string aDisplayMember, string aCaption)
+        protected void ListItems(IList aList, string aCaption, bool keepSelection = false)
         {
+            items = aList ?? new List<ISelectable>();
+            if (!keepSelection)
+                foreach (ISelectable item in items.OfType<ISelectable>()) item.Selected = false;
+            itemsGrid.DataSource = items;
+            if (itemsGrid.Columns.Contains("Selected")) itemsGrid.Columns["Selected"].DisplayIndex = 0;
             Text = aCaption;
-            items.Clear();
-            itemsList.Items.Clear();
-            IEnumerable source = aSource is DataTable table ? table.Rows : aSource as IEnumerable;
-            if (source != null)
-            {
-                foreach (object item in source)
-                {
-                    items.Add(item);
-                    itemsList.Items.Add(GetItemText(item, aDisplayMember));
-                }
-            }
             FormInitialized = true;
         }
 
-        private static string GetItemText(object item, string aDisplayMember)
+        /// <summary>The ticked records, in list order.</summary>
+        public IEnumerable<ISelectable> GetSelectedItems()
         {
-            if (item is DataRow row)
-            {
-                if (!string.IsNullOrEmpty(aDisplayMember) && row.Table.Columns.Contains(aDisplayMember))
-                    return Convert.ToString(row[aDisplayMember]);
-                return string.Join(" - ", row.ItemArray.Select(v => Convert.ToString(v)).Where(v => v.Length > 0));
-            }
-            if (!string.IsNullOrEmpty(aDisplayMember))
-            {
-                PropertyDescriptor property = TypeDescriptor.GetProperties(item)[aDisplayMember];
-                if (property != null) return Convert.ToString(property.GetValue(item));
-            }
-            return Convert.ToString(item);
-        }
-
-        /// <summary>The ticked items, in list order.</summary>
-        protected IEnumerable<object> CheckedItems
-        {
-            get { return itemsList.CheckedIndices.Cast<int>().Select(i => items[i]); }
-        }
-
-        /// <summary>The ticked rows of a table source.</summary>
-        protected List<DataRow> CheckedRows
-        {
-            get { return CheckedItems.OfType<DataRow>().ToList(); }
+            itemsGrid.EndEdit();
+            return items.OfType<ISelectable>().Where(i => i.Selected).ToList();
         }
 
         /// <summary>The reason the choice cannot be accepted, or null when it can.</summary>
         protected virtual string ValidateSelection()
         {
-            return itemsList.CheckedIndices.Count == 0 ? "Select at least one item." : null;
+            return GetSelectedItems().Any() ? null : "Select at least one item.";
         }
 
         protected override void btnOK_Click(object sender, EventArgs e)
