@@ -3058,6 +3058,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_cal_110_Instrument_Calibration_FTIR_Analytes_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_FTIR_Analytes_GetList]";
         public const string _cp_cal_110_Instrument_Calibration_RemoveAnalytes_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_RemoveAnalytes_GetList]";
         public const string _cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_GetList]";
+        public const string _cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList]";
         public const string _cp_cal_120_Instrument_Calibration_GC_Chart_Analyte_Readings_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_GC_Chart_Analyte_Readings_GetList]";
         public const string _cp_cal_120_Instrument_Calibration_FTIR_Chart_Analyte_Readings_GetList = "[Instruments].[cp_cal_120_Instrument_Calibration_FTIR_Chart_Analyte_Readings_GetList]";
         public const string _cp_cal_106_Instrument_Calibration_Notes_GetList = "[Instruments].[cp_cal_106_Instrument_Calibration_Notes_GetList]";

@@ -6,7 +6,7 @@ namespace ObreTia.TLIMS.Data.COAReports
     /// A COA format record: a report layout linked to a certificate document (cp_sys_200 COA format
     /// procedures). Selected is the choice on screen, not stored with the format.
     /// </summary>
-    public class COAFormat : BaseCoreDataLastModifiedObject, ICOAFormat
+    public class COAFormat : BaseCoreDataLastModifiedObject, ICOAFormat, ObreTia.TLIMS.Data.Interfaces.ISelectable
     {
         private int? formatId;
         private int documentId;

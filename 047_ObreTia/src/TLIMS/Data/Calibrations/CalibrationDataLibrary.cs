@@ -208,6 +208,25 @@ namespace ObreTia.TLIMS.Data.Calibrations
             return result;
         }
 
+        /// <summary>
+        /// The GC readings of one injection, as the injection editor changes and saves them
+        /// (the GC twin of GetFTIRCalibrationAnalyteReadings).
+        /// </summary>
+        public async Task<IEnumerable<IGCCalibrationAnalyteReading>> GetGCCalibrationAnalyteReadings(Int32 anInjectionId)
+        {
+            IEnumerable<IGCCalibrationAnalyteReading> result;
+
+            using (SqlConnection connection = GetSqlConnection())
+            {
+                connection.Open();
+                var p = new DynamicParameters();
+                p.Add(AppProcNames._cpp_pInjectionId, anInjectionId);
+
+                result = (await connection.QueryAsync<GCCalibrationAnalyteReading>(AppProcNames._cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList, p, null, null, CommandType.StoredProcedure)).ToList<IGCCalibrationAnalyteReading>();
+            }
+            return result;
+        }
+
         public async Task<IEnumerable<IFTIRCalibrationAnalyteReading>> GetFTIRCalibrationAnalyteReadings(Int32 anInjectionId)
         {
             IEnumerable<IFTIRCalibrationAnalyteReading> result;

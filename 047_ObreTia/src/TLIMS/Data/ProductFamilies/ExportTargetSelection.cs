@@ -2,7 +2,7 @@ namespace ObreTia.TLIMS.Data.ProductFamilies {
     /// <summary>
     /// Plain holder for one row in a target picker. It raises no change notification.
     /// </summary>
-    public class ExportTargetSelection {
+    public class ExportTargetSelection : ObreTia.TLIMS.Data.Interfaces.ISelectable {
         private int productFamilyId;
         private string productFamilyName;
         private string productFamilyDescription;

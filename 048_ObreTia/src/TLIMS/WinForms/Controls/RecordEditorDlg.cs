@@ -24,6 +24,8 @@ namespace ObreTia.TLIMS.WinForms.Controls
             PropertySort = PropertySort.Categorized
         };
 
+        private DataGridView detailsGrid;
+
         public RecordEditorDlg()
         {
             RememberSize = false;
@@ -48,6 +50,29 @@ namespace ObreTia.TLIMS.WinForms.Controls
         protected virtual string ValidateRecord()
         {
             return GetRecordErrors(recordGrid.SelectedObject);
+        }
+
+        /// <summary>
+        /// Shows a list of detail records (e.g. the readings of an injection) in an editable grid
+        /// below the record; edits go straight into the list's records.
+        /// </summary>
+        protected void EditDetails(System.Collections.IList aDetails)
+        {
+            if (detailsGrid == null)
+            {
+                detailsGrid = new DataGridView
+                {
+                    Dock = DockStyle.Bottom,
+                    Height = 220,
+                    AllowUserToAddRows = false,
+                    AllowUserToDeleteRows = false,
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+                };
+                detailsGrid.CellValueChanged += (s, e) => EditValuesChanged = true;
+                pnlMain.Controls.Add(new Splitter { Dock = DockStyle.Bottom });
+                pnlMain.Controls.Add(detailsGrid);
+            }
+            detailsGrid.DataSource = aDetails;
         }
 
         /// <summary>
@@ -88,6 +113,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
         {
             // Commit a value still being typed in the grid before the record is checked.
             recordGrid.Refresh();
+            detailsGrid?.EndEdit();
             string error = ValidateRecord();
             if (error != null)
             {

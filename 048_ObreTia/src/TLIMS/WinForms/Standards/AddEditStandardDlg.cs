@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using ObreTia.TLIMS.WinForms.Controls;
+using System.Linq;
+using ObreTia.TLIMS.Data.Standards;
+
+namespace ObreTia.TLIMS.WinForms.Standards
+{
+    /// <summary>
+    /// Adds a standard made from a standard template, in a cylinder of one of the listed sizes.
+    /// </summary>
+    public class AddEditStandardDlg : RecordEditorDlg
+    {
+        private IStandard currentStandard;
+
+        /// <summary>The record as edited; read it after OK.</summary>
+        public IStandard CurrentStandard => currentStandard;
+
+        public AddEditStandardDlg(DataTable templatesList, DataTable cylinderSizes)
+        {
+            currentStandard = new StandardModel();
+            EditRecord(currentStandard, "Add Standard");
+        }
+
+        protected override string ValidateRecord()
+        {
+            return GetRecordErrors(currentStandard);
+        }
+    }
+}
