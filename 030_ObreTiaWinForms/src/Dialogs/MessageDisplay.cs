@@ -105,6 +105,17 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(text, aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several ObreTia.Data procedure calls together in one message.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var results = new System.Collections.Generic.List<ProcedureResult>();
+            foreach (ObreTia.Data.Root.ProcedureResult aResult in aResults) results.Add(aResult);
+            ShowProperty(results, aTitle);
+        }
+
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)
         {
             var text = new StringBuilder();

@@ -54,6 +54,5 @@ namespace DevExpress.XtraLayout
             Items.Add(item);
             return item;
         }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 }

@@ -18,9 +18,6 @@ namespace ObreTia.TLIMS.WinForms.Library.UOMs
         private readonly DataTable fromList;
         private readonly DataTable toList;
 
-        /// <summary>The unit in the current conversion that is not the unit being managed.</summary>
-        public string CurrentUOM => isToConversion ? currentUOMConversion.FromUOM : currentUOMConversion.ToUOM;
-
         private static bool IsListed(DataTable aList, string aUOMCode)
         {
             return aList.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(v => string.Equals(Convert.ToString(v), aUOMCode, StringComparison.CurrentCultureIgnoreCase)));
