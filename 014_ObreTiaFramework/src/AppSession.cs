@@ -333,27 +333,28 @@ namespace ObreTia.Framework
       }
 
       /// <summary>
-      /// Copies another session's identity (ID, user, host, application, log-on state and
-      /// connection) into this one, so a hosted control works on its host's session.
+      /// Takes over another session's identity and connection, so a screen opened from that
+      /// session runs as the same user on the same server.
       /// </summary>
-      public void CloneSession(AppSession sourceSession)
+      public void CloneSession(AppSession aSession)
       {
-         if (sourceSession == null) { return; }
-
-         SessionID = sourceSession.SessionID;
-         WebToken = sourceSession.WebToken;
-         UserName = sourceSession.UserName;
-         DisplayName = sourceSession.DisplayName;
-         GUIUser = sourceSession.GUIUser;
-         WebUser = sourceSession.WebUser;
-         IsLoggedOn = sourceSession.IsLoggedOn;
-         LogonTime = sourceSession.LogonTime;
-         LogoffTime = sourceSession.LogoffTime;
-         HostIP = sourceSession.HostIP;
-         HostName = sourceSession.HostName;
-         AppName = sourceSession.AppName;
-         CurrentConnectionName = sourceSession.CurrentConnectionName;
-         CurrentConnectionString = sourceSession.CurrentConnectionString;
+         if (aSession == null) return;
+         SessionID = aSession.SessionID;
+         WebToken = aSession.WebToken;
+         UserName = aSession.UserName;
+         DisplayName = aSession.DisplayName;
+         GUIUser = aSession.GUIUser;
+         WebUser = aSession.WebUser;
+         IsWebLogin = aSession.IsWebLogin;
+         IsLoggedOn = aSession.IsLoggedOn;
+         LogonTime = aSession.LogonTime;
+         LogoffTime = aSession.LogoffTime;
+         LoggedInTimeMins = aSession.LoggedInTimeMins;
+         HostIP = aSession.HostIP;
+         HostName = aSession.HostName;
+         AppName = aSession.AppName;
+         CurrentConnectionName = aSession.CurrentConnectionName;
+         CurrentConnectionString = aSession.CurrentConnectionString;
       }
 
       #endregion // Public Methods

@@ -67,6 +67,8 @@ namespace ObreTia.Data {
         // The add path of 026's GC detector dialog.
         SELECT = Create,
         Close = None + 3,
-        ControlLimits = None + 4
+        ControlLimits = None + 4,
+        // The name 048's control-limit editors use for no operation in progress.
+        NoOperation = None
     }
 }

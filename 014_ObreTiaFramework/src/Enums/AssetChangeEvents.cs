@@ -18,5 +18,6 @@ namespace ObreTia.Framework.Enums
 		NoteDeleting = Deleting,
 		NoteDeleted  = Deleted,
 		Removed      = Deleted,
+		NoteUpdated  = Updated,
 	}
 }

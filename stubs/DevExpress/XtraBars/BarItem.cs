@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars
         private readonly List<ToolStripItem> _Views = new List<ToolStripItem>();
 
         public string Caption { get { return _Caption; } set { _Caption = value ?? string.Empty; UpdateViews(); } }
+        public string Description { get; set; }
         public int Id { get; set; }
         /// <summary>Whether clicking the item validates the focused editor first (a plain property).</summary>
         public bool CausesValidation { get; set; }

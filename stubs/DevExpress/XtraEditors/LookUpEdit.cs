@@ -34,6 +34,9 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
         /// <summary>The selected row of the list (a DataRowView for a table source); null when none is selected.</summary>
         public object GetSelectedDataRow() => SelectedIndex >= 0 ? SelectedItem : null;
+        /// <summary>Raised when the user picks a value.</summary>
+        public event EventHandler Modified;
+        protected override void OnSelectionChangeCommitted(EventArgs e) { base.OnSelectionChangeCommitted(e); Modified?.Invoke(this, EventArgs.Empty); }
         [Bindable(true)]
         public object EditValue
         {

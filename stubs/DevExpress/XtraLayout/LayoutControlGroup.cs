@@ -58,6 +58,5 @@ namespace DevExpress.XtraLayout
             Items.Add(item);
             return item;
         }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     /// Pages with a button strip at the left: a click on a page button shows that page and raises
     /// SelectedPageChanging and SelectedPageChanged.
     /// </summary>
-    public class NavigationPane : Control, ISupportInitialize
+    public class NavigationPane : NavigationFrame, ISupportInitialize
     {
         private readonly ToolStrip buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden, TextDirection = ToolStripTextDirection.Vertical90 };
         private readonly Panel content = new Panel { Dock = DockStyle.Fill };
@@ -37,6 +37,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         public event SelectedPageChangingEventHandler SelectedPageChanging;
+        public event EventHandler SelectedPageIndexChanged;
         public event StateChangingEventHandler StateChanging;
         public event EventHandler StateChanged;
 
@@ -67,8 +68,7 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        /// <summary>The shown page (the pages of a navigation pane are NavigationPages).</summary>
-        public NavigationPage SelectedPage
+        public override NavigationPage SelectedPage
         {
             get => selectedPage as NavigationPage;
             set => SelectPage(value);
@@ -83,7 +83,11 @@ namespace DevExpress.XtraBars.Navigation
             NavigationPageBase old = selectedPage;
             selectedPage = value;
             ShowSelectedPage();
-            if (!initializing) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
+            if (!initializing)
+            {
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
+                SelectedPageIndexChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         public int SelectedPageIndex

@@ -71,7 +71,10 @@ namespace ObreTia.TLIMS.Data.Methods
         GCSSMO = 16,
 
         [System.ComponentModel.Description("GC Pinnacle")]
-        GCPinnacle = 17
+        GCPinnacle = 17,
+
+        // The name 048's method analyte editor uses for a measured (not pulled) method.
+        Instrumental = InstrumentMeasured
     }
 
     /// <summary>

@@ -178,6 +178,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; } = string.Empty;
         public int PreviewIndent { get; set; } = -1;
         public int PreviewLineCount { get; set; } = -1;
+        public string NewItemRowText { get; set; } = string.Empty;
 
         /// <summary>The stand-in does not group rows. Setting it (as designers do) ungroups the
         /// columns at or beyond the count.</summary>

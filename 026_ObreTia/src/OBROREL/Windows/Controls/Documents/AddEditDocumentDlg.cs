@@ -1,167 +1,116 @@
 using System;
 using System.Data;
-using System.Threading.Tasks;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using ObreTia.Data.Documents;
 using ObreTia.TLIMS.Data.Root;
+using ObreTia.WinForms.Dialogs;
+using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.Windows.Controls.Documents
 {
     /// <summary>
-    /// Adds a document file (type, file, reference, store-by-location) or edits an existing one for
-    /// the documents control. The file chosen is loaded into CurrentDocument unless the document is
-    /// stored by location; the caller saves CurrentDocument through FrameworkDataLibrary.
+    /// Adds a file document, or edits one, for the documents control: the document type (from the
+    /// document types list), the file (its contents are read in unless the document is stored by
+    /// its location), and a reference. The caller saves CurrentDocument after OK.
     /// </summary>
-    public class AddEditDocumentDlg : Form
+    public class AddEditDocumentDlg : NORLAVEXEditorFormDlg
     {
-        private readonly ComboBox cbDocumentType = new ComboBox();
-        private readonly TextBox teFileName = new TextBox();
-        private readonly Button btnBrowse = new Button();
-        private readonly TextBox teDocumentReference = new TextBox();
-        private readonly CheckBox ceStoreByLocation = new CheckBox();
-        private readonly Button btnOK = new Button();
-        private readonly Button btnCancel = new Button();
-        private readonly bool isEdit;
+        private readonly FrameworkDataLibrary dataLib;
+        private readonly DocumentFileModel currentDocument = new DocumentFileModel();
+        private readonly ComboBox cboDocumentType = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly TextBox teFileName = new TextBox { Dock = DockStyle.Fill };
+        private readonly Button btnBrowse = new Button { Text = "...", Width = 30 };
+        private readonly CheckBox chkStoreByLocation = new CheckBox { Text = "Store by location (link to the file, do not copy it)", Dock = DockStyle.Fill, AutoSize = true };
+        private readonly TextBox teReference = new TextBox { Dock = DockStyle.Fill };
 
-        /// <summary>The document being added or edited.</summary>
-        public DocumentFile CurrentDocument { get; } = new DocumentFile();
-
-        public AddEditDocumentDlg(string anAppConnectionString, int aSessionID)
+        public AddEditDocumentDlg(string anApplicationConnectionString, int aSessionId)
         {
-            InitializeComponent(@"Add Document");
-            LoadDocumentTypes(anAppConnectionString, aSessionID);
+            dataLib = new FrameworkDataLibrary(anApplicationConnectionString, aSessionId);
+            RememberSize = false;
+            Text = "Add Document";
+            BuildLayout();
+            Load += AddEditDocumentDlg_Load;
         }
 
-        public AddEditDocumentDlg(string anAppConnectionString, int aSessionID, IDocumentFile aDocument)
+        public AddEditDocumentDlg(string anApplicationConnectionString, int aSessionId, IDocumentFile aDocument)
+            : this(anApplicationConnectionString, aSessionId)
         {
-            isEdit = true;
-            if (aDocument != null)
-            {
-                CurrentDocument.CloneFromSource(aDocument);
-            }
-            InitializeComponent(@"Edit Document");
-            LoadDocumentTypes(anAppConnectionString, aSessionID);
-            teFileName.Text = CurrentDocument.LongFileName;
-            teDocumentReference.Text = CurrentDocument.DocumentReference;
-            ceStoreByLocation.Checked = CurrentDocument.StoreByLocation;
+            Text = "Edit Document";
+            IsEditMode = true;
+            currentDocument.CloneFromSource(aDocument);
+            teFileName.Text = currentDocument.LongFileName;
+            chkStoreByLocation.Checked = currentDocument.StoreByLocation;
+            teReference.Text = currentDocument.DocumentReference;
         }
 
-        /// <summary>
-        /// The document types come from the database's lookup list; the current type is selected.
-        /// </summary>
-        private void LoadDocumentTypes(string anAppConnectionString, int aSessionID)
-        {
-            try
-            {
-                var dataLib = new FrameworkDataLibrary(anAppConnectionString, aSessionID);
-                DataTable types = dataLib.LookupList_DocumentTypes();
-                if (types != null && types.Columns.Count > 0)
-                {
-                    cbDocumentType.ValueMember = types.Columns.Contains(@"DocumentType") ? @"DocumentType" : types.Columns[0].ColumnName;
-                    cbDocumentType.DisplayMember = types.Columns.Contains(@"DocumentTypeName") ? @"DocumentTypeName" : cbDocumentType.ValueMember;
-                    cbDocumentType.DataSource = types;
-                }
-            }
-            catch (Exception ex)
-            {
-                ObreTia.WinForms.Dialogs.MessageDisplay.DisplayErrorDlg(ex.GetBaseException().Message, @"Error Loading Document Types");
-            }
-            if (!string.IsNullOrEmpty(CurrentDocument.DocumentType))
-            {
-                if (cbDocumentType.DataSource != null) cbDocumentType.SelectedValue = CurrentDocument.DocumentType;
-                else cbDocumentType.Text = CurrentDocument.DocumentType;
-            }
-        }
+        /// <summary>The document as entered, with its file contents unless stored by location.</summary>
+        public IDocumentFile CurrentDocument => currentDocument;
 
-        private void InitializeComponent(string aTitle)
+        private void BuildLayout()
         {
-            Text = aTitle;
-            StartPosition = FormStartPosition.CenterParent;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MinimizeBox = false;
-            MaximizeBox = false;
-            Width = 520;
-            Height = 260;
-
-            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, RowCount = 5, Padding = new Padding(8) };
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 130));
+            var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, RowCount = 4, Padding = new Padding(8) };
+            layout.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40));
-
-            cbDocumentType.Dock = DockStyle.Fill;
-            teFileName.Dock = DockStyle.Fill;
-            teDocumentReference.Dock = DockStyle.Fill;
-            btnBrowse.Text = @"...";
-            btnBrowse.Width = 32;
-            btnBrowse.Click += btnBrowse_Click;
-            ceStoreByLocation.Text = @"Store by Location (keep only the file's path)";
-            ceStoreByLocation.AutoSize = true;
-
-            layout.Controls.Add(new Label { Text = @"Document Type", AutoSize = true }, 0, 0);
-            layout.Controls.Add(cbDocumentType, 1, 0);
-            layout.Controls.Add(new Label { Text = @"File", AutoSize = true }, 0, 1);
+            layout.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            layout.Controls.Add(new Label { Text = "Document type:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            layout.Controls.Add(cboDocumentType, 1, 0);
+            layout.Controls.Add(new Label { Text = "File:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
             layout.Controls.Add(teFileName, 1, 1);
             layout.Controls.Add(btnBrowse, 2, 1);
-            layout.Controls.Add(new Label { Text = @"Document Reference", AutoSize = true }, 0, 2);
-            layout.Controls.Add(teDocumentReference, 1, 2);
-            layout.Controls.Add(ceStoreByLocation, 1, 3);
-
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            btnCancel.Text = @"Cancel";
-            btnCancel.DialogResult = DialogResult.Cancel;
-            btnOK.Text = @"OK";
-            btnOK.Click += btnOK_Click;
-            buttons.Controls.Add(btnCancel);
-            buttons.Controls.Add(btnOK);
-
-            Controls.Add(layout);
-            Controls.Add(buttons);
-            AcceptButton = btnOK;
-            CancelButton = btnCancel;
+            layout.Controls.Add(chkStoreByLocation, 1, 2);
+            layout.Controls.Add(new Label { Text = "Reference:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 3);
+            layout.Controls.Add(teReference, 1, 3);
+            pnlMain.Controls.Add(layout);
+            btnBrowse.Click += (s, e) =>
+            {
+                using (var dlg = new OpenFileDialog { FileName = teFileName.Text })
+                    if (dlg.ShowDialog(this) == DialogResult.OK) teFileName.Text = dlg.FileName;
+            };
         }
 
-        private void btnBrowse_Click(object sender, EventArgs e)
+        private void AddEditDocumentDlg_Load(object sender, EventArgs e)
         {
-            using (var dlg = new OpenFileDialog { FileName = teFileName.Text })
-            {
-                if (dlg.ShowDialog(this) == DialogResult.OK)
-                {
-                    teFileName.Text = dlg.FileName;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A type and a file are required; a new or changed file is read into the document (only its
-        /// path is kept when the document is stored by location).
-        /// </summary>
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            string documentType = cbDocumentType.SelectedValue?.ToString() ?? cbDocumentType.Text;
-            if (string.IsNullOrWhiteSpace(documentType) || string.IsNullOrWhiteSpace(teFileName.Text))
-            {
-                ObreTia.WinForms.Dialogs.MessageDisplay.DisplayErrorDlg(@"The Document Type and the File cannot be empty.", Text);
-                return;
-            }
-
             try
             {
-                bool fileChanged = !isEdit || !string.Equals(teFileName.Text, CurrentDocument.LongFileName, StringComparison.OrdinalIgnoreCase);
-                CurrentDocument.StoreByLocation = ceStoreByLocation.Checked;
-                if (fileChanged || (!ceStoreByLocation.Checked && CurrentDocument.DocumentContents == null))
-                {
-                    // LoadFile reads the contents, or clears them when stored by location.
-                    CurrentDocument.LoadFile(teFileName.Text);
-                }
-                CurrentDocument.LongFileName = teFileName.Text;
-                CurrentDocument.DocumentType = documentType;
-                CurrentDocument.DocumentReference = teDocumentReference.Text;
+                DataTable documentTypes = dataLib.LookupList_DocumentTypes();
+                cboDocumentType.DataSource = documentTypes;
+                string valueColumn = documentTypes.Columns.Contains("DocumentType") ? "DocumentType" : documentTypes.Columns[0].ColumnName;
+                string displayColumn = documentTypes.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                    .FirstOrDefault(n => n == "DocumentTypeName" || n == "DocumentTypeDescription") ?? valueColumn;
+                cboDocumentType.ValueMember = valueColumn;
+                cboDocumentType.DisplayMember = displayColumn;
+                if (!string.IsNullOrEmpty(currentDocument.DocumentType)) cboDocumentType.SelectedValue = currentDocument.DocumentType;
             }
             catch (Exception ex)
             {
-                ObreTia.WinForms.Dialogs.MessageDisplay.DisplayErrorDlg(ex.GetBaseException().Message, @"Error Reading File");
+                MessageDisplay.ShowException(ex, "Error Loading Document Types");
+            }
+            FormInitialized = true;
+        }
+
+        protected override void btnOK_Click(object sender, EventArgs e)
+        {
+            string error = null;
+            if (cboDocumentType.SelectedValue == null) error = "The document type is required.";
+            else if (string.IsNullOrWhiteSpace(teFileName.Text)) error = "The file is required.";
+            else if (!chkStoreByLocation.Checked && !System.IO.File.Exists(teFileName.Text) && currentDocument.DocumentContents == null)
+                error = string.Format("The file '{0}' cannot be found.", teFileName.Text);
+            if (error != null)
+            {
+                XtraMessageBox.Show(error, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult = DialogResult.None;
                 return;
             }
+
+            currentDocument.DocumentType = Convert.ToString(cboDocumentType.SelectedValue);
+            currentDocument.DocumentTypeName = cboDocumentType.Text;
+            currentDocument.StoreByLocation = chkStoreByLocation.Checked;
+            currentDocument.DocumentReference = teReference.Text.Trim();
+            // A new or changed file is read in (or only linked when stored by location).
+            if (!string.Equals(teFileName.Text, currentDocument.LongFileName, StringComparison.CurrentCultureIgnoreCase) || currentDocument.DocumentContents == null)
+                currentDocument.LoadFile(teFileName.Text);
             DialogResult = DialogResult.OK;
         }
     }

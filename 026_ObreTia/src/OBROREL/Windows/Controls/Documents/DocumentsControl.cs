@@ -9,6 +9,7 @@ using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Enums;
 using ObreTia.Framework.Types;
 using ObreTia.TLIMS.Data.Root;
+// The documents library (047's FrameworkDataLibrary) reports through the DataAccessLibrary result.
 using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
 using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
@@ -38,9 +39,9 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
 
         /// <summary>
         /// The host supplies the grid rows through this delegate. If several handlers are
-        /// subscribed, Invoke returns only the last handler's list. The screens of 026 hand back
-        /// ObreTia.Data documents and those of 048 ObreTia.CoreBusinessLibrary documents, so the
-        /// list is typed by its rows only (both convert to it); the grid shows either.
+        /// subscribed, Invoke returns only the last handler's list.
+        /// The rows are typed as object so that hosts on either document record (ObreTia.Data's and
+        /// ObreTia.CoreBusinessLibrary's IBaseDocument) bind; the grid shows them by field name.
         /// </summary>
         public delegate IEnumerable<object> OnOpenRefreshDataHandler(object sender, EventArgs e);
 
