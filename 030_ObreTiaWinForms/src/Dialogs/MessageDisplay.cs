@@ -67,6 +67,30 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(GetResultText(aResult), aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several procedure calls together in one message.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var text = new StringBuilder();
+            foreach (ProcedureResult result in aResults)
+            {
+                if (result == null) continue;
+                if (text.Length > 0) text.AppendLine().AppendLine();
+                text.Append(GetResultText(result));
+            }
+            if (text.Length > 0) XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Shows a plain message about a failed step, where no procedure result is at hand.
+        /// </summary>
+        public static void ShowProperty(string aMessage, string aTitle)
+        {
+            DisplayErrorDlg(aMessage, aTitle);
+        }
+
         // The same two messages for the results of the ObreTia.Data libraries, which the older
         // screens of 026 pass.
         public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)

@@ -35,6 +35,14 @@ namespace DevExpress.Utils
             OnChanged();
         }
 
+        /// <summary>Clears the set font, colours and alignments back to the defaults.</summary>
+        public void Reset()
+        {
+            _Font = null; _BackColor = Color.Empty; _ForeColor = Color.Empty; BackColor2 = Color.Empty;
+            TextOptions.HAlignment = default(HorzAlignment); TextOptions.VAlignment = default(VertAlignment);
+            OnChanged();
+        }
+
         /// <summary>Copies the set font and colours onto a Windows Forms control.</summary>
         public void ApplyTo(System.Windows.Forms.Control control)
         {

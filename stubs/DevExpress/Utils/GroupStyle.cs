@@ -2,5 +2,5 @@
 
 namespace DevExpress.Utils
 {
-    public enum GroupStyle { Default, Title, Inherited, Light, Card }
+    public enum GroupStyle { Default, Title, Inherited, Light, Card, Separator }
 }

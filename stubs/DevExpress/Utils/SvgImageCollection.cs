@@ -18,6 +18,12 @@ namespace DevExpress.Utils
         public void Add(string name, SvgImage image) { _Names.Add(name); _Images.Add(image); }
         /// <summary>Adds an image named by a DevExpress image URI (image://svgimages/...); the stand-in has no image library, so the entry is blank.</summary>
         public void Add(string name, string imageUri) { Add(name, (SvgImage)null); }
+        /// <summary>The image at index drawn at size; null when the entry is blank.</summary>
+        public System.Drawing.Image GetImage(int index, System.Drawing.Size size)
+        {
+            var image = index >= 0 && index < _Images.Count ? _Images[index]?.Image : null;
+            return image == null ? null : new System.Drawing.Bitmap(image, size);
+        }
         public void BeginInit() { }
         public void EndInit() { }
         public System.Drawing.Size ImageSize { get; set; } = new System.Drawing.Size(16, 16);

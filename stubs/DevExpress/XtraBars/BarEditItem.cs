@@ -19,6 +19,7 @@ namespace DevExpress.XtraBars
         private bool _Syncing;
 
         public event EventHandler EditValueChanged;
+        public BarItemEventFireMode ItemClickFireMode { get; set; }
 
         public RepositoryItem Edit
         {

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public IDXMenuManager MenuManager { get; set; }
+        /// <summary>Read-only keeps the check state and stops clicks from changing it.</summary>
+        public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; AutoCheck = !value; } }
         public event EventHandler EditValueChanged;
         [Bindable(true)]
         public object EditValue

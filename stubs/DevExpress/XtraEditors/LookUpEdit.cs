@@ -65,6 +65,8 @@ namespace DevExpress.XtraEditors
             return property?.GetValue(row);
         }
         public string ErrorText { get; set; }
+        /// <summary>The selected list row (a DataRowView or the bound object); null when none is selected.</summary>
+        public object GetSelectedDataRow() => SelectedItem;
         public bool EnterMoveNextControl { get; set; }
         /// <summary>The position of the selected row in the list; -1 when none is selected.</summary>
     }

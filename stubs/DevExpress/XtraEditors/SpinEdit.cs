@@ -40,6 +40,15 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public IDXMenuManager MenuManager { get; set; }
+        /// <summary>Raised for a click on one of the editor's buttons; the spin buttons raise it with ButtonPressed.</summary>
+        public event ButtonPressedEventHandler ButtonClick { add { ButtonPressed += value; } remove { ButtonPressed -= value; } }
+        private string _ErrorText = string.Empty;
+        /// <summary>An error shown beside the editor; empty clears it.</summary>
+        public string ErrorText
+        {
+            get { return _ErrorText; }
+            set { _ErrorText = value ?? string.Empty; (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, _ErrorText); }
+        }
         public event EventHandler EditValueChanged;
         [Bindable(true)]
         public object EditValue

@@ -74,6 +74,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { ApplyProperties(); }
         private ErrorProvider _InvalidValueError;
         private string _ErrorText = string.Empty;
+        /// <summary>The error icon settings; a plain setting.</summary>
+        public ImageOptions ErrorImageOptions { get; } = new ImageOptions();
 
         /// <summary>An error shown beside the editor (an error icon with the text as its tip); empty clears it.</summary>
         public string ErrorText

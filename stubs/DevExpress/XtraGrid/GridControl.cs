@@ -44,6 +44,7 @@ namespace DevExpress.XtraGrid
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += Grid_CellFormatting;
             Grid.CurrentCellChanged += (s, e) => (MainView as ColumnView)?.RaiseFocusedRowChanged();
+            Grid.SelectionChanged += (s, e) => (MainView as DevExpress.XtraGrid.Views.Grid.GridView)?.RaiseSelectionChanged();
             Grid.MouseDown += (s, e) => { var m = Translate(e); OnMouseDown(m); MainView?.RaiseMouseDown(m); };
             Grid.MouseUp += (s, e) => { var m = Translate(e); OnMouseUp(m); MainView?.RaiseMouseUp(m); };
             Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };

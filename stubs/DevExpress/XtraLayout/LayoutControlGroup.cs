@@ -14,6 +14,7 @@ namespace DevExpress.XtraLayout
         public bool AllowDrawBackground { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public GroupStyle GroupStyle { get; set; }
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }

@@ -9,6 +9,7 @@ namespace DevExpress.XtraTab
         InActiveTabPageHeaderAndOnMouseHover,
         InAllTabPageHeaders,
         InAllTabPagesAndTabControlHeader,
+        InActiveTabPageAndTabControlHeader,
         InTabControlHeader
     }
 }

@@ -757,6 +757,13 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Returns the readings badge for theCount. A negative count gives the zero image.
         /// </summary>
+        public static byte[] GetWeightsSVG(int theCount)
+        {
+            // No weights badge art stands in the resources; weight rows are readings and use the
+            // readings badge.
+            return GetReadingsSVG(theCount);
+        }
+
         public static byte[] GetReadingsSVG(int theCount)
         {
             // Counts over nine become 10, which selects readings9Plus.

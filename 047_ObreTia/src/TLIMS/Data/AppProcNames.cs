@@ -1405,6 +1405,7 @@ namespace ObreTia.TLIMS.Data
         public const string cp_prod_111_FillOrder_Position_ComponentFillWeights_GetList = "[dbo].[cp_prod_111_FillOrder_Position_ComponentFillWeights_GetList]";
         public const string cp_prod_111_FillOrder_Position_ComponentFillWeights_ListView_GetList = "[dbo].[cp_prod_111_FillOrder_Position_ComponentFillWeights_ListView_GetList]";
         public const string cp_prod_111_FillOrder_Position_ComponentFillWeights_Update = "[dbo].[cp_prod_111_FillOrder_Position_ComponentFillWeights_Update]";
+        public const string cp_prod_111_FillOrder_Position_Weights_Summary_ListView_GetList = "[dbo].[cp_prod_111_FillOrder_Position_Weights_Summary_ListView_GetList]";
         public const string cp_prod_115_FillOrder_MaterialReferences_Add = "[dbo].[cp_prod_115_FillOrder_MaterialReferences_Add]";
         public const string cp_prod_115_FillOrder_MaterialReferences_Delete = "[dbo].[cp_prod_115_FillOrder_MaterialReferences_Delete]";
         public const string cp_prod_115_FillOrder_MaterialReferences_ListView_GetList = "[dbo].[cp_prod_115_FillOrder_MaterialReferences_ListView_GetList]";

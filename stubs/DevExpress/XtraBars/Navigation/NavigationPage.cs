@@ -4,5 +4,6 @@ namespace DevExpress.XtraBars.Navigation
     public class NavigationPage : NavigationPageBase
     {
         public object CustomHeaderButtons { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
     }
 }

@@ -21,6 +21,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get { return _Visible; } set { _Visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
         public int ImageIndex { get; set; } = -1;
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public object Tag { get; set; }
     }
 }

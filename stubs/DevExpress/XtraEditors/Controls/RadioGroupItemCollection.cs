@@ -17,11 +17,15 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>Adds one item per value of the enumeration type, described by its Description attribute or name.</summary>
         public void AddEnum(Type enumType)
         {
-            foreach (object value in Enum.GetValues(enumType))
+            // Fields in declared order; a later name for a value already listed (an alias) adds no second item.
+            var seen = new System.Collections.Generic.HashSet<object>();
+            foreach (var field in enumType.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
             {
+                object value = field.GetValue(null);
+                if (!seen.Add(value)) continue;
                 var description = (System.ComponentModel.DescriptionAttribute)Attribute.GetCustomAttribute(
-                    enumType.GetField(Enum.GetName(enumType, value)), typeof(System.ComponentModel.DescriptionAttribute));
-                Add(new RadioGroupItem(value, description != null ? description.Description : value.ToString()));
+                    field, typeof(System.ComponentModel.DescriptionAttribute));
+                Add(new RadioGroupItem(value, description != null ? description.Description : field.Name));
             }
         }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) base.InsertItem(Count, i); CollectionChanged?.Invoke(this, EventArgs.Empty); }

@@ -9,6 +9,8 @@ namespace DevExpress.XtraEditors.Repository
         public System.Drawing.Size PopupFormMinSize { get; set; }
         /// <summary>How many rows the drop-down shows at once.</summary>
         public int DropDownRows { get; set; } = 7;
+        public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
         private object _DataSource;
         private string _DisplayMember = string.Empty;
         private string _ValueMember = string.Empty;

@@ -23,8 +23,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public void AddEnum(System.Type enumType)
         {
-            foreach (object value in System.Enum.GetValues(enumType))
-                Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(value, value.ToString()));
+            Items.AddEnum(enumType);
         }
     }
 }

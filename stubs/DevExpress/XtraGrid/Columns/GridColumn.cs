@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Columns
             AppearanceHeader.Changed += (s, e) => Sync();
         }
         public string Name { get; set; } = string.Empty;
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
         public string FieldName { get { return _FieldName; } set { _FieldName = value ?? string.Empty; Sync(); } }
         public string Caption { get { return _Caption; } set { _Caption = value ?? string.Empty; Sync(); } }
         /// <summary>The caption shown: Caption, or the field name when no caption is set.</summary>

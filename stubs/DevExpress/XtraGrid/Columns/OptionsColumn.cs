@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool TabStop { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

@@ -18,6 +18,8 @@ namespace ObreTia.TLIMS.Data.Production
         Warning,
 
         [Description("Valid/OK")]
-        OK
+        OK,
+        // The lowest status the screens colour (no test status set).
+        NoneSet = NotDetermined
     }
 }

@@ -16,7 +16,9 @@ namespace ObreTia.TLIMS.Data.Production
         [Description("Used/Previous Fills")]
         Used,
         // Older name for no condition given.
-        NONE = NotSpecified
+        NONE = NotSpecified,
+        // A new position's condition is pending until it is set.
+        Pending = NotSpecified
     }
 
     /// <summary>
@@ -33,6 +35,7 @@ namespace ObreTia.TLIMS.Data.Production
         [Description("Vapor Filled")]
         VaporFilled,
         // Older name for no method given.
-        NONE = NotSpecified
+        NONE = NotSpecified,
+        None = NotSpecified
     }
 }

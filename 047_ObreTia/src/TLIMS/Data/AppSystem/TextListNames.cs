@@ -23,6 +23,10 @@ namespace ObreTia.TLIMS.Data.AppSystem {
         Pumps = 1113,
         ValvePartNumbers = 1115,
         Carriers = 1116,
-        ImageTypes = 1117
+        ImageTypes = 1117,
+        // Names the cylinder screens use.
+        CylinderValveCondition = ValveConditions,
+        CylinderCondition = CylinderConditions,
+        Valve_Properties_PartNumbers = ValvePartNumbers
     }
 }

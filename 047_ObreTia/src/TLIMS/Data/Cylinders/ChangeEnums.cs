@@ -7,7 +7,11 @@ public static class ChangeEnums
     public enum ChangeTypes
     {
         VALVE = 0,
-        SAFETY = 1
+        SAFETY = 1,
+        // Names the change screens use.
+        CylinderValve = VALVE,
+        SafetyChange = SAFETY,
+        CylinderSafety = SAFETY
     }
 
     /// <summary>

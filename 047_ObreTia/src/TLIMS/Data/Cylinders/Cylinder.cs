@@ -104,5 +104,17 @@ public enum IdentificationSystems
     LabAssignments = 2,
     CylinderReceiving = 3,
     CylinderPrep = 4,
-    BulkSession = 5
+    BulkSession = 5,
+    // Names the screens pass for the module that opens the cylinder editor.
+    None = CylinderMaster,
+    Primary = CylinderMaster,
+    SerialCode = FillOrders,
+    TLIMS = CylinderReceiving,
+    CylinderNumber = CylinderPrep,
+    CylinderSerialID = CylinderPrep,
+    TRITON = CylinderPrep,
+    TRINITY_ID = CylinderPrep,
+    TriStateCylinder = CylinderPrep,
+    PEI = CylinderPrep,
+    ISO_Type_4 = BulkSession
 }

@@ -13,5 +13,8 @@ public enum TareWeightStampTypes
     [Description("LBS - Imperial")]
     LBS = 0,
     [Description("KG - Metric")]
-    KG = 1
+    KG = 1,
+    // Names the cylinder screens use.
+    LBS_Stamped = LBS,
+    KG_Stamped = KG
 }

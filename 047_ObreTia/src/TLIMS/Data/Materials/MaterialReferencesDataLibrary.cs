@@ -58,6 +58,13 @@ namespace ObreTia.TLIMS.Data.Materials
         private const string cp_mat_342_MaterialReference_Targets_ListView_GetList = "[QCLab].[cp_mat_342_MaterialReference_Targets_ListView_GetList]";
         private const string cp_mat_350_MaterialReference_StatusChanges_ListView_GetList = "[QCLab].[cp_mat_350_MaterialReference_StatusChanges_ListView_GetList]";
         private const string cp_mat_351_MaterialReference_StatusChangeCylinders_ListView_GetList = "[QCLab].[cp_mat_351_MaterialReference_StatusChangeCylinders_ListView_GetList]";
+        private const string cp_mat_300_MaterialReferences_Add = "[QCLab].[cp_mat_300_MaterialReferences_Add]";
+        private const string cp_mat_300_MaterialReferences_GetInfo = "[QCLab].[cp_mat_300_MaterialReferences_GetInfo]";
+        private const string cp_mat_300_MaterialReferences_GetInfo_ByReferenceNumber = "[QCLab].[cp_mat_300_MaterialReferences_GetInfo_ByReferenceNumber]";
+        private const string cp_mat_300_MaterialReferences_Update = "[QCLab].[cp_mat_300_MaterialReferences_Update]";
+        private const string cp_mat_321_MaterialReference_ResultSets_AddVersion = "[QCLab].[cp_mat_321_MaterialReference_ResultSets_AddVersion]";
+        private const string cp_mat_342_MaterialReference_Links_Add = "[QCLab].[cp_mat_342_MaterialReference_Links_Add]";
+        private const string cp_mat_350_MaterialReference_StatusChanges_Add = "[QCLab].[cp_mat_350_MaterialReference_StatusChanges_Add]";
         private const string cpp_pMaterialReferenceId = "@pMaterialReferenceId";
         private const string cpp_pResultSetId = "@pResultSetId";
         private const string cpp_pStatusChangeId = "@pStatusChangeId";
@@ -198,6 +205,62 @@ namespace ObreTia.TLIMS.Data.Materials
         public async Task<ProcedureResult> AddCert(CertAddModel aCert) => await RunWrite(cp_mat_320_MaterialReference_Certs_Add, PropertyParameters(aCert, aCert.GetType()));
 
         public async Task<ProcedureResult> CancelCert(ConfirmCancelCertModel aConfirmCancel) => await RunWrite(cp_mat_320_MaterialReference_Certs_Cancel, PropertyParameters(aConfirmCancel, aConfirmCancel.GetType()));
+
+        public async Task<IMaterialReference> GetMaterialReference(int aMaterialReferenceId) => (await QueryList<MaterialReference>(cp_mat_300_MaterialReferences_GetInfo, IdParameter(cpp_pMaterialReferenceId, aMaterialReferenceId))).FirstOrDefault();
+
+        /// <summary>
+        /// The reference with the given number; null when there is none.
+        /// </summary>
+        public async Task<IMaterialReference> GetMaterialReference(string aReferenceNumber)
+        {
+            var p = new DynamicParameters();
+            p.Add(AppProcNames.cpp_pReferenceNumber, aReferenceNumber);
+            return (await QueryList<MaterialReference>(cp_mat_300_MaterialReferences_GetInfo_ByReferenceNumber, p)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Adds the reference; on success Tag holds the new MaterialReferenceId.
+        /// </summary>
+        public async Task<ProcedureResult> AddMaterialReference(IMaterialReference aMaterialReference)
+        {
+            var p = PropertyParameters(aMaterialReference, typeof(IMaterialReference), nameof(IMaterialReference.MaterialReferenceId));
+            p.Add(cpp_pMaterialReferenceId, aMaterialReference.MaterialReferenceId, DbType.Int32, ParameterDirection.InputOutput);
+            ProcedureResult result = await RunWrite(cp_mat_300_MaterialReferences_Add, p);
+            if (result.ProcException == null) { result.Tag = p.Get<int?>(cpp_pMaterialReferenceId); }
+            return result;
+        }
+
+        public async Task<ProcedureResult> UpdateMaterialReference(IMaterialReference aMaterialReference) => await RunWrite(cp_mat_300_MaterialReferences_Update, PropertyParameters(aMaterialReference, typeof(IMaterialReference)));
+
+        /// <summary>
+        /// Moves the reference to a new status; the given cylinders (entry ids) change with it and
+        /// go to the procedure as one table-valued parameter.
+        /// </summary>
+        public async Task<ProcedureResult> ChangeStatus(IChangeStatus aChangeStatus, IEnumerable<int> aCylinderEntryIds)
+        {
+            var p = PropertyParameters(aChangeStatus, typeof(IChangeStatus));
+            var cylinders = new DataTable(AppProcNames.ut_Generic_Ints) { Columns = { "Identifier" } };
+            foreach (int entryId in aCylinderEntryIds ?? Enumerable.Empty<int>())
+            {
+                cylinders.Rows.Add(entryId);
+            }
+            p.Add(AppProcNames.cpp_pCylinders, cylinders.AsTableValuedParameter(AppProcNames.ut_Generic_Ints));
+            return await RunWrite(cp_mat_350_MaterialReference_StatusChanges_Add, p);
+        }
+
+        /// <summary>
+        /// Adds a new version of a cert's result set; on success Tag holds the new ResultSetId.
+        /// </summary>
+        public async Task<ProcedureResult> AddResultSetVersion(ResultSetNewVersionModel aNewVersion)
+        {
+            var p = PropertyParameters(aNewVersion, aNewVersion.GetType());
+            p.Add(cpp_pResultSetId, null, DbType.Int32, ParameterDirection.InputOutput);
+            ProcedureResult result = await RunWrite(cp_mat_321_MaterialReference_ResultSets_AddVersion, p);
+            if (result.ProcException == null) { result.Tag = p.Get<int?>(cpp_pResultSetId); }
+            return result;
+        }
+
+        public async Task<ProcedureResult> MaterialReferenceAddLink(IMaterialReferenceLink aLink) => await RunWrite(cp_mat_342_MaterialReference_Links_Add, PropertyParameters(aLink, typeof(IMaterialReferenceLink)));
 
         private static DynamicParameters IdParameter(string aName, int? anId)
         {

@@ -3,6 +3,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.TLIMS.Data.Properties;
 using ObreTia.TLIMS.Data.MaterialReferences;
+// The source is a material lot of the materials library.
+using MaterialReference = ObreTia.TLIMS.Data.Materials.MaterialReference;
 
 namespace ObreTia.TLIMS.Data.Production
 {

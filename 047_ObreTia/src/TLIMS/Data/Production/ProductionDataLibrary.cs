@@ -356,6 +356,21 @@ namespace ObreTia.TLIMS.Data.Production
         }
 
         /// <summary>
+        /// The fill weights of the order summarized per position, as a flat table, or null.
+        /// </summary>
+        public async Task<DataTable> GetSummarizedFillOrderPositionWeights(int fillOrderId)
+        {
+            DataSet dsResult = await GetAsyncSingleIntStoredProcedureDataSet(AppProcNames.cp_prod_111_FillOrder_Position_Weights_Summary_ListView_GetList, AppProcNames.cpp_pFillOrderId, fillOrderId);
+
+            if (dsResult != null)
+            {
+                return dsResult.Tables[0];
+            }
+
+            return null;
+        }
+
+        /// <summary>
         /// Positions shaped for the post-fill check screen, with cylinders filled the same way as
         /// in GetFillOrderPositions.
         /// </summary>

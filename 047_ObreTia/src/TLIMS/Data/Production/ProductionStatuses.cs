@@ -17,6 +17,11 @@ namespace ObreTia.TLIMS.Data.Production
 		[Description("Cancelled")]
 		CANCELLED = 3,
 		// A new order is open.
-		NEW = OPEN
+		NEW = OPEN,
+		// Names the fill order screens use.
+		Open = OPEN,
+		Open_Issued = FILLING,
+		Closed = COMPLETED,
+		Cancelled = CANCELLED
 	}
 }

@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data.Production
         /// Maps each order status to the colour shown for it; any status not listed here falls back
         /// to Transparent, so a new status shows no colour until it is added.
         /// </summary>
-        public static System.Drawing.Color GetColorForStatus(ProductionStatuses orderStatusId)
+        public static System.Drawing.Color GetColorForStatus(this ProductionStatuses orderStatusId)
         {
             if (orderStatusId == ProductionStatuses.NEW)
                 return System.Drawing.Color.Aqua;

@@ -31,7 +31,10 @@ namespace ObreTia.TLIMS.Data.Receiving
         [Description("Cancelled")]
         CANCELLED,
         // An open order is the active one.
-        ACTIVE = OPEN
+        ACTIVE = OPEN,
+        // Names the receiving screens use.
+        Open = OPEN,
+        Active = OPEN
     }
 
     /// <summary>

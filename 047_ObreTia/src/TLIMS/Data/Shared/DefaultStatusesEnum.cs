@@ -39,6 +39,8 @@ namespace ObreTia.TLIMS.Data.Shared
         [Description("OPEN")]
         OPEN,
         [Description("CANCELLED")]
-        CANCELLED
+        CANCELLED,
+        // An open record is still pending (editable).
+        Pending = OPEN
     }
 }

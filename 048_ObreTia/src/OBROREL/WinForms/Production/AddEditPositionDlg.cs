@@ -308,7 +308,7 @@ namespace ObreTia.TLIMS.WinForms.Production
             if (XtraMessageBox.Show(string.Format(Properties.Resources.AddEditPositionDlg_CreateCylinder_FormatString, cylinderNumber),
                            Properties.Resources.AddEditPositionDlg_CreateCylinder_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                using (AddEditBasicCylinderDlg addDlg = new AddEditBasicCylinderDlg(appSession, cylinderNumber))
+                using (AddEditBasicCylinderDlg addDlg = new AddEditBasicCylinderDlg(appSession, cylinderNumber, IdentificationSystems.FillOrders))
                 {
                     if (addDlg.ShowDialog() == DialogResult.OK)
                     {
@@ -336,7 +336,7 @@ namespace ObreTia.TLIMS.WinForms.Production
         {
             if (this.CurrentFillPosition.CylinderSerialId.HasValue)
             {
-                using (AddEditBasicCylinderDlg cDlg = new AddEditBasicCylinderDlg(this.appSession, this.CurrentFillPosition.CylinderSerialId.Value))
+                using (AddEditBasicCylinderDlg cDlg = new AddEditBasicCylinderDlg(this.appSession, this.CurrentFillPosition.CylinderSerialId.Value, IdentificationSystems.FillOrders))
                 {
                     if (cDlg.ShowDialog() == DialogResult.OK)
                     {

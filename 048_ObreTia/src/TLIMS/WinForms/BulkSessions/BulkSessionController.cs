@@ -16,6 +16,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
 using ObreTia.TLIMS.Data.Root.Library.Milestones;
+using ObreTia.TLIMS.Data.Root.Shared.Classes;
 using ObreTia.TLIMS.Data.Shared;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.TLIMS.WinForms.BulkSessions.Editors;

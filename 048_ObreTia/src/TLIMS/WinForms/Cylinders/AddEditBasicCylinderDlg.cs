@@ -16,6 +16,7 @@ using DataOperations = ObreTia.Data.DataOperations;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.AppSystem;
+using TextListNames = ObreTia.TLIMS.Data.AppSystem.TextListNames;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms;

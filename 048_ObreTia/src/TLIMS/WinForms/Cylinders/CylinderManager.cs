@@ -16,6 +16,8 @@ using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Cylinders;
+using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
+using BaseCylinder = ObreTia.TLIMS.Data.Cylinders.BaseCylinder;
 using ObreTia.TLIMS.WinForms.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;

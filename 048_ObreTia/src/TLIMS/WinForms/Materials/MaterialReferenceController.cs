@@ -41,6 +41,21 @@ namespace ObreTia.TLIMS.WinForms.Materials
         {
             get { return this.currentMaterialReference; }
         }
+
+        /// <summary>
+        /// Whether the page list of the navigation pane shows; a host showing one reference on its
+        /// own (ShowMaterialReferenceDlg) collapses it.
+        /// </summary>
+        public bool HasVerticalNavigation
+        {
+            get { return this.nvpMain.State != NavigationPaneState.Collapsed; }
+            set { this.nvpMain.State = value ? NavigationPaneState.Default : NavigationPaneState.Collapsed; }
+        }
+
+        /// <summary>
+        /// Whether the host offers moving between references; a plain setting for the host.
+        /// </summary>
+        public bool HasHorizontalNavigation { get; set; } = true;
         /// <summary>
         /// Starts as an empty MaterialReference so CurrentMaterialReference is never null before
         /// the first load and CloneFromSource always has a target.

@@ -17,6 +17,7 @@ using DevExpress.XtraBars.Navigation;
 
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Production;
+using HydroTestStatuses = ObreTia.TLIMS.Data.Production.CylinderTestStatuses;
 using ObreTia.TLIMS.WinForms.Controls;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
@@ -768,7 +769,7 @@ namespace ObreTia.TLIMS.WinForms.Production
                 grdWeights.AssignDataSource(await dataLib.GetSummarizedFillOrderPositionWeights(currentFillOrderId));
                 // The weights icon count comes from the summarized rows, not the raw position
                 // weights.
-                npWeights.ImageOptions.SvgImage = ImageLib.GetWeightsSVG(grdWeights.DataRowCount);
+                npCylinderWeights.ImageOptions.SvgImage = ImageLib.GetWeightsSVG(grdWeights.DataRowCount);
             }
         }
 

@@ -44,13 +44,13 @@ namespace ObreTia.TLIMS.WinForms.Production
 
             if (this.appSession != null)
             {
-                this.prodDataLib = new ProductionDataLibrary(this.appSession);
+                this.prodDataLib = new ProductionDataLibrary(this.appSession.CurrentConnectionString, this.appSession.SessionID);
 
                 // A fill order id of zero or less loads nothing.
                 if (this.currentFillOrderId > 0)
                 {
-                    this.currentComponentFillWeights = await this.prodDataLib.GetCurrentComponentFillWeights(this.currentFillOrderId);
-                    this.rilueMeasuredWeightUOMs.DataSource = await this.prodDataLib.UnitsOfMeasureSvc.GetMassUnitsOfMeasureTableAsync(false);
+                    this.currentComponentFillWeights = await this.prodDataLib.GetFillOrderComponentFillWeights(this.currentFillOrderId);
+                    this.rilueMeasuredWeightUOMs.DataSource = await this.prodDataLib.LookupList_UOMs_ForWeight();
                     this.rilueMeasuredWeightUOMs.ValueMember = UnitsOfMeasureColumnNames.UOMCode;
                     this.rilueMeasuredWeightUOMs.DisplayMember = UnitsOfMeasureColumnNames.UOMCode;
 

@@ -36,9 +36,9 @@ namespace ObreTia.TLIMS.WinForms.QCLab
             return GetPassFailColor(testValue.Value);
         }
 
-        public static Color GetPassFailColor(bool testValue)
+        public static Color GetPassFailColor(bool pass)
         {
-            return testValue ? Color.LightGreen : Color.Red;
+            return pass ? Color.LightGreen : Color.Red;
         }
 
         /// <summary>

@@ -20,6 +20,7 @@ using ObreTia.TLIMS.WinForms.QCLab;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 using IBaseCylinder = ObreTia.TLIMS.Data.Cylinders.IBaseCylinder;
+using BaseCylinder = ObreTia.TLIMS.Data.Cylinders.BaseCylinder;
 
 namespace ObreTia.TLIMS.WinForms.Receiving
 {

@@ -14,5 +14,7 @@ namespace DevExpress.DocumentServices.ServiceModel.DataContracts
 
         public bool Enabled { get; set; } = true;
         public bool SelectAllValues { get; set; }
+        /// <summary>The values the parameter may take, each with its display text.</summary>
+        public DevExpress.XtraReports.Parameters.LookUpValueCollection LookUpValues { get; set; }
     }
 }

@@ -14,6 +14,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public GridBandOptions OptionsBand { get; } = new GridBandOptions();
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
+        /// <summary>Bands nested under this one.</summary>
+        public GridBandCollection Children { get; } = new GridBandCollection();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public bool Visible { get; set; } = true;
     }

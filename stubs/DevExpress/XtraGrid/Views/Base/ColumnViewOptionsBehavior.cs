@@ -11,6 +11,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get { return _Editable; } set { _Editable = value; OnChanged(); } }
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnChanged(); } }
         public bool AllowIncrementalSearch { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool FieldAutoHeight { get; set; }
         private DevExpress.Utils.DefaultBoolean _AllowAddRows;
         private DevExpress.Utils.DefaultBoolean _AllowDeleteRows;

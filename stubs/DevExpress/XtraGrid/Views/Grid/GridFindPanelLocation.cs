@@ -2,5 +2,5 @@
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridFindPanelLocation { Default, Panel, GroupPanel }
+    public enum GridFindPanelLocation { Default, Panel, GroupPanel, TopRight }
 }

@@ -26,6 +26,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public event RowCellStyleEventHandler RowCellStyle;
+        /// <summary>The summaries shown per group; the stand-in keeps them as settings.</summary>
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        /// <summary>Raised when the selected rows change.</summary>
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        internal void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         /// <summary>Rules that colour the cells whose values meet their condition.</summary>
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();

@@ -42,6 +42,39 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
             BindControlsToComponents();
         }
 
+        /// <summary>
+        /// Shows a bake-out of the newer data library (TLIMS.Data.CylinderPrep.Bakeouts). It holds
+        /// no control limit verdicts, so those fields show N/A and keep no colour.
+        /// </summary>
+        public void SetBakeoutDisplay(ObreTia.TLIMS.Data.CylinderPrep.Bakeouts.IBakeout bakeout)
+        {
+            if (bakeout == null)
+            {
+                return;
+            }
+
+            teOperation.EditValue = bakeout.BakeoutId;
+            teOperationDate.EditValue = bakeout.OperationDate;
+            teStatus.EditValue = bakeout.BakeoutStatusName;
+            teVBOType.EditValue = bakeout.VBOTypeName;
+            teOperator.EditValue = bakeout.OperatorName;
+            teProductionOrder.EditValue = bakeout.ProductionReference;
+            teOvenName.EditValue = bakeout.OvenName;
+            teFinalVacuum.EditValue = bakeout.FinalVacuumReading;
+            teLastTemp.EditValue = bakeout.LastTempReading;
+            teCLVersionNbr.EditValue = bakeout.LimitVersion;
+            teVacuumUCL.EditValue = bakeout.VacuumControlLimit;
+            teVacuumProcessUCL.EditValue = bakeout.VacuumProcessLimit;
+            teTempUCL.EditValue = bakeout.TempControlLimit;
+            teTempProcessUCL.EditValue = bakeout.TempProcessLimit;
+
+            foreach (TextEdit verdict in new[] { teVacuumInControl, teVacuumInProcessControl, teTempInControl, teTempInProcessControl })
+            {
+                verdict.EditValue = "N/A";
+                verdict.BackColor = Color.Transparent;
+            }
+        }
+
         private void BindControlsToComponents()
         {
             teOperation.EditValue = currentBakeout.OperationID;

@@ -38,7 +38,7 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
         /// The host supplies the grid rows through this delegate. If several handlers are
         /// subscribed, Invoke returns only the last handler's list.
         /// </summary>
-        public delegate IEnumerable<IBaseDocument> OnOpenRefreshDataHandler(object sender, EventArgs e);
+        public delegate IEnumerable<ObreTia.CoreBusinessLibrary.Documents.IBaseDocument> OnOpenRefreshDataHandler(object sender, EventArgs e);
 
         public event OnOpenRefreshDataHandler OnOpenRefreshData;
 

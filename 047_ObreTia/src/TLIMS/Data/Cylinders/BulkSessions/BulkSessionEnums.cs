@@ -12,7 +12,9 @@ public enum BulkSessionStatus
     [Description("OPEN")]
     OPEN = 1,
     [Description("CANCELLED")]
-    CANCELLED = 2
+    CANCELLED = 2,
+    // Name the session screens use.
+    Opened = OPEN
 }
 /// <summary>
 /// This enum starts at 1, so default(CylinderSessionRangeType) is 0 and names no member.
@@ -22,5 +24,8 @@ public enum CylinderSessionRangeType
     [Description("By Start and End #")]
     RANGE = 1,
     [Description("By Count")]
-    COUNT = 2
+    COUNT = 2,
+    // Names the session screens use.
+    ByCylinderNumber = RANGE,
+    ByCount = COUNT
 }

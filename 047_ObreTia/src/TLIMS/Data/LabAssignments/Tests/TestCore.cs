@@ -17,6 +17,11 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
         OPEN = 0,
         TESTING = 1,
         CLOSED = 2,
-        CANCELLED = 3
+        CANCELLED = 3,
+        // Names the status colours use.
+        NotStarted = OPEN,
+        InProgress = TESTING,
+        Resulted = CLOSED,
+        Rejected = CANCELLED
     }
 }

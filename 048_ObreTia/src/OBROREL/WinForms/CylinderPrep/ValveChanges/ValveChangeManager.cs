@@ -165,7 +165,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
                     // any other with AddValveChange.
                     if (addDlg.CurrentValveChange.IsComplete)
                     {
-                        var result = await dataLib.AddValveChangeComplete(addDlg.CurrentValveChange);
+                        var result = await dataLib.AddValveChangeComplete(addDlg.CurrentValveChange, false);
                         if (result.ResultType == DataAccessLibrary.ProcedureResultTypes.Success)
                         {
                             // On success the result Tag carries the new ValveChangeId.
@@ -180,7 +180,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
                     }
                     else
                     {
-                        var result = await dataLib.AddValveChange(addDlg.CurrentValveChange);
+                        var result = await dataLib.AddValveChange(addDlg.CurrentValveChange, false);
                         if (result.ResultType == DataAccessLibrary.ProcedureResultTypes.Success)
                         {
                             newValveChangeId = (int)result.Tag;

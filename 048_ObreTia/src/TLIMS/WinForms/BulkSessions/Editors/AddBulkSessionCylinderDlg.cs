@@ -15,6 +15,8 @@ using DevExpress.XtraLayout;
 
 using DevExpress.XtraVerticalGrid;
 using ObreTia.TLIMS.Data.Cylinders.BulkSessions;
+// The creation model keeps its range type on the BulkOps enum.
+using CylinderSessionRangeType = ObreTia.TLIMS.Data.Root.Cylinders.BulkOps.CylinderSessionRangeType;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.BulkSessions.Editors

@@ -15,7 +15,6 @@ using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.TLIMS.WinForms.Properties;
 using System.Collections.Generic;
 using ObreTia.DataAccessLibrary;
-using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models;
 
 namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 {

@@ -17,6 +17,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
         private string productionReference;
 
         public ICylinderPrepCylinder CurrentCylinder => currentCylinder;
+        public ICylinderPrepCylinder CurrentCylinderPrepCylinder => currentCylinder;
         public string ProductionReference => productionReference;
 
         public CylinderPrepCylinderDisplay(AppSession appSession, CylinderPrepDataLibrary aDataLib, ICylinderPrepCylinder aCylinder, string aProductionReference)

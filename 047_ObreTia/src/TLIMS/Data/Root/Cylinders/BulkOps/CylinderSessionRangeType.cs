@@ -14,7 +14,10 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.BulkOps
         [Description("By Start and End #")]
         RANGE = 1,
         [Description("By Count")]
-        COUNT = 2
+        COUNT = 2,
+        // Names the session screens use.
+        ByCylinderNumber = RANGE,
+        ByCount = COUNT
 
     }
 }

@@ -1,0 +1,24 @@
+using AppSession = ObreTia.Framework.AppSession;
+using ObreTia.TLIMS.Data.Production;
+using ObreTia.TLIMS.WinForms.Controls;
+
+namespace ObreTia.TLIMS.WinForms.Production
+{
+    /// <summary>
+    /// Creates a fill order from the values entered.
+    /// </summary>
+    public class CreateFillOrderDlg : RecordEditorDlg
+    {
+        private readonly AppSession applicationSession;
+        private readonly FillOrderModel currentFillOrder = new FillOrderModel();
+
+        public IFillOrder CurrentFillOrder => currentFillOrder;
+
+        public CreateFillOrderDlg(AppSession appSession)
+        {
+            applicationSession = appSession;
+            IsEditMode = false;
+            SetRecord(currentFillOrder, "Create Fill Order");
+        }
+    }
+}

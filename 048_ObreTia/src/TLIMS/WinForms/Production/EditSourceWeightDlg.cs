@@ -1,0 +1,28 @@
+using AppSession = ObreTia.Framework.AppSession;
+using ObreTia.TLIMS.Data.Production;
+using ObreTia.TLIMS.WinForms.Controls;
+using System.Data;
+
+namespace ObreTia.TLIMS.WinForms.Production
+{
+    /// <summary>
+    /// Edits the weights of one source material of a fill order; the weight units come from the caller.
+    /// </summary>
+    public class EditSourceWeightDlg : RecordEditorDlg
+    {
+        private readonly AppSession applicationSession;
+        private readonly DataTable weightUnits;
+        private readonly MaterialReferenceSourceModel currentSourceMaterial;
+
+        public MaterialReferenceSourceModel CurrentSourceMaterial => currentSourceMaterial;
+
+        public EditSourceWeightDlg(AppSession appSession, MaterialReferenceSourceModel sourceMaterial, DataTable weightUOMs)
+        {
+            applicationSession = appSession;
+            weightUnits = weightUOMs;
+            IsEditMode = true;
+            currentSourceMaterial = sourceMaterial ?? new MaterialReferenceSourceModel();
+            SetRecord(currentSourceMaterial, "Edit Source Material Weights");
+        }
+    }
+}
