@@ -23,6 +23,8 @@ namespace ObreTia.TLIMS.WinForms.Controls
         {
             pnlMain.Controls.Add(pgRecord);
             StartPosition = FormStartPosition.CenterParent;
+            Size = new System.Drawing.Size(620, 560);
+            pgRecord.PropertyValueChanged += (s, e) => EditValuesChanged = true;
         }
 
         /// <summary>
@@ -42,7 +44,6 @@ namespace ObreTia.TLIMS.WinForms.Controls
                 pgRecord.SelectedObject = aRecord;
             }
             EditValuesChanged = false;
-            pgRecord.PropertyValueChanged += (s, e) => EditValuesChanged = true;
         }
 
         /// <summary>
