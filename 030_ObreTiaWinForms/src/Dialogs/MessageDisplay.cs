@@ -84,6 +84,14 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows a plain message about a failed step, where no procedure result is at hand.
+        /// </summary>
+        public static void ShowProperty(string aMessage, string aTitle)
+        {
+            DisplayErrorDlg(aMessage, aTitle);
+        }
+
         // The same two messages for the results of the ObreTia.Data libraries, which the older
         // screens of 026 pass.
         public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)

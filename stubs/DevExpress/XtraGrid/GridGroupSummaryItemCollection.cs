@@ -5,7 +5,7 @@ using DevExpress.Data;
 namespace DevExpress.XtraGrid
 {
     /// <summary>A view's group summary items: a plain list.</summary>
-    public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
+    public class GridGroupSummaryItemCollection : Collection<GridSummaryItem>
     {
         public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName)
         {
@@ -13,5 +13,7 @@ namespace DevExpress.XtraGrid
             Add(item);
             return item;
         }
+
+        public void AddRange(GridSummaryItem[] items) { foreach (var item in items) Add(item); }
     }
 }

@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public string NullText { get; set; }
+        public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
     }
 }

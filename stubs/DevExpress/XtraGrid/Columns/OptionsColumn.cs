@@ -13,5 +13,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool AllowShowHide { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 }

@@ -30,6 +30,11 @@ namespace ObreTia.TLIMS.Data.AppSystem {
         Analytes_CipStatus = CIPStatus,
         Analytes_SamplePlan = SamplingPlans,
         Analytes_TestingSource = LabTestingSource,
-        Analytes_ColumnType = GCColumnTypes
+        Analytes_ColumnType = GCColumnTypes,
+
+        // Names the cylinder screens use.
+        CylinderValveCondition = ValveConditions,
+        CylinderCondition = CylinderConditions,
+        Valve_Properties_PartNumbers = ValvePartNumbers
     }
 }

@@ -24,6 +24,11 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
         InProgress = TESTING,
         Incomplete = TESTING,
         Closed = CLOSED,
-        CompleteOutOfToleranceOverride = 4
+        CompleteOutOfToleranceOverride = 4,
+
+        // Names the status colours use.
+        NotStarted = OPEN,
+        Resulted = CLOSED,
+        Rejected = CANCELLED
     }
 }
