@@ -74,8 +74,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The editor whose value filters this one's list (plain setting; the code reloads the list itself).</summary>
         public LookUpEdit CascadingOwner { get; set; }
         public string ErrorText { get; set; }
-        /// <summary>The selected list row (a DataRowView or the bound object); null when none is selected.</summary>
-        public object GetSelectedDataRow() => SelectedItem;
         public bool EnterMoveNextControl { get; set; }
         /// <summary>The position of the selected row in the list; -1 when none is selected.</summary>
     }

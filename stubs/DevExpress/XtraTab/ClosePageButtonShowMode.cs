@@ -10,7 +10,6 @@ namespace DevExpress.XtraTab
         InActiveTabPageAndTabControlHeader,
         InAllTabPageHeaders,
         InAllTabPagesAndTabControlHeader,
-        InActiveTabPageAndTabControlHeader,
         InTabControlHeader
     }
 }

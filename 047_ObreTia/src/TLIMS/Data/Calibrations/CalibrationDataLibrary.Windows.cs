@@ -5,6 +5,7 @@ using Dapper;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Data.SqlClient;
 using ObreTia.Data.Documents;
@@ -27,19 +28,27 @@ namespace ObreTia.TLIMS.Data.Calibrations
         }
 
         /// <summary>
-        /// The notes of a calibration (the same list as GetCalibrationNotes).
+        /// The notes of a calibration (the same procedure as GetCalibrationNotes, read as ObreTia.Data notes).
         /// </summary>
         public async Task<IEnumerable<INote>> InstrumentCalibrationNotesGetList(Int32 aCalibrationId)
         {
-            return await GetCalibrationNotes(aCalibrationId);
+            DynamicParameters p = new DynamicParameters();
+            p.Add(AppProcNames._cpp_pCalibrationID, aCalibrationId);
+            return await GetBaseNotes(AppProcNames._cp_cal_106_Instrument_Calibration_Notes_GetList, p);
         }
 
         /// <summary>
-        /// The documents of a calibration (the same list as GetCalibrationDocuments).
+        /// The documents of a calibration (the same procedure as GetCalibrationDocuments, read as ObreTia.Data documents).
         /// </summary>
         public async Task<IEnumerable<IBaseDocument>> InstrumentCalibrationDocumentsGetList(Int32 aCalibrationId)
         {
-            return await GetCalibrationDocuments(aCalibrationId);
+            using (SqlConnection connection = GetSqlConnection())
+            {
+                connection.Open();
+                var p = new DynamicParameters();
+                p.Add(AppProcNames._cpp_pCalibrationID, aCalibrationId);
+                return (await connection.QueryAsync<BaseDocument>(AppProcNames._cp_cal_107_Instrument_Calibration_Documents_GetList, p, null, null, CommandType.StoredProcedure)).ToList<IBaseDocument>();
+            }
         }
 
         /// <summary>

@@ -207,8 +207,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected void RaiseEndGrouping() { EndGrouping?.Invoke(this, EventArgs.Empty); }
 
-        /// <summary>Group summaries (kept; the stand-in does not group rows).</summary>
-        public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
         /// <summary>Raised after the user changed a cell's value.</summary>
         public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanged;
         /// <summary>Raised when the view's columns change.</summary>
