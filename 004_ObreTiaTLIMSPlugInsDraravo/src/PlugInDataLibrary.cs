@@ -6,6 +6,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
+using DALSystemLibrary = ObreTia.TLIMS.Data.DALSystemLibrary;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo
 {

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Data;
 
-using static ObreTia.TLIMS.PlugIns.Draravo.DraravoCYVANIXTableFieldNames;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX
 {

@@ -1,4 +1,3 @@
-using ObreTia.Framework.Caching;
 using ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Library

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {

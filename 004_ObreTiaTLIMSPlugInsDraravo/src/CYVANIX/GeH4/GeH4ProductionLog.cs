@@ -6,6 +6,7 @@ using DevExpress.XtraTab.ViewInfo;
 using System;
 using System.Windows.Forms;
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.DataAccessLibrary;
 using ObreTia.Framework;
 using ObreTia.MathLib;

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.Utilities;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {

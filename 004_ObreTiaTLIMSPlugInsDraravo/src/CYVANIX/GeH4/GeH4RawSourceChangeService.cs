@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.Utilities;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
 {

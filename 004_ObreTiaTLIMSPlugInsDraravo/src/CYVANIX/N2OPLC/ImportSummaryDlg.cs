@@ -8,10 +8,7 @@ using ObreTia.TLIMS.PlugIns.Draravo.Library;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC
 {
-    using ObreTia.TLIMS.Data.Utility;
     using ObreTia.TLIMS.Windows;
-    using ObreTia.Utility;
-    using ObreTia.Windows.EventFilter;
 
     /// <summary>Dialog summarizing the results of an N2O Historian Import.</summary>
     public partial class ImportSummaryDlg : BaseRibbonForm

@@ -5,14 +5,7 @@ using ObreTia.Core;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
-using ObreTia.Data.Confirmation;
-using ObreTia.Data.Editors;
-using ObreTia.TLIMS.RecordEditors;
-using ObreTia.Utility;
-using ObreTia.Windows.EventFilter;
-using DevExpress.Charts.Model;
 using DevExpress.XtraCharts;
-using ObreTia.TLIMS.Calculations;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC
 {

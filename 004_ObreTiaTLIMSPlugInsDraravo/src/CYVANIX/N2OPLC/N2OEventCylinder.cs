@@ -8,6 +8,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC
     using DevExpress.XtraEditors.DXErrorProvider;
     using ObreTia.TLIMS.Data;
     using ObreTia.Data;
+    using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
     /// <summary>Cylinder ID Update of an N2O Historian Event.</summary>
     public class N2OEventCylinder : BaseDataRecord, IDXDataErrorInfo

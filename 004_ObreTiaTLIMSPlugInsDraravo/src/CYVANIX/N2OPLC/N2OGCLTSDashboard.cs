@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ObreTia.Core;
-using ObreTia.Utility;
 using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC

@@ -2,41 +2,10 @@ using System;
 using System.Data;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
 {
-    /// <summary>
-    /// Read-only view of one versioned set of pressure formula variables, so callers can read a set
-    /// without being able to change it.
-    /// </summary>
-    public interface IPressureVariableSet
-    {
-        int VariableSet { get; }
-
-        double VariableA { get; }
-
-        double VariableB { get; }
-
-        double VariableC { get; }
-
-        double VariableD { get; }
-
-        double VariableE { get; }
-
-        double SpecRangePlusMinus { get; }
-
-        string SpecKind { get; }
-
-        string FormulaText { get; }
-
-        DateTime VersionDate { get; }
-
-        string VersionReason { get; }
-
-
-    }   // end interface
-
-
     public class PressureVariableSet : BaseDataRecord, IPressureVariableSet
     {
 

@@ -10,6 +10,7 @@ using DevExpress.XtraBars.Navigation;
 
 
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.Properties;

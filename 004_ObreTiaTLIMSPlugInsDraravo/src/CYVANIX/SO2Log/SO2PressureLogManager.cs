@@ -9,11 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.Drawing.ButtonsPanel;
-using ObreTia.DataAccessLibrary.TLIMS.Draravo;
 using ObreTia.Framework;
-using ObreTia.Mylib.Forms;
-using ObreTia.TLIMS.PlugIns.Draravo.Dbs;
 using ObreTia.TLIMS.PlugIns.Draravo.Properties;
 using ObreTia.TLIMS.Windows;
 

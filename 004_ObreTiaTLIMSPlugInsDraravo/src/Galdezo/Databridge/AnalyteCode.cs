@@ -1,5 +1,6 @@
 using ObreTia.TLIMS.Data;
 using ObreTia.Data;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
 {

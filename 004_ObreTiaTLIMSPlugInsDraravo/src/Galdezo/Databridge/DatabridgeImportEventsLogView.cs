@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ObreTia.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
-using ObreTia.Data.Library;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge {
     public partial class DatabridgeImportEventsLogView : MasterDetailViewer {

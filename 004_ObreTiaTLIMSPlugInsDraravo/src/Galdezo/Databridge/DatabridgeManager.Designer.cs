@@ -10,7 +10,6 @@ using DevExpress.XtraBars.Ribbon;
 
 using ObreTia.Core;
 using ObreTia.DataAccessLibrary;
-using ObreTia.WinForms.Ribbon;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
 {

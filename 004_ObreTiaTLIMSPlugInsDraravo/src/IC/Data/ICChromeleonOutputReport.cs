@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Data

@@ -1,6 +1,5 @@
 using System;
 using ObreTia.TLIMS.PlugIns.Draravo.Controls;
-using ObreTia.TLIMS.PlugIns.Draravo.Library.DataLibraries;
 using ObreTia.WinForms.Grid;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Dialogs

@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
 using ObreTia.Data.Root;
-using ObreTia.Framework.Root;
-using ObreTia.Framework.Root.Settings;
 
 using ObreTia.TLIMS.Data.Root;
 using ObreTia.TLIMS.Data.Root.MES;

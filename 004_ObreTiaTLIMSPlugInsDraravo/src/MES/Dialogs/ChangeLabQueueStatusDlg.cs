@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using System;
 using System.Windows.Forms;
-using ObreTia.Framework.Common;
 using ObreTia.Framework.Enums;
 using ObreTia.TLIMS.PlugIns.Draravo.Controls;
 using ObreTia.TLIMS.PlugIns.Draravo.MES.Data;

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 
 using ObreTia.Data.Root;
-using ObreTia.Framework.Root;
-using ObreTia.Data.Root.System;
 
 using ObreTia.TLIMS.Windows.Dialogs.Root;
 using ObreTia.TLIMS.Windows.Root.Forms;
-using ObreTia.TLIMS.Data.Root.Reagents;
 using ObreTia.TLIMS.Windows.Root.Globals;
-using ObreTia.TLIMS.PlugIns.Draravo.Data;
 using System.Data;
 using System.Windows.Forms.VisualStyles;
 using ObreTia.TLIMS.PlugIns.Draravo.Controls;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ObreTia.TLIMS.Data.Classes;
 using ObreTia.TLIMS.Windows.Controls;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs

@@ -6,12 +6,8 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.Data.Root;
-using ObreTia.Reference.Interfaces.Collections;
-using ObreTia.Reference.Interfaces.Data;
-using ObreTia.Reference.Root.Collections;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Controls.Instrument;
-using ObreTia.TLIMS.Data.Editors;
 using ObreTia.TLIMS.Data.Types;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
 using ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab.FTIR;
@@ -43,6 +39,12 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 		PlugInDefaults ftir_Defaults = new PlugInDefaults();
 
 		public string InstrumentType => "FTIR-AUTO-CAL";
+
+		/// <summary>The per-injection entry point is not supported by this plug-in: the framework always receives false.</summary>
+		public bool RunCustomInstrumentTestInjection(SqlConnection dbConn, int aSessionID, int aLabAssignmentID, int aStepID, int aTestID, int anInjectionID)
+		{
+		     return false;
+		}
 
 		/// <summary>
 		/// Returns true only when both the file import and the processing step succeed; every

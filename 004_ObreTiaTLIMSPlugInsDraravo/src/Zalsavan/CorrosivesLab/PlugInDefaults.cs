@@ -1,11 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using ObreTia.CoreBusinessLibrary.Data;
-using ObreTia.Core.Data;
-using ObreTia.Library.Masterfile.Objects;
-using ObreTia.Reference.Core.Data.Type;
-using ObreTia.Reference.Interfaces.Collections;
-using ObreTia.Reference.Interfaces.Data;
-using ObreTia.Reference.Root.Interfaces.Collections;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 {

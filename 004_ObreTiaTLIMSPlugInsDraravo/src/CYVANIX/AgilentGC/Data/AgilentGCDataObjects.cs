@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data

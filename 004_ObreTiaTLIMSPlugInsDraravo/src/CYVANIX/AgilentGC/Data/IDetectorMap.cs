@@ -1,7 +1,5 @@
-using DevExpress.Utils.Extensions;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Data;
-using ObreTia.Framework.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data
 {

@@ -5,6 +5,7 @@ using System.Data.SqlTypes;
 using System.Resources;
 
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data

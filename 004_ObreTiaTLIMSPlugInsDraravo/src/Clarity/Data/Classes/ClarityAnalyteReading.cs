@@ -1,5 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes

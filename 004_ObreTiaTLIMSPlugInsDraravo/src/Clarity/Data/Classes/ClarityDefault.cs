@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes

@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes

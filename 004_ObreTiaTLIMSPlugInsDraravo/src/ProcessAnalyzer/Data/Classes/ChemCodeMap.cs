@@ -1,6 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Framework.Aspects;
-using ObreTia.Framework.Utilities;
 using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Classes

@@ -1,4 +1,5 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.Framework.Aspects;
 using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Interfaces;
 

@@ -1,7 +1,6 @@
 using System;
 using ObreTia.CoreBusinessLibrary.Data;
 using ObreTia.Framework.Aspects;
-using ObreTia.Framework.Utilities;
 using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Classes

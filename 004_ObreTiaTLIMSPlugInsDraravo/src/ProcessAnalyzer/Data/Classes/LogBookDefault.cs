@@ -1,6 +1,6 @@
 using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.Framework.Aspects;
-using ObreTia.Framework.Utilities;
 using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Classes

@@ -1,5 +1,4 @@
 using System;
-using ObreTia.TLIMS.PlugIns.Draravo.Library.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data.Interfaces
 {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 using ObreTia.Core;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.PlugIns.Draravo.Properties;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4

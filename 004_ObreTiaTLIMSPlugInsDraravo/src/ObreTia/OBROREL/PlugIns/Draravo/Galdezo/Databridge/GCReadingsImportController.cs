@@ -1,4 +1,3 @@
-using DevExpress.Dashboard.Model;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
