@@ -108,9 +108,9 @@ namespace ObreTia.TLIMS.Windows.Standards
                 if (addDlg.ShowDialog() == DialogResult.OK)
                 {
                     StandardProductModel newStandardProduct = addDlg.CurrentStandardProduct;
-                    NORLAVEX.Data.Root.ProcedureResult procResult =
+                    NORLAVEX.DataAccessLibrary.ProcedureResult procResult =
                         await dataLib.AddStandardProducts(newStandardProduct);
-                    if (procResult.ResultType != NORLAVEX.Data.Root.ProcedureResultTypes.Success)
+                    if (procResult.ResultType != NORLAVEX.DataAccessLibrary.ProcedureResultTypes.Success)
                     {
                         MessageDisplay.ShowProperty(procResult, "Error Creating Standard Product");
                         // If the product itself fails to save, components are never added and no
@@ -121,11 +121,11 @@ namespace ObreTia.TLIMS.Windows.Standards
                     {
                         // A failed component does not stop the loop; every component is still
                         // tried, but only the first failure is shown.
-                        List<NORLAVEX.Data.Root.ProcedureResult> procResultErrorList = new List<NORLAVEX.Data.Root.ProcedureResult>();
+                        List<NORLAVEX.DataAccessLibrary.ProcedureResult> procResultErrorList = new List<NORLAVEX.DataAccessLibrary.ProcedureResult>();
                         foreach (StandardProductComponentModel component in addDlg.CurrentStandardProductComponents)
                         {
                             procResult = await dataLib.AddGasStandardProductComponent(newStandardProduct.StdProductName, component);
-                            if (procResult.ResultType != NORLAVEX.Data.Root.ProcedureResultTypes.Success)
+                            if (procResult.ResultType != NORLAVEX.DataAccessLibrary.ProcedureResultTypes.Success)
                                 procResultErrorList.Add(procResult);
                         }
 

@@ -23,6 +23,8 @@ using ObreTia.TLIMS.Windows.Controls.Notes;
 using ObreTia.TLIMS.Windows.Properties;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 namespace ObreTia.TLIMS.Windows.Standards
 {
@@ -299,7 +301,7 @@ namespace ObreTia.TLIMS.Windows.Standards
       // library.
       if (this.dataLib != null)
       {
-        ProcedureResult result = await this.dataLib.AddNoteToStandard(this.CurrentStandard.StandardName, aNoteId);
+        ProcedureResult result = await this.dataLib.AddNoteToStandard(this.CurrentStandard.StandardId, aNoteId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
           MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Adding Note");
@@ -316,7 +318,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     {
       if (this.dataLib != null)
       {
-        ProcedureResult result = await this.dataLib.RemoveNoteFromStandard(this.CurrentStandard.StandardName, aNoteId);
+        ProcedureResult result = await this.dataLib.RemoveNoteFromStandard(this.CurrentStandard.StandardId, aNoteId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
           MessageDisplay.DisplayErrorDlg(result.ResultMessage, "Error Removing Note");
@@ -331,7 +333,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     {
       if (this.dataLib != null)
       {
-        ProcedureResult result = await dataLib.AddDocumentToStandard(this.CurrentStandard.StandardName, aDocumentId);
+        ProcedureResult result = await dataLib.AddDocumentToStandard(this.CurrentStandard.StandardId, aDocumentId);
         if (result.ResultType != ProcedureResultTypes.Success)
         {
           MessageDisplay.DisplayErrorDlg(result.ResultMessage, Resources.Generic_Documents_ErrorAdding_Title);
@@ -351,7 +353,7 @@ namespace ObreTia.TLIMS.Windows.Standards
         if (XtraMessageBox.Show(string.Format(Resources.Generic_Documents_ConfirmDelete_Message_FormatString, aDocumentId),
               Resources.Generic_Documents_ConfirmDelete_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
         {
-          ProcedureResult result = await this.dataLib.RemoveDocumentFromStandard(this.CurrentStandard.StandardName, aDocumentId);
+          ProcedureResult result = await this.dataLib.RemoveDocumentFromStandard(this.CurrentStandard.StandardId, aDocumentId);
           if (result.ResultType != ProcedureResultTypes.Success)
           {
             MessageDisplay.DisplayErrorDlg(result.ResultMessage, Resources.Generic_Documents_ErrorRemoving_Title);
@@ -367,7 +369,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     {
       // The handler has to return the list synchronously. Task.Run runs the async call off the UI
       // thread and .Result waits for it there.
-      IEnumerable<INote> notes = Task.Run(async () => await this.dataLib.StandardNotesGetList(this.CurrentStandard.StandardName)).Result;
+      IEnumerable<INote> notes = Task.Run(async () => await this.dataLib.StandardNotesGetList(this.CurrentStandard.StandardId)).Result;
 
       // The page icon reflects the note count, so the count is taken on every refresh.
       this.npNotes.ImageOptions.SvgImage = ImageLib.GetNotesSVG(notes.Count());
@@ -377,7 +379,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     {
       // Same pattern as the notes loader: the async call runs on a worker and the handler blocks
       // for the result.
-      IEnumerable<IBaseDocument> docs = Task.Run(async () => await this.dataLib.StandardDocumentsGetList(this.CurrentStandard.StandardName)).Result;
+      IEnumerable<IBaseDocument> docs = Task.Run(async () => await this.dataLib.StandardDocumentsGetList(this.CurrentStandard.StandardId)).Result;
 
       this.npDocuments.ImageOptions.SvgImage = ImageLib.GetDocumentsSVG(docs.Count());
       return docs;
@@ -423,7 +425,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     {
       // The badge count is read after the data source is assigned, so it matches the rows just
       // loaded.
-      this.milestonesList1.AssignDataSource(await this.dataLib.GetGasStandardMilestonesListView(this.CurrentStandard.StandardName));
+      this.milestonesList1.AssignDataSource(await this.dataLib.GetStandardsMilestones(this.CurrentStandard.StandardId));
       this.npMilestones.ImageOptions.SvgImage = ImageLib.GetMilestonesSVG(this.milestonesList1.DataRowCount);
     }
     #endregion
@@ -432,7 +434,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     private async void grdAssignedInstruments_OnRequestRefreshData(object sender, EventArgs e)
     {
       // The badge count is read after the data source is assigned.
-      this.grdAssignedInstruments.AssignDataSource(await this.dataLib.GetGasStandardAssignedInstrumentsListView(this.CurrentStandard.StandardName));
+      this.grdAssignedInstruments.AssignDataSource(await this.dataLib.GetStandardsAssignedInstrumentsListViewGetList(this.CurrentStandard.StandardId));
       this.npAssignedInstruments.ImageOptions.SvgImage = ImageLib.GetInstrumentSVG(this.grdAssignedInstruments.DataRowCount);
     }
     #endregion
@@ -441,13 +443,13 @@ namespace ObreTia.TLIMS.Windows.Standards
     private async void grdCalibrations_OnRequestRefreshData(object sender, EventArgs e)
     {
       // The badge count is read after the data source is assigned.
-      this.grdCalibrations.AssignDataSource(await this.dataLib.GetCalibrationsListView(this.CurrentStandard.StandardName));
+      this.grdCalibrations.AssignDataSource(await this.dataLib.GetStandardsCalibrationsListViewGetList(this.CurrentStandard.StandardId));
       this.npCalibrations.ImageOptions.SvgImage = ImageLib.GetCalibrationSVG(this.grdCalibrations.DataRowCount);
     }
 
     private async void grdCalibrationChecks_OnRequestRefreshData(object sender, EventArgs e)
     {
-      this.grdCalibrationChecks.AssignDataSource(await this.dataLib.GetCalChecksListView(this.CurrentStandard.StandardName));
+      this.grdCalibrationChecks.AssignDataSource(await this.dataLib.GetStandardsCalChecksListViewGetList(this.CurrentStandard.StandardId));
       this.npCalibrationChecks.ImageOptions.SvgImage = ImageLib.GetCalCheckSVG(this.grdCalibrationChecks.DataRowCount);
     }
 
@@ -491,7 +493,7 @@ namespace ObreTia.TLIMS.Windows.Standards
     #region Components
     private async void grdComponents_OnRequestRefreshData(object sender, EventArgs e)
     {
-      this.grdComponents.AssignDataSource(await this.dataLib.GetGasStandardComponentsListView(this.CurrentStandard.StandardName));
+      this.grdComponents.AssignDataSource(await this.dataLib.GetStandardComponentsListView(this.CurrentStandard.StandardId));
       this.npComponents.ImageOptions.SvgImage = ImageLib.GetAnalyteSVG(this.grdComponents.DataRowCount);
     }
     #endregion

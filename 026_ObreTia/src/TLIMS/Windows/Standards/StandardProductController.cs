@@ -10,6 +10,8 @@ using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Standards;
 using ObreTia.TLIMS.Windows.Controls;
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 namespace ObreTia.TLIMS.Windows.Standards
 {

@@ -166,6 +166,23 @@ namespace ObreTia.TLIMS.Data.Standards
             }
         }
 
+        /// <summary>
+        /// ServiceStatus read as a service status: by the status name or its description
+        /// ("In-Service", "Hold", "Out of Service"); None when it is neither.
+        /// </summary>
+        public StandardServiceStatus InServiceStatus
+        {
+            get
+            {
+                string status = (ServiceStatus ?? string.Empty).Replace("-", string.Empty).Replace(" ", string.Empty);
+                foreach (StandardServiceStatus value in System.Enum.GetValues(typeof(StandardServiceStatus)))
+                {
+                    if (string.Equals(value.ToString(), status, System.StringComparison.OrdinalIgnoreCase)) return value;
+                }
+                return StandardServiceStatus.None;
+            }
+        }
+
         public string StandardKindName
         {
             get { return standardKindName; }

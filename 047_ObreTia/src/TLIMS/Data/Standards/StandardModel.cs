@@ -11,6 +11,12 @@ namespace ObreTia.TLIMS.Data.Standards
     /// </summary>
     public class StandardModel : Standard, IDXDataErrorInfo
     {
+        /// <summary>
+        /// The standard product a new standard is made from (the TLIMS Windows add-standard
+        /// dialog of 026 sets it).
+        /// </summary>
+        public string StdProductName { get; set; }
+
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
             // Required fields are checked only while the record is added or updated; otherwise no

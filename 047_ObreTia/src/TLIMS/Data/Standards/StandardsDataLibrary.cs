@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Standards
     /// The write methods never throw: failures come back in ProcedureResult.ProcException with
     /// ResultID set to null. The read methods let exceptions reach the caller.
     /// </summary>
-    public class StandardsDataLibrary : DALSystemLibrary
+    public partial class StandardsDataLibrary : DALSystemLibrary
     {
         /// <summary>
         /// The session id given here is sent as the session parameter on every write in this class.
