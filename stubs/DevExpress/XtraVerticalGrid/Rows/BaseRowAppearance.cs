@@ -14,5 +14,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public TextOptions TextOptions => Cell.TextOptions;
         /// <summary>Copies the source appearance into both the cell and the header.</summary>
         public void Assign(AppearanceObject source) { Cell.Assign(source); Header.Assign(source); }
+        public System.Drawing.Font Font { get => Cell.Font; set => Cell.Font = value; }
     }
 }
