@@ -92,7 +92,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                         if (XtraMessageBox.Show($"You created Calibration Check Defect #{newDefectId.Value}. Do you want to edit the defect now?",
                             "Calibration Check Defect Created", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            using (var editDlg = new CalChecksDefectDlg(this.dataLib.GetSqlConnection(), SessionID, newDefectId.Value, false))
+                            using (var editDlg = new CalChecksDefectDlg(new System.Data.SqlClient.SqlConnection(this.dataLib.GetSqlConnection().ConnectionString), SessionID, newDefectId.Value, false))
                             {
                                 editDlg.ShowDialog();
                             }
@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 // A selected row without a defect id opens nothing.
                 if (defectId != null)
                 {
-                    using (var editDlg = new CalChecksDefectDlg(this.dataLib.GetSqlConnection(), SessionID, defectId.Value, false))
+                    using (var editDlg = new CalChecksDefectDlg(new System.Data.SqlClient.SqlConnection(this.dataLib.GetSqlConnection().ConnectionString), SessionID, defectId.Value, false))
                     {
                         editDlg.ShowDialog();
                     }
