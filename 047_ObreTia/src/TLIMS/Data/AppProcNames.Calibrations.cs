@@ -16,6 +16,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cp_cal_115_Instrument_Calibration_FTIR_Analyte_AutoShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_115_Instrument_Calibration_FTIR_Analyte_AutoShortRun_ReferenceCals_ListView]";
         public const string _cp_cal_116_Instrument_Calibration_FTIR_Analyte_AutoDateShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_116_Instrument_Calibration_FTIR_Analyte_AutoDateShortRun_ReferenceCals_ListView]";
         public const string _cp_cal_117_Instrument_Calibration_FTIR_Analyte_AutoRollingNShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_117_Instrument_Calibration_FTIR_Analyte_AutoRollingNShortRun_ReferenceCals_ListView]";
+        public const string _cpp_pCalibratedBy = "@pCalibratedBy";
         // The calibration defect procedures the defects screens (026 CalDefectsDataLibrary) call.
         public const string _cp_def_55_Defect_Calibration_Add = "[Defects].[cp_def_55_Defect_Calibration_Add]";
         public const string _cp_def_56_Defect_Calibration_Analytes_Add = "[Defects].[cp_def_56_Defect_Calibration_Analytes_Add]";

@@ -298,6 +298,14 @@ namespace ObreTia.TLIMS.Data.Calibrations
                     queryParameters.Add(AppProcNames._cpp_pUseGasFlow4, aCalibration.UseGas4Flow); queryParameters.Add(AppProcNames._cpp_pGas4FlowValue, aCalibration.Gas4FlowValue);
                     queryParameters.Add(AppProcNames._cpp_pCalibrationDate, aCalibration.CalibrationDate);
                     queryParameters.Add(AppProcNames._cpp_pCalibratedByUserId, aCalibration.CalibratedByUserId);
+                    // The Windows add-calibration dialog (026) chooses the instrument, standard and
+                    // technician by name; the names go along so the procedure can resolve them.
+                    if (aCalibration is StartCalibrationModel byName)
+                    {
+                        queryParameters.Add(AppProcNames._cpp_pInstrumentName, byName.InstrumentName);
+                        queryParameters.Add(AppProcNames._cpp_pStandardName, byName.StandardName);
+                        queryParameters.Add(AppProcNames._cpp_pCalibratedBy, byName.CalibratedBy);
+                    }
                     queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
                     queryParameters.Add(AppProcNames._cpp_ResultID, pResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
                     queryParameters.Add(AppProcNames._cpp_ResultMsg, pResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
