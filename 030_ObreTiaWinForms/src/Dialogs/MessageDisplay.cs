@@ -67,6 +67,31 @@ namespace ObreTia.WinForms.Dialogs
             XtraMessageBox.Show(GetResultText(aResult), aTitle, MessageBoxButtons.OK, icon);
         }
 
+        /// <summary>
+        /// Shows the outcomes of several procedure calls together, one after another in one message.
+        /// </summary>
+        public static void ShowProperty(System.Collections.Generic.IEnumerable<ProcedureResult> aResults, string aTitle)
+        {
+            if (aResults == null) return;
+            var text = new StringBuilder();
+            MessageBoxIcon icon = MessageBoxIcon.Warning;
+            foreach (ProcedureResult aResult in aResults)
+            {
+                if (aResult == null) continue;
+                if (aResult.ResultType != ProcedureResultTypes.OK && aResult.ResultType != ProcedureResultTypes.Warning) icon = MessageBoxIcon.Error;
+                text.AppendLine(GetResultText(aResult));
+            }
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, icon);
+        }
+
+        /// <summary>
+        /// Shows a plain message about a failed step, where no procedure result is at hand.
+        /// </summary>
+        public static void ShowProperty(string aMessage, string aTitle)
+        {
+            DisplayErrorDlg(aMessage, aTitle);
+        }
+
         // The same two messages for the results of the ObreTia.Data libraries, which the older
         // screens of 026 pass.
         public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)
@@ -89,25 +114,36 @@ namespace ObreTia.WinForms.Dialogs
         }
 
         /// <summary>
-        /// Shows the outcomes of several procedure calls in one message (the calls that failed;
-        /// all of them when none failed), for screens that run one call per selected row.
+        /// Shows the outcomes of several ObreTia.Data procedure calls (026's calibration curve
+        /// controller collects them) one after another in one message.
         /// </summary>
         public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)
         {
             if (aResults == null) return;
-            var results = new System.Collections.Generic.List<ObreTia.Data.Root.ProcedureResult>();
-            foreach (var result in aResults) if (result != null) results.Add(result);
-            var failed = results.FindAll(r => r.ProcException != null || r.ResultType != ObreTia.Data.Root.ProcedureResultTypes.Success);
-            if (failed.Count > 0) results = failed;
-            if (results.Count == 0) return;
             var text = new StringBuilder();
-            foreach (var result in results)
+            foreach (ObreTia.Data.Root.ProcedureResult aResult in aResults)
             {
-                if (result.ProcException != null) text.AppendLine(result.ExceptionMessage);
-                text.AppendLine(GetResultText(result.ResultMessage, result.ProcedureName, result.ResultID, result.ResultType.ToString()));
+                if (aResult == null) continue;
+                if (aResult.ProcException != null) text.AppendLine(aResult.ExceptionMessage);
+                text.AppendLine(GetResultText(aResult.ResultMessage, aResult.ProcedureName, aResult.ResultID, aResult.ResultType.ToString()));
                 text.AppendLine();
             }
-            XtraMessageBox.Show(text.ToString().TrimEnd(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Shows any record passed as object: a procedure result as above, anything else as its
+        /// public property names and values.
+        /// </summary>
+        public static void ShowProperty(object aRecord, string aTitle)
+        {
+            if (aRecord == null) return;
+            if (aRecord is ProcedureResult procedureResult) { ShowProperty(procedureResult, aTitle); return; }
+            if (aRecord is ObreTia.Data.Root.ProcedureResult dataResult) { ShowProperty(dataResult, aTitle); return; }
+            var text = new StringBuilder();
+            foreach (System.ComponentModel.PropertyDescriptor property in System.ComponentModel.TypeDescriptor.GetProperties(aRecord))
+                text.AppendLine(property.Name + ": " + property.GetValue(aRecord));
+            XtraMessageBox.Show(text.ToString(), aTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private static string GetResultText(string aResultMessage, string aProcedureName, int? aResultID, string aResultType)

@@ -377,6 +377,15 @@ namespace ObreTia.WinForms.Forms
         }
 
         /// <summary>
+        /// Binding with the given formatting flag and the source updated as the property changes
+        /// (the overload 008's BaseForm has; 026's location dialogs call it).
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled)
+        {
+            return GetNewEditValueBinding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled, true);
+        }
+
+        /// <summary>
         /// Creator Method that creates a new binding with the supplied
         /// parameters.  This is a convenience because this can be used in every
         /// edit form created using the DevEx controls.  This will simplify the
@@ -396,6 +405,19 @@ namespace ObreTia.WinForms.Forms
             if (setDataSourceUpdateToPropertyChange)
                 binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
             // Do not add binding to list here.  Let the caller do that; return back binding
+            return binding;
+        }
+
+        /// <summary>
+        /// Binding for an editor whose value the record requires. With isAutoValidate the source is
+        /// updated as the property changes, so the record's own validation runs as the user types;
+        /// otherwise it is updated on validation. Whether a value is required is checked by the
+        /// record's own validation; isRequired names it at the call.
+        /// </summary>
+        protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind, bool isRequired, bool isAutoValidate, bool formattingEnabled = true)
+        {
+            Binding binding = new Binding(aControlPropertyName, aBindingSource, aDataFieldNameToBind, formattingEnabled);
+            binding.DataSourceUpdateMode = isAutoValidate ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation;
             return binding;
         }
 

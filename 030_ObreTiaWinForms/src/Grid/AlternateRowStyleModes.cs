@@ -68,7 +68,9 @@ namespace ObreTia.WinForms.Grid
         SelectedRowAppearance = None,
         SortAndFilter = None,
         // Named by the TLIMS Windows calibration chart (026).
-        ShowOnRowsWithoutPreviews = ApplyEvenRow
+        ShowOnRowsWithoutPreviews = ApplyEvenRow,
+        // Name the material reference manager (026) gives in its designer.
+        AlternateStylingOff = None
     }
 
 }

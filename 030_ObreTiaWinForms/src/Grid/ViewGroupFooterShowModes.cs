@@ -43,7 +43,9 @@ namespace ObreTia.WinForms.Grid
         Hide_All = Hidden,
         Never = Hidden,
         // Named by the TLIMS Windows calibration screens (026).
-        GroupFooters = VisibleIfExpanded
+        GroupFooters = VisibleIfExpanded,
+        // Name the product families manager (026) gives: the footer shown after each group's rows.
+        VisibleAfterGroupRow = VisibleAlways
     }
 
 }

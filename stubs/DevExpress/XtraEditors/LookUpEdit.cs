@@ -30,6 +30,13 @@ namespace DevExpress.XtraEditors
         public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; Enabled = !value; } }
         /// <summary>Raised for a click on one of the editor's buttons (the stand-in shows only the drop-down button).</summary>
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        /// <summary>Raised when one of the editor's buttons is pressed (the stand-in shows only the drop-down button).</summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
+        /// <summary>The selected row of the list (a DataRowView for a table source); null when none is selected.</summary>
+        public object GetSelectedDataRow() => SelectedIndex >= 0 ? SelectedItem : null;
+        /// <summary>Raised when the user picks a value.</summary>
+        public event EventHandler Modified;
+        protected override void OnSelectionChangeCommitted(EventArgs e) { base.OnSelectionChangeCommitted(e); Modified?.Invoke(this, EventArgs.Empty); }
         [Bindable(true)]
         public object EditValue
         {
@@ -64,8 +71,6 @@ namespace DevExpress.XtraEditors
             PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
             return property?.GetValue(row);
         }
-        /// <summary>The selected row of the list (a DataRowView for tables), or null when none is selected.</summary>
-        public object GetSelectedDataRow() { return SelectedItem; }
         /// <summary>The editor whose value filters this one's list (plain setting; the code reloads the list itself).</summary>
         public LookUpEdit CascadingOwner { get; set; }
         public string ErrorText { get; set; }

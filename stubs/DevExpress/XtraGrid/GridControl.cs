@@ -44,6 +44,7 @@ namespace DevExpress.XtraGrid
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += Grid_CellFormatting;
             Grid.CurrentCellChanged += (s, e) => (MainView as ColumnView)?.RaiseFocusedRowChanged();
+            Grid.SelectionChanged += (s, e) => (MainView as ColumnView)?.RaiseSelectionChanged();
             Grid.MouseDown += (s, e) => { var m = Translate(e); OnMouseDown(m); MainView?.RaiseMouseDown(m); };
             Grid.MouseUp += (s, e) => { var m = Translate(e); OnMouseUp(m); MainView?.RaiseMouseUp(m); };
             Grid.KeyDown += (s, e) => { OnKeyDown(e); MainView?.RaiseKeyDown(e); };
@@ -63,9 +64,20 @@ namespace DevExpress.XtraGrid
             Grid.EditingControlShowing += (s, e) => (MainView as GridView)?.OnShownEditor();
             Grid.CellBeginEdit += (s, e) => { if ((MainView as GridView)?.OnShowingEditor() == true) e.Cancel = true; };
             Grid.UserDeletingRow += (s, e) => { if (EmbeddedNavigator.RaiseButtonClick(EmbeddedNavigator.Buttons.Remove)) e.Cancel = true; };
+            Grid.UserDeletingRow += (s, e) => { if (!e.Cancel && (MainView as GridView)?.OnRowDeleting(e) == true) e.Cancel = true; };
+            Grid.CellValueChanged += (s, e) => (MainView as GridView)?.OnCellValueChanged(e);
+            Grid.EditingControlShowing += (s, e) => { e.Control.KeyPress -= Grid_EditingControlKeyPress; e.Control.KeyPress += Grid_EditingControlKeyPress; };
+            Grid.ColumnAdded += (s, e) => (MainView as GridView)?.OnColumnChanged();
+            Grid.ColumnRemoved += (s, e) => (MainView as GridView)?.OnColumnChanged();
             Grid.RowValidated += (s, e) => (MainView as ColumnView)?.OnRowValidated(e);
             Controls.Add(Grid);
             Controls.Add(_Caption);
+        }
+
+        /// <summary>Hands a key typed in a cell editor to its column's ColumnEdit KeyPress handlers.</summary>
+        private void Grid_EditingControlKeyPress(object sender, KeyPressEventArgs e)
+        {
+            (Grid.CurrentCell?.OwningColumn?.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.ColumnEdit?.RaiseKeyPress(sender, e);
         }
 
         /// <summary>The DataGridView that shows the data.</summary>
@@ -89,6 +101,8 @@ namespace DevExpress.XtraGrid
             set { _MainView = value; if (value != null) { ViewCollection.AddRange(new[] { value }); value.GridControl = this; } Rebind(); }
         }
         public BaseView FocusedView => _MainView;
+        /// <summary>The view of the top level (the MainView).</summary>
+        public BaseView DefaultView => _MainView;
         public bool IsPrintingAvailable => false;
         /// <summary>Printing is not available in the stand-in (IsPrintingAvailable is false).</summary>
         public void ShowPrintPreview() { }

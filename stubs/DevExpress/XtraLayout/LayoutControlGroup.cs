@@ -14,9 +14,14 @@ namespace DevExpress.XtraLayout
         public bool AllowDrawBackground { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public GroupStyle GroupStyle { get; set; }
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        /// <summary>The look of the group's page header when it is a tab page (plain settings).</summary>
+        public DevExpress.XtraTab.PageAppearance AppearanceTabPage { get; } = new DevExpress.XtraTab.PageAppearance();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
+        /// <summary>Direction items flow in a flow layout (a plain setting in this stand-in).</summary>
+        public System.Windows.Forms.FlowDirection FlowDirection { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>
         public void BestFit() { OnItemChanged(); }
@@ -54,6 +59,5 @@ namespace DevExpress.XtraLayout
             Items.Add(item);
             return item;
         }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 }

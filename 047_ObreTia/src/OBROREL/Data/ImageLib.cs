@@ -681,6 +681,12 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
+        /// The certificate badge under the name the product family screens (026) use for their
+        /// control limit versions page; the same images as GetCOAsSVG.
+        /// </summary>
+        public static byte[] GetCertsSVG(int theCount) => GetCOAsSVG(theCount);
+
+        /// <summary>
         /// Returns the control limits badge for theCount. Negative counts give the plain control
         /// limits image.
         /// </summary>
@@ -757,6 +763,13 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// Returns the readings badge for theCount. A negative count gives the zero image.
         /// </summary>
+        public static byte[] GetWeightsSVG(int theCount)
+        {
+            // No weights badge art stands in the resources; weight rows are readings and use the
+            // readings badge.
+            return GetReadingsSVG(theCount);
+        }
+
         public static byte[] GetReadingsSVG(int theCount)
         {
             // Counts over nine become 10, which selects readings9Plus.

@@ -11,6 +11,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
+        public PictureStoreMode PictureStoreMode { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public string NullText { get; set; }
+        public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
     }
 }

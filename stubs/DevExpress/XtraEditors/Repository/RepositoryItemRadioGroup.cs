@@ -23,8 +23,10 @@ namespace DevExpress.XtraEditors.Repository
 
         public void AddEnum(System.Type enumType)
         {
-            foreach (object value in System.Enum.GetValues(enumType))
-                Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(value, value.ToString()));
+            Items.AddEnum(enumType);
         }
+
+        /// <summary>Adds one item per value of the enumeration, described by the converter.</summary>
+        public void AddEnum<TEnum>(System.Func<TEnum, string> displayTextConverter) { Items.AddEnum(displayTextConverter); }
     }
 }

@@ -30,7 +30,17 @@ namespace DevExpress.XtraEditors.Repository
         private bool _UseSystemPasswordChar;
         public bool UseSystemPasswordChar { get { return _UseSystemPasswordChar; } set { _UseSystemPasswordChar = value; OnPropertiesChanged(); } }
         public bool UseReadOnlyAppearance { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
         public bool ValidateOnEnterKey { get; set; }
+        /// <summary>Raised when the editor's text is turned into its EditValue; a handler that sets Handled supplies the value.</summary>
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
+        protected internal object RaiseParseEditValue(object sender, object value)
+        {
+            if (ParseEditValue == null) return value;
+            var e = new DevExpress.XtraEditors.Controls.ConvertEditValueEventArgs(value);
+            ParseEditValue(sender, e);
+            return e.Handled ? e.Value : value;
+        }
     }
 }

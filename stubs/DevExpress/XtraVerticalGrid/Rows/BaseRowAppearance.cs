@@ -12,8 +12,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         /// <summary>The cell appearance's options and text options (the row's own appearance is its cell's).</summary>
         public AppearanceOptions Options => Cell.Options;
         public TextOptions TextOptions => Cell.TextOptions;
+        public System.Drawing.Font Font { get => Cell.Font; set => Cell.Font = value; }
         /// <summary>Copies the source appearance into both the cell and the header.</summary>
         public void Assign(AppearanceObject source) { Cell.Assign(source); Header.Assign(source); }
-        public System.Drawing.Font Font { get => Cell.Font; set => Cell.Font = value; }
     }
 }

@@ -9,6 +9,11 @@ namespace ObreTia.TLIMS.Data.Instruments
         Add = NewInjection,
         Create = NewInjection,
         // The TLIMS Windows calibration screens (026) reset to Normal after an edit: no new injection.
-        Normal = None
+        Normal = None,
+
+        // Names 048's calibration and cal-check screens use: only looking at an injection, and a
+        // new injection whose readings are being edited (a cancel then deletes it).
+        View = None,
+        Edit = 2
     }
 }

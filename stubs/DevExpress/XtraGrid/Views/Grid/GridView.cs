@@ -26,6 +26,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public event RowCellStyleEventHandler RowCellStyle;
+        /// <summary>The summaries shown per group; the stand-in keeps them as settings.</summary>
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        /// <summary>Raised when the selected rows change.</summary>
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        internal void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         /// <summary>Rules that colour the cells whose values meet their condition.</summary>
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
@@ -178,9 +183,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; } = string.Empty;
         public int PreviewIndent { get; set; } = -1;
         public int PreviewLineCount { get; set; } = -1;
+        public string NewItemRowText { get; set; } = string.Empty;
 
-        /// <summary>The stand-in does not group rows.</summary>
-        public int GroupCount => 0;
+        /// <summary>The stand-in does not group rows. Setting it (as designers do) ungroups the
+        /// columns at or beyond the count.</summary>
+        public int GroupCount
+        {
+            get => 0;
+            set { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) if (c.GroupIndex >= value) c.GroupIndex = -1; }
+        }
         /// <summary>The columns the view is grouped by, in group order.</summary>
         public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
@@ -195,5 +206,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CancelSelection() { }
 
         protected void RaiseEndGrouping() { EndGrouping?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Raised after the user changed a cell's value.</summary>
+        public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanged;
+        /// <summary>Raised when the view's columns change.</summary>
+        public event EventHandler ColumnChanged;
+        /// <summary>Raised before the user deletes a row; a handler can cancel it.</summary>
+        public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
+        internal void OnCellValueChanged(System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+            var g = Grid;
+            if (CellValueChanged == null || g == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var column = g.Columns[e.ColumnIndex].Tag as DevExpress.XtraGrid.Columns.GridColumn;
+            CellValueChanged(this, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(e.RowIndex, column, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+        }
+        internal void OnColumnChanged() { ColumnChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>True when a RowDeleting handler cancelled the delete.</summary>
+        internal bool OnRowDeleting(System.Windows.Forms.DataGridViewRowCancelEventArgs e)
+        {
+            if (RowDeleting == null || e.Row == null) return false;
+            var args = new DevExpress.Data.RowDeletingEventArgs(e.Row.Index, e.Row.DataBoundItem);
+            RowDeleting(this, args);
+            return args.Cancel;
+        }
     }
 }

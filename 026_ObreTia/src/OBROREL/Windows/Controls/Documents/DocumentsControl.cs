@@ -9,6 +9,9 @@ using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Enums;
 using ObreTia.Framework.Types;
 using ObreTia.TLIMS.Data.Root;
+// The documents library (047's FrameworkDataLibrary) reports through the DataAccessLibrary result.
+using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
+using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 
 namespace ObreTia.TLIMS.Windows.Controls.Documents
 {
@@ -37,8 +40,10 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
         /// <summary>
         /// The host supplies the grid rows through this delegate. If several handlers are
         /// subscribed, Invoke returns only the last handler's list.
+        /// The rows are typed as object so that hosts on either document record (ObreTia.Data's and
+        /// ObreTia.CoreBusinessLibrary's IBaseDocument) bind; the grid shows them by field name.
         /// </summary>
-        public delegate IEnumerable<IBaseDocument> OnOpenRefreshDataHandler(object sender, EventArgs e);
+        public delegate IEnumerable<object> OnOpenRefreshDataHandler(object sender, EventArgs e);
 
         public event OnOpenRefreshDataHandler OnOpenRefreshData;
 

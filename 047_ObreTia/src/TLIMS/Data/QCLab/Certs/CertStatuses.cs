@@ -15,6 +15,14 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		[Description("Certified")]
 		Certified = 2,
 		[Description("Cancelled")]
-		Cancelled = 3
+		Cancelled = 3,
+		// Names the lab-assignment and EDI screens of 048 use: a cert still being edited is new,
+		// a certified one is final (verified).
+		[Description("InProgress")]
+		New = InProgress,
+		[Description("Certified")]
+		Final = Certified,
+		[Description("Certified")]
+		Verified = Certified
 	}
 }
