@@ -8,7 +8,6 @@ namespace ObreTia.TLIMS.Data
     {
         public const string _cp_cal_110_Instrument_Calibration_GC_Analytes_SimpleListView_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_GC_Analytes_SimpleListView_GetList]";
         public const string _cp_cal_110_Instrument_Calibration_FTIR_Analytes_SimpleListView_GetList = "[Instruments].[cp_cal_110_Instrument_Calibration_FTIR_Analytes_SimpleListView_GetList]";
-        public const string _cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList]";
         public const string _cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_ListView_GetList = "[Instruments].[cp_cal_112_Instrument_Calibration_FTIR_Injection_Readings_ListView_GetList]";
         public const string _cp_cal_115_Instrument_Calibration_GC_Analyte_AutoShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_115_Instrument_Calibration_GC_Analyte_AutoShortRun_ReferenceCals_ListView]";
         public const string _cp_cal_116_Instrument_Calibration_GC_Analyte_AutoDateShortRun_ReferenceCals_ListView = "[Instruments].[cp_cal_116_Instrument_Calibration_GC_Analyte_AutoDateShortRun_ReferenceCals_ListView]";

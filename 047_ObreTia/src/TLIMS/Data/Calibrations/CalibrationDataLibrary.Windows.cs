@@ -205,23 +205,6 @@ namespace ObreTia.TLIMS.Data.Calibrations
             return new DataTable();
         }
 
-        /// <summary>
-        /// The GC readings of one injection, one per analyte (the GC counterpart of
-        /// GetFTIRCalibrationAnalyteReadings).
-        /// </summary>
-        public async Task<IEnumerable<IGCCalibrationAnalyteReading>> GetGCCalibrationAnalyteReadings(Int32 anInjectionId)
-        {
-            using (SqlConnection connection = GetSqlConnection())
-            {
-                connection.Open();
-                var p = new DynamicParameters();
-                p.Add(AppProcNames._cpp_pInjectionId, anInjectionId);
-
-                return new List<IGCCalibrationAnalyteReading>(await connection.QueryAsync<GCCalibrationAnalyteReading>(
-                    AppProcNames._cp_cal_112_Instrument_Calibration_GC_Injection_Readings_GetList, p, null, null, CommandType.StoredProcedure));
-            }
-        }
-
         #endregion
 
         #region Calibration defects
