@@ -13,5 +13,12 @@ namespace DevExpress.XtraGrid
             Add(item);
             return item;
         }
+
+        /// <summary>Adds the group summary items of the array (designers pass them as GridSummaryItem).</summary>
+        public void AddRange(GridSummaryItem[] items)
+        {
+            foreach (var item in items)
+                if (item is GridGroupSummaryItem groupItem) Add(groupItem);
+        }
     }
 }
