@@ -513,9 +513,18 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         {
             if (dataLib == null || string.IsNullOrEmpty(CurrentReferenceId)) return;
 
-            IMaterialReferenceSetup setup = await dataLib.MaterialReferenceSetupGetInfo();
-            if (setup != null) currentMatRefSetup.CloneFromSource(setup);
-            await RefreshHeader();
+            try
+            {
+                IMaterialReferenceSetup setup = await dataLib.MaterialReferenceSetupGetInfo();
+                if (setup != null) currentMatRefSetup.CloneFromSource(setup);
+                await RefreshHeader();
+            }
+            catch (Exception ex)
+            {
+                // Without the database the reference cannot be read; the pages stay empty.
+                MessageDisplay.DisplayErrorDlg(ex.GetBaseException().Message, @"Error Loading Material Reference #" + CurrentReferenceId);
+                return;
+            }
 
             grdCylinders.OpenRefreshData();
             grdCerts.OpenRefreshData();
