@@ -74,8 +74,11 @@ namespace ObreTia.Data {
         // Older name callers (042) use for an exact match.
         Search_Exact = Equals,
         // Older names the material reference search dialog (026) uses.
+        [Description("Starts With")]
         BeginMatch = StartsWith,
+        [Description("Equals(=)")]
         ExactMatch = Equals,
+        [Description("Ends With")]
         EndMatch = EndsWith
     }
 }

@@ -632,6 +632,7 @@ namespace ObreTia.TLIMS.Data
         [Description("Temperature")]
         Temp = 9,
         // Name the UOM conversion editor (026) uses for weight units.
+        [Description("Weight")]
         Mass = Weight,
     }
 

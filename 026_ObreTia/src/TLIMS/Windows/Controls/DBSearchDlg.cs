@@ -147,7 +147,8 @@ namespace ObreTia.TLIMS.Windows.Controls
 
                 // One radio item per DataSearchTypes value, in enum order, with the enum
                 // description as its caption; the item value is the enum itself.
-                foreach (var dataSearchType in Enum.GetValues(typeof(DataSearchTypes)))
+                // The enum also carries older alias names for some values; each value is listed once.
+                foreach (var dataSearchType in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<object>(Enum.GetValues(typeof(DataSearchTypes)))))
                 {
                     var desc = EnumUtils.GetEnumDescription((DataSearchTypes) dataSearchType);
                     rgSearchMethod.Properties.Items.Add(new RadioGroupItem(dataSearchType, desc));
