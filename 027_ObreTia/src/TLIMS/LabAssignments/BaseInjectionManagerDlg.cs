@@ -22,6 +22,7 @@ using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
 using ObreTia.TLIMS.Windows.Defects.LabPackages;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
 
 namespace ObreTia.TLIMS.LabAssignments
 {

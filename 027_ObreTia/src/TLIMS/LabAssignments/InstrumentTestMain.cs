@@ -16,6 +16,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
 using ObreTia.TLIMS.Windows.Defects.LabPackages;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;

@@ -29,6 +29,7 @@ using ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
 using ObreTia.Windows;
 
 namespace ObreTia.TLIMS.LabAssignments

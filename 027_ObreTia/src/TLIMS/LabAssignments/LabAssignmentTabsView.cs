@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.LabAssignments
         private DevExpress.XtraTab.XtraTabPage xtpMilestones;
         private ObreTia.TLIMS.LabAssignments.AssignmentMilestonesList labAssignmentMilestonesList1;
         private DevExpress.XtraTab.XtraTabPage xtpProperties;
-        private ObreTia.TLIMS.MetalAssignments.AssignmentHeaderViewer labAssignmentHeaderViewer1;
+        private ObreTia.TLIMS.LabAssignments.AssignmentHeaderViewer labAssignmentHeaderViewer1;
         private DevExpress.XtraTab.XtraTabPage xtpMaterialSpecifications;
         private ObreTia.TLIMS.LabAssignments.LabAssignmentMaterialSpecViewer labAssignmentMaterialSpecViewer1;
         private DevExpress.XtraTab.XtraTabPage xtpSources;
@@ -49,7 +49,7 @@ namespace ObreTia.TLIMS.LabAssignments
         private DevExpress.XtraTab.XtraTabPage xtpDocuments;
         private ObreTia.TLIMS.LabAssignments.AssignmentDocumentsList labAssignmentsDocumentsList1;
         private DevExpress.XtraTab.XtraTabPage xtpSamples;
-        private ObreTia.TLIMS.Sampling.AssignmentSamplesList assignmentSamplesList1;
+        private ObreTia.TLIMS.LabAssignments.AssignmentSamplesList assignmentSamplesList1;
         private DevExpress.Utils.ImageCollection ilTabPages;
         private DevExpress.XtraTab.XtraTabPage xtpLastTestStatus;
         private ObreTia.TLIMS.Data.LabAssignmentLastTestStatusViewer labAssignmentLastTestStatusViewer1;
@@ -694,7 +694,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.xtpMilestones = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentMilestonesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentMilestonesList();
             this.xtpProperties = new DevExpress.XtraTab.XtraTabPage();
-            this.labAssignmentHeaderViewer1 = new ObreTia.TLIMS.MetalAssignments.AssignmentHeaderViewer();
+            this.labAssignmentHeaderViewer1 = new ObreTia.TLIMS.LabAssignments.AssignmentHeaderViewer();
             this.xtpMaterialSpecifications = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentMaterialSpecViewer1 = new ObreTia.TLIMS.LabAssignments.LabAssignmentMaterialSpecViewer();
             this.xtpSources = new DevExpress.XtraTab.XtraTabPage();
@@ -706,7 +706,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.xtpDocuments = new DevExpress.XtraTab.XtraTabPage();
             this.labAssignmentsDocumentsList1 = new ObreTia.TLIMS.LabAssignments.AssignmentDocumentsList();
             this.xtpSamples = new DevExpress.XtraTab.XtraTabPage();
-            this.assignmentSamplesList1 = new ObreTia.TLIMS.Sampling.AssignmentSamplesList();
+            this.assignmentSamplesList1 = new ObreTia.TLIMS.LabAssignments.AssignmentSamplesList();
             this.xtpOOCCheckLists = new DevExpress.XtraTab.XtraTabPage();
             this.oocCheckListList1 = new ObreTia.TLIMS.LabAssignments.OOCCheckListList();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();

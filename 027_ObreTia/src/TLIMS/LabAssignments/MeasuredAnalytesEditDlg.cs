@@ -17,6 +17,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.LabPackages;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;

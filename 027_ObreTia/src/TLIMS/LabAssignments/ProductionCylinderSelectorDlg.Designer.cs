@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.LabAssignments
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductionCylinderSelectorDlg));
-            this.productionTagCylindersList1 = new ObreTia.TLIMS.LabAssignments.ProductionTagCylindersList();
+            this.productionTagCylindersList1 = new ObreTia.TLIMS.Windows.SAP.ProdTags.ProductionTagCylindersList();
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcTop)).BeginInit();
             this.pcTop.SuspendLayout();
@@ -98,7 +98,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
         #endregion
 
-        private ProductionTagCylindersList productionTagCylindersList1;
+        private ObreTia.TLIMS.Windows.SAP.ProdTags.ProductionTagCylindersList productionTagCylindersList1;
     }
 }
 #pragma warning restore 1591

@@ -24,6 +24,7 @@ namespace ObreTia.TLIMS.LabAssignments {
     using ObreTia.TLIMS.Windows.Defects.LabPackages;
     using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
     using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+    using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
     using ObreTia.Reports;
 
     public partial class WorkStepMain : BaseDataRibbonControl {
