@@ -12,6 +12,7 @@ using ObreTia.TLIMS.MaterialRefs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
 using ObreTia.TLIMS.Windows.MaterialReferences;
 using ObreTia.TLIMS.Windows.Properties;
+using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 
 namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
