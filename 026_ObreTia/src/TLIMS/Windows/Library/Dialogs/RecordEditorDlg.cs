@@ -32,6 +32,13 @@ namespace ObreTia.TLIMS.Windows.Library.Dialogs
             EditRecord = aRecord;
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // Room for the record's properties; set on load, after the designer's size is scaled.
+            ClientSize = new System.Drawing.Size(Math.Max(ClientSize.Width, 560), Math.Max(ClientSize.Height, 600));
+        }
+
         /// <summary>The record shown in the grid.</summary>
         protected object EditRecord
         {
