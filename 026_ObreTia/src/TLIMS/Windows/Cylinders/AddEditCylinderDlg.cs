@@ -1,7 +1,7 @@
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces;
 using ObreTia.TLIMS.Windows.Library.Dialogs;
-using CylinderHistoryRecord = ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Classes.CylinderHistory;
+using CylinderHistoryRecord = ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Models.CylinderHistoryModel;
 
 namespace ObreTia.TLIMS.Windows.Cylinders
 {
