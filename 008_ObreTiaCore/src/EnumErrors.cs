@@ -12,7 +12,9 @@ namespace ObreTia.Core
 		NotAssignedItems = NotAssigned,
 		AvailableItems = NotAssigned,
 		AssignedItems = Assigned,
-		AssociatedItems = Assigned
+		AssociatedItems = Assigned,
+		NotAssignedList = NotAssigned,
+		AssignedList = Assigned
 	}
 
 	public enum AccumulatorShuttleListActionTypes

@@ -69,6 +69,12 @@ namespace ObreTia.Data {
         Close = None + 3,
         ControlLimits = None + 4,
         // The name 048's control-limit editors use for no operation in progress.
-        NoOperation = None
+        NoOperation = None,
+        // Names the lab-assignment screens (027) use: a new record added, an existing one updated,
+        // and records only read.
+        AddNew = Create,
+        AddNewRecord = Create,
+        UpdateExistingRecord = Edit,
+        Select = View
     }
 }

@@ -22,6 +22,8 @@ namespace ObreTia.Data {
         // Name the cylinder prep search (031) uses for a text search.
         String = TextValue,
         // Older name callers (042) use for a text search.
-        CriteriaText1 = TextValue
+        CriteriaText1 = TextValue,
+        // Name the lab-assignment search (027) uses for a text search.
+        Text = TextValue
     }
 }

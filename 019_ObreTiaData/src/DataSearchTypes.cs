@@ -79,6 +79,9 @@ namespace ObreTia.Data {
         [Description("Equals(=)")]
         ExactMatch = Equals,
         [Description("Ends With")]
-        EndMatch = EndsWith
+        EndMatch = EndsWith,
+        // The lab-assignment search (027): the criteria text is a filter expression of its own.
+        [Description("Expression")]
+        Expression = 10
     }
 }

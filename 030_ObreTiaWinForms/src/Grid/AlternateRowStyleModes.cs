@@ -70,7 +70,11 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration chart (026).
         ShowOnRowsWithoutPreviews = ApplyEvenRow,
         // Name the material reference manager (026) gives in its designer.
-        AlternateStylingOff = None
+        AlternateStylingOff = None,
+        // Names the lab-assignment screens (027) give in their designers.
+        Office2007 = ApplyOddRow,
+        ZEBRA_STRIPES = ApplyOddRow,
+        Grid = None
     }
 
 }

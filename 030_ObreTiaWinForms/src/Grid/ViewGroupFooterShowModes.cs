@@ -45,7 +45,10 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration screens (026).
         GroupFooters = VisibleIfExpanded,
         // Name the product families manager (026) gives: the footer shown after each group's rows.
-        VisibleAfterGroupRow = VisibleAlways
+        VisibleAfterGroupRow = VisibleAlways,
+        // Names the lab-assignment screens (027) give in their designers.
+        VisibleInGroupRow = VisibleAlways,
+        SUMMARY_NEVER = Hidden
     }
 
 }

@@ -16,5 +16,6 @@ namespace DevExpress.Utils
 
         /// <summary>The image to show on a Windows Forms control: the bitmap, else the vector image's bitmap.</summary>
         public Image GetImage() => Image ?? SvgImage?.Image;
+        public bool Visible { get; set; } = true;
     }
 }

@@ -5,5 +5,6 @@ namespace DevExpress.Utils
     /// <summary>A title entry of a SuperToolTip.</summary>
     public class ToolTipTitleItem : ToolTipItem
     {
+        public DefaultBoolean AllowHtmlText { get; set; }
     }
 }

@@ -22,5 +22,7 @@ namespace DevExpress.XtraBars
         }
         public System.Drawing.Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; UpdateViews(); } }
         public System.Drawing.Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; UpdateViews(); } }
+        public string ShortcutKeyDisplayString { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowItemShortcut { get; set; }
     }
 }

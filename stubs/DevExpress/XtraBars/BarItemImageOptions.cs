@@ -5,14 +5,9 @@ using DevExpress.Utils.Svg;
 namespace DevExpress.XtraBars
 {
     /// <summary>The images of a bar item.</summary>
-    public class BarItemImageOptions
+    public class BarItemImageOptions : DevExpress.Utils.ImageCollectionImageOptions
     {
-        public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
-        public Image Image { get; set; }
         public Image LargeImage { get; set; }
-        public SvgImage SvgImage { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
-        public System.Drawing.Size SvgImageSize { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraBars
         public bool RotateWhenVertical { get; set; } = true;
         public bool UseWholeRow { get; set; }
         public bool DrawBorder { get; set; } = true;
+        public BarAutoPopupMode AutoPopupMode { get; set; }
     }
 }

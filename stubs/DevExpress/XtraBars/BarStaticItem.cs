@@ -16,5 +16,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
+        public event ItemClickEventHandler ItemDoubleClick;
+        protected internal void OnDoubleClick(BarItemLink link) { ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, link)); }
     }
 }

@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the menu at a screen point.</summary>
         public void ShowPopup(Point screenPoint)
         {
+            if (!OnBeforePopup()) return;
             BarItem.BuildViews(_Menu.Items, ItemLinks, true);
             if (ShowCaption && !string.IsNullOrEmpty(MenuCaption)) _Menu.Items.Insert(0, new ToolStripLabel(MenuCaption) { Font = new Font(_Menu.Font, FontStyle.Bold) });
             _Menu.Show(screenPoint);
@@ -31,5 +32,8 @@ namespace DevExpress.XtraBars
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) _Menu.Dispose(); base.Dispose(disposing); }
+        /// <summary>Raised before the menu shows; Cancel keeps it closed.</summary>
+        public event CancelEventHandler BeforePopup;
+        protected bool OnBeforePopup() { var e = new CancelEventArgs(); BeforePopup?.Invoke(this, e); return !e.Cancel; }
     }
 }

@@ -22,5 +22,9 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>The position as an object, as editors hold it.</summary>
+        public object EditValue { get { return Position; } set { Position = value == null ? 0 : System.Convert.ToInt32(value); } }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        public object StyleController { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
         }
         public void BeginInit() { }
         public void EndInit() { }
+        public bool ShowCaption { get; set; }
     }
 }

@@ -10,5 +10,13 @@ namespace DevExpress.XtraVerticalGrid
         public AppearanceObject RecordValue { get; } = new AppearanceObject();
         public AppearanceObject ReadOnlyRow { get; } = new AppearanceObject();
         public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
+        public AppearanceObject DisabledRecordValue { get; } = new AppearanceObject();
+        public AppearanceObject DisabledRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRecord { get; } = new AppearanceObject();
+        public AppearanceObject ModifiedRecordValue { get; } = new AppearanceObject();
+        public AppearanceObject ModifiedRow { get; } = new AppearanceObject();
+        public AppearanceObject SelectedCell { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRecord { get; } = new AppearanceObject();
     }
 }

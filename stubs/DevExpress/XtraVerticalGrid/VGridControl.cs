@@ -143,5 +143,98 @@ namespace DevExpress.XtraVerticalGrid
             e.Cancel = c.Cancel;
             base.OnCellBeginEdit(e);
         }
+
+        public VGridOptionsMenu OptionsMenu { get; } = new VGridOptionsMenu();
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        /// <summary>Raised for each cell so the owner can choose its editor.</summary>
+        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
+        public event IndexChangedEventHandler FocusedRecordChanged;
+        public event KeyEventHandler EditorKeyDown;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValueException;
+        private int _LastRecord = -1;
+        public new void BeginInit() { BeginUpdate(); }
+        public new void EndInit() { EndUpdate(); }
+        /// <summary>The index of the focused cell inside a multi-editor row; single rows have one cell.</summary>
+        public int FocusedRecordCellIndex => 0;
+        /// <summary>The editor of the cell being edited, or null.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => IsCurrentCellInEditMode ? new CellEditor(this) : null;
+        /// <summary>The value in the cell being edited.</summary>
+        public object EditingValue
+        {
+            get { return CurrentCell == null ? null : (IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : CurrentCell.Value); }
+            set { if (CurrentCell != null && !CurrentCell.ReadOnly) CurrentCell.Value = value; }
+        }
+        public void HideEditor() { EndEdit(); }
+        /// <summary>The text a row's field shows in a record.</summary>
+        public string GetCellDisplayText(BaseRow row, int recordIndex)
+        {
+            object v = GetCellValue(row, recordIndex);
+            if (v == null || v == DBNull.Value) return string.Empty;
+            var fmt = row.Properties.DisplayFormat;
+            if (!string.IsNullOrEmpty(fmt.FormatString) && v is IFormattable f) return f.ToString(fmt.FormatString, null);
+            return Convert.ToString(v);
+        }
+        /// <summary>Writes a value into a row's field of a record and shows it.</summary>
+        public void SetCellValue(BaseRow row, int recordIndex, object value)
+        {
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return;
+            object record = _Records[recordIndex];
+            string field = row.Properties.FieldName;
+            if (record is DataRowView v) { if (v.Row.Table.Columns.Contains(field)) v[field] = value ?? DBNull.Value; }
+            else if (record is DataRow r) { if (r.Table.Columns.Contains(field)) r[field] = value ?? DBNull.Value; }
+            else
+            {
+                var p = TypeDescriptor.GetProperties(record).Find(field, true);
+                if (p != null && !p.IsReadOnly) p.SetValue(record, value == null || p.PropertyType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+            }
+            int line = _Shown.IndexOf(row);
+            if (line >= 0 && recordIndex + 1 < Columns.Count) base.Rows[line].Cells[recordIndex + 1].Value = value;
+        }
+        /// <summary>Shows an error on the line of the row whose field the properties name.</summary>
+        public void SetRowError(RowProperties properties, string errorText)
+        {
+            int line = _Shown.FindIndex(r => r.Properties.FieldName == properties?.FieldName);
+            if (line >= 0) base.Rows[line].ErrorText = errorText ?? string.Empty;
+            else if (!string.IsNullOrEmpty(errorText)) MessageBox.Show(errorText);
+        }
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            int record = FocusedRecord;
+            if (record != _LastRecord) { int old = _LastRecord; _LastRecord = record; FocusedRecordChanged?.Invoke(this, new IndexChangedEventArgs(record, old)); }
+        }
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.KeyDown -= ForwardKeyDown;
+            e.Control.KeyDown += ForwardKeyDown;
+            if (CustomRecordCellEdit != null && CurrentCell != null && CurrentCell.RowIndex < _Shown.Count)
+                CustomRecordCellEdit(this, new GetCustomRowCellEditEventArgs(_Shown[CurrentCell.RowIndex], FocusedRecord, _Shown[CurrentCell.RowIndex].Properties.RowEdit));
+        }
+        private void ForwardKeyDown(object sender, KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            if (ValidatingEditor == null || !IsCurrentCellDirty) return;
+            var args = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            ValidatingEditor(this, args);
+            if (!args.Valid)
+            {
+                e.Cancel = true;
+                var inv = new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs(args.ErrorText, e.FormattedValue);
+                InvalidValueException?.Invoke(this, inv);
+                if (inv.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError) MessageBox.Show(inv.ErrorText);
+            }
+        }
+        /// <summary>The grid's cell editor as a BaseEdit.</summary>
+        private sealed class CellEditor : DevExpress.XtraEditors.BaseEdit
+        {
+            private readonly DataGridView _Grid;
+            private readonly DevExpress.XtraEditors.Repository.RepositoryItem _Properties = new DevExpress.XtraEditors.Repository.RepositoryItem();
+            public CellEditor(DataGridView grid) { _Grid = grid; }
+            public override DevExpress.XtraEditors.Repository.RepositoryItem Properties => _Properties;
+            public override bool IsModified { get { return _Grid.IsCurrentCellDirty; } set { if (value) _Grid.NotifyCurrentCellDirty(true); } }
+        }
     }
 }

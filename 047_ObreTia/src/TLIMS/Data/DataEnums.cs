@@ -14,7 +14,9 @@ namespace ObreTia.TLIMS.Data
         TESTING = 1,
         FAILED = 2,
         CORRECTED = 3,
-        CERTIFIED = 4
+        CERTIFIED = 4,
+        // The name 027's lab-assignment cylinders start with before their status is read.
+        Unknown = NONE
     }
 
     /// <summary>
@@ -152,7 +154,9 @@ namespace ObreTia.TLIMS.Data
     public enum ChemCodeAnalyteTypes
     {
         Component = 0,
-        Impurity = 1
+        Impurity = 1,
+        // A metals (element) result of a material reference (027).
+        Element = 2
     }
     #endregion enums
 }

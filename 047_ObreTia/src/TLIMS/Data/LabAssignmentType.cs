@@ -12,7 +12,9 @@ public enum LabAssignmentTypes
   VendorSupplied = 3,
   Qualification = 4,
   Recertification = 5,
-  LabStudy = 6
+  LabStudy = 6,
+  // The name 027's lab-assignment record starts with: production assignments are the ones certified by COA.
+  COA = Production
 }
 public static class LabAssignmentTypeUtils
 {

@@ -10,7 +10,20 @@ public enum MethodKinds
   InstrumentMeasured,
   SourceFinalPull,
   SourceCylinderPull,
-  MetalsPull
+  MetalsPull,
+  // The names the lab-assignment screens of 027 give the same kinds.
+  InstrumentTest = InstrumentMeasured,
+  MaterialSourcePuller = SourceFinalPull,
+  AssignmentCylindersPuller = SourceCylinderPull,
+  MetalsSelector = MetalsPull,
+  // Kinds of a test's method that 027 tells apart (read by name).
+  Manual,
+  Gas,
+  SmplPrep,
+  Mixture,
+  Calc,
+  P_Pull,
+  R_Receive
 }
 public static class MethodKindUtils
 {
@@ -43,6 +56,11 @@ public static class MethodKindUtils
           }
           else
           {
+            MethodKinds namedKind;
+            if (!string.IsNullOrEmpty(aMethodKindString) && Enum.TryParse(aMethodKindString.Trim(), true, out namedKind))
+            {
+              return namedKind;
+            }
             return MethodKinds.InstrumentMeasured;
           }
         }

@@ -141,5 +141,6 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
         public PopupShowMode PopupShowMode { get; set; }
+        public bool AllowCustomization { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckBoxOptions
     {
         public CheckBoxStyle Style { get; set; }
+        public System.Drawing.Color SvgColorChecked { get; set; }
+        public System.Drawing.Color SvgColorUnchecked { get; set; }
     }
 }

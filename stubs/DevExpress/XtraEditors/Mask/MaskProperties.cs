@@ -9,5 +9,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = string.Empty;
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
+        public char PlaceHolder { get; set; } = '_';
     }
 }

@@ -44,5 +44,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised by the editor (or grid cell) that uses these settings when a character key is pressed in it.</summary>
         public event System.Windows.Forms.KeyPressEventHandler KeyPress;
         protected internal void RaiseKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
     }
 }

@@ -37,5 +37,31 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        /// <summary>Copies the list, members and columns of another look-up's settings.</summary>
+        public void Assign(RepositoryItemLookUpEdit source)
+        {
+            if (source == null) return;
+            BeginInit();
+            DataSource = source.DataSource; DisplayMember = source.DisplayMember; ValueMember = source.ValueMember;
+            ReadOnly = source.ReadOnly;
+            Columns.Clear(); foreach (DevExpress.XtraEditors.Controls.LookUpColumnInfo c in source.Columns) Columns.Add(c);
+            EndInit();
+        }
+        /// <summary>The index of the data source row whose field equals value, or -1.</summary>
+        public int GetDataSourceRowIndex(string fieldName, object value)
+        {
+            var list = (DataSource as System.ComponentModel.IListSource)?.GetList() ?? DataSource as System.Collections.IList;
+            if (list == null) return -1;
+            var properties = (list as System.ComponentModel.ITypedList)?.GetItemProperties(null);
+            for (int i = 0; i < list.Count; i++)
+            {
+                object row = list[i];
+                var property = properties?[fieldName] ?? (row == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(row)[fieldName]);
+                object v = property?.GetValue(row);
+                if (v != null && (Equals(v, value) || string.Equals(System.Convert.ToString(v), System.Convert.ToString(value)))) return i;
+            }
+            return -1;
+        }
     }
 }

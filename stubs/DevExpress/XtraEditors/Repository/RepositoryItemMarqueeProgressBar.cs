@@ -7,5 +7,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int MarqueeAnimationSpeed { get; set; } = 100;
         public bool ShowTitle { get; set; }
+        public bool Stopped { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit
     {
         public bool ShowIcon { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+        public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }

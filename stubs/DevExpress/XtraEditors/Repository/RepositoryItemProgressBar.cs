@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
         public bool PercentView { get; set; } = true;
         public DevExpress.XtraEditors.Controls.ProgressKind ProgressKind { get; set; }
+        public DevExpress.XtraEditors.Controls.ProgressViewStyle ProgressViewStyle { get; set; }
     }
 }

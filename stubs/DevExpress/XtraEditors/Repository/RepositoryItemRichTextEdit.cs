@@ -6,5 +6,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object DocumentFormat { get; set; }
         public int MaxHeight { get; set; }
+        public bool ShowCaretInReadOnly { get; set; } = true;
     }
 }

@@ -23,8 +23,6 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get { return _CharacterCasing; } set { _CharacterCasing = value; OnPropertiesChanged(); } }
         public string NullText { get { return _NullText; } set { _NullText = value; OnPropertiesChanged(); } }
         public MaskProperties Mask { get; } = new MaskProperties();
-        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
         private bool _UseSystemPasswordChar;
@@ -42,5 +40,7 @@ namespace DevExpress.XtraEditors.Repository
             ParseEditValue(sender, e);
             return e.Handled ? e.Value : value;
         }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.ImageOptions ContextImageOptions { get; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -112,5 +112,7 @@ namespace DevExpress.XtraGrid.Columns
             View?.SyncColumnOrder();
         }
         public override string ToString() => GetCaption();
+        public bool ShowUnboundExpressionMenu { get; set; }
+        public UnboundColumnType UnboundType { get; set; }
     }
 }

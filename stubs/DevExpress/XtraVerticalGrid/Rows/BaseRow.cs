@@ -21,5 +21,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         /// <summary>The row's cell and header appearances (Cell is AppearanceCell, Header is AppearanceHeader).</summary>
         public BaseRowAppearance Appearance => _Appearance ?? (_Appearance = new BaseRowAppearance(AppearanceCell, AppearanceHeader));
         private BaseRowAppearance _Appearance;
+        public VGridOptionsRow OptionsRow { get; } = new VGridOptionsRow();
     }
 }

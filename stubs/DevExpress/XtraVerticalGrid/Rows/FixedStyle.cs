@@ -6,6 +6,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
     {
         None,
         Top,
-        Bottom
+        Bottom,
+        /// <summary>Pinned at the near (top) edge.</summary>
+        Near = Top
     }
 }

@@ -14,5 +14,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public FormatInfo Format { get; } = new FormatInfo();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get; set; }
+        public RowProperties() { }
+        public RowProperties(string fieldName) { FieldName = fieldName ?? string.Empty; }
+        public string ToolTip { get; set; } = string.Empty;
     }
 }

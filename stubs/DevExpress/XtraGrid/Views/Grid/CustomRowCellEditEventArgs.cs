@@ -17,5 +17,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public RepositoryItem RepositoryItem { get; set; }
+        /// <summary>The value of the cell.</summary>
+        public object CellValue { get; set; }
     }
 }

@@ -229,5 +229,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowDeleting(this, args);
             return args.Cancel;
         }
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event EventHandler EndSorting;
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValueException;
+        /// <summary>The stand-in grid shows no group rows: a row handle is its own data row.</summary>
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) => groupRowHandle;
+        /// <summary>The group summary text of a group row; the stand-in grid shows no group rows.</summary>
+        public string GetGroupSummaryText(int groupRowHandle) => string.Empty;
+        /// <summary>Closes the cell editor, keeping the value typed.</summary>
+        public void HideEditor() { Grid?.EndEdit(); }
     }
 }
