@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Windows.Methods
     public class CopyMethodDlg : LIMSDataLib.BaseAddEditRecordDialog
     {
         #region class members
-        LIMSDataLib.Methods.MethodsDataLibrary _MethodsDataLibrary;
+        MethodsDataLibrary _MethodsDataLibrary;
 
         DataTable _MethodLookups;
 
@@ -71,7 +71,7 @@ namespace ObreTia.TLIMS.Windows.Methods
                 // The library and lookup table are created once and reused if ConfigureData runs
                 // again.
                 if (_MethodsDataLibrary == null)
-                    _MethodsDataLibrary = new LIMSDataLib.Methods.MethodsDataLibrary(Connection) { SessionID = SessionID };
+                    _MethodsDataLibrary = new MethodsDataLibrary(Connection) { SessionID = SessionID };
 
                 if (_MethodsDataLibrary != null)
                 {

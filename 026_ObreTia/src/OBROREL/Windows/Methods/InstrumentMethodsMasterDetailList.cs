@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Windows.Methods
     public class InstrumentMethodsMasterDetailList : MasterDetailViewer
     {
         #region class members
-        private LIMSDataLib.Methods.MethodsDataLibrary methodDataLib;
+        private MethodsDataLibrary methodDataLib;
 
         /// <summary>
         /// Read only in ConfigureData, so changing it takes effect on the next configuration.
@@ -65,7 +65,7 @@ namespace ObreTia.TLIMS.Windows.Methods
             if (Connection != null)
             {
                 if (methodDataLib == null)
-                    methodDataLib = new LIMSDataLib.Methods.MethodsDataLibrary(Connection) { SessionID = SessionID };
+                    methodDataLib = new MethodsDataLibrary(Connection) { SessionID = SessionID };
 
                 if (methodDataLib != null)
                 {

@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Windows.Methods
     public class MethodAnalytesList : BaseGridControl
     {
         #region class members
-        private LIMSDataLib.Methods.MethodsDataLibrary methodDataLib;
+        private MethodsDataLibrary methodDataLib;
 
         /// <summary>
         /// Starts empty, so a refresh before ChangeMethodName loads the list for an empty method
@@ -83,7 +83,7 @@ namespace ObreTia.TLIMS.Windows.Methods
             if (Connection != null)
             {
                 if (methodDataLib == null)
-                    methodDataLib = new LIMSDataLib.Methods.MethodsDataLibrary(Connection) { SessionID = SessionID };
+                    methodDataLib = new MethodsDataLibrary(Connection) { SessionID = SessionID };
 
                 AssignDataSet(methodDataLib.MethodAnalytesListViewGetList(MethodName));
             }

@@ -9,6 +9,7 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Methods;
 using ObreTia.TLIMS.Windows.Properties;
+using MethodKinds = ObreTia.TLIMS.Data.MethodKinds;
 
 namespace ObreTia.TLIMS.Windows.Methods
 {

@@ -259,7 +259,7 @@ namespace ObreTia.TLIMS.Windows.Methods
         /// </summary>
         private void CopyInstrumentMethod(string aSourceMethodName)
         {
-            using (var copyMethodDlg = new CopyInstrumentMethodDlg(Connection, SessionID, aSourceMethodName))
+            using (var copyMethodDlg = new CopyMethodDlg(Connection, SessionID, aSourceMethodName))
             {
                 if (copyMethodDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

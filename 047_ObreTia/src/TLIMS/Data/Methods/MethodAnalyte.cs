@@ -1,7 +1,9 @@
 namespace ObreTia.TLIMS.Data.Methods
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data;
 
     using ObreTia.TLIMS.Data.Library.ChemCodes;
     using ObreTia.TLIMS.Data.QCLab;
@@ -709,5 +711,254 @@ namespace ObreTia.TLIMS.Data.Methods
             // copied.
             this.isMethodSourcePull = sourceRecord.IsMethodSourcePull;
         }
+
+        #region Instrument method screens (026)
+        // The older instrument-method screens of 026 edit an analyte by its method name and chem
+        // code under these names. Where a value is the same one this record already holds, the
+        // name reads and writes it; the rest are held here.
+
+        private bool isOptional;
+
+        private AnalyteSummaryTypes summaryKind;
+
+        private string defaultStdProductName;
+
+        private bool cOAUseSigFigs;
+
+        private bool matchTestCode;
+
+        private string sAPTestCode;
+
+        private int? overrideSignActionID;
+
+        private List<string> summaryAnalytes = new List<string>();
+
+        /// <summary>
+        /// An assay analyte is a component one.
+        /// </summary>
+        [Description("Is Assay Analyte?")]
+        public bool IsAssay
+        {
+            get { return this.IsComponent; }
+            set { this.IsComponent = value; }
+        }
+
+        /// <summary>
+        /// A trace analyte is one that is not an assay (component) analyte.
+        /// </summary>
+        [Description("Is Trace Analyte?")]
+        public bool IsTrace
+        {
+            get { return !this.IsComponent; }
+            set { this.IsComponent = !value; }
+        }
+
+        [Description("Is Optional Analyte?")]
+        public bool IsOptional
+        {
+            get { return this.isOptional; }
+            set
+            {
+                if (this.isOptional == value)
+                {
+                    return;
+                }
+                this.isOptional = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("Is Summary Analyte?")]
+        public bool IsSummary
+        {
+            get { return this.IsSummaryAnalyte; }
+            set { this.IsSummaryAnalyte = value; }
+        }
+
+        [Description("Summary Kind")]
+        public AnalyteSummaryTypes SummaryKind
+        {
+            get { return this.summaryKind; }
+            set
+            {
+                if (this.summaryKind == value)
+                {
+                    return;
+                }
+                this.summaryKind = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("Default UOM")]
+        public string DefaultUOM
+        {
+            get { return this.MethodUOM; }
+            set { this.MethodUOM = value; }
+        }
+
+        [Description("Default Standard Product Name")]
+        public string DefaultStdProductName
+        {
+            get { return this.defaultStdProductName; }
+            set
+            {
+                if (this.defaultStdProductName == value)
+                {
+                    return;
+                }
+                this.defaultStdProductName = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("Measured Decimal Precision")]
+        public int MeasureDecimalPrecision
+        {
+            get { return this.MeasuredDecimalPrecision; }
+            set { this.MeasuredDecimalPrecision = value; }
+        }
+
+        [Description("COA Report Decimal Places")]
+        public int? COAReportDecimalPlaces
+        {
+            get { return this.COAReportingDecimalPrecision; }
+            set { this.COAReportingDecimalPrecision = value; }
+        }
+
+        /// <summary>
+        /// Rounding is the COA reporting method Rounding.
+        /// </summary>
+        [Description("COA Should Round?")]
+        public bool COAShouldRound
+        {
+            get { return this.COAReportingMethodId == ReportingMethods.Rounding; }
+            set { this.COAReportingMethodId = value ? ReportingMethods.Rounding : ReportingMethods.SignificantDigits; }
+        }
+
+        /// <summary>
+        /// Kept apart from COAShouldRound, which the screens show beside it.
+        /// </summary>
+        [Description("COA Use SIGFIGs?")]
+        public bool COAUseSigFigs
+        {
+            get { return this.cOAUseSigFigs; }
+            set
+            {
+                if (this.cOAUseSigFigs == value)
+                {
+                    return;
+                }
+                this.cOAUseSigFigs = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("Clip Trailing Zeros on COA?")]
+        public bool ClipTrailingZerosOnCOA
+        {
+            get { return this.COAClipTrailingZeros; }
+            set { this.COAClipTrailingZeros = value; }
+        }
+
+        [Description("Match SAP Test Code?")]
+        public bool MatchTestCode
+        {
+            get { return this.matchTestCode; }
+            set
+            {
+                if (this.matchTestCode == value)
+                {
+                    return;
+                }
+                this.matchTestCode = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("SAP Test Code")]
+        public string SAPTestCode
+        {
+            get { return this.sAPTestCode; }
+            set
+            {
+                if (this.sAPTestCode == value)
+                {
+                    return;
+                }
+                this.sAPTestCode = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        /// <summary>
+        /// The stored number of a COAOverrideActions value (see COAOverrideActionUtils).
+        /// </summary>
+        [Description("COA Override Sign Action")]
+        public int? OverrideSignActionID
+        {
+            get { return this.overrideSignActionID; }
+            set
+            {
+                if (this.overrideSignActionID == value)
+                {
+                    return;
+                }
+                this.overrideSignActionID = value;
+                this.NotifyPropertyChanged();
+            }
+        }
+
+        [Description("COA Override Sign Value")]
+        public string OverrideSignValue
+        {
+            get { return this.COAOverrideResultOperator; }
+            set { this.COAOverrideResultOperator = value; }
+        }
+
+        /// <summary>
+        /// The chem codes a summary analyte sums up.
+        /// </summary>
+        [Description("Summary Analytes")]
+        public List<string> SummaryAnalytes
+        {
+            get { return this.summaryAnalytes; }
+        }
+
+        /// <summary>
+        /// Takes the chem codes of the SummaryAnalyte column of the given rows; a null table
+        /// leaves the list empty.
+        /// </summary>
+        public void SetSummaryAnalytes(DataTable summaryAnalytesTable)
+        {
+            this.summaryAnalytes.Clear();
+            if (summaryAnalytesTable != null && summaryAnalytesTable.Columns.Contains(TableFieldNames._tf_SummaryAnalyte))
+            {
+                foreach (DataRow row in summaryAnalytesTable.Rows)
+                {
+                    this.summaryAnalytes.Add(row[TableFieldNames._tf_SummaryAnalyte].ToString());
+                }
+            }
+            this.NotifyPropertyChanged("SummaryAnalytes");
+        }
+
+        /// <summary>
+        /// CloneFromSource, then the values held only for the instrument method screens.
+        /// </summary>
+        public void CloneSelfFromCopy(MethodAnalyte sourceRecord)
+        {
+            this.CloneFromSource(sourceRecord);
+            this.DataOperation = sourceRecord.DataOperation;
+
+            this.isOptional = sourceRecord.IsOptional;
+            this.summaryKind = sourceRecord.SummaryKind;
+            this.defaultStdProductName = sourceRecord.DefaultStdProductName;
+            this.cOAUseSigFigs = sourceRecord.COAUseSigFigs;
+            this.matchTestCode = sourceRecord.MatchTestCode;
+            this.sAPTestCode = sourceRecord.SAPTestCode;
+            this.overrideSignActionID = sourceRecord.OverrideSignActionID;
+            this.summaryAnalytes = new List<string>(sourceRecord.SummaryAnalytes);
+        }
+        #endregion
     }
 }
