@@ -9,5 +9,12 @@ namespace DevExpress.DashboardWin
 	{
 		public void BeginInit() { }
 		public void EndInit() { }
+		/// <summary>The layout file last loaded.</summary>
+		public string DashboardSource { get; set; }
+		/// <summary>Raised when the dashboard asks for the data of a data source.</summary>
+		public event DataLoadingEventHandler DataLoading;
+		public void LoadDashboard(string filePath) { DashboardSource = filePath; }
+		/// <summary>Asks the owner for the data again; the stand-in draws nothing with it.</summary>
+		public void ReloadData() { DataLoading?.Invoke(this, new DataLoadingEventArgs()); }
 	}
 }

@@ -104,6 +104,13 @@ namespace DevExpress.XtraSplashScreen
             if (!form.IsDisposed) form.Close();
         }
 
+        /// <summary>Closes the splash form; the minimum display time is not kept, and the form to activate afterwards is activated.</summary>
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form formToActivate)
+        {
+            CloseForm(throwExceptionIfAlreadyClosed);
+            if (formToActivate != null && !formToActivate.IsDisposed) formToActivate.Activate();
+        }
+
         public void SendCommand(Enum cmd, object arg)
         {
             if (_Form is SplashScreen splash && !splash.IsDisposed)

@@ -879,7 +879,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 // The defect must be added before cylinders and analytes are attached, because
                 // both use the DefectID assigned by the add. On failure nothing else is written
                 // and only the add error is shown.
-                if (labFailDataLib.LabFailureDefectAdd(createNewLabFail, out string errMsg))
+                if (labFailDataLib.LabFailureDefectAdd(ref createNewLabFail, out string errMsg))
                 {
                     // Failures for individual cylinders and analytes are collected rather than
                     // stopping the loop, so one bad entry does not block the rest. All of them are

@@ -377,7 +377,7 @@ namespace ObreTia.TLIMS.LabAssignments
         #region MILESTONE METHODS
         protected virtual void AddMilestone()
         {
-            using (var addMilestoneDlg = new AddEditMilestoneDlg(Connection, SessionID, LabAssignmentID))
+            using (var addMilestoneDlg = new AddEditMilestoneDlg(Connection, SessionID, LabAssignmentID, null))
             {
                 // The add dialog is shown only when it has milestone codes to choose from.
                 // Otherwise the user is warned and nothing is created.
@@ -757,9 +757,9 @@ namespace ObreTia.TLIMS.LabAssignments
                         // The cylinder status changes only after the package defect is added,
                         // since it needs the saved defect. If the add fails, no status change is
                         // made.
-                        if (_labPkgDefectDataLibrary.LabPackageDefectAdd(ref newPkgDefect, ref currentError))
+                        if (_labPkgDefectDataLibrary.LabPackageDefectAdd(ref newPkgDefect, out currentError))
                         {
-                            if (_labPkgDefectDataLibrary.ChangeLabAssignmentCylinderStatus(newPkgDefect, ref currentError))
+                            if (_labPkgDefectDataLibrary.ChangeLabAssignmentCylinderStatus(newPkgDefect, out currentError))
                             {
                                 // Only an OPEN defect offers to open the defect manager, with No
                                 // as the default button. Any other status only shows a success
@@ -860,7 +860,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
                                 // The code below reads DefectID.Value, so a successful add must
                                 // leave the new ID set on the ref argument.
-                                if (_labFailuresDataLibrary.LabFailureDefectAdd(ref newLabFailureDefect, ref currentError))
+                                if (_labFailuresDataLibrary.LabFailureDefectAdd(ref newLabFailureDefect, out currentError))
                                 {
                                     // Failures adding extra cylinders or analytes do not roll back
                                     // the defect that was already created. Each failure is
@@ -874,7 +874,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                         foreach (var anAffectedCylinder in additionalAffectedCylinders)
                                         {
                                             if (!_labFailuresDataLibrary.LabFailureDefectAffectedCylinderAdd(
-                                                newLabFailureDefect.DefectID.Value, anAffectedCylinder, ref currentError))
+                                                newLabFailureDefect.DefectID.Value, anAffectedCylinder, out currentError))
                                             {
                                                 // currentError is shared across every call, so each
                                                 // line must be formatted right after the call that
@@ -894,7 +894,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                         {
                                             if (
                                                 !_labFailuresDataLibrary.LabFailureDefectAnalyteAdd(
-                                                    newLabFailureDefect.DefectID.Value, anAffectedAnalyte, ref currentError))
+                                                    newLabFailureDefect.DefectID.Value, anAffectedAnalyte, out currentError))
                                             {
                                                 additionalError.AppendLine(string.Format("Analyte: [{0}] had an error: {1}", anAffectedAnalyte.ChemCode,
                                                     currentError));

@@ -61,6 +61,64 @@ namespace ObreTia.TLIMS.LabAssignments
         private bool _isConcCalculated;
         private bool _isConcDirectInput;
         private ReadingCalibrationInfo _calibrationInfo = new ReadingCalibrationInfo();
+        private BaseReadingValueSet _reading1 = new BaseReadingValueSet();
+        private BaseReadingValueSet _reading2 = new BaseReadingValueSet();
+        private bool _isReadingComplete;
+        private bool _ignoreReading;
+        private string _ignoreReason;
+        private bool _isInMeasurementMode;
+
+        /// <summary>The first and second instrument readings the measured value is worked out from.</summary>
+        [Description("Reading 1")]
+        public BaseReadingValueSet Reading1 { get { return _reading1; } }
+
+        [Description("Reading 2")]
+        public BaseReadingValueSet Reading2 { get { return _reading2; } }
+
+        [Description("Is Reading Complete?")]
+        public bool IsReadingComplete
+        {
+            get { return _isReadingComplete; }
+            set
+            {
+                if (_isReadingComplete == value) return;
+                _isReadingComplete = value;
+                NotifyPropertyChanged("IsReadingComplete");
+            }
+        }
+
+        [Description("Ignore Reading?")]
+        public bool IgnoreReading
+        {
+            get { return _ignoreReading; }
+            set
+            {
+                if (_ignoreReading == value) return;
+                _ignoreReading = value;
+                NotifyPropertyChanged("IgnoreReading");
+            }
+        }
+
+        [Description("Reason the Reading is Ignored")]
+        public string IgnoreReason
+        {
+            get { return _ignoreReason; }
+            set
+            {
+                if (_ignoreReason == value) return;
+                _ignoreReason = value;
+                NotifyPropertyChanged("IgnoreReason");
+            }
+        }
+
+        /// <summary>True once the analyte is being measured (its readings are entered and saved as an edit).</summary>
+        public bool IsInMeasurementMode { get { return _isInMeasurementMode; } }
+
+        /// <summary>Puts the analyte into measurement mode: its readings are now being entered.</summary>
+        public void SetInMeasurementMode()
+        {
+            _isInMeasurementMode = true;
+        }
 
         [Description("Measured Value")]
         public double? MeasuredValue
@@ -739,6 +797,13 @@ namespace ObreTia.TLIMS.LabAssignments
             _isConcCalculated = GetBoolFromFieldValue(dataRow, "IsConcCalculated");
             _isConcDirectInput = GetBoolFromFieldValue(dataRow, "IsConcDirectInput");
             _calibrationInfo.SetDataObjectFromDataRow(dataRow);
+            _reading1.ReadingValue = GetNullableDecimalFromFieldValue(dataRow, "Reading1Value");
+            _reading1.UnitOfMeasure = GetStringFromFieldValue(dataRow, "Reading1UOM");
+            _reading2.ReadingValue = GetNullableDecimalFromFieldValue(dataRow, "Reading2Value");
+            _reading2.UnitOfMeasure = GetStringFromFieldValue(dataRow, "Reading2UOM");
+            _isReadingComplete = GetBoolFromFieldValue(dataRow, "IsReadingComplete");
+            _ignoreReading = GetBoolFromFieldValue(dataRow, "IgnoreReading");
+            _ignoreReason = GetStringFromFieldValue(dataRow, "IgnoreReason");
         }
 
         /// <summary>Copies every value of the source analyte, the calibration into this object's own instance.</summary>
@@ -791,6 +856,12 @@ namespace ObreTia.TLIMS.LabAssignments
             _isConcCalculated = sourceRecord._isConcCalculated;
             _isConcDirectInput = sourceRecord._isConcDirectInput;
             _calibrationInfo.CloneSelfFromCopy(sourceRecord.CalibrationInfo);
+            _reading1.CloneSelfFromCopy(sourceRecord.Reading1);
+            _reading2.CloneSelfFromCopy(sourceRecord.Reading2);
+            _isReadingComplete = sourceRecord._isReadingComplete;
+            _ignoreReading = sourceRecord._ignoreReading;
+            _ignoreReason = sourceRecord._ignoreReason;
+            _isInMeasurementMode = sourceRecord._isInMeasurementMode;
         }
     }
 }

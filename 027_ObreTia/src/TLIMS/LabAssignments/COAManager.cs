@@ -396,11 +396,11 @@ namespace ObreTia.TLIMS.LabAssignments
             if (shouldInitSource)
             {
                 result = _LabAssignmentDataLib.InitializeCOAforLabAssignmentCylinder(
-                itemLabAssignmentID: LabAssignmentID,
-                itemCylinderID: aSourceCylinderID,
-                itemCOAMethodName: cs_INDACTUAL,
-                certDate: certDate,
-                errorMessage: out errorMessage);
+                LabAssignmentID,
+                aSourceCylinderID,
+                cs_INDACTUAL,
+                certDate,
+                out errorMessage);
 
                 if (result)
                 {
@@ -419,10 +419,10 @@ namespace ObreTia.TLIMS.LabAssignments
                 foreach (var cylinderID in targetCylinders)
                 {
                     if (_LabAssignmentDataLib.InitializeCloneCOAForLabAssignmentCylinder(
-                        itemLabAssignmentID: LabAssignmentID,
-                        sourceCylinderID: aSourceCylinderID,
-                        targetCylinderID: cylinderID,
-                        errorMessage: out errorMessage))
+                        LabAssignmentID,
+                        aSourceCylinderID,
+                        cylinderID,
+                        out errorMessage))
                     {
                         msgSb.AppendLine(errorMessage);
                     }

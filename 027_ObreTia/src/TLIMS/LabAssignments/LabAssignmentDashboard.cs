@@ -64,6 +64,31 @@ namespace ObreTia.TLIMS.LabAssignments
     }
     #endregion
 
+    /// <summary>
+    /// Loads the dashboard layout (LADashboard01.xml beside the program) the first time, then hands
+    /// the viewer this lab assignment's dashboard data.
+    /// </summary>
+    private void InitDashboard(System.Data.DataSet aDashboardData)
+    {
+      if (!this._IsConfigLoaded)
+      {
+        string configFile = System.IO.Path.Combine(Application.StartupPath, cs_DashboardCondfigFileName);
+        if (System.IO.File.Exists(configFile))
+        {
+          this.dashboardViewer1.LoadDashboard(configFile);
+        }
+        this.dashboardViewer1.DataLoading += (sender, e) =>
+          {
+            e.Data = (this._DashboardData != null && this._DashboardData.Tables.Count > 0) ? this._DashboardData.Tables[0] : null;
+          };
+        this._IsConfigLoaded = true;
+      }
+      this._DashboardData = aDashboardData;
+      this.dashboardViewer1.ReloadData();
+    }
+
+    private System.Data.DataSet _DashboardData;
+
     #region Public Method
 
     /// <summary>

@@ -230,7 +230,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 updateCmd.Parameters.Add(AppProcNames._cpp_pDetectorName, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aMeasuredAnalyte.TestProperties.DetectorName);
                 
                 updateCmd.Parameters.Add(AppProcNames._cpp_pChemCode, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aMeasuredAnalyte.ChemCode);
-                updateCmd.Parameters.Add(AppProcNames._cpp_pMeasuredValue, SqlDbType.Decimal).Value = GetDBNullIfDecimalHasNoValue(aMeasuredAnalyte.MeasuredValue);
+                updateCmd.Parameters.Add(AppProcNames._cpp_pMeasuredValue, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aMeasuredAnalyte.MeasuredValue);
 
                 updateCmd.Parameters.Add(AppProcNames._cpp_pReading1Value, SqlDbType.Decimal).Value = GetDBNullIfDecimalHasNoValue(aMeasuredAnalyte.Reading1.ReadingValue);
                 updateCmd.Parameters.Add(AppProcNames._cpp_pReading2Value, SqlDbType.Decimal).Value = GetDBNullIfDecimalHasNoValue(aMeasuredAnalyte.Reading2.ReadingValue);
@@ -358,10 +358,10 @@ namespace ObreTia.TLIMS.LabAssignments
                 updateCmd.Parameters.Add(AppProcNames._cpp_pChemCode, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anUnMeasuredAnalyte.ChemCode);
                 // MaterialReferenceLink must not be null here. A missing link fails inside the try
                 // and comes back as a false result with the error message.
-                updateCmd.Parameters.Add(AppProcNames._cpp_pReferenceID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anUnMeasuredAnalyte.MaterialReferenceLink.ReferenceID);
+                updateCmd.Parameters.Add(AppProcNames._cpp_pReferenceID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anUnMeasuredAnalyte.MaterialReferenceProperties.ReferenceID);
                                                                                             
 
-                updateCmd.Parameters.Add(AppProcNames._cpp_pMeasuredValue, SqlDbType.Decimal).Value = GetDBNullIfDecimalHasNoValue(anUnMeasuredAnalyte.MeasuredValue);
+                updateCmd.Parameters.Add(AppProcNames._cpp_pMeasuredValue, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(anUnMeasuredAnalyte.MeasuredValue);
                 updateCmd.Parameters.Add(AppProcNames._cpp_pMeasuredUOM, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(anUnMeasuredAnalyte.MeasuredUOM);
 
 
@@ -376,7 +376,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 // IsBelowDL goes in unchanged, with no null mapping, unlike the nullable IsBelowDL
                 // flag used for measured readings.
                 updateCmd.Parameters.Add(AppProcNames._cpp_pBelowDL, SqlDbType.Bit).Value = anUnMeasuredAnalyte.IsBelowDL;
-                updateCmd.Parameters.Add(AppProcNames._cpp_pDetectionLimit, SqlDbType.Decimal).Value = GetDBNullIfDecimalHasNoValue(anUnMeasuredAnalyte.DetectionLimit);
+                updateCmd.Parameters.Add(AppProcNames._cpp_pDetectionLimit, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(anUnMeasuredAnalyte.DetectionLimit);
 
                 updateCmd.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.BigInt).Value = SessionID;
                 updateCmd.Parameters.Add(AppProcNames._cpp_ResultID, SqlDbType.Int).Value = 0;

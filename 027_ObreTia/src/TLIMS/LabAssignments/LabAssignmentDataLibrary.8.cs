@@ -187,7 +187,7 @@ namespace ObreTia.TLIMS.LabAssignments
           // Only the first row is used; further rows from the info procedure are ignored.
           if (this.DoesTableHaveRowCount(aDataSet, 0))
           {
-            ((BaseDataRecord)aStatus).SetDataObjectFromDataRow(aDataSet.Tables[0].Rows[0]);
+            ((ObreTia.TLIMS.Data.BaseDataRecord)aStatus).SetDataObjectFromDataRow(aDataSet.Tables[0].Rows[0]);
           }
         }
 
@@ -378,7 +378,7 @@ namespace ObreTia.TLIMS.LabAssignments
         {
           if (this.DoesTableHaveRowCount(aDataSet, 0))
           {
-            ((BaseDataRecord)aStatus).SetDataObjectFromDataRow(aDataSet.Tables[0].Rows[0]);
+            ((ObreTia.TLIMS.Data.BaseDataRecord)aStatus).SetDataObjectFromDataRow(aDataSet.Tables[0].Rows[0]);
           }
         }
 

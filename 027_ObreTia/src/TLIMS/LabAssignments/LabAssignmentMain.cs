@@ -102,7 +102,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			{
 				if (labAssignmentDataLib == null)
 				{
-					labAssignmentDataLib = new Data.LabAssignments.LabAssignmentDataLibrary(Connection) { SessionID = SessionID };
+					labAssignmentDataLib = new LabAssignmentDataLibrary(Connection) { SessionID = SessionID };
 				}
 				if (labAssignmentTabsView1.Connection == null)
 				{
@@ -360,7 +360,7 @@ namespace ObreTia.TLIMS.LabAssignments
 						{
 							// change the status of the cylinder if necessary
 							if (_LabDefectDataLib.ChangeLabAssignmentCylinderStatus(
-								ref newDefect, out errorMsg))
+								newDefect, out errorMsg))
 							{
 								// is defect open?
 								if (newDefect.DefectStatus == "OPEN")
@@ -1048,7 +1048,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				dlg.LoadCylinderSelections(dsCylinderSelections);
 				if (dlg.ShowDialog() == DialogResult.OK)
 				{
-					SplashScreenManager.ShowForm(null, typeof(ObreTia.TLIMS.Data.WaitForm1), true, true, false);
+					SplashScreenManager.ShowForm(null, typeof(ObreTia.TLIMS.Windows.Controls.WaitForm1), true, true, false);
 					SplashScreenManager.Default.SetWaitFormDescription("Preparing Clone Test Operation...");
 					List<CloneAlterTestParams> allResults = new List<CloneAlterTestParams>();
 					List<String> selCyl = dlg.SelectedCylinders;

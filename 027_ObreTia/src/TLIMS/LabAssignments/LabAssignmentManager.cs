@@ -23,6 +23,7 @@ using ObreTia.TLIMS.LabAssignments.Properties;
 using ObreTia.TLIMS.SAP.MaterialSpecs;
 using ObreTia.TLIMS.Sampling;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 namespace ObreTia.TLIMS.LabAssignments
 {
@@ -139,9 +140,9 @@ namespace ObreTia.TLIMS.LabAssignments
             }
             if (xtcMain.SelectedTabPage == xtpLabWorkQueue)
             {
-                if (activeLabAssignmentsWithStepsList1.SelectedLabAssignmentID.HasValue)
+                if (activeLabAssignmentsWithStepsList1.SelectedLabAssignmentID > 0)
                 {
-                    retVal = activeLabAssignmentsWithStepsList1.SelectedLabAssignmentID.Value;
+                    retVal = activeLabAssignmentsWithStepsList1.SelectedLabAssignmentID;
                 }
             }
             if (xtcMain.SelectedTabPage == xtpRecentlyClosed)

@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.LabAssignments
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            global::System.Resources.ComponentResourceManager resources = new global::System.Resources.ComponentResourceManager( typeof( LabAssignmentMgrViewer ) );
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager( typeof( LabAssignmentMgrViewer ) );
             this.barManager1 = new global::DevExpress.XtraBars.BarManager( this.components );
             this.bar2 = new global::DevExpress.XtraBars.Bar();
             this.blbiReports = new global::DevExpress.XtraBars.BarLargeButtonItem();

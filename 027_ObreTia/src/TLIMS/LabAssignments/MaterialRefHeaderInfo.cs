@@ -64,5 +64,27 @@ namespace ObreTia.TLIMS.LabAssignments
             TrailerReference = GetStringFromFieldValue(dataRow, "TrailerReference");
             VesselNumber = GetStringFromFieldValue(dataRow, "VesselNumber");
         }
+
+        /// <summary>Copies every header value of another header (a component's reference copied from its source).</summary>
+        public void Assign(MaterialRefHeaderInfo source)
+        {
+            if (source == null)
+            {
+                return;
+            }
+            ReferenceID = source.ReferenceID;
+            MaterialReferenceDate = source.MaterialReferenceDate;
+            CreatedDate = source.CreatedDate;
+            MaterialNumber = source.MaterialNumber;
+            MaterialDescription = source.MaterialDescription;
+            GradeCodeName = source.GradeCodeName;
+            GradeCodeDescription = source.GradeCodeDescription;
+            VendorCode = source.VendorCode;
+            VendorName = source.VendorName;
+            VendorReference = source.VendorReference;
+            BatchReference = source.BatchReference;
+            TrailerReference = source.TrailerReference;
+            VesselNumber = source.VesselNumber;
+        }
     }
 }

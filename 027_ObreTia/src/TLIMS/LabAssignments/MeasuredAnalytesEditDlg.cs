@@ -304,11 +304,11 @@ namespace ObreTia.TLIMS.LabAssignments
                         // The defect is saved first. The cylinder status change is attempted only
                         // after that succeeds, and it uses the returned defect, which now carries
                         // its database values.
-                        if (localLabPkgDefectLib.LabPackageDefectAdd(ref finalNewDefect, ref errorMsg) == true)
+                        if (localLabPkgDefectLib.LabPackageDefectAdd(ref finalNewDefect, out errorMsg) == true)
                             {
                             // If the status change fails, the defect stays saved. Only the error
                             // is shown, and no success prompt appears.
-                            if (localLabPkgDefectLib.ChangeLabAssignmentCylinderStatus(finalNewDefect, ref errorMsg) == true)
+                            if (localLabPkgDefectLib.ChangeLabAssignmentCylinderStatus(finalNewDefect, out errorMsg) == true)
                                 {
                                 // The follow-up prompt depends on the status returned after
                                 // saving. Only "OPEN" defects offer to open the manager, with No
@@ -428,7 +428,7 @@ namespace ObreTia.TLIMS.LabAssignments
                        
                         
                         //// First, add the new defect, then the affected cylinders, then the analytes
-                        if (_LabFailuresDataLib.LabFailureDefectAdd(ref finalNewDefect, ref errorMsg) == true)
+                        if (_LabFailuresDataLib.LabFailureDefectAdd(ref finalNewDefect, out errorMsg) == true)
                             {
                             // Failures for single cylinders or analytes are collected here rather
                             // than stopping the loop, so one bad entry does not block the rest.
@@ -442,7 +442,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                     {
                                     // errorMsg is reused for every insert, so each failing line is
                                     // formatted right away with the message from its own call.
-                                    if (_LabFailuresDataLib.LabFailureDefectAffectedCylinderAdd(finalNewDefect.DefectID.Value, newCyl, ref errorMsg) == false)
+                                    if (_LabFailuresDataLib.LabFailureDefectAffectedCylinderAdd(finalNewDefect.DefectID.Value, newCyl, out errorMsg) == false)
                                         {
                                         sbAddErrors.AppendLine(string.Format(Properties.Resources.MeasuredAnalytesEditDlg_LabFailureDefect_CylindersAdd_Error_FormatString, newCyl, errorMsg));
                                         bAddErrors = true;
@@ -456,7 +456,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                 {
                                 foreach (DefectSelectAnalyte newAn in selectedAnalytes)
                                     {
-                                    if (_LabFailuresDataLib.LabFailureDefectAnalyteAdd(finalNewDefect.DefectID.Value, newAn, ref errorMsg) == false)
+                                    if (_LabFailuresDataLib.LabFailureDefectAnalyteAdd(finalNewDefect.DefectID.Value, newAn, out errorMsg) == false)
                                         {
                                         sbAddErrors.AppendLine(string.Format(Properties.Resources.MeasuredAnalytesEditDlg_LabFailureDefect_AnalyteAdd_Error_FormatString, newAn.ChemCode, errorMsg));
                                         bAddErrors = true;

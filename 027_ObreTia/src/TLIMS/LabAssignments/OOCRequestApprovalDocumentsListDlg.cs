@@ -155,7 +155,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
 			// DeleteDocument sets deleteFileFromDb by reference; the unlink below runs only when
 			// it returns true.
-			if (DeleteDocument(id, shortFileName, ref deleteFileFromDb))
+			if (DeleteDocument(id, shortFileName, out deleteFileFromDb))
 			{
 				string lsMessage = string.Empty;
 				bool cansel = false;

@@ -66,7 +66,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
             ConfigureData();
 
-            productionTagCylindersList1.BindData(cylindersToList);
+            productionTagCylindersList1.BindProductionCylinders(cylindersToList);
         }
     }
 }

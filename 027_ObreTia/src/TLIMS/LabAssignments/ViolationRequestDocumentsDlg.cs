@@ -148,7 +148,7 @@ namespace ObreTia.TLIMS.LabAssignments
             bool isLocalClientDocument = false;
 
             // Execute The Document Delete Logic
-            if (DeleteDocument(deleteDocumentID, shortFilename, ref isLocalClientDocument))
+            if (DeleteDocument(deleteDocumentID, shortFilename, out isLocalClientDocument))
             {
                 // A Filename In The Local Client And It Was Found/Deleted, May Be Allowed To Delete/Disconnect From The Request
                 string errorDesc = String.Empty;

@@ -28,6 +28,9 @@ namespace ObreTia.TLIMS.Data
         public string _tf_LastModifiedApp = "LastModifiedApp";
         public string _tf_LastModifiedHost = "LastModifiedHost";
         public string _tf_RecordVersion = "RecordVersion";
+        // Creation columns 027's milestone reader reads.
+        public string _tf_CreatedBy = "CreatedBy";
+        public string _tf_CreatedDate = "CreatedDate";
         public string _tf_SortOrder = "SortOrder";
         public string _tf_ListName = "ListName";
         public string _tf_UserName = "UserName";

@@ -2610,6 +2610,37 @@ namespace ObreTia.TLIMS.Data
             return userName;
         }
 
+        /// <summary>
+        /// The full name of this library's session user (027's milestone editor stamps it as the
+        /// creator); an empty string when the server gives none or cannot be reached.
+        /// </summary>
+        public string GetUserFullName()
+        {
+            string userName = GetUserNameBySessionID();
+            if (string.IsNullOrEmpty(userName))
+            {
+                return string.Empty;
+            }
+            try
+            {
+                if (this.Connection.State != ConnectionState.Open)
+                {
+                    this.Connection.Open();
+                }
+                return new ObreTia.Core.ConnectionLibrary().GetUserFullName(this.Connection, userName);
+            }
+            catch (Exception ex)
+            {
+                HasError = true;
+                LastErrorMessage = ex.Message;
+                return string.Empty;
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
+        }
+
         #endregion Lab Analysts
 
         public DataTable LookupList_MaterialReferencesByMaterialNumber(string aMaterialNumber)

@@ -33,7 +33,7 @@ namespace ObreTia.TLIMS.LabAssignments.Dialogs
         /// under that session.
         /// </summary>
         private int sessionID;
-        private LabAssignmentDataLibrary dataLib;
+        private ObreTia.TLIMS.Data.Root.LabAssignments.LabAssignmentDataLibrary dataLib;
 
         public int SessionID => this.sessionID;
         /// <summary>
@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.LabAssignments.Dialogs
             // the same library.
             if (this.dataLib == null)
             {
-                this.dataLib = new LabAssignmentDataLibrary(this.DatabaseConnectionString, this.SessionID);
+                this.dataLib = new ObreTia.TLIMS.Data.Root.LabAssignments.LabAssignmentDataLibrary(this.DatabaseConnectionString, this.SessionID);
                 if (this.dataLib != null)
                 {
                     DataTable rawApprovedCerts = await this.dataLib.GetOpenMESQueueEntriesListView();

@@ -215,7 +215,7 @@ namespace ObreTia.TLIMS.LabAssignments.Dialogs
             this.lciAutoLinkResults.Name = "lciAutoLinkResults";
             this.lciAutoLinkResults.Size = new Size(892, 141);
             this.lciAutoLinkResults.Text = "Auto-Link Results";
-            this.lciAutoLinkResults.TextLocation = Locations.Right;
+            this.lciAutoLinkResults.TextLocation = DevExpress.Utils.Locations.Right;
             this.lciAutoLinkResults.TextSize = new Size(0, 0);
             this.lciAutoLinkResults.TextVisible = false;
             // 

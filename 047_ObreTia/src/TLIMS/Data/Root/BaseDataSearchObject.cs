@@ -131,7 +131,7 @@ public abstract class BaseDataSearchObject : IBaseDataSearchObject
     /// "%abc%" for Contains, "%abc" for EndsWith. Null or empty text gives "%" or "%%", which
     /// matches every non-null value.
     /// </summary>
-    private string GetSQLFormattedCriteriaText(string textToFormat)
+    public string GetSQLFormattedCriteriaText(string textToFormat)
     {
         if (string.IsNullOrEmpty(textToFormat))
             textToFormat = string.Empty;

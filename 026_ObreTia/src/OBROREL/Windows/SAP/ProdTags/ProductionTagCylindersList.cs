@@ -14,6 +14,17 @@ namespace ObreTia.TLIMS.Windows.SAP.ProdTags
             InitializeComponent();
         }
 
+        /// <summary>The cylinder ID # and barcode of the selected row (027's production cylinder selector reads them).</summary>
+        public string SelectedCylinderID
+        {
+            get { return GetSelectedStringValueByFieldName("CylinderID"); }
+        }
+
+        public string SelectedCylinderBarcodeID
+        {
+            get { return GetSelectedStringValueByFieldName("CylinderBarcodeID"); }
+        }
+
         /// <summary>
         /// Columns are hidden after the base refresh, which may put back columns bound earlier.
         /// </summary>
