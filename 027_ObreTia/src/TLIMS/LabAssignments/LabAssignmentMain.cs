@@ -639,7 +639,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
 		private void blbiCOAManager_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			using (SourceControl.UI.COAManager mgr = new SourceControl.UI.COAManager(Connection, SessionID, LabAssignmentID, ApplicationConnectionString))
+			using (COAManager mgr = new COAManager(Connection, SessionID, LabAssignmentID, ApplicationConnectionString))
 			{
 				mgr.ShowDialog();
 				labAssignmentTabsView1.RefreshCOAs();

@@ -1306,12 +1306,12 @@ namespace ObreTia.TLIMS.LabAssignments
             {
                 cylinderDefaultProperties.FillDate = tempResultDate;
             }
-            using (AssignmentCylinderDefaultsEditorDlg cEditDlg = new AssignmentCylinderDefaultsEditorDlg(Connection, SessionID, cylinderDefaultProperties))
+            using (CylinderDefaultsEditorDlg cEditDlg = new CylinderDefaultsEditorDlg(Connection, SessionID, cylinderDefaultProperties))
             {
                 if (cEditDlg.ShowDialog() == DialogResult.OK)
                 {
                     // save the edit (clone the prop values...)
-                    cylinderDefaultProperties.LoadPropertiesFromCylinderDefaultSource(cEditDlg.CurrentCylinderDefaults);
+                    cylinderDefaultProperties.LoadPropertiesFromCylinderDefaultSource(cEditDlg.CurrentCylinderDefault);
                     returnOK = true;
                 }
             }

@@ -307,14 +307,14 @@ namespace ObreTia.TLIMS.LabAssignments
         /// <summary>Edit the Assignment Cylinder Defaults</summary>
         private void EditCylinderDefaults()
         {
-            using (AssignmentCylinderDefaultsEditorDlg editCylinderDefaultsDlg = new AssignmentCylinderDefaultsEditorDlg(Connection, SessionID, currentCylinderDefaults))
+            using (CylinderDefaultsEditorDlg editCylinderDefaultsDlg = new CylinderDefaultsEditorDlg(Connection, SessionID, currentCylinderDefaults))
             {
                 if (editCylinderDefaultsDlg.ShowDialog() == DialogResult.OK)
                 {
                     // The edited values are loaded into the existing defaults object instead of
                     // replacing the reference. The CurrentCylinderDefaults property and the object
                     // passed to the defaults editor control therefore stay the same instance.
-                    currentCylinderDefaults.LoadPropertiesFromCylinderDefaultSource(editCylinderDefaultsDlg.CurrentCylinderDefaults);
+                    currentCylinderDefaults.LoadPropertiesFromCylinderDefaultSource(editCylinderDefaultsDlg.CurrentCylinderDefault);
 
                     // The read-only defaults tab is refreshed before the prompt, so it shows the
                     // new values even if the user declines to apply them to existing cylinders.

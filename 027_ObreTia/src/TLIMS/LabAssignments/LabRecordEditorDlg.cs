@@ -1,0 +1,102 @@
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data;
+
+namespace ObreTia.TLIMS.LabAssignments
+{
+    /// <summary>
+    /// Base of the lab-assignment dialogs that edit one record (a step's instrument or priority,
+    /// a test or step to reopen, a status item, ...): the record's values in a property grid on
+    /// the main tab, OK and Cancel below. OK is refused while the record reports errors through
+    /// IDXDataErrorInfo. Written for the dialogs whose designer halves the first commit lacks.
+    /// </summary>
+    public class LabRecordEditorDlg : BaseAddEditRecordDialog
+    {
+        private PropertyGrid pgRecord;
+        private object currentRecord;
+
+        public LabRecordEditorDlg()
+            : base()
+        {
+            InitializeRecordGrid();
+        }
+
+        public LabRecordEditorDlg(SqlConnection aConnection, int aSessionID)
+            : base(aConnection, aSessionID)
+        {
+            InitializeRecordGrid();
+        }
+
+        private void InitializeRecordGrid()
+        {
+            this.pgRecord = new PropertyGrid();
+            this.pgRecord.Dock = DockStyle.Fill;
+            this.pgRecord.ToolbarVisible = false;
+            this.pgRecord.HelpVisible = true;
+            this.pgRecord.Name = "pgRecord";
+            this.pgRecord.PropertyValueChanged += (sender, e) => { this.EditValuesChanged = true; };
+            this.xtpMain.Controls.Add(this.pgRecord);
+        }
+
+        /// <summary>Shows the record to edit under the dialog's title.</summary>
+        protected void ShowRecord(object aRecord, string aTitle)
+        {
+            this.currentRecord = aRecord;
+            this.pgRecord.SelectedObject = aRecord;
+            this.Text = aTitle;
+        }
+
+        /// <summary>Shows the record read-only (nothing is changed, OK confirms).</summary>
+        protected void SetRecordReadOnly()
+        {
+            if (this.currentRecord != null)
+            {
+                TypeDescriptor.AddAttributes(this.currentRecord, new ReadOnlyAttribute(true));
+                this.pgRecord.SelectedObject = this.currentRecord;
+            }
+        }
+
+        /// <summary>The errors the record reports, one per line; empty when there are none.</summary>
+        protected string GetRecordErrors()
+        {
+            StringBuilder errors = new StringBuilder();
+            IDXDataErrorInfo errorInfo = this.currentRecord as IDXDataErrorInfo;
+            if (errorInfo != null)
+            {
+                foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(this.currentRecord))
+                {
+                    ErrorInfo info = new ErrorInfo();
+                    errorInfo.GetPropertyError(property.Name, info);
+                    if (!string.IsNullOrEmpty(info.ErrorText))
+                    {
+                        errors.AppendLine(info.ErrorText);
+                    }
+                }
+                ErrorInfo recordInfo = new ErrorInfo();
+                errorInfo.GetError(recordInfo);
+                if (!string.IsNullOrEmpty(recordInfo.ErrorText))
+                {
+                    errors.AppendLine(recordInfo.ErrorText);
+                }
+            }
+            return errors.ToString();
+        }
+
+        protected override void btnOK_Click(object sender, EventArgs e)
+        {
+            string errors = GetRecordErrors();
+            if (errors.Length > 0)
+            {
+                XtraMessageBox.Show(errors, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.DialogResult = DialogResult.None;
+                return;
+            }
+            base.btnOK_Click(sender, e);
+        }
+    }
+}
