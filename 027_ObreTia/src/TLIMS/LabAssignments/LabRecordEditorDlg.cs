@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
@@ -50,6 +51,74 @@ namespace ObreTia.TLIMS.LabAssignments
             this.pgRecord.SelectedObject = aRecord;
             this.Text = aTitle;
         }
+
+        /// <summary>Shows a list (the rows to pick from) under the record's values.</summary>
+        protected void ShowListBelowRecord(Control aList, int aRecordHeight)
+        {
+            this.pgRecord.Dock = DockStyle.Top;
+            this.pgRecord.Height = aRecordHeight;
+            this.pgRecord.Visible = aRecordHeight > 0;
+            aList.Dock = DockStyle.Fill;
+            this.xtpMain.Controls.Add(aList);
+            aList.BringToFront();
+        }
+
+        /// <summary>
+        /// Shows a table of rows to pick from under the record's values; its "Selected" column
+        /// (added when missing) is the only one the user edits.
+        /// </summary>
+        protected DataGridView ShowSelectionList(DataTable aSelections, int aRecordHeight)
+        {
+            if (aSelections != null && !aSelections.Columns.Contains(cs_Selected))
+            {
+                aSelections.Columns.Add(cs_Selected, typeof(bool)).DefaultValue = false;
+                foreach (DataRow row in aSelections.Rows)
+                {
+                    row[cs_Selected] = false;
+                }
+            }
+            DataGridView selectionGrid = new DataGridView();
+            selectionGrid.AllowUserToAddRows = false;
+            selectionGrid.AllowUserToDeleteRows = false;
+            selectionGrid.RowHeadersVisible = false;
+            selectionGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            selectionGrid.DataSource = aSelections;
+            selectionGrid.DataBindingComplete += (sender, e) =>
+            {
+                foreach (DataGridViewColumn column in selectionGrid.Columns)
+                {
+                    column.ReadOnly = column.DataPropertyName != cs_Selected;
+                }
+            };
+            selectionGrid.CurrentCellDirtyStateChanged += (sender, e) =>
+            {
+                if (selectionGrid.IsCurrentCellDirty)
+                {
+                    selectionGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            };
+            ShowListBelowRecord(selectionGrid, aRecordHeight);
+            return selectionGrid;
+        }
+
+        /// <summary>The rows whose "Selected" column is ticked, as a table of the same columns.</summary>
+        protected static DataTable GetSelectedRows(DataTable aSelections)
+        {
+            DataTable selected = aSelections == null ? new DataTable() : aSelections.Clone();
+            if (aSelections != null)
+            {
+                foreach (DataRow row in aSelections.Rows)
+                {
+                    if (row[cs_Selected] is bool && (bool)row[cs_Selected])
+                    {
+                        selected.ImportRow(row);
+                    }
+                }
+            }
+            return selected;
+        }
+
+        private const string cs_Selected = "Selected";
 
         /// <summary>Shows the record read-only (nothing is changed, OK confirms).</summary>
         protected void SetRecordReadOnly()
