@@ -11,6 +11,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
 using ObreTia.TLIMS.Windows.MaterialReferences;
+using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 using ObreTia.TLIMS.Windows.Properties;
 
 namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
