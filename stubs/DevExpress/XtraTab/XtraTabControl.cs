@@ -101,6 +101,14 @@ namespace DevExpress.XtraTab
         /// <summary>The pages, as XtraTabPage objects.</summary>
         public new XtraTabPageCollection TabPages => _TabPages ?? (_TabPages = new XtraTabPageCollection(this));
 
+        /// <summary>A hidden page (PageVisible false) is off the Windows Forms tabs; ordering it, as designers do, is ignored.</summary>
+        protected override Control.ControlCollection CreateControlsInstance() { return new XtraTabControlControls(this); }
+        private class XtraTabControlControls : TabControl.ControlCollection
+        {
+            public XtraTabControlControls(TabControl owner) : base(owner) { }
+            public override void SetChildIndex(Control child, int newIndex) { if (Contains(child)) base.SetChildIndex(child, newIndex); }
+        }
+
         public void BeginUpdate() { SuspendLayout(); }
 
         public void EndUpdate() { ResumeLayout(); }

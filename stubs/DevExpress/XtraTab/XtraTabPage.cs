@@ -13,11 +13,25 @@ namespace DevExpress.XtraTab
         public System.Drawing.Image Image { get; set; }
         private bool _PageVisible = true;
         public DevExpress.Utils.DefaultBoolean ShowCloseButton { get; set; }
-        /// <summary>False takes the page off its tab control.</summary>
+        private TabControl _HiddenFrom;
+        /// <summary>False takes the page off its tab control; true puts it back (at the end).</summary>
         public bool PageVisible
         {
             get { return _PageVisible; }
-            set { _PageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
+            set
+            {
+                _PageVisible = value;
+                if (!value)
+                {
+                    var owner = Parent as TabControl;
+                    if (owner != null) { _HiddenFrom = owner; owner.TabPages.Remove(this); }
+                }
+                else if (_HiddenFrom != null && Parent == null)
+                {
+                    _HiddenFrom.TabPages.Add(this);
+                    _HiddenFrom = null;
+                }
+            }
         }
 
         public XtraTabPage() { }
