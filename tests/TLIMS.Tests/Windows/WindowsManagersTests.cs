@@ -12,7 +12,7 @@ namespace TLIMS.Tests.Windows {
         [Fact]
         public void ShellCreatesEachManagerFromTheDll() {
             foreach (string className in new[] {
-                "AnalysisTemplateMgmt", "BakeoutManager", "BulkCreateManager", "CPDefectSetupMgmt", "CPDefectsMgmt",
+                "AnalysisTemplateMgmt", "MethodManager", "BakeoutManager", "BulkCreateManager", "CPDefectSetupMgmt", "CPDefectsMgmt",
                 "CalCheckManager", "CalChecksSetupMgmt", "CalCurveManager", "CalDefectsSetupMgmt",
                 "CalibrationManager", "ChemicalCodesMgmt", "ControlLimitCalcMgmt", "ControlLimitParameterTypeMgmt",
                 "CylinderHistoryManager", "CylinderPrepOrderManager", "CylinderReportsManager", "CylinderSizesMgmt",
