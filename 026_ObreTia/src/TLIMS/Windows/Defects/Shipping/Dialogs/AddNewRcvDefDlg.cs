@@ -13,6 +13,7 @@ using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
 using ObreTia.TLIMS.Windows.MaterialReferences;
 using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 using ObreTia.TLIMS.Windows.Properties;
+using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 
 namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 {
