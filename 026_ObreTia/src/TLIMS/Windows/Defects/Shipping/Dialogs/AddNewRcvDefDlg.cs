@@ -11,7 +11,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs;
 using ObreTia.TLIMS.Windows.Defects.Shipping.Types;
 using ObreTia.TLIMS.Windows.MaterialReferences;
-using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 using ObreTia.TLIMS.Windows.Properties;
 using MaterialSelectionDlg = ObreTia.TLIMS.Data.MaterialSelectionDlg;
 
