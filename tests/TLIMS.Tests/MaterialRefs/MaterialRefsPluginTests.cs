@@ -22,5 +22,21 @@ namespace TLIMS.Tests.MaterialRefs {
             Assert.Equal(expected, PluginTypesUtils.GetPluginType(plugin));
             ((IDisposable)plugin).Dispose();
         }
+        // A new cylinder of a material reference starts from the reference's cylinder defaults with the
+        // next sequence number; its certificate takes the cylinder's values, the fill date as the
+        // manufacture date.
+        [Fact]
+        public void NewCylinderAndItsCertificateTakeTheDefaults() {
+            var defaults = new ObreTia.TLIMS.MaterialRefs.Types.CylinderDefault { ReferenceID = "REF-9", CylinderID = "C-1", MaxSequenceID = 4, GrossWeight = 52.5 };
+            var cylinder = new ObreTia.TLIMS.MaterialRefs.Types.Cylinder();
+            cylinder.LoadCylinderDefaults(defaults);
+            Assert.Equal(5, cylinder.SequenceID);
+            cylinder.FillDate = new DateTime(2024, 3, 5);
+            var cert = new ObreTia.TLIMS.MaterialRefs.Types.CylinderCert();
+            cert.LoadDefaultValues(cylinder);
+            Assert.Equal("REF-9", cert.ReferenceID);
+            Assert.Equal(52.5, cert.GrossWeight);
+            Assert.Equal(new DateTime(2024, 3, 5), cert.ManufactureDate);
+        }
     }
 }
