@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             _Properties = CreateProperties();
+            // DevExpress editors take a transparent BackColor (e.g. a cleared status colour).
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
         }
         protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
