@@ -15,6 +15,7 @@ using ObreTia.TLIMS.Data;
 
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
 using CylinderHistoryDataLibrary = ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.CylinderHistoryDataLibrary;
+using AddEditCylinderDlg = ObreTia.TLIMS.Windows.Shared.Dialogs.AddEditCylinderDlg;
 
 namespace ObreTia.TLIMS.Windows.Cylinders
 {

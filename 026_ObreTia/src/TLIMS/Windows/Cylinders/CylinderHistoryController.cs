@@ -8,6 +8,7 @@ using ObreTia.Data.Notes;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.TLIMS.Windows.Shared.EventArguments;
+using AddEditCylinderDlg = ObreTia.TLIMS.Windows.Shared.Dialogs.AddEditCylinderDlg;
 
 namespace ObreTia.TLIMS.Windows.Cylinders;
 

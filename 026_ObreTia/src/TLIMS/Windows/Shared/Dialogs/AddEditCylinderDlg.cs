@@ -40,6 +40,23 @@ namespace ObreTia.TLIMS.Windows.Shared.Dialogs
             InitializeComponent(@"Re-Identify Cylinder");
         }
 
+        /// <summary>Adds a cylinder (the cylinder history manager's add).</summary>
+        public AddEditCylinderDlg(CylinderHistoryDataLibrary aDataLibrary)
+            : this(aDataLibrary, string.Empty)
+        {
+        }
+
+        /// <summary>Edits a copy of a cylinder's history record (the cylinder history screen's edit).</summary>
+        public AddEditCylinderDlg(CylinderHistoryDataLibrary aDataLibrary, ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Interfaces.ICylinderHistory aCylinder)
+        {
+            dataLib = aDataLibrary;
+            if (aCylinder != null)
+            {
+                CurrentCylinder.CloneFromSource(aCylinder);
+            }
+            InitializeComponent(@"Edit Cylinder");
+        }
+
         private void InitializeComponent(string aTitle)
         {
             Text = aTitle;
