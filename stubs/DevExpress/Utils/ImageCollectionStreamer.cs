@@ -7,7 +7,5 @@ namespace DevExpress.Utils
     [Serializable]
     public class ImageCollectionStreamer
     {
-        /// <summary>Lets an image list take the stored images; there are none, so the list is cleared.</summary>
-        public static implicit operator System.Windows.Forms.ImageListStreamer(ImageCollectionStreamer streamer) => null;
     }
 }
