@@ -28,6 +28,8 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.FTIR
         #endregion
 
         #region Methods
+        public string InstrumentType { get => "FTIR"; }
+
         public bool RunCustomInstrumentTest(System.Data.SqlClient.SqlConnection dbConn, int aSessionID, int aLabAssignmentID, int aStepID, int aTestID)
         {
             // Returns true only when the user confirmed the selection and the import finished,

@@ -18,12 +18,11 @@ using ObreTia.Data;
 using ObreTia.CoreBusinessLibrary;
 using ObreTia.Core;
 using ObreTia.DataAccessLibrary;
-using ObreTia.DataAccessLibrary.GridSourceFiltering;
+using ObreTia.WinForms.Grid;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.ClientWebServices.SAPFenvovan;
 
 using ObreTia.TLIMS.PlugIns.Fenvovan.Properties;
-using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Data;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Lists;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Controls;

@@ -1,6 +1,6 @@
 using System;
 
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 
 namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent
 {

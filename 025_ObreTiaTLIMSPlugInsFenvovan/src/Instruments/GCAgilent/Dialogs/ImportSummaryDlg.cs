@@ -8,13 +8,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using ObreTia.Data;
-using ObreTia.Data.Interfaces;
 
 using ObreTia.DataAccessLibrary;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data;
 
-using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Fenvovan.Classes;
-using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Fenvovan.Interfaces;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Interfaces;
 
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Interfaces;

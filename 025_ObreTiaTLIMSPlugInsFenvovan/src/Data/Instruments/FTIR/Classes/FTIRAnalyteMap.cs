@@ -1,4 +1,4 @@
-using ObreTia.CoreBusinessLibrary.Data.Attributes;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Interfaces;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Interfaces;

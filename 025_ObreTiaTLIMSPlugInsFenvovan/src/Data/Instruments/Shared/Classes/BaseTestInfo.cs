@@ -1,5 +1,5 @@
 using System;
-using ObreTia.CoreBusinessLibrary.Data;
+using ObreTia.Data.Root;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Interfaces;
 
 namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.Shared.Classes

@@ -13,7 +13,6 @@ using ObreTia.TLIMS.PlugIns.Fenvovan.Controls;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Interfaces;
-using ObreTia.Windows.Dialogs;
 using DevExpress.Utils;
 
 namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.FTIR.Dialogs
