@@ -1,6 +1,6 @@
 using System;
 
-using ObreTia.Data.Root;
+using ObreTia.CoreBusinessLibrary.Data;
 
 namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent
 {

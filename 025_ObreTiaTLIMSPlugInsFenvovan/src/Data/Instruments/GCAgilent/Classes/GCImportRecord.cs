@@ -9,8 +9,7 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes
     /// A GC import row holding the raw values read from the instrument beside the adjusted values a
     /// user entered, with who made each change and when.
     /// </summary>
-    // Interfaces.IGCImportRecord: the older IGCImportRecord of the enclosing GCAgilent namespace would win over the using.
-    public class GCImportRecord : BaseImport, Interfaces.IGCImportRecord
+    public class GCImportRecord : BaseImport, IGCImportRecord
     {
         string cylinderID;
         string adjustedCylinderID;
@@ -280,7 +279,7 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes
         /// <summary>
         /// A null source is ignored; fields are set directly, so no change notices are raised.
         /// </summary>
-        public void CloneFromSource(Interfaces.IGCImportRecord sourceRecord)
+        public void CloneFromSource(IGCImportRecord sourceRecord)
         {
             if (sourceRecord != null)
             {
