@@ -29,7 +29,12 @@ namespace ObreTia.DataAccessLibrary
 		ProcedureError = Failed,
 		DataError = Failed,
 		ErrorMessage = Failed,
-		ExceptionError = Exception
+		ExceptionError = Exception,
+		// Names the Fenvovan instrument plug-ins (025) test results against: a call that returned
+		// its value (e.g. a new run session ID) succeeded; a processing error is a failure.
+		Value = OK,
+		SuccessfulOperation = OK,
+		ProcessingError = Failed
 	}
 
 	/// <summary>

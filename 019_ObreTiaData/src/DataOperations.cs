@@ -60,6 +60,8 @@ namespace ObreTia.Data {
         // Names the cylinders part (031) uses: older spellings of create and edit, a record being
         // closed, and an oven whose control limits (not its data) are being edited.
         doAdd = Create,
+        // The ZalreLor add-cylinder dialog (025) marks its new record this way.
+        doInsert = Create,
         Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,

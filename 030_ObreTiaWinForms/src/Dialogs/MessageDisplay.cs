@@ -46,6 +46,14 @@ namespace ObreTia.WinForms.Dialogs
         }
 
         /// <summary>
+        /// Shows an error message that no exception carries, as an error dialog.
+        /// </summary>
+        public static void ShowException(string aMessage, string aTitle)
+        {
+            DisplayErrorDlg(aMessage, aTitle);
+        }
+
+        /// <summary>
         /// Shows the exception a procedure call raised, or its result message when it raised none.
         /// </summary>
         public static void ShowException(ProcedureResult aResult, string aTitle)

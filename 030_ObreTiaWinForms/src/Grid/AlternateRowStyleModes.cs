@@ -70,7 +70,13 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration chart (026).
         ShowOnRowsWithoutPreviews = ApplyEvenRow,
         // Name the material reference manager (026) gives in its designer.
-        AlternateStylingOff = None
+        AlternateStylingOff = None,
+        // Names the Fenvovan instrument plug-in screens (025) give: the grid's alternate-row
+        // appearance styles the odd rows; "use configuration" keeps the standard look.
+        AlternateRows = ApplyOddRow,
+        Custom = ApplyOddRow,
+        XtraAlternateProperty = ApplyOddRow,
+        UseConfiguration = None
     }
 
 }

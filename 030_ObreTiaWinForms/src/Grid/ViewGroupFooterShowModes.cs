@@ -45,7 +45,9 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration screens (026).
         GroupFooters = VisibleIfExpanded,
         // Name the product families manager (026) gives: the footer shown after each group's rows.
-        VisibleAfterGroupRow = VisibleAlways
+        VisibleAfterGroupRow = VisibleAlways,
+        // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
+        SummaryWhenCollapsed = VisibleAlways
     }
 
 }

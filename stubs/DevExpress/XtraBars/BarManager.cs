@@ -76,6 +76,8 @@ namespace DevExpress.XtraBars
                 return null;
             }
         }
+        /// <summary>The bar editor control that has the focus, or null.</summary>
+        public Control ActiveEditor => ActiveEditItemLink?.Item.GetFocusedEditor();
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
     }

@@ -14,6 +14,7 @@ using ObreTia.TLIMS.PlugIns.Fenvovan.Data;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent.Dialogs;
 using ObreTia.WinForms.Dialogs;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 using ObreTia.WinForms.Grid;
 
 #endregion
