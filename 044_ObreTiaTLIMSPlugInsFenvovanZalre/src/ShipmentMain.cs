@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using ObreTia.Core;
 
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Lists;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Viewers;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Dialogs;
 
 
 namespace ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor
