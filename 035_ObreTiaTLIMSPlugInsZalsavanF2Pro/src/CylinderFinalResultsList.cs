@@ -10,7 +10,6 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.MaterialRefs;
 using ObreTia.TLIMS.Windows;
 
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraVerticalGrid.Events;

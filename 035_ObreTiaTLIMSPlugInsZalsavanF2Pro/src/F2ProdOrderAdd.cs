@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.ClientWebServices.TrinityCore;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {

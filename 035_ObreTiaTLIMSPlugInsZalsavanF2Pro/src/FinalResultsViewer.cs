@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Columns;
 
 
@@ -22,7 +21,6 @@ using DevExpress.XtraGrid.Views.Layout;
 
 using System.Windows.Forms;
 
-using ObreTia.TLIMS.Data.Terms;
 
 
 using ObreTia.TLIMS.ClientWebServices;

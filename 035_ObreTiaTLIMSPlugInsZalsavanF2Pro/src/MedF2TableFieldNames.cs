@@ -559,6 +559,11 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
         /// This field represents the ProdCyl.Defect_Number field name.
         /// </summary>
         public static string _tf_Defect_Number = "Defect_Number";
+
+        /// <summary>
+        /// The defect type code of a defects list row (MEDF2PKG, MEDF2TESTFAIL).
+        /// </summary>
+        public static string _tf_DefectType = "DefectType";
         /// <summary>
         /// This field represents the ProdCyl.DetectionLimit field name.
         /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using ObreTia.TLIMS.MaterialRefs.Entities;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {

@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

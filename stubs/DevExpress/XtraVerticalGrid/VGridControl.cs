@@ -49,6 +49,8 @@ namespace DevExpress.XtraVerticalGrid
         public Rectangle CustomizationFormBounds { get; set; }
         /// <summary>Raised for each cell painted, so the owner can colour it.</summary>
         public event GetCustomRowCellStyleEventHandler RecordCellStyle;
+        /// <summary>Raised for each value cell shown, so the owner can replace its text.</summary>
+        public event CustomDrawRowValueCellEventHandler CustomDrawRowValueCell;
         public event CancelEventHandler ShowingEditor;
 
         /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>
@@ -134,6 +136,13 @@ namespace DevExpress.XtraVerticalGrid
             if (!back.IsEmpty) e.CellStyle.BackColor = back;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             if (app.Font != null) e.CellStyle.Font = app.Font;
+            if (CustomDrawRowValueCell != null && e.Value != null && e.Value != DBNull.Value)
+            {
+                string text = string.IsNullOrEmpty(e.CellStyle.Format) ? Convert.ToString(e.Value) : string.Format("{0:" + e.CellStyle.Format + "}", e.Value);
+                var draw = new CustomDrawRowValueCellEventArgs(row, e.ColumnIndex - 1, 0, e.Value, text);
+                CustomDrawRowValueCell(this, draw);
+                if (draw.CellText != text) { e.Value = draw.CellText; e.FormattingApplied = true; }
+            }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)

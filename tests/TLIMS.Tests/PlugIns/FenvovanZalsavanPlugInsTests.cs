@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using System.IO;
+using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Enums;
+using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types;
+using Xunit;
+using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
+
+namespace TLIMS.Tests.PlugIns {
+    // Fenvovan plug-ins (025: GC/FTIR importers, ZalreLor shipments, cylinder history; 044: the older
+    // shipment screen on 025's types) as the shell loads and uses them.
+    public class FenvovanZalsavanPlugInsTests {
+        static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
+
+        [Theory]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "CylinderHistorySearchManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "FTIRPlugIn")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "FTIRPlugInManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "GCAgilentPlugInManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "InertGCPlugIn")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "ShipmentsManager")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.dll", "ShipmentMain")]
+        public void TheShellCreatesEachEntryClassFromItsDll(string dll, string className) {
+            object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
+            Assert.Equal(className, plugin.GetType().Name);
+            (plugin as IDisposable)?.Dispose();
+        }
+
+        static DataRow Row(params (string Column, object Value)[] fields) {
+            var table = new DataTable();
+            foreach (var f in fields) table.Columns.Add(f.Column, f.Value == null || f.Value == DBNull.Value ? typeof(string) : f.Value.GetType());
+            DataRow row = table.NewRow();
+            foreach (var f in fields) row[f.Column] = f.Value ?? DBNull.Value;
+            table.Rows.Add(row);
+            return row;
+        }
+
+        [Fact]
+        public void AShipmentHeaderIsReadFromTheShipmentInfoColumns() {
+            var header = new ShipmentHeader();
+            header.SetDataObjectFromDataRow(Row(
+                ("ShipmentNumber", "80001234"), ("SoldTo", "Sold To Co."), ("ShipTo", "Ship To Plant"),
+                ("OrderSource", "sap"), ("OrderDate", new DateTime(2026, 11, 2)), ("ShipDate", DBNull.Value),
+                ("IncoTerms", "FOB"), ("LastRefreshDate", new DateTime(2026, 11, 3, 8, 30, 0)),
+                ("CreatedBy", "jdoe"), ("CreatedDate", new DateTime(2026, 11, 1))));
+            Assert.Equal("80001234", header.ShipmentNumber);
+            Assert.Equal("Sold To Co.", header.SoldToText);
+            Assert.Equal("Ship To Plant", header.ShipToText);
+            Assert.Equal(OrderSourceTypes.SAP, header.OrderSourceType);
+            Assert.Equal(new DateTime(2026, 11, 2), header.OrderDate);
+            Assert.Null(header.ShipDate);
+            Assert.Equal("FOB", header.IncoTerms);
+            Assert.Equal(new DateTime(2026, 11, 3, 8, 30, 0), header.LastRefreshDate);
+            Assert.Equal("jdoe", header.CreatedBy);
+        }
+
+        [Fact]
+        public void ARowOfAnotherLayoutLeavesTheHeaderEmptyAndNamesTheMissingColumns() {
+            var header = new ShipmentHeader();
+            header.SetDataObjectFromDataRow(Row(("DeliveryID", "80001234"), ("Customer", "Sold To Co.")));
+            Assert.Equal(string.Empty, header.ShipmentNumber);
+            Assert.Equal(string.Empty, header.SoldToText);
+            Assert.Equal(OrderSourceTypes.TLIMS, header.OrderSourceType);
+            Assert.Null(header.OrderDate);
+            Assert.True(header.HasBindingErrors);
+            Assert.Contains("ShipmentNumber", header.BindingErrors);
+            Assert.Contains("SoldTo", header.BindingErrors);
+            Assert.Contains("OrderSource", header.BindingErrors);
+        }
+
+        [Fact]
+        public void AShipmentLineIsReadFromTheLineColumnsAndAMissingLineIdReadsAsMinusOne() {
+            var line = new ShipmentLine();
+            line.SetDataObjectFromDataRow(Row(
+                ("ShipmentNumber", "80001234"), ("LineID", 42), ("LineNumber", 10), ("LotBatch", "LB-7"),
+                ("MaterialNumber", "M-100"), ("MaterialDescription", "Nitrogen 5.0"), ("QtyOrdered", 12.0), ("QtyShipped", 10.0)));
+            Assert.Equal(42, line.LineID);
+            Assert.Equal(10, line.LineNumber);
+            Assert.Equal("LB-7", line.LotBatch);
+            Assert.Equal("M-100", line.MaterialNumber);
+            Assert.Equal(12.0, line.QtyOrdered);
+            Assert.Equal(10.0, line.QtyShipped);
+
+            var other = new ShipmentLine();
+            other.SetDataObjectFromDataRow(Row(("Line", 42)));
+            Assert.Equal(-1, other.LineID);
+            Assert.Equal(-1, other.LineNumber);
+            Assert.Contains("LineID", other.BindingErrors);
+        }
+
+        [Fact]
+        public void AnOverrideCylinderIdEqualToTheCylinderIdIsAnError() {
+            var cylinder = new OverrideCylinder();
+            cylinder.SetDataObjectFromDataRow(Row(("LineID", 42), ("CylinderID", "CYL-1"), ("OverrideCylinderID", DBNull.Value)));
+            Assert.Equal("CYL-1", cylinder.CylinderID);
+            cylinder.OverrideCylinderID = "cyl-1";
+            var info = new ErrorInfo();
+            cylinder.GetPropertyError("OverrideCylinderID", info);
+            Assert.False(string.IsNullOrEmpty(info.ErrorText));
+
+            cylinder.OverrideCylinderID = "CYL-2";
+            info = new ErrorInfo();
+            cylinder.GetPropertyError("OverrideCylinderID", info);
+            Assert.True(string.IsNullOrEmpty(info.ErrorText));
+        }
+
+        [Fact]
+        public void AGCImportRecordCopiesTheInstrumentAndImportFieldsFromItsSource() {
+            var source = new GCImportRecord { CylinderID = "CYL-9", Channel = "B", NoOfPeaks = 3, SampleID = "S-1", MethodName = "INERT", ImportId = 7, RunNumber = 2 };
+            var copy = new GCImportRecord();
+            copy.CloneFromSource(source);
+            Assert.Equal("CYL-9", copy.CylinderID);
+            Assert.Equal("B", copy.Channel);
+            Assert.Equal(3, copy.NoOfPeaks);
+            Assert.Equal("INERT", copy.MethodName);
+            Assert.Equal(7, copy.ImportId);
+            Assert.Equal(2, copy.RunNumber);
+        }
+    }
+}
