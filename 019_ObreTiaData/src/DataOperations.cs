@@ -62,6 +62,8 @@ namespace ObreTia.Data {
         doAdd = Create,
         // The ZalreLor add-cylinder dialog (025) marks its new record this way.
         doInsert = Create,
+        // The F2 production plug-in (035): a record read from the database, not yet changed.
+        Select = View,
         Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,

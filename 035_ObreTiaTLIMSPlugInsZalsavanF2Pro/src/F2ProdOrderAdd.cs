@@ -47,7 +47,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                 ||
                 (propertyName == nameof(ArMaterialReferenceID) && string.IsNullOrWhiteSpace(ArMaterialReferenceID) && !IsBalanceN2 && IsMix)
                 ||
-                (propertyName == nameof(HFMaterialReferenceID) && (ProductionType == F2ProductionTypes.InternallyProduced && string.IsNullOrWhiteSpace(HFMaterialReferenceID)))
+                (propertyName == nameof(HFMaterialReferenceID) && (ProductionType == F2ProductionTypes.InternalProduction && string.IsNullOrWhiteSpace(HFMaterialReferenceID)))
                 ||
                 (propertyName == nameof(F2MaterialReferenceID) && (ProductionType == F2ProductionTypes.VendorSupplied && string.IsNullOrWhiteSpace(F2MaterialReferenceID)))
                )

@@ -5,7 +5,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {
     public static class F2ProductionTypeExtensions
     {
-        public static string GetDesription(F2ProductionTypes aCodeType)
+        public static string GetDesription(this F2ProductionTypes aCodeType)
         {
             string retVal = EnumUtils.GetEnumDescription(aCodeType);
             return retVal;

@@ -9,6 +9,7 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Notes;
 using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types;
+using static ObreTia.TLIMS.Data.AppProcNames;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {
@@ -1012,7 +1013,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             // The helper shares this connection and copies the session ID, so the note is written
             // under the same session as the order link.
             NotesDataLibrary libNotes = new NotesDataLibrary(Connection) { SessionID = SessionID };
-            int li_NoteID = libNotes.CreateNote(aNoteToAdd, ref aResultMsg);
+            int li_NoteID = libNotes.CreateNote(aNoteToAdd, out aResultMsg);
 
             // A note ID of 0 or less means creation failed. In that case the method returns false
             // and leaves aResultMsg as set by CreateNote.

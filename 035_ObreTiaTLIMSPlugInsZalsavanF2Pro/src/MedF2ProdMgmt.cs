@@ -370,6 +370,23 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             EnableDisableButtons();
         }
 
+        /// <summary>
+        /// Closes the production-order tab whose close button was clicked; the active and recently
+        /// closed list pages are never removed.
+        /// </summary>
+        private void xtcMain_CloseButtonClick(object sender, EventArgs e)
+        {
+            XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (page != null && page != xtpMain && page != xtpRecentClosed)
+            {
+                xtcMain.BeginUpdate();
+                xtcMain.TabPages.Remove(page);
+                page.Dispose();
+                xtcMain.EndUpdate();
+                EnableDisableButtons();
+            }
+        }
+
         private void productionOrdersActiveList1_DataRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             SetStatusBarDisplay();

@@ -806,7 +806,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 
                         // F2PkgDefectAdd fills in the new DefectID and status through ref. Both
                         // are read right after to decide whether to offer the manager.
-                        if (dataLib.F2PkgDefectAdd(ref newPkgDefect, ref ErrorMessage))
+                        if (dataLib.F2PkgDefectAdd(ref newPkgDefect, out ErrorMessage))
                         {
                             //if OPEN, ask the user to continue
                             if (newPkgDefect.DefectStatus.Equals("OPEN", StringComparison.CurrentCultureIgnoreCase))
@@ -860,7 +860,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                             using (var dataLib = new ZalsavanF2DefectsDataLibrary(Connection, SessionID))
                             {
                                 string ErrorMessage = string.Empty;
-                                if (!dataLib.F2TestDefectCreate(ref analystDefect, dlg.SelectedAnalytes, dlg.SelectedAdditionalCylinders, ref ErrorMessage))
+                                if (!dataLib.F2TestDefectCreate(ref analystDefect, dlg.SelectedAnalytes, dlg.SelectedAdditionalCylinders, out ErrorMessage))
                                 {
                                     ShowErrorMessage(ErrorMessage);
                                 }

@@ -120,28 +120,28 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                     lueMaterialNumber.Properties.PopupWidth = 650;
 
                     // Configure F2 Material Lookup
-                    lueF2MaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(MaterialNumber: MedPlugInCfg.F2SpecMaterialNumber);
+                    lueF2MaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(aMaterialNumber: MedPlugInCfg.F2SpecMaterialNumber);
                     lueF2MaterialReferenceID.Properties.ValueMember = MedF2TableFieldNames._tf_ReferenceID;
                     lueF2MaterialReferenceID.Properties.DisplayMember = MedF2TableFieldNames._tf_ReferenceDescription;
                     lueF2MaterialReferenceID.Properties.NullText = Resources.ProductionOrderDlg_F2MatRefID_NoValue;
                     AddColumnsToMaterialsLUE(lueF2MaterialReferenceID);
 
                     // Configure HF Material Lookup
-                    lueHFMaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(MaterialNumber: MedPlugInCfg.HFSpecMaterialNumber);
+                    lueHFMaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(aMaterialNumber: MedPlugInCfg.HFSpecMaterialNumber);
                     lueHFMaterialReferenceID.Properties.ValueMember = MedF2TableFieldNames._tf_ReferenceID;
                     lueHFMaterialReferenceID.Properties.DisplayMember = MedF2TableFieldNames._tf_ReferenceDescription;
                     lueHFMaterialReferenceID.Properties.NullText = Resources.ProductionOrderDlg_HFMatRefID_NoValue;
                     AddColumnsToMaterialsLUE(lueHFMaterialReferenceID);
 
                     // Configure N2 Material Lookup
-                    lueN2MaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(MaterialNumber: MedPlugInCfg.N2SpecMaterialNumber);
+                    lueN2MaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(aMaterialNumber: MedPlugInCfg.N2SpecMaterialNumber);
                     lueN2MaterialReferenceID.Properties.ValueMember = MedF2TableFieldNames._tf_ReferenceID;
                     lueN2MaterialReferenceID.Properties.DisplayMember = MedF2TableFieldNames._tf_ReferenceDescription;
                     lueN2MaterialReferenceID.Properties.NullText = Resources.ProductionOrderDlg_N2MatRefID_NoValue;
                     AddColumnsToMaterialsLUE(lueN2MaterialReferenceID);
 
                     // Configure Ar Material Lookup
-                    lueArMaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(MaterialNumber: MedPlugInCfg.ArSpecMaterialNumber);
+                    lueArMaterialReferenceID.Properties.DataSource = _MedF2DataLibrary.LookupList_MaterialReferencesByMaterialNumber(aMaterialNumber: MedPlugInCfg.ArSpecMaterialNumber);
                     lueArMaterialReferenceID.Properties.ValueMember = MedF2TableFieldNames._tf_ReferenceID;
                     lueArMaterialReferenceID.Properties.DisplayMember = MedF2TableFieldNames._tf_ReferenceDescription;
                     lueArMaterialReferenceID.Properties.NullText = string.Format(Resources.Generic_LUE_SelectValue_FormatString, Resources.TEXT_ArMaterialReferenceID);
@@ -516,7 +516,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             if (oValue != null && oValue is F2ProductionTypes)
             {
                 // If the value is Haz, then it must be a HF type product...
-                if ((F2ProductionTypes)oValue == F2ProductionTypes.HazardousMix)
+                if ((F2ProductionTypes)oValue == F2ProductionTypes.InternalProduction)
                 {
                     lueHFMaterialReferenceID.ReadOnly = false;
                     lueF2MaterialReferenceID.ReadOnly = true;

@@ -194,7 +194,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                 int DocId = this.SelectedDocumentID;
                 string DocFileName = productionOrderDocumentsList1.SelectedDocumentShortFileName;
                 bool DeleteFile = false;
-                bool DocumentDeleted = DeleteDocument(DocId, DocFileName, ref DeleteFile);
+                bool DocumentDeleted = DeleteDocument(DocId, DocFileName, out DeleteFile);
 
                 if (DocumentDeleted == true)
                 {

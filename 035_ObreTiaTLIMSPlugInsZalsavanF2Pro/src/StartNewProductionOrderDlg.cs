@@ -88,7 +88,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
         private string GetMaterialDescription(string aMaterialNumber)
         {
             var matDescription = string.Empty;
-             _MedF2DataLib.GetMaterialDescriptionByMaterialNumber(aMaterialNumber, ref matDescription);
+             _MedF2DataLib.GetMaterialDescriptionByMaterialNumber(aMaterialNumber, out matDescription);
             return matDescription;
         }
 

@@ -403,7 +403,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                     {
                         NewF2PkgDefect newF2PkgDefect = dlgAddF2PkgDefect.CurrentPkgDefect;
 
-                        if (defectsDataLib.F2PkgDefectAdd(ref newF2PkgDefect, ref ErrorMessage))
+                        if (defectsDataLib.F2PkgDefectAdd(ref newF2PkgDefect, out ErrorMessage))
                         {
                             // Only an OPEN defect offers to go straight to its manager. For any
                             // other status the user just sees a success notice.
@@ -451,7 +451,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                     {
                         // An error message is shown on failure, but the DefectID check below still
                         // runs. Any defect given an id is reported and located in the list.
-                        if (!dataLibrary.F2TestDefectCreate(ref preDefinedDefect, dlg.SelectedAnalytes, dlg.SelectedAdditionalCylinders, ref Message))
+                        if (!dataLibrary.F2TestDefectCreate(ref preDefinedDefect, dlg.SelectedAnalytes, dlg.SelectedAdditionalCylinders, out Message))
                         {
                             this.ShowErrorMessage(Message);
                         }

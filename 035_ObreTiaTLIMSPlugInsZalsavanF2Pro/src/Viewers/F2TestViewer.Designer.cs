@@ -20,9 +20,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers
             this.components = new System.ComponentModel.Container();
             this.xtcMain = new DevExpress.XtraTab.XtraTabControl();
             this.xtpF2Pure = new DevExpress.XtraTab.XtraTabPage();
-            this.f2ResultAnalytesEditor1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers.F2ResultAnalytesEditor();
+            this.f2ResultAnalytesEditor1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.F2ResultAnalytesEditor();
             this.xtpTestProperties = new DevExpress.XtraTab.XtraTabPage();
-            this.prodF2TestPropertiesViewer1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers.ProdF2TestPropertiesViewer();
+            this.prodF2TestPropertiesViewer1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.ProdF2TestPropertiesViewer();
             this.xtpMaterialReference = new DevExpress.XtraTab.XtraTabPage();
             this.materialReferenceManager1 = new ObreTia.TLIMS.MaterialRefs.MaterialReferenceManager();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).BeginInit();

@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F2TestsViewer));
             this.sccMain = new DevExpress.XtraEditors.SplitContainerControl();
-            this.productionOrderTestsList1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers.ProductionOrderTestsList();
+            this.productionOrderTestsList1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.ProductionOrderTestsList();
             this.f2TestViewer1 = new ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.Viewers.F2TestViewer();
             ((System.ComponentModel.ISupportInitialize)(this.sccMain)).BeginInit();
             this.sccMain.SuspendLayout();

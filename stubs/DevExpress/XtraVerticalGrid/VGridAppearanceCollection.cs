@@ -10,5 +10,7 @@ namespace DevExpress.XtraVerticalGrid
         public AppearanceObject RecordValue { get; } = new AppearanceObject();
         public AppearanceObject ReadOnlyRow { get; } = new AppearanceObject();
         public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
+        public AppearanceObject DisabledRow { get; } = new AppearanceObject();
+        public AppearanceObject DisabledRecordValue { get; } = new AppearanceObject();
     }
 }

@@ -51,6 +51,8 @@ namespace DevExpress.XtraVerticalGrid
         public event GetCustomRowCellStyleEventHandler RecordCellStyle;
         /// <summary>Raised for each value cell shown, so the owner can replace its text.</summary>
         public event CustomDrawRowValueCellEventHandler CustomDrawRowValueCell;
+        /// <summary>Asks the owner for the editor of one record's cell (the stand-in edits cells as text).</summary>
+        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public event CancelEventHandler ShowingEditor;
 
         /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>

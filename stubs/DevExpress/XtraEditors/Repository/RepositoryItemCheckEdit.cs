@@ -17,6 +17,15 @@ namespace DevExpress.XtraEditors.Repository
         public object DisplayValueGrayed { get; set; }
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
         public event System.EventHandler CheckedChanged;
+        /// <summary>Raised before a new check state is kept (a handler may cancel it).</summary>
+        public event ChangingEventHandler EditValueChanging;
+        protected internal bool RaiseEditValueChanging(object sender, object oldValue, object newValue)
+        {
+            if (EditValueChanging == null) return true;
+            var args = new ChangingEventArgs(oldValue, newValue);
+            EditValueChanging(sender, args);
+            return !args.Cancel;
+        }
         protected internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, System.EventArgs.Empty); }
     }
 }

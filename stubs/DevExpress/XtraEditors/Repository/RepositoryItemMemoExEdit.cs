@@ -5,5 +5,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit
     {
         public bool ShowIcon { get; set; } = true;
+        /// <summary>The drop-down button(s) that open the memo pop-up.</summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+        public System.Drawing.Size PopupFormMinSize { get; set; }
     }
 }

@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors.Repository
         protected internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, System.EventArgs.Empty); }
         public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         /// <summary>The text shown when no item is chosen; a plain setting.</summary>
 
         /// <summary>Adds one item per value of the enumeration, its name as the description.</summary>

@@ -13,6 +13,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public AppearanceOptions Options => Cell.Options;
         public TextOptions TextOptions => Cell.TextOptions;
         public System.Drawing.Font Font { get => Cell.Font; set => Cell.Font = value; }
+        public System.Drawing.Color BorderColor { get => Cell.BorderColor; set => Cell.BorderColor = value; }
         /// <summary>Copies the source appearance into both the cell and the header.</summary>
         public void Assign(AppearanceObject source) { Cell.Assign(source); Header.Assign(source); }
     }
