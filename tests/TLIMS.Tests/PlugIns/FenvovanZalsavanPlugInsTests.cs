@@ -5,12 +5,14 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Enums;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types;
+using ObreTia.TLIMS.PlugIns.Zalsavan.F2Production;
 using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
     // Fenvovan plug-ins (025: GC/FTIR importers, ZalreLor shipments, cylinder history; 044: the older
-    // shipment screen on 025's types) as the shell loads and uses them.
+    // shipment screen on 025's types) and the Zalsavan F2 production plug-in (035) as the shell loads
+    // and uses them.
     public class FenvovanZalsavanPlugInsTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
@@ -22,6 +24,8 @@ namespace TLIMS.Tests.PlugIns {
         [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "InertGCPlugIn")]
         [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.dll", "ShipmentsManager")]
         [InlineData("ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.dll", "ShipmentMain")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.dll", "MedF2ProdMgmt")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Zalsavan.F2Production.dll", "MedF2SetupMgmt")]
         public void TheShellCreatesEachEntryClassFromItsDll(string dll, string className) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(className, plugin.GetType().Name);
@@ -117,6 +121,25 @@ namespace TLIMS.Tests.PlugIns {
             Assert.Equal("INERT", copy.MethodName);
             Assert.Equal(7, copy.ImportId);
             Assert.Equal(2, copy.RunNumber);
+        }
+
+        [Fact]
+        public void F2ProductionTypesAreReadFromTheirDatabaseTextAndShownWithTheirDescription() {
+            foreach (F2ProductionTypes type in new[] { F2ProductionTypes.InternalProduction, F2ProductionTypes.VendorSupplied })
+                Assert.Equal(type, F2ProductionTypeExtensions.GetProductionTypeByDBString(type.ToDBDefectTypeName()));
+            Assert.Equal(F2ProductionTypes.VendorSupplied, F2ProductionTypeExtensions.GetProductionTypeByDBString("vendorsupplied"));
+            // Text of another kind falls back to internal production.
+            Assert.Equal(F2ProductionTypes.InternalProduction, F2ProductionTypeExtensions.GetProductionTypeByDBString("Purchased"));
+            Assert.Equal("Vendor Supplied", F2ProductionTypes.VendorSupplied.GetDesription());
+        }
+
+        [Fact]
+        public void ThePARTestingStatusIsShownWithTheTextsOfThePlugInsResources() {
+            Assert.Equal(PAROverallTestingStatuses.BatchTested, PARTestingStatusUtils.GetTestingStatus(true));
+            Assert.Equal(PAROverallTestingStatuses.InviduallyTested, PARTestingStatusUtils.GetTestingStatus(false));
+            Assert.Equal(PAROverallTestingStatuses.Unknown, PARTestingStatusUtils.GetTestingStatus((bool?)null));
+            Assert.Equal("Batch Tested", PARTestingStatusUtils.GetTestingStatus(PAROverallTestingStatuses.BatchTested));
+            Assert.Equal("Individual Tests", PARTestingStatusUtils.GetTestingStatus(PAROverallTestingStatuses.InviduallyTested));
         }
     }
 }
