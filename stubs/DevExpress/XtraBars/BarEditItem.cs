@@ -84,6 +84,18 @@ namespace DevExpress.XtraBars
             view.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
             label.Text = Caption;
             label.Visible = !string.IsNullOrEmpty(Caption);
+            var buttonEdit = EnsureButtonEdit(panel);
+            if (buttonEdit != null)
+            {
+                buttonEdit.Width = EditWidth;
+                string text = _EditValue?.ToString() ?? string.Empty;
+                if (buttonEdit.Text != text)
+                {
+                    _Syncing = true;
+                    try { buttonEdit.Text = text; } finally { _Syncing = false; }
+                }
+                return;
+            }
             combo.Width = EditWidth;
 
             _Syncing = true;
@@ -121,6 +133,41 @@ namespace DevExpress.XtraBars
                 }
             }
             finally { _Syncing = false; }
+        }
+
+        /// <summary>
+        /// A plain button Edit (not a pop-up editor) stands as a ButtonEdit beside the hidden combo box:
+        /// its text is EditValue, and its keys and button presses reach the Edit's handlers.
+        /// </summary>
+        private ButtonEdit EnsureButtonEdit(FlowLayoutPanel panel)
+        {
+            bool wanted = _Edit is RepositoryItemButtonEdit && !(_Edit is RepositoryItemPopupBase);
+            var edit = panel.Controls.Count > 2 ? panel.Controls[2] as ButtonEdit : null;
+            if (wanted && edit == null)
+            {
+                edit = new ButtonEdit { Margin = new Padding(0, 2, 0, 0) };
+                var buttonEdit = edit;
+                buttonEdit.TextChanged += (s, e) => { if (!_Syncing) EditValue = buttonEdit.Text; };
+                buttonEdit.KeyDown += (s, e) => _Edit?.RaiseKeyDown(buttonEdit, e);
+                buttonEdit.ButtonPressed += (s, e) => (_Edit as RepositoryItemButtonEdit)?.RaiseButtonClick(buttonEdit, e.Button);
+                panel.Controls.Add(buttonEdit);
+            }
+            panel.Controls[1].Visible = !wanted;
+            if (edit != null) edit.Visible = wanted;
+            return wanted ? edit : null;
+        }
+
+        /// <summary>The editor control of this item (combo box or button edit) that has the focus, or null.</summary>
+        protected internal Control GetFocusedControl()
+        {
+            foreach (ToolStripItem view in Views)
+            {
+                var panel = (view as ToolStripControlHost)?.Control as FlowLayoutPanel;
+                if (panel == null) continue;
+                for (int i = 1; i < panel.Controls.Count; i++)
+                    if (panel.Controls[i].Visible && panel.Controls[i].ContainsFocus) return panel.Controls[i];
+            }
+            return null;
         }
 
         /// <summary>The editor of this item that has the focus, or null.</summary>

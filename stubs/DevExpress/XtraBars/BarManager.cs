@@ -77,7 +77,18 @@ namespace DevExpress.XtraBars
             }
         }
         /// <summary>The bar editor control that has the focus, or null.</summary>
-        public Control ActiveEditor => ActiveEditItemLink?.Item.GetFocusedEditor();
+        public Control ActiveEditor
+        {
+            get
+            {
+                foreach (BarItem item in Items)
+                {
+                    Control editor = (item as BarEditItem)?.GetFocusedControl();
+                    if (editor != null) return editor;
+                }
+                return null;
+            }
+        }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
     }
