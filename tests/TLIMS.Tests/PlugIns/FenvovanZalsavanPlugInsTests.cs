@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.GCAgilent.Classes;
 using ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Enums;
@@ -140,6 +142,35 @@ namespace TLIMS.Tests.PlugIns {
             Assert.Equal(PAROverallTestingStatuses.Unknown, PARTestingStatusUtils.GetTestingStatus((bool?)null));
             Assert.Equal("Batch Tested", PARTestingStatusUtils.GetTestingStatus(PAROverallTestingStatuses.BatchTested));
             Assert.Equal("Individual Tests", PARTestingStatusUtils.GetTestingStatus(PAROverallTestingStatuses.InviduallyTested));
+        }
+
+        static T FindControl<T>(Control parent) where T : Control {
+            foreach (Control c in parent.Controls) {
+                if (c is T t && c.Visible) return t;
+                T inner = FindControl<T>(c);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TheShipmentNumberIsTypedInTheRibbonsButtonEditorAndIsItsEditValue() {
+            // Wide enough that the ribbon group shows the editor rather than its overflow menu.
+            using (var form = new Form { Width = 1600, Height = 900 }) {
+                var manager = new ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Managers.ShipmentsManager { Dock = DockStyle.Fill };
+                form.Controls.Add(manager);
+                form.Show();
+                var item = (DevExpress.XtraBars.BarEditItem)manager.GetType().GetField("beiShipmentNumber", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+                var edit = FindControl<DevExpress.XtraEditors.ButtonEdit>(form);
+                Assert.NotNull(edit);
+                edit.Text = "80001234";
+                Assert.Equal("80001234", item.EditValue);
+                form.Activate();
+                edit.Focus();
+                Application.DoEvents();
+                if (edit.ContainsFocus)
+                    Assert.Same(edit, manager.rcMain.Manager.ActiveEditor);
+            }
         }
     }
 }
