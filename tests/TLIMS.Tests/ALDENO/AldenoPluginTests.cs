@@ -18,7 +18,10 @@ namespace TLIMS.Tests.ALDENO {
         // 049's screens are BaseManagers, so the WinForms shell (030) creates them from the DLL by class name.
         [Fact]
         public void WinFormsShellCreatesTheManagersFromTheDll() {
-            foreach (string className in new[] { "MicronLabelManager", "QATMetricsManager", "WebServiceManager" }) {
+            foreach (string className in new[] {
+                "ALDENOGenericLabelManager", "ElmerexBarcodeLabelManager", "GFLabelManager", "IntelLabelManager", "MicronLabelManager",
+                "OnSemiLabelManager", "ProcessAnalyzerManager", "ProjectStatsManager", "QATMetricsManager", "QuavilorLabelManager",
+                "ReceivingLineERPCodeManager", "WebServiceManager", "WorkOrderSyncManager" }) {
                 object module = WinFormsDlls.GetObjectFromDLL(Bin("ObreTia.TLIMS.WinForms.PlugIns.ALDENO.dll"), className);
                 Assert.Equal(className, module.GetType().Name);
                 Assert.IsAssignableFrom<IManager>(module);
