@@ -39,5 +39,27 @@ namespace ObreTia.TLIMS.PlugIns.Draravo
          commandType: System.Data.CommandType.StoredProcedure );
       }
     }
+    /// <summary>
+    /// All active units of measure: the UOM procedure returns two result sets and the list is the
+    /// second one; any other table count gives null.
+    /// </summary>
+    public async Task<System.Data.DataTable> LookupList_UOMs_All ( )
+    {
+      var localResult = await GetAsyncSingleNvarCharStoredProcedureDataSet ( ObreTia.TLIMS.Data.AppProcNames._cp_lib_04_UOMs_LookupList,
+         ObreTia.TLIMS.Data.AppProcNames._cpp_pListType, "A" );
+
+      return localResult != null && localResult.Tables.Count == 2 ? localResult.Tables[1] : null;
+    }
+
+    /// <summary>
+    /// The active instruments of type PROCESSANALYZER; null when the procedure returns no table.
+    /// </summary>
+    public async Task<System.Data.DataTable> LookupList_Instrument_ProcessAnalyzers ( )
+    {
+      var localResult = await GetAsyncSingleNvarCharStoredProcedureDataSet ( ObreTia.TLIMS.Data.AppProcNames._cp_ins_01_InstrumentsByType_LookupList,
+         ObreTia.TLIMS.Data.AppProcNames._cpp_pInstrumentType, "PROCESSANALYZER" );
+
+      return localResult != null && localResult.Tables.Count > 0 ? localResult.Tables[0] : null;
+    }
   }
 }

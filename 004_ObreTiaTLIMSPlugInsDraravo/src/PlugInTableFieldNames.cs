@@ -1,6 +1,6 @@
 namespace ObreTia.TLIMS.PlugIns.Draravo
 {
-	public static class PlugInTableFieldNames
+	public static partial class PlugInTableFieldNames
 	{
 		/// <summary>
 		/// The first fields are static but writable, so any code can reassign them; the later ones

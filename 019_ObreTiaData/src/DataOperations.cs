@@ -69,6 +69,9 @@ namespace ObreTia.Data {
         Close = None + 3,
         ControlLimits = None + 4,
         // The name 048's control-limit editors use for no operation in progress.
-        NoOperation = None
+        NoOperation = None,
+        // Older names callers (004) use for the same operations.
+        oprInsert = Create,
+        oprUpdate = Edit
     }
 }

@@ -9,7 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.LabAssignments;
+//ZZTMP using ObreTia.TLIMS.LabAssignments;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX
@@ -131,7 +131,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX
                         productResultsList.OpenRefreshData();
                         // The refresh can move the focus, so the row is found again by its event
                         // id and scrolled into view.
-                        productResultsList.LocateByColumnValue(Library.PlugInTableFieldNames._tf_EventID, cylinder.EventId);
+                        productResultsList.LocateByColumnValue(PlugInTableFieldNames._tf_EventID, cylinder.EventId);
                         productResultsList.gridView.MakeRowVisible(productResultsList.gridView.FocusedRowHandle, true);
                     }
                     else

@@ -1,13 +1,14 @@
 using ObreTia.TLIMS.Data;
 
 
-namespace ObreTia.TLIMS.PlugIns.Draravo.Library
+// One class with src/PlugInTableFieldNames.cs (ObreTia.TLIMS.PlugIns.Draravo): each file adds its own columns.
+namespace ObreTia.TLIMS.PlugIns.Draravo
 {
     /// <summary>
     /// Column names shared by the data bridge import. Each value must match the source column
     /// exactly, spaces included.
     /// </summary>
-    public static class PlugInTableFieldNames
+    public static partial class PlugInTableFieldNames
     {
         #region GC_DataBridge
         public static string _tf_EventID = "EventID";

@@ -70,7 +70,18 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration chart (026).
         ShowOnRowsWithoutPreviews = ApplyEvenRow,
         // Name the material reference manager (026) gives in its designer.
-        AlternateStylingOff = None
+        AlternateStylingOff = None,
+        // Names the Draravo plug-in screens (004) give in their designers: striping names style the
+        // odd rows, names of even rows the even rows.
+        Alternate = ApplyOddRow,
+        AlternateRowColor = ApplyOddRow,
+        EveryOtherRow = ApplyOddRow,
+        GradientBrushColoring = ApplyOddRow,
+        OddEvenRows = ApplyOddRow,
+        ShadedRows = ApplyOddRow,
+        UseStyleBrush = ApplyOddRow,
+        DifferentFirstTwoRows = ApplyOddRow,
+        AlternateRowInEvenRows = ApplyEvenRow
     }
 
 }

@@ -45,7 +45,12 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration screens (026).
         GroupFooters = VisibleIfExpanded,
         // Name the product families manager (026) gives: the footer shown after each group's rows.
-        VisibleAfterGroupRow = VisibleAlways
+        VisibleAfterGroupRow = VisibleAlways,
+        // Names the Draravo plug-in screens (004) give in their designers.
+        GroupFootersInGroupRows = VisibleIfExpanded,
+        ShowAlways = VisibleAlways,
+        TopAndBottom = VisibleAlways,
+        NoGroupFooter = Hidden
     }
 
 }

@@ -14,6 +14,8 @@ namespace DevExpress.Spreadsheet
 
         public string TextValue => _Text;
 
+        public bool IsEmpty => _Text.Length == 0;
+
         /// <summary>The cell's text read as a date and time (DateTime.MinValue when it is none).</summary>
         public System.DateTime DateTimeValue
         {

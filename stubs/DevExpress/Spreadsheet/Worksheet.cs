@@ -31,6 +31,33 @@ namespace DevExpress.Spreadsheet
             }
         }
 
+        public CellCollection Cells => new CellCollection(this);
+
+        public CellValue GetCellValue(int columnIndex, int rowIndex) => new CellValue(GetText(rowIndex, columnIndex));
+
+        /// <summary>
+        /// The cells whose text matches, row by row from the top left; without MatchEntireCellContents
+        /// a cell matches when its text contains the search text.
+        /// </summary>
+        public IEnumerable<Cell> Search(string text, SearchOptions options)
+        {
+            if (string.IsNullOrEmpty(text)) yield break;
+            System.StringComparison comparison = options != null && options.MatchCase ? System.StringComparison.Ordinal : System.StringComparison.OrdinalIgnoreCase;
+            bool entire = options != null && options.MatchEntireCellContents;
+            for (int rowIndex = 0; rowIndex < _Rows.Count; rowIndex++)
+            {
+                List<string> row = _Rows[rowIndex];
+                for (int columnIndex = 0; columnIndex < row.Count; columnIndex++)
+                {
+                    string cellText = row[columnIndex] ?? string.Empty;
+                    if (entire ? string.Equals(cellText, text, comparison) : cellText.IndexOf(text, comparison) >= 0)
+                    {
+                        yield return new Cell(this, rowIndex, columnIndex);
+                    }
+                }
+            }
+        }
+
         internal string GetText(int rowIndex, int columnIndex)
         {
             if (rowIndex < 0 || rowIndex >= _Rows.Count) return string.Empty;

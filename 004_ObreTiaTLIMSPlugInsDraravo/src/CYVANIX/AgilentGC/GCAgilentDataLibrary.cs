@@ -3,7 +3,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
-	using System.Data.SqlClient;
+	using Microsoft.Data.SqlClient;
 	using System.Linq;
 	using System.Threading.Tasks;
 	using Dapper;

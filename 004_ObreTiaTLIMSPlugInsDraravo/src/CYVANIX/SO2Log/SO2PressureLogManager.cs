@@ -448,7 +448,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
             this.SetMenuBarOptions();
         }
 
-        private void sO2PressureLogList1_DataRowDoubleClicked(object sender, Core.GridDataRowEventArgs e)
+        private void sO2PressureLogList1_DataRowDoubleClicked(object sender, WinForms.Grid.GridDataRowEventArgs e)
         {
             this.OpenLogEntry(this.sO2PressureLogList1.SelectedProductionOrder);
         }

@@ -5,14 +5,10 @@ using DevExpress.XtraSplashScreen;
 
 using ObreTia.Data.Root;
 
-using ObreTia.TLIMS.Windows.Dialogs.Root;
-using ObreTia.TLIMS.Windows.Root.Forms;
-using ObreTia.TLIMS.Windows.Root.Globals;
 using System.Data;
 using System.Windows.Forms.VisualStyles;
 using ObreTia.TLIMS.PlugIns.Draravo.Controls;
 using ObreTia.TLIMS.PlugIns.Draravo.MES.Data;
-using ObreTia.TLIMS.Windows.Globals;
 using ObreTia.TLIMS.Data.Root;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.MES.Dialogs

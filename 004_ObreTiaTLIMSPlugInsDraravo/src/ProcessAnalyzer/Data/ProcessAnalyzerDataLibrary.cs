@@ -178,7 +178,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
                         queryParameters, commandType: CommandType.StoredProcedure);
 
                 // The dynamic rows become a DataTable while the connection is still open.
-                fxResult = base.ToDataTable(queryResult);
+                fxResult = ToDataTable(queryResult);
             }
 
             return fxResult;
@@ -200,7 +200,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
                     PluginAppProcNames.cp_pran_200_Logbook_LabAssignment_ImportRun_Tests_Results_Listview,
                     queryParameters, commandType: CommandType.StoredProcedure);
 
-                fxResult = base.ToDataTable(queryResult);
+                fxResult = ToDataTable(queryResult);
             }
 
             return fxResult;
@@ -222,7 +222,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
                     PluginAppProcNames.cp_pran_211_Logbook_LabAssignment_ImportRun_Test_ProcMessages_ListView_GetList,
                     queryParameters, commandType: CommandType.StoredProcedure);
 
-                fxResult = base.ToDataTable(queryResult);
+                fxResult = ToDataTable(queryResult);
             }
 
             return fxResult;
@@ -243,7 +243,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
                     PluginAppProcNames.cp_pran_200_LabAssignment_ImportRuns_SummaryListView,
                     queryParameters, commandType: CommandType.StoredProcedure);
 
-                fxResult = base.ToDataTable(queryResult);
+                fxResult = ToDataTable(queryResult);
             }
 
             return fxResult;
@@ -878,7 +878,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
                     PluginAppProcNames.cp_lab_24_LabAssignment_Step_Test_Injections_LookupList,
                     queryParameters, commandType: CommandType.StoredProcedure);
 
-                fxResult = base.ToDataTable(queryResult);
+                fxResult = ToDataTable(queryResult);
             }
 
             return fxResult;

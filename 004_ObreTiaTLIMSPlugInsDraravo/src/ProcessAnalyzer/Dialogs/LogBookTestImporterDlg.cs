@@ -54,7 +54,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs
             await this.RefreshImportableLogBooks();
             // The summaries list gets its connection here, before its tab can call
             // ChangeLabAssignmentID.
-            labAssignmentTestSummariesList.Connection = dataLib.GetSqlConnection();
+            labAssignmentTestSummariesList.Connection = new System.Data.SqlClient.SqlConnection(dataLib.GetSqlConnection().ConnectionString);
 
             this.ribbonStatusBar.BeginUpdate();
             this.bsiLabAssignment.Caption = this.labAssignmentId.ToString();

@@ -111,7 +111,7 @@ namespace ObreTia.TLIMS.Data
         /// <summary>
         /// The connection string the library was built with (the name the data libraries use).
         /// </summary>
-        protected internal string AppConnectionString => ConnectionString;
+        public string AppConnectionString => ConnectionString;
 
         /// <summary>
         /// A new connection on the given connection string, kept encrypted like the library's own;

@@ -936,7 +936,18 @@ namespace ObreTia.TLIMS.Data.Controls.Instrument
         [Description("Parse Failed")]
         Failure,
         [Description("Exception Encountered")]
-        Exception
+        Exception,
+        // Names the Draravo parsers (004) use for the same statuses.
+        NotStarted = None,
+        Created = None,
+        Unknown = None,
+        Completed = Successful,
+        Success = Successful,
+        Parsed = Successful,
+        OK = Successful,
+        Failed = Failure,
+        Aborted = Failure,
+        Error = Exception
     }
 }
 

@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Controls
         SvgToggle1,
         SvgToggleSwitch,
         SvgYesNo,
-        SwitchCustom
+        SwitchCustom,
+        SvgToggle2
     }
 }

@@ -18,7 +18,7 @@ using DevExpress.XtraTab;
 
 using ObreTia.Data.Dialogs;
 using ObreTia.TLIMS.Windows;
-using ObreTia.TLIMS.LabAssignments;
+//ZZTMP using ObreTia.TLIMS.LabAssignments;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
 using ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge;
 

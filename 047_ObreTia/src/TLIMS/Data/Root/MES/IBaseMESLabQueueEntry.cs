@@ -17,6 +17,8 @@ namespace ObreTia.TLIMS.Data.Root.MES {
         [Description("Linked to TLIMS")] LINKED = 1,
         [Description("Closed/Completed")] CLOSED = 2,
         [Description("In-Progress")] INPROGRESS = 3,
+        // Name the MES status change (004) starts from.
+        Unknown = UNKNOWN,
     }
 
     /// <summary>
