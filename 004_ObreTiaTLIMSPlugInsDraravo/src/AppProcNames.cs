@@ -229,6 +229,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo
         // The shared parameter names of ObreTia.TLIMS.Data.AppProcNames, which this class hides
         // inside the plug-in's namespaces.
         public const string _cpp_pLabAssignmentID = ObreTia.TLIMS.Data.AppProcNames._cpp_pLabAssignmentID;
+        public const string _cpp_pStepID = ObreTia.TLIMS.Data.AppProcNames._cpp_pStepID;
         public const string _cpp_pSessionID = ObreTia.TLIMS.Data.AppProcNames._cpp_pSessionID;
         public const string _cpp_ResultID = ObreTia.TLIMS.Data.AppProcNames._cpp_ResultID;
         public const string _cpp_ResultMsg = ObreTia.TLIMS.Data.AppProcNames._cpp_ResultMsg;

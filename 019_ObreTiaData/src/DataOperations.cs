@@ -72,6 +72,7 @@ namespace ObreTia.Data {
         NoOperation = None,
         // Older names callers (004) use for the same operations.
         oprInsert = Create,
-        oprUpdate = Edit
+        oprUpdate = Edit,
+        NEW = Create
     }
 }

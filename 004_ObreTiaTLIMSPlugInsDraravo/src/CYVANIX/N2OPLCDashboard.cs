@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data;
-//ZZTMP using ObreTia.TLIMS.LabAssignments;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX

@@ -15,5 +15,20 @@ namespace DevExpress.XtraBars
         public void PostEditor() { Item.PostEditor(_Editor); }
 
         public void Focus() { if (_Editor != null && !_Editor.IsDisposed) _Editor.Focus(); }
+
+        /// <summary>Puts the link's editor in edit mode: the stand-in's editor is always editing, so it only takes the focus.</summary>
+        public void ShowEditor() { Focus(); }
+
+        private DevExpress.XtraEditors.BaseEdit _ActiveEditor;
+        /// <summary>The editor of the link; its EditValue is the item's EditValue.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => _ActiveEditor ?? (_ActiveEditor = new LinkEditor(this));
+
+        private sealed class LinkEditor : DevExpress.XtraEditors.BaseEdit
+        {
+            private readonly BarEditItemLink _Link;
+            public LinkEditor(BarEditItemLink link) { _Link = link; }
+            public override DevExpress.XtraEditors.Repository.RepositoryItem Properties => _Link.Item.Edit;
+            public override object EditValue { get { return _Link.Item.EditValue; } set { _Link.Item.EditValue = value; } }
+        }
     }
 }

@@ -12,7 +12,9 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         private LayoutControlGroup _Root;
-        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
+        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; FocusHelper = new FocusHelperBase(this); }
+        /// <summary>Moves the focus among the controls the layout hosts.</summary>
+        public FocusHelperBase FocusHelper { get; }
         public LayoutControlGroup Root
         {
             get { return _Root; }

@@ -71,6 +71,23 @@ namespace DevExpress.XtraVerticalGrid
             if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return null;
             return FieldValue(_Records[recordIndex], row.Properties.FieldName);
         }
+        /// <summary>The display text of a row's field in a record: its value as text, or empty.</summary>
+        public string GetCellDisplayText(BaseRow row, int recordIndex) => GetCellValue(row, recordIndex)?.ToString() ?? string.Empty;
+        /// <summary>Sets a row's field in a record and shows the new value.</summary>
+        public void SetCellValue(BaseRow row, int recordIndex, object value)
+        {
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count || string.IsNullOrEmpty(row.Properties.FieldName)) return;
+            object record = _Records[recordIndex];
+            string field = row.Properties.FieldName;
+            if (record is DataRowView v) { if (v.Row.Table.Columns.Contains(field)) v.Row[field] = value ?? DBNull.Value; }
+            else if (record is DataRow r) { if (r.Table.Columns.Contains(field)) r[field] = value ?? DBNull.Value; }
+            else TypeDescriptor.GetProperties(record).Find(field, true)?.SetValue(record, value);
+            int shown = _Shown.IndexOf(row);
+            if (shown >= 0 && shown < base.Rows.Count && recordIndex + 1 < Columns.Count) base.Rows[shown].Cells[recordIndex + 1].Value = value;
+        }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        /// <summary>Raised for the editor of a record cell; the stand-in edits cells as text.</summary>
+        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public void PostEditor() { EndEdit(); }
         public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
         public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }

@@ -17,6 +17,7 @@ using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Dialogs;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Grid;
+using MessageDisplay = ObreTia.WinForms.Dialogs.MessageDisplay;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
 {

@@ -23,7 +23,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
         public AddEditGeH4RawSourceDlg(SqlConnection sqlConnection, int aSessionID, List<string> activeCylinderIds)
             : base(sqlConnection, aSessionID)
         {
-            CurrentRawSource.ActiveCylinderIds = activeCylinderIds ?? new List<string>();
+            CurrentRawSource.SetActiveCylinderList(activeCylinderIds ?? new List<string>());
             CurrentRawSource.DataOperation = DataOperations.NEW;
             Text = "Add GeH4 Raw Source";
             AddEditors();

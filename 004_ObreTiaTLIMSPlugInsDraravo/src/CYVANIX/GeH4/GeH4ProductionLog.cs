@@ -304,6 +304,22 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
         /// Keeps the ribbon buttons in step with whichever tab is now selected, including the list
         /// tab.
         /// </summary>
+        /// <summary>
+        /// Closes the log tab whose close button was clicked; the list tab cannot be closed. A
+        /// removed page is disposed along with its controller.
+        /// </summary>
+        private void xtcMain_CloseButtonClick(object sender, System.EventArgs e)
+        {
+            var page = ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage) ?? xtcMain.SelectedTabPage;
+            if (page != null && page != xtpMain)
+            {
+                xtcMain.BeginUpdate();
+                xtcMain.TabPages.Remove(page);
+                page.Dispose();
+                xtcMain.EndUpdate();
+            }
+        }
+
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             SetMenuBarOptions();

@@ -80,12 +80,12 @@ public partial class NitrousPLCController : BaseDataRibbonControl
 
 	private void bbiSelectAll_ItemClick(object sender, ItemClickEventArgs e)
 	{
-		n2OAnalysisSelectList1.CheckUnCheckAllAbleRows(newCheckValue: true);
+		n2OAnalysisSelectList1.CheckUnCheckAllAbleRows(shouldCheck: true);
 	}
 
 	private void bbiClearSelections_ItemClick(object sender, ItemClickEventArgs e)
 	{
-		n2OAnalysisSelectList1.CheckUnCheckAllAbleRows(newCheckValue: false);
+		n2OAnalysisSelectList1.CheckUnCheckAllAbleRows(shouldCheck: false);
 	}
 
 	private void bbiRunImport_ItemClick(object sender, ItemClickEventArgs e)
@@ -104,7 +104,7 @@ public partial class NitrousPLCController : BaseDataRibbonControl
 			{
 				return;
 			}
-			SplashScreenManager.ShowForm(null, typeof(WaitForm1), useFadeIn: true, useFadeOut: true, throwExceptionIfAlreadyOpen: false);
+			SplashScreenManager.ShowForm(null, typeof(WaitForm1), useFadeIn: true, useFadeOut: true, throwExceptionIfAlreadyOpened: false);
 			SplashScreenManager.Default.SetWaitFormCaption(Properties.Resources.NitrousPLCMain_WaitFormCaption1);
 			SplashScreenManager.Default.SetWaitFormDescription(Properties.Resources.NitrousPLCMain_WaitFormDescription1);
 			foreach (HistorianImportResult item in selectedImports)

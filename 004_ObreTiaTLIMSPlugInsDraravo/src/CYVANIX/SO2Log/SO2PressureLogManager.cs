@@ -448,6 +448,22 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
             this.SetMenuBarOptions();
         }
 
+        /// <summary>
+        /// Closes the log tab whose close button was clicked; the list tab cannot be closed. A
+        /// removed page is disposed along with its controller.
+        /// </summary>
+        private void xtcMain_CloseButtonClick(object sender, System.EventArgs e)
+        {
+            var page = ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage) ?? xtcMain.SelectedTabPage;
+            if (page != null && page != xtpMain)
+            {
+                xtcMain.BeginUpdate();
+                xtcMain.TabPages.Remove(page);
+                page.Dispose();
+                xtcMain.EndUpdate();
+            }
+        }
+
         private void sO2PressureLogList1_DataRowDoubleClicked(object sender, WinForms.Grid.GridDataRowEventArgs e)
         {
             this.OpenLogEntry(this.sO2PressureLogList1.SelectedProductionOrder);

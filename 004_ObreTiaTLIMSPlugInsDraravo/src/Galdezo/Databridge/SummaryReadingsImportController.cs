@@ -106,7 +106,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
                 this.labAssignmentTestSummariesList1.ChangeLabAssignmentID(LabAssignmentID);
                 // The designer sets GCReadings, so the type must be switched to SummaryReadings
                 // before the log is loaded for this step.
-                this.databridgeImportEventsLogView1.ImportType = ObreTia.TLIMS.PlugIns.Draravo.ImportEventType.SummaryReadings;
+                this.databridgeImportEventsLogView1.ImportType = ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge.ImportEventType.SummaryReadings;
                 this.databridgeImportEventsLogView1.ChangeLabAssignmentStep(this.LabAssignmentID, this.StepID);
             }
         }
@@ -423,7 +423,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
             this.databridgeImportEventsLogView1.ApplicationName = "";
             this.databridgeImportEventsLogView1.Connection = null;
             this.databridgeImportEventsLogView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.databridgeImportEventsLogView1.ImportType = ObreTia.TLIMS.PlugIns.Draravo.ImportEventType.GCReadings;
+            this.databridgeImportEventsLogView1.ImportType = ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge.ImportEventType.GCReadings;
             this.databridgeImportEventsLogView1.LanguageSelect = null;
             this.databridgeImportEventsLogView1.Location = new System.Drawing.Point(0, 0);
             this.databridgeImportEventsLogView1.Name = "databridgeImportEventsLogView1";

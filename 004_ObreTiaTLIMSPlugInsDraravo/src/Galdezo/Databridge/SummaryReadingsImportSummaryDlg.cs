@@ -12,6 +12,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
     using ObreTia.Core;
     using ObreTia.Data.Dialogs;
     using ObreTia.TLIMS.PlugIns.Draravo.Library;
+    using ObreTia.TLIMS.PlugIns.Draravo.Properties;
 
     public partial class SummaryReadingsImportSummaryDlg : BaseRibbonForm
     {

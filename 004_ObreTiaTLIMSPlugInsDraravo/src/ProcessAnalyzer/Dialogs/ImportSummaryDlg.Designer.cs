@@ -38,50 +38,50 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs
 
         private void grdImportRunResults_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            if (e.Column.FieldName == Data.Tables.PlugInTableFieldNames.tf_SpecStatus)
+            if (e.Column.FieldName == PlugInTableFieldNames.tf_SpecStatus)
             {
                 string cellValueString = e.CellValue != null ? e.CellValue.ToString() : string.Empty;
-                if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_NoSpec)
+                if (cellValueString == PluginTableFieldValues.tfv_NoSpec)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_SpecOk)
+                else if (cellValueString == PluginTableFieldValues.tfv_SpecOk)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGreen;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_FailedSpec)
+                else if (cellValueString == PluginTableFieldValues.tfv_FailedSpec)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightCoral;
                 }
             }
-            if (e.Column.FieldName == Data.Tables.PlugInTableFieldNames.tf_ControlStatus)
+            if (e.Column.FieldName == PlugInTableFieldNames.tf_ControlStatus)
             {
                 string cellValueString = e.CellValue != null ? e.CellValue.ToString() : string.Empty;
-                if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_NoCommercial)
+                if (cellValueString == PluginTableFieldValues.tfv_NoCommercial)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_CommercialOK)
+                else if (cellValueString == PluginTableFieldValues.tfv_CommercialOK)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGreen;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_FailedCommercial)
+                else if (cellValueString == PluginTableFieldValues.tfv_FailedCommercial)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightCoral;
                 }
             }
-            if (e.Column.FieldName == Data.Tables.PlugInTableFieldNames.tf_ProcessStatus)
+            if (e.Column.FieldName == PlugInTableFieldNames.tf_ProcessStatus)
             {
                 string cellValueString = e.CellValue != null ? e.CellValue.ToString() : string.Empty;
-                if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_NoProcess)
+                if (cellValueString == PluginTableFieldValues.tfv_NoProcess)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_ProcessOK)
+                else if (cellValueString == PluginTableFieldValues.tfv_ProcessOK)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGreen;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_FailedProcess)
+                else if (cellValueString == PluginTableFieldValues.tfv_FailedProcess)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightCoral;
                 }
@@ -90,14 +90,14 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs
 
         private void grdTestDetails_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            if (e.Column.FieldName == Data.Tables.PlugInTableFieldNames.tf_HasErrors)
+            if (e.Column.FieldName == PlugInTableFieldNames.tf_HasErrors)
             {
                 string cellValueString = e.CellValue != null ? e.CellValue.ToString() : string.Empty;
-                if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_Yes)
+                if (cellValueString == PluginTableFieldValues.tfv_Yes)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightCoral;
                 }
-                else if (cellValueString == Data.Tables.PluginTableFieldValues.tfv_No)
+                else if (cellValueString == PluginTableFieldValues.tfv_No)
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGreen;
                 }

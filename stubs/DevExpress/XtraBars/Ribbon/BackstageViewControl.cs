@@ -21,6 +21,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         public BackstageViewItemCollection Items { get; } = new BackstageViewItemCollection();
         public RibbonControlColorScheme ColorScheme { get; set; }
+        /// <summary>The ribbon the backstage view belongs to.</summary>
+        public Control OwnerControl { get; set; }
         public RibbonControl Ribbon { get; set; }
 
         public BackstageViewTabItem SelectedTab

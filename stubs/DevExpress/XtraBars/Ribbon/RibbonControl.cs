@@ -40,6 +40,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonExpandCollapseItem ExpandCollapseItem { get; }
         public RibbonSearchEditItem SearchEditItem { get; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        /// <summary>The links of the quick access toolbar (the designer's name for Toolbar.ItemLinks).</summary>
+        public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
         public object Images { get { return _Manager.Images; } set { _Manager.Images = value; } }
         public object LargeImages { get { return _Manager.LargeImages; } set { _Manager.LargeImages = value; } }
         public int MaxItemId { get; set; }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonControlColorScheme
     {
         Default,
+        Default2010 = Default,
         Blue,
         Orange,
         Green,

@@ -7,6 +7,8 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPageGroup
     {
         private string _Text = string.Empty;
+        /// <summary>How the group arranges its items (a plain property).</summary>
+        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         private bool _Visible = true;
 
         public RibbonPageGroup()

@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler PropertiesChanged;
         protected internal void OnPropertiesChanged() { if (_InitCount == 0) PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
+        /// <summary>Text shown in an empty editor (a plain property).</summary>
+        public string NullValuePrompt { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnPropertiesChanged(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -37,5 +37,24 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
+        /// <summary>Copies another look-up's settings: its list, members, columns and popup settings.</summary>
+        public void Assign(RepositoryItem item)
+        {
+            if (!(item is RepositoryItemLookUpEdit source)) return;
+            BeginUpdate();
+            PopupWidth = source.PopupWidth;
+            PopupWidthMode = source.PopupWidthMode;
+            PopupFormMinSize = source.PopupFormMinSize;
+            DropDownRows = source.DropDownRows;
+            SearchMode = source.SearchMode;
+            AutoSearchColumnIndex = source.AutoSearchColumnIndex;
+            DataSource = source.DataSource;
+            DisplayMember = source.DisplayMember;
+            ValueMember = source.ValueMember;
+            Columns.Clear();
+            foreach (var column in source.Columns) Columns.Add(column);
+            ReadOnly = source.ReadOnly;
+            EndUpdate();
+        }
     }
 }

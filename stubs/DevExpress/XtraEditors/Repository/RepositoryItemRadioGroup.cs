@@ -8,6 +8,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>Text shown when no item is selected (a plain property).</summary>
         public string NullText { get; set; }
+        /// <summary>How the items are arranged (a plain property).</summary>
+        public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
         private int _Columns;
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();

@@ -6,6 +6,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public ColumnFilterInfo() { }
         public ColumnFilterInfo(string filterString) { FilterString = filterString ?? string.Empty; }
+        public ColumnFilterInfo(string filterString, string displayText) : this(filterString) { DisplayText = displayText ?? string.Empty; }
+        public string DisplayText { get; } = string.Empty;
         public string FilterString { get; } = string.Empty;
     }
 }

@@ -11,6 +11,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSortInfoCollection(ColumnView view) { _View = view; }
         public void AddRange(GridColumnSortInfo[] sortInfos) { foreach (var s in sortInfos) base.InsertItem(Count, s); _View?.ApplySort(); }
         public void ClearAndAddRange(GridColumnSortInfo[] sortInfos) { base.ClearItems(); AddRange(sortInfos); }
+        /// <summary>Replaces the sorting; the first groupCount columns also group the rows (the stand-in sorts only).</summary>
+        public void ClearAndAddRange(GridColumnSortInfo[] sortInfos, int groupCount) { ClearAndAddRange(sortInfos); }
         protected override void InsertItem(int index, GridColumnSortInfo item) { base.InsertItem(index, item); _View?.ApplySort(); }
         protected override void ClearItems() { base.ClearItems(); _View?.ApplySort(); }
     }

@@ -18,7 +18,6 @@ using DevExpress.XtraTab;
 
 using ObreTia.Data.Dialogs;
 using ObreTia.TLIMS.Windows;
-//ZZTMP using ObreTia.TLIMS.LabAssignments;
 using ObreTia.TLIMS.PlugIns.Draravo.Library;
 using ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge;
 

@@ -55,6 +55,14 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Dialogs
             ConfigureData();
         }
 
+        /// <summary>
+        /// Names the import run and the lab assignment step in the caption.
+        /// </summary>
+        private void ConfigureData()
+        {
+            this.Text = $"Import Summary Results - Import Run #: [{currentImportRunId}], Lab Assignment #: [{currentStepInfo.LabAssignmentID}], Step #: [{currentStepInfo.StepID}]";
+        }
+
         private void grdTestDetails_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             // Only these four columns are restyled; every other column keeps the grid's default

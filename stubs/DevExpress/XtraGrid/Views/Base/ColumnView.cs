@@ -344,6 +344,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         #endregion
+        private ViewFilter _ActiveFilter;
+        /// <summary>The column filters of the view; adding one applies it to the rows.</summary>
+        public ViewFilter ActiveFilter => _ActiveFilter ?? (_ActiveFilter = new ViewFilter(this));
         /// <summary>A row filter in DataView RowFilter syntax (e.g. "[Name] LIKE 'A%'"); empty shows all rows.</summary>
         public string ActiveFilterString
         {

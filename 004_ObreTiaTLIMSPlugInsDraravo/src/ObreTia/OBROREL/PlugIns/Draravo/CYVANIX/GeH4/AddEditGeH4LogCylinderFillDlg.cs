@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
             : base(sqlConnection, aSessionID)
         {
             if (aCylinderFill != null) { CurrentCylinderFill = aCylinderFill; }
-            CurrentCylinderFill.ExistingCylinderIds = existingCylinderIds ?? new List<string>();
+            CurrentCylinderFill.SetExistingCylinderIds(existingCylinderIds ?? new List<string>());
             CurrentCylinderFill.DataOperation = aCylinderFill == null ? DataOperations.Add : DataOperations.Modify;
             Text = aCylinderFill == null ? "Add Cylinder Fill" : "Edit Cylinder Fill";
 
