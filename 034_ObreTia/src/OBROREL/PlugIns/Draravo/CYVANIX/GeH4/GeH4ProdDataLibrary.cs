@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Text;
 using ObreTia.Data;
 using ObreTia.TLIMS.Data;
-using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.ProdLookupService;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4

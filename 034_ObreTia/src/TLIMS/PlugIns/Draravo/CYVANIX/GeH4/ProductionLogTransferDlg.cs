@@ -10,7 +10,6 @@ using DevExpress.XtraSplashScreen;
 using ObreTia.Core;
 using ObreTia.Reports;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4;
-using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.ProdLookupService;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4.Properties;
 using DevExpress.XtraTab;
