@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
     [TLIMSPlugInDisplayName("Databridge GC Agilent Test Importer")]
     [TLIMSPlugInDescription("Agilent GC Test Importer")]
     [TLIMSPlugInGUID("66D51785-1ED0-450B-803A-871BDB1805D8")]
-    class GCAgilentTestsPlugIn : BaseCustomPlugIn, ICustomInstrumentStepTest
+    public class GCAgilentTestsPlugIn : BaseCustomPlugIn, ICustomInstrumentStepTest
     {
 		public string InstrumentType
 		{
