@@ -8,7 +8,7 @@ namespace DevExpress.XtraSplashScreen
     /// Shows one splash or wait form at a time, on the calling thread (not on a thread of its own),
     /// and passes it the commands and descriptions sent to it. Default is null while none is shown.
     /// </summary>
-    public class SplashScreenManager
+    public class SplashScreenManager : IDisposable
     {
         private Form _Form;
         private readonly Type _FormType;

@@ -1,0 +1,59 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraWaitForm;
+
+namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Dialogs
+{
+    /// <summary>
+    /// The part's "please wait" form that its SplashScreenManager calls show: a progress panel
+    /// whose caption and description the callers set (written from those calls).
+    /// </summary>
+    public class ClarityWaitForm : WaitForm
+    {
+        private ProgressPanel progressPanel1;
+
+        public ClarityWaitForm()
+        {
+            InitializeComponent();
+            this.progressPanel1.AutoSize = true;
+        }
+
+        public override void SetCaption(string caption)
+        {
+            base.SetCaption(caption);
+            this.progressPanel1.Caption = caption;
+        }
+
+        public override void SetDescription(string description)
+        {
+            base.SetDescription(description);
+            this.progressPanel1.Description = description;
+        }
+
+        public override void ProcessCommand(Enum cmd, object arg)
+        {
+            base.ProcessCommand(cmd, arg);
+        }
+
+        private void InitializeComponent()
+        {
+            this.progressPanel1 = new ProgressPanel();
+            this.SuspendLayout();
+            // 
+            // progressPanel1
+            // 
+            this.progressPanel1.Caption = "Please Wait";
+            this.progressPanel1.Description = "Loading ...";
+            this.progressPanel1.Dock = DockStyle.Fill;
+            this.progressPanel1.Name = "progressPanel1";
+            // 
+            // ClarityWaitForm
+            // 
+            this.ClientSize = new System.Drawing.Size(246, 73);
+            this.Controls.Add(this.progressPanel1);
+            this.Name = "ClarityWaitForm";
+            this.Text = "Form1";
+            this.ResumeLayout(false);
+        }
+    }
+}
