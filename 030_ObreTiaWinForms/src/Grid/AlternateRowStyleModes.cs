@@ -81,7 +81,13 @@ namespace ObreTia.WinForms.Grid
         ShadedRows = ApplyOddRow,
         UseStyleBrush = ApplyOddRow,
         DifferentFirstTwoRows = ApplyOddRow,
-        AlternateRowInEvenRows = ApplyEvenRow
+        AlternateRowInEvenRows = ApplyEvenRow,
+        // Names the Fenvovan instrument plug-in screens (025) give: the grid's alternate-row
+        // appearance styles the odd rows; "use configuration" keeps the standard look.
+        AlternateRows = ApplyOddRow,
+        Custom = ApplyOddRow,
+        XtraAlternateProperty = ApplyOddRow,
+        UseConfiguration = None
     }
 
 }

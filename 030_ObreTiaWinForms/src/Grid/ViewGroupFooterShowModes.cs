@@ -50,7 +50,9 @@ namespace ObreTia.WinForms.Grid
         GroupFootersInGroupRows = VisibleIfExpanded,
         ShowAlways = VisibleAlways,
         TopAndBottom = VisibleAlways,
-        NoGroupFooter = Hidden
+        NoGroupFooter = Hidden,
+        // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
+        SummaryWhenCollapsed = VisibleAlways
     }
 
 }
