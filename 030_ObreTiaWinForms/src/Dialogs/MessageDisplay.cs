@@ -36,12 +36,6 @@ namespace ObreTia.WinForms.Dialogs
         /// Shows the exception's message followed by the messages of its inner exceptions. A null
         /// exception shows nothing.
         /// </summary>
-        public static void ShowException(string aMessage, string aTitle)
-        {
-            // A failure told only by its message (the Draravo plug-ins, 004) shows as an error.
-            DisplayErrorDlg(aMessage, aTitle);
-        }
-
         public static void ShowException(Exception anException, string aTitle)
         {
             if (anException == null) return;

@@ -90,8 +90,6 @@ namespace DevExpress.XtraVerticalGrid
             if (shown >= 0 && shown < base.Rows.Count && recordIndex + 1 < Columns.Count) base.Rows[shown].Cells[recordIndex + 1].Value = value;
         }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
-        /// <summary>Raised for the editor of a record cell; the stand-in edits cells as text.</summary>
-        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public void PostEditor() { EndEdit(); }
         public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
         public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }
