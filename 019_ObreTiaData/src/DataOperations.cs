@@ -60,6 +60,10 @@ namespace ObreTia.Data {
         // Names the cylinders part (031) uses: older spellings of create and edit, a record being
         // closed, and an oven whose control limits (not its data) are being edited.
         doAdd = Create,
+        // The ZalreLor add-cylinder dialog (025) marks its new record this way.
+        doInsert = Create,
+        // The F2 production plug-in (035): a record read from the database, not yet changed.
+        Select = View,
         Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,
@@ -75,6 +79,10 @@ namespace ObreTia.Data {
         AddNew = Create,
         AddNewRecord = Create,
         UpdateExistingRecord = Edit,
-        Select = View
+        Select = View,
+        // Older names callers (004) use for the same operations.
+        oprInsert = Create,
+        oprUpdate = Edit,
+        NEW = Create
     }
 }

@@ -48,7 +48,14 @@ namespace ObreTia.WinForms.Grid
         VisibleAfterGroupRow = VisibleAlways,
         // Names the lab-assignment screens (027) give in their designers.
         VisibleInGroupRow = VisibleAlways,
-        SUMMARY_NEVER = Hidden
+        SUMMARY_NEVER = Hidden,
+        // Names the Draravo plug-in screens (004) give in their designers.
+        GroupFootersInGroupRows = VisibleIfExpanded,
+        ShowAlways = VisibleAlways,
+        TopAndBottom = VisibleAlways,
+        NoGroupFooter = Hidden,
+        // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
+        SummaryWhenCollapsed = VisibleAlways
     }
 
 }

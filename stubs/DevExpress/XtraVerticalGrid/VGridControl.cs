@@ -49,6 +49,10 @@ namespace DevExpress.XtraVerticalGrid
         public Rectangle CustomizationFormBounds { get; set; }
         /// <summary>Raised for each cell painted, so the owner can colour it.</summary>
         public event GetCustomRowCellStyleEventHandler RecordCellStyle;
+        /// <summary>Raised for each value cell shown, so the owner can replace its text.</summary>
+        public event CustomDrawRowValueCellEventHandler CustomDrawRowValueCell;
+        /// <summary>Asks the owner for the editor of one record's cell (the stand-in edits cells as text).</summary>
+        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public event CancelEventHandler ShowingEditor;
 
         /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>
@@ -71,6 +75,21 @@ namespace DevExpress.XtraVerticalGrid
             if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return null;
             return FieldValue(_Records[recordIndex], row.Properties.FieldName);
         }
+        /// <summary>The display text of a row's field in a record: its value as text, or empty.</summary>
+        public string GetCellDisplayText(BaseRow row, int recordIndex) => GetCellValue(row, recordIndex)?.ToString() ?? string.Empty;
+        /// <summary>Sets a row's field in a record and shows the new value.</summary>
+        public void SetCellValue(BaseRow row, int recordIndex, object value)
+        {
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count || string.IsNullOrEmpty(row.Properties.FieldName)) return;
+            object record = _Records[recordIndex];
+            string field = row.Properties.FieldName;
+            if (record is DataRowView v) { if (v.Row.Table.Columns.Contains(field)) v.Row[field] = value ?? DBNull.Value; }
+            else if (record is DataRow r) { if (r.Table.Columns.Contains(field)) r[field] = value ?? DBNull.Value; }
+            else TypeDescriptor.GetProperties(record).Find(field, true)?.SetValue(record, value);
+            int shown = _Shown.IndexOf(row);
+            if (shown >= 0 && shown < base.Rows.Count && recordIndex + 1 < Columns.Count) base.Rows[shown].Cells[recordIndex + 1].Value = value;
+        }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public void PostEditor() { EndEdit(); }
         public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
         public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }
@@ -134,6 +153,13 @@ namespace DevExpress.XtraVerticalGrid
             if (!back.IsEmpty) e.CellStyle.BackColor = back;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             if (app.Font != null) e.CellStyle.Font = app.Font;
+            if (CustomDrawRowValueCell != null && e.Value != null && e.Value != DBNull.Value)
+            {
+                string text = string.IsNullOrEmpty(e.CellStyle.Format) ? Convert.ToString(e.Value) : string.Format("{0:" + e.CellStyle.Format + "}", e.Value);
+                var draw = new CustomDrawRowValueCellEventArgs(row, e.ColumnIndex - 1, 0, e.Value, text);
+                CustomDrawRowValueCell(this, draw);
+                if (draw.CellText != text) { e.Value = draw.CellText; e.FormattingApplied = true; }
+            }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)

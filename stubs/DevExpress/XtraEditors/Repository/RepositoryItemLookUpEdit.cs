@@ -38,15 +38,24 @@ namespace DevExpress.XtraEditors.Repository
         }
         public void EndUpdate() { EndInit(); }
         public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
-        /// <summary>Copies the list, members and columns of another look-up's settings.</summary>
-        public void Assign(RepositoryItemLookUpEdit source)
+        /// <summary>Copies another look-up's settings: its list, members, columns and popup settings.</summary>
+        public void Assign(RepositoryItem item)
         {
-            if (source == null) return;
-            BeginInit();
-            DataSource = source.DataSource; DisplayMember = source.DisplayMember; ValueMember = source.ValueMember;
+            if (!(item is RepositoryItemLookUpEdit source)) return;
+            BeginUpdate();
+            PopupWidth = source.PopupWidth;
+            PopupWidthMode = source.PopupWidthMode;
+            PopupFormMinSize = source.PopupFormMinSize;
+            DropDownRows = source.DropDownRows;
+            SearchMode = source.SearchMode;
+            AutoSearchColumnIndex = source.AutoSearchColumnIndex;
+            DataSource = source.DataSource;
+            DisplayMember = source.DisplayMember;
+            ValueMember = source.ValueMember;
+            Columns.Clear();
+            foreach (var column in source.Columns) Columns.Add(column);
             ReadOnly = source.ReadOnly;
-            Columns.Clear(); foreach (DevExpress.XtraEditors.Controls.LookUpColumnInfo c in source.Columns) Columns.Add(c);
-            EndInit();
+            EndUpdate();
         }
         /// <summary>The index of the data source row whose field equals value, or -1.</summary>
         public int GetDataSourceRowIndex(string fieldName, object value)
