@@ -74,12 +74,10 @@ namespace ObreTia.Data {
         ControlLimits = None + 4,
         // The name 048's control-limit editors use for no operation in progress.
         NoOperation = None,
-        // Names the lab-assignment screens (027) use: a new record added, an existing one updated,
-        // and records only read.
+        // Names the lab-assignment screens (027) use: a new record added, an existing one updated.
         AddNew = Create,
         AddNewRecord = Create,
         UpdateExistingRecord = Edit,
-        Select = View,
         // Older names callers (004) use for the same operations.
         oprInsert = Create,
         oprUpdate = Edit,

@@ -91,8 +91,6 @@ namespace DevExpress.XtraBars
         }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
-        /// <summary>The editor of the bar item that has the focus, or null.</summary>
-        public Control ActiveEditor { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         /// <summary>Shows the popup menu when the control is right-clicked.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)

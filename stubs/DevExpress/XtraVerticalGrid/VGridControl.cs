@@ -172,8 +172,6 @@ namespace DevExpress.XtraVerticalGrid
 
         public VGridOptionsMenu OptionsMenu { get; } = new VGridOptionsMenu();
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        /// <summary>Raised for each cell so the owner can choose its editor.</summary>
-        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public event IndexChangedEventHandler FocusedRecordChanged;
         public event KeyEventHandler EditorKeyDown;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
@@ -192,31 +190,6 @@ namespace DevExpress.XtraVerticalGrid
             set { if (CurrentCell != null && !CurrentCell.ReadOnly) CurrentCell.Value = value; }
         }
         public void HideEditor() { EndEdit(); }
-        /// <summary>The text a row's field shows in a record.</summary>
-        public string GetCellDisplayText(BaseRow row, int recordIndex)
-        {
-            object v = GetCellValue(row, recordIndex);
-            if (v == null || v == DBNull.Value) return string.Empty;
-            var fmt = row.Properties.DisplayFormat;
-            if (!string.IsNullOrEmpty(fmt.FormatString) && v is IFormattable f) return f.ToString(fmt.FormatString, null);
-            return Convert.ToString(v);
-        }
-        /// <summary>Writes a value into a row's field of a record and shows it.</summary>
-        public void SetCellValue(BaseRow row, int recordIndex, object value)
-        {
-            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return;
-            object record = _Records[recordIndex];
-            string field = row.Properties.FieldName;
-            if (record is DataRowView v) { if (v.Row.Table.Columns.Contains(field)) v[field] = value ?? DBNull.Value; }
-            else if (record is DataRow r) { if (r.Table.Columns.Contains(field)) r[field] = value ?? DBNull.Value; }
-            else
-            {
-                var p = TypeDescriptor.GetProperties(record).Find(field, true);
-                if (p != null && !p.IsReadOnly) p.SetValue(record, value == null || p.PropertyType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
-            }
-            int line = _Shown.IndexOf(row);
-            if (line >= 0 && recordIndex + 1 < Columns.Count) base.Rows[line].Cells[recordIndex + 1].Value = value;
-        }
         /// <summary>Shows an error on the line of the row whose field the properties name.</summary>
         public void SetRowError(RowProperties properties, string errorText)
         {

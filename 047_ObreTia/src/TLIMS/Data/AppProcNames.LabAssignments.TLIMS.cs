@@ -146,7 +146,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pCheckListID = "@pCheckListID";
         public const string _cpp_pCheckListStatus = "@pCheckListStatus";
         public const string _cpp_pClosedDate = "@pClosedDate";
-        public const string _cpp_pCompletedBy = "@pCompletedBy";
         public const string _cpp_pComponent = "@pComponent";
         public const string _cpp_pDefaultDescription = "@pDefaultDescription";
         public const string _cpp_pDefaultID = "@pDefaultID";
@@ -171,11 +170,8 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pInstrumentGasSupplyReTestStatusDetails = "@pInstrumentGasSupplyReTestStatusDetails";
         public const string _cpp_pInstrumentGasSupplyStatus = "@pInstrumentGasSupplyStatus";
         public const string _cpp_pIsApproved = "@pIsApproved";
-        public const string _cpp_pIsBelowDL = "@pIsBelowDL";
-        public const string _cpp_pIsDetectedOnly = "@pIsDetectedOnly";
         public const string _cpp_pIsReading1DefaultValue = "@pIsReading1DefaultValue";
         public const string _cpp_pIsReading2DefaultValue = "@pIsReading2DefaultValue";
-        public const string _cpp_pIsReadingComplete = "@pIsReadingComplete";
         public const string _cpp_pListTypeName = "@pListTypeName";
         public const string _cpp_pManualOverride = "@pManualOverride";
         public const string _cpp_pMaxHistoricalDate = "@pMaxHistoricalDate";
@@ -199,8 +195,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pReRollReTestStatusDetails = "@pReRollReTestStatusDetails";
         public const string _cpp_pReRollStatus = "@pReRollStatus";
         public const string _cpp_pReRollStatusDetails = "@pReRollStatusDetails";
-        public const string _cpp_pReading1Value = "@pReading1Value";
-        public const string _cpp_pReading2Value = "@pReading2Value";
         public const string _cpp_pReasonText = "@pReasonText";
         public const string _cpp_pRepeatMeasurementDetails = "@pRepeatMeasurementDetails";
         public const string _cpp_pRepeatMeasurementStatus = "@pRepeatMeasurementStatus";

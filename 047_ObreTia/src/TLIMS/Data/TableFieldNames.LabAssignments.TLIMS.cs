@@ -129,7 +129,6 @@ public static partial class TableFieldNames
     public const string _tf_StepStatus = "StepStatus";
     public const string _tf_SystemOnly = "SystemOnly";
     public const string _tf_TargetCylinderID = "TargetCylinderID";
-    public const string _tf_TemplateName = "TemplateName";
     public const string _tf_TopCalibrationCurveID = "TopCalibrationCurveID";
     public const string _tf_TopCalibrationID = "TopCalibrationID";
     public const string _tf_UseSplitInjections = "UseSplitInjections";

@@ -28,6 +28,5 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
-        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
     }
 }
