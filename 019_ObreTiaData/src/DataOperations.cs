@@ -46,6 +46,10 @@ namespace ObreTia.Data {
         Modifying = Edit,
         EditRecord = Edit,
         Change = Edit,
+        // Names the OBROREL lab-assignment records (027) check: a record being created, and an
+        // existing one being edited.
+        NewRecord = Create,
+        EditingExisting = Edit,
         // A new record made as a copy of another, and a record whose definition (not its data) is
         // being edited.
         Copy = None + 1,

@@ -687,7 +687,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			// 
 			// Images16x
 			// 
-			this.Images16x.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("Images16x.ImageStream")));
+			this.Images16x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images16x.ImageStream")));
 			this.Images16x.Images.SetKeyName(0, "Abstract.ico");
 			this.Images16x.Images.SetKeyName(1, "Armor Helmet.ico");
 			this.Images16x.Images.SetKeyName(2, "Data Blue.ico");
@@ -723,7 +723,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			// 
 			// Images32x
 			// 
-			this.Images32x.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("Images32x.ImageStream")));
+			this.Images32x.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("Images32x.ImageStream")));
 			this.Images32x.Images.SetKeyName(0, "Abstract.ico");
 			this.Images32x.Images.SetKeyName(1, "Armor Helmet.ico");
 			this.Images32x.Images.SetKeyName(2, "Data Blue.ico");

@@ -3,6 +3,7 @@ using ObreTia.TLIMS.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
+using BaseDataRecord = ObreTia.TLIMS.Data.BaseDataRecord;
 
 namespace ObreTia.TLIMS.LabAssignments {
     /// <summary>

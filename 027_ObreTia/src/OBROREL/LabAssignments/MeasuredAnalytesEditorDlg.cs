@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments.Properties;
+using ObreTia.TLIMS.Windows.Defects.Common.Types;
 using ObreTia.TLIMS.Windows.Defects.LabFailures;
 using ObreTia.TLIMS.Defects.LabPackages;
 using ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs;
@@ -16,6 +17,7 @@ using ObreTia.TLIMS.Windows.Defects.LabFailures.Types;
 using ObreTia.TLIMS.Windows.Defects.LabPackages;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs;
 using ObreTia.TLIMS.Windows.Defects.LabPackages.Types;
+using CylinderStatusChange = ObreTia.TLIMS.Windows.Defects.LabFailures.Types.CylinderStatusChange;
 
 namespace ObreTia.TLIMS.LabAssignments
 {
@@ -182,9 +184,9 @@ namespace ObreTia.TLIMS.LabAssignments
                         NewLabPkgDefect defectOBJ = aNewLabDefectDialog.CurrentPkgDefect;
                         // defectOBJ is passed by reference so the saved copy, with its DefectID,
                         // is used for the status change and for opening the viewer.
-                        if (_LabPkgDefectDataLib.LabPackageDefectAdd(ref defectOBJ, ref errorMessage))
+                        if (_LabPkgDefectDataLib.LabPackageDefectAdd(ref defectOBJ, out errorMessage))
                         {
-                            if (_LabPkgDefectDataLib.ChangeLabAssignmentCylinderStatus(defectOBJ, ref errorMessage))
+                            if (_LabPkgDefectDataLib.ChangeLabAssignmentCylinderStatus(defectOBJ, out errorMessage))
                             {
                                 // Only an "OPEN" defect offers to open the viewer, and the default
                                 // button is No.
@@ -278,7 +280,7 @@ namespace ObreTia.TLIMS.LabAssignments
                         List<string> selectedAffectedCylinders = aNewLabDefectDialog.SelectedAdditionalCylinders;
                         DefectSelectAnalytes selectedAnalytes = aNewLabDefectDialog.SelectedAnalytes;
 
-                        if (_LabFailuresDataLib.LabFailureDefectAdd(ref defectOBJ, ref errorMessage))
+                        if (_LabFailuresDataLib.LabFailureDefectAdd(ref defectOBJ, out errorMessage))
                         {
                             StringBuilder failedAffectedNumbers = new StringBuilder();
                             bool didFailAffectedCylinders = false;
@@ -291,7 +293,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                     // DefectID is read from the object returned by reference from
                                     // LabFailureDefectAdd. These rows cannot be added before the
                                     // defect exists.
-                                    if (!_LabFailuresDataLib.LabFailureDefectAffectedCylinderAdd(defectOBJ.DefectID.Value, cylinderNumber, ref errorMessage))
+                                    if (!_LabFailuresDataLib.LabFailureDefectAffectedCylinderAdd(defectOBJ.DefectID.Value, cylinderNumber, out errorMessage))
                                     {
                                         // errorMessage is shared across all add calls, so each
                                         // failure line takes whatever the most recent failing call
@@ -306,7 +308,7 @@ namespace ObreTia.TLIMS.LabAssignments
                             {
                                 foreach (DefectSelectAnalyte anal in selectedAnalytes)
                                 {
-                                    if (!_LabFailuresDataLib.LabFailureDefectAnalyteAdd(defectOBJ.DefectID.Value, anal, ref errorMessage))
+                                    if (!_LabFailuresDataLib.LabFailureDefectAnalyteAdd(defectOBJ.DefectID.Value, anal, out errorMessage))
                                     {
                                         failedAffectedNumbers.AppendLine(string.Format("Analyte: [{0}] had an error: {1}", anal.ChemCode, errorMessage));
                                         didFailAffectedCylinders = true;

@@ -691,7 +691,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.oocCheckListList1.GroupPanelVisible = true;
             this.oocCheckListList1.HiddenFields = ((System.Collections.Generic.List<string>)(resources.GetObject("oocCheckListList1.HiddenFields")));
             this.oocCheckListList1.LanguageSelect = null;
-            this.oocCheckListList1.ListSourceType = ObreTia.TLIMS.Data.CheckListListSourceTypes.ViolationRequestID;
+            this.oocCheckListList1.ListSourceType = ObreTia.TLIMS.LabAssignments.CheckListListSourceTypes.ViolationRequestID;
             this.oocCheckListList1.Location = new System.Drawing.Point(0, 0);
             this.oocCheckListList1.MenuBarVisible = true;
             this.oocCheckListList1.Name = "oocCheckListList1";

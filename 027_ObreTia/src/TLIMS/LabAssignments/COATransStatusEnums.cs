@@ -18,5 +18,7 @@ namespace ObreTia.TLIMS.LabAssignments
         /// </summary>
         ZM14GroupCylinder = 4,
         ZMAll,
+        // Not yet set: the value the OBROREL transmission messages start with (not stored).
+        Unknown = -1,
     }
 }

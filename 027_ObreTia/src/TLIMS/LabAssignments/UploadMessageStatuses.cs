@@ -12,5 +12,8 @@ namespace ObreTia.TLIMS.LabAssignments
         Warning,
         
         Error,
+
+        // Not yet set: the value the OBROREL upload messages start with (not stored).
+        Unknown = -1,
     }
 }

@@ -13,5 +13,7 @@ namespace DevExpress.XtraBars.Ribbon
         TabletOfficeCompact,
         OfficeUniversal,
         Office2019
-,Office365    }
+,Office365,
+        TabletOfficeBlurple
+    }
 }

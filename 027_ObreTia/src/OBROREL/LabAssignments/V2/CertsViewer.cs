@@ -19,6 +19,8 @@ using ObreTia.TLIMS.LabAssignments.V2;
 
 namespace ObreTia.TLIMS.LabAssignments.V2
 {
+    using LabAssignmentDataLibrary = ObreTia.TLIMS.Data.Root.LabAssignments.LabAssignmentDataLibrary;
+
     public partial class CertsViewer : XtraUserControl
     {
 

@@ -272,6 +272,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var parts = SortInfo.Where(s => s.Column != null && s.SortOrder != ColumnSortOrder.None).Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC"));
             try { GridControl.BindingSource.Sort = string.Join(", ", parts); } catch (ArgumentException) { }
         }
+        /// <summary>Batches sort and group changes; EndSort applies them once.</summary>
+        public void BeginSort() { BeginUpdate(); }
+        /// <summary>Ends a BeginSort batch and sorts the bound list.</summary>
+        public void EndSort() { EndUpdate(); ApplySort(); }
         protected internal override void ApplyOptions()
         {
             base.ApplyOptions();

@@ -192,6 +192,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             get => 0;
             set { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) if (c.GroupIndex >= value) c.GroupIndex = -1; }
         }
+        /// <summary>Ungroups all columns.</summary>
+        public void ClearGrouping() { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) c.GroupIndex = -1; }
         /// <summary>The columns the view is grouped by, in group order.</summary>
         public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
