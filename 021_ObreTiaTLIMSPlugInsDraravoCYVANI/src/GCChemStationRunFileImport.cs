@@ -127,7 +127,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
                             {
                                 // Requires at least one detector selection; the first one is
                                 // always used.
-                                if (dataLib.LabAssignmentStepTestInjectionInitialize(geH4InjectionParams, geH4InjectionParams.DetectorSelections[0].DetectorName, ref dbMessage))
+                                if (dataLib.LabAssignmentStepTestInjectionInitialize(geH4InjectionParams, geH4InjectionParams.DetectorSelections[0].DetectorName, out dbMessage))
                                 {
                                     MeasuredAnalytes aGeH4Meas = dataLib.GetMeasuredAnalytesForStepTestInjection(aLabAssignmentID, aStepID, aTestID, geH4InjectionParams.NextInjectionNumber);
 
@@ -151,7 +151,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
 
                                     aGeH4Meas.FlagAllReadingsCompleted(true);
 
-                                    if (!dataLib.UpdateInjectionAnalytesReadings(aGeH4Meas, ref dbMessage))
+                                    if (!dataLib.UpdateInjectionAnalytesReadings(aGeH4Meas, out dbMessage))
                                     {
                                         XtraMessageBox.Show(string.Format(Resources.GCChemStationRunFileImport_ResultMessageError_FormatString, dbMessage), Resources.GCChemStationRunFileImport_ResultMessageError_AnalytesReading_Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         return false;

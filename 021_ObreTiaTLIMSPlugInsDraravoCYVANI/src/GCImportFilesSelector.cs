@@ -26,6 +26,27 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
         }
 
         /// <summary>
+        /// Description of the data view the grid shows (kept for the designer; the stand-in grid
+        /// shows no view description).
+        /// </summary>
+        public string DataViewDescription { get; set; }
+
+        /// <summary>
+        /// An edit form to open for a row instead of the default one; none is used by the selector.
+        /// </summary>
+        public object EditFormOverride { get; set; }
+
+        /// <summary>
+        /// Whether the grid's embedded query bar is shown (a plain setting here).
+        /// </summary>
+        public bool EmbeddedQueryVisible { get; set; }
+
+        /// <summary>
+        /// Whether the grid's filter panel is shown.
+        /// </summary>
+        public bool FilterControlVisible { get; set; }
+
+        /// <summary>
         /// Fits every column to its content (the file names are long).
         /// </summary>
         public void ResizeColumns()

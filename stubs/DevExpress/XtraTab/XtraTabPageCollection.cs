@@ -16,6 +16,9 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage this[int index] => (XtraTabPage)tabs.TabPages[index];
 
+        /// <summary>Adds a page with no caption and returns it.</summary>
+        public XtraTabPage Add() => Add(string.Empty);
+
         public XtraTabPage Add(string text)
         {
             var page = new XtraTabPage(text);

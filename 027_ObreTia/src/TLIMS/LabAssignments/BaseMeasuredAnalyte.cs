@@ -689,6 +689,42 @@ namespace ObreTia.TLIMS.LabAssignments
             }
         }
 
+        /// <summary>
+        /// Works the measured value out from reading #1 and the analyte's calibration (response
+        /// factor, or the linear or quadratic curve), as the analyte readings of 047 do
+        /// (BaseAnalyteReading.CalculateConcentration); the instrument plug-ins call it once their
+        /// readings are set. Does nothing unless the concentration is marked calculated and not
+        /// directly input, so a typed-in value is never overwritten; a missing input leaves it null.
+        /// </summary>
+        public virtual void CalculateConcentration()
+        {
+            if (!IsConcCalculated || IsConcDirectInput)
+                return;
+
+            double? calculated = null;
+            decimal? reading = _reading1.ReadingValue;
+            int precision = _reading1.DecimalPrecision;
+            if (reading.HasValue)
+            {
+                if (!_calibrationInfo.IsCalibrationCurve && _calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Regular)
+                {
+                    if (_calibrationInfo.ResponseFactor.HasValue)
+                        calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateRegularResponseFactorYValue(_calibrationInfo.ResponseFactor.Value, System.Convert.ToDouble(reading.Value)));
+                }
+                else if (_calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Linear
+                    && _calibrationInfo.LinearYIntercept.HasValue && _calibrationInfo.LinearSlope.HasValue)
+                {
+                    calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateLinearUnknownYValue(reading.Value, _calibrationInfo.LinearSlope.Value, _calibrationInfo.LinearYIntercept.Value, precision));
+                }
+                else if (_calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Polynomial
+                    && _calibrationInfo.QuadraticA.HasValue && _calibrationInfo.QuadraticB.HasValue && _calibrationInfo.QuadraticC.HasValue)
+                {
+                    calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateQuadraticUnknownYValue(reading.Value, _calibrationInfo.QuadraticA.Value, _calibrationInfo.QuadraticB.Value, _calibrationInfo.QuadraticC.Value, precision));
+                }
+            }
+            MeasuredValue = calculated;
+        }
+
         public override void SetDataObjectFromDataRow(DataRow dataRow)
         {
             base.SetDataObjectFromDataRow(dataRow);
