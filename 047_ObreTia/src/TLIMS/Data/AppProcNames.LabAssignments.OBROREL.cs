@@ -22,7 +22,6 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pConvertedTareID = "@pConvertedTareID";
         public const string _cpp_pCylinderBarcode = "@pCylinderBarcode";
         public const string _cpp_pCylinderSequence = "@pCylinderSequence";
-        public const string _cpp_pCylinderStatus = "@pCylinderStatus";
         public const string _cpp_pIsBatchCylinder = "@pIsBatchCylinder";
         public const string _cpp_pIsSAPSupplied = "@pIsSAPSupplied";
         public const string _cpp_pIsWeightConversionNeeded = "@pIsWeightConversionNeeded";
