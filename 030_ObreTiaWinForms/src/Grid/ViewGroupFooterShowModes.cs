@@ -46,6 +46,11 @@ namespace ObreTia.WinForms.Grid
         GroupFooters = VisibleIfExpanded,
         // Name the product families manager (026) gives: the footer shown after each group's rows.
         VisibleAfterGroupRow = VisibleAlways,
+        // Names the Draravo plug-in screens (004) give in their designers.
+        GroupFootersInGroupRows = VisibleIfExpanded,
+        ShowAlways = VisibleAlways,
+        TopAndBottom = VisibleAlways,
+        NoGroupFooter = Hidden,
         // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
         SummaryWhenCollapsed = VisibleAlways
     }

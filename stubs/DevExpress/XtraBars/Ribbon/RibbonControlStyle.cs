@@ -14,6 +14,8 @@ namespace DevExpress.XtraBars.Ribbon
         OfficeUniversal,
         Office2019
 ,Office365,
+        TabletOfficeUniversal,
+        TabletOfficeUltraCondensed,
         TabletOfficeBlurple
     }
 }
