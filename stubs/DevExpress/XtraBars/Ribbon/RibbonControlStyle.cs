@@ -15,6 +15,7 @@ namespace DevExpress.XtraBars.Ribbon
         Office2019
 ,Office365,
         TabletOfficeUniversal,
-        TabletOfficeUltraCondensed
+        TabletOfficeUltraCondensed,
+        TabletOfficeBlurple
     }
 }
