@@ -102,5 +102,148 @@ namespace TLIMS.Tests.LabAssignments {
             curveWithFactor.CalculateConcentration();
             Assert.Null(curveWithFactor.MeasuredValue);
         }
+            // --- OOC (out-of-control) checklists and violation requests ---
+
+        static string Error(IDXDataErrorInfo record, string property) {
+            var info = new ErrorInfo();
+            record.GetPropertyError(property, info);
+            return info.ErrorText;
+        }
+
+        [Fact]
+        public void AChecklistBeingSavedNeedsTheStatusesItsDefaultsRequire() {
+            var checklist = new OOCCheckList { DataOperation = DataOperations.Update, MaxHistoricalValue = 0 };
+            checklist.DefaultSettings.RequireFitForUse = true;
+            checklist.DefaultSettings.RequireHighestHistoricalValue = true;
+
+            Assert.Equal("Missing value: Fit For Use Status", Error(checklist, nameof(OOCCheckList.FitForUseStatus)));
+            Assert.Equal("Missing value: Max Historical Production Order #", Error(checklist, nameof(OOCCheckList.MaxHistoricalProductionOrder)));
+            Assert.Equal("", Error(checklist, nameof(OOCCheckList.MaxHistoricalValue)));
+            Assert.Equal("", Error(checklist, nameof(OOCCheckList.ReRollStatus)));
+            checklist.FitForUseStatus = "OK";
+            Assert.Equal("", Error(checklist, nameof(OOCCheckList.FitForUseStatus)));
+        }
+
+        // Only a record being created or updated is checked.
+        [Fact]
+        public void AViewedChecklistOrDefaultReportsNoMissingValues() {
+            var checklist = new OOCCheckList { DataOperation = DataOperations.View };
+            checklist.DefaultSettings.RequireFitForUse = true;
+            Assert.Equal("", Error(checklist, nameof(OOCCheckList.FitForUseStatus)));
+
+            var defaults = new OOCChecklistDefault { DataOperation = DataOperations.View };
+            Assert.Equal("", Error(defaults, nameof(OOCChecklistDefault.DefaultDescription)));
+            defaults.DataOperation = DataOperations.Create;
+            Assert.Equal("Validation missing description", Error(defaults, nameof(OOCChecklistDefault.RequireFitForUse)));
+        }
+
+        [Fact]
+        public void ChecklistStatusesAndStatusListCodesAreReadFromTheDatabaseText() {
+            Assert.Equal(OOCChecklistTransStatuses.CLOSED, OOCChecklistTransStatusUtils.GetTransStatus("closed"));
+            Assert.Equal(OOCChecklistTransStatuses.UNKNOWN, OOCChecklistTransStatusUtils.GetTransStatus(""));
+
+            foreach (OOCStatusListTypes type in new[] { OOCStatusListTypes.ReRoll, OOCStatusListTypes.DeliverySystem, OOCStatusListTypes.DeliveryFittings,
+                     OOCStatusListTypes.FitForUse, OOCStatusListTypes.HistoricalDeterminationMethod, OOCStatusListTypes.HistoricalSystemSource, OOCStatusListTypes.InstrumentGasSupply })
+                Assert.Equal(type, OOCStatusListTypeUtils.GetStatusListType(OOCStatusListTypeUtils.GetDBCharCodes(type).ToLower()));
+            Assert.Equal(OOCStatusListTypes.None, OOCStatusListTypeUtils.GetStatusListType("XYZ"));
+        }
+
+        [Fact]
+        public void ANewViolationRequestNeedsALabAssignmentARequesterAndADescription() {
+            var request = new OOCViolationRequestNew { DataOperation = DataOperations.Insert, RequestedBy = " " };
+            Assert.Equal("You MUST supply a Lab Assignment ID #.", Error(request, "LabAssignmentID"));
+            Assert.Equal("You MUST select a Requested By operator.", Error(request, "RequestedBy"));
+            Assert.Equal("You MUST supply a Request Description to create this request.", Error(request, "RequestDescription"));
+            request.LabAssignmentID = 42;
+            request.RequestedBy = "jdoe";
+            request.RequestDescription = "O2 above the control limit";
+            Assert.Equal("", Error(request, "LabAssignmentID") + Error(request, "RequestedBy") + Error(request, "RequestDescription"));
+        }
+
+        // Closing a request: certification is only a warning, the close date must follow the
+        // request date, and the request must be accepted or rejected.
+        [Fact]
+        public void ClosingAViolationRequestChecksCertificationDatesAndTheDecision() {
+            var request = new OOCViolationRequestFinalResult {
+                DataOperation = DataOperations.Update, RequestedDate = new DateTime(2026, 12, 10, 8, 0, 0),
+                ClosedDate = new DateTime(2026, 12, 9), ClosedBy = "qa1", FinalDisposition = "Scrap"
+            };
+            var certified = new ErrorInfo();
+            request.GetPropertyError("IsCertified", certified);
+            Assert.Equal("You MUST certify the operation to complete it.", certified.ErrorText);
+            Assert.Equal(ErrorType.Warning, certified.ErrorType);
+            Assert.StartsWith("Closing Date MUST be GREATER THAN (>) Requested Date", Error(request, "ClosedDate"));
+            Assert.Equal("You MUST choose either ACCEPT or REJECT to complete this request.", Error(request, "IsApproved"));
+
+            request.ClosedDate = new DateTime(2026, 12, 11);
+            request.IsApproved = false;
+            Assert.Equal("", Error(request, "ClosedDate") + Error(request, "IsApproved") + Error(request, "FinalDisposition") + Error(request, "ClosedBy"));
+        }
+
+        // --- COAs ---
+
+        // COAEditorDlg counts the batch's weight failures (missing weights, failed weight spec)
+        // before a certificate is approved.
+        [Fact]
+        public void TheCOABatchCountsMissingWeightsAndFailedWeightSpecsPerCylinder() {
+            var table = new DataTable();
+            table.Columns.Add("CylinderID", typeof(string));
+            table.Columns.Add("CylinderSequence", typeof(double));
+            table.Columns.Add("WeightsEnteredValue", typeof(bool));
+            table.Columns.Add("WeightSpecStatusValue", typeof(bool));
+            table.Rows.Add("CYL-1", 1, true, true);
+            table.Rows.Add("CYL-2", 2, false, DBNull.Value);
+            table.Rows.Add("CYL-3", 3, false, false);
+            var batch = new COABatchCylinders(42, "CYL-1");
+            batch.LoadBatchCylindersFromDataTable(table);
+
+            Assert.Equal(3, batch.TotalBatchCylinderErrors(out string messages));
+            var lines = messages.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[] { "[2] CYL-2 - WEIGHTS MISSING ENTRY", "[3] CYL-3 - WEIGHTS MISSING ENTRY", "[3] CYL-3 - FAILED WEIGHT SPEC" }, lines);
+
+            batch.LoadBatchCylindersFromDataTable(null);
+            Assert.Equal(0, batch.TotalBatchCylinderErrors());
+        }
+
+        // Blocking stays on unless the settings row turns it off.
+        [Fact]
+        public void GlobalCOABlockingIsOnUnlessTheRowTurnsItOff() {
+            var table = new DataTable();
+            table.Columns.Add("BlockControlCOAGlobal", typeof(bool));
+            table.Rows.Add(false);
+            var settings = new COAGlobalBlockingSettings();
+            settings.SetDataObjectFromDataRow(table.Rows[0]);
+            Assert.False(settings.BlockControlViolation);
+            Assert.True(settings.BlockProcessViolation);
+        }
+
+        // COATransmissionDlg: each cylinder's upload is a transmission started, given numbered
+        // messages, and ended; the log it saves is the XML of its upload messages.
+        [Fact]
+        public void ACylinderUploadIsLoggedAsNumberedMessagesAndSavedAsXml() {
+            var transmission = new COACylinderTransmission(42, "CYL-1") { TransmissionID = 7 };
+            transmission.EventMessages.Add("old");
+            transmission.StartTransmission();
+            Assert.Equal(COATransStatuses.InProgress, transmission.TransStatus);
+            Assert.Empty(transmission.EventMessages);
+
+            var message = new COACylinderTransmissionMessage { MessageID = transmission.TransmissionMessages.NextMessageID };
+            message.SetExceptionMode(new TimeoutException("SAP did not answer"));
+            transmission.TransmissionMessages.Add(message);
+            Assert.True(message.HasError);
+            Assert.Equal(2, transmission.TransmissionMessages.NextMessageID);
+            transmission.EndTransmission(false);
+            Assert.Equal(COATransStatuses.Completed, transmission.TransStatus);
+            Assert.False(transmission.CylinderUploaded);
+
+            var log = new COAUploadMessages();
+            log.Add(new COAUploadMessage(7, "CYL-1", UploadMessageStatuses.Error, "No COA", COAWebServiceTypes.ZMAll));
+            string xml = new LabAssignmentDataLibrary(null).XMLSerializeObject(log, false);
+            // The text keeps the byte-order mark of the UTF-16 writer it came from.
+            var entry = System.Xml.Linq.XDocument.Parse(xml.TrimStart('\uFEFF')).Root.Elements().Single();
+            Assert.Equal("CYL-1", entry.Element("CylinderID").Value);
+            Assert.Equal("Error", entry.Element("MessageStatus").Value);
+            Assert.Equal("No COA", entry.Element("Message").Value);
+        }
     }
 }

@@ -17,6 +17,9 @@ namespace ObreTia.TLIMS.Data
 	/// Application base record: adds display text for audit data, yes/no values and numbers with
 	/// units.
 	/// </summary>
+	// Its own XML type name: the XmlSerializer rejects two base types both named BaseDataRecord
+	// (the COA upload log is saved as XML).
+	[System.Xml.Serialization.XmlType("TLIMSBaseDataRecord")]
 	public abstract class BaseDataRecord : ObreTia.Data.BaseDataRecord
 	{
 		#region Private Members
