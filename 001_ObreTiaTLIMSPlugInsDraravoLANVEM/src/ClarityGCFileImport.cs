@@ -6,6 +6,7 @@ using DevExpress.XtraSplashScreen;
 using ObreTia.TLIMS.LabAssignments;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity.Properties;
+using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Dialogs;
 using System.IO;
 
 namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
@@ -217,7 +218,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
                             NewInjectionParameters injParams = labData.GetNewTestInjectionParameters(aLabAssignmentID, aStepID, aTestID);
                             // Assumes at least one detector selection exists; only the first is
                             // used.
-                            if (labData.LabAssignmentStepTestInjectionInitialize(injParams, injParams.DetectorSelections[0].DetectorName, ref txtMsg))
+                            if (labData.LabAssignmentStepTestInjectionInitialize(injParams, injParams.DetectorSelections[0].DetectorName, out txtMsg))
                             {
                                 // Get the analytes that have been setup in the unknonw sample.
                                 MeasuredAnalytes anaylteList = labData.GetMeasuredAnalytesForStepTestInjection(aLabAssignmentID, aStepID, aTestID, injParams.NextInjectionNumber);
@@ -273,7 +274,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
 
                                 // A failed update still appends txtMsg, and the combined text is
                                 // shown once the wait form is gone.
-                                if (labData.UpdateInjectionAnalytesReadings(anaylteList, ref txtMsg) == false)
+                                if (labData.UpdateInjectionAnalytesReadings(anaylteList, out txtMsg) == false)
                                 {
                                     allSuccessful = false;
                                 }

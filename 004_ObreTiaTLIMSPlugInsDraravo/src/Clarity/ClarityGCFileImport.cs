@@ -213,7 +213,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity
                             }
 
                             // Initialize the Injection to respond
-                            this.success = this.labDataLIb.LabAssignmentStepTestInjectionInitialize(injectionParms, detector.DetectorName, ref error) && readings != null && readings.Count > 0;
+                            this.success = this.labDataLIb.LabAssignmentStepTestInjectionInitialize(injectionParms, detector.DetectorName, out error) && readings != null && readings.Count > 0;
                             
                             //if not I need to show user assignment environment error.
                             if (!this.success)
@@ -301,7 +301,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity
                                 {
                                     // All analytes for this injection are saved in one update
                                     // call.
-                                    if (!this.labDataLIb.UpdateInjectionAnalytesReadings(measuredAnalytes, ref updateError))
+                                    if (!this.labDataLIb.UpdateInjectionAnalytesReadings(measuredAnalytes, out updateError))
                                     {
                                         this.success = false;
                                     }

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.LabAssignments;
+using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Dialogs;
 using System.IO;
 
 namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
@@ -131,7 +132,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
 
                 // The wait form is shown after every prompt has been answered, so no message box
                 // opens behind it before the read starts.
-                ssManager = new SplashScreenManager(typeof(F2SystemWaitForm), new SplashFormProperties());
+                ssManager = new SplashScreenManager(typeof(ClarityWaitForm), new SplashFormProperties());
                 // Showing the wait form is best effort; if it fails the import still goes on
                 // without it.
                 try { ssManager.ShowWaitForm(); } catch { ssManager.Invalidate(); }
@@ -185,7 +186,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                                 // The injection is set up with the first detector selection only,
                                 // so at least one detector must be configured for the step test.
                                 if (labAssignmentDataLibrary.LabAssignmentStepTestInjectionInitialize(
-                                    newInjectionParameters, newInjectionParameters.DetectorSelections[0].DetectorName, ref message))
+                                    newInjectionParameters, newInjectionParameters.DetectorSelections[0].DetectorName, out message))
                                 {
                                     // Great, we created the Sample Injection ok...
 
@@ -235,7 +236,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                                         }
                                     }
 
-                                    if (!labAssignmentDataLibrary.UpdateInjectionAnalytesReadings(measuredAnalytes, ref message))
+                                    if (!labAssignmentDataLibrary.UpdateInjectionAnalytesReadings(measuredAnalytes, out message))
                                     {
                                         allSuccessful = false;
                                     }
