@@ -19,6 +19,7 @@ namespace TLIMS.Tests.PlugIns {
         const string Draravo = "ObreTia.TLIMS.PlugIns.Draravo.dll";
 
         [Theory]
+        [InlineData(Draravo, "ClarityGCFileImport")]
         [InlineData(Draravo, "DatabridgeManager")]
         [InlineData(Draravo, "FTIRImportPlugIn")]
         [InlineData(Draravo, "GCAgilentTestImporterDlg")]

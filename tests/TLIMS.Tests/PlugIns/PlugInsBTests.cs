@@ -14,7 +14,9 @@ namespace TLIMS.Tests.PlugIns {
 
         [Theory]
         [InlineData("ObreTia.TLIMS.PlugIns.Alpha.F2System.dll", "GCDataFileImport")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Alpha.F2System.dll", "FTIRExcelFileImport")]
         [InlineData("ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity.dll", "ClarityMgmt")]
+        [InlineData("ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity.dll", "ClarityGCFileImport")]
         public void ShellCreatesTheEntryClassFromItsDll(string dll, string className) {
             object plugin = FrameworkDlls.GetObjectFromDLL(Bin(dll), className);
             Assert.Equal(className, plugin.GetType().Name);
