@@ -34,9 +34,11 @@ namespace DevExpress.XtraEditors
             get { return Checked ? (object)Value : null; }
             set
             {
+                object old = EditValue;
                 if (value == null || value == DBNull.Value) { Checked = false; }
                 else { Value = Convert.ToDateTime(value); Checked = true; }
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                // raised on a change only, as DevExpress does (a binding that sets null again must not write back)
+                if (!Equals(old, EditValue)) EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

@@ -35,7 +35,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewCollection(this);
-            Grid = new DataGridView
+            Grid = new GridDataGridView
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, BackgroundColor = SystemColors.Window,

@@ -7,7 +7,7 @@ namespace DevExpress.XtraNavBar
     /// A navigation bar of groups of item links, shown by a Windows Forms TreeView: each group is a
     /// root node (expanded as the group is) and each link a child node.
     /// </summary>
-    public class NavBarControl : TreeView
+    public class NavBarControl : TreeView, System.ComponentModel.ISupportInitialize
     {
         private int _UpdateCount;
         public NavBarControl()
@@ -67,5 +67,7 @@ namespace DevExpress.XtraNavBar
                 if (g.Expanded) node.Expand();
             }
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

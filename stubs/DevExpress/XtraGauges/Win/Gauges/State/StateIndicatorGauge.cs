@@ -8,7 +8,7 @@ using DevExpress.XtraGauges.Base;
 namespace DevExpress.XtraGauges.Win.Gauges.State
 {
     /// <summary>A gauge of state lights; the stand-in draws each indicator as a lamp coloured by its StateIndex.</summary>
-    public class StateIndicatorGauge : Component, IGauge
+    public class StateIndicatorGauge : Component, IGauge, ISupportInitialize
     {
         private static readonly Color[] StateColors = { Color.Gray, Color.Red, Color.Gold, Color.LimeGreen };
         private Control _Host;
@@ -29,5 +29,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.State
         }
         /// <summary>Set by the GaugeControl that draws this gauge, so a state change repaints it.</summary>
         internal Control Host { set { _Host = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
