@@ -46,6 +46,10 @@ namespace ObreTia.Data {
         Modifying = Edit,
         EditRecord = Edit,
         Change = Edit,
+        // Names the OBROREL lab-assignment records (027) check: a record being created, and an
+        // existing one being edited.
+        NewRecord = Create,
+        EditingExisting = Edit,
         // A new record made as a copy of another, and a record whose definition (not its data) is
         // being edited.
         Copy = None + 1,
@@ -60,6 +64,10 @@ namespace ObreTia.Data {
         // Names the cylinders part (031) uses: older spellings of create and edit, a record being
         // closed, and an oven whose control limits (not its data) are being edited.
         doAdd = Create,
+        // The ZalreLor add-cylinder dialog (025) marks its new record this way.
+        doInsert = Create,
+        // The F2 production plug-in (035): a record read from the database, not yet changed.
+        Select = View,
         Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,
@@ -69,6 +77,14 @@ namespace ObreTia.Data {
         Close = None + 3,
         ControlLimits = None + 4,
         // The name 048's control-limit editors use for no operation in progress.
-        NoOperation = None
+        NoOperation = None,
+        // Names the lab-assignment screens (027) use: a new record added, an existing one updated.
+        AddNew = Create,
+        AddNewRecord = Create,
+        UpdateExistingRecord = Edit,
+        // Older names callers (004) use for the same operations.
+        oprInsert = Create,
+        oprUpdate = Edit,
+        NEW = Create
     }
 }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObreTia.TLIMS.ClientWebServices.TrinityCore;
 
 namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
 {
@@ -48,7 +47,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                 ||
                 (propertyName == nameof(ArMaterialReferenceID) && string.IsNullOrWhiteSpace(ArMaterialReferenceID) && !IsBalanceN2 && IsMix)
                 ||
-                (propertyName == nameof(HFMaterialReferenceID) && (ProductionType == F2ProductionTypes.InternallyProduced && string.IsNullOrWhiteSpace(HFMaterialReferenceID)))
+                (propertyName == nameof(HFMaterialReferenceID) && (ProductionType == F2ProductionTypes.InternalProduction && string.IsNullOrWhiteSpace(HFMaterialReferenceID)))
                 ||
                 (propertyName == nameof(F2MaterialReferenceID) && (ProductionType == F2ProductionTypes.VendorSupplied && string.IsNullOrWhiteSpace(F2MaterialReferenceID)))
                )

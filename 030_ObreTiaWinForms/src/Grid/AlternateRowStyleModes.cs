@@ -70,7 +70,28 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration chart (026).
         ShowOnRowsWithoutPreviews = ApplyEvenRow,
         // Name the material reference manager (026) gives in its designer.
-        AlternateStylingOff = None
+        AlternateStylingOff = None,
+        // Names the lab-assignment screens (027) give in their designers.
+        Office2007 = ApplyOddRow,
+        ZEBRA_STRIPES = ApplyOddRow,
+        Grid = None,
+        // Names the Draravo plug-in screens (004) give in their designers: striping names style the
+        // odd rows, names of even rows the even rows.
+        Alternate = ApplyOddRow,
+        AlternateRowColor = ApplyOddRow,
+        EveryOtherRow = ApplyOddRow,
+        GradientBrushColoring = ApplyOddRow,
+        OddEvenRows = ApplyOddRow,
+        ShadedRows = ApplyOddRow,
+        UseStyleBrush = ApplyOddRow,
+        DifferentFirstTwoRows = ApplyOddRow,
+        AlternateRowInEvenRows = ApplyEvenRow,
+        // Names the Fenvovan instrument plug-in screens (025) give: the grid's alternate-row
+        // appearance styles the odd rows; "use configuration" keeps the standard look.
+        AlternateRows = ApplyOddRow,
+        Custom = ApplyOddRow,
+        XtraAlternateProperty = ApplyOddRow,
+        UseConfiguration = None
     }
 
 }

@@ -45,7 +45,17 @@ namespace ObreTia.WinForms.Grid
         // Named by the TLIMS Windows calibration screens (026).
         GroupFooters = VisibleIfExpanded,
         // Name the product families manager (026) gives: the footer shown after each group's rows.
-        VisibleAfterGroupRow = VisibleAlways
+        VisibleAfterGroupRow = VisibleAlways,
+        // Names the lab-assignment screens (027) give in their designers.
+        VisibleInGroupRow = VisibleAlways,
+        SUMMARY_NEVER = Hidden,
+        // Names the Draravo plug-in screens (004) give in their designers.
+        GroupFootersInGroupRows = VisibleIfExpanded,
+        ShowAlways = VisibleAlways,
+        TopAndBottom = VisibleAlways,
+        NoGroupFooter = Hidden,
+        // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
+        SummaryWhenCollapsed = VisibleAlways
     }
 
 }

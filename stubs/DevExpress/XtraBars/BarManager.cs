@@ -76,7 +76,28 @@ namespace DevExpress.XtraBars
                 return null;
             }
         }
+        /// <summary>The bar editor control that has the focus, or null.</summary>
+        public Control ActiveEditor
+        {
+            get
+            {
+                foreach (BarItem item in Items)
+                {
+                    Control editor = (item as BarEditItem)?.GetFocusedControl();
+                    if (editor != null) return editor;
+                }
+                return null;
+            }
+        }
         public void BeginInit() { _InitCount++; }
         public void EndInit() { if (_InitCount > 0) _InitCount--; if (_InitCount == 0) DockAllBars(); }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        /// <summary>Shows the popup menu when the control is right-clicked.</summary>
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            if (control == null || menu == null) return;
+            menu.Manager = this;
+            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); };
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace DevExpress.XtraSplashScreen
     /// Shows one splash or wait form at a time, on the calling thread (not on a thread of its own),
     /// and passes it the commands and descriptions sent to it. Default is null while none is shown.
     /// </summary>
-    public class SplashScreenManager
+    public class SplashScreenManager : IDisposable
     {
         private Form _Form;
         private readonly Type _FormType;
@@ -102,6 +102,13 @@ namespace DevExpress.XtraSplashScreen
             Form form = Default._Form;
             Default = null;
             if (!form.IsDisposed) form.Close();
+        }
+
+        /// <summary>Closes the splash form; the minimum display time is not kept, and the form to activate afterwards is activated.</summary>
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form formToActivate)
+        {
+            CloseForm(throwExceptionIfAlreadyClosed);
+            if (formToActivate != null && !formToActivate.IsDisposed) formToActivate.Activate();
         }
 
         public void SendCommand(Enum cmd, object arg)

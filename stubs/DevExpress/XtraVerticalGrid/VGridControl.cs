@@ -49,6 +49,10 @@ namespace DevExpress.XtraVerticalGrid
         public Rectangle CustomizationFormBounds { get; set; }
         /// <summary>Raised for each cell painted, so the owner can colour it.</summary>
         public event GetCustomRowCellStyleEventHandler RecordCellStyle;
+        /// <summary>Raised for each value cell shown, so the owner can replace its text.</summary>
+        public event CustomDrawRowValueCellEventHandler CustomDrawRowValueCell;
+        /// <summary>Asks the owner for the editor of one record's cell (the stand-in edits cells as text).</summary>
+        public event GetCustomRowCellEditEventHandler CustomRecordCellEdit;
         public event CancelEventHandler ShowingEditor;
 
         /// <summary>A list, a DataTable/DataView, a BindingSource or one object (one record).</summary>
@@ -71,6 +75,21 @@ namespace DevExpress.XtraVerticalGrid
             if (row == null || recordIndex < 0 || recordIndex >= _Records.Count) return null;
             return FieldValue(_Records[recordIndex], row.Properties.FieldName);
         }
+        /// <summary>The display text of a row's field in a record: its value as text, or empty.</summary>
+        public string GetCellDisplayText(BaseRow row, int recordIndex) => GetCellValue(row, recordIndex)?.ToString() ?? string.Empty;
+        /// <summary>Sets a row's field in a record and shows the new value.</summary>
+        public void SetCellValue(BaseRow row, int recordIndex, object value)
+        {
+            if (row == null || recordIndex < 0 || recordIndex >= _Records.Count || string.IsNullOrEmpty(row.Properties.FieldName)) return;
+            object record = _Records[recordIndex];
+            string field = row.Properties.FieldName;
+            if (record is DataRowView v) { if (v.Row.Table.Columns.Contains(field)) v.Row[field] = value ?? DBNull.Value; }
+            else if (record is DataRow r) { if (r.Table.Columns.Contains(field)) r[field] = value ?? DBNull.Value; }
+            else TypeDescriptor.GetProperties(record).Find(field, true)?.SetValue(record, value);
+            int shown = _Shown.IndexOf(row);
+            if (shown >= 0 && shown < base.Rows.Count && recordIndex + 1 < Columns.Count) base.Rows[shown].Cells[recordIndex + 1].Value = value;
+        }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public void PostEditor() { EndEdit(); }
         public void BeginUpdate() { _UpdateCount++; SuspendLayout(); }
         public void EndUpdate() { if (_UpdateCount > 0) _UpdateCount--; ResumeLayout(); if (_UpdateCount == 0) Rebuild(); }
@@ -134,6 +153,13 @@ namespace DevExpress.XtraVerticalGrid
             if (!back.IsEmpty) e.CellStyle.BackColor = back;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             if (app.Font != null) e.CellStyle.Font = app.Font;
+            if (CustomDrawRowValueCell != null && e.Value != null && e.Value != DBNull.Value)
+            {
+                string text = string.IsNullOrEmpty(e.CellStyle.Format) ? Convert.ToString(e.Value) : string.Format("{0:" + e.CellStyle.Format + "}", e.Value);
+                var draw = new CustomDrawRowValueCellEventArgs(row, e.ColumnIndex - 1, 0, e.Value, text);
+                CustomDrawRowValueCell(this, draw);
+                if (draw.CellText != text) { e.Value = draw.CellText; e.FormattingApplied = true; }
+            }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -142,6 +168,72 @@ namespace DevExpress.XtraVerticalGrid
             ShowingEditor?.Invoke(this, c);
             e.Cancel = c.Cancel;
             base.OnCellBeginEdit(e);
+        }
+
+        public VGridOptionsMenu OptionsMenu { get; } = new VGridOptionsMenu();
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public event IndexChangedEventHandler FocusedRecordChanged;
+        public event KeyEventHandler EditorKeyDown;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValueException;
+        private int _LastRecord = -1;
+        public new void BeginInit() { BeginUpdate(); }
+        public new void EndInit() { EndUpdate(); }
+        /// <summary>The index of the focused cell inside a multi-editor row; single rows have one cell.</summary>
+        public int FocusedRecordCellIndex => 0;
+        /// <summary>The editor of the cell being edited, or null.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => IsCurrentCellInEditMode ? new CellEditor(this) : null;
+        /// <summary>The value in the cell being edited.</summary>
+        public object EditingValue
+        {
+            get { return CurrentCell == null ? null : (IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : CurrentCell.Value); }
+            set { if (CurrentCell != null && !CurrentCell.ReadOnly) CurrentCell.Value = value; }
+        }
+        public void HideEditor() { EndEdit(); }
+        /// <summary>Shows an error on the line of the row whose field the properties name.</summary>
+        public void SetRowError(RowProperties properties, string errorText)
+        {
+            int line = _Shown.FindIndex(r => r.Properties.FieldName == properties?.FieldName);
+            if (line >= 0) base.Rows[line].ErrorText = errorText ?? string.Empty;
+            else if (!string.IsNullOrEmpty(errorText)) MessageBox.Show(errorText);
+        }
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            int record = FocusedRecord;
+            if (record != _LastRecord) { int old = _LastRecord; _LastRecord = record; FocusedRecordChanged?.Invoke(this, new IndexChangedEventArgs(record, old)); }
+        }
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.KeyDown -= ForwardKeyDown;
+            e.Control.KeyDown += ForwardKeyDown;
+            if (CustomRecordCellEdit != null && CurrentCell != null && CurrentCell.RowIndex < _Shown.Count)
+                CustomRecordCellEdit(this, new GetCustomRowCellEditEventArgs(_Shown[CurrentCell.RowIndex], FocusedRecord, _Shown[CurrentCell.RowIndex].Properties.RowEdit));
+        }
+        private void ForwardKeyDown(object sender, KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            if (ValidatingEditor == null || !IsCurrentCellDirty) return;
+            var args = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            ValidatingEditor(this, args);
+            if (!args.Valid)
+            {
+                e.Cancel = true;
+                var inv = new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs(args.ErrorText, e.FormattedValue);
+                InvalidValueException?.Invoke(this, inv);
+                if (inv.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError) MessageBox.Show(inv.ErrorText);
+            }
+        }
+        /// <summary>The grid's cell editor as a BaseEdit.</summary>
+        private sealed class CellEditor : DevExpress.XtraEditors.BaseEdit
+        {
+            private readonly DataGridView _Grid;
+            private readonly DevExpress.XtraEditors.Repository.RepositoryItem _Properties = new DevExpress.XtraEditors.Repository.RepositoryItem();
+            public CellEditor(DataGridView grid) { _Grid = grid; }
+            public override DevExpress.XtraEditors.Repository.RepositoryItem Properties => _Properties;
+            public override bool IsModified { get { return _Grid.IsCurrentCellDirty; } set { if (value) _Grid.NotifyCurrentCellDirty(true); } }
         }
     }
 }

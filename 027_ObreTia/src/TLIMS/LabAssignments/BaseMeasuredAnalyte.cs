@@ -61,6 +61,64 @@ namespace ObreTia.TLIMS.LabAssignments
         private bool _isConcCalculated;
         private bool _isConcDirectInput;
         private ReadingCalibrationInfo _calibrationInfo = new ReadingCalibrationInfo();
+        private BaseReadingValueSet _reading1 = new BaseReadingValueSet();
+        private BaseReadingValueSet _reading2 = new BaseReadingValueSet();
+        private bool _isReadingComplete;
+        private bool _ignoreReading;
+        private string _ignoreReason;
+        private bool _isInMeasurementMode;
+
+        /// <summary>The first and second instrument readings the measured value is worked out from.</summary>
+        [Description("Reading 1")]
+        public BaseReadingValueSet Reading1 { get { return _reading1; } }
+
+        [Description("Reading 2")]
+        public BaseReadingValueSet Reading2 { get { return _reading2; } }
+
+        [Description("Is Reading Complete?")]
+        public bool IsReadingComplete
+        {
+            get { return _isReadingComplete; }
+            set
+            {
+                if (_isReadingComplete == value) return;
+                _isReadingComplete = value;
+                NotifyPropertyChanged("IsReadingComplete");
+            }
+        }
+
+        [Description("Ignore Reading?")]
+        public bool IgnoreReading
+        {
+            get { return _ignoreReading; }
+            set
+            {
+                if (_ignoreReading == value) return;
+                _ignoreReading = value;
+                NotifyPropertyChanged("IgnoreReading");
+            }
+        }
+
+        [Description("Reason the Reading is Ignored")]
+        public string IgnoreReason
+        {
+            get { return _ignoreReason; }
+            set
+            {
+                if (_ignoreReason == value) return;
+                _ignoreReason = value;
+                NotifyPropertyChanged("IgnoreReason");
+            }
+        }
+
+        /// <summary>True once the analyte is being measured (its readings are entered and saved as an edit).</summary>
+        public bool IsInMeasurementMode { get { return _isInMeasurementMode; } }
+
+        /// <summary>Puts the analyte into measurement mode: its readings are now being entered.</summary>
+        public void SetInMeasurementMode()
+        {
+            _isInMeasurementMode = true;
+        }
 
         [Description("Measured Value")]
         public double? MeasuredValue
@@ -689,6 +747,42 @@ namespace ObreTia.TLIMS.LabAssignments
             }
         }
 
+        /// <summary>
+        /// Works the measured value out from reading #1 and the analyte's calibration (response
+        /// factor, or the linear or quadratic curve), as the analyte readings of 047 do
+        /// (BaseAnalyteReading.CalculateConcentration); the instrument plug-ins call it once their
+        /// readings are set. Does nothing unless the concentration is marked calculated and not
+        /// directly input, so a typed-in value is never overwritten; a missing input leaves it null.
+        /// </summary>
+        public virtual void CalculateConcentration()
+        {
+            if (!IsConcCalculated || IsConcDirectInput)
+                return;
+
+            double? calculated = null;
+            decimal? reading = _reading1.ReadingValue;
+            int precision = _reading1.DecimalPrecision;
+            if (reading.HasValue)
+            {
+                if (!_calibrationInfo.IsCalibrationCurve && _calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Regular)
+                {
+                    if (_calibrationInfo.ResponseFactor.HasValue)
+                        calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateRegularResponseFactorYValue(_calibrationInfo.ResponseFactor.Value, System.Convert.ToDouble(reading.Value)));
+                }
+                else if (_calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Linear
+                    && _calibrationInfo.LinearYIntercept.HasValue && _calibrationInfo.LinearSlope.HasValue)
+                {
+                    calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateLinearUnknownYValue(reading.Value, _calibrationInfo.LinearSlope.Value, _calibrationInfo.LinearYIntercept.Value, precision));
+                }
+                else if (_calibrationInfo.ResponseFactorRegressionType == RegressionTypes.Polynomial
+                    && _calibrationInfo.QuadraticA.HasValue && _calibrationInfo.QuadraticB.HasValue && _calibrationInfo.QuadraticC.HasValue)
+                {
+                    calculated = System.Convert.ToDouble(ObreTia.MathLib.Formulas.CalculateQuadraticUnknownYValue(reading.Value, _calibrationInfo.QuadraticA.Value, _calibrationInfo.QuadraticB.Value, _calibrationInfo.QuadraticC.Value, precision));
+                }
+            }
+            MeasuredValue = calculated;
+        }
+
         public override void SetDataObjectFromDataRow(DataRow dataRow)
         {
             base.SetDataObjectFromDataRow(dataRow);
@@ -739,6 +833,13 @@ namespace ObreTia.TLIMS.LabAssignments
             _isConcCalculated = GetBoolFromFieldValue(dataRow, "IsConcCalculated");
             _isConcDirectInput = GetBoolFromFieldValue(dataRow, "IsConcDirectInput");
             _calibrationInfo.SetDataObjectFromDataRow(dataRow);
+            _reading1.ReadingValue = GetNullableDecimalFromFieldValue(dataRow, "Reading1Value");
+            _reading1.UnitOfMeasure = GetStringFromFieldValue(dataRow, "Reading1UOM");
+            _reading2.ReadingValue = GetNullableDecimalFromFieldValue(dataRow, "Reading2Value");
+            _reading2.UnitOfMeasure = GetStringFromFieldValue(dataRow, "Reading2UOM");
+            _isReadingComplete = GetBoolFromFieldValue(dataRow, "IsReadingComplete");
+            _ignoreReading = GetBoolFromFieldValue(dataRow, "IgnoreReading");
+            _ignoreReason = GetStringFromFieldValue(dataRow, "IgnoreReason");
         }
 
         /// <summary>Copies every value of the source analyte, the calibration into this object's own instance.</summary>
@@ -791,6 +892,12 @@ namespace ObreTia.TLIMS.LabAssignments
             _isConcCalculated = sourceRecord._isConcCalculated;
             _isConcDirectInput = sourceRecord._isConcDirectInput;
             _calibrationInfo.CloneSelfFromCopy(sourceRecord.CalibrationInfo);
+            _reading1.CloneSelfFromCopy(sourceRecord.Reading1);
+            _reading2.CloneSelfFromCopy(sourceRecord.Reading2);
+            _isReadingComplete = sourceRecord._isReadingComplete;
+            _ignoreReading = sourceRecord._ignoreReading;
+            _ignoreReason = sourceRecord._ignoreReason;
+            _isInMeasurementMode = sourceRecord._isInMeasurementMode;
         }
     }
 }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler PropertiesChanged;
         protected internal void OnPropertiesChanged() { if (_InitCount == 0) PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
+        /// <summary>Text shown in an empty editor (a plain property).</summary>
+        public string NullValuePrompt { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; OnPropertiesChanged(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -44,5 +46,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised by the editor (or grid cell) that uses these settings when a character key is pressed in it.</summary>
         public event System.Windows.Forms.KeyPressEventHandler KeyPress;
         protected internal void RaiseKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
     }
 }

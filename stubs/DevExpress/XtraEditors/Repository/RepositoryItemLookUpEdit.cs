@@ -37,5 +37,40 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
         public void EndUpdate() { EndInit(); }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        /// <summary>Copies another look-up's settings: its list, members, columns and popup settings.</summary>
+        public void Assign(RepositoryItem item)
+        {
+            if (!(item is RepositoryItemLookUpEdit source)) return;
+            BeginUpdate();
+            PopupWidth = source.PopupWidth;
+            PopupWidthMode = source.PopupWidthMode;
+            PopupFormMinSize = source.PopupFormMinSize;
+            DropDownRows = source.DropDownRows;
+            SearchMode = source.SearchMode;
+            AutoSearchColumnIndex = source.AutoSearchColumnIndex;
+            DataSource = source.DataSource;
+            DisplayMember = source.DisplayMember;
+            ValueMember = source.ValueMember;
+            Columns.Clear();
+            foreach (var column in source.Columns) Columns.Add(column);
+            ReadOnly = source.ReadOnly;
+            EndUpdate();
+        }
+        /// <summary>The index of the data source row whose field equals value, or -1.</summary>
+        public int GetDataSourceRowIndex(string fieldName, object value)
+        {
+            var list = (DataSource as System.ComponentModel.IListSource)?.GetList() ?? DataSource as System.Collections.IList;
+            if (list == null) return -1;
+            var properties = (list as System.ComponentModel.ITypedList)?.GetItemProperties(null);
+            for (int i = 0; i < list.Count; i++)
+            {
+                object row = list[i];
+                var property = properties?[fieldName] ?? (row == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(row)[fieldName]);
+                object v = property?.GetValue(row);
+                if (v != null && (Equals(v, value) || string.Equals(System.Convert.ToString(v), System.Convert.ToString(value)))) return i;
+            }
+            return -1;
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>Text shown when no item is selected (a plain property).</summary>
         public string NullText { get; set; }
+        /// <summary>How the items are arranged (a plain property).</summary>
+        public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
         private int _Columns;
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
@@ -16,6 +18,7 @@ namespace DevExpress.XtraEditors.Repository
         protected internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, System.EventArgs.Empty); }
         public int Columns { get { return _Columns; } set { _Columns = value; OnPropertiesChanged(); } }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         /// <summary>The text shown when no item is chosen; a plain setting.</summary>
 
         /// <summary>Adds one item per value of the enumeration, its name as the description.</summary>

@@ -192,6 +192,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             get => 0;
             set { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) if (c.GroupIndex >= value) c.GroupIndex = -1; }
         }
+        /// <summary>Ungroups all columns.</summary>
+        public void ClearGrouping() { foreach (DevExpress.XtraGrid.Columns.GridColumn c in Columns) c.GroupIndex = -1; }
         /// <summary>The columns the view is grouped by, in group order.</summary>
         public System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> GroupedColumns => System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0), c => c.GroupIndex));
 
@@ -229,5 +231,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowDeleting(this, args);
             return args.Cancel;
         }
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event EventHandler EndSorting;
+        public event DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler InvalidValueException;
+        /// <summary>The stand-in grid shows no group rows: a row handle is its own data row.</summary>
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) => groupRowHandle;
+        /// <summary>The group summary text of a group row; the stand-in grid shows no group rows.</summary>
+        public string GetGroupSummaryText(int groupRowHandle) => string.Empty;
+        /// <summary>Closes the cell editor, keeping the value typed.</summary>
+        public void HideEditor() { Grid?.EndEdit(); }
     }
 }
