@@ -24,7 +24,7 @@ namespace ObreTia.DataAccessLibrary
         {
             procedureName = storedProcedureName;
             resultID = aResultID;
-            resultMessage = aResultMessage;
+            resultMessage = aResultMessage ?? string.Empty;
         }
 
         public ProcedureResult(string storedProcedureName, int? aResultID) : this(storedProcedureName, aResultID, null)

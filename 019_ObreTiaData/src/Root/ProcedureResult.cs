@@ -17,7 +17,7 @@ namespace ObreTia.Data.Root
         {
             procedureName = storedProcedureName;
             resultID = aResultID;
-            resultMessage = aResultMessage;
+            resultMessage = aResultMessage ?? string.Empty;
         }
 
         public ProcedureResult(string storedProcedureName, int? aResultID) : this(storedProcedureName, aResultID, null)

@@ -149,7 +149,7 @@ namespace ObreTia.TLIMS.Data
         /// Retrieves the list of *.DLL files from the Plugins directory.
         /// </summary>
         /// <returns>An array of strings for the names of DLL files.</returns>
-        public string[] GetPluginDLLFiles() => Directory.GetFiles(PluginDirectory, "*.DLL");
+        public string[] GetPluginDLLFiles() => Directory.GetFiles(PluginDirectory, "*.dll");
 
 
         /// <summary>

@@ -55,9 +55,10 @@ namespace ObreTia.TLIMS.Data
                 SetLookup(leFromUOM, _SystemDataLibrary.LookupList_UOMConversions_AllFromUOMs());
                 FormInitialized = true;
             }
-            catch (SqlException ex)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, ScreenName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // A failed look-up comes back as no table, with the library's message in LastErrorMessage.
+                XtraMessageBox.Show(_SystemDataLibrary.HasError ? _SystemDataLibrary.LastErrorMessage : ex.Message, ScreenName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -87,9 +88,9 @@ namespace ObreTia.TLIMS.Data
             {
                 SetLookup(leToUOM, _SystemDataLibrary.LookupList_UOMConversionsFromUOM(fromUOM));
             }
-            catch (SqlException ex)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, ScreenName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(_SystemDataLibrary.HasError ? _SystemDataLibrary.LastErrorMessage : ex.Message, ScreenName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -110,7 +111,9 @@ namespace ObreTia.TLIMS.Data
             try
             {
                 _LastConversion?.Dispose();
-                _LastConversion = new ConversionDataRecord(Connection, measuredValue, leFromUOM.EditValue as string, leToUOM.EditValue as string,
+                _LastConversion = new ConversionDataRecord { SessionID = SessionID };
+                _LastConversion.ChangeConnection(Connection);
+                _LastConversion.ChangeValues(measuredValue, leFromUOM.EditValue as string, leToUOM.EditValue as string,
                     teComponentChemCode.Text, teImpurityChemCode.Text);
                 teConvertedValue.Text = _LastConversion.ConvertedValue?.ToString(CultureInfo.CurrentCulture) ?? string.Empty;
                 teFactorValue.Text = _LastConversion.FactorValue?.ToString(CultureInfo.CurrentCulture) ?? string.Empty;
