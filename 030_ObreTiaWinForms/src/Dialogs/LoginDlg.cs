@@ -83,6 +83,9 @@ namespace ObreTia.WinForms.Dialogs
                 MessageDisplay.DisplayErrorDlg(Resources.LoginDlg_InvalidConnections_Error_Text, Resources.LoginDlg_InvalidConnections_Error_Title);
                 return;
             }
+            teUserName.ErrorText = string.IsNullOrWhiteSpace(teUserName.Text) ? "User Name can not be empty." : string.Empty;
+            tePassword.ErrorText = string.IsNullOrWhiteSpace(tePassword.Text) ? "Password can not be empty." : string.Empty;
+            if (teUserName.ErrorText.Length > 0 || tePassword.ErrorText.Length > 0) return;
 
             btnOK.Enabled = false;
             Cursor = Cursors.WaitCursor;
@@ -123,9 +126,9 @@ namespace ObreTia.WinForms.Dialogs
                 return;
             }
 
-            // A database that cannot be reached is reported as itself, not as a wrong password.
-            if (lookupException is System.Data.Common.DbException)
-                MessageDisplay.ShowException(lookupException, Resources.LoginDlg_InvalidConnections_Error_Title);
+            // A lookup that fails other than by finding no such user (InvalidOperationException) could not reach the database.
+            if (lookupException != null && !(lookupException is InvalidOperationException))
+                MessageDisplay.DisplayErrorDlg(string.Format("Unable to establish a valid connection to the database server: {0}", lookupException.Message), Resources.LoginDlg_InvalidConnections_Error_Title);
             else
                 MessageDisplay.DisplayErrorDlg(Resources.LoginDlg_UserNamePassword_Invalid_Text, Resources.LoginDlg_UserNamePassword_Invalid_Title);
             tePassword.EditValue = string.Empty;

@@ -343,7 +343,7 @@ namespace ObreTia.WinForms.Shell
 
                 BaseDocument document = dmMain.View.AddDocument(managerControl);
                 document.Caption = menuItem.MultiInstanceCapable && !string.IsNullOrWhiteSpace(menuItem.MultiTabFormatString)
-                    ? string.Format(menuItem.MultiTabFormatString, openDocuments.Count + 1)
+                    ? string.Format(menuItem.MultiTabFormatString, menuItem.MenuText, openDocuments.Count + 1)
                     : menuItem.MenuText;
                 document.Tag = tag ?? new NavElementTag { MenuGUID = menuItem.MenuGUID };
                 AddRecentlyUsed((NavElementTag)document.Tag);
@@ -423,6 +423,8 @@ namespace ObreTia.WinForms.Shell
         /// </summary>
         protected virtual void Shell_Load(object sender, EventArgs e)
         {
+            // The document panel is laid out last, so it fills what the ribbon, navigation pane and status bar leave.
+            pnlDocuments.BringToFront();
             if (!DesignMode && applicationSession == null)
                 BeginInvoke(new Action(Close));
         }

@@ -51,6 +51,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             TabPage page = FindPage(document);
             if (page != null)
             {
+                // A neighbour is selected first: Mono's TabControl leaves the page that takes the selected page's place hidden.
+                if (page == tabs.SelectedTab && tabs.TabPages.Count > 1) tabs.SelectedIndex = tabs.SelectedIndex == 0 ? 1 : tabs.SelectedIndex - 1;
                 page.Controls.Clear();
                 tabs.TabPages.Remove(page);
                 page.Dispose();
