@@ -10,7 +10,6 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : LayoutControl
     {
         public object DataSource { get; set; }
-        public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public void BeginUpdate() { SuspendLayout(); }
         public void EndUpdate() { ResumeLayout(true); }
     }

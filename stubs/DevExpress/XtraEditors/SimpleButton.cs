@@ -29,6 +29,26 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        /// <summary>
+        /// As on Windows, the Click handlers run with the form's DialogResult already set to the
+        /// button's, and the form closes after them unless a handler set it back to None. (Mono
+        /// closes a modal form as soon as its DialogResult is set, before the handlers run.)
+        /// </summary>
+        protected override void OnClick(System.EventArgs e)
+        {
+            Form form = FindForm();
+            DialogResult result = DialogResult;
+            var field = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (form == null || !form.Modal || result == DialogResult.None || field == null) { base.OnClick(e); return; }
+            bool closing = false;
+            FormClosingEventHandler onClosing = (s, args) => closing = true;
+            form.FormClosing += onClosing;
+            field.SetValue(form, result);
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; form.FormClosing -= onClosing; }
+            if (!closing && form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
+        }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();

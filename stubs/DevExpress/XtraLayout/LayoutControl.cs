@@ -12,7 +12,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         private LayoutControlGroup _Root;
-        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; FocusHelper = new FocusHelperBase(this); }
+        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; FocusHelper = new FocusHelperBase(this); HiddenItems = new HiddenItemsCollection(this); }
         /// <summary>Moves the focus among the controls the layout hosts.</summary>
         public FocusHelperBase FocusHelper { get; }
         public LayoutControlGroup Root
@@ -24,7 +24,7 @@ namespace DevExpress.XtraLayout
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
         public LayoutOptionsPrint OptionsPrint { get; } = new LayoutOptionsPrint();
         /// <summary>Items kept in the customization form, not shown in the layout.</summary>
-        public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
+        public HiddenItemsCollection HiddenItems { get; }
         public void BeginInit() { }
         public void EndInit() { _Root?.OnItemChanged(); }
         protected override void OnCreateControl() { base.OnCreateControl(); _Root?.OnItemChanged(); }

@@ -141,14 +141,14 @@ namespace ObreTia.TLIMS.LabAssignments
                 {
                     ErrorInfo info = new ErrorInfo();
                     errorInfo.GetPropertyError(property.Name, info);
-                    if (!string.IsNullOrEmpty(info.ErrorText))
+                    if (!string.IsNullOrEmpty(info.ErrorText) && info.ErrorType != ErrorType.Warning)
                     {
                         errors.AppendLine(info.ErrorText);
                     }
                 }
                 ErrorInfo recordInfo = new ErrorInfo();
                 errorInfo.GetError(recordInfo);
-                if (!string.IsNullOrEmpty(recordInfo.ErrorText))
+                if (!string.IsNullOrEmpty(recordInfo.ErrorText) && recordInfo.ErrorType != ErrorType.Warning)
                 {
                     errors.AppendLine(recordInfo.ErrorText);
                 }

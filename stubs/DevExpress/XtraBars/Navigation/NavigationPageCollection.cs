@@ -10,7 +10,8 @@ namespace DevExpress.XtraBars.Navigation
 
         public void AddRange(NavigationPageBase[] pages)
         {
-            foreach (NavigationPageBase page in pages) Items.Add(page);
+            // A page the pane already took from its Controls moves to its place in the list.
+            foreach (NavigationPageBase page in pages) { Items.Remove(page); Items.Add(page); }
             OnChanged();
         }
 

@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars.Navigation
     /// </summary>
     public class NavigationPane : NavigationFrame, ISupportInitialize
     {
-        private readonly ToolStrip buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden, TextDirection = ToolStripTextDirection.Vertical90 };
+        private readonly ToolStrip buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden };
         private readonly Panel content = new Panel { Dock = DockStyle.Fill };
         private NavigationPageBase selectedPage;
         private NavigationPaneState state = NavigationPaneState.Default;

@@ -87,11 +87,11 @@ namespace ObreTia.TLIMS.WinForms.Controls
             {
                 var info = new ErrorInfo();
                 errorInfo.GetPropertyError(property.Name, info);
-                if (!string.IsNullOrEmpty(info.ErrorText)) errors.Add(property.DisplayName + ": " + info.ErrorText);
+                if (!string.IsNullOrEmpty(info.ErrorText) && info.ErrorType != ErrorType.Warning) errors.Add(property.DisplayName + ": " + info.ErrorText);
             }
             var recordInfo = new ErrorInfo();
             errorInfo.GetError(recordInfo);
-            if (!string.IsNullOrEmpty(recordInfo.ErrorText)) errors.Add(recordInfo.ErrorText);
+            if (!string.IsNullOrEmpty(recordInfo.ErrorText) && recordInfo.ErrorType != ErrorType.Warning) errors.Add(recordInfo.ErrorText);
             return errors.Count == 0 ? null : string.Join(Environment.NewLine, errors);
         }
 

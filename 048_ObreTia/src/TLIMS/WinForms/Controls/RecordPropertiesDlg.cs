@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
 {
     /// <summary>
     /// Editor dialog for one record: the record's properties are edited in a property grid, and
-    /// OK is accepted only when the record (an IDXDataErrorInfo model) reports no critical error.
+    /// OK is accepted only when the record (an IDXDataErrorInfo model) reports no error but a warning.
     /// The record dialogs of the cylinder prep, production, receiving and lab screens build on it.
     /// </summary>
     public class RecordPropertiesDlg : NORLAVEXEditorFormDlg
@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
         }
 
         /// <summary>
-        /// The critical errors the record reports, one a line; empty when it has none.
+        /// The errors the record reports (warnings aside), one a line; empty when it has none.
         /// </summary>
         /// <summary>
         /// Points GetRecordErrors at another record, e.g. each row of a list in turn.
@@ -99,14 +99,14 @@ namespace ObreTia.TLIMS.WinForms.Controls
             {
                 var info = new ErrorInfo();
                 errorInfo.GetPropertyError(property.Name, info);
-                if (info.ErrorType == ErrorType.Critical && !string.IsNullOrEmpty(info.ErrorText))
+                if (info.ErrorType != ErrorType.Warning && !string.IsNullOrEmpty(info.ErrorText))
                 {
                     text.AppendLine(info.ErrorText);
                 }
             }
             var recordInfo = new ErrorInfo();
             errorInfo.GetError(recordInfo);
-            if (recordInfo.ErrorType == ErrorType.Critical && !string.IsNullOrEmpty(recordInfo.ErrorText))
+            if (recordInfo.ErrorType != ErrorType.Warning && !string.IsNullOrEmpty(recordInfo.ErrorText))
             {
                 text.AppendLine(recordInfo.ErrorText);
             }

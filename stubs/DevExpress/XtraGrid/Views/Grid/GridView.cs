@@ -102,7 +102,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if ((RowCellStyle == null && FormatRules.Count == 0) || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            var appearance = new AppearanceObject();
+            var appearance = new AppearanceObject { Font = e.CellStyle.Font ?? Grid.Font };
             foreach (var rule in FormatRules)
             {
                 if (rule.Rule is DevExpress.XtraEditors.FormatConditionRuleValue valueRule && (rule.ColumnApplyTo ?? rule.Column) == col

@@ -64,14 +64,14 @@ namespace ObreTia.TLIMS.Windows.Library.Dialogs
             StringBuilder errors = new StringBuilder();
             ErrorInfo info = new ErrorInfo();
             errorInfo.GetError(info);
-            if (!string.IsNullOrEmpty(info.ErrorText))
+            if (!string.IsNullOrEmpty(info.ErrorText) && info.ErrorType != ErrorType.Warning)
                 errors.AppendLine(info.ErrorText);
 
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(EditRecord).Cast<PropertyDescriptor>())
             {
                 info = new ErrorInfo();
                 errorInfo.GetPropertyError(property.Name, info);
-                if (!string.IsNullOrEmpty(info.ErrorText))
+                if (!string.IsNullOrEmpty(info.ErrorText) && info.ErrorType != ErrorType.Warning)
                     errors.AppendLine(property.DisplayName + ": " + info.ErrorText);
             }
             return errors.ToString();
