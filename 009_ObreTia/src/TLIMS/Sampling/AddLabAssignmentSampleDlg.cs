@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 
 using ObreTia.Data;
@@ -29,6 +33,9 @@ namespace ObreTia.TLIMS.Sampling
         private TextEdit teStartPressure;
         private TextEdit teEndPressure;
         private MemoEdit meComment;
+        private RadioGroup rgNewlyPrepOrPassivated;
+        private RadioGroup rgBombCleaned;
+        private RadioGroup rgPigtailChanged;
         private OutputCylindersGridEditor ocgeOutputCylinders;
 
         [System.ComponentModel.Description("Current Sample Log Entry")]
@@ -58,6 +65,9 @@ namespace ObreTia.TLIMS.Sampling
             teStartPressure = new TextEdit();
             teEndPressure = new TextEdit();
             meComment = new MemoEdit();
+            rgNewlyPrepOrPassivated = NewYesNoEditor();
+            rgBombCleaned = NewYesNoEditor();
+            rgPigtailChanged = NewYesNoEditor();
             ocgeOutputCylinders = new OutputCylindersGridEditor();
 
             lcMain.Name = "lcMain";
@@ -71,6 +81,9 @@ namespace ObreTia.TLIMS.Sampling
             AddLayoutItem("Start Pressure (PSIG)", teStartPressure);
             AddLayoutItem("End Pressure (PSIG)", teEndPressure);
             AddLayoutItem("Comment", meComment);
+            AddLayoutItem("Newly Prepped and/or Passivated?", rgNewlyPrepOrPassivated);
+            AddLayoutItem("Bomb Cleaned?", rgBombCleaned);
+            AddLayoutItem("Pigtail Changed?", rgPigtailChanged);
             AddLayoutItem("Output Cylinders", ocgeOutputCylinders);
 
             pcTop.Controls.Add(lcMain);
@@ -81,8 +94,18 @@ namespace ObreTia.TLIMS.Sampling
         private void AddLayoutItem(string caption, Control control)
         {
             control.Name = "ctl" + lcMain.Controls.Count;
+            // Each control goes below the one before it, its caption to its left.
+            LayoutControlItem last = lcMain.Root.Items.LastOrDefault() as LayoutControlItem;
+            control.Location = new System.Drawing.Point(220, last == null ? 10 : last.Control.Bottom + 6);
             lcMain.Controls.Add(control);
             lcMain.Root.AddItem(new LayoutControlItem { Text = caption, Control = control });
+        }
+
+        private static RadioGroup NewYesNoEditor()
+        {
+            RadioGroup editor = new RadioGroup { Size = new System.Drawing.Size(160, 24) };
+            editor.Properties.Items.AddRange(new[] { new RadioGroupItem(true, "Yes"), new RadioGroupItem(false, "No") });
+            return editor;
         }
 
         protected override void ConfigureData()
@@ -101,6 +124,7 @@ namespace ObreTia.TLIMS.Sampling
                 currentSampleLogEntry.CylinderID = defaultCylinderID;
                 currentSampleLogEntry.SampleDate = DateTime.Now;
                 currentSampleLogEntry.DataOperation = DataOperations.Add;
+                currentSampleLogEntry.EntryChecklist.DataOperation = DataOperations.Add;
 
                 lueCylinderID.Properties.DataSource = dataLib.LabAssignment_Cylinders_LookupList(labAssignmentID);
                 lueCylinderID.Properties.DisplayMember = TableFieldNames._tf_CylinderID;
@@ -136,6 +160,9 @@ namespace ObreTia.TLIMS.Sampling
                     teStartPressure.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "StartPressurePSIG", true, true));
                     teEndPressure.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "EndPressurePSIG", true, true));
                     meComment.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "SamplingComment", true, true));
+                    rgNewlyPrepOrPassivated.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "EntryChecklist.IsNewlyPrepOrPassivated", true, true));
+                    rgBombCleaned.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "EntryChecklist.IsBombCleaned", true, true));
+                    rgPigtailChanged.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "EntryChecklist.IsPigtailChanged", true, true));
 
                     EditValuesChanged = false;
 
@@ -166,6 +193,9 @@ namespace ObreTia.TLIMS.Sampling
             teStartPressure.EditValueChanged += controls_EditValueChanged;
             teEndPressure.EditValueChanged += controls_EditValueChanged;
             meComment.EditValueChanged += controls_EditValueChanged;
+            rgNewlyPrepOrPassivated.EditValueChanged += controls_EditValueChanged;
+            rgBombCleaned.EditValueChanged += controls_EditValueChanged;
+            rgPigtailChanged.EditValueChanged += controls_EditValueChanged;
 
             teSampleOperator.Focus();
         }
@@ -187,6 +217,22 @@ namespace ObreTia.TLIMS.Sampling
 
         protected override void btnOK_Click(object sender, EventArgs e)
         {
+            // The entry and its checklist must report no error before the entry can be returned.
+            List<string> errors = new List<string>();
+            foreach (string propertyName in new[] { "CylinderID", "SampleOperator", "StartPressurePSIG", "EndPressurePSIG", "IsNewlyPrepOrPassivated", "IsBombCleaned", "IsPigtailChanged" })
+            {
+                ErrorInfo error = new ErrorInfo();
+                currentSampleLogEntry.GetPropertyError(propertyName, error);
+                currentSampleLogEntry.EntryChecklist.GetPropertyError(propertyName, error);
+                if (!string.IsNullOrEmpty(error.ErrorText) && !errors.Contains(error.ErrorText))
+                    errors.Add(error.ErrorText);
+            }
+            if (errors.Count > 0)
+            {
+                ShowWarningMessage(string.Join(Environment.NewLine, errors));
+                return;
+            }
+
             // The output cylinder rows must be free of errors before the entry can be returned.
             if (ocgeOutputCylinders.DoesGridEditorHaveErrors())
             {

@@ -30,9 +30,9 @@ namespace ObreTia.TLIMS.LabAssignments
             currentRequest.LabAssignmentID = aLabAssignmentID;
             currentRequest.DataOperation = DataOperations.Insert;
             clbCylinders.CheckOnClick = true;
-            foreach (string cylinderID in labAssignmentDataLib.GetAssignmentCylinderIDsList(aLabAssignmentID))
+            foreach (System.Data.DataRow row in labAssignmentDataLib.LabAssignmentCylindersNeedApprovalsSelectList(aLabAssignmentID).Tables[0].Rows)
             {
-                clbCylinders.Items.Add(cylinderID, true);
+                clbCylinders.Items.Add(row[ObreTia.TLIMS.Data.TableFieldNames._tf_CylinderID].ToString(), true);
             }
 
             ShowRecord(currentRequest, string.Format("Create OOC Violation Request - Lab Assignment #{0}", aLabAssignmentID));

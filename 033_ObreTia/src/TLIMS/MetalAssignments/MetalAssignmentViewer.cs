@@ -50,7 +50,8 @@ namespace ObreTia.TLIMS.MetalAssignments
         }
 
         /// <summary>
-        /// Shows the assignment's properties; null clears the view.
+        /// Shows the assignment's properties; null, or an assignment not found (it has no import type,
+        /// from which ImportKind and DataFileName are worked out), clears the view.
         /// </summary>
         public void ChangeMetalAssignment(MetalAssignment aMetalAssignment)
         {
@@ -58,7 +59,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 
             lvAssignment.BeginUpdate();
             lvAssignment.Items.Clear();
-            if (_CurrentMetalAssignment != null)
+            if (_CurrentMetalAssignment != null && _CurrentMetalAssignment.ImportType != null)
             {
                 foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(_CurrentMetalAssignment))
                 {

@@ -260,17 +260,8 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
                     {
-                        bool recalculateChecks;
-                        string recalculateMessage;
-                        if (_InstrumentsDataLibrary.OldUpdateInstrument(dlg.CurrentInstrument, out aMessage, out recalculateChecks, out recalculateMessage))
+                        if (_InstrumentsDataLibrary.UpdateInstrument(dlg.CurrentInstrument, out aMessage))
                         {
-                            // A false recalculateChecks still means the update itself succeeded.
-                            // Its message is shown, but the grid is refreshed and the row is
-                            // relocated anyway.
-                            if (!recalculateChecks)
-                            {
-                                ShowErrorMessage(recalculateMessage);
-                            }
                             instrumentsList1.OpenRefreshData();
                             // The row is located by the name returned from the dialog, so the
                             // focus follows the instrument if its name was changed.
