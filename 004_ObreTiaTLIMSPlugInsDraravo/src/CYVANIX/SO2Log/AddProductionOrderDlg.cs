@@ -38,7 +38,6 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
             AddPropertyEditor(CurrentProductionOrder, "ProductionOrderNumber", "Production Order");
             AddPropertyEditor(CurrentProductionOrder, "OperatorName", "Operator");
             AddPropertyEditor(CurrentProductionOrder, "OperationDate", "Operation Date");
-            AddPropertyEditor(CurrentProductionOrder, "DefaultTempF", "Default Temp (F)");
         }
 
         protected override void btnOK_Click(object sender, EventArgs e)

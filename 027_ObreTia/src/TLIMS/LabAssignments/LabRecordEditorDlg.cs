@@ -48,7 +48,7 @@ namespace ObreTia.TLIMS.LabAssignments
         protected void ShowRecord(object aRecord, string aTitle)
         {
             this.currentRecord = aRecord;
-            this.pgRecord.SelectedObject = aRecord;
+            this.pgRecord.SelectedObject = RecordEditView.For(aRecord);
             this.Text = aTitle;
         }
 
@@ -126,7 +126,7 @@ namespace ObreTia.TLIMS.LabAssignments
             if (this.currentRecord != null)
             {
                 TypeDescriptor.AddAttributes(this.currentRecord, new ReadOnlyAttribute(true));
-                this.pgRecord.SelectedObject = this.currentRecord;
+                this.pgRecord.SelectedObject = new RecordEditView(this.currentRecord) { ReadOnly = true };
             }
         }
 

@@ -1,3 +1,4 @@
+using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Interfaces;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Models;
@@ -32,8 +33,12 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep
         {
         }
 
+        // The fields the user fills: those the add and update send, and the close-on-save choice.
         private AddEditValveChangeDlg(string appConnectionString, int sessionId, ValveChangeModel aValveChange, string aTitle)
-            : base(appConnectionString, sessionId, aValveChange, aTitle)
+            : base(appConnectionString, sessionId, new RecordEditView(aValveChange, "CylinderSerialNumber", "ProductionReference", "Operator", "OperationDate",
+                "TorqueWrench", "DipTube", "ValveOutlet", "ValveSerialNumber", "ValveModelNumber", "ValveMaterial", "ValveMfgDate", "ValveStyle", "ValveMfgID",
+                "ValveCondition", "ValveTorqueFtLbs", "DeflectionValue", "ValveReason", "RFOTapped", "SAPValvePartNumber", "ECVNumber", "TorqueTurns",
+                "HandDryTurns", "HandTurnsTeflonTape", "Torque", "ValveL1Value", "ValveL8Value", "CloseTransaction"), aTitle)
         {
             currentValveChange = aValveChange;
         }

@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.Cylinders
             ClientSize = new System.Drawing.Size(460, 420);
             pgRecord.Dock = DockStyle.Fill;
             pgRecord.ToolbarVisible = false;
-            pgRecord.SelectedObject = _Record;
+            pgRecord.SelectedObject = new ObreTia.TLIMS.Data.RecordEditView(_Record);
             Controls.Add(pgRecord);
             Controls.Add(SearchDialogButtons.Create(this));
         }

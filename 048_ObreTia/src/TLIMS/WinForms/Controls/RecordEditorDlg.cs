@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data;
 using ObreTia.WinForms.Forms;
 
 namespace ObreTia.TLIMS.WinForms.Controls
@@ -34,11 +35,11 @@ namespace ObreTia.TLIMS.WinForms.Controls
         }
 
         /// <summary>
-        /// Shows a record for editing under a caption; edits go straight into the record.
+        /// Shows a record (or a RecordEditView of it) for editing under a caption; edits go straight into the record.
         /// </summary>
         protected void EditRecord(object aRecord, string aCaption)
         {
-            recordGrid.SelectedObject = aRecord;
+            recordGrid.SelectedObject = RecordEditView.For(aRecord);
             Text = aCaption;
             FormInitialized = true;
         }
@@ -49,7 +50,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
         /// </summary>
         protected virtual string ValidateRecord()
         {
-            return GetRecordErrors(recordGrid.SelectedObject);
+            return GetRecordErrors(RecordEditView.RecordOf(recordGrid.SelectedObject));
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraVerticalGrid;
+using ObreTia.TLIMS.Data;
 using ObreTia.WinForms.Dialogs;
 using ObreTia.WinForms.Forms;
 
@@ -28,21 +29,20 @@ namespace ObreTia.TLIMS.WinForms.Controls
         }
 
         /// <summary>
-        /// Shows the record to edit under the given caption. A read-only record is shown only.
+        /// Shows the record (or a RecordEditView of it) to edit under the given caption. A read-only
+        /// record is shown only.
         /// </summary>
         protected void SetRecord(object aRecord, string aCaption, bool readOnly = false)
         {
-            currentRecord = aRecord;
+            currentRecord = RecordEditView.RecordOf(aRecord);
             Text = aCaption;
+            RecordEditView view = RecordEditView.For(aRecord);
             if (readOnly)
             {
                 CloseOnlyDialog = true;
-                pgRecord.SelectedObject = aRecord == null ? null : new ReadOnlyRecordView(aRecord);
+                if (view != null) view.ReadOnly = true;
             }
-            else
-            {
-                pgRecord.SelectedObject = aRecord;
-            }
+            pgRecord.SelectedObject = view;
             EditValuesChanged = false;
         }
 
@@ -138,33 +138,6 @@ namespace ObreTia.TLIMS.WinForms.Controls
         protected override void btnCancel_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
-        }
-
-        /// <summary>
-        /// Shows a record's properties without letting them be changed.
-        /// </summary>
-        private sealed class ReadOnlyRecordView : ICustomTypeDescriptor
-        {
-            private readonly object record;
-            public ReadOnlyRecordView(object aRecord) { record = aRecord; }
-            public AttributeCollection GetAttributes() => TypeDescriptor.GetAttributes(record);
-            public string GetClassName() => TypeDescriptor.GetClassName(record);
-            public string GetComponentName() => TypeDescriptor.GetComponentName(record);
-            public TypeConverter GetConverter() => TypeDescriptor.GetConverter(record);
-            public EventDescriptor GetDefaultEvent() => null;
-            public PropertyDescriptor GetDefaultProperty() => null;
-            public object GetEditor(Type editorBaseType) => null;
-            public EventDescriptorCollection GetEvents() => EventDescriptorCollection.Empty;
-            public EventDescriptorCollection GetEvents(Attribute[] attributes) => EventDescriptorCollection.Empty;
-            public PropertyDescriptorCollection GetProperties() => GetProperties(null);
-            public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
-            {
-                var list = new PropertyDescriptorCollection(null);
-                foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(record, attributes))
-                    list.Add(TypeDescriptor.CreateProperty(p.ComponentType, p, ReadOnlyAttribute.Yes));
-                return list;
-            }
-            public object GetPropertyOwner(PropertyDescriptor pd) => record;
         }
     }
 }

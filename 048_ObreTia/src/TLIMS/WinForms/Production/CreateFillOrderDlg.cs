@@ -1,4 +1,5 @@
 using AppSession = ObreTia.Framework.AppSession;
+using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Production;
 using ObreTia.TLIMS.WinForms.Controls;
 
@@ -18,7 +19,9 @@ namespace ObreTia.TLIMS.WinForms.Production
         {
             applicationSession = appSession;
             IsEditMode = false;
-            SetRecord(currentFillOrder, "Create Fill Order");
+            // The fields the add sends (the creating user aside), and whether it is a stock order.
+            SetRecord(new RecordEditView(currentFillOrder, "IsStock", "ProductionReference", "MaterialId", "ProductionUOM", "CustomerId", "ManifoldId", "PumpId",
+                "SpecialInstructions"), "Create Fill Order");
         }
     }
 }

@@ -1,4 +1,5 @@
 using AppSession = ObreTia.Framework.AppSession;
+using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Production;
 using ObreTia.TLIMS.WinForms.Controls;
 using System.Data;
@@ -22,7 +23,9 @@ namespace ObreTia.TLIMS.WinForms.Production
             weightUnits = weightUOMs;
             IsEditMode = true;
             currentSourceMaterial = sourceMaterial ?? new MaterialReferenceSourceModel();
-            SetRecord(currentSourceMaterial, "Edit Source Material Weights");
+            // The weights the update sends; the unit is picked from the caller's list.
+            SetRecord(new RecordEditView(currentSourceMaterial, "StartWeight", "EndWeight", "WeightUsedUOM").PickFrom("WeightUsedUOM", weightUnits, "UOMCode", "UOMCode"),
+                "Edit Source Material Weights");
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.WinForms.Controls;
 using System.Linq;
 using ObreTia.TLIMS.Data.Standards;
@@ -20,7 +21,10 @@ namespace ObreTia.TLIMS.WinForms.Standards
         public AddEditStandardDlg(DataTable templatesList, DataTable cylinderSizes)
         {
             currentStandard = new StandardModel();
-            EditRecord(currentStandard, "Add Standard");
+            // The fields the add sends; the template and the cylinder size are picked from the caller's lists.
+            EditRecord(new RecordEditView(currentStandard, "TemplateId", "StandardName", "CylinderId", "ProductionDate", "CertificationDate", "ReferenceNumber",
+                "CylinderSizeId", "CylinderMaterialCode")
+                .PickFrom("TemplateId", templatesList, "TemplateId", "TemplateName").PickFrom("CylinderSizeId", cylinderSizes, "CylinderSizeId", "CylinderSizeCode"), "Add Standard");
         }
 
         protected override string ValidateRecord()

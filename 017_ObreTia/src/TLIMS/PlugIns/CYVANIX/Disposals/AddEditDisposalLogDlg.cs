@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Data;
+using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
 {
@@ -40,7 +41,22 @@ namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
             StartPosition = FormStartPosition.CenterParent;
 
             pgLog.Dock = DockStyle.Fill;
-            pgLog.SelectedObject = _CurrentDisposalLog;
+            // The fields the add and update send; those the data library has a look-up for are picked from it.
+            RecordEditView logView = new RecordEditView(_CurrentDisposalLog, "OperationDate", "Operator", "CylinderID", "CylinderSizeID", "FinalCylinderStatus",
+                "Concentration", "MinorComponent", "BalanceGas", "PigtailNumber", "ResPressValue", "InitCombTempValue", "BurnRateValue", "H2SetPointValue",
+                "StabCombTempValue", "AirFlowValue", "StartTime", "EndTime", "FilterDiffPressure", "SpecialNotes");
+            if (aConnection != null)
+            {
+                DisposalsDataLibrary lookups = new DisposalsDataLibrary(aConnection, aSessionID);
+                logView.PickFrom("Operator", lookups.LookupList_Operators(), null, DisposalsTableFieldNames._tf_OperatorName)
+                    .PickFrom("BalanceGas", lookups.LookupList_BalanceGases())
+                    .PickFrom("MinorComponent", lookups.LookupList_MinorComponents())
+                    .PickFrom("Concentration", lookups.LookupList_Concentrations(), null, DisposalsTableFieldNames._tf_ConcentrationName)
+                    .PickFrom("CylinderSizeID", lookups.LookupList_CylinderSizes(), null, DisposalsTableFieldNames._tf_CylinderSizeName)
+                    .PickFrom("FinalCylinderStatus", lookups.LookupList_FinalCylinderStatus())
+                    .PickFrom("PigtailNumber", lookups.LookupList_Pigtails());
+            }
+            pgLog.SelectedObject = logView;
             btnOK.Text = "OK";
             btnOK.Dock = DockStyle.Right;
             btnOK.Click += btnOK_Click;

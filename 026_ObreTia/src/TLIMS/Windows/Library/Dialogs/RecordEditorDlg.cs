@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
+using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Windows.Controls;
 using ObreTia.WinForms.Dialogs;
 
@@ -39,11 +40,11 @@ namespace ObreTia.TLIMS.Windows.Library.Dialogs
             ClientSize = new System.Drawing.Size(Math.Max(ClientSize.Width, 560), Math.Max(ClientSize.Height, 600));
         }
 
-        /// <summary>The record shown in the grid.</summary>
+        /// <summary>The record shown in the grid (a RecordEditView names the fields shown).</summary>
         protected object EditRecord
         {
-            get { return pgRecord.SelectedObject; }
-            set { pgRecord.SelectedObject = value; }
+            get { return RecordEditView.RecordOf(pgRecord.SelectedObject); }
+            set { pgRecord.SelectedObject = RecordEditView.For(value); }
         }
 
         /// <summary>Shows the record's values again after they were loaded or changed in code.</summary>

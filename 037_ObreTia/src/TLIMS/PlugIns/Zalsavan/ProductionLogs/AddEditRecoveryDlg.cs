@@ -46,7 +46,10 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
             StartPosition = FormStartPosition.CenterParent;
 
             pgRecovery.Dock = DockStyle.Fill;
-            pgRecovery.SelectedObject = _CurrentRecovery;
+            // The fields the add and update send; the operation number is the record's own.
+            pgRecovery.SelectedObject = new ObreTia.TLIMS.Data.RecordEditView(_CurrentRecovery, "OperationDate", "Operator", "Product", "Category",
+                "ReceiverCylinderID", "RcvInitialNetLbs", "RcvFinalNetLbs", "RecoverCylinderID", "RecCylinderSizeID", "RecOutOfTest", "RecInitialNetLbs",
+                "RecFinalNetLbs", "RecResidualGrossLbs", "Comments");
             btnOK.Text = "OK";
             btnOK.Dock = DockStyle.Right;
             btnOK.Click += btnOK_Click;

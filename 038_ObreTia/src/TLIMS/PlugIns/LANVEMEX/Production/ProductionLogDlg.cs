@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.Data;
+using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 {
@@ -37,7 +39,23 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
             StartPosition = FormStartPosition.CenterParent;
 
             pgLog.Dock = DockStyle.Fill;
-            pgLog.SelectedObject = _CurrentProductionLog;
+            // The fields the add and update send (the Prep and Disposal flags come from the record type);
+            // those the data library has a look-up for are picked from it.
+            RecordEditView logView = new RecordEditView(_CurrentProductionLog, "OperationDate", "Process", "Operator", "Shift",
+                "FillQty", "FillSize", "Fill2Qty", "Fill2Size", "Fill3Qty", "Fill3Size", "ReworkQty", "ReworkSize", "Rework2Qty", "Rework2Size", "Rework3Qty",
+                "PassivationQty", "PassivationSize", "Passivation2Qty", "Passivation2Size", "Passivation3Qty", "DowntimeStart", "DowntimeUp", "DowntimeHrsTotal",
+                "DowntimeReason", "Comment", "IdletimeStart", "IdletimeStop", "IdletimeHrsTotal", "IdletimeReason", "NH3Reclaim", "TotalFill");
+            if (aConnection != null)
+            {
+                ProductionDataLibrary lookups = new ProductionDataLibrary(aConnection, aSessionID);
+                DataTable cylinderSizes = lookups.LookupList_CylinderSizes();
+                logView.PickFrom("Process", lookups.LookupList_Process()).PickFrom("Operator", lookups.LookupList_Operators())
+                    .PickFrom("Shift", lookups.LookupList_Shifts_()).PickFrom("DowntimeReason", lookups.LookupList_DowntimeReason())
+                    .PickFrom("IdletimeReason", lookups.LookupList_IdletimeReasons());
+                foreach (string sizeField in new[] { "FillSize", "Fill2Size", "Fill3Size", "ReworkSize", "Rework2Size", "PassivationSize", "Passivation2Size" })
+                    logView.PickFrom(sizeField, cylinderSizes, ProductionTableFieldNames._tf_CylinderSize);
+            }
+            pgLog.SelectedObject = logView;
             btnOK.Text = "OK";
             btnOK.Dock = DockStyle.Right;
             btnOK.Click += btnOK_Click;
