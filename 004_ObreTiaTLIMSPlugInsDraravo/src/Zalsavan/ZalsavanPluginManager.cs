@@ -134,7 +134,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan
                         // On failure the error is shown and the parser status message is skipped.
                         if (result.ResultType != ProcedureResultTypes.Success)
                         {
-                            MessageDisplay.DisplayError("FTIR Import Failed", result.GetErrorString());
+                            MessageDisplay.DisplayError(result.GetErrorString(), "FTIR Import Failed");
                             return;
                         }
 
@@ -187,7 +187,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan
 
                         if (result.ResultType != ProcedureResultTypes.Success)
                         {
-                            MessageDisplay.DisplayError("GC Import Failed", result.GetErrorString());
+                            MessageDisplay.DisplayError(result.GetErrorString(), "GC Import Failed");
                             return;
                         }
 

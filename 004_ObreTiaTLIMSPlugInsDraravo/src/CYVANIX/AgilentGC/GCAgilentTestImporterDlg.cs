@@ -299,10 +299,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
         }
 
         /// <summary>
-        /// Builds one selection per test per default analyte calibration row with every calibration
-        /// field cleared, then stores them against the run. With 3 tests and 4 analytes this stores
-        /// 12 rows; with no analyte rows it stores none and still returns true if the store
-        /// succeeds.
+        /// Builds one selection per test per default analyte calibration row, with that row's
+        /// detector and chem code and every calibration field cleared, then stores them against the
+        /// run. With 3 tests and 4 analytes this stores 12 rows; with no analyte rows it stores none
+        /// and still returns true if the store succeeds.
         /// </summary>
         private async Task<bool> ConfigureTestSelectionsNoCalibrations(int importRunId, List<TestResultSelection> importTestSelections)
         {
@@ -318,6 +318,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
                     ImportTestCalibrationSelection calSelection = new ImportTestCalibrationSelection();
 
                     calSelection.CloneFromSource(aTestSelection);
+                    calSelection.DetectorName = aLib.DetectorName;
+                    calSelection.ChemCode = aLib.ChemCode;
 
                     calSelection.UseCalResponseFactor = false;
                     calSelection.CalibrationCurveID = null;

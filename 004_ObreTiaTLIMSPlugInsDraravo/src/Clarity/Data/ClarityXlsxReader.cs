@@ -250,7 +250,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                         DateTime date;
                         DateTime? runDate;
                         // Check for null date and time (thanks csv!)
-                        if(DateTime.TryParse(cellDate.DateTimeValue.ToShortDateString() + cellTime.DateTimeValue.TimeOfDay.ToString(), out date) && 
+                        if(DateTime.TryParse(cellDate.DateTimeValue.ToShortDateString() + " " + cellTime.DateTimeValue.TimeOfDay.ToString(), out date) && 
                             SqlDateTime.MinValue.CompareTo(SqlDateTime.Parse(date.Date.ToString())) != 1)
                         {
                             runDate = date;

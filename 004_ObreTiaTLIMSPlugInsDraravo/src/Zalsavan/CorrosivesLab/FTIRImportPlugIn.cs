@@ -97,7 +97,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 
                                    if (result.ResultType != ProcedureResultTypes.Success)
                                    {
-                                        MessageDisplay.DisplayError("FTIR Import Sync Failed", result.GetErrorString());
+                                        MessageDisplay.DisplayError(result.GetErrorString(), "FTIR Import Sync Failed");
                                    }
                                    else
                                    {
@@ -196,7 +196,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 
 					if (result.ResultType != ProcedureResultTypes.Success)
 					{
-						MessageDisplay.DisplayError("FTIR Import Failed", result.GetErrorString());
+						MessageDisplay.DisplayError(result.GetErrorString(), "FTIR Import Failed");
 					}
 					else
 					{

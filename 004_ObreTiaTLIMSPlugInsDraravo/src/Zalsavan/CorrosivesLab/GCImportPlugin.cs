@@ -71,7 +71,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 
                                    if (result.ResultType != ProcedureResultTypes.Success)
                                    {
-                                        MessageDisplay.DisplayError("GC Import Sync Failed", result.GetErrorString());
+                                        MessageDisplay.DisplayError(result.GetErrorString(), "GC Import Sync Failed");
                                    }
                                    else
                                    {
@@ -168,7 +168,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab
 
 					if (result.ResultType != ProcedureResultTypes.Success)
 					{
-						MessageDisplay.DisplayError("GC Import Failed", result.GetErrorString());
+						MessageDisplay.DisplayError(result.GetErrorString(), "GC Import Failed");
 					}
 					else
 					{

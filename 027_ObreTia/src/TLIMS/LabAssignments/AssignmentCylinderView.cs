@@ -24,10 +24,6 @@ namespace ObreTia.TLIMS.LabAssignments
     private TextEdit teBarcodeID;
     private TextEdit teCylinderStatus;
     private TextEdit teVolume;
-    /// <summary>
-    /// teValveOutlet and teValveSerialNumber are laid out in the form but BindData never assigns
-    /// them, so they stay empty across every bind.
-    /// </summary>
     private TextEdit teValveOutlet;
     private TextEdit teValveSerialNumber;
     private TextEdit teCylinderSizeID;
@@ -117,6 +113,8 @@ namespace ObreTia.TLIMS.LabAssignments
       teSerialNumber.EditValue                  = currentCylinder.SerialNumber;
       teCylinderSizeID.EditValue                = currentCylinder.CylinderSize;
       teCylinderMaterial.EditValue              = currentCylinder.CylinderMaterial;
+      teValveOutlet.EditValue                   = currentCylinder.ValveOutlet;
+      teValveSerialNumber.EditValue             = currentCylinder.ValveSerialNumber;
 
       teFillDate.EditValue                      = currentCylinder.FillDate;
       teExpirationDate.EditValue                = currentCylinder.ExpirationDate;

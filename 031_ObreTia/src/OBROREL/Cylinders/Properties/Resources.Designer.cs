@@ -1049,7 +1049,7 @@ namespace ObreTia.TLIMS.Cylinders.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to A {0} with code {1} exists already.  Please use another code..
+        ///   Looks up a localized string similar to The selected item {0} is in use and cannot be deleted.  Do you wish to deactivate?.
         /// </summary>
         internal static string ProdManagerSetup_ConfirmDeletePRD_FormatString {
             get {

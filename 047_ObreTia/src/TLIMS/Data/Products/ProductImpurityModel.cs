@@ -16,12 +16,11 @@ namespace ObreTia.TLIMS.Data.Products {
         }
 
         /// <summary>
-        /// Always returns false as written, so the duplicate-precursor message further down is
-        /// never produced and ExistingPrecursors is not consulted.
+        /// True when the precursor chem code is among the precursors the caller supplied.
         /// </summary>
         public bool DoesPrecursorAlreadyExist {
             get {
-                return false;
+                return existingPrecursors.Contains(PrecursorComponentChemCode);
             }
         }
 

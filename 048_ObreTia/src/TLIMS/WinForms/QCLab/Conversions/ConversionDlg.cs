@@ -360,12 +360,13 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
         }
 
         /// <summary>
-        /// Replaces the model and clears each calculator editor one by one. Clearing lueFromUOM
-        /// raises EditValueChanged with a null value, so the To UOM list is not reloaded.
+        /// Replaces the model, also in the binding source, and clears each calculator editor one by
+        /// one. Clearing lueFromUOM raises EditValueChanged with a null value, so the To UOM list is
+        /// not reloaded.
         /// </summary>
         private void ResetCalculator()
         {
-            this.currentCalculatorConversion = new ConversionResultModel();
+            this.FormBindingSource[0] = this.currentCalculatorConversion = new ConversionResultModel();
 
             this.beMeasuredValue.EditValue = null;
             this.teConvertedValue.EditValue = null;
