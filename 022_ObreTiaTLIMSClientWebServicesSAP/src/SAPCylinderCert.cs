@@ -269,7 +269,7 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPCerts
             // kind are therefore shifted by the machine's offset before formatting, and a Utc
             // value is left as it is.
             dtValue = dtValue.ToUniversalTime();
-            return dtValue.ToString(Properties.Resources.SAPTextDateFormatString);
+            return string.Format(Properties.Resources.SAPTextDateFormatString, dtValue.Month, dtValue.Day, dtValue.Year % 100);
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPCerts
 
             DateTime dtValue = value.Value;
             dtValue = dtValue.ToUniversalTime();
-            return dtValue.ToString(Properties.Resources.SAPTextTimeFormatString);
+            return string.Format(Properties.Resources.SAPTextTimeFormatString, dtValue.Hour, dtValue.Minute);
         }
 
         private string _OOTReleaseUserID = string.Empty;

@@ -605,7 +605,7 @@ namespace ObreTia.Framework.WinShell
     }
 
     /// <summary>
-    /// Hands the plug-in the shell's connection and session and initializes it.
+    /// Hands the plug-in the shell's connection and session, loads a grid plug-in's list and initializes it.
     /// </summary>
     private void InitializePlugin(object plugin)
     {
@@ -621,6 +621,7 @@ namespace ObreTia.Framework.WinShell
           dataControlPlugin.AppConnectionString = CurrentAppSqlConnection.ConnectionString;
           dataControlPlugin.Connection = CurrentAppSqlConnection.GetSqlConnection();
           dataControlPlugin.SessionID = UserSession.SessionID;
+          (plugin as GridControlPlugin)?.OpenRefreshData();
           dataControlPlugin.Initialize();
           break;
         case PluginTypes.ITDSPlugin:

@@ -565,7 +565,7 @@ namespace ObreTia.TLIMS.LabAssignments
                             doSearch = false;
                         }
                     }
-                    while (isComplete == false);
+                    while (isComplete == true);
 
                     if (doSearch)
                     {

@@ -221,8 +221,10 @@ namespace ObreTia.TLIMS.Cylinders
             // Show the product search dialog.
             using (CylHistorySearchOptionsDlg dlg = new CylHistorySearchOptionsDlg())
             {
-                // The dialog's result is discarded, so no tab opens from here.
-                dlg.ShowDialog();
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    OpenSearchResultTab(dlg.CylinderID);
+                }
             }
         }
         /// <summary>

@@ -61,7 +61,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
 
 
         // Define a constant for the name of the lab assignment utility dll location
-        private const string cs_LabAssignmentUtilsNameDLL = "ObreTia.TLIMS.Windows.DLL";
+        private const string cs_LabAssignmentUtilsNameDLL = "ObreTia.TLIMS.LabAssignments.Utils.DLL";
 
         #endregion Private Member Variables
 

@@ -180,7 +180,7 @@ namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel
                                 IntelCOA thisCOA = new IntelCOA();
                                 thisCOA.CreateFreshCOA(cert, currentXMLConfig,
                                     await dataLib.IntelLotNumberGetInfo(currentLotNumber.IntelLotNumberId.Value),
-                                    currentIntelXMLTemplate, await dataLib.GetExtendedIntelMaterialParameters(currentIntelXMLTemplate.IntelMaterialId.Value, selectDlg.CurrentSelections.FirstOrDefault().CertId.Value));
+                                    currentIntelXMLTemplate, await dataLib.GetExtendedIntelMaterialParameters(currentIntelXMLTemplate.IntelMaterialId.Value, cert.CertId.Value));
                                 // Set after CreateFreshCOA so the release type chosen in the
                                 // dialog is the value used in the XML.
                                 thisCOA.ReleaseTypeCode = selectDlg.SelectedReleaseTypeCode;
