@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
             _Properties = CreateProperties();
             DropDownStyle = ComboBoxStyle.DropDownList;
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+            EditorBindings.Follow(this);
         }
         /// <summary>Makes the settings object; editors with richer settings return their own.</summary>
         protected virtual RepositoryItemLookUpEdit CreateProperties() => new RepositoryItemLookUpEdit();

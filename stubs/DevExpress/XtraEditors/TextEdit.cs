@@ -19,6 +19,7 @@ namespace DevExpress.XtraEditors
             // DevExpress editors take a transparent BackColor (e.g. a cleared status colour).
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+            EditorBindings.Follow(this);
         }
         protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
