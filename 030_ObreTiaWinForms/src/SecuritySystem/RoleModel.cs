@@ -43,7 +43,7 @@ namespace ObreTia.WinForms.SecuritySystem
             if (DataOperation == DataOperations.Add || DataOperation == DataOperations.Update)
             {
                 if (propertyName == nameof(RoleName) && string.IsNullOrWhiteSpace(RoleName))
-                    info.ErrorText = Resources.PropertyError_GenericEmpty_ErrorText;
+                    info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, "Role Name");
                 if (propertyName == nameof(RoleName) && !string.IsNullOrWhiteSpace(RoleName) && IsDuplicateRoleName())
                     info.ErrorText = string.Format("A role named {0} already exists.", RoleName);
             }
