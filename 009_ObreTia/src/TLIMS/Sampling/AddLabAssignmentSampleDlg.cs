@@ -241,8 +241,6 @@ namespace ObreTia.TLIMS.Sampling
             }
 
             currentSampleLogEntry.OutputSamples.LoadSampleItems(ocgeOutputCylinders.CurrentOutputCylinders);
-            // Closing with OK keeps the edits, so the discard question of FormClosing is not asked.
-            EditValuesChanged = false;
             base.btnOK_Click(sender, e);
         }
     }
