@@ -1,0 +1,125 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using ObreTia.Core;
+using ObreTia.Framework;
+using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC;
+using ObreTia.TLIMS.WinForms.EDI.COAs.Intel;
+using Xunit;
+
+namespace TLIMS.Tests.PlugIns {
+    // Screens whose data goes through Dapper on Microsoft.Data.SqlClient (its managed network layer under
+    // Mono, see TLIMS.Tests.csproj); ../shared/tools/faketds.py (beside the checkout) answers on a loopback port.
+    public class DapperPathsTests {
+        // The responses are faketds.py's JSON written with ' for "; FOLDER stands for a folder of the test's own.
+        sealed class FakeServer : IDisposable {
+            readonly Process process;
+            readonly string dir = Path.Combine(Path.GetTempPath(), "TLIMS.Tests." + Guid.NewGuid());
+            public readonly string ConnectionString;
+            public string Log => File.Exists(Path.Combine(dir, "tds.log")) ? File.ReadAllText(Path.Combine(dir, "tds.log")) : "";
+
+            public FakeServer(string responses) {
+                Directory.CreateDirectory(dir);
+                File.WriteAllText(Path.Combine(dir, "responses.json"), responses.Replace('\'', '"').Replace("FOLDER", dir));
+                string tool = null;
+                for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); tool == null && d != null; d = d.Parent)
+                    if (File.Exists(Path.Combine(d.FullName, "shared", "tools", "faketds.py"))) tool = Path.Combine(d.FullName, "shared", "tools", "faketds.py");
+                if (tool == null) throw new FileNotFoundException("../shared/tools/faketds.py is not beside the checkout");
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                var which = Process.Start(new ProcessStartInfo("python3", "-c \"import sys; print(sys.executable)\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                process = Process.Start(new ProcessStartInfo(which.StandardOutput.ReadToEnd().Trim(), $"\"{tool}\" {port} \"{dir}/tds.log\" \"{dir}/responses.json\"") { UseShellExecute = false });
+                for (int i = 0; ; i++) {
+                    try { using (new TcpClient("127.0.0.1", port)) break; } catch (SocketException) when (i < 100) { Thread.Sleep(100); }
+                }
+                ConnectionString = DataSecurity.Encrypt($"Data Source=127.0.0.1,{port};Initial Catalog=TLIMS;User ID=lab;Password=secret;Encrypt=false");
+            }
+
+            public void Dispose() {
+                process.Kill();
+                process.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // Runs the call with the message loop kept running, each modal form answered, until its task ends (30 s at most).
+        static void Run(Func<Task> call, DialogResult answer) {
+            var watch = Stopwatch.StartNew();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms) if (form.Modal && form.Visible) { form.DialogResult = answer; return; } };
+                timer.Start();
+                Task task = call();
+                while (!task.IsCompleted && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
+            }
+        }
+
+        // Issue 19 item 3: an import on an instrument without calibration factors stores one row per test and
+        // analyte, with the analyte's detector and chem code.
+        [Fact]
+        public void AgilentGCImportWithoutCalibrationsStoresEachAnalytesDetectorAndChemCode() {
+            using (var server = new FakeServer(@"{
+                'QCLab.cp_lab_20_LabAssignment_Steps_GetInfo': {'tables': [{'columns': [['MethodName','nvarchar'],['AssignedInstrument','nvarchar']], 'rows': [['PURITY', 'GC-9']]}]},
+                'PlugIns.cp_gc_agilent_010_InstrumentMaps_ByInstrumentName_GetInfo': {'tables': [{'columns': [['UseCalResponseFactor','bit']], 'rows': [[false]]}]},
+                'PlugIns.cp_gc_agilent_100_TestResults_CylinderMatch_SelectList': {'tables': [{'columns': [['Selected','bit'],['TestResultId','int'],['CylinderNumber','nvarchar']], 'rows': [[true, 12, 'CYL1']]}]},
+                'PlugIns.cp_gc_agilent_110_TestResult_LabAssignment_ImportRuns_Add': {'out': {'@pImportRunId': 5, '@ResultID': 0}},
+                'PlugIns.cp_gc_agilent_001_Instruments_GCCalibrations_ByInstrumentName_GetList': {'tables': [{'columns': [['DetectorName','nvarchar'],['ChemCode','nvarchar']], 'rows': [['FID', 'CH4'], ['TCD', 'N2']]}]},
+                'PlugIns.cp_gc_agilent_110_TestResult_LabAssignment_ImportRun_AddSelections': {'out': {'@ResultID': 0}},
+                'PlugIns.cp_gc_agilent_110_TestResult_LabAssignment_ImportRuns_Close': {'out': {'@ResultID': 0}},
+                '__default_empty_table__': true}"))
+            using (var dlg = new GCAgilentTestImporterDlg(server.ConnectionString, 1, 7, 3)) {
+                Run(async () => { while (!server.Log.Contains("ImportRuns_ByLabAssignment_ListView")) await Task.Delay(50); }, DialogResult.Yes);
+                Run(dlg.RunImportProcess, DialogResult.Yes);
+                Assert.Contains("[[12, 'CYL1', False, 'FID', 'CH4', 0, 0], [12, 'CYL1', False, 'TCD', 'N2', 0, 0]]", server.Log);
+            }
+        }
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        // Issue 17 item 4: each certificate of a batch is built from its own cert's results.
+        [Fact]
+        public void IntelCOABatchReadsEachCertsOwnParameters() {
+            const string template = "{'tables': [{'columns': [['IntelMaterialId','int'],['MaterialId','int'],['AdjustedManufacturerPartNumber','nvarchar'],['ProductName','nvarchar'],['IntelPartNumber','nvarchar'],['IntelPartRevision','nvarchar']], 'rows': [[4, 30, 'MAT-30', 'Silane', 'IP-1', 'A']]}]}";
+            const string lot = "{'tables': [{'columns': [['IntelLotNumberId','int'],['LotNumber','nvarchar']], 'rows': [[9, 'WO-7']]}]}";
+            using (var server = new FakeServer(@"{
+                'EDI.cp_edi_900_IntelConfigs_GetInfo': {'tables': [{'columns': [['ManufacturerNumber','nvarchar'],['ManufacturerName','nvarchar'],['ManufacturerPlantCode','nvarchar'],['ResponsiblePartyEmail','nvarchar'],['QualityCertificateSchema','nvarchar'],['OutputFolder','nvarchar']], 'rows': [['M1', 'Gas Plant', 'P1', 'qa@example.com', 'urn:coa', 'FOLDER']]}]},
+                'EDI.cp_edi_120_LabAssignments_WithCerts_ListView_GetList': {'tables': [{'columns': [['LabAssignmentId','int'],['ProductionReference','nvarchar']], 'rows': [[7, 'WO-7']]}]},
+                'QCLab.cp_lab_115_LabAssignment_Certs_Current_ListView_GetList': {'tables': [{'columns': [['CertId','int'],['MaterialId','int']], 'rows': [[101, 30]]}]},
+                'EDI.cp_edi_905_Materials_ByMaterialId_GetInfo': " + template + @", 'EDI.cp_edi_905_Materials_GetInfo': " + template + @",
+                'EDI.cp_edi_100_IntelLotNumbers_ByLabAssignmentId_GetInfo': " + lot + @", 'EDI.cp_edi_100_IntelLotNumbers_ByLotNumberId_GetInfo': " + lot + @",
+                'EDI.cp_edi_120_LabAssignment_CertStubs_GetList': {'tables': [{'columns': [['CertId','int'],['CylinderNumber','nvarchar'],['IsSelected','bit']], 'rows': [[101, 'CYL1', true], [102, 'CYL2', true]]}]},
+                'EDI.cp_edi_110_IntelLotNumber_Certs_Add': {'out': {'@ResultID': 0}},
+                '__default_empty_table__': true}"))
+            using (var host = new Form()) {
+                var manager = new IntelCOAManager { Dock = DockStyle.Fill };
+                host.Controls.Add(manager);
+                host.Show();
+                var number = Field<ButtonEdit>(manager, "beLabAssignmentNbr");
+                var generate = Field<BarItem>(manager, "bbiGenerateXML");
+                var templateValid = Field<TextEdit>(manager, "teTemplateValid");
+                Run(async () => {
+                    manager.InitializeManager(new AppSession(null, "TLIMS", "Local", server.ConnectionString) { SessionID = 1 });
+                    number.EditValue = "7";
+                    number.PerformClick(number.Properties.Buttons[0]);
+                    while (!("YES".Equals(templateValid.EditValue) && generate.Enabled)) await Task.Delay(50);
+                }, DialogResult.OK);
+                Run(async () => {
+                    generate.PerformClick();
+                    while (Regex.Matches(server.Log, "Certs_Add").Count < 2) await Task.Delay(50);
+                }, DialogResult.OK);
+                Assert.Contains("Material_Parameters_Extended_GetList](@pIntelMaterialId=4, @pCertId=101)", server.Log);
+                Assert.Contains("Material_Parameters_Extended_GetList](@pIntelMaterialId=4, @pCertId=102)", server.Log);
+            }
+        }
+    }
+}
