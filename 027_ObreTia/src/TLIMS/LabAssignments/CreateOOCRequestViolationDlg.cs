@@ -35,7 +35,8 @@ namespace ObreTia.TLIMS.LabAssignments
                 clbCylinders.Items.Add(row[ObreTia.TLIMS.Data.TableFieldNames._tf_CylinderID].ToString(), true);
             }
 
-            ShowRecord(currentRequest, string.Format("Create OOC Violation Request - Lab Assignment #{0}", aLabAssignmentID));
+            // The fields the add sends beside the lab assignment and the ticked cylinders.
+            ShowRecord(new ObreTia.TLIMS.Data.RecordEditView(currentRequest, "RequestedDate", "RequestedBy", "RequestDescription"), string.Format("Create OOC Violation Request - Lab Assignment #{0}", aLabAssignmentID));
             ShowListBelowRecord(clbCylinders, 200);
         }
 

@@ -44,10 +44,10 @@ namespace ObreTia.TLIMS.LabAssignments
             this.xtpMain.Controls.Add(this.pgRecord);
         }
 
-        /// <summary>Shows the record to edit under the dialog's title.</summary>
+        /// <summary>Shows the record (or a RecordEditView of it) to edit under the dialog's title.</summary>
         protected void ShowRecord(object aRecord, string aTitle)
         {
-            this.currentRecord = aRecord;
+            this.currentRecord = RecordEditView.RecordOf(aRecord);
             this.pgRecord.SelectedObject = RecordEditView.For(aRecord);
             this.Text = aTitle;
         }

@@ -61,7 +61,8 @@ namespace ObreTia.TLIMS.MetalAssignments
             lvAssignment.Items.Clear();
             if (_CurrentMetalAssignment != null && _CurrentMetalAssignment.ImportType != null)
             {
-                foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(_CurrentMetalAssignment))
+                // The assignment's own fields, without the members of the common data-object base classes.
+                foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(new RecordEditView(_CurrentMetalAssignment) { ReadOnly = true }))
                 {
                     if (!property.IsBrowsable)
                         continue;

@@ -1,3 +1,4 @@
+using System;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Interfaces;
@@ -14,6 +15,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep
     public class AddEditValveChangeDlg : RecordEditorDlg
     {
         private readonly ValveChangeModel currentValveChange;
+        private readonly RecordEditView valveChangeView;
 
         public AddEditValveChangeDlg(CylPrepMasterLookupListDataLibrary dataLibrary)
             : this(dataLibrary.AppConnectionString, dataLibrary.SessionID, new ValveChangeModel(), "Add Valve Change")
@@ -33,14 +35,30 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep
         {
         }
 
-        // The fields the user fills: those the add and update send, and the close-on-save choice.
+        // The fields the user fills: those the add and update send, and the close-on-save choice;
+        // those the prep look-up lists hold are picked from them once the dialog loads.
         private AddEditValveChangeDlg(string appConnectionString, int sessionId, ValveChangeModel aValveChange, string aTitle)
-            : base(appConnectionString, sessionId, new RecordEditView(aValveChange, "CylinderSerialNumber", "ProductionReference", "Operator", "OperationDate",
-                "TorqueWrench", "DipTube", "ValveOutlet", "ValveSerialNumber", "ValveModelNumber", "ValveMaterial", "ValveMfgDate", "ValveStyle", "ValveMfgID",
-                "ValveCondition", "ValveTorqueFtLbs", "DeflectionValue", "ValveReason", "RFOTapped", "SAPValvePartNumber", "ECVNumber", "TorqueTurns",
-                "HandDryTurns", "HandTurnsTeflonTape", "Torque", "ValveL1Value", "ValveL8Value", "CloseTransaction"), aTitle)
+            : base(appConnectionString, sessionId, null, aTitle)
         {
             currentValveChange = aValveChange;
+            EditRecord = valveChangeView = new RecordEditView(aValveChange, "CylinderSerialNumber", "ProductionReference", "Operator", "OperationDate",
+                "TorqueWrench", "DipTube", "ValveOutlet", "ValveSerialNumber", "ValveModelNumber", "ValveMaterial", "ValveMfgDate", "ValveStyle", "ValveMfgID",
+                "ValveCondition", "ValveTorqueFtLbs", "DeflectionValue", "ValveReason", "RFOTapped", "SAPValvePartNumber", "ECVNumber", "TorqueTurns",
+                "HandDryTurns", "HandTurnsTeflonTape", "Torque", "ValveL1Value", "ValveL8Value", "CloseTransaction");
+        }
+
+        protected override async void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            CylPrepMasterLookupListDataLibrary dataLib = new CylPrepMasterLookupListDataLibrary(ApplicationConnectionString, SessionID);
+            valveChangeView.PickFrom("TorqueWrench", await dataLib.LookupList_TorqueWrenches(), "WrenchName")
+                .PickFrom("DipTube", await dataLib.LookupList_DipTubes(), "DipTubeName")
+                .PickFrom("ValveMaterial", await dataLib.LookupList_ValveMaterials(), "MaterialName")
+                .PickFrom("ValveOutlet", await dataLib.LookupList_Valves(), "Valve")
+                .PickFrom("ValveStyle", await dataLib.LookupList_ValveTypes(), "ValveTypeName")
+                .PickFrom("ValveMfgID", await dataLib.LookupList_ValveManufacturers(), "ValveMfgID", "ManufacturerName")
+                .PickFrom("ValveReason", await dataLib.LookupList_ValveReasons());
+            RefreshRecord();
         }
 
         public IValveChange CurrentValveChange => currentValveChange;

@@ -46,10 +46,18 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
             StartPosition = FormStartPosition.CenterParent;
 
             pgRecovery.Dock = DockStyle.Fill;
-            // The fields the add and update send; the operation number is the record's own.
-            pgRecovery.SelectedObject = new ObreTia.TLIMS.Data.RecordEditView(_CurrentRecovery, "OperationDate", "Operator", "Product", "Category",
+            // The fields the add and update send; the operation number is the record's own. The category
+            // and the cylinder size are picked from the data library's look-ups.
+            ObreTia.TLIMS.Data.RecordEditView recoveryView = new ObreTia.TLIMS.Data.RecordEditView(_CurrentRecovery, "OperationDate", "Operator", "Product", "Category",
                 "ReceiverCylinderID", "RcvInitialNetLbs", "RcvFinalNetLbs", "RecoverCylinderID", "RecCylinderSizeID", "RecOutOfTest", "RecInitialNetLbs",
                 "RecFinalNetLbs", "RecResidualGrossLbs", "Comments");
+            if (aConnection != null)
+            {
+                ProductionLogsDataLibrary lookups = new ProductionLogsDataLibrary(aConnection, aSessionID);
+                recoveryView.PickFrom("Category", lookups.LookupList_Categories())
+                    .PickFrom("RecCylinderSizeID", lookups.LookupList_CylinderSizes(), ProductionLogsTableFieldNames._tf_CylinderSizeID);
+            }
+            pgRecovery.SelectedObject = recoveryView;
             btnOK.Text = "OK";
             btnOK.Dock = DockStyle.Right;
             btnOK.Click += btnOK_Click;
