@@ -7,7 +7,7 @@ using ObreTia.TLIMS.Data;
 
 namespace ObreTia.TLIMS.Cylinders
 {
-    public abstract class BasePrepTest : BaseDataRecord
+    public abstract class BasePrepTest : BaseDataRecord, IDXDataErrorInfo
     {
         #region Private Data Fields
 

@@ -20,7 +20,7 @@ namespace ObreTia.TLIMS.WinForms.Standards
 
         public AddEditStandardDlg(DataTable templatesList, DataTable cylinderSizes)
         {
-            currentStandard = new StandardModel();
+            currentStandard = new StandardModel { DataOperation = ObreTia.Data.DataOperations.Add };
             // The fields the add sends; the template and the cylinder size are picked from the caller's lists.
             EditRecord(new RecordEditView(currentStandard, "TemplateId", "StandardName", "CylinderId", "ProductionDate", "CertificationDate", "ReferenceNumber",
                 "CylinderSizeId", "CylinderMaterialCode")
