@@ -101,7 +101,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
                 errorInfo.GetPropertyError(property.Name, info);
                 if (info.ErrorType != ErrorType.Warning && !string.IsNullOrEmpty(info.ErrorText))
                 {
-                    text.AppendLine(info.ErrorText);
+                    text.AppendLine(property.DisplayName + ": " + info.ErrorText);
                 }
             }
             var recordInfo = new ErrorInfo();
