@@ -68,6 +68,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.ProjectStats
             if (FormDXErrorProvider.HasErrors)
             {
                 MessageDisplay.DisplayError(Resources.GenericDlg_ConfirmError_Text, Resources.GenericDlg_ConfirmError_Title);
+                DialogResult = DialogResult.None;
                 return;
             }
 

@@ -147,11 +147,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.QATMetrics
 
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-            // While any bound field has an error, the dialog stays open and DialogResult is left
-            // unset.
+            // While any bound field has an error, DialogResult None keeps the dialog open (the
+            // OK button's own DialogResult would close it).
             if (FormDXErrorProvider.HasErrors)
             {
                 MessageDisplay.DisplayError(Properties.Resources.GenericDlg_ConfirmError_Text, Properties.Resources.GenericDlg_ConfirmError_Title);
+                DialogResult = DialogResult.None;
                 return;
             }
 

@@ -88,6 +88,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.WebServices
             if (FormDXErrorProvider.HasErrors)
             {
                 MessageDisplay.DisplayError(Resources.GenericDlg_ConfirmError_Text, Resources.GenericDlg_ConfirmError_Title);
+                DialogResult = DialogResult.None;
                 return;
             }
 
@@ -116,7 +117,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.WebServices
             teServiceURI = AddEditor("Service URI:");
             teServiceUserName = AddEditor("User Name:");
             teNewPassword = AddEditor("Password:");
-            ClientSize = new Size(470, nextTop + 60);
+            ClientSize = new Size(470, nextTop + pnlTools.Height + 12);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

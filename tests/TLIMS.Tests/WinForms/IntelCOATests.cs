@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes;
 using ObreTia.TLIMS.Data.EDI.COAs.Intel.Shared.Enums;
 using Xunit;
+using IntelLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Intel.CylinderLabel;
 
 namespace TLIMS.Tests.WinForms {
     // IntelCOAManager (048 EDI) builds an IntelCOA per selected cert with CreateFreshCOA(cert, config,
@@ -21,8 +22,8 @@ namespace TLIMS.Tests.WinForms {
                 COAReportingDecimalPrecision = 2, COAClipTrailingZeros = true, ResultOperator = "<", ReportedValue = reported
             };
 
-        static IntelCOA Generate(string adjustedLotNumber, string outputFolder) {
-            var cert = new SelectableIntelCOA { CertId = 9001, CylinderNumber = "CYL/12345678", IntelCertId = 5, OutputFileName = "old.xml", AdjustedLotNumber = adjustedLotNumber, AdjustedCertDate = new DateTime(2024, 5, 6, 7, 8, 9) };
+        static IntelCOA Generate(string adjustedLotNumber, string outputFolder, string cylinderNumber = "CYL/12345678") {
+            var cert = new SelectableIntelCOA { CertId = 9001, CylinderNumber = cylinderNumber, IntelCertId = 5, OutputFileName = "old.xml", AdjustedLotNumber = adjustedLotNumber, AdjustedCertDate = new DateTime(2024, 5, 6, 7, 8, 9) };
             var config = new IntelXMLConfig { ManufacturerNumber = "M-01", ManufacturerName = "GAS PLANT", ManufacturerPlantCode = "P7", ResponsiblePartyEmail = "qa@example.com", QualityCertificateSchema = Schema, OutputFolder = outputFolder };
             var lot = new IntelLotNumber { LotNumber = "WO-98765432" };
             var template = new IntelXMLTemplate { MaterialId = 3, IntelPartNumber = "12-345", IntelPartRevision = "B", ManufacturerPartNumber = "NF3-10L", AdjustedManufacturerPartNumber = "NF3-10L-X", ProductName = "NF3" };
@@ -47,8 +48,8 @@ namespace TLIMS.Tests.WinForms {
             Assert.Equal("GAS PLANT", header.Element(Ns + "Manufacturer").Element(Ns + "Name").Value);
             Assert.Equal("NF3-10L-X", header.Element(Ns + "Part").Element(Ns + "ManufacturerPartNumber").Value);
             var lot = header.Element(Ns + "Lot");
-            Assert.Equal("WO-9876", lot.Element(Ns + "LotNumber").Value);
-            Assert.Equal("CYL/123", lot.Element(Ns + "CylinderNumber").Value);
+            Assert.Equal("98765432", lot.Element(Ns + "LotNumber").Value);
+            Assert.Equal("2345678", lot.Element(Ns + "CylinderNumber").Value);
             Assert.Equal("9001", lot.Element(Ns + "CertificateId").Value);
 
             var characteristics = doc.Root.Element(Ns + "Characteristics").Elements(Ns + "Characteristic").ToList();
@@ -58,7 +59,7 @@ namespace TLIMS.Tests.WinForms {
             Assert.Equal("0.5", characteristics[1].Element(Ns + "Result").Value);
             Assert.Equal("abc", characteristics[0].Element(Ns + "Result").Value);
 
-            Assert.Equal(Path.Combine("/tmp/intel-coa", "COA_12-345_WO-9876_CYL_12345678_9001.xml"), coa.OutputFileName);
+            Assert.Equal(Path.Combine("/tmp/intel-coa", "COA_12-345_98765432_CYL_12345678_9001.xml"), coa.OutputFileName);
             Assert.Null(coa.IntelCertId);
         }
 
@@ -66,8 +67,20 @@ namespace TLIMS.Tests.WinForms {
         [Fact]
         public void AdjustedLotNumberWinsAndNoFolderLeavesABareFileName() {
             var coa = Generate("ADJ1234567", null);
-            Assert.Equal("ADJ1234", XDocument.Parse(coa.XMLOutputText).Root.Element(Ns + "Header").Element(Ns + "Lot").Element(Ns + "LotNumber").Value);
-            Assert.Equal("COA_12-345_ADJ1234_CYL_12345678_9001.xml", coa.OutputFileName);
+            Assert.Equal("ADJ1234567", XDocument.Parse(coa.XMLOutputText).Root.Element(Ns + "Header").Element(Ns + "Lot").Element(Ns + "LotNumber").Value);
+            Assert.Equal("COA_12-345_ADJ1234567_CYL_12345678_9001.xml", coa.OutputFileName);
+        }
+
+        // Two cylinders of one lot print apart, and lot and cylinder read as on the same cylinder's Intel label (049).
+        [Fact]
+        public void CylinderAndLotPrintAsOnTheIntelLabel() {
+            foreach (string cylinderNumber in new[] { "CYL0000001", "CYL0000002" }) {
+                var lot = XDocument.Parse(Generate(null, null, cylinderNumber).XMLOutputText).Root.Element(Ns + "Header").Element(Ns + "Lot");
+                var label = new IntelLabel { CylinderNumber = cylinderNumber, ProductionOrderNumber = "WO-98765432" };
+                Assert.Equal(label.CylinderNumberSevenChar, lot.Element(Ns + "CylinderNumber").Value);
+                Assert.Equal(label.IntelCompliantProductionOrderNumber, lot.Element(Ns + "LotNumber").Value);
+                Assert.Equal(cylinderNumber.Substring(3), lot.Element(Ns + "CylinderNumber").Value);
+            }
         }
 
         // Reporting: rounded half away from zero to the precision, trailing zeros clipped only when asked;

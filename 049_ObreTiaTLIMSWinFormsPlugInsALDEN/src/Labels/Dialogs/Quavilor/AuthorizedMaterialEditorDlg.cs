@@ -81,6 +81,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Dialogs.Quavilor
             if (FormDXErrorProvider.HasErrors)
             {
                 MessageDisplay.DisplayError(Resources.GenericDlg_ConfirmError_Text, Resources.GenericDlg_ConfirmError_Title);
+                DialogResult = DialogResult.None;
                 return;
             }
 

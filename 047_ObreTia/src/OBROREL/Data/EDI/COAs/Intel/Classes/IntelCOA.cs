@@ -59,16 +59,16 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Classes
         public string QualityCertificateSchema { get { return qualityCertificateSchema; } set { if (qualityCertificateSchema != value) { qualityCertificateSchema = value; NotifyPropertyChanged(nameof(QualityCertificateSchema)); } } }
         public string OutputFolder { get { return outputFolder; } set { if (outputFolder != value) { outputFolder = value; NotifyPropertyChanged(nameof(OutputFolder)); } } }
 
-        /// <summary>The lot number the certificate shows (the adjusted one when set), cut to seven characters.</summary>
-        public string LotSerialSevenNumber => SevenChars(string.IsNullOrWhiteSpace(AdjustedLotNumber) ? LotNumber : AdjustedLotNumber);
+        /// <summary>The lot number the certificate shows (the adjusted one when set) without "WO-", as the Intel label prints it.</summary>
+        public string LotSerialSevenNumber => (string.IsNullOrWhiteSpace(AdjustedLotNumber) ? LotNumber : AdjustedLotNumber)?.Replace("WO-", "") ?? string.Empty;
 
-        /// <summary>The cylinder number cut to seven characters.</summary>
+        /// <summary>The cylinder number's last seven characters, as the Intel label prints it.</summary>
         public string CylinderNumberSevenChar => SevenChars(CylinderNumber);
 
         private static string SevenChars(string value)
         {
             if (string.IsNullOrEmpty(value)) { return string.Empty; }
-            return value.Length > 7 ? value.Substring(0, 7) : value;
+            return value.Length > 7 ? value.Substring(value.Length - 7) : value;
         }
 
         public void CloneFromSource(IIntelCOA source)

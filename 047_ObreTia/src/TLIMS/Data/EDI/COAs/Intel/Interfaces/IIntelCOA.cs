@@ -28,8 +28,8 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Intel.Interfaces
         DateTime? CreatedDate { get; set; }
 
         /// <summary>
-        /// Seven-character forms of the lot/serial and cylinder numbers, used for the document's
-        /// fixed-width fields.
+        /// The lot number without "WO-" and the cylinder number's last seven characters, as the
+        /// Intel label prints them.
         /// </summary>
         string LotSerialSevenNumber { get; }
         string CylinderNumberSevenChar { get; }

@@ -87,6 +87,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs
             if (FormDXErrorProvider.HasErrors)
             {
                 MessageDisplay.DisplayError(Resources.GenericDlg_ConfirmError_Text, Resources.GenericDlg_ConfirmError_Title);
+                DialogResult = DialogResult.None;
                 return;
             }
 
