@@ -91,7 +91,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.ProjectStats
             tePercentComplete = AddEditor("Percent Complete:", new TextEdit());
             teEstimatedRevenue = AddEditor("Estimated Revenue:", new TextEdit());
             teCapex = AddEditor("Capex:", new TextEdit());
-            ClientSize = new Size(370, nextTop + 60);
+            ClientSize = new Size(370, nextTop + pnlTools.Height + 12);
+            Name = "AddEditProjectStatDlg";
             StartPosition = FormStartPosition.CenterParent;
         }
     }

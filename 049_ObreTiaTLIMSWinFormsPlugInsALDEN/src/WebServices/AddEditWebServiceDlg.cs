@@ -118,6 +118,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.WebServices
             teServiceUserName = AddEditor("User Name:");
             teNewPassword = AddEditor("Password:");
             ClientSize = new Size(470, nextTop + pnlTools.Height + 12);
+            Name = "AddEditWebServiceDlg";
             StartPosition = FormStartPosition.CenterParent;
         }
     }

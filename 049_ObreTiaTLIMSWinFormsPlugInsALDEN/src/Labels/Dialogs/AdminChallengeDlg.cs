@@ -47,6 +47,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Dialogs
             pnlMain.Controls.Add(teChallengePhrase);
             ClientSize = new Size(330, 130);
             Text = "Administrator Override";
+            Name = "AdminChallengeDlg";
             StartPosition = FormStartPosition.CenterParent;
             ActiveControl = teChallengePhrase;
         }

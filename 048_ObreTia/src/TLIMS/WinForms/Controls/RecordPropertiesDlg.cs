@@ -22,6 +22,7 @@ namespace ObreTia.TLIMS.WinForms.Controls
 
         public RecordPropertiesDlg()
         {
+            Name = GetType().Name;
             pnlMain.Controls.Add(pgRecord);
             StartPosition = FormStartPosition.CenterParent;
             Size = new System.Drawing.Size(620, 560);

@@ -17,6 +17,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
 
         public ViewLabAssignmentDlg(AppSession appSession, int labAssignmentId)
         {
+            Name = "ViewLabAssignmentDlg";
             applicationSession = appSession;
             CloseOnlyDialog = true;
             Text = "Lab Assignment " + labAssignmentId;

@@ -107,7 +107,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Dialogs.Quavilor
             teQuavilorLifetimeCode = AddEditor("Quavilor Lifetime Code:");
             teQuavilorPlantCode = AddEditor("Quavilor Plant Code:");
             teQuavilorMakerCode = AddEditor("Quavilor Maker Code:");
-            ClientSize = new Size(430, nextTop + 60);
+            ClientSize = new Size(430, nextTop + pnlTools.Height + 12);
+            Name = "AuthorizedMaterialEditorDlg";
             StartPosition = FormStartPosition.CenterParent;
         }
     }

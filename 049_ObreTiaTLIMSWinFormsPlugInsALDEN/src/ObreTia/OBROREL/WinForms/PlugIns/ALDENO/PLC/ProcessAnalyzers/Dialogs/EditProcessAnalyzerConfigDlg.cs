@@ -111,6 +111,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers.Dialogs
             pnlMain.Controls.Add(lueSessionUser);
             ClientSize = new Size(380, 140);
             Text = "Edit Process Analyzer Config";
+            Name = "EditProcessAnalyzerConfigDlg";
             StartPosition = FormStartPosition.CenterParent;
         }
     }
