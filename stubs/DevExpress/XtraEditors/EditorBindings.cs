@@ -1,4 +1,5 @@
 // Part of the stand-in for the DevExpress.XtraEditors editors (DevExpress is not served by any registry).
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -9,6 +10,8 @@ namespace DevExpress.XtraEditors
     /// (Mono's binding writes DBNull, which a text or nullable field refuses), and a change of the
     /// bound item of a list source (a BindingSource) is shown in the editor (Mono's CurrencyManager
     /// does not push it), except to the focused editor for the field it is writing itself.
+    /// A spin editor's decimal is written to a nullable number field as that number (Mono's binding
+    /// cannot convert it).
     /// </summary>
     internal static class EditorBindings
     {
@@ -26,6 +29,22 @@ namespace DevExpress.XtraEditors
                         if (args.PropertyDescriptor == null || (args.PropertyDescriptor.Name == binding.BindingMemberInfo.BindingField && !editor.Focused))
                             binding.ReadValue();
                     };
+            };
+        }
+
+        /// <summary>
+        /// Called as a handler subscribes to an editor's EditValueChanged. Mono's binding subscribes
+        /// before ControlBindingsCollection.Add pushes the first value, and the editor's change in that
+        /// push is written back at once, so its null and number conversion are set here, before it.
+        /// </summary>
+        internal static void Subscribing(Delegate handler)
+        {
+            if (!(handler?.Target is Binding binding)) return;
+            binding.DataSourceNullValue = null;
+            binding.Parse += (s, e) =>
+            {
+                Type number = Nullable.GetUnderlyingType(e.DesiredType);
+                if (e.Value is decimal && number != null) e.Value = Convert.ChangeType(e.Value, number);
             };
         }
     }

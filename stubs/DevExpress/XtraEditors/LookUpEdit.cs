@@ -26,7 +26,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItemLookUpEdit Properties => _Properties;
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
-        public event EventHandler EditValueChanged;
+        private EventHandler _EditValueChanged;
+        public event EventHandler EditValueChanged { add { EditorBindings.Subscribing(value); _EditValueChanged += value; } remove { _EditValueChanged -= value; } }
         /// <summary>Read-only keeps the value and disables the list.</summary>
         public bool ReadOnly { get { return _Properties.ReadOnly; } set { _Properties.ReadOnly = value; Enabled = !value; } }
         /// <summary>Raised for a click on one of the editor's buttons (the stand-in shows only the drop-down button).</summary>
@@ -48,7 +49,7 @@ namespace DevExpress.XtraEditors
                 if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value; else SelectedValue = value;
             }
         }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); _EditValueChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Raised when the drop-down list closes.</summary>
         public event DevExpress.XtraEditors.Controls.ClosedEventHandler Closed;
         protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); Closed?.Invoke(this, new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal)); }

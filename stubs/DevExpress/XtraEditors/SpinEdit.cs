@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
         {
             Minimum = -999999999; Maximum = 999999999; DecimalPlaces = 2;
             _Properties.PropertiesChanged += (s, e) => ApplyProperties();
+            EditorBindings.Follow(this);
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemSpinEdit Properties => _Properties;
@@ -49,7 +50,8 @@ namespace DevExpress.XtraEditors
             get { return _ErrorText; }
             set { _ErrorText = value ?? string.Empty; (_InvalidValueError ?? (_InvalidValueError = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, _ErrorText); }
         }
-        public event EventHandler EditValueChanged;
+        private EventHandler _EditValueChanged;
+        public event EventHandler EditValueChanged { add { EditorBindings.Subscribing(value); _EditValueChanged += value; } remove { _EditValueChanged -= value; } }
         [Bindable(true)]
         public object EditValue
         {
@@ -71,8 +73,10 @@ namespace DevExpress.XtraEditors
             }
             _LastValue = Value;
             base.OnValueChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+        /// <summary>Mono leaves its programmatic-text flag set when the text comes out unchanged, and then takes the user's first keystroke for its own; cleared here.</summary>
+        protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
         private void ApplyProperties()
         {
             if (_Properties.MinValue != 0 || _Properties.MaxValue != 0) { Minimum = _Properties.MinValue; Maximum = Math.Max(_Properties.MinValue, _Properties.MaxValue); }

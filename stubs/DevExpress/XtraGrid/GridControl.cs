@@ -218,8 +218,8 @@ namespace DevExpress.XtraGrid
 
         public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
 
-        /// <summary>Lets the view build its columns from the data source now.</summary>
-        public void ForceInitialize() { (_MainView as ColumnView)?.OnDataSourceChanged(); }
+        /// <summary>Lets the view build its columns from the data source now, then binds the DataGridView again (under Mono, columns added to a bound DataGridView show no values).</summary>
+        public void ForceInitialize() { object bound = Grid.DataSource; Grid.DataSource = null; (_MainView as ColumnView)?.OnDataSourceChanged(); Grid.DataSource = bound; }
 
         /// <summary>Print preview is not available in the stand-in (IsPrintingAvailable is false).</summary>
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -10,10 +11,12 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using ObreTia.Core;
 using ObreTia.Framework;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC;
 using ObreTia.TLIMS.WinForms.EDI.COAs.Intel;
+using ObreTia.TLIMS.WinForms.QCLab.Conversions;
 using Xunit;
 
 namespace TLIMS.Tests.PlugIns {
@@ -119,6 +122,33 @@ namespace TLIMS.Tests.PlugIns {
                 }, DialogResult.OK);
                 Assert.Contains("Material_Parameters_Extended_GetList](@pIntelMaterialId=4, @pCertId=101)", server.Log);
                 Assert.Contains("Material_Parameters_Extended_GetList](@pIntelMaterialId=4, @pCertId=102)", server.Log);
+            }
+        }
+
+        // Issue 22 item 3: the empty impurity look-up does not stop the calculator's bindings, so the component chosen is sent.
+        [Fact]
+        public void ConversionCalculatorSendsTheComponentChosen() {
+            using (var server = new FakeServer(@"{
+                'Common.cp_lib_000_ChemCodes_LookupList': {'tables': [{'columns': [['ChemCode','nvarchar']], 'rows': [['CH4'], ['NF3']]}]},
+                'Common.cp_lib_410_UOM_Conversions_AllFromUOMs_LookupList': {'tables': [{'columns': [['UOMCode','nvarchar'],['UOMDescription','nvarchar']], 'rows': [['PPMV', 'ppm by volume']]}]},
+                'Common.cp_lib_410_UOM_Conversions_FromUOM_GetList': {'tables': [{'columns': [['ToUOM','nvarchar'],['UOMDescription','nvarchar']], 'rows': [['PPMW', 'ppm by weight']]}]},
+                '__default_empty_table__': true}"))
+            using (var dlg = new ConversionDlg(new AppSession(null, "TLIMS", "Local", server.ConnectionString) { SessionID = 1 })) {
+                dlg.Show();
+                var fromUOM = Field<LookUpEdit>(dlg, "lueFromUOM");
+                var toUOM = Field<LookUpEdit>(dlg, "lueToUOM");
+                var measured = Field<ButtonEdit>(dlg, "beMeasuredValue");
+                Run(async () => {
+                    while (fromUOM.Properties.DataSource == null) await Task.Delay(50);
+                    Field<LookUpEdit>(dlg, "lueComponent").EditValue = "NF3";
+                    fromUOM.EditValue = "PPMV";
+                    while (toUOM.Properties.DataSource == null) await Task.Delay(50);
+                    toUOM.EditValue = "PPMW";
+                    measured.EditValue = "5";
+                    measured.PerformClick(measured.Properties.Buttons.Cast<EditorButton>().Single(b => b.Kind == ButtonPredefines.Redo));
+                    while (!server.Log.Contains("Convert_MeasuredValue")) await Task.Delay(50);
+                }, DialogResult.OK);
+                Assert.Contains("@pFromUOM='PPMV', @pToUOM='PPMW', @pComponentChemCode='NF3'", server.Log);
             }
         }
     }
