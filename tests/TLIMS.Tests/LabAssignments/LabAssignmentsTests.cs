@@ -134,7 +134,7 @@ namespace TLIMS.Tests.LabAssignments {
             var defaults = new OOCChecklistDefault { DataOperation = DataOperations.View };
             Assert.Equal("", Error(defaults, nameof(OOCChecklistDefault.DefaultDescription)));
             defaults.DataOperation = DataOperations.Create;
-            Assert.Equal("Validation missing description", Error(defaults, nameof(OOCChecklistDefault.RequireFitForUse)));
+            Assert.Equal("Enter a description for the checklist default.", Error(defaults, nameof(OOCChecklistDefault.RequireFitForUse)));
         }
 
         [Fact]
