@@ -111,13 +111,15 @@ namespace ObreTia.TLIMS.Data
             }
 
             public override Type ComponentType => inner.ComponentType;
-            public override Type PropertyType => inner.PropertyType;
+            // A picked field's value is its list item (value and text): Mono's grid shows and writes a
+            // string value as it is, without the list's texts.
+            public override Type PropertyType => pickList != null ? typeof(KeyValuePair<object, string>) : inner.PropertyType;
             public override bool IsReadOnly => readOnly || inner.IsReadOnly;
             public override TypeConverter Converter => pickList ?? inner.Converter;
             public override bool CanResetValue(object component) => !IsReadOnly && inner.CanResetValue(RecordOf(component));
-            public override object GetValue(object component) => inner.GetValue(RecordOf(component));
+            public override object GetValue(object component) => pickList is PickListConverter list ? list.ItemOf(inner.GetValue(RecordOf(component))) : inner.GetValue(RecordOf(component));
             public override void ResetValue(object component) => inner.ResetValue(RecordOf(component));
-            public override void SetValue(object component, object value) => inner.SetValue(RecordOf(component), value);
+            public override void SetValue(object component, object value) => inner.SetValue(RecordOf(component), value is KeyValuePair<object, string> item ? item.Key : value);
             public override bool ShouldSerializeValue(object component) => inner.ShouldSerializeValue(RecordOf(component));
         }
 
@@ -135,22 +137,28 @@ namespace ObreTia.TLIMS.Data
 
             public override bool GetStandardValuesSupported(ITypeDescriptorContext context) => true;
             public override bool GetStandardValuesExclusive(ITypeDescriptorContext context) => true;
-            public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context) => new StandardValuesCollection(items.Select(i => i.Key).ToArray());
+            public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context) => new StandardValuesCollection(items.ToArray());
             public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(string) || fieldConverter.CanConvertFrom(context, sourceType);
 
             public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
             {
                 foreach (var item in items)
-                    if (item.Value == value as string) return item.Key;
+                    if (item.Value == value as string) return item;
                 return fieldConverter.ConvertFrom(context, culture, value);
             }
 
             public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
             {
-                if (destinationType == typeof(string))
-                    foreach (var item in items)
-                        if (Equals(item.Key, value)) return item.Value;
+                if (value is KeyValuePair<object, string> item && destinationType == typeof(string)) return item.Value;
                 return fieldConverter.ConvertTo(context, culture, value, destinationType);
+            }
+
+            /// <summary>The list item of a value; a value the list lacks (or null) stays as it is.</summary>
+            public object ItemOf(object value)
+            {
+                foreach (var item in items)
+                    if (Equals(item.Key, value)) return item;
+                return value;
             }
         }
     }
