@@ -23,39 +23,6 @@ namespace TLIMS.Tests.PlugIns {
     // Screens whose data goes through Dapper on Microsoft.Data.SqlClient (its managed network layer under
     // Mono, see TLIMS.Tests.csproj); ../shared/tools/faketds.py (beside the checkout) answers on a loopback port.
     public class DapperPathsTests {
-        // The responses are faketds.py's JSON written with ' for "; FOLDER stands for a folder of the test's own.
-        sealed class FakeServer : IDisposable {
-            readonly Process process;
-            readonly string dir = Path.Combine(Path.GetTempPath(), "TLIMS.Tests." + Guid.NewGuid());
-            public readonly string ConnectionString;
-            public string Log => File.Exists(Path.Combine(dir, "tds.log")) ? File.ReadAllText(Path.Combine(dir, "tds.log")) : "";
-
-            public FakeServer(string responses) {
-                Directory.CreateDirectory(dir);
-                File.WriteAllText(Path.Combine(dir, "responses.json"), responses.Replace('\'', '"').Replace("FOLDER", dir));
-                string tool = null;
-                for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); tool == null && d != null; d = d.Parent)
-                    if (File.Exists(Path.Combine(d.FullName, "shared", "tools", "faketds.py"))) tool = Path.Combine(d.FullName, "shared", "tools", "faketds.py");
-                if (tool == null) throw new FileNotFoundException("../shared/tools/faketds.py is not beside the checkout");
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                var which = Process.Start(new ProcessStartInfo("python3", "-c \"import sys; print(sys.executable)\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                process = Process.Start(new ProcessStartInfo(which.StandardOutput.ReadToEnd().Trim(), $"\"{tool}\" {port} \"{dir}/tds.log\" \"{dir}/responses.json\"") { UseShellExecute = false });
-                for (int i = 0; ; i++) {
-                    try { using (new TcpClient("127.0.0.1", port)) break; } catch (SocketException) when (i < 100) { Thread.Sleep(100); }
-                }
-                ConnectionString = DataSecurity.Encrypt($"Data Source=127.0.0.1,{port};Initial Catalog=TLIMS;User ID=lab;Password=secret;Encrypt=false");
-            }
-
-            public void Dispose() {
-                process.Kill();
-                process.Dispose();
-                Directory.Delete(dir, true);
-            }
-        }
-
         // Runs the call with the message loop kept running, each modal form answered, until its task ends (30 s at most).
         static void Run(Func<Task> call, DialogResult answer) {
             var watch = Stopwatch.StartNew();
