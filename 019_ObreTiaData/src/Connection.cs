@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using ObreTia.Core;
@@ -21,6 +22,7 @@ namespace ObreTia.Data
     private String _ServerName = String.Empty;
     private String _DatabaseName = String.Empty;
     private String _LastErrorMessage = String.Empty;
+    private static readonly ConditionalWeakTable<SqlConnection, String> _HandedOutConnectionStrings = new ConditionalWeakTable<SqlConnection, String>();
 
     [Description("Connection Name")]
     public String ConnectionName
@@ -121,11 +123,22 @@ namespace ObreTia.Data
       if (!String.IsNullOrEmpty(this.ConnectionString))
       {
         SqlConnection sqlConnection = new SqlConnection(DataSecurity.Decrypt(this.ConnectionString));
+        _HandedOutConnectionStrings.Add(sqlConnection, this.ConnectionString);
         if (this.TestSqlConnection(sqlConnection, showWaitPanel))
           result = sqlConnection;
       }
 
       return result;
+    }
+
+    /// <summary>
+    /// The encrypted string that a connection from GetSqlConnection was made from: once opened, a
+    /// SqlConnection's own ConnectionString no longer holds a SQL login's password. Any other
+    /// connection gives its own string, encrypted.
+    /// </summary>
+    public static String GetEncryptedConnectionString(SqlConnection aSqlConnection)
+    {
+      return _HandedOutConnectionStrings.TryGetValue(aSqlConnection, out String result) ? result : DataSecurity.Encrypt(aSqlConnection.ConnectionString);
     }
 
     #endregion GetSqlConnection

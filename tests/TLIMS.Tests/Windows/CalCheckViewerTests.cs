@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -35,10 +34,12 @@ namespace TLIMS.Tests.Windows {
                     }
                 };
                 timer.Start();
-                viewer.ShowViewer(new SqlConnection(server.PlainConnectionString), 1, 57, "GC-1", viewOnly: true);
+                // The shell hands its plug-ins a connection from its log-on's Connection, opened once (a SQL login's password is then hidden).
+                viewer.ShowViewer(new ObreTia.Data.Connection("TLIMS", server.PlainConnectionString, false).GetSqlConnection(), 1, 57, "GC-1", viewOnly: true);
                 sent = server.Log;
             }
             Assert.Contains("cp_ins_200_Instrument_CalibrationChecks_GetInfo](@pCalibrationCheckID=57)", sent);
+            Assert.DoesNotContain("password=0 chars", sent);
             Assert.Equal("CalCheckControllerDlg: Viewing Cal Check #57, GC-1, JDOE", shown);
         }
     }

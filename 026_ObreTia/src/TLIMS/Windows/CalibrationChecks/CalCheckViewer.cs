@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
     {
         public void ShowViewer(SqlConnection aSqlConn, int aSessionID, int aCalibrationCheckID, string aInstrumentName, bool viewOnly)
         {
-            using (CalCheckControllerDlg viewer = new CalCheckControllerDlg(aCalibrationCheckID, ObreTia.Core.DataSecurity.Encrypt(aSqlConn.ConnectionString)))
+            using (CalCheckControllerDlg viewer = new CalCheckControllerDlg(aCalibrationCheckID, ObreTia.Data.Connection.GetEncryptedConnectionString(aSqlConn)))
                 viewer.ShowDialog();
         }
     }

@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Data.LimitSets
         /// library keeps its connection string encrypted, as the other libraries do.
         /// </summary>
         public LimitSetsDataLibrary(System.Data.SqlClient.SqlConnection aConnection, int aSessionID)
-            : this(ObreTia.Core.DataSecurity.Encrypt(aConnection.ConnectionString), aSessionID) { }
+            : this(ObreTia.Data.Connection.GetEncryptedConnectionString(aConnection), aSessionID) { }
 
         public LimitSetsDataLibrary(System.Data.SqlClient.SqlConnection aConnection)
             : this(aConnection, 0) { }

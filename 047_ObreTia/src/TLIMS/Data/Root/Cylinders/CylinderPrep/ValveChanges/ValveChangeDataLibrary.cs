@@ -82,7 +82,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges
                     queryParameters.Add(AppProcNames._cpp_pECVNumber, valveChange.ECVNumber);
                     queryParameters.Add(AppProcNames._cpp_pTorqueTurns, valveChange.TorqueTurns);
                     queryParameters.Add(AppProcNames._cpp_pHandDryTurns, valveChange.HandDryTurns);
-                    queryParameters.Add(AppProcNames._cpp_pHandTurnsTeflonTape, valveChange.HandDryTurns);
+                    queryParameters.Add(AppProcNames._cpp_pHandTurnsTeflonTape, valveChange.HandTurnsTeflonTape);
                     queryParameters.Add(AppProcNames._cpp_pTorque, valveChange.Torque);
                     queryParameters.Add(AppProcNames._cpp_pValveL1Value, valveChange.ValveL1Value);
                     queryParameters.Add(AppProcNames._cpp_pValveL8Value, valveChange.ValveL8Value);
