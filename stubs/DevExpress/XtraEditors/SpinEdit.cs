@@ -77,6 +77,8 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>Mono leaves its programmatic-text flag set when the text comes out unchanged, and then takes the user's first keystroke for its own; cleared here.</summary>
         protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
+        /// <summary>Entered by keyboard, the editor selects its text, so that typing replaces the value shown.</summary>
+        protected override void Select(bool directed, bool forward) { base.Select(directed, forward); if (directed) Select(0, Text.Length); }
         private void ApplyProperties()
         {
             if (_Properties.MinValue != 0 || _Properties.MaxValue != 0) { Minimum = _Properties.MinValue; Maximum = Math.Max(_Properties.MinValue, _Properties.MaxValue); }
