@@ -49,18 +49,26 @@ namespace DevExpress.XtraEditors
                 if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value; else SelectedValue = value;
             }
         }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); _EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!_ApplyingProperties) _EditValueChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Raised when the drop-down list closes.</summary>
         public event DevExpress.XtraEditors.Controls.ClosedEventHandler Closed;
         protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); Closed?.Invoke(this, new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal)); }
+        private bool _ApplyingProperties;
+        /// <summary>A new list or member keeps the editor's value, without EditValueChanged (Windows Forms would select the list's first row).</summary>
         private void ApplyProperties()
         {
             if (!ReferenceEquals(DataSource, _Properties.DataSource) || DisplayMember != _Properties.DisplayMember || ValueMember != _Properties.ValueMember)
             {
+                object value = EditValue;
+                _ApplyingProperties = true;
                 DataSource = null;
                 DisplayMember = _Properties.DisplayMember;
                 ValueMember = _Properties.ValueMember;
                 DataSource = _Properties.DataSource;
+                EditValue = value;
+                // Mono moves a list used before from its last row to row 0 on the first -1, and keeps the second.
+                if (value == null) SelectedIndex = -1;
+                _ApplyingProperties = false;
             }
         }
         public void BeginInit() { }
