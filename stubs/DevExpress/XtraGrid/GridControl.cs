@@ -93,7 +93,17 @@ namespace DevExpress.XtraGrid
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public event EventHandler DataSourceChanged;
 
-        public object DataSource { get { return _DataSource; } set { _DataSource = value; Rebind(); } }
+        public object DataSource
+        {
+            get { return _DataSource; }
+            set
+            {
+                if (_DataSource is BindingSource old) old.DataSourceChanged -= BoundSource_DataSourceChanged;
+                _DataSource = value;
+                if (value is BindingSource source) source.DataSourceChanged += BoundSource_DataSourceChanged;
+                Rebind();
+            }
+        }
         public string DataMember { get { return _DataMember; } set { _DataMember = value ?? string.Empty; Rebind(); } }
         public BaseView MainView
         {
@@ -133,11 +143,19 @@ namespace DevExpress.XtraGrid
                 try { BindingSource = new BindingSource(_DataSource, _DataMember); }
                 catch (ArgumentException) { BindingSource = new BindingSource(_DataSource, string.Empty); }
             }
-            _MainView?.OnDataSourceChanged();
-            if (BindingSource != null) Grid.DataSource = BindingSource;
-            (_MainView as ColumnView)?.RaiseFocusedRowChanged();
+            Bind(BindingSource);
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }
+        /// <summary>Lets the view build its columns with the DataGridView unbound (under Mono, columns added to a bound DataGridView show no values), binds it, then tells the view's handlers, which count its rows.</summary>
+        private void Bind(object bound)
+        {
+            Grid.DataSource = null;
+            (_MainView as ColumnView)?.BuildColumns();
+            Grid.DataSource = bound;
+            _MainView?.OnDataSourceChanged();
+        }
+        /// <summary>A bound BindingSource given a new data source: the view takes its fields and the DataGridView shows its rows' text.</summary>
+        private void BoundSource_DataSourceChanged(object sender, EventArgs e) { if (_InitCount == 0) Bind(BindingSource); }
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.Value is byte[] bytes) { e.Value = bytes.Length <= 16 ? BitConverter.ToString(bytes) : "(binary data)"; e.FormattingApplied = true; }
@@ -218,8 +236,8 @@ namespace DevExpress.XtraGrid
 
         public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
 
-        /// <summary>Lets the view build its columns from the data source now, then binds the DataGridView again (under Mono, columns added to a bound DataGridView show no values).</summary>
-        public void ForceInitialize() { object bound = Grid.DataSource; Grid.DataSource = null; (_MainView as ColumnView)?.OnDataSourceChanged(); Grid.DataSource = bound; }
+        /// <summary>Lets the view build its columns from the data source now and binds the DataGridView again.</summary>
+        public void ForceInitialize() { Bind(Grid.DataSource); }
 
         /// <summary>Print preview is not available in the stand-in (IsPrintingAvailable is false).</summary>
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }

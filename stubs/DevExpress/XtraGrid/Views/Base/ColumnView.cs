@@ -214,7 +214,8 @@ namespace DevExpress.XtraGrid.Views.Base
             _AutoColumns = true;
             BuildDisplayColumns();
         }
-        protected internal override void OnDataSourceChanged()
+        /// <summary>Builds the columns for the data source (the grid control calls it before it binds its DataGridView).</summary>
+        internal void BuildColumns()
         {
             if (Columns.Count == 0 || _AutoColumns) PopulateColumns();
             else
@@ -225,6 +226,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             ApplySort();
             ApplyOptions();
+        }
+        protected internal override void OnDataSourceChanged()
+        {
             base.OnDataSourceChanged();
             RaiseFocusedRowChanged();
         }
