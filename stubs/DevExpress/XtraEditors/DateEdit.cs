@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors
             Format = DateTimePickerFormat.Short;
             ShowCheckBox = true;
             Checked = false;
+            // a cleared box writes null to the bound field
+            EditorBindings.Follow(this);
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -77,6 +79,29 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(eventargs);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             DateTimeChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        // Mono's picker raises no ValueChanged when the user ticks or clears the check box (a click, or Space).
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            bool wasChecked = Checked;
+            base.OnMouseDown(e);
+            if (Checked != wasChecked) OnValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            bool wasChecked = Checked;
+            base.OnKeyPress(e);
+            if (Checked != wasChecked) OnValueChanged(EventArgs.Empty);
+        }
+
+        // Mono's Up and Down turn only a selected part of the date; while none is (the check box has the focus) they turn the day.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            DateTime old = Value;
+            base.OnKeyDown(e);
+            if (Checked && Value == old && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) Value = Value.AddDays(e.KeyCode == Keys.Up ? 1 : -1);
         }
 
         public void BeginInit() { }
