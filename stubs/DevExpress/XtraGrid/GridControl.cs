@@ -152,6 +152,8 @@ namespace DevExpress.XtraGrid
             Grid.DataSource = null;
             (_MainView as ColumnView)?.BuildColumns();
             Grid.DataSource = bound;
+            // Mono lays new columns out to fill the grid only when the fill mode is set again.
+            if (Grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) { Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None; Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill; }
             _MainView?.OnDataSourceChanged();
         }
         /// <summary>A bound BindingSource given a new data source: the view takes its fields and the DataGridView shows its rows' text.</summary>
