@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors
             Format = DateTimePickerFormat.Short;
             ShowCheckBox = true;
             Checked = false;
+            // a date ticked, turned or typed into the empty box is at midnight, as DevExpress gives it
+            Value = DateTime.Today;
             // a cleared box writes null to the bound field
             EditorBindings.Follow(this);
         }
