@@ -23,6 +23,8 @@ namespace DevExpress.XtraBars.Navigation
         {
             Controls.Add(content);
             Controls.Add(buttons);
+            // Mono lays a strip built on a hidden page out side by side once shown, and not again while its size stays.
+            buttons.VisibleChanged += (s, e) => buttons.PerformLayout();
             Pages.CollectionChanged += (s, e) => RebuildPages();
             ControlAdded += (s, e) =>
             {
