@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraBars.BarDockControl (DevExpress is not served by any registry).
+using System;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -22,6 +23,8 @@ namespace DevExpress.XtraBars
                 }
             }
         }
+        // Mono: bars docked while the form or page is hidden count as hidden, so the dock is fitted again when it is shown.
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) FitToBars(); }
         /// <summary>Sizes the control to the bars it holds.</summary>
         public void FitToBars()
         {
