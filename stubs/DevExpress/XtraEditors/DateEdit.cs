@@ -88,6 +88,7 @@ namespace DevExpress.XtraEditors
         {
             bool wasChecked = Checked;
             base.OnMouseDown(e);
+            KeepValue(wasChecked);
             if (Checked != wasChecked) OnValueChanged(EventArgs.Empty);
         }
 
@@ -95,7 +96,14 @@ namespace DevExpress.XtraEditors
         {
             bool wasChecked = Checked;
             base.OnKeyPress(e);
+            KeepValue(wasChecked);
             if (Checked != wasChecked) OnValueChanged(EventArgs.Empty);
+        }
+
+        // A box that allows no null input cannot be cleared.
+        private void KeepValue(bool wasChecked)
+        {
+            if (wasChecked && !Checked && _Properties.AllowNullInput == DevExpress.Utils.DefaultBoolean.False) Checked = true;
         }
 
         // Mono's Up and Down turn only a selected part of the date; while none is (the check box has the focus) they turn the day.
