@@ -57,8 +57,14 @@ namespace DevExpress.XtraBars
         protected internal virtual ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             ToolStripItem view = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
-            view.Click += (s, e) => OnClick(link);
+            view.Click += (s, e) => { CloseDropDowns(view); OnClick(link); };
             return view;
+        }
+        /// <summary>Closes the drop-downs that hold a clicked view (Mono leaves them open).</summary>
+        private static void CloseDropDowns(ToolStripItem view)
+        {
+            for (var dropDown = view.GetCurrentParent() as ToolStripDropDown; dropDown != null; dropDown = dropDown.OwnerItem?.GetCurrentParent() as ToolStripDropDown)
+                dropDown.Close(ToolStripDropDownCloseReason.ItemClicked);
         }
         protected internal ToolStripItem GetView(BarItemLink link, bool inMenu)
         {

@@ -1,6 +1,9 @@
 // Stand-in for DevExpress.XtraEditors.TextEdit (DevExpress is not served by any registry).
 using System;
 using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -38,8 +41,31 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public virtual object EditValue
         {
-            get { return _Properties == null ? Text : _Properties.RaiseParseEditValue(this, Text); }
+            get
+            {
+                if (_Properties == null) return Text;
+                // A Numeric mask's lone sign or decimal point is a number not yet typed: no value.
+                return _Properties.RaiseParseEditValue(this, NumericMask != null && !Text.Any(char.IsDigit) ? string.Empty : Text);
+            }
             set { Text = value == null || value == DBNull.Value ? string.Empty : value.ToString(); }
+        }
+        /// <summary>The mask text when a Numeric mask is set (by Mask or by MaskSettings), else null.</summary>
+        private string NumericMask =>
+            _Properties.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric ? _Properties.Mask.EditMask ?? string.Empty
+            : Equals(_Properties.MaskSettings.Get("MaskManagerType"), typeof(DevExpress.Data.Mask.NumericMaskManager)) ? _Properties.MaskSettings.Get("mask") as string ?? string.Empty
+            : null;
+        /// <summary>A Numeric mask refuses a typed key that would not leave a number, or its start (a sign, a decimal point), in the box.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            string mask = NumericMask;
+            if (e.Handled || mask == null || char.IsControl(e.KeyChar)) return;
+            NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+            string text = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.KeyChar.ToString());
+            if (text.StartsWith(format.NegativeSign)) text = text.Substring(format.NegativeSign.Length);
+            // Integer masks ("d", "f0", "n0", "####") take no decimal point.
+            NumberStyles styles = Regex.IsMatch(mask, @"^([dD]\d*|[cCfFnNpP]0+|[#,]+)$") ? NumberStyles.None : NumberStyles.AllowDecimalPoint;
+            e.Handled = !decimal.TryParse("0" + text, styles, format, out _);
         }
         /// <summary>Raised when the text is turned into EditValue (see RepositoryItemTextEdit.ParseEditValue).</summary>
         public event ConvertEditValueEventHandler ParseEditValue { add { Properties.ParseEditValue += value; } remove { Properties.ParseEditValue -= value; } }

@@ -114,8 +114,10 @@ namespace DevExpress.XtraBars.Ribbon
             }
             if (tabs != null) Controls.Add(tabs);
             // A ribbon without pages shows nothing (the Windows Forms caption bar holds the title).
+            // One too low for its page headers over a page's strip is made taller.
+            int need = tabs == null ? 24 : tabs.Height - tabs.DisplayRectangle.Height + _Strips.Max(s => s.PreferredSize.Height);
             if (pages.Count == 0) Height = 0;
-            else if (Height < 24) Height = 60;
+            else if (Height < need) Height = Math.Max(need, 60);
             ResumeLayout();
         }
 
