@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
     /// bound item of a list source (a BindingSource) is shown in the editor (Mono's CurrencyManager
     /// does not push it), except to the focused editor for the field it is writing itself.
     /// A spin editor's decimal is written to a nullable number field as that number (Mono's binding
-    /// cannot convert it).
+    /// cannot convert it). Text that a number field can't take leaves the field as it is.
     /// </summary>
     internal static class EditorBindings
     {
@@ -21,6 +21,19 @@ namespace DevExpress.XtraEditors
             {
                 if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding binding)) return;
                 binding.DataSourceNullValue = null;
+                // Mono's Binding drops the formattingEnabled its constructor is given, so text that a number field
+                // can't take throws as the user types. As on Windows with formatting on, the field keeps its value
+                // and the editor shows that value again when it is left.
+                bool keptValue = false;
+                binding.Parse += (o, args) =>
+                {
+                    keptValue = binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && args.Value is string text
+                        && args.DesiredType.IsValueType && (text.Length > 0 || Nullable.GetUnderlyingType(args.DesiredType) == null)
+                        && !TypeDescriptor.GetConverter(args.DesiredType).IsValid(text);
+                    object item = binding.BindingManagerBase.Current;
+                    if (keptValue) args.Value = TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true).GetValue(item);
+                };
+                editor.Leave += (o, args) => { if (keptValue) { keptValue = false; binding.ReadValue(); } };
                 if (binding.DataSource is IBindingList list)
                     list.ListChanged += (o, args) =>
                     {
