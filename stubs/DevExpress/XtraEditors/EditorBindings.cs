@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
                 {
                     keptValue = binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && args.Value is string text
                         && args.DesiredType.IsValueType && (text.Length > 0 || Nullable.GetUnderlyingType(args.DesiredType) == null)
-                        && !TypeDescriptor.GetConverter(args.DesiredType).IsValid(text);
+                        && !Converts(args.DesiredType, text);
                     object item = binding.BindingManagerBase.Current;
                     if (keptValue) args.Value = TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true).GetValue(item);
                 };
@@ -43,6 +43,13 @@ namespace DevExpress.XtraEditors
                             binding.ReadValue();
                     };
             };
+        }
+
+        /// <summary>Whether the binding, which converts text in the current culture, can convert the text to the type.</summary>
+        private static bool Converts(Type type, string text)
+        {
+            try { TypeDescriptor.GetConverter(type).ConvertFrom(text); return true; }
+            catch (Exception) { return false; }
         }
 
         /// <summary>
