@@ -7,6 +7,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
 {
     public partial class ClarityRunAnalyteReadingsEditor : BaseDataVerticalGridEditor
     {
+        private System.Drawing.Font identityRowFont;
+
         public ClarityRunAnalyteReadingsEditor()
         {
             InitializeComponent();
@@ -27,7 +29,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
                 e.Appearance.BackColor2 = System.Drawing.Color.Gainsboro;
                 e.Appearance.BackColor = System.Drawing.Color.White;
                 e.Appearance.ForeColor = System.Drawing.Color.Navy;
-                e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                if (identityRowFont == null)
+                    identityRowFont = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                e.Appearance.Font = identityRowFont;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 e.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             }
