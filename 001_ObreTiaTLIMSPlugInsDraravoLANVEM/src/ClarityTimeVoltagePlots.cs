@@ -59,9 +59,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
                     if (!string.IsNullOrEmpty(aRetTimeValue))
                     {
                         var aComponentNameLabel = new TextAnnotation(aChemCodeValue, aComponentName);
-                        // Throws if the text is not a number, because .Value is read on a null
-                        // result.
-                        var aSeriesPointAnchorPoint = GetSeriesAnchorPoint(GetNullableDecimal(aRetTimeValue).Value);
+                        // A text that is not a number gives no anchor point and so no label.
+                        var aRetTime = GetNullableDecimal(aRetTimeValue);
+                        var aSeriesPointAnchorPoint = aRetTime.HasValue ? GetSeriesAnchorPoint(aRetTime.Value) : null;
     
                         if (aSeriesPointAnchorPoint != null)
                         {
