@@ -90,7 +90,7 @@ namespace ObreTia.TLIMS.SAP.Materials.Managers
 
 			// An empty number gives the plain title. For example, "4711" gives "Reports for SAP
 			// Material #4711".
-			if (string.IsNullOrWhiteSpace(aParam.Value.ToString()))
+			if (string.IsNullOrWhiteSpace(aParam.Value?.ToString()))
 			{
 				this._ReportDialogTitle = this.ReportDialogPlainTitle;
 			}
