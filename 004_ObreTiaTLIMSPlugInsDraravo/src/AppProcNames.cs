@@ -69,7 +69,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo
         public static readonly string cpp_pTestResultId = "@pTestResultId";
         public static readonly string cpp_pGCInstrumentName = "@pGCInstrumentName";
         public static readonly string cpp_pGCAnalyteName = "@pGCAnalyteName";
-        public static readonly string cpp_pGCUnitOfMeasure = "@@pGCUnitOfMeasure";
+        public static readonly string cpp_pGCUnitOfMeasure = "@pGCUnitOfMeasure";
         public static readonly string cpp_pMapId = "@pMapId";
         public static readonly string cpp_pUOMCode = "@pUOMCode";
         public static readonly string cpp_pChemCode = "@pChemCode";
