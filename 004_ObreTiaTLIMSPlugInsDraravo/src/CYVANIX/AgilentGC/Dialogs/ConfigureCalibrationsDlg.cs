@@ -448,6 +448,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Dialogs
                     // A null flag is treated as not a calibration curve.
                     bool isCalCurve = false;
                     if (isCalCurveObj != null
+                        && !(isCalCurveObj is DBNull)
                         && (bool)isCalCurveObj)
                     {
                         isCalCurve = true;
