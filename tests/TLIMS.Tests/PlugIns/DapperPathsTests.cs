@@ -50,7 +50,7 @@ namespace TLIMS.Tests.PlugIns {
             using (var dlg = new GCAgilentTestImporterDlg(server.ConnectionString, 1, 7, 3)) {
                 Run(async () => { while (!server.Log.Contains("ImportRuns_ByLabAssignment_ListView")) await Task.Delay(50); }, DialogResult.Yes);
                 Run(dlg.RunImportProcess, DialogResult.Yes);
-                Assert.Contains("[[12, 'CYL1', False, 'FID', 'CH4', 0, 0], [12, 'CYL1', False, 'TCD', 'N2', 0, 0]]", server.Log);
+                Assert.Contains("[[12, 'CYL1', False, 'FID', 'CH4', None, None], [12, 'CYL1', False, 'TCD', 'N2', None, None]]", server.Log);
             }
         }
 

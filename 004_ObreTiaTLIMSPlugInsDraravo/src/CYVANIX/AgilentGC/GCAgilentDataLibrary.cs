@@ -900,8 +900,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC
 				// receives, because the rows are sent as a table-valued parameter.
 				dr["DetectorName"] = testSelection.DetectorName;
 				dr["ChemCode"] = testSelection.ChemCode;
-				dr["CalibrationId"] = testSelection.CalibrationID.GetValueOrDefault();
-				dr["CalibrationCurveId"] = testSelection.CalibrationCurveID.GetValueOrDefault();
+				dr["CalibrationId"] = (object)testSelection.CalibrationID ?? DBNull.Value;
+				dr["CalibrationCurveId"] = (object)testSelection.CalibrationCurveID ?? DBNull.Value;
 			}
 
 			return fxResult;
