@@ -324,10 +324,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
         command.Parameters.Add(SO2AppProcNames._cpp_pTargetPressurePSI, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aReading.TargetPressurePSI);
         command.Parameters.Add(SO2AppProcNames._cpp_pUpperPressurePSI, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aReading.SpecUpperPressurePSI);
         command.Parameters.Add(SO2AppProcNames._cpp_pLowerPressurePSI, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aReading.SpecLowerPressurePSI);
-        command.Parameters.Add(SO2AppProcNames._cpp_pReadingNote, SqlDbType.NVarChar).Value = aReading.ReadingNote;
+        command.Parameters.Add(SO2AppProcNames._cpp_pReadingNote, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aReading.ReadingNote);
         command.Parameters.Add(SO2AppProcNames._cpp_pTareWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aReading.TareWeight);
         command.Parameters.Add(SO2AppProcNames._cpp_pGrossWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aReading.GrossWeight);
-        command.Parameters.Add(SO2AppProcNames._cpp_pWeightUOM, SqlDbType.NVarChar).Value = aReading.WeightUOM;
+        command.Parameters.Add(SO2AppProcNames._cpp_pWeightUOM, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aReading.WeightUOM);
         command.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
         command.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
         command.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = String.Empty;
@@ -429,6 +429,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
         if (!TransferReading(readingId, targetProductionOrder, out aResultMsg))
         {
           errorMsgs.Append(aResultMsg);
+          aResult = false;
         }
       }
       aResultMsg = errorMsgs.ToString();
