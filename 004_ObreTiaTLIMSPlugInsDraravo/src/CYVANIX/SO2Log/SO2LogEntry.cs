@@ -303,9 +303,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
             set 
             { 
                 // Replaces the reference instead of copying it, unlike the constructors, so the
-                // entry shares the assigned set. The stored target is not recomputed here; only
-                // notifications are raised.
+                // entry shares the assigned set. The stored target is recomputed from the new set
+                // before the notifications are raised.
                 pressureSet = value;
+                TargetPressurePSI = CalculateTargetPressure();
 
                 NotifyPropertyChanged("TargetPressurePSI");
                 NotifyPropertyChanged("SpecUpperPressurePSI");
