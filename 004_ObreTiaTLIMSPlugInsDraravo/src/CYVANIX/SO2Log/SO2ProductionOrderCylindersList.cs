@@ -91,19 +91,19 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.SO2Log
                         if (e.Column.FieldName == "Initial Status")
                         {
                             // The initial status reads IsInitialOOS, not IsInitialPressureOOS, and
-                            // a true value is painted with the in-spec colour.
+                            // a true value is painted with the out-of-spec colour.
                             bool? isInSpec = (bool?) gridView.GetRowCellValue(e.RowHandle, gridView.Columns[SO2TableFieldNames._tf_IsInitialOOS]);
                             // A null flag leaves the cell transparent rather than choosing a
                             // colour.
                             if (isInSpec != null)
-                                cellColor = (bool)isInSpec ? inSpecColor : outOfSpecColor;
+                                cellColor = (bool)isInSpec ? outOfSpecColor : inSpecColor;
                         }
 
                         if (e.Column.FieldName == "Final Status")
                         {
                             bool? isInSpec = (bool?)gridView.GetRowCellValue(e.RowHandle, gridView.Columns[SO2TableFieldNames._tf_IsFinalPressureOOS]);
                             if (isInSpec != null)
-                                cellColor = (bool)isInSpec ? inSpecColor : outOfSpecColor;
+                                cellColor = (bool)isInSpec ? outOfSpecColor : inSpecColor;
 
                         }
 
