@@ -79,7 +79,15 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity
             this.StepID = aStepID;
             this.TestID = aTestID;
 
-            this.ImportFiles();
+            Task importTask = this.ImportFiles();
+
+            // Messages keep being processed so the import's dialogs and continuations can run on this thread.
+            while (!importTask.IsCompleted)
+            {
+                Application.DoEvents();
+            }
+
+            importTask.GetAwaiter().GetResult();
 
             return this.success;
         }
