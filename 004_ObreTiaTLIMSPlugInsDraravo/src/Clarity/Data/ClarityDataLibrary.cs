@@ -127,10 +127,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                 DataTable rawDataTable = ToDataTable(queryResults);
 
                 // Rows are split by detector name into one table per detector, each a copy of the
-                // original schema. Each distinct name, including null or empty, becomes its own
-                // key; the keys come from a DataTable, so a missing name is DBNull and not a C#
+                // original schema. Each distinct name becomes its own key; a missing name is read
+                // as null and grouped under the empty string, since a dictionary key cannot be
                 // null. An empty result gives an empty dictionary.
-                resultsDTs = rawDataTable.AsEnumerable().GroupBy(row => row.Field<string>(PlugInTableFieldNames.tf_DetectorName))
+                resultsDTs = rawDataTable.AsEnumerable().GroupBy(row => row.Field<string>(PlugInTableFieldNames.tf_DetectorName) ?? string.Empty)
                     .ToDictionary(group => group.Key, group =>
                     {
                         // Clone copies only the columns; ImportRow then copies each row with its
@@ -152,13 +152,13 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
         {
             IEnumerable<IClarityDBCompoundReading> readings;
             // This overload gets its connection without the app connection string that the listing
-            // methods pass in. The parameter name used here is not the one the other methods use
-            // to pass the run ID to the same procedure.
+            // methods pass in. The run ID is passed under the same parameter name the other
+            // methods use for this procedure.
             using (SqlConnection connection = GetSqlConnection())
             {
                 connection.Open();
                 var queryParameters = new DynamicParameters();
-                queryParameters.Add(PluginAppProcNames.cpp_RunID, runId);
+                queryParameters.Add(PluginAppProcNames.cpp_pRunID, runId);
 
                 // Rows map to typed readings by column name; a column with no matching property is
                 // dropped.
@@ -416,9 +416,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                 connection.Open();
 
                 var queryParameters = new DynamicParameters();
-                // This passes the run ID under a different parameter name from the one
+                // This passes the run ID under the same parameter name that
                 // GetClarityChromatogramDataPlotDataTables uses for the same procedure.
-                queryParameters.Add(PluginAppProcNames.cpp_RunID, runId);
+                queryParameters.Add(PluginAppProcNames.cpp_pRunID, runId);
 
                 var results = await connection.QueryAsync(
                        PluginAppProcNames.cp_lanvemex_12_Clarity_GCRuns_DataPlots_GetList,
@@ -452,7 +452,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
 
                 // Same grouping as the analyte readings: one table per detector name, sharing the
                 // raw result's columns. An empty result gives an empty dictionary.
-                resultsDTs = rawDataTable.AsEnumerable().GroupBy(row => row.Field<string>(PlugInTableFieldNames.tf_DetectorName))
+                resultsDTs = rawDataTable.AsEnumerable().GroupBy(row => row.Field<string>(PlugInTableFieldNames.tf_DetectorName) ?? string.Empty)
                     .ToDictionary(group => group.Key, group =>
                     {
                         DataTable newTable = rawDataTable.Clone();
