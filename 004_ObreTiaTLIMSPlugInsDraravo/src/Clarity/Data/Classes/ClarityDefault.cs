@@ -81,7 +81,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes
         {
             // Tests filterMasks but joins filterMaskList, trimming each entry. With the starting
             // list this yields DefaultFilterMask exactly.
-            get { return filterMasks.Any() ? string.Join("|", from name in filterMaskList select name.Trim()) : string.Empty; }
+            get { return !string.IsNullOrEmpty(filterMasks) ? string.Join("|", from name in filterMaskList select name.Trim()) : string.Empty; }
         }
 
         public List<string> FilterMaskList
@@ -93,7 +93,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes
                 // notifications, while changing the current list in place raises none.
                 if (filterMaskList == value) return;
                 filterMaskList = value;
-                NotifyPropertyChanged("filterMaskList");
+                NotifyPropertyChanged("FilterMaskList");
                 NotifyPropertyChanged("FilterMaskText");
             }
         }
