@@ -54,8 +54,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
         }
 
         /// <summary>
-        /// Reads ImportId and CylinderAnalyzed from the checked rows; the unboxing cast throws if
-        /// ImportId is null or not an int.
+        /// Reads the event id and cylinder id from the checked rows; the unboxing cast throws if
+        /// the event id is null or not an int.
         /// </summary>
         public List<ImportProcedureResult> GetSelectedImportsList()
         {
@@ -63,8 +63,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Galdezo.Databridge
             foreach (DataRow row in base.GetSelectedDataRows().Rows)
             {
                 ImportProcedureResult ipr = new ImportProcedureResult();
-                ipr.ImportID = (int)row[PlugInTableFieldNames._tf_ImportId];
-                ipr.CylinderAnalyzed = row[PlugInTableFieldNames._tf_CylinderAnalyzed].ToString();
+                ipr.ImportID = (int)row[PlugInTableFieldNames._tf_EventID];
+                ipr.CylinderAnalyzed = row[TableFieldNames._tf_CylinderID].ToString();
                 result.Add(ipr);
             }
             return result;
