@@ -13,11 +13,13 @@ namespace DevExpress.Spreadsheet
             Worksheet = worksheet;
             TopRowIndex = topRowIndex;
             LeftColumnIndex = leftColumnIndex;
+            BottomRowIndex = topRowIndex;
         }
 
         public Worksheet Worksheet { get; }
         public int TopRowIndex { get; }
         public int LeftColumnIndex { get; }
+        public int BottomRowIndex { get; internal set; }
 
         public CellValue Value => new CellValue(Worksheet.GetText(TopRowIndex, LeftColumnIndex));
 

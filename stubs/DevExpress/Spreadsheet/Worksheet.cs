@@ -33,6 +33,11 @@ namespace DevExpress.Spreadsheet
 
         public CellCollection Cells => new CellCollection(this);
 
+        /// <summary>
+        /// The range from A1 down to the last row that holds data.
+        /// </summary>
+        public CellRange GetUsedRange() => new CellRange(this, 0, 0) { BottomRowIndex = _Rows.Count - 1 };
+
         public CellValue GetCellValue(int columnIndex, int rowIndex) => new CellValue(GetText(rowIndex, columnIndex));
 
         /// <summary>

@@ -115,7 +115,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Instrument
         }
 
         /// <summary>
-        /// Reads the peak table from the heading row through row 51, whatever its length; rows are
+        /// Reads the peak table from the heading row through the last used row of the sheet; rows are
         /// kept only when column 0 holds an integer or contains "n.a.".
         /// </summary>
         private List<Reading> GetReadings(int startRowIndex)
@@ -159,9 +159,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Instrument
                     result.Add(reading);
                 }
 
-                // Stops on row index, not on a blank row, so a table running past row 51 is cut
-                // off.
-                if (i > maxNoFindRows)
+                // Stops on row index, not on a blank row, once the last used row of the sheet is
+                // read.
+                if (i >= workSheet.GetUsedRange().BottomRowIndex)
                 {
                     continueWorking = false;
                 }
