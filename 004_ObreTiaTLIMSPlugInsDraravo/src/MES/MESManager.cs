@@ -175,7 +175,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
 
         /// <summary>
         /// async void: an exception thrown after the await is not seen by the caller. A later call
-        /// can finish before an earlier one, so the last response to arrive wins.
+        /// can finish before an earlier one, so a response whose QueueId no longer matches the
+        /// focused row is dropped.
         /// </summary>
         private async void LoadOpenCylinders()
         {
@@ -183,6 +184,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
             {
                 int queueId = grdLAQueueOpen.GetSelectedIntValue("QueueId");
                 DataTable dtCylinders = await dataLib.GetMESQueueEntryCylindersListView(queueId);
+                if (grdLAQueueOpen.GetSelectedIntValue("QueueId") != queueId)
+                {
+                    return;
+                }
                 grdOpenCylinders.AssignDataSource(dtCylinders);
                 // Material references are loaded after the cylinders are assigned, because they
                 // read the cylinder grid's selection, which the new data source sets.
