@@ -545,7 +545,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo
         /// Like every entry here, this string is sent exactly as written; its text has to equal the
         /// name the target procedure declares.
         /// </summary>
-        public static readonly string   cpp_pGCUnitOfMeasure = "@@pGCUnitOfMeasure";
+        public static readonly string   cpp_pGCUnitOfMeasure = "@pGCUnitOfMeasure";
         public static readonly string   cpp_pHasErrors = "@pHasErrors";
         public static readonly string   cpp_pInstrumentName = "@pInstrumentName";
         public static readonly string   cpp_pLabAssignmentID = "@pLabAssignmentID";
