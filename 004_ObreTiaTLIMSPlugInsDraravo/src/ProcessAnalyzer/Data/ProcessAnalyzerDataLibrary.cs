@@ -157,8 +157,24 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data
 
         public async Task<DataTable> GetLogBookLabAssignmentImportRunsListView(int labAssignmentId)
         {
-            return await this.GetAsyncNoParameterStoredProcedureDataTable(
-                PluginAppProcNames.cp_pran_200_Logbook_LabAssignment_ImportRuns_ListView_GetList);
+            DataTable fxResult;
+
+            using (var connection = this.GetSqlConnection(this.AppConnectionString))
+            {
+                connection.Open();
+
+                var queryParameters = new DynamicParameters();
+
+                queryParameters.Add(PluginAppProcNames.cpp_pLabAssignmentID, labAssignmentId, DbType.Int32, ParameterDirection.Input);
+
+                var queryResult = await connection.QueryAsync(
+                    PluginAppProcNames.cp_pran_200_Logbook_LabAssignment_ImportRuns_ListView_GetList,
+                    queryParameters, commandType: CommandType.StoredProcedure);
+
+                fxResult = ToDataTable(queryResult);
+            }
+
+            return fxResult;
         }
 
         public async Task<DataTable> GetLogBookLabAssignmentImportRunTestsListView(int importRundId)
