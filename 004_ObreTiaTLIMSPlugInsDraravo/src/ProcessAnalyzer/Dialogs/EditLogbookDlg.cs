@@ -252,6 +252,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs
                     teAdjustedMaterialRef.Properties.ReadOnly = true;
                     teAdjustedOtherID.Properties.ReadOnly = true;
                     teAdjustedProdOrder.Properties.ReadOnly = true;
+                    teAdjustedCylNumber.Properties.ReadOnly = true;
 
                     rgAdjustedTestType.Properties.ReadOnly = true;
 
