@@ -134,9 +134,12 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Dialogs
         /// </summary>
         private async void grdImportRuns_DataRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            this.grdImportTests.AssignDataSource(
-                await this.dataLib.GetLogBookLabAssignmentImportRunTestsListView(this.selectedImportRunId.Value)
-                );
+            if (this.selectedImportRunId != null)
+            {
+                this.grdImportTests.AssignDataSource(
+                    await this.dataLib.GetLogBookLabAssignmentImportRunTestsListView(this.selectedImportRunId.Value)
+                    );
+            }
 
             this.grdProcMessages.OpenRefreshData();
         }
