@@ -72,6 +72,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.H2N2
             this.labAssignmentID = aLabAssignmentID;
             this.stepID = aStepID;
             this.appConnectionString = applicationConnectionString;
+            this.SessionID = aSessionID;
             this.ConfigureData();
         }
   
