@@ -807,7 +807,7 @@ namespace ObreTia.TLIMS.Materials
             teMaterialNumber.Name = "teMaterialNumber";
             teMaterialNumber.Properties.CharacterCasing = CharacterCasing.Upper;
             teMaterialNumber.Properties.MaxLength = 25;
-            teMaterialNumber.Properties.ReadOnly = true;
+            teMaterialNumber.Properties.ReadOnly = false;
             teMaterialNumber.Size = new System.Drawing.Size(293, 20);
             teMaterialNumber.StyleController = lcBaseDataForm;
             teMaterialNumber.TabIndex = 25;
