@@ -132,7 +132,7 @@ namespace ObreTia.TLIMS.Materials
       DevExpress.XtraGrid.Views.Base.ColumnView view = sender as DevExpress.XtraGrid.Views.Base.ColumnView;
       // Every failed check adds to the count, and both ChemCode errors are set on the same column,
       // so the duplicate message replaces the empty message.
-      string checkValue = view.GetRowCellValue(e.RowHandle, colChemCode).ToString();
+      string checkValue = Convert.ToString(view.GetRowCellValue(e.RowHandle, colChemCode));
 
       if (checkValue.Trim().Length == 0)
       {
@@ -181,8 +181,8 @@ namespace ObreTia.TLIMS.Materials
         DevExpress.XtraEditors.LookUpEdit theEditor = (DevExpress.XtraEditors.LookUpEdit)sender;
         // Description and CAS number are copied from the chosen lookup row into read-only columns
         // that the user cannot edit.
-        string chemCodeDescriptionValue = theEditor.GetColumnValue(colChemCodeDescription.FieldName).ToString();
-        string CASNumberValue = theEditor.GetColumnValue(colCASNumber.FieldName).ToString();
+        string chemCodeDescriptionValue = Convert.ToString(theEditor.GetColumnValue(colChemCodeDescription.FieldName));
+        string CASNumberValue = Convert.ToString(theEditor.GetColumnValue(colCASNumber.FieldName));
 
         gvMain.SetRowCellValue(gvMain.FocusedRowHandle, colChemCodeDescription, chemCodeDescriptionValue);
         gvMain.SetRowCellValue(gvMain.FocusedRowHandle, colCASNumber, CASNumberValue);
