@@ -542,6 +542,10 @@ namespace ObreTia.TLIMS.Materials
 
                         internalProductMasterList1.gridView.MakeRowVisible(internalProductMasterList1.gridView.FocusedRowHandle, true);
                     }
+                    else
+                    {
+                        base.ShowErrorMessage(StrErr);
+                    }
                 }
             }
         }
