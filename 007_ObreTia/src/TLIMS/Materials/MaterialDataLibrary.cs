@@ -1074,6 +1074,7 @@ namespace ObreTia.TLIMS.Materials
                             UseMinMaxConcSpec = SetBooleanIfDBNull(drComponent[_tf_UseMinMaxConcSpec]),
                             MaxConc = SetDoubleOrNullIfDBNull(drComponent[_tf_MaxConc]),
                             MinConc = SetDoubleOrNullIfDBNull(drComponent[_tf_MinConc]),
+                            PurityUOM = drComponent[_tf_PurityUOM].ToString(),
                             PuritySign = drComponent[_tf_PuritySign].ToString(),
                             UsePuritySpec = SetBooleanIfDBNull(drComponent[_tf_UsePuritySpec]),
                             MinPurityValue = SetDoubleOrNullIfDBNull(drComponent[_tf_MinPurityValue]),
