@@ -95,7 +95,7 @@ namespace ObreTia.Core
     {
       // The list is always cleared first, so a null, empty or wrongly shaped table leaves it
       // empty.
-      Items.Clear();
+      Clear();
 
       // All three columns must exist; a table missing any of them loads nothing.
       if (dtParameters != null
@@ -108,7 +108,7 @@ namespace ObreTia.Core
         {
           // ParameterName	Description	Visible
           AppReportParameter newParam = new AppReportParameter(row[_tf_ParameterName].ToString(), null, SetBooleanIfDBNull(row[_tf_Visible], false), row[_tf_Description].ToString());
-          Items.Add(newParam);
+          Add(newParam);
         }
       }
     }
