@@ -358,7 +358,7 @@ namespace ObreTia.Core
         private static bool HiddenFieldDataTableExists(DataSet dsSource)
         {
             bool result = false;
-            if (dsSource.Tables.Count>1 && dsSource.Tables[ci_HiddenTableNumber].Columns.Contains(Resources.HiddenFieldName))
+            if (dsSource != null && dsSource.Tables.Count>1 && dsSource.Tables[ci_HiddenTableNumber].Columns.Contains(Resources.HiddenFieldName))
             {
                 result = true;
             }
@@ -746,7 +746,8 @@ namespace ObreTia.Core
             // With no match, focus is left unchanged.
             for (int i = 0; i < gridView.DataRowCount; i++)
             {
-                if (Convert.ToInt32(gridView.GetRowCellValue(i, aColumnName)).Equals(aCheckValue))
+                var cellValue = gridView.GetRowCellValue(i, aColumnName);
+                if (!(cellValue is DBNull) && Convert.ToInt32(cellValue).Equals(aCheckValue))
                 {
                     gridView.FocusedRowHandle = i;
                     break;
@@ -768,21 +769,24 @@ namespace ObreTia.Core
 
                     // Check for all of the find returned values
                     var list = ListBindingHelper.GetList(gridControl.DataSource, gridControl.DataMember) as IEnumerable;
-                    // The searches do not use the item, so every pass repeats the same lookups and
-                    // the first pass decides the result.
+                    // Each pass tests the next row handle in turn, and the first row that
+                    // matches every key is focused.
+                    int rowHandle = 0;
                     foreach (var item in list)
                     {
                         int itemRow = -1;
                         foreach (var kv in findValues)
                         {
-                            // Every key is searched from row 0, and itemRow keeps only the last
-                            // key's match. A result is taken when every key matched some row, and
-                            // focus goes to the last key's row. Those rows need not be the same
-                            // row.
-                            itemRow = gridView.LocateByValue(0, GetGridColumnByName(kv.Key), kv.Value);
-                            if (itemRow < 0)
+                            // Every key is searched from the tested row, and the row counts as a
+                            // match only when each key is found on that same row.
+                            itemRow = gridView.LocateByValue(rowHandle, GetGridColumnByName(kv.Key), kv.Value);
+                            if (itemRow != rowHandle)
+                            {
+                                itemRow = -1;
                                 break;
+                            }
                         }
+                        rowHandle++;
 
                         if (itemRow >= 0)
                         {
@@ -812,8 +816,13 @@ namespace ObreTia.Core
             var iRow = gridView.FocusedRowHandle;
             try
             {
-                // The search starts at the focused row, not at row 0.
-                gridView.FocusedRowHandle = gridView.LocateByValue(iRow, GetGridColumnByName(TableColumnName), ColumnValue);
+                // The search starts at the focused row and then from row 0. With no match, focus
+                // is kept.
+                var foundRow = gridView.LocateByValue(iRow, GetGridColumnByName(TableColumnName), ColumnValue);
+                if (foundRow < 0)
+                    foundRow = gridView.LocateByValue(0, GetGridColumnByName(TableColumnName), ColumnValue);
+                if (foundRow >= 0)
+                    gridView.FocusedRowHandle = foundRow;
             }
             catch (Exception eMsg)
             {
