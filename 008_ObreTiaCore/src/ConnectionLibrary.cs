@@ -150,13 +150,13 @@ namespace ObreTia.Core
     #region System Login
     public bool LogonTrinityUser(string aConnectionString, bool isEncrypted, string aUserName, string aPassword, string anAppName, out int SessionID, out string ResultMessage, out Exception anException)
     {
-      SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted);
-      return LogonTrinityUser(connection, aUserName, aPassword, anAppName, false, out SessionID, out ResultMessage, out anException);
+      using (SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted))
+        return LogonTrinityUser(connection, aUserName, aPassword, anAppName, false, out SessionID, out ResultMessage, out anException);
     }
     public bool LogonTrinityUser(string aConnectionString, bool isEncrypted, string aUserName, string aPassword, string anAppName, bool aIsWebLogin, out int SessionID, out string ResultMessage, out Exception anException)
     {
-      SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted);
-      return LogonTrinityUser(connection, aUserName, aPassword, anAppName, aIsWebLogin, out SessionID, out ResultMessage, out anException);
+      using (SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted))
+        return LogonTrinityUser(connection, aUserName, aPassword, anAppName, aIsWebLogin, out SessionID, out ResultMessage, out anException);
     }
     public bool LogonTrinityService(SqlConnection aSqlConnection, string anAppName, out int SessionID, out string ResultMessage, out Exception anException)
     {
@@ -281,8 +281,8 @@ namespace ObreTia.Core
     }
     public bool LogoffTrinityUser(string aConnectionString, bool isEncrypted, string aUserName, int aSessionID, out string ResultMessage, out Exception anException)
     {
-      SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted);
-      return LogoffTrinityUser(connection, aUserName, aSessionID, out ResultMessage, out anException);
+      using (SqlConnection connection = GetSqlConnectionFromConnectionString(aConnectionString, isEncrypted))
+        return LogoffTrinityUser(connection, aUserName, aSessionID, out ResultMessage, out anException);
     }
     public bool LogoffTrinityUser(SqlConnection aSqlConnection, string aUserName, int aSessionID, out string ResultMessage, out Exception anException)
     {
