@@ -54,7 +54,7 @@ namespace ObreTia.Core
 		{
 			//Declare and assign
 			DataSet results = new DataSet();
-			SqlCommand aCommand = new SqlCommand(_cpGetMenusBySessionID, _Connection);
+			SqlCommand aCommand = new SqlCommand(_cpGetMenusBySessionID, Connection);
 			aCommand.CommandType = CommandType.StoredProcedure;
 			aCommand.Parameters.AddWithValue(_cppSessionID, ASessionID);
 			aCommand.Parameters.AddWithValue(_cppMenuName, AMenuName);
@@ -90,7 +90,7 @@ namespace ObreTia.Core
 		{
 			//Declare and assign
 			DataSet results = new DataSet();
-			SqlCommand aCommand = new SqlCommand(_cpGetMenuItemsByMenuGroup, _Connection);
+			SqlCommand aCommand = new SqlCommand(_cpGetMenuItemsByMenuGroup, Connection);
 			aCommand.CommandType = CommandType.StoredProcedure;
 			aCommand.Parameters.AddWithValue(_cppMenuGroup, AMenuGroup);
 			aCommand.Parameters.AddWithValue(_cppResultID, 0).Direction = ParameterDirection.InputOutput;
