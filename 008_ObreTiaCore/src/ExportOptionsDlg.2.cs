@@ -604,8 +604,8 @@ namespace ObreTia.Core
 		}
 
 		/// <summary>
-		/// Comma output forces "," and flags non-default directly. The tab case writes non-empty
-		/// text, and the separator's change handler flags non-default for that. Case 0 clears the
+		/// Comma output forces "," and flags non-default directly. The tab case writes a tab
+		/// character and also flags non-default directly. Case 0 clears the
 		/// separator and unlocks it for free entry.
 		/// </summary>
 		private void rgTXTFormatOutput_SelectedIndexChanged(object sender, EventArgs e)
@@ -622,8 +622,9 @@ namespace ObreTia.Core
 					flagTXTNonDefaults();
 					break;
 				case 2:
-					teTXTSeparatorString.Text = "TAB";
+					teTXTSeparatorString.Text = "\t";
 					teTXTSeparatorString.Properties.ReadOnly = true;
+					flagTXTNonDefaults();
 					break;
 			}
 		}
