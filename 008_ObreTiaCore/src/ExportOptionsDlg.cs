@@ -326,7 +326,7 @@ private DevExpress.XtraPrinting.TextExportOptions _TXTExportOptions;
                 lExportFormat = this.SelectedExportFormat;
                 if(_MHTExportOptions != null) { _MHTExportOptions = null; }
                 _MHTExportOptions = new DevExpress.XtraPrinting.MhtExportOptions();
-                if(lExportFormat == DevExpress.XtraPrinting.ExportFormat.Mht) {
+                if(lExportFormat == DevExpress.XtraPrinting.ExportFormat.Mht && !GetUseHTMLDefaultSettings(lExportFormat)) {
                     _MHTExportOptions.CharacterSet = this.GetHTMLCharSet(lExportFormat);
                     _MHTExportOptions.EmbedImagesInHTML = this.GetHTMLEmbedImages(lExportFormat);
                     _MHTExportOptions.ExportMode = this.GetCurrentHtmlExportMode(lExportFormat);
