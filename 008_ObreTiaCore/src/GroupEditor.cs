@@ -136,7 +136,14 @@ namespace ObreTia.Core
             {
                 case EnumDataEntryMode.ADD:
                 case EnumDataEntryMode.EDIT:
-                    SaveData();
+                    if (SaveData())
+                    {
+                        // The group now exists, so later saves update it with its current
+                        // record version.
+                        Mode = EnumDataEntryMode.EDIT;
+                        teGroupName.Enabled = false;
+                        SetData();
+                    }
                     break;
                 default: break;
             }
