@@ -182,6 +182,10 @@ namespace ObreTia.Core
                     ceResetSettings.Checked = false;
                 }
             }
+            else
+            {
+                _ResetToAppDefaultTheme = false;
+            }
         }
     }
 }
