@@ -115,8 +115,8 @@ namespace ObreTia.Core
             this.teEmailAddress.Text = aEmailAddress;
 
 
-            // The prompt text is built once here from the values passed in, so later changes to
-            // SelectedEmailAddress do not alter what the user is asked to confirm.
+            // The prompt text is built here from the values passed in and rebuilt before each
+            // delete prompt, so it always names the address that will be deleted.
             msgText = string.Format("Are you sure you want to delete Mail Message Type : {0} Email Address : {1} ?",
                               SelectedMessageType,
                               _SelectedEmailAddress
@@ -132,6 +132,10 @@ namespace ObreTia.Core
 
             // The confirmation defaults to No, so pressing Enter on the prompt never deletes;
             // declining returns false without touching the database.
+            msgText = string.Format("Are you sure you want to delete Mail Message Type : {0} Email Address : {1} ?",
+                              SelectedMessageType,
+                              _SelectedEmailAddress
+                              );
             if (XtraMessageBox.Show(this.msgText, this.captionText, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 b = Save();
