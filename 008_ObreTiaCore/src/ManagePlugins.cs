@@ -102,12 +102,11 @@ namespace ObreTia.Core {
 						// the search.
 						try {
 							if (type.BaseType != null) {
-								// A type matches when its full name contains "." plus MainMethod,
-								// so "Orders" also matches "App.OrdersArchive" and the last match
-								// wins.
+								// A type matches when its full name ends with "." plus MainMethod;
+								// if several match, the last match wins.
 								if (type.BaseType.ToString().
 								    IndexOf(".GridControlPlugin") > 0 &&
-								    type.FullName.IndexOf("." + MainMethod) > 0) {
+								    type.FullName.EndsWith("." + MainMethod, StringComparison.Ordinal)) {
 
 									System.Runtime.Remoting.ObjectHandle handle  = Activator.CreateInstanceFrom(FileName, type.ToString());
 									if (handle != null) {
