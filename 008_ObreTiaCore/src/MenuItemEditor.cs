@@ -506,7 +506,8 @@ namespace ObreTia.Core
 			OpenFileDialog dlgOpenFiles = new OpenFileDialog();
 			dlgOpenFiles.InitialDirectory= System.Windows.Forms.Application.ExecutablePath.ToString();
 			dlgOpenFiles.Filter= _sv_OpenFileDialogFilterString;
-			dlgOpenFiles.ShowDialog();
+			if (dlgOpenFiles.ShowDialog() != DialogResult.OK)
+				return;
 			// Only the bare file name is stored, not the folder it was browsed from. Validation
 			// later looks for that name in the startup folder.
 			beModuleAssembly.Text = dlgOpenFiles.SafeFileName.ToString();
