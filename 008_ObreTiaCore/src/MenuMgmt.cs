@@ -68,7 +68,7 @@ namespace ObreTia.Core {
 
 			/// <summary>
 			/// Appends to the caller's list without clearing it first. If reading a row fails, the
-			/// caller's list is set to null and any rows already added are lost.
+			/// caller's list is emptied and any rows already added are lost.
 			/// </summary>
 			public void GetMenuItemsForModule(ref List<MenuMgmt.MenuGroup> SessionMenuGroups, int ASessionID, string AMenuName) {
 
@@ -108,8 +108,11 @@ namespace ObreTia.Core {
 						}
 					}
 					ds.Dispose();
-				} catch (Exception) {
-					SessionMenuGroups = null;
+				} catch (Exception ex) {
+					SessionMenuGroups.Clear();
+					if (string.IsNullOrEmpty(LastErrorMessage)) {
+						LastErrorMessage = ex.Message;
+					}
 				}
 			}
 		}
@@ -156,7 +159,7 @@ namespace ObreTia.Core {
 
 			/// <summary>
 			/// Appends to GroupItems, which the caller shares across groups. On failure the
-			/// caller's reference is replaced with null.
+			/// list is kept and the error is stored in LastErrorMessage.
 			/// </summary>
 			public void GetMenuItemsForGroup(ref List<MenuMgmt.GroupItem> GroupItems) {
 
@@ -197,8 +200,10 @@ namespace ObreTia.Core {
 						}
 					}
 					ds.Dispose();
-				} catch (Exception) {
-					GroupItems = null;
+				} catch (Exception ex) {
+					if (string.IsNullOrEmpty(LastErrorMessage)) {
+						LastErrorMessage = ex.Message;
+					}
 				}
 			}
 
@@ -267,10 +272,14 @@ namespace ObreTia.Core {
 					// PopulateSQLSessionMenuGroups
 					if (_SessionMenuGroupsList != null && _SessionMenuGroupsList.Count > 0) {
 
+						List<string> populatedGroups = new List<string>();
 						foreach (MenuGroup smg in _SessionMenuGroupsList) {
-							// Each call walks the whole list again, so a group name that appears n
-							// times is added n×n times (for example, a name twice gives four
-							// groups).
+							// Each group name is populated once, even if it appears in several
+							// rows.
+							if (populatedGroups.Contains(smg.Menu_Group.ToLower())) {
+								continue;
+							}
+							populatedGroups.Add(smg.Menu_Group.ToLower());
 							PopulateSessionMenuGroups(smg);
 						}
 					} else {
@@ -344,6 +353,7 @@ namespace ObreTia.Core {
 
 						// items
 						LoadDBGroupItems(group, smg);
+						break;
 					}
 				}
 			}
@@ -412,9 +422,8 @@ namespace ObreTia.Core {
 			}
 
 			/// <summary>
-			/// Returns null when the group is unknown or when no item matches. The group only acts
-			/// as a gate: the item is matched by MenuItem across all loaded groups, so the first
-			/// item with that name is returned even if it belongs to another group.
+			/// Returns null when the group is unknown or when no item matches. The item is
+			/// matched by MenuItem within the selected group only.
 			/// </summary>
 			public GroupItem GetGroupItemBySelection(string GroupSelection, string MenuSelection) {
 
@@ -434,7 +443,8 @@ namespace ObreTia.Core {
 				    _SessionGroupItemsList.Count > 0) {
 
 					foreach (MenuMgmt.GroupItem gi in _SessionGroupItemsList) {
-						if (gi.MenuItem.ToLower().Equals(MenuSelection.ToLower())) {
+						if (gi.GroupID.ToLower().Equals(_GroupID.ToLower()) &&
+						    gi.MenuItem.ToLower().Equals(MenuSelection.ToLower())) {
 							retgi = gi;
 							break;
 						}
