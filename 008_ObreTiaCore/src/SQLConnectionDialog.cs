@@ -49,16 +49,15 @@ namespace ObreTia.Core {
 		#region Properties
 
 		/// <summary>
-		/// Returns the builder as last filled by GetCurrentConnectionString, which only runs on a
-		/// test or a database load; later edits in the form are not reflected until one of those
-		/// runs again.
+		/// Refills the builder from the current form fields through GetCurrentConnectionString
+		/// and returns the result.
 		/// </summary>
-		public string ConnectionString => _ConnectionBuilder.ConnectionString;
+		public string ConnectionString => GetCurrentConnectionString();
 
 		/// <summary>
-		/// Encrypts the same builder state as ConnectionString, so the same staleness applies.
+		/// Encrypts the same builder state as ConnectionString.
 		/// </summary>
-		public string EncryptedConnectionString => DataSecurity.Encrypt(_ConnectionBuilder.ConnectionString);
+		public string EncryptedConnectionString => DataSecurity.Encrypt(GetCurrentConnectionString());
 		#endregion
 		#region Constructors
 		public SQLConnectionDialog() {
