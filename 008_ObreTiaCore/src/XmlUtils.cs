@@ -37,7 +37,7 @@ namespace ObreTia.Core
 				// A null item throws here, and the catch turns that into an empty string.
 				XmlSerializer xml = new XmlSerializer(item.GetType());
 				MemoryStream ms = new MemoryStream();
-				using (XmlTextWriter writer = new XmlTextWriter(ms, Encoding.UTF8))
+				using (XmlTextWriter writer = new XmlTextWriter(ms, new UTF8Encoding(false)))
 				{
 					if (makeHumanReadable)
 					{
