@@ -224,7 +224,7 @@ namespace ObreTia.TLIMS.Documents
             // if StoreByLocation changes from True and the file contents are null then load the file
             // this will let them see/load the file if they change the store-by-db flag
             // onto an existing document that hasn't been loaded
-            if ((_oldValue == true) && (_CurrentDocument.FileContents == null))
+            if ((_oldValue == true) && (_CurrentDocument.StoreByLocation == false) && (_CurrentDocument.FileContents == null))
             {
                 // Reading the file from its path can take a while, hence the wait cursor.
                 this.Cursor = Cursors.WaitCursor;
