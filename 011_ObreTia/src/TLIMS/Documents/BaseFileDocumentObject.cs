@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Documents
         /// <summary>
         /// Constant for file save name
         /// </summary>
-        const string cs_FileSaveName = "temp_{0:mmddyyyyhhmmss}.{1}";
+        const string cs_FileSaveName = "temp_{0:MMddyyyyHHmmssfff}.{1}";
 
         /// <summary>
         /// Constant for file does not exist to run
@@ -235,7 +235,7 @@ namespace ObreTia.TLIMS.Documents
                 //Run the file differently if stored by location
                 if (!StoreByLocation)
                 {
-                    lvRunFileName = string.Format(cs_FileSaveName, DateTime.Today, ShortFileName);
+                    lvRunFileName = string.Format(cs_FileSaveName, DateTime.Now, ShortFileName);
                     lvRunFileName = PutByteArrayIntoTempFile(lvRunFileName, _FileContents);
                 }
 
