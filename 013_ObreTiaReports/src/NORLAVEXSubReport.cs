@@ -110,7 +110,7 @@ namespace ObreTia.Reports
                 foreach (DevExpress.XtraReports.Parameters.Parameter aParameter in aReport.Parameters)
                 {
                     // Type and value are stored as text.
-                    if (!_ReportData.AddReportParameter(aReport.Name, aParameter.Name, aParameter.Type.ToString(), aParameter.Description, aParameter.Value.ToString(), aParameter.Visible, out aResultMsg))
+                    if (!_ReportData.AddReportParameter(aReport.Name, aParameter.Name, aParameter.Type.ToString(), aParameter.Description, Convert.ToString(aParameter.Value), aParameter.Visible, out aResultMsg))
                     {
                         Success = false;
                         break;
