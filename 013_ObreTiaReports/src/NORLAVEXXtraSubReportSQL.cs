@@ -104,9 +104,10 @@ namespace ObreTia.Reports
             {
                 if (sqlCommand.Parameters.Count > 0 && this.Parameters.Count > 0)
                 {
-                    foreach (NORLAVEXXtraParameter param in this.Parameters)
+                    foreach (Parameter item in this.Parameters)
                     {
-                        if (sqlCommand.Parameters.Contains(param.StoredProcedureParameterName))
+                        NORLAVEXXtraParameter param = item as NORLAVEXXtraParameter;
+                        if (param != null && sqlCommand.Parameters.Contains(param.StoredProcedureParameterName))
                         {
                             sqlCommand.Parameters[param.StoredProcedureParameterName].Value = param.Value;
                         }
