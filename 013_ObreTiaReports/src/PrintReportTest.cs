@@ -55,9 +55,8 @@ namespace ObreTia.Reports
 		public override void PrintReports()
 		{
             _ReportDataObjects = new ReportDataObjects(base.Connection);
-			// The parameters come from "Rental Reports", but the dialog opens reportGroup, so the
-			// two groups can differ.
-			NORLAVEXReportGroupParams[] trgp = _ReportDataObjects.GetReportGroupParameters("Rental Reports");
+			// The parameters come from reportGroup, the same group the dialog opens.
+			NORLAVEXReportGroupParams[] trgp = _ReportDataObjects.GetReportGroupParameters(reportGroup);
 
 			Type t = this.GetType();
 			//loop through the parameters, load them with the value from this class by member name matching properties like InvoiceNumber, etc.
