@@ -258,7 +258,15 @@ namespace ObreTia.Reports
 
             // If the stream is null the report is returned with no layout loaded and without name
             // or description, and resultMsg holds whatever the read reported.
-            MemoryStream tMemoryStream = this.GetReportStream(aReportName, ref resultMsg);
+            MemoryStream tMemoryStream = null;
+            try
+            {
+                tMemoryStream = this.GetReportStream(aReportName, ref resultMsg);
+            }
+            catch (Exception ex)
+            {
+                resultMsg = ex.Message;
+            }
             if (tMemoryStream != null)
             {
                 try
