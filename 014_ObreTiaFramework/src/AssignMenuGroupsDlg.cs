@@ -110,6 +110,7 @@ namespace ObreTia.Framework
             }
             set
             {
+                base.IsPostLater = value;
                 SetDialogButtons();
             }
         }
