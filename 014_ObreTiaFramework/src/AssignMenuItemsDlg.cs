@@ -84,6 +84,7 @@ namespace ObreTia.Framework
             }
             set
             {
+                base.IsPostLater = value;
                 SetDialogButtons();
             }
         }
