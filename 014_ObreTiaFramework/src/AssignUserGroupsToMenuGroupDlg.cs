@@ -39,6 +39,7 @@ namespace ObreTia.Framework
       }
       set
       {
+        base.IsPostLater = value;
         SetDialogButtons();
       }
     }
