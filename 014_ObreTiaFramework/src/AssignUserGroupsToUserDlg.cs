@@ -87,8 +87,9 @@ namespace ObreTia.Framework
 			}
 			set
 			{
-				// The assigned value is not stored; setting this only refreshes the dialog
-				// buttons, so the getter keeps returning the base value.
+				// The assigned value is stored in the base class, then the dialog
+				// buttons are refreshed.
+				base.IsPostLater = value;
 				SetDialogButtons();
 			}
 		}
