@@ -44,6 +44,7 @@ namespace ObreTia.Framework
       }
       set
       {
+        base.IsPostLater = value;
         SetDialogButtons();
       }
     }
