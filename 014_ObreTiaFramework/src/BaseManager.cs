@@ -330,10 +330,10 @@ namespace ObreTia.Framework
 		private void bsiMenuBarOptions_ListItemClick(object sender, ListItemClickEventArgs e)
 			{
 			BarListItem item = e.Item as BarListItem;
-			// The clicked entry's caption is mapped back to a style by its text. This relies on
+			// The clicked entry's list string is mapped back to a style by its text. This relies on
 			// the list strings being the enum names added in ConfigureData.
-			BarItemLink link = item.ItemLinks[e.Index];
-			RibbonControlStyle rbStyle = this.GetRibbonStyleByDisplayText(link.Caption);
+			string styleText = item.Strings[e.Index];
+			RibbonControlStyle rbStyle = this.GetRibbonStyleByDisplayText(styleText);
 			this.ChangeSaveRibbonStyle(rbStyle);
 			}
 		#endregion
