@@ -45,6 +45,8 @@ namespace ObreTia.Framework
                   Items.Add(new UserGroup(row));
                 }
             }
+
+          ResetBindings();
         }
 
       public UserGroup GetUserGroup(string aGroupName)
