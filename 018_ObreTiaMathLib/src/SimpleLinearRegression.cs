@@ -184,8 +184,10 @@ namespace ObreTia.MathLib {
 
         public double CalculateStandardError() {
             double sumOfx = SumOfXValues, sumOfy = SumOfYValues;
-            double sums = sumOfx * sumOfy;
-            double result = Math.Sqrt(sumOfy - Math.Pow(sums, 2) / sumOfx) / (ReadingList.Count - 2);
+            double n = ReadingList.Count;
+            double sxx = SumOfXSquares - sumOfx * sumOfx / n, syy = SumOfYSquares - sumOfy * sumOfy / n;
+            double sxy = SumOfXYProduct - sumOfx * sumOfy / n;
+            double result = Math.Sqrt((syy - sxy * sxy / sxx) / (n - 2));
 
             return result;
         }
@@ -193,26 +195,26 @@ namespace ObreTia.MathLib {
         public double StandardDeviationX() {
             double result = 0, averageX = AverageXValues();
 
-            if (averageX != 0) {
+            if (ReadingList.Count != 0) {
                 foreach (XYValue xy in ReadingList) {
                     result += (xy.XValue - averageX) * xy.XValue;
                 }
             }
 
             // Empty lists give 0/−1 = −0, and one reading divides by zero.
-            return result / (ReadingList.Count - 1);
+            return Math.Sqrt(result / (ReadingList.Count - 1));
         }
 
         public double StandardDeviationY() {
             double result = 0, averageY = AverageYValues();
 
-            if (averageY != 0) {
+            if (ReadingList.Count != 0) {
                 foreach (XYValue xy in ReadingList) {
                     result += (xy.YValue - averageY) * xy.YValue;
                 }
             }
 
-            return result / (ReadingList.Count - 1);
+            return Math.Sqrt(result / (ReadingList.Count - 1));
         }
 
         public double CalculateYRegressionValue(double xValue) {
