@@ -269,7 +269,7 @@ namespace ObreTia.Data
 
         private void teApplicationName_EditValueChanged(object sender, EventArgs e)
         {
-            this.ValidateChildren();
+            this.teApplicationName.ErrorText = string.Empty;
         }
 
 
