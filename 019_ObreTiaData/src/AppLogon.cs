@@ -201,9 +201,8 @@ namespace ObreTia.Data
                 command.Parameters.Add(SysProcNames._cpp_pAppName, System.Data.SqlDbType.NVarChar).Value = anAppName;
                 command.Parameters.Add(SysProcNames._cpp_pIsWebLogin, System.Data.SqlDbType.Bit).Value = aIsWebLogin;
                 command.Parameters.Add(SysProcNames._cpp_ResultID, System.Data.SqlDbType.Int).Value = 0;
-                // No size is given here, so the text of the returned message may be cut to the
-                // length of the empty input value.
-                command.Parameters.Add(SysProcNames._cpp_ResultMsg, System.Data.SqlDbType.NVarChar).Value = string.Empty;
+                // Size 4000 lets the output message return up to 4000 characters.
+                command.Parameters.Add(SysProcNames._cpp_ResultMsg, System.Data.SqlDbType.NVarChar, 4000).Value = string.Empty;
                 command.Parameters[SysProcNames._cpp_SessionID].Direction = System.Data.ParameterDirection.InputOutput;
                 command.Parameters[SysProcNames._cpp_ResultID].Direction = System.Data.ParameterDirection.InputOutput;
                 command.Parameters[SysProcNames._cpp_ResultMsg].Direction = System.Data.ParameterDirection.InputOutput;
@@ -315,7 +314,7 @@ namespace ObreTia.Data
                 command.Parameters.Add(SysProcNames._cpp_pUserName, System.Data.SqlDbType.NVarChar).Value = aUserName;
                 command.Parameters.Add(SysProcNames._cpp_pSessionID, System.Data.SqlDbType.BigInt).Value = aSessionID;
                 command.Parameters.Add(SysProcNames._cpp_ResultID, System.Data.SqlDbType.Int).Value = 0;
-                command.Parameters.Add(SysProcNames._cpp_ResultMsg, System.Data.SqlDbType.NVarChar).Value = string.Empty;
+                command.Parameters.Add(SysProcNames._cpp_ResultMsg, System.Data.SqlDbType.NVarChar, 4000).Value = string.Empty;
                 command.Parameters[SysProcNames._cpp_ResultID].Direction = System.Data.ParameterDirection.InputOutput;
                 command.Parameters[SysProcNames._cpp_ResultMsg].Direction = System.Data.ParameterDirection.InputOutput;
                 command.ExecuteNonQuery();
