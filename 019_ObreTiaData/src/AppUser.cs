@@ -102,9 +102,9 @@ namespace ObreTia.Data
                 if (_IsGUIUser == value)
                     return;
                 _IsGUIUser = value;
-                // Raises "GUIUser" rather than the property name, so bindings that listen for
-                // "IsGUIUser" get no notice.
-                NotifyPropertyChanged("GUIUser");
+                // Raises the property name, so bindings that listen for
+                // "IsGUIUser" get notice.
+                NotifyPropertyChanged("IsGUIUser");
             }
         }
 
@@ -117,9 +117,9 @@ namespace ObreTia.Data
                 if (_IsWebUser == value)
                     return;
                 _IsWebUser = value;
-                // Raises "WebUser" rather than the property name, so bindings that listen for
-                // "IsWebUser" get no notice.
-                NotifyPropertyChanged("WebUser");
+                // Raises the property name, so bindings that listen for
+                // "IsWebUser" get notice.
+                NotifyPropertyChanged("IsWebUser");
             }
         }
         #endregion
