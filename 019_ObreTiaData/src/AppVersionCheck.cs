@@ -115,11 +115,11 @@ namespace ObreTia.Data {
         return true;
 
       } else if ( !RequireMatchedVersion) {
-        bool versionIsOk = false;
+        bool versionIsOk = true;
 
         // Sections are walked in enum order, and the first section that differs decides the
-        // result. If every section is equal the result stays false, so a version whose numbers
-        // match but whose text differs fails.
+        // result. If every section is equal the result stays true, so a version whose numbers
+        // match but whose text differs passes.
         for (int versionSection = 0; versionSection < (int)AppVersion.VersionDataPieces.NumberOfDataSections; versionSection++) {
           bool? midResult = CheckVersionSection(versionSection);
 
