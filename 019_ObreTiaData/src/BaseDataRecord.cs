@@ -362,11 +362,10 @@ namespace ObreTia.Data
         /// </summary>
         protected internal bool GetBoolFromFieldValue(DataRow dataRow, string fieldName, bool defaultValue)
         {
-            // Unlike the other typed readers, this branch does not pass defaultValue on; a value
-            // that exists but is DBNull or unconvertible yields false, whatever default was given.
+            // The default covers a missing column, DBNull and a value SetBooleanIfDBNull cannot convert.
             if (DoesFieldNameExistInDataRow(dataRow, fieldName))
             {
-                return SetBooleanIfDBNull(dataRow[fieldName]);
+                return SetBooleanIfDBNull(dataRow[fieldName], defaultValue);
             }
             BindingErrors = fieldName;
             return defaultValue;
