@@ -148,11 +148,10 @@ namespace ObreTia.Data
         {
             // Disable the grid repaint during the event...
             gridControl.BeginUpdate();
-            // Rows whose selection value is DBNull are skipped, so they stay unticked even when
-            // ticking all.
+            // Rows whose selection value is DBNull are set as well, so ticking all ticks every row.
             foreach (DataRow dataRow in _ResultsTable.Rows)
             {
-                if (dataRow[this.SelectedFieldName] is bool)
+                if (dataRow[this.SelectedFieldName] is bool || Convert.IsDBNull(dataRow[this.SelectedFieldName]))
                     {
                         dataRow[this.SelectedFieldName] = isSelected;
                     }
