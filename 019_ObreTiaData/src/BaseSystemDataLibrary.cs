@@ -287,6 +287,7 @@ namespace ObreTia.Data
         /// </summary>
         protected internal DataSet GetSessionIDBaseStoredProcedureDataSet(string aStoredProcedure)
         {
+            _HasError = false;
             DataSet aDataSet = new DataSet();
             SqlCommand aSqlCommand = new SqlCommand(aStoredProcedure, this.Connection);
             aSqlCommand.CommandType = CommandType.StoredProcedure;
@@ -1914,7 +1915,7 @@ namespace ObreTia.Data
 
         /// <summary>
         /// Serializes an object to an XML string. When includeHeader is true, a fixed XML
-        /// declaration line and a newline are prepended to the serializer output. When it is false,
+        /// declaration line and a newline replace the declaration in the serializer output. When it is false,
         /// the serializer output is returned exactly as written.
         /// </summary>
         public string XMLSerializeObject(object itemToSerialize, bool includeHeader = false)
@@ -1938,11 +1939,19 @@ namespace ObreTia.Data
             // be read after the using block.
             if (xmlMs != null)
                 if (includeHeader)
-                    return ("<?xml version=\"1.0\" encoding=\"utf-8\" ?>" + Environment.NewLine + Encoding.Unicode.GetString(xmlMs.ToArray()));
+                    return ("<?xml version=\"1.0\" encoding=\"utf-8\" ?>" + Environment.NewLine + RemoveXmlDeclaration(Encoding.Unicode.GetString(xmlMs.ToArray())));
                 else
                     return (Encoding.Unicode.GetString(xmlMs.ToArray()));
             else
                 return null;
+        }
+
+        private static string RemoveXmlDeclaration(string xmlText)
+        {
+            string trimmed = xmlText.TrimStart('\uFEFF');
+            if (!trimmed.StartsWith("<?xml", StringComparison.Ordinal))
+                return xmlText;
+            return trimmed.Substring(trimmed.IndexOf("?>", StringComparison.Ordinal) + 2).TrimStart();
         }
 
 
