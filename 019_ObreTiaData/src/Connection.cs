@@ -147,7 +147,9 @@ namespace ObreTia.Data
 
     public Boolean TestSqlConnection()
     {
-      return this.TestSqlConnection(this.GetSqlConnection(), false);
+      this._LastErrorMessage = String.Empty;
+      SqlConnection sqlConnection = this.GetSqlConnection();
+      return sqlConnection != null && this.TestSqlConnection(sqlConnection, false);
     }
 
     public Boolean TestSqlConnection(SqlConnection aSqlConnection)
