@@ -363,8 +363,8 @@ namespace ObreTia.Data.Dialogs {
                 }
 
                 //Width and Height
-                aKey.SetValue(_FormWidth, Size.Width);
-                aKey.SetValue(_FormHeight, Size.Height);
+                aKey.SetValue(_FormWidth, WindowState == System.Windows.Forms.FormWindowState.Normal ? Size.Width : RestoreBounds.Width);
+                aKey.SetValue(_FormHeight, WindowState == System.Windows.Forms.FormWindowState.Normal ? Size.Height : RestoreBounds.Height);
 
                 //Save the window state
                 switch (WindowState) {
