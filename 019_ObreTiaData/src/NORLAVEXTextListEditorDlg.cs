@@ -88,15 +88,14 @@ namespace ObreTia.Data
                 try
                 {
                     // The cast fails if the cell holds null or a non-double, for example the new
-                    // row before it is set; such rows fall back to the current candidate and so
-                    // never raise it.
+                    // row before it is set; such rows are skipped and so never raise it.
                     rowSortOrder = (double)gvList.GetRowCellValue(rowHandle, gcSortOrder);
                 }
                 catch
                 {
-                    rowSortOrder = nextSortOrder;
+                    continue;
                 }
-                if (rowSortOrder > nextSortOrder)
+                if (rowSortOrder >= nextSortOrder)
                 {
                     // Truncates fractional values before adding one: 7.5 gives 8, 7.0 gives 8.
                     nextSortOrder = (int)rowSortOrder + 1;
