@@ -644,8 +644,15 @@ namespace ObreTia.Data
                 //add Servers to dropdown
                 foreach (DataRow curRow in curServerList.Rows)
                 {
-                    // Only the first column of each enumerator row is added to the list.
-                    cbeServerName.Properties.Items.Add(curRow[0].ToString());
+                    // The server name from each enumerator row is added, with its instance name
+                    // appended when the row has one.
+                    string curServerName = curRow[0].ToString();
+                    string curInstanceName = curRow["InstanceName"].ToString();
+                    if (!string.IsNullOrWhiteSpace(curInstanceName))
+                    {
+                        curServerName += "\\" + curInstanceName;
+                    }
+                    cbeServerName.Properties.Items.Add(curServerName);
                 }
             }
             finally
