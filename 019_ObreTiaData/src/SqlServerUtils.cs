@@ -58,6 +58,7 @@ namespace ObreTia.Data
 
                     }
                 }
+                cmd.Parameters.Clear();
 
             }
             return paramList;
