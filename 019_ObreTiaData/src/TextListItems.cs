@@ -21,6 +21,7 @@ namespace ObreTia.Data
                 // row.
                 this.Items.Add(li);
             }
+            this.ResetBindings();
         }
     }
 
