@@ -461,6 +461,7 @@ namespace ObreTia.Windows.Data
                 var iReportLocation = await iConnection.QueryFirstOrDefaultAsync<ReportDocument>
                 (
                       sql: ReportsAppProcNames.cp_sys_102_ReportDocuments_GetInfo
+                    , param: iQueryParameters
                     , commandType: CommandType.StoredProcedure
                 );
                 return iReportLocation;
