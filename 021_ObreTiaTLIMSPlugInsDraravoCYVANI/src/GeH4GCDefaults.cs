@@ -103,8 +103,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
             base.SetDataObjectFromDataRow(dataRow);
 
             this.DefaultDirectory = this.GetStringFromFieldValue(dataRow, TableFieldNames._tf_GeH4GCDefaultDir);
-            // A loaded row replaces the built-in mask with whatever the field holds.
-            this.FilterMasks      = this.GetStringFromFieldValue(dataRow, TableFieldNames._tf_GeH4GCFilterMasks);
+            // A loaded row replaces the built-in mask unless the field is null or empty.
+            string filterMasks    = this.GetStringFromFieldValue(dataRow, TableFieldNames._tf_GeH4GCFilterMasks);
+            this.FilterMasks      = string.IsNullOrEmpty(filterMasks) ? this.DefaultFilterMask : filterMasks;
             this.CylinderID       = this.GetStringFromFieldValue(dataRow, TableFieldNames._tf_CylinderID);
             this.StoredFiles      = this.GetIntFromFieldValue(dataRow,    TableFieldNames._tf_StoredFiles);
         }
