@@ -98,7 +98,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
             {
                 if (xtPage.Text.ToUpper() == aTabCaption.ToUpper())
                 {
-                    result = xtPage.TabIndex;
+                    result = xtcMain.TabPages.IndexOf(xtPage);
                     break;
                 }
             }
@@ -156,7 +156,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
         {
             xtcMain.BeginUpdate();
 
-            DevExpress.XtraTab.XtraTabPage xtpCurrent = xtcMain.SelectedTabPage;
+            DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs closeArgs = e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs;
+            DevExpress.XtraTab.XtraTabPage xtpCurrent = (closeArgs != null ? closeArgs.Page as DevExpress.XtraTab.XtraTabPage : null) ?? xtcMain.SelectedTabPage;
             xtcMain.TabPages.Remove(xtpCurrent);
             // Removing the page does not dispose it; disposing it also disposes the viewer it
             // holds.
