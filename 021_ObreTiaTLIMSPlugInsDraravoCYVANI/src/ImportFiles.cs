@@ -79,8 +79,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
             ImportFile result = null;
             foreach (ImportFile file in this.Items)
             {
-                // A file whose DataFileName is null throws here.
-                if (file.DataFileName.ToUpper() == anImportFileName.ToUpper())
+                // A file whose DataFileName is null is skipped.
+                if (file.DataFileName != null && file.DataFileName.ToUpper() == anImportFileName.ToUpper())
                 {
                     result = file;
                     break;
