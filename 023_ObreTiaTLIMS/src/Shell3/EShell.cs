@@ -345,9 +345,10 @@ namespace ObreTia.TLIMS.Shell3
                             {
                                 System.Diagnostics.Process.Start(vCheck.AppInstallDir);
                             }
-                            // Close runs from inside the constructor, before the form has been
-                            // shown. FormClosing still logs the session off.
-                            this.Close();//Shutdown due to version mismatch
+                            // This runs from inside the constructor, before the form has been
+                            // shown, so the session is logged off here and the process ends.
+                            LogoffApplicationUser();
+                            Environment.Exit(1);//Shutdown due to version mismatch
                         }
                         else
                         {
@@ -520,7 +521,10 @@ namespace ObreTia.TLIMS.Shell3
 
             // Selects the first group by default. SetLastSessionMenu may replace this with the
             // saved group afterwards.
-            this.nbcMain.ActiveGroup = this.nbcMain.Groups[0]; //All navBarGroup Selections to default to the first group in the nav control.
+            if (nbcMain.Groups.Count > 0)
+            {
+                this.nbcMain.ActiveGroup = this.nbcMain.Groups[0]; //All navBarGroup Selections to default to the first group in the nav control.
+            }
         }
 
         /// <summary>
@@ -1034,12 +1038,15 @@ namespace ObreTia.TLIMS.Shell3
 
         /// <summary>
         /// Logoff runs first, while the connection is still open. The active group is saved so the
-        /// next start can restore it.
+        /// next start can restore it; a menu with no groups has none to save.
         /// </summary>
         private void Shell_FormClosing(object sender, FormClosingEventArgs e)
         {
             LogoffApplicationUser();
-            SaveLastMenuItemSelection(this.nbcMain.ActiveGroup);
+            if (this.nbcMain.ActiveGroup != null)
+            {
+                SaveLastMenuItemSelection(this.nbcMain.ActiveGroup);
+            }
         }
 
         /// <summary>
