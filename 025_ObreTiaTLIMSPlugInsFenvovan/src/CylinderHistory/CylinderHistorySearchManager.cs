@@ -258,8 +258,11 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.CylinderHistory
 			// clicked. Removing it before disposing keeps the tab control from holding a page that
 			// has already been disposed.
 			XtraTabPage p = xtcMain.SelectedTabPage;
-			xtcMain.TabPages.Remove(p);
-			p.Dispose();
+			if ((p != null) && !p.Equals(xtpMain))
+			{
+				xtcMain.TabPages.Remove(p);
+				p.Dispose();
+			}
 
 			xtcMain.EndUpdate();
 		}
