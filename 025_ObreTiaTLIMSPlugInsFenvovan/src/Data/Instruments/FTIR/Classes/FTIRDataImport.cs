@@ -339,8 +339,10 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Classes
                 // copying raises no change notifications. Listeners must be refreshed separately
                 // if they need to see the new values.
                 this.instrument = source.Instrument;
-                // AdjustedInstrumentDate and AdjustedInstByUserName are not assigned in this list
-                // and keep their current values on this record.
+                // AdjustedInstrumentDate and AdjustedInstByUserName are copied along with the
+                // instrument value.
+                this.adjustedInstrumentDate = source.AdjustedInstrumentDate;
+                this.adjustedInstByUserName = source.AdjustedInstByUserName;
                 this.mappedInstrument = source.MappedInstrument;
                 this.testMethod = source.TestMethod;
                 this.cylinderNumber = source.CylinderNumber;

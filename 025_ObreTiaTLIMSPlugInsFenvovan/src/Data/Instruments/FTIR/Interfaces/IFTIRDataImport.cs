@@ -10,6 +10,10 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Data.Instruments.FTIR.Interfaces
     {
         string Instrument { get; set; }
 
+        DateTime? AdjustedInstrumentDate { get; set; }
+
+        string AdjustedInstByUserName { get; set; }
+
         string MappedInstrument { get; set; }
 
         string TestMethod { get; set; }
