@@ -60,8 +60,8 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent
                         // Here, We have a Successful Call to the ProcedureResult
                         int importRunSessionId = 0;
 
-                        // A null Tag is not treated as a failure; the run ID then stays 0, and 0
-                        // is passed to every import, to the close and to the summary.
+                        // A null or non-numeric Tag is treated as a failure; no import is run
+                        // without a run ID from the procedure result.
                         if (importRunSessionResult.Tag != null)
                         {
                             if (int.TryParse(importRunSessionResult.Tag.ToString(), out importRunSessionId) == false)
@@ -69,6 +69,11 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent
                                 MessageDisplay.ShowException("Could not obtain Run Session ID # value from Procedure Result.", "Start Import Run Failure");
                                 return result;
                             }
+                        }
+                        else
+                        {
+                            MessageDisplay.ShowException("Could not obtain Run Session ID # value from Procedure Result.", "Start Import Run Failure");
+                            return result;
                         }
 
                         // Here, We have a valid Run Session ID ... now run the import routines
