@@ -355,12 +355,18 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent
         }
 
 
+        private int _peakDetailsRequest;
+
         private async void RefreshPeakDetails(int anImportId)
         {
-            // Results are assigned whenever the query completes. This method does not check
+            // Results are assigned only when this is the latest request. This method does not check
             // dataLib for null.
+            int request = ++_peakDetailsRequest;
             DataTable dtPeakDetails = await this.dataLib.GetGCDataImportPeakDetailsListView(anImportId);
-            grdPeakDetails.AssignDataSource(dtPeakDetails);
+            if (request == _peakDetailsRequest)
+            {
+                grdPeakDetails.AssignDataSource(dtPeakDetails);
+            }
         }
 
 
