@@ -365,8 +365,7 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types
         #region ICopyPasteRecord
 
         /// <summary>
-        /// Field-level copy with no notifications. unitPrice is copied here, but terms is not, so a
-        /// clone has null Terms.
+        /// Field-level copy with no notifications. unitPrice and terms are both copied here.
         /// </summary>
         public virtual void CloneSelfFromCopy(ShipmentLine sourceRecord)
         {
@@ -385,6 +384,7 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Types
             unitPrice = sourceRecord.UnitPrice;
             salesOrderNumber = sourceRecord.SalesOrderNumber;
             customerPONumber = sourceRecord.CustomerPONumber;
+            terms = sourceRecord.Terms;
 
         }
 
