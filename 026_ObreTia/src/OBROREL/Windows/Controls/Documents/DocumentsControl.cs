@@ -231,6 +231,11 @@ namespace ObreTia.TLIMS.Windows.Controls.Documents
             {
                 IDocumentFile docFile = await this.dataLib.GetDocument(selectedDocumentKey);
 
+                if (docFile == null)
+                {
+                    return;
+                }
+
                 DocumentFileModel docModel = new DocumentFileModel(docFile);
 
                 docModel.RunFileDocumentObject();
