@@ -99,12 +99,12 @@ namespace ObreTia.TLIMS.Windows.Cylinders
         {
             // The search results tab is permanent; only cylinder tabs are removed and disposed,
             // which also disposes the history controller docked inside.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage pg = ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage) ?? xtcMain.SelectedTabPage;
+            if (pg != xtpMain)
             {
                 // BeginUpdate/EndUpdate keep the tab control from redrawing between removal and
                 // disposal.
                 xtcMain.BeginUpdate();
-                XtraTabPage pg = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(pg);
                 pg.Dispose();
                 xtcMain.EndUpdate();
