@@ -143,7 +143,8 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
 
         private void deDateClosed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (sender is DateEdit)
+            // An empty editor is left to the error provider, which reports a missing DateClosed.
+            if (sender is DateEdit && ((DateEdit) sender).EditValue is DateTime)
             {
                 DateEdit dtEdit = (DateEdit) sender;
 
