@@ -236,10 +236,9 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Team
             // this event will be the function that "overwrites" the function description if necessary
             if (sender is LookUpEdit)
             {
-                // Reads the selected function's default-description column. ToString is called on
-                // the result without a null check, so a function row with no default description
-                // throws here.
-                string iGetFunctionDesc = ((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultDescription).ToString();
+                // Reads the selected function's default-description column. A missing value (no
+                // selected row) is read as an empty string.
+                string iGetFunctionDesc = Convert.ToString(((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultDescription));
                 // if the function description doesn't exist or it is blank,
                 if (string.IsNullOrEmpty(memFunctionDescription.Text))
                 {
