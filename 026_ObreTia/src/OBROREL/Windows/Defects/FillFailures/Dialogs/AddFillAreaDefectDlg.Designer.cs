@@ -535,7 +535,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
             // 
             this.colCylinderHistoryComments.Caption = "History Comments";
             this.colCylinderHistoryComments.ColumnEdit = this.rimeCylinderHistoryComments;
-            this.colCylinderHistoryComments.FieldName = "History Comments";
+            this.colCylinderHistoryComments.FieldName = "CylinderHistoryComments";
             this.colCylinderHistoryComments.Name = "colCylinderHistoryComments";
             this.colCylinderHistoryComments.Visible = true;
             this.colCylinderHistoryComments.VisibleIndex = 3;
