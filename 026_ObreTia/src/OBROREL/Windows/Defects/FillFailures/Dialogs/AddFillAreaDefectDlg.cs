@@ -570,7 +570,8 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
                     if (MaterialSelectionForm.CurrentMaterialSelection.DidSelectedMaterialNumberChanged)
                     {
                         this._CurrentNewFillAreaDefect.MaterialNumber = MaterialSelectionForm.CurrentMaterialSelection.MaterialNumber;
-                        this.teMaterialDescription.EditValue = MaterialSelectionForm.CurrentMaterialSelection.MaterialDescription;
+                        this._CurrentNewFillAreaDefect.MaterialDescription = MaterialSelectionForm.CurrentMaterialSelection.MaterialDescription;
+                        this.teMaterialDescription.EditValue = this.CurrentNewFillAreaDefect.MaterialDescription;
                     }
                 }
             }
