@@ -463,7 +463,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Controls
             // 
             this.colValveMaterial.Caption = "Valve Material";
             this.colValveMaterial.ColumnEdit = this.rilueValveMaterial;
-            this.colValveMaterial.FieldName = "ValveType";
+            this.colValveMaterial.FieldName = "ValveMaterial";
             this.colValveMaterial.Name = "colValveMaterial";
             this.colValveMaterial.Visible = true;
             this.colValveMaterial.VisibleIndex = 9;
