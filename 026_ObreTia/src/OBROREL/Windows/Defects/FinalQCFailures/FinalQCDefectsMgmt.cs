@@ -280,11 +280,10 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 					}
 					bool continueManually = false;
 					// Reached when the tag is null, or it has no cylinders or the Multiple path
-					// was skipped. The null case is not guarded, so a null tag fails here before
-					// any prompt appears. An empty material number is treated as "order not
-					// found". Otherwise, with no cylinders, the user is asked to enter a cylinder
-					// by hand.
-					if (string.IsNullOrEmpty(productionTag.MaterialNumber))
+					// was skipped. A null tag or an empty material number is treated as "order
+					// not found". Otherwise, with no cylinders, the user is asked to enter a
+					// cylinder by hand.
+					if (productionTag == null || string.IsNullOrEmpty(productionTag.MaterialNumber))
 					{
 						if (XtraMessageBox.Show($"The Production #{startNewQCDefectDlg.CurrentStartType.ProductionOrderNumber} did not return valid production order information. Would you like to continue anway?", "Production order not found", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
