@@ -189,9 +189,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         blbiUpdateMain.Enabled = CurrentRcvDef.IsDefectOpen;
         blbiAddCylindersManual.Enabled = CurrentRcvDef.IsDefectOpen;
         blbiRemoveCylinders.Enabled = CurrentRcvDef.IsDefectOpen;
-        // Adding packages by material reference depends only on a reference being present, not on
-        // whether the defect is open.
-        blbiAddCylindersByMaterialReferenceID.Enabled = !string.IsNullOrWhiteSpace(CurrentRcvDef.MaterialReferenceID);
+        // Adding packages by material reference needs an open defect and a reference being present.
+        blbiAddCylindersByMaterialReferenceID.Enabled = CurrentRcvDef.IsDefectOpen && !string.IsNullOrWhiteSpace(CurrentRcvDef.MaterialReferenceID);
       }
       else
       {
