@@ -104,7 +104,10 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Viewers
             affectedCylindersList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
             analytesList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
             //load the data
-            BindComponents();
+            if (this.teCylinderID.DataBindings["EditValue"] == null)
+                BindComponents();
+            else
+                this.FormBindingSource.ResetBindings(false);
         }
         #endregion
         private void BindComponents()
