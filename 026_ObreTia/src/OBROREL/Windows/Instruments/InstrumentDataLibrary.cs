@@ -2372,7 +2372,7 @@ namespace ObreTia.TLIMS.Windows.Instruments
 
         public DataSet InstrumentStandardsNotAssignedGetSelectList(string anInstrumentName)
         {
-            return GetSingleNvarCharParamStoredProcedureDataSet(AppProcNames._cp_cal_23_GasStandard_AssignedInstruments_GetSelectList, AppProcNames._cpp_pInstrumentName, anInstrumentName);
+            return GetSingleNvarCharParamStoredProcedureDataSet(AppProcNames._cp_cal_23_GasStandard_NotAssignedStandards_LookupList, AppProcNames._cpp_pInstrumentName, anInstrumentName);
         }
 
         public DataSet InstrumentStandardsAssignedGetSelectList(string anInstrumentName)
