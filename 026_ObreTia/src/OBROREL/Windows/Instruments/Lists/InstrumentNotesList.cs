@@ -105,9 +105,12 @@ namespace ObreTia.TLIMS.Windows.Instruments.Lists
                     //!-- NOTES
                     if (_InstrumentDataLib.DoesTableHaveRowCount(notesDataSet, 1))
                     {
-                        // Updated only when table 1 has rows, so a list with no notes keeps the
-                        // previous count.
+                        // Taken from table 1 when it has rows; otherwise the count is zero.
                         this.notesCount = notesDataSet.Tables[1].Rows.Count;
+                    }
+                    else
+                    {
+                        this.notesCount = 0;
                     }
 
                     // The whole DataSet is handed on, not a single table.
