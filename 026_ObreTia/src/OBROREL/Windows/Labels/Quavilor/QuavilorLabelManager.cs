@@ -329,6 +329,8 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
             //Turn the Busy Cursor on 
             gvCylinders.BeginDataUpdate();
             gvCylinders.ShowLoadingPanel();
+            try
+            {
 
             if (grdSelections.DataSource != null)
             {
@@ -422,9 +424,17 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
                MessageDisplay.DisplayInformationDlg($"No Lab Assignment information found for Lab Assignment {aLabAssignmentID}", "Lab Assignment Not Found");
             }
             
-            //Remove the Load Panel
-            gvCylinders.HideLoadingPanel();
-            gvCylinders.EndDataUpdate();
+            }
+            catch (Exception exc)
+            {
+               MessageDisplay.ShowException(exc, "Lab Assignment Search Exception");
+            }
+            finally
+            {
+               //Remove the Load Panel
+               gvCylinders.HideLoadingPanel();
+               gvCylinders.EndDataUpdate();
+            }
          }
 
       }
@@ -534,8 +544,7 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
          }
 
          // Reads the stored codes again rather than using currentQuavilorProductCodes. After a
-         // successful update only the view is refreshed, and the codes used for printing are left
-         // unchanged.
+         // successful update both the view and the codes used for printing are refreshed.
          var productCodes = await dataLib.GetQuavilorProductProperties(activeMaterialNumber);
          
          using (AddEditProductCodesDlg productDlg = new AddEditProductCodesDlg(productCodes, true))
@@ -554,6 +563,7 @@ namespace ObreTia.TLIMS.Windows.Labels.Quavilor
                else
                {
                   //Update the Display
+                  currentQuavilorProductCodes.CloneFromSource(updatedProductCodes);
                   materialPropsView.SetComponentsFromObject(productDlg.CurrentProductCodes);
                }
             }
