@@ -113,7 +113,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences {
             rbgLinkedReferencesOperations.Enabled = true;
             rpgDefectOperations.Enabled = true;
 
-            bbiDeleteReference.Enabled = !controllerMenuStatus.CanDeleteMaterialReference;
+            bbiDeleteReference.Enabled = controllerMenuStatus.CanDeleteMaterialReference;
         }
 
         /// <summary>

@@ -111,6 +111,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         {
             // MatRefManager casts MenuStatus to MatRefeMenuStatus.
             MatRefeMenuStatus menuStatus = new MatRefeMenuStatus();
+            menuStatus.CanDeleteMaterialReference = currentMatRef.CanDelete;
             return new ControllerMenuEventArgs(CurrentReferenceId, menuStatus);
         }
 
