@@ -230,8 +230,18 @@ namespace ObreTia.TLIMS.Windows.Shared.Dialogs
                 // The previous rows are cleared before the await completes its copy, so the grid
                 // data update stays open across the query; a second search started meanwhile runs
                 // against the same list.
-                this.CloneCylindersList(await this.dataLib.CylinderIdentitySearchById(searchText));
-                this.grdCylinders.MainView.EndDataUpdate();
+                try
+                {
+                    this.CloneCylindersList(await this.dataLib.CylinderIdentitySearchById(searchText));
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Cylinder Search Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    this.grdCylinders.MainView.EndDataUpdate();
+                }
             }
         }
 
