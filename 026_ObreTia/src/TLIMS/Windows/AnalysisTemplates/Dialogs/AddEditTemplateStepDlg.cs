@@ -113,7 +113,8 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates.Dialogs
                 ceAnalyzeAll.EditValueChanged += new EventHandler(controls_EditValueChanged);
                 seCylinderCountToAnalyze.EditValueChanged += new EventHandler(controls_EditValueChanged);
 
-                ceAnalyzeAll.EditValueChanged += new EventHandler(controls_EditValueChanged);
+                ceIsOptional.EditValueChanged += new EventHandler(controls_EditValueChanged);
+                ceAutoAssignInstrument.EditValueChanged += new EventHandler(controls_EditValueChanged);
                 lueDefaultInstrument.EditValueChanged += new EventHandler(controls_EditValueChanged);
                 
 
@@ -191,13 +192,13 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates.Dialogs
             // nothing.
             if (beSequenceNumber.EditValue != null && beSequenceNumber.EditValue.ToString().Trim().Length > 0)
             {
-                // Convert.ToInt16 throws OverflowException for values outside the Int16 range, and
-                // the numeric mask does not cap the value.
+                // Values outside the Int16 range are read as 0, which the list methods ignore,
+                // because the numeric mask does not cap the value.
                 if (e.Button.Kind == ButtonPredefines.Plus)
-                    AddItemToCylinderSequenceList(Convert.ToInt16(beSequenceNumber.EditValue));
+                    AddItemToCylinderSequenceList(ToSequenceNumber(beSequenceNumber.EditValue));
                 
                 if (e.Button.Kind == ButtonPredefines.Delete)
-                    RemoveItemFromCylinderSequenceList(Convert.ToInt16(beSequenceNumber.EditValue));                
+                    RemoveItemFromCylinderSequenceList(ToSequenceNumber(beSequenceNumber.EditValue));                
             }
         }
         private void beSequenceNumber_KeyDown(object sender, KeyEventArgs e)
@@ -205,10 +206,16 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates.Dialogs
             // Enter adds the typed sequence number and Delete removes it, the same as the Plus and
             // Delete buttons.
             if (e.KeyCode == Keys.Return && beSequenceNumber.EditValue != null && beSequenceNumber.EditValue.ToString().Trim().Length > 0 && beSequenceNumber.EditValue.ToString().Trim().Length > 0)
-                AddItemToCylinderSequenceList(Convert.ToInt16(beSequenceNumber.EditValue));
+                AddItemToCylinderSequenceList(ToSequenceNumber(beSequenceNumber.EditValue));
 
             if (e.KeyCode == Keys.Delete && beSequenceNumber.EditValue != null && beSequenceNumber.EditValue.ToString().Trim().Length > 0 && beSequenceNumber.EditValue.ToString().Trim().Length > 0)
-                RemoveItemFromCylinderSequenceList(Convert.ToInt16(beSequenceNumber.EditValue));
+                RemoveItemFromCylinderSequenceList(ToSequenceNumber(beSequenceNumber.EditValue));
+        }
+
+        private static Int16 ToSequenceNumber(object value)
+        {
+            decimal number = Convert.ToDecimal(value);
+            return (number >= Int16.MinValue && number <= Int16.MaxValue) ? Convert.ToInt16(number) : (Int16)0;
         }
 
         private void AddItemToCylinderSequenceList(Int16 aSequence)
