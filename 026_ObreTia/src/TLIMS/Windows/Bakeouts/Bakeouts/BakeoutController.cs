@@ -85,10 +85,10 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
             notesControl.OpenRefreshData();
             milestonesList.OpenRefreshData();
 
-            // The cylinder, run time and reading loads run off the UI thread together; the menu is
+            // The cylinder, run time and reading loads run together on the UI thread; the menu is
             // rebuilt only after all of them and the oven position count finish, so the enabled
             // states use fresh counts.
-            await Task.Run(async () => {
+            await ((Func<Task>)(async () => {
                 await RefreshCylinders();
 
                 grdRunTimes.OpenRefreshData();
@@ -97,7 +97,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
                 // The count is passed on to the menu: run start/stop needs at least one open
                 // position taken in this oven, and the next option needs more than one.
                 nbrPositionsTaken = await dataLib.GetOpenOvenPositionCount(currentBakeout.OvenName, currentBakeout.OperationID);
-            });
+            }))();
 
             // Raised last so that the menu state reflects the status, reading count and position
             // count loaded above.
@@ -417,9 +417,8 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts {
             return rtnVal;
         }
         private async void SearchForCylinder() {
-            // ToString throws if the focused cell value is null; a blank or whitespace id does
-            // nothing.
-            string cylinderId = this.gvCylsMain.GetFocusedRowCellValue(gcCylinderNbr).ToString();
+            // A null, blank or whitespace id does nothing.
+            string cylinderId = this.gvCylsMain.GetFocusedRowCellValue(gcCylinderNbr)?.ToString();
             if (!string.IsNullOrWhiteSpace(cylinderId)) {
                 IEnumerable<ICylinderIdentity> cylinders = await this.dataLib.CylinderIdentitySearchById(cylinderId);
                 // Exactly one match is required; zero or several matches both show the "no
