@@ -133,6 +133,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
       teVacuumInstrument.EditValue = currentOven.DefaultVacuumInstrumentName;
       teVacuumUOM.EditValue = currentOven.DefaultVacuumUOM;
       teTempInstrument.EditValue = currentOven.DefaultTempInstrumentName;
+      teTempUOM.EditValue = currentOven.DefaultTempUOM;
       teRequiredReadingCount.EditValue = currentOven.RequiredReadingCount;
       teOvenRunTemp.EditValue = currentOven.DefaultOvenRunTemp;
 
