@@ -183,11 +183,13 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 currentCalCheck.InstrumentName = instrumentName;
 
                 // The three lookups are awaited one after another; a second instrument change can
-                // start before these finish, so the later handler may be overwritten by an earlier
-                // one that completes last.
+                // start before these finish, so results for an instrument that is no longer
+                // selected are discarded.
                 System.Data.DataTable calibrationsDataTable = await dataLib.LookupList_InstrumentCalibrations(instrumentName);
                 System.Data.DataTable calibrationCurvesDataTable = await dataLib.LookupList_Instrument_CalibrationCurves(instrumentName);
                 System.Data.DataTable gasStandardsDataTable = await dataLib.LookupList_GasStandards_InService_ForInstrument(instrumentName);
+                if (instrumentName != this.lueInstrument.EditValue?.ToString())
+                    return;
 
                 this.SetLookupEdit(ref lueStandard, gasStandardsDataTable);
                 this.SetLookupEdit(ref lueCalibrationId, calibrationsDataTable);
@@ -203,14 +205,13 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                     bool? requiresCalibration = null;
                     bool? hasCalibrationCurves = null;
 
-                    // Any missing column or unexpected type leaves all three flags null, which the
-                    // checks below treat as false; a failed cast after the first one keeps the
-                    // flags already read.
+                    // A null value or unexpected type leaves that flag null, which the checks
+                    // below treat as false; a missing column keeps the flags already read.
                     try
                     {
-                        useMFCFlow = (bool?)instrumentDataRow["UseMFCFlow"];
-                        requiresCalibration = (bool?)instrumentDataRow["RequiresCalibration"];
-                        hasCalibrationCurves = (bool?)instrumentDataRow["HasCalibrationCurves"];
+                        useMFCFlow = instrumentDataRow["UseMFCFlow"] as bool?;
+                        requiresCalibration = instrumentDataRow["RequiresCalibration"] as bool?;
+                        hasCalibrationCurves = instrumentDataRow["HasCalibrationCurves"] as bool?;
                     }
                     catch
                     {
