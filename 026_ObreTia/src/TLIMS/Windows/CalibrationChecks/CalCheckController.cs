@@ -392,7 +392,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             }
             finally
             {
-                this.vgAnalytes.EndUpdate();
+                this.vgAnalytes.EndDataUpdate();
                 // The page icon reflects the analyte count and is refreshed in finally so it also
                 // updates when loading fails.
                 this.npAnalytes.ImageOptions.SvgImage = ImageLib.GetAnalyteSVG(vgAnalytes.RecordCount);
