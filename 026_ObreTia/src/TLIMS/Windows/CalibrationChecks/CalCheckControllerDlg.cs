@@ -44,11 +44,17 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 if (dataLib == null) { dataLib = new CalCheckDataLibrary(ApplicationConnectionString, SessionID); }
                 if (dataLib != null)
                 {
-                    // Awaited without a try/catch inside an async void method, so a failure in the
-                    // load surfaces on the UI thread's synchronization context instead of reaching
-                    // the caller. The constructor returns before this completes.
-                    ICalCheck calCheck = await dataLib.GetCalibrationCheck(CalibrationCheckId);
-                    calCheckController1.InitializeController(ApplicationConnectionString, calCheck);
+                    // A failure in the load is caught here and shown to the user, since this
+                    // async void method has no caller to receive it. The constructor returns before this completes.
+                    try
+                    {
+                        ICalCheck calCheck = await dataLib.GetCalibrationCheck(CalibrationCheckId);
+                        calCheckController1.InitializeController(ApplicationConnectionString, calCheck);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
