@@ -107,7 +107,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                         // Only the first reading is checked. Its concentration-edit flag, reading
                         // visibility and captions are applied to the whole grid, because a row's
                         // settings cover every record.
-                        var reading = calCheckReadings.First();
+                        var reading = calCheckReadings.FirstOrDefault();
 
                         if (reading != null)
                         {
