@@ -330,6 +330,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
                         }
                         else
                         {
+                            ClearAllCharTabPages();
                             foreach (var analyte in calCurveCalcAnalytes)
                             {
                                 dmlResult = await dataLib.AddCalibrationCurveAnalytes(this.CurrentCalibrationCurveId, analyte);
