@@ -215,8 +215,10 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 
                     if (useMFCFlow.HasValue && useMFCFlow.Value)
                     {
-                        // Setting Checked raises CheckedChanged, which enables the flow lookup and
-                        // refreshes the flow editors.
+                        // Unchecking first makes CheckedChanged clear the previous flow values even
+                        // when the box was already checked; checking again then enables the flow
+                        // lookup and refreshes the flow editors.
+                        ceUseMFCFlow.Checked = false;
                         ceUseMFCFlow.Checked = true;
                         ceUseMFCFlow.Enabled = true;
                         lueMFCFlow.Enabled = true;
