@@ -47,9 +47,9 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 						fxResult = true;
 					}
 				}
-				// Both notifications are raised once the dialog closes, whatever its result.
+				// The menu is refreshed once the dialog closes, whatever its result; the status change is raised only when the cancellation succeeds.
 				InvokeOnMenuUpdated( this, GetMenuUpdatedEventArgs() );
-				InvokeOnControllerStatusChanged( this, GetControllerStatusChangedEventArgs( currentCalibrationId, ControllerStatusChanges.Cancelled ) );
+				if ( fxResult ) InvokeOnControllerStatusChanged( this, GetControllerStatusChangedEventArgs( currentCalibrationId, ControllerStatusChanges.Cancelled ) );
 				return fxResult;
 			}
 		}
@@ -178,7 +178,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 				}
 			}
 
-			currentCalibration.CloneFromSource( await dataLib.GetCalibration( CurrentCalibrationId ) );
+			if ( dataLib!=null ) currentCalibration.CloneFromSource( await dataLib.GetCalibration( CurrentCalibrationId ) );
 			InvokeOnMenuUpdated( this, GetMenuUpdatedEventArgs() );
 		}
 		private async void CancelInjection( ICalibrationInjection injectionToCancel )
