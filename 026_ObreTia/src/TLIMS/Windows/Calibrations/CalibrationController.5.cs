@@ -241,7 +241,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 }
 
                 diag2.AxisY.WholeRange.Auto = false;
-                diag2.AxisX.WholeRange.Auto = false;
+                diag2.AxisY.VisualRange.Auto = false;
                 diag2.AxisY.Label.TextPattern = yAxisTextPattern;
                 double? maxVal2 = dt2.GetMaxiumValue("ResponseFactor");
                 double? minVal2 = dt2.GetMinimumValue("ResponseFactor");
@@ -335,7 +335,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 }
                 
                 diag3.AxisY.WholeRange.Auto = false;
-                diag3.AxisX.WholeRange.Auto = false;
+                diag3.AxisY.VisualRange.Auto = false;
                 double? maxVal3 = dt3.GetMaxiumValue("ResponseFactor");
                 double? minVal3 = dt3.GetMinimumValue("ResponseFactor");
                 if (maxVal3.HasValue && thisResponseFactor.HasValue && (maxVal3.Value < thisResponseFactor.Value))
@@ -361,7 +361,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 else
                 {
                     diag3.AxisY.WholeRange.Auto = true;
-                    diag3.AxisX.WholeRange.Auto = true;
+                    diag3.AxisY.VisualRange.Auto = true;
                 }
             }
 		}
