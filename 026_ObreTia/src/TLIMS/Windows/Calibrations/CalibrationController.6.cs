@@ -267,7 +267,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 }
 
                 diagram.AxisY.WholeRange.Auto = false;
-                diagram.AxisX.WholeRange.Auto = false;
+                diagram.AxisY.VisualRange.Auto = false;
 
                 maxRF = DataTableUtils.GetMaxiumValue(dateBasedData, "ResponseFactor");
                 minRF = DataTableUtils.GetMinimumValue(dateBasedData, "ResponseFactor");
@@ -374,7 +374,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 }
 
                 diagram.AxisY.WholeRange.Auto = false;
-                diagram.AxisX.WholeRange.Auto = false;
+                diagram.AxisY.VisualRange.Auto = false;
 
                 maxRF = DataTableUtils.GetMaxiumValue(rollingNData, "ResponseFactor");
                 minRF = DataTableUtils.GetMinimumValue(rollingNData, "ResponseFactor");
