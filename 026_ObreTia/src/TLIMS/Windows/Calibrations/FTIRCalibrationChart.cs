@@ -25,6 +25,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
         private int calibrationId;
         private bool showTrendline;
         private int availableCharts;
+        private int refreshVersion;
 
         #endregion
 
@@ -154,6 +155,8 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 // The same text serves as the chart title and the series name, e.g. "Benzene -
                 // Total Injection(s): 6".
                 string chartSeriesName = $"{SelectedAnalyteName} - Total Injection(s): {SelectedTotalInjections}";
+                int totalInjections = SelectedTotalInjections;
+                int refreshId = ++refreshVersion;
 
                 chartFTIRReadings.BeginInit();
                 chartFTIRReadings.Titles[0].Text = chartSeriesName;
@@ -166,7 +169,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                     var analyteReadings = await dataLib.GetFTIRCalibrationChartAnalyteReadings(SelectedCalAnalyteId);
                     // Count() enumerates the readings; an empty or null result skips all axis and
                     // series setup.
-                    if (analyteReadings != null && analyteReadings.Count() > 0)
+                    if (refreshId == refreshVersion && analyteReadings != null && analyteReadings.Count() > 0)
                     {
                         chartFTIRReadings.Legend.Visibility = DevExpress.Utils.DefaultBoolean.False;
 
@@ -195,7 +198,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                         testGraph.AxisX.WholeRange.Auto = false;
                         // The X range is fixed from 1 to the grid's TotalInjections, so injection
                         // numbers outside that span fall outside the visible range.
-                        testGraph.AxisX.WholeRange.SetMinMaxValues(1, SelectedTotalInjections);
+                        testGraph.AxisX.WholeRange.SetMinMaxValues(1, totalInjections);
                         testGraph.AxisX.NumericScaleOptions.ScaleMode = ScaleMode.Automatic;
                         testGraph.AxisX.NumericScaleOptions.MeasureUnit = NumericMeasureUnit.Ones;
                         testGraph.AxisX.NumericScaleOptions.GridOffset = 1;
