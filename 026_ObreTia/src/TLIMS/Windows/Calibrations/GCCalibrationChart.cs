@@ -28,6 +28,9 @@ namespace ObreTia.TLIMS.Windows.Calibrations
         /// <summary>Number of available charts</summary>
         private int availableCharts = 0;
 
+        /// <summary>Identifies the most recent chart refresh request</summary>
+        private int chartRequestId = 0;
+
         /// <summary>Session information</summary>
         protected internal int SessionID = 0;
         /// <summary>
@@ -151,6 +154,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             {
                 // This text is used for both the chart title and the series name.
                 var selectedAnalyteName = string.Format("{0} - Total Injection(s): {1}", this.SelectedAnalyteName, this.SelectedTotalInjections);
+                var requestId = ++this.chartRequestId;
 
                 // Begin the initialization of the chart
                 chartGCReadings.BeginInit();
@@ -168,6 +172,12 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 {
                     // Get the readings for analyte selected
                     var analyteReadings = await this.dataLib.GetGCCalibrationChartAnalyteReadings(this.SelectedCalAnalyteId);
+
+                    // A newer request has started, so this one no longer builds the chart
+                    if (requestId != this.chartRequestId)
+                    {
+                        return;
+                    }
 
                     // inspect to be sure we have readings
                     if (analyteReadings != null && analyteReadings.Count() > 0)
