@@ -33,7 +33,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitParameterTypes
             // Data must be configured before the buttons are enabled, because the handlers use the
             // data library.
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_CLParamTypeDataLib != null);
 
             xtcMain.SelectedTabPage = xtpParameterTypes;
         }
