@@ -61,10 +61,12 @@ namespace ObreTia.TLIMS.Windows.Controls.Notes
             {
                 try
                 {
-                    // An empty or non-numeric focused cell makes Convert throw, and the catch
-                    // turns that into null. "No row focused" and "unreadable id" both read as no
-                    // selection.
-                    return Convert.ToInt32(layoutView1.GetFocusedRowCellValue(LocalFieldNames.tf_NoteId));
+                    // An empty focused cell returns null, and a non-numeric one makes Convert throw,
+                    // which the catch turns into null. "No row focused" and "unreadable id" both read
+                    // as no selection.
+                    var value = layoutView1.GetFocusedRowCellValue(LocalFieldNames.tf_NoteId);
+                    if (value == null) { return null; }
+                    return Convert.ToInt32(value);
                 }
                 catch
                 {
@@ -165,11 +167,13 @@ namespace ObreTia.TLIMS.Windows.Controls.Notes
 
         /// <summary>
         /// Async void means exceptions raised after an await are not returned to the click handler.
-        /// Any failure also skips the cursor reset.
+        /// Failures are therefore caught here, and the cursor is always reset.
         /// </summary>
         private async void AddNote()
         {
             Cursor = Cursors.WaitCursor;
+            try
+            {
 
             using (var addDlg = new AddEditNoteTextDlg(applicationConnectionString, sessionId))
             {
@@ -202,8 +206,18 @@ namespace ObreTia.TLIMS.Windows.Controls.Notes
                     }
                 }
             }
-
-            Cursor = Cursors.Default;
+            }
+            catch (Exception)
+            {
+                XtraMessageBox.Show(
+                                    "There was an error creating the note.",
+                                    "Error Creating Note"
+                                    );
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
         }
 
         private async void EditNote()
@@ -217,6 +231,8 @@ namespace ObreTia.TLIMS.Windows.Controls.Notes
             // The note is read from storage rather than from the grid row, so the dialog edits the
             // current stored values.
             var noteToEdit = await dataLib.GetNote (SelectedNoteId.Value);
+
+            if (noteToEdit == null) { Cursor = Cursors.Default; return; }
 
             using (var editDlg = new AddEditNoteTextDlg(applicationConnectionString, sessionId, noteToEdit))
             {
