@@ -217,11 +217,16 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
         }
 
         /// <summary>
-        /// A double-click on a row opens the same edit as the menu command, and it does so without
-        /// checking the order status.
+        /// A double-click on a row opens the same edit as the menu command, and only while the
+        /// order status reads OPEN.
         /// </summary>
         private async void grdCylinders_DataRowDoubleClicked(object sender, ObreTia.WinForms.Grid.GridDataRowEventArgs e)
         {
+            if (!string.Equals(this.currentPrepOrder.OperationStatus, "OPEN", StringComparison.CurrentCultureIgnoreCase))
+            {
+                return;
+            }
+
             await UpdateCylinder();
         }
 
