@@ -12,6 +12,7 @@ using ObreTia.TLIMS.Windows.Controls;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
+using DevExpress.XtraTab.ViewInfo;
 
 using ObreTia.WinForms;
 using ObreTia.WinForms.Dialogs;
@@ -159,10 +160,10 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main list tab is never closed. Only order tabs are removed.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage tabPage = (e as ClosePageButtonEventArgs)?.Page as XtraTabPage;
+            if (tabPage != null && tabPage != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                XtraTabPage tabPage = xtcMain.SelectedTabPage;
                 // The page is removed from the collection before it is disposed, so the tab
                 // control never keeps a disposed page. BeginUpdate and EndUpdate group the change
                 // into one redraw.
