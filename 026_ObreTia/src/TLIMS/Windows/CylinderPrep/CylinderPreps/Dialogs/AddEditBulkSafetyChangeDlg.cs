@@ -68,8 +68,8 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps.Dialogs
         #region Private Methods
         private void ConfigureData()
         {
-            // The grid binds to the model's own list; the column field names start with "Item.",
-            // so each row is read through its Item property.
+            // The grid binds to the model's own list; the cylinder column field names start with "Item.",
+            // so those values are read through each row's Item property.
             grdCylinders.DataSource = currentSafetyChange.Cylinders;
 
             // The editor receives the same model instance that CurrentSafetyChange returns, so its
@@ -315,7 +315,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps.Dialogs
             // 
             gcSelected.Caption = "Selected";
             gcSelected.ColumnEdit = riceSelected;
-            gcSelected.FieldName = "Item.IsSelected";
+            gcSelected.FieldName = "IsSelected";
             gcSelected.Name = "gcSelected";
             gcSelected.Visible = true;
             gcSelected.VisibleIndex = 0;
