@@ -65,6 +65,8 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges
             this.currentSafetyChange.CloneFromSource(currSpectroAnalysis);
             this.safetyChangeDisplay.SetSafetyChange(this.currentSafetyChange);
 
+            this.notesControl.OpenRefreshData();
+            this.documentsControl.OpenRefreshData();
             this.milestonesList.OpenRefreshData();
 
             this.InvokeOnMenuUpdated(this, this.GetMenuUpdatedEventArgs());
