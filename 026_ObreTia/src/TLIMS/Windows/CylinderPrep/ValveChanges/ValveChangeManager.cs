@@ -243,12 +243,19 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ValveChanges
                     // then show view controller
                     if (success)
                     {
-                        // set active page to active valve changes page as this is one where the new item will show
-                        nvpMain.SelectedPage = npActive;
-
-                        // The new row lives in the active list, so the pane is switched to Active
-                        // before refreshing and focusing the row by OperationID.
-                        grdActive.OpenRefreshLocateFocus( operationId, TableFieldNames._tf_OperationID );
+                        // set the page to the list where the new item will show
+                        // The new row lives in the closed list when the transaction was closed, otherwise in
+                        // the active list; the pane is switched before refreshing and focusing the row by OperationID.
+                        if (((IBasePrepOperation) addDlg.CurrentValveChange).CloseTransaction)
+                        {
+                            nvpMain.SelectedPage = npClosed;
+                            grdClosed.OpenRefreshLocateFocus( operationId, TableFieldNames._tf_OperationID );
+                        }
+                        else
+                        {
+                            nvpMain.SelectedPage = npActive;
+                            grdActive.OpenRefreshLocateFocus( operationId, TableFieldNames._tf_OperationID );
+                        }
 
                         OpenValveChangeController( (int) operationId );
                     }
