@@ -177,6 +177,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
             // Wire up subscriptions to monitor changes.
             teCylinderSizeID.EditValueChanged += new EventHandler(controls_EditValueChanged);
             teBRASANOSizeID.EditValueChanged += new EventHandler(controls_EditValueChanged);
+            teDOTSpec.EditValueChanged += new EventHandler(controls_EditValueChanged);
             teDOTCanadaSpec.EditValueChanged += new EventHandler(controls_EditValueChanged);
             teDiamterInches.EditValueChanged += new EventHandler(controls_EditValueChanged);
             teLengthInches.EditValueChanged += new EventHandler(controls_EditValueChanged);
