@@ -343,8 +343,10 @@ namespace ObreTia.TLIMS.Windows.Cylinders
         //--------------------------------------------------------------
 
         //--------------------------------------------------------------
+        private int safetyChangeRequest;
         async void SetLastOperationTab()
         {
+            int request = ++safetyChangeRequest;
             // Each last-operation pair is a QC lab plus an ID. The safety change ID shown here is
             // the same one used below to load the details.
             this.teChangeSite.EditValue = CurrentCylinder.LastSafetyChangeQCLab;
@@ -356,7 +358,19 @@ namespace ObreTia.TLIMS.Windows.Cylinders
             // LastSafetyChangeID is nullable. Reading .Value below is only valid inside this
             // check; without the check a missing ID would throw InvalidOperationException.
             if (CurrentCylinder.LastSafetyChangeID != null)
-                this.safetyChangeDisplay1.SetSafetyChange(await dataLib.GetSafetyChangeInfo(CurrentCylinder.LastSafetyChangeID.Value));
+            {
+                try
+                {
+                    var info = await dataLib.GetSafetyChangeInfo(CurrentCylinder.LastSafetyChangeID.Value);
+                    if (request == safetyChangeRequest && !this.IsDisposed)
+                        this.safetyChangeDisplay1.SetSafetyChange(info);
+                }
+                catch (Exception ex)
+                {
+                    if (request == safetyChangeRequest && !this.IsDisposed)
+                        XtraMessageBox.Show(ex.Message);
+                }
+            }
         }//SetLastOperationTab
         //--------------------------------------------------------------
 
