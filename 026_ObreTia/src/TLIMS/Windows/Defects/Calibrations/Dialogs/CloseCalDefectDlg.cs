@@ -142,7 +142,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs
 
         private void deDateClosed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (sender is DateEdit)
+            if (sender is DateEdit && ((DateEdit)sender).EditValue is DateTime)
             {
                 DateEdit cb = sender as DateEdit;
                 DateEdit de = sender as DateEdit;
