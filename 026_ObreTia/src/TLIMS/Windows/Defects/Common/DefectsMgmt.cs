@@ -389,6 +389,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
             // Get the selected DefectID
             int? defectID = this.GetSelectedDefectID();
 
+            string defectTypeName = this.GetSelectedDefectTypeName();
+
             if (defectID.HasValue)
             {
                 // The current user is taken from the session and upper-cased before being passed
@@ -426,12 +428,12 @@ namespace ObreTia.TLIMS.Windows.Defects.Common
                                    icon: MessageBoxIcon.Question,
                                    buttons: MessageBoxButtons.YesNo);
 
-                            // The type name is read from whichever list page is selected at this
-                            // point, since no tab switch happens during the reopen.
+                            // The type name was read before the reopen, while the defect was still
+                            // in the closed list.
                             if (userAnswer == DialogResult.Yes)
                             {
                                 // Launch the Edit Control
-                                ViewEditDefect(defectID.Value, this.GetSelectedDefectTypeName(), isViewOnly: false);
+                                ViewEditDefect(defectID.Value, defectTypeName, isViewOnly: false);
                             }
                         }
                         else
