@@ -118,6 +118,11 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.ContainmentActions
                 // Reloads the action list for the current defect on every call, while the setup
                 // above runs only once.
                 defectContainmentActionsList1.ChangeDefectID(DefectID);
+
+                if (xtcMain.SelectedTabPage == xtpAllNotes)
+                {
+                    defectContainmentActionsAllNotesList1.ChangeDefectID(DefectID);
+                }
             }
         }
         #endregion [Private Methods]
