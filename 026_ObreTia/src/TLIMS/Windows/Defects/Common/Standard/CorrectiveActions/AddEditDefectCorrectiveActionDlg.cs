@@ -222,7 +222,10 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.CorrectiveActions
 			{
 				// The default description comes from the selected row of the type lookup list, in
 				// the column named by _tf_DefaultActionDescription.
-				string sDefaultActionDescriptionValue = ((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultActionDescription).ToString();
+				object oDefaultActionDescription = ((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultActionDescription);
+				if (oDefaultActionDescription == null)
+					return;
+				string sDefaultActionDescriptionValue = oDefaultActionDescription.ToString();
 
 				// An empty description is replaced without asking. Any existing text is replaced
 				// only if the user answers Yes.
