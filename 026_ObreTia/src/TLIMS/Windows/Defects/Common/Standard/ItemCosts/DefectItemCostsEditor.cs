@@ -92,8 +92,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.ItemCosts
 			LookUpEdit lue = (LookUpEdit)sender;
 
 			// Copies the description and unit cost of the picked item into the focused row;
-			// ToString throws if the description column returns null.
-			string sDescription = lue.GetColumnValue(this.colItemDescription.FieldName).ToString();
+			// a null description becomes an empty string.
+			string sDescription = Convert.ToString(lue.GetColumnValue(this.colItemDescription.FieldName));
 			double dUnitCost = Convert.ToDouble(lue.GetColumnValue(this.colUnitCost.FieldName));
 
 			//Set the other values in the row based on what's selected in the current row.
