@@ -270,7 +270,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.PreventActions
                 // Reads the selected row's default-description column; this runs on every change
                 // of the type, including when it is cleared back to null, so the lookup row may
                 // not exist at that moment.
-                String lsDefaultDescription = ((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultActionDescription).ToString();
+                String lsDefaultDescription = Convert.ToString(((LookUpEdit)sender).GetColumnValue(SystemDataLib._tf_DefaultActionDescription));
                 // An empty description is filled silently, while existing text is replaced only
                 // after the user confirms, so typed work is never overwritten without asking.
                 if (String.IsNullOrEmpty(memActionDescription.Text))
