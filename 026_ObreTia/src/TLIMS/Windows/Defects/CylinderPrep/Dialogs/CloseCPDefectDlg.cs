@@ -186,14 +186,15 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
                     // the comparison below. So a close date picked on the same calendar day as the
                     // report still passes if the report time is already past. For example, a
                     // report at 09:00 and a close made at 14:30 the same day gives 14:30, which is
-                    // later. This casts EditValue straight to DateTime.
-                    editDate.EditValue = ((DateTime)editDate.EditValue).Date + DateTime.Now.TimeOfDay;
+                    // later. An empty value is left as it is.
+                    if (editDate.EditValue is DateTime pickedDate)
+                        editDate.EditValue = pickedDate.Date + DateTime.Now.TimeOfDay;
                 }
 
                 // The close date must be strictly later than DateReported; an equal timestamp is
                 // rejected too. Setting e.Cancel keeps focus in the editor, so Validated and the
                 // binding write-back do not run until the date is corrected.
-                if (DateTime.Compare((DateTime)dateClosedValue.EditValue, CurrentCloseDefect.DateReported.Value) <= 0)
+                if (dateClosedValue.EditValue is DateTime closedDate && DateTime.Compare(closedDate, CurrentCloseDefect.DateReported.Value) <= 0)
                 {
                     // Do no allow focus to be lost, forcing the user to correct the date
                     e.Cancel = true;
