@@ -49,7 +49,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types
         /// </summary>
         public void LoadNewDefectsFromProductionTags(ProductionTag aProductionTag)
         {
-            // Items is cleared directly, so no list-changed events are raised for the removal.
+            // Items is changed directly, so no per-item list-changed events are raised; one reset is raised at the end.
             Items.Clear();
             foreach(var xcyl in aProductionTag.ProductionCylinders)
             {
@@ -60,6 +60,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Types
                 newDefect.BarcodeID = xcyl.CylinderBarcodeID;
                 Items.Add(newDefect);
             }
+            ResetBindings();
         }
 
     }
