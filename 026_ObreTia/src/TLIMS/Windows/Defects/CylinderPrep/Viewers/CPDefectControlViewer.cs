@@ -106,7 +106,14 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Viewers
             // Data must be loaded before BindComponents runs, so the bindings pick up the current
             // defect's values.
             ConfigureData();
-            BindComponents();
+            if (teProductionOrderNumber.DataBindings["EditValue"] == null)
+            {
+                BindComponents();
+            }
+            else
+            {
+                FormBindingSource.ResetBindings(false);
+            }
         }
 
         private void BindComponents()
