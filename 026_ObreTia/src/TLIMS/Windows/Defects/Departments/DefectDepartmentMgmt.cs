@@ -67,9 +67,9 @@ namespace ObreTia.TLIMS.Windows.Defects.Departments
             base.Initialize();
 
             this.ConfigureData();
-            // The menu buttons are enabled even without a connection, so a click can reach
-            // _DepartmentsDataLib while it is still null.
-            this.EnableDisableMenuButtons(true);
+            // The menu buttons are enabled only once the data library exists, so a click cannot
+            // reach _DepartmentsDataLib while it is still null.
+            this.EnableDisableMenuButtons(this._DepartmentsDataLib != null);
 
             // Select the departments tab so the menu state set above matches the visible page.
             this.xtcMain.SelectedTabPage = this.xtpDepartments;
@@ -125,10 +125,10 @@ namespace ObreTia.TLIMS.Windows.Defects.Departments
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            bool enableDisableButtons = true;
+            bool enableDisableButtons = this._DepartmentsDataLib != null;
 
-            // Leaving the audit tab re-enables the buttons because the flag defaults to true for
-            // every other page.
+            // Leaving the audit tab re-enables the buttons once the data library exists, because
+            // the flag defaults to that state for every other page.
             if (e.Page == this.xtpAuditHistory)
             {
                 // The audit grid is reloaded on every visit to this tab with the department
