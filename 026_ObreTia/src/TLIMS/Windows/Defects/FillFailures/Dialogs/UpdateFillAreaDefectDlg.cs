@@ -436,8 +436,8 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 
 
                     // In both branches the description box is then emptied.
-                    CurrentFillAreaDefect.ValveMaterialDescription = String.Empty;
-                    teMaterialDescription.EditValue = CurrentFillAreaDefect.ValveMaterialDescription;
+                    CurrentFillAreaDefect.MaterialDescription = String.Empty;
+                    teMaterialDescription.EditValue = CurrentFillAreaDefect.MaterialDescription;
                 }
             }
             else
@@ -994,7 +994,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
             // 
             this.colCylinderHistoryComments.Caption = "History Comments";
             this.colCylinderHistoryComments.ColumnEdit = this.rimeCylinderHistoryComments;
-            this.colCylinderHistoryComments.FieldName = "History Comments";
+            this.colCylinderHistoryComments.FieldName = "CylinderHistoryComments";
             this.colCylinderHistoryComments.Name = "colCylinderHistoryComments";
             this.colCylinderHistoryComments.Visible = true;
             this.colCylinderHistoryComments.VisibleIndex = 3;
