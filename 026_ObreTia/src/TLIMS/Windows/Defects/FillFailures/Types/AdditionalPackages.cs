@@ -145,7 +145,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Types
             {
                 int newDefectID = 0;
                 if (addPkg.DefectID.HasValue)
-                    this.defectID = addPkg.DefectID.Value;
+                    newDefectID = addPkg.DefectID.Value;
 
                 packageTable.Rows.Add(new object[]
                 {
