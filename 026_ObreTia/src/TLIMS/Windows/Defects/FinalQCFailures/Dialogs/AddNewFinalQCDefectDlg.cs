@@ -389,9 +389,10 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
                     if (_dlg.CurrentMaterialSelection.DidSelectedMaterialNumberChanged)
                     {
                         _CurrentNewDefect.MaterialNumber = _dlg.CurrentMaterialSelection.MaterialNumber;
-                        // In this path, the new description is shown in the editor only.
-                        // MaterialDescription on the record is not set here.
-                        teMaterialDescription.EditValue = _dlg.CurrentMaterialSelection.MaterialDescription;
+                        // In this path, the new description is set on the record and shown in
+                        // the editor.
+                        _CurrentNewDefect.MaterialDescription = _dlg.CurrentMaterialSelection.MaterialDescription;
+                        teMaterialDescription.EditValue = CurrentNewDefect.MaterialDescription;
                     }
                 }
             }
