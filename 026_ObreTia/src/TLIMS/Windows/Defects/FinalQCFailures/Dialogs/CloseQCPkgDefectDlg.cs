@@ -141,7 +141,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
 
         private void deDateClosed_Validating(object sender, CancelEventArgs e)
         {
-            if (sender is DateEdit)
+            if (sender is DateEdit && ((DateEdit)sender).EditValue != null)
             {
                 var de = sender as DateEdit;
                 var de_dt = sender as DateEdit;
