@@ -251,7 +251,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types
     /// </summary>
     public void LoadNewDefectsFromProductionTags(ProductionTags.ProductionTag aProductionTag)
     {
-      Items.Clear();
+      Clear();
 
       foreach (var aCylinder in aProductionTag.ProductionCylinders)
       {
@@ -262,7 +262,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types
         aNewDefect.CylinderID = aCylinder.CylinderID;
         aNewDefect.BarcodeID = aCylinder.CylinderBarcodeID;
 
-        Items.Add(aNewDefect);
+        Add(aNewDefect);
       }
 
     }
