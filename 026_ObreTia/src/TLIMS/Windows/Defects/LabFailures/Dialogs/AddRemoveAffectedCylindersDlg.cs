@@ -87,7 +87,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
             this.xtcMain.Size = new System.Drawing.Size(501, 284);
             this.xtcMain.Controls.SetChildIndex(this.xtpAuditHistory, 0);
             this.xtcMain.Controls.SetChildIndex(this.xtpMain, 0);
-            this.xtcMain.Controls.SetChildIndex(this.selectAffectedCylindersList1, 0);
+            this.xtpMain.Controls.Add(this.selectAffectedCylindersList1);
             // 
             // btnCancel
             // 
