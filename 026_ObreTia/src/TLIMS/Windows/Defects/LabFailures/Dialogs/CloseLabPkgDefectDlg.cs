@@ -107,7 +107,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs {
             this.deDateClosed.RefreshEditValue();
         }
         private void deDateClosed_Validating(object sender, CancelEventArgs e) {
-            if (sender is DateEdit) {
+            if (sender is DateEdit && ((DateEdit)sender).EditValue != null) {
                 DateEdit edit = sender as DateEdit;
                 // The calendar pick carries no useful time, so the date part is kept and the
                 // current clock time added; e.g. a pick of 3/14 at 09:20 becomes 3/14 09:20 plus
