@@ -94,10 +94,13 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Viewers
                     this.analytesList1.SessionID = this.SessionID;
                 }
 
-                // DefectID.Value throws if the defect has no DefectID, including when the object
-                // was created by the field initializer and no query row was found.
-                this.affectedCylindersList1.ChangeDefectID(_CurrentLabFailureDefect.DefectID.Value);
-                this.analytesList1.ChangeDefectID(_CurrentLabFailureDefect.DefectID.Value);
+                // The lists are pointed at the defect only when it has a DefectID, which is not the
+                // case when the object was created by the field initializer and no query row was found.
+                if (_CurrentLabFailureDefect.DefectID != null)
+                {
+                    this.affectedCylindersList1.ChangeDefectID(_CurrentLabFailureDefect.DefectID.Value);
+                    this.analytesList1.ChangeDefectID(_CurrentLabFailureDefect.DefectID.Value);
+                }
             }
 
             // This runs even when Connection is null, so the editors are bound to an empty defect
