@@ -164,6 +164,12 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs
                 DateEdit de = sender as DateEdit;
                 DateEdit dec = sender as DateEdit;
 
+                // A cleared date is not rewritten; the error provider reports it as missing.
+                if (dec.EditValue == null)
+                {
+                    return;
+                }
+
                 //try to keep last value if time of day not present
                 dec.EditValue = ((DateTime)dec.EditValue).Date + DateTime.Now.TimeOfDay;
 
