@@ -579,7 +579,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs
             // 
             // rgNewCylStatus
             // 
-            this.rgNewCylStatus.EditValue = "FAIL";
+            this.rgNewCylStatus.EditValue = "FAILED";
             this.rgNewCylStatus.Enabled = false;
             this.rgNewCylStatus.Location = new System.Drawing.Point(486, 66);
             this.rgNewCylStatus.MenuManager = this.bmBaseForm;
