@@ -26,6 +26,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs
         /// </summary>
         private LabPkgDefectDataLibrary _PkgDefectDataLib = null;
         private NewLabPkgDefect _CurrentPkgDefect = null;
+        private Object _LastFailureType = null;
 
         #endregion
 
@@ -288,6 +289,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs
 					// raise change events. The flag is reset afterwards so a freshly opened dialog
 					// counts as unmodified.
 					EditValuesChanged = false;
+					_LastFailureType = lueFailureType.EditValue;
 
                     FormDXErrorProvider.DataSource = FormBindingSource;
                     FormDXErrorProvider.ContainerControl = this;
@@ -370,6 +372,12 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Dialogs
             // Choosing a failure type overwrites the description with that type's default text,
             // and anything already typed is lost. With no matching row the column value is null
             // and the description is emptied.
+            if (Object.Equals(lueFailureType.EditValue, _LastFailureType))
+            {
+                return;
+            }
+            _LastFailureType = lueFailureType.EditValue;
+
             Object tmpDefaultText = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             if (tmpDefaultText != null)
             {
