@@ -966,7 +966,9 @@ namespace ObreTia.TLIMS.Windows.Defects.LabPackages.Types
             this.CylinderHistory = defectSource.CylinderHistory;
             this.CylinderHistoryComments = defectSource.CylinderHistoryComments;
             this.ValveType = defectSource.ValveType;
+            this.ValveTypeDescription = defectSource.ValveTypeDescription;
             this.ValveMaterial = defectSource.ValveMaterial;
+            this.ValveMaterialDescription = defectSource.ValveMaterialDescription;
             this.ValveMfgMonth = defectSource.ValveMfgMonth;
             this.ValveMfgYear = defectSource.ValveMfgYear;
             this.ValveSerialNumber = defectSource.ValveSerialNumber;
