@@ -184,6 +184,11 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 				// so a close on the same day as the report can still land after it. Example:
 				// reported 9:00, date picked for that day at 14:30 now, giving 14:30, which
 				// passes.
+				// A cleared date is not rewritten; the error provider reports it as missing.
+				if (!(dateEdit.EditValue is DateTime))
+				{
+					return;
+				}
 				dateEdit.EditValue = ((DateTime)dateEdit.EditValue).Date + DateTime.Now.TimeOfDay;
 				// Equal or earlier than the reported date cancels validation, so focus stays in
 				// the editor and the invalid-value handler shows the error. DateReported must have
