@@ -79,12 +79,12 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Types
         {
             foreach (AffectedCylinder lo_affectedCylinder in Items)
             {
-                // Assumes every item has a non-null CylinderID, since Equals is called on it.
-                if (lo_affectedCylinder.CylinderID.Equals(cylinderID, System.StringComparison.CurrentCultureIgnoreCase))
+                // The static Equals also handles an item whose CylinderID is still null.
+                if (string.Equals(lo_affectedCylinder.CylinderID, cylinderID, System.StringComparison.CurrentCultureIgnoreCase))
                 {
                     // Returning straight after the remove keeps the loop from running on after the
                     // collection has changed.
-                    Items.Remove(lo_affectedCylinder);
+                    Remove(lo_affectedCylinder);
                     return ;
                 }   
             }
