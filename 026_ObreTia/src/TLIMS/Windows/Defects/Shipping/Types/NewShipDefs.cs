@@ -60,8 +60,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Types
         /// </summary>
         public void LoadNewDefectsFromProductionTags(ProductionTag aProductionTag)
         {
-            // Items is the inner list, so clearing and adding here raise no ListChanged events for
-            // bound controls.
+            // Items is the inner list, so clearing and adding here raise no per-item ListChanged
+            // events; a single reset is raised for bound controls at the end.
             Items.Clear();
             foreach (Cylinder lo_cylinder in aProductionTag.ProductionCylinders)
             {
@@ -73,6 +73,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Types
 
                 Items.Add(lo_newDef);
             }
+            ResetBindings();
         }
 
     }
