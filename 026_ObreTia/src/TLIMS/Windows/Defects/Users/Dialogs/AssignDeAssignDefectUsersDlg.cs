@@ -230,7 +230,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Users.Dialogs
             DefectUser defectUser = new DefectUser()
             {
                 UserName = aUserNameToAdd,
-                DefaultDepartment = this.lueDefaultDepartment.EditValue.ToString()
+                DefaultDepartment = this.lueDefaultDepartment.EditValue == null ? null : this.lueDefaultDepartment.EditValue.ToString()
             };
             result = _UsersDataLib.DefectUserAdd(defectUser, out message);
             if (!result)
