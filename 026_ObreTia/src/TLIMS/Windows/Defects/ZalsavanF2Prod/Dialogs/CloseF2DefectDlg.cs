@@ -145,7 +145,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
 
         private void deDateClosed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (sender is DateEdit)
+            if (sender is DateEdit && ((DateEdit)sender).EditValue is DateTime)
             {
                 DateEdit deEditor = sender as DateEdit;
 
