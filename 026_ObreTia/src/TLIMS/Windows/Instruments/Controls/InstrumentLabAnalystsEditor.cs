@@ -88,10 +88,14 @@ namespace ObreTia.TLIMS.Windows.Instruments.Controls
             gvMain.ClearColumnErrors();
             var errorCount = 0;
             var view = sender as ColumnView;
-            // A row whose UserName cell is null would throw here, since ToString is called on the
-            // cell value.
-            var userName = view.GetRowCellValue(e.RowHandle, colUserName).ToString();
-            if (DoesUserNameAlreadyExist(userName, e.RowHandle))
+            // A row whose UserName cell is null or empty is rejected, since no analyst is chosen.
+            var userName = System.Convert.ToString(view.GetRowCellValue(e.RowHandle, colUserName));
+            if (string.IsNullOrEmpty(userName))
+            {
+                errorCount++;
+                view.SetColumnError(colUserName, string.Format(Resources.BasicMissingProperty_FormatString, colUserName.Caption));
+            }
+            else if (DoesUserNameAlreadyExist(userName, e.RowHandle))
             {
                 errorCount++;
                 view.SetColumnError(colUserName,
