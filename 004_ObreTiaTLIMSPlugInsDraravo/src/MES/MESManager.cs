@@ -266,6 +266,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
             {
                 int queueId = grdLAQueueClosed.GetSelectedIntValue("QueueId");
                 DataTable dtCylinders = await dataLib.GetMESQueueEntryCylindersListView(queueId);
+                if (grdLAQueueClosed.GetSelectedIntValue("QueueId") != queueId)
+                {
+                    return;
+                }
                 grdClosedCylinders.AssignDataSource(dtCylinders);
                 // As in the open queue, the references follow the closed cylinder grid's new
                 // selection.
@@ -320,6 +324,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
             {
                 int queueId = grdCyPrepQueue.GetSelectedIntValue("QueueId");
                 DataTable dtCylinders = await dataLib.GetMESCylinderPrepQueueEntryCylindersListView(queueId);
+                if (grdCyPrepQueue.GetSelectedIntValue("QueueId") != queueId)
+                {
+                    return;
+                }
                 grdCylPrepDetails.AssignDataSource(dtCylinders);
             }
         }
@@ -432,10 +440,18 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
             {
                 int mesQueueId = grdVBOQueue.GetSelectedIntValue("QueueId");
                 DataTable dtCylinders = await dataLib.GetMESVBOQueueEntryCylindersListView(mesQueueId);
+                if (grdVBOQueue.GetSelectedIntValue("QueueId") != mesQueueId)
+                {
+                    return;
+                }
                 grdVBOCylinders.AssignDataSource(dtCylinders);
                 // The readings are fetched only after the cylinder grid has been assigned, so both
                 // detail grids refer to the same QueueId read once at the start.
                 DataTable dtReadings = await dataLib.GetMESVBOQueueEntryReadingsListView(mesQueueId);
+                if (grdVBOQueue.GetSelectedIntValue("QueueId") != mesQueueId)
+                {
+                    return;
+                }
                 grdVBOReadings.AssignDataSource(dtReadings);
             }
         }
@@ -590,6 +606,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.MES
                 grdRecoveryCylinders.ViewCaption = $"Cylinder for Queue #{queueId}";
                 grdRecoveryCylinders.ShowViewCaption = true;
                 DataTable dtCylinders = await dataLib.GetMESRecoveryQueueCylindersListView(queueId);
+                if (grdRecovery.GetSelectedIntValue("QueueId") != queueId)
+                {
+                    return;
+                }
                 grdRecoveryCylinders.AssignDataSource(dtCylinders);
             }
         }
