@@ -148,7 +148,7 @@ namespace ObreTia.Core {
 				foreach (Type type in assem.GetTypes()) {
 					if (type.BaseType != null &&
 					    type.BaseType.ToString().IndexOf(".GridControlPlugin") > 0 &&
-					    type.FullName.IndexOf("." + MainMethod) > 0) {
+					    type.FullName.EndsWith("." + MainMethod, StringComparison.Ordinal)) {
 
 						System.Runtime.Remoting.ObjectHandle handle  = Activator.CreateInstanceFrom(FileName, type.ToString());
 						if (handle != null) {
