@@ -142,7 +142,7 @@ namespace ObreTia.TLIMS.Data
             double? vProcessUCL = (double?)vView.GetRowCellValue(e.RowHandle, this.colProcessUCL);
             double? vProcessLCL = (double?)vView.GetRowCellValue(e.RowHandle, this.colProcessLCL);
             
-            string vChemCode = vView.GetRowCellValue(e.RowHandle, this.colChemCode).ToString();
+            string vChemCode = Convert.ToString(vView.GetRowCellValue(e.RowHandle, this.colChemCode));
 
             //validate chemCode
             //

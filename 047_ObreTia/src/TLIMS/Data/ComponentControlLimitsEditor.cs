@@ -91,8 +91,8 @@ namespace ObreTia.TLIMS.Data
 			// or null; another numeric type or DBNull would throw here.
 			double? ProcessUCLnum = (double?)view.GetRowCellValue(e.RowHandle, colProcessUCL);
 			double? ProcessLCLnum = (double?)view.GetRowCellValue(e.RowHandle, colProcessLCL);
-			string sChemCode = view.GetRowCellValue(e.RowHandle,
-				colChemCode).ToString();
+			string sChemCode = Convert.ToString(view.GetRowCellValue(e.RowHandle,
+				colChemCode));
 			if (sChemCode.Trim().Length == 0)
 			{
 				validationErrorsNum++;
