@@ -468,8 +468,8 @@ namespace ObreTia.Core
         {
           MicroHardKey.SetValue(_FormPosTop, this.Location.Y);
         }
-        MicroHardKey.SetValue(_FormWidth, this.Size.Width);
-        MicroHardKey.SetValue(_FormHeight, this.Size.Height);
+        MicroHardKey.SetValue(_FormWidth, this.WindowState == System.Windows.Forms.FormWindowState.Normal ? this.Size.Width : this.RestoreBounds.Width);
+        MicroHardKey.SetValue(_FormHeight, this.WindowState == System.Windows.Forms.FormWindowState.Normal ? this.Size.Height : this.RestoreBounds.Height);
         Screen PosScreen;
         PosScreen = Screen.FromControl(this);
         MicroHardKey.SetValue(_ScreenDeviceName, PosScreen.DeviceName);

@@ -331,8 +331,8 @@ namespace ObreTia.Data
 
                 // Size is always stored, even when RememberSize is false; that flag only controls
                 // whether it is applied on load.
-                regKey.SetValue(_FormWidth, this.Size.Width);
-                regKey.SetValue(_FormHeight, this.Size.Height);
+                regKey.SetValue(_FormWidth, this.WindowState == FormWindowState.Normal ? this.Size.Width : this.RestoreBounds.Width);
+                regKey.SetValue(_FormHeight, this.WindowState == FormWindowState.Normal ? this.Size.Height : this.RestoreBounds.Height);
 
                 // The stored numbers 0, 1 and 2 must match the FormWindowState values that
                 // LoadFormPos compares against.
