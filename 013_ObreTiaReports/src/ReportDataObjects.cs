@@ -306,7 +306,15 @@ namespace ObreTia.Reports
                 tReport = new NORLAVEXXtraSubReportSQL(this.Connection);
             }           
 
-            MemoryStream tMemoryStream = this.GetReportStream(aSubReportName, ref resultMsg);
+            MemoryStream tMemoryStream = null;
+            try
+            {
+                tMemoryStream = this.GetReportStream(aSubReportName, ref resultMsg);
+            }
+            catch (Exception ex)
+            {
+                resultMsg = ex.Message;
+            }
             if (tMemoryStream != null)
             {
                 try
