@@ -28,8 +28,8 @@ namespace ObreTia.Framework
 
       public void LoadListFromDataTable(DataTable dtBasicUsers)
       {
-         // Clears through Items, which raises no ListChanged per item, so bound controls may need
-         // a reset after loading.
+         // Clears through Items, which raises no ListChanged per item, so bound controls are
+         // reset once after loading.
          Items.Clear();
 
          // A null or empty table leaves the list empty rather than throwing.
@@ -40,6 +40,8 @@ namespace ObreTia.Framework
                Items.Add(new BasicUser(dataRow));
             }
          }
+
+         ResetBindings();
       }
 
       /// <summary>

@@ -57,7 +57,7 @@ public class NavMenuItems : BindingList<NavMenuItem>
 
     /// <summary>
     /// Writes to Items directly, which bypasses BindingList change events, so bound controls are
-    /// not told of the reload.
+    /// reset once after the reload.
     /// </summary>
     public void LoadMenuItems(System.Data.DataTable sourceTable)
     {
@@ -65,5 +65,7 @@ public class NavMenuItems : BindingList<NavMenuItem>
 
         foreach (System.Data.DataRow row in sourceTable.Rows)
             Items.Add(new NavMenuItem(row));
+
+        ResetBindings();
     }
 }
