@@ -93,13 +93,12 @@ namespace ObreTia.Reports
                 // Nothing to copy if either collection is empty.
                 if (sqlCommand.Parameters.Count > 0 && Parameters.Count > 0)
                 {
-                    // The foreach cast throws for any parameter that is not a
-                    // NORLAVEXXtraParameter; the catch below reports it.
-                    foreach (NORLAVEXXtraParameter param in Parameters)
+                    foreach (Parameter item in Parameters)
                     {
-                        // Parameters with an empty name, or a name the command lacks, are skipped
-                        // without notice.
-                        if (param.StoredProcedureParameterName != string.Empty)
+                        NORLAVEXXtraParameter param = item as NORLAVEXXtraParameter;
+                        // Parameters that are not a NORLAVEXXtraParameter, with an empty name, or
+                        // with a name the command lacks, are skipped without notice.
+                        if (param != null && param.StoredProcedureParameterName != string.Empty)
                         {
                             if (sqlCommand.Parameters.Contains(param.StoredProcedureParameterName))
                             {
