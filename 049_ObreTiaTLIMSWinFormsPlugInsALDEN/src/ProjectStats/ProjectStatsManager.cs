@@ -327,12 +327,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.ProjectStats
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The Projects tab cannot be closed. Its close button is also hidden in the designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage pgToBeRemoved = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (pgToBeRemoved != xtpMain)
             {             
                 // Removal is wrapped in BeginUpdate and EndUpdate so the control redraws once. The
                 // page is disposed after removal, which also disposes the controller it holds.
                 xtcMain.BeginUpdate();                
-                XtraTabPage pgToBeRemoved = xtcMain.SelectedTabPage;                
                 xtcMain.TabPages.Remove(pgToBeRemoved);
                 pgToBeRemoved.Dispose();
                 xtcMain.EndUpdate();

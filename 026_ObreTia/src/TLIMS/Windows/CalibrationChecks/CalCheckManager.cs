@@ -254,13 +254,13 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
 
 		private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 		{
-			// The main instrument tab cannot be closed; any other selected tab is removed and
+			// The main instrument tab cannot be closed; any other clicked tab is removed and
 			// disposed along with its controller.
-			if (xtcMain.SelectedTabPage != this.xtpMain)
+			XtraTabPage removePage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+			if (removePage != this.xtpMain)
 			{
 				xtcMain.BeginUpdate();
 
-				XtraTabPage removePage = xtcMain.SelectedTabPage;
 				xtcMain.TabPages.Remove(removePage);
 				removePage.Dispose();
 

@@ -306,10 +306,10 @@ namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main list tab is never closed; its close button is also hidden in the designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (page != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                var page = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(page);
                 // Removing a page does not dispose it; disposing here also releases the controller
                 // docked in it.

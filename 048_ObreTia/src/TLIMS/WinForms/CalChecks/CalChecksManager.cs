@@ -272,11 +272,11 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
 		private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 		{
             //Ignore the base TabPage
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage tab = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tab != xtpMain)
             {
                 // Batches the removal and disposal into one redraw of the tab control.
                 xtcMain.BeginUpdate();
-                XtraTabPage tab = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(tab);
                 tab.Dispose();
                 xtcMain.EndUpdate();

@@ -228,13 +228,13 @@ namespace ObreTia.TLIMS.WinForms.GasServices
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The list tab can never be closed, and its close button is also hidden.
-            if (!Object.ReferenceEquals(this.xtcMain.SelectedTabPage, this.xtpMain))
+            XtraTabPage ct = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (!Object.ReferenceEquals(ct, this.xtpMain))
             {
                 // BeginUpdate and EndUpdate group the removal into a single redraw. The page is
                 // disposed because removing it from the collection does not dispose it, and
                 // disposing the page also disposes the controller inside it.
                 this.xtcMain.BeginUpdate();
-                XtraTabPage ct = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(ct);
                 ct.Dispose();
                 this.xtcMain.EndUpdate();

@@ -185,11 +185,11 @@ namespace ObreTia.TLIMS.WinForms.Materials
 				private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 				{
 						// The Main tab is never closed; it also has no close button.
-						if (xtcMain.SelectedTabPage != xtpMain)
+						XtraTabPage xtpMaterialReference = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+						if (xtpMaterialReference != xtpMain)
 						{
 								xtcMain.BeginUpdate();
 
-								XtraTabPage xtpMaterialReference = xtcMain.SelectedTabPage;
 								xtcMain.TabPages.Remove(xtpMaterialReference);
 								// Disposing the page also disposes the controller it holds.
 								xtpMaterialReference.Dispose();

@@ -297,11 +297,11 @@ namespace ObreTia.TLIMS.WinForms.Standards
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main tab can never be closed; the designer also hides its close button.
-            if (xtcMain.SelectedTabPage != this.xtpMain)
+            XtraTabPage tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tp != this.xtpMain)
             {
                 // Updates are suspended so the removal redraws once.
                 this.xtcMain.BeginUpdate();
-                var tp = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(tp);
                 // Disposing the removed tab also disposes the controller it contains.
                 tp.Dispose();

@@ -330,12 +330,12 @@ namespace ObreTia.TLIMS.WinForms.Standards
         {
             // The main list tab can never be closed. Its close button is also hidden in the
             // designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage currentTP = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (currentTP != xtpMain)
             {
                 // Batches the removal and disposal into one repaint.
                 xtcMain.BeginUpdate();
 
-                XtraTabPage currentTP = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(currentTP);
                 // Removing the page does not dispose it. Disposing it here also disposes the
                 // standard controller it hosts.

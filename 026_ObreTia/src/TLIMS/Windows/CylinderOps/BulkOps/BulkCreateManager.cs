@@ -247,11 +247,11 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.BulkOps
         {
             // The main list tab can never be closed. Removing the page and then disposing it also
             // disposes the controller hosted on it.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage aTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (aTabPage != xtpMain)
             {
                 // BeginUpdate and EndUpdate wrap the removal so the tab control redraws once.
                 xtcMain.BeginUpdate();
-                var aTabPage = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(aTabPage);
                 aTabPage.Dispose();
                 xtcMain.EndUpdate();

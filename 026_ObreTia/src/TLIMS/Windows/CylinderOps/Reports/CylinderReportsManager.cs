@@ -81,11 +81,11 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
         {
             // The main list page can never be closed; only report tabs are removed. Each removed
             // page is disposed, and the report controller it hosts is disposed with it.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            DevExpress.XtraTab.XtraTabPage aCurrentPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (aCurrentPage != xtpMain)
             {
                 // BeginUpdate/EndUpdate bracket the removal so the tab control redraws once.
                 xtcMain.BeginUpdate();
-                var aCurrentPage = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(aCurrentPage);
                 aCurrentPage.Dispose();
                 xtcMain.EndUpdate();

@@ -204,10 +204,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The list tab is never closed. Its close button is also hidden in the designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage activePage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (activePage != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                XtraTabPage activePage = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(activePage);
                 // Disposing the removed page also disposes the controller it hosts. BeginUpdate
                 // and EndUpdate wrap the removal so the tab control redraws once.

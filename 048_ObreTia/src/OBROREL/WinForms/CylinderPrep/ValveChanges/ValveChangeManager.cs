@@ -239,12 +239,12 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 
         //Tab Methods
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
-        { //user has clicked on the close (X) button on the tab that is currently "selected"
+        { //user has clicked on the close (X) button on a tab
             // The main list tab is never closed. Its close button is also hidden in the designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            DevExpress.XtraTab.XtraTabPage tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tp != xtpMain)
             {
                 xtcMain.BeginUpdate(); //disable painting while making changes
-                DevExpress.XtraTab.XtraTabPage tp = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(tp);
                 // Removing a page does not dispose it. Disposing frees the page and the controller
                 // docked inside it.

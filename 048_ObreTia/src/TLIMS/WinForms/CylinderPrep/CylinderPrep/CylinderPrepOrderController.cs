@@ -237,10 +237,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
             // The header close button is shown for every page and for the control header, so a
             // click can arrive while the main list page is selected. That page is never removed.
             // Disposing the removed page also disposes the cylinder display it holds.
-            if (xtcMain.SelectedTabPage != xtpCylindersMain)
+            XtraTabPage tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tp != xtpCylindersMain)
             {
                 xtcMain.BeginUpdate();
-                var tp = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(tp);
                 tp.Dispose();
                 xtcMain.EndUpdate();

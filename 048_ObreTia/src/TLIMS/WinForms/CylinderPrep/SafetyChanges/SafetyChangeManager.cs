@@ -156,10 +156,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges {
         /// disposes the controller docked inside it.
         /// </summary>
         private void xtcMain_CloseButtonClick(object sender, EventArgs e) {
-            if (this.xtcMain.SelectedTabPage != this.xtpMain) {
+            XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (page != this.xtpMain) {
                 // BeginUpdate and EndUpdate batch the removal so the tab strip redraws once.
                 this.xtcMain.BeginUpdate();
-                XtraTabPage page = this.xtcMain.SelectedTabPage;
                 {
                     this.xtcMain.TabPages.Remove(page);
                     page.Dispose();

@@ -235,11 +235,11 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
         {
             // The grids page is never removed, even though its close button is already hidden in
             // the designer.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            DevExpress.XtraTab.XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (page != xtpMain)
             {
                 // BeginUpdate and EndUpdate batch the removal so the tab control redraws once.
                 xtcMain.BeginUpdate();
-                var page = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(page);
                 // Disposing the page also disposes the controller docked inside it.
                 page.Dispose();

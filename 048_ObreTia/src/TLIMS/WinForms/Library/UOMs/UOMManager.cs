@@ -280,11 +280,11 @@ namespace ObreTia.TLIMS.WinForms.Library.UOMs
         {
             // The list tab is never closed, even though its close button is hidden in the
             // designer.
-            if (this.xtcMain.SelectedTabPage != this.xtpMain)
+            XtraTabPage focusedTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (focusedTabPage != this.xtpMain)
             {
                 this.xtcMain.BeginUpdate();
 
-                XtraTabPage focusedTabPage = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(focusedTabPage);
                 // Removing a page from the collection does not dispose it or the controller on it,
                 // so it is disposed explicitly after removal.
