@@ -64,11 +64,9 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.FTIR
 
                         //get our runSessionId Tag out of our result object
                         Int32 runSessionId = 0;
-                        // A null Tag is not an error: runSessionId stays 0 and the import goes on
-                        // with that id. Only a non-null Tag that does not parse as an Int32 stops
-                        // the run.
-                        if (startRunSessionResult.Tag != null
-                            && (!Int32.TryParse(startRunSessionResult.Tag.ToString(), out runSessionId)))
+                        // A null Tag, or one that does not parse as an Int32, stops the run.
+                        if (startRunSessionResult.Tag == null
+                            || (!Int32.TryParse(startRunSessionResult.Tag.ToString(), out runSessionId)))
                         {
                             MessageDisplay.ShowException("Could not obtain Run Session ID # value from Procedure Result.", "Start Import Run Failure");
                             return retVal;
