@@ -135,14 +135,20 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.FTIR.Dialogs
             }
         }
 
+        private int _readingsDetailsRequest;
+
         /// <summary>
         /// Unlike the other handlers this does not check dataLib, so it relies on ConfigureData
-        /// having created it first.
+        /// having created it first. Only the latest request's readings are shown.
         /// </summary>
         private async void RefreshReadingsDetails(int anImportId)
         {
+            int request = ++_readingsDetailsRequest;
             DataTable importReadings = await dataLib.GetFTIRDataImportReadingsListView(anImportId);
-            grdReadings.AssignDataSource(importReadings);
+            if (request == _readingsDetailsRequest)
+            {
+                grdReadings.AssignDataSource(importReadings);
+            }
         }
 
         #endregion

@@ -164,10 +164,15 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.Instruments.GCAgilent.Dialogs
                 
             }
         }
+        private int _peakDetailsRequest;
         private async void RefreshPeakDetails(int anImportId)
         {
+            int request = ++_peakDetailsRequest;
             var details = await dataLib.GetGCDataImportPeakDetailsListView(anImportId);                               
-            grdPeakDetails.AssignDataSource(details);
+            if (request == _peakDetailsRequest)
+            {
+                grdPeakDetails.AssignDataSource(details);
+            }
         }
         private void riceSelected_CheckedChanged(object sender, EventArgs e)
         {
