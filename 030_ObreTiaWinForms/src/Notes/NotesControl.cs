@@ -60,9 +60,11 @@ namespace ObreTia.WinForms.Notes
             {
                 try
                 {
-                    // Convert.ToInt32 turns a null cell value into 0, not an exception, so only a
-                    // value that cannot be converted reaches the catch and yields null.
-                    return Convert.ToInt32(layoutView1.GetFocusedRowCellValue(LocalFieldNames.tf_NoteId));
+                    // A null cell value yields null, and a value that cannot be converted reaches
+                    // the catch and yields null.
+                    var value = layoutView1.GetFocusedRowCellValue(LocalFieldNames.tf_NoteId);
+                    if (value == null) return null;
+                    return Convert.ToInt32(value);
                 }
                 catch
                 {
@@ -134,12 +136,14 @@ namespace ObreTia.WinForms.Notes
 
         #region Add Edit Delete Notes
         /// <summary>
-        /// This is async void, so an exception from the data library is not seen by the caller, and
-        /// the wait cursor is not reset after a failure.
+        /// This is async void, so an exception from the data library is not seen by the caller; it
+        /// is shown here, and the wait cursor is always reset.
         /// </summary>
         private async void AddNote()
         {
             Cursor = Cursors.WaitCursor;
+            try
+            {
             using (AddEditRichTextNoteDlg addDlg = new AddEditRichTextNoteDlg(NotesModuleName))
             {
 
@@ -158,7 +162,15 @@ namespace ObreTia.WinForms.Notes
                     }
                 }
             }
-            Cursor = Cursors.Default;
+            }
+            catch (Exception ex)
+            {
+                MessageDisplay.ShowException(ex, Properties.Resources.NotesControl_AddNote_ProcResult_Title);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
         }
 
         private async void EditNote()
@@ -175,6 +187,11 @@ namespace ObreTia.WinForms.Notes
             // The note is reloaded from the data library rather than taken from the grid row, so
             // the dialog edits the stored version.
             var noteToEdit = await dataLib.GetNote((int)selectedNoteId);
+            if (noteToEdit == null)
+            {
+                Cursor = Cursors.Default;
+                return;
+            }
             using (AddEditRichTextNoteDlg editDlg = new AddEditRichTextNoteDlg(noteToEdit))
             {
                 if (editDlg.ShowDialog() == DialogResult.OK)
