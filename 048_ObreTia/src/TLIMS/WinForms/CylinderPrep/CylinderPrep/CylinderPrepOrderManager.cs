@@ -279,11 +279,11 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The list tab has no close button and is guarded here too.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tp != xtpMain)
             {
                 // BeginUpdate/EndUpdate batch the removal into one repaint.
                 xtcMain.BeginUpdate();
-                XtraTabPage tp = xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(tp);
                 // Disposing the page also disposes the controller docked inside it.
                 tp.Dispose();
