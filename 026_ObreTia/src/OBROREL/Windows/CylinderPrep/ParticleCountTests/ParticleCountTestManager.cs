@@ -109,12 +109,20 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.ParticleCountTests
                         }
                         if (success)
                         {
-                            // The Active page is selected before the refresh so the list showing
-                            // the new test is the one in view.
-                            nvpMain.SelectedPage = npActive;
-                            // Refreshes the active list, then finds and focuses the row whose
-                            // TestID equals the new ID.
-                            grdActive.OpenRefreshLocateFocus(testId, TableFieldNames._tf_TestID);
+                            // The page of the list showing the new test (Inactive when it was
+                            // closed) is selected before the refresh, so it is the one in view.
+                            // The list is refreshed, then the row whose TestID equals the new ID
+                            // is found and focused.
+                            if (addDlg.CurrentTest.CloseTransaction)
+                            {
+                                nvpMain.SelectedPage = npInactive;
+                                grdInactive.OpenRefreshLocateFocus(testId, TableFieldNames._tf_TestID);
+                            }
+                            else
+                            {
+                                nvpMain.SelectedPage = npActive;
+                                grdActive.OpenRefreshLocateFocus(testId, TableFieldNames._tf_TestID);
+                            }
                             OpenParticleCountTestController(testId);
                         }
                     }

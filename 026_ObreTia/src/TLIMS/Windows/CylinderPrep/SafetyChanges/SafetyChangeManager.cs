@@ -193,11 +193,20 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges
 
                         if (success)
                         {
-                            // The Active page is selected before the refresh and before the tab
-                            // opens. This puts the new change in the list the user lands on when
-                            // the tab is closed.
-                            nvpMain.SelectedPage = npActive;
-                            grdActive.OpenRefreshData();
+                            // The page of the list holding the new change (Inactive when it was
+                            // closed) is selected before the refresh and before the tab opens.
+                            // This puts the new change in the list the user lands on when the tab
+                            // is closed.
+                            if (addDlg.CurrentSafetyChange.CloseTransaction)
+                            {
+                                nvpMain.SelectedPage = npInactive;
+                                grdInactive.OpenRefreshData();
+                            }
+                            else
+                            {
+                                nvpMain.SelectedPage = npActive;
+                                grdActive.OpenRefreshData();
+                            }
                             OpenSafetyChangeController((int)operationId);
                         }
                         
