@@ -249,9 +249,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 }
 
                 xyDiagram2.AxisY.WholeRange.Auto = false;
-                // The X range is set to manual here, while the Y range is sized from the data
-                // below.
-                xyDiagram2.AxisX.WholeRange.Auto = false;
+                xyDiagram2.AxisY.VisualRange.Auto = false;
                 xyDiagram2.AxisY.Label.TextPattern = yAxisTextPattern;
 
                 // get the max and min recovery
@@ -360,7 +358,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 }
 
                 xyDiagram3.AxisY.WholeRange.Auto = false;
-                xyDiagram3.AxisX.WholeRange.Auto = false;
+                xyDiagram3.AxisY.VisualRange.Auto = false;
 
                 // get the max and min recovery
                 double? yMax3 = dtCals3.GetMaxiumValue("PercentRecovery");
@@ -391,7 +389,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 else
                 {
                     xyDiagram3.AxisY.WholeRange.Auto = true;
-                    xyDiagram3.AxisX.WholeRange.Auto = true;
+                    xyDiagram3.AxisY.VisualRange.Auto = true;
                 }
             }
         }
