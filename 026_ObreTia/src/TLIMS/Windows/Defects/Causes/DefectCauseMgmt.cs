@@ -45,7 +45,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Causes
 
             // Configure Lists:
             this.ConfigureData();
-            this.EnableDisableMenuButtons(true);
+            this.EnableDisableMenuButtons(this._CausesDataLib != null);
 
             // Set Default Tab Page:
             xtcMain.SelectedTabPage = xtpCauseTypes;
@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Causes
             }
             else
             {
-                EnableDisableMenuButtons(true);
+                EnableDisableMenuButtons(_CausesDataLib != null);
             }
         }
 

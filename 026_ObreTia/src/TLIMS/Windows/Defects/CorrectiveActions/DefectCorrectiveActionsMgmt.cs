@@ -54,11 +54,11 @@ public partial class DefectCorrectiveActionsMgmt : BaseControlPlugin
         base.Initialize();
 
         // With no connection, nothing is created or loaded, and the data library stays null, so
-        // the add, edit and delete handlers would fail when they call it.
+        // the add, edit and delete buttons stay disabled.
         ConfigureData();    // Configure the data objects
 
         // Menu buttons are enabled here because the types tab is the one selected next.
-        EnableDisableMenuButtons(true);
+        EnableDisableMenuButtons(_CorrectiveActionsDataLib != null);
 
         // Selecting the types tab explicitly means the audit tab is never the first one shown,
         // even if the designer default changes.
@@ -137,7 +137,7 @@ public partial class DefectCorrectiveActionsMgmt : BaseControlPlugin
     {
 
         // Editing is allowed everywhere except the audit tab, which is read-only.
-        var changeMenuState = true;
+        var changeMenuState = _CorrectiveActionsDataLib != null;
 
         // -- Requested the audit history for the currently selected type
         if (e.Page == xtpAuditHistory)

@@ -62,7 +62,7 @@ namespace ObreTia.TLIMS.Windows.Defects.DispositionTypes
 		{
 			base.Initialize();
 			ConfigureData();
-			EnableDisableMenuButtons(true);
+			EnableDisableMenuButtons(this._DispositionTypesDataLib != null);
 			this.xtcMain.SelectedTabPage = this.xtpDispositionTypes;
 		}
 
@@ -119,7 +119,7 @@ namespace ObreTia.TLIMS.Windows.Defects.DispositionTypes
 		/// </summary>
 		private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
 		{
-			bool blnEnabled = true;
+			bool blnEnabled = this._DispositionTypesDataLib != null;
 			if (e.Page == this.xtpAuditHistory)
 			{
 				// The history is filtered on entering the tab, so it always shows the type that

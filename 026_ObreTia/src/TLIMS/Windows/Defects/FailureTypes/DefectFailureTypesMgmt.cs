@@ -24,9 +24,9 @@ namespace ObreTia.TLIMS.Windows.Defects.FailureTypes {
             // is loaded. The lists are created with a null connection, so the first refresh must
             // come after this call.
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_FailureTypeDataLib != null);
             // Selecting the tab page here does not raise SelectedPageChanged when the page is
-            // already selected. EnableDisableMenuButtons(true) above therefore sets the button
+            // already selected. EnableDisableMenuButtons above therefore sets the button
             // state for the first display.
             xtcMain.SelectedTabPage = xtpFailureTypes;
         }
@@ -151,7 +151,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FailureTypes {
         #endregion
         #region Event Handlers
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) {
-            bool enableDisableItems = true;
+            bool enableDisableItems = _FailureTypeDataLib != null;
 
             // The audit list is filtered only when its tab is opened, using the failure type
             // selected at that moment. Add, Edit and Delete are disabled while the audit history

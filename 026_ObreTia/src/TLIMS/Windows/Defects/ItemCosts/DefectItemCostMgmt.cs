@@ -56,7 +56,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemCosts
             ConfigureData();
 
             // Start with the buttons enabled to match the cost tab selected on the next line.
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_ItemCostsDataLib != null);
             // Initialize always returns to the cost tab, whatever tab was showing before.
             xtcMain.SelectedTabPage = xtpDefectItemCosts;
 
@@ -124,7 +124,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemCosts
         /// <param name="e">Event arguments</param>
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool MenuButtonsEnabled = true;
+            bool MenuButtonsEnabled = _ItemCostsDataLib != null;
 
             if (e.Page == xtpAuditHistory)
             {

@@ -79,7 +79,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemGroups {
             // Data must be configured before the buttons are enabled, since the button handlers
             // use the data library created here.
             ConfigureData();
-            EnableDisableMenuButtons( isEnabled: true );
+            EnableDisableMenuButtons( isEnabled: _ItemGroupsDataLib != null );
 
             // Show defect item group list
             this.xtcMain.SelectedTabPage = this.xtpItemGroups;
@@ -143,7 +143,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ItemGroups {
         /// </summary>
         private void xtcMain_SelectedPageChanged( object sender, TabPageChangedEventArgs e ) {
 
-            var shouldEnableMenuButtons = true;
+            var shouldEnableMenuButtons = _ItemGroupsDataLib != null;
 
             if ( e.Page == this.xtpAuditHistory ) {
                 // The audit list is refreshed by name each time the tab is opened so it follows

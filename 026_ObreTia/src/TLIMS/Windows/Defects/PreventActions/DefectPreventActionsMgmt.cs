@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Windows.Defects.PreventActions
 
              ConfigureData();
 
-             EnableDisableMenuButtons(true);
+             EnableDisableMenuButtons(_PreventActionsDataLib != null);
 
              // force focus back to preventactions tab
              xtcMain.SelectedTabPage = xtpPreventActions;
@@ -136,7 +136,7 @@ namespace ObreTia.TLIMS.Windows.Defects.PreventActions
 
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _PreventActionsDataLib != null;
 
             // Leaving the types tab turns off the editing buttons, because they act on the types
             // grid, which is hidden there. The audit list is filtered to the selected type each

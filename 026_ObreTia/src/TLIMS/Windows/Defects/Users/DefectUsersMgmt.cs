@@ -26,14 +26,14 @@ namespace ObreTia.TLIMS.Windows.Defects.Users
 
         /// <summary>
         /// Runs after base.Initialize so Connection and SessionID are already set; without a
-        /// Connection no data is loaded, but the menu buttons are still enabled.
+        /// Connection no data is loaded and the menu buttons stay disabled.
         /// </summary>
         public override void Initialize()
         {
             base.Initialize();
 
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_UsersDataLib != null);
             xtcMain.SelectedTabPage = xtpUsers;
         }
 
@@ -81,7 +81,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Users
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            bool EnableMenu = true;
+            bool EnableMenu = _UsersDataLib != null;
             if (e.Page == xtpAuditHistory)
             {
                 defectUsersAuditsList1.ChangeUserName(this.defectUsersList1.SelectedUserName);
