@@ -396,9 +396,8 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
 
                     // NOTE: This forces the text to immediately update in the menu until the App cna be changed to the new Material
                     _CurrentNewDefect.MaterialNumber = materialSelectionDlg.CurrentMaterialSelection.MaterialNumber;
-                    // The editor is set directly because MaterialDescription on the object is not
-                    // updated here; when the description binding exists it supplies the text.
-                    teMaterialDescription.EditValue = materialSelectionDlg.CurrentMaterialSelection.MaterialDescription;
+                    _CurrentNewDefect.MaterialDescription = materialSelectionDlg.CurrentMaterialSelection.MaterialDescription;
+                    teMaterialDescription.EditValue = CurrentNewDefect.MaterialDescription;
                 }
             }
         }
