@@ -68,6 +68,10 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.Causes
                 // Runs on every call, unlike the one-time setup above, so a new DefectID reloads
                 // the causes list and the cached defect info.
                 defectCausesList1.ChangeDefectID(DefectID);
+                if(xtcMain.SelectedTabPage==xtpAllNotes)
+                {
+                    defectCausesAllNotesList1.ChangeDefectID(DefectID);
+                }
                 _DefectInfo = _DefectsDataLib.GetBaseDefect(DefectID);
 
             }

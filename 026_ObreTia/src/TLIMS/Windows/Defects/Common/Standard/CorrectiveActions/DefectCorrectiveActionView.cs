@@ -91,9 +91,14 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.CorrectiveActions
                     defectCorrectiveActionsAllNotesList1.SessionID = SessionID;
                 }
 
-                // This is the only list reloaded on every refresh; the notes lists reload from the
-                // row-change and tab-change events.
+                // The actions list is reloaded on every refresh; the notes lists reload from the
+                // row-change and tab-change events, and All Notes here too while its tab is shown.
                 defectCorrectiveActionsList1.ChangeDefectID(DefectID);
+
+                if (xtcMain.SelectedTabPage == xtpAllNotes)
+                {
+                    defectCorrectiveActionsAllNotesList1.ChangeDefectID(DefectID);
+                }
             }
         }
 

@@ -91,6 +91,11 @@ namespace ObreTia.TLIMS.Windows.Defects.Common.Standard.PreventActions
         // This runs on every call, even once the connections are set, so each call reloads the
         // actions list for the current DefectID.
         defectPreventActionsList1.ChangeDefectID(DefectID);
+
+        if (xtcMain.SelectedTabPage == xtpAllNotes)
+        {
+          defectPreventActionsAllNotesList1.ChangeDefectID(DefectID);
+        }
       }
     }
 
