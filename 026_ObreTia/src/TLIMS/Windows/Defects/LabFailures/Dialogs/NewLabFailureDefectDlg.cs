@@ -818,7 +818,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
             // 
             // rgNewCylStatus
             // 
-            this.rgNewCylStatus.EditValue = "FAIL";
+            this.rgNewCylStatus.EditValue = "FAILED";
             this.rgNewCylStatus.Location = new System.Drawing.Point(558, 90);
             this.rgNewCylStatus.MenuManager = this.bmBaseForm;
             this.rgNewCylStatus.Name = "rgNewCylStatus";

@@ -537,7 +537,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
             // 
             // rgNewCylStatus
             // 
-            this.rgNewCylStatus.EditValue = "FAIL";
+            this.rgNewCylStatus.EditValue = "FAILED";
             this.rgNewCylStatus.Location = new System.Drawing.Point(573, 92);
             this.rgNewCylStatus.MenuManager = this.bmBaseForm;
             this.rgNewCylStatus.Name = "rgNewCylStatus";

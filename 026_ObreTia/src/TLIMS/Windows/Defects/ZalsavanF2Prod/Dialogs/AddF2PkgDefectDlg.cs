@@ -905,7 +905,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
             // 
             // rgNewCylStatus
             // 
-            this.rgNewCylStatus.EditValue = "FAIL";
+            this.rgNewCylStatus.EditValue = "FAILED";
             this.rgNewCylStatus.Enabled = false;
             this.rgNewCylStatus.Location = new System.Drawing.Point(471, 68);
             this.rgNewCylStatus.MenuManager = this.bmBaseForm;
