@@ -32,6 +32,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
         }
         [Description("Fill Area Defect")]
         private NewFillAreaDefect _CurrentNewFillAreaDefect = null;
+        private object _LastFailureType = null;
 
         [Description("Additional Packages")]
         public AdditionalPackages CurrentAdditionalPackages
@@ -330,6 +331,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
                     // The bindings and the FillOperator default have just filled the editors.
                     // Clearing the flag here keeps that initial load from counting as a user edit.
                     this.EditValuesChanged = false;
+                    _LastFailureType = this.lueFailureType.EditValue;
 
                     // Hook up and show error messages
                     FormDXErrorProvider.DataSource = this.FormBindingSource;
@@ -346,12 +348,14 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures.Dialogs
 
         #region Event handlers
         /// <summary>
-        /// Each time the failure type validates, DefectDescription is overwritten with that type's
-        /// default description. Any text the user typed there is replaced. When no row is selected,
+        /// When the failure type validates with a changed value, DefectDescription is overwritten
+        /// with that type's default description. Any text the user typed there is replaced. When no row is selected,
         /// GetColumnValue returns null and the description becomes an empty string.
         /// </summary>
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             object FailureDescription = this.lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             if (FailureDescription != null)
             {

@@ -26,6 +26,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         #region Private Members
 
         private NewShipDef _CurrentNewDefect = new NewShipDef();
+        private object _LastFailureType = null;
 
         private ShippingDataLibrary _ShipDefDataLib;
 
@@ -397,6 +398,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
                     // Adding the bindings above can raise change notifications; this clears the
                     // flag so a freshly opened dialog does not count as edited.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
 
                     FormDXErrorProvider.DataSource = FormBindingSource;
                     FormDXErrorProvider.ContainerControl = this;
@@ -761,6 +763,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             // Choosing a failure type overwrites the defect description with that type's default
             // text, replacing anything typed. An empty selection clears it.
             object retVal = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);

@@ -21,6 +21,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
             get { return _CurrentCalCheckDefect; }
         }
         private NewCalCheckDefect _CurrentCalCheckDefect = new NewCalCheckDefect();
+        private object _LastFailureType = null;
 
         public AddCalCheckDefectDlg()
         {
@@ -140,6 +141,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
                     // Binding setup can raise change notifications, so the changed flag is cleared
                     // afterwards; otherwise a dialog the user never touched would count as edited.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
                     FormDXErrorProvider.DataSource = FormBindingSource;
                     FormDXErrorProvider.ContainerControl = this;
                 }
@@ -152,12 +154,14 @@ namespace ObreTia.TLIMS.Windows.Defects.CalibrationChecks.Dialogs
         }
 
         /// <summary>
-        /// Runs after the failure type is validated and overwrites any typed description with the
-        /// chosen type's default text, or with an empty string when the lookup has no value or no
+        /// Runs after the failure type is validated and, when it has changed, overwrites any typed
+        /// description with the chosen type's default text, or with an empty string when the lookup has no value or no
         /// description column value.
         /// </summary>
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             object defaultFailureDescription = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             
             if (defaultFailureDescription != null)

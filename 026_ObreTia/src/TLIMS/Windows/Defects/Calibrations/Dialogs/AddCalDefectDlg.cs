@@ -25,6 +25,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs
             get { return _CurrentCalDefect; }
         }
         private NewCalDefect _CurrentCalDefect = new NewCalDefect();
+        private object _LastFailureType = null;
 
         public AddCalDefectDlg()
         {
@@ -143,6 +144,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs
                     // Binding setup can raise change notifications, so the changed flag is cleared
                     // afterwards; otherwise a dialog the user never touched would count as edited.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
                     FormDXErrorProvider.DataSource = FormBindingSource;
                     FormDXErrorProvider.ContainerControl = this;
                 }
@@ -155,12 +157,14 @@ namespace ObreTia.TLIMS.Windows.Defects.Calibrations.Dialogs
         }
 
         /// <summary>
-        /// Runs after the failure type is validated and overwrites any typed description with the
-        /// chosen type's default text, or with an empty string when the lookup has no value or no
+        /// Runs after the failure type is validated and, when it has changed, overwrites any typed
+        /// description with the chosen type's default text, or with an empty string when the lookup has no value or no
         /// description column value.
         /// </summary>
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             object defaultFailureDescription = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             
             if (defaultFailureDescription != null)

@@ -28,6 +28,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
     {
         private CPDefectsDataLibrary _CPDefectsDataLib;
         private NewCPDefect _CurrentNewDefect;
+        private object _LastFailureType = null;
         private CylinderList _CylindersList;
         private IContainer components;
 
@@ -288,6 +289,7 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
                     // base form counts as user edits; clearing the flag here keeps an untouched
                     // dialog from looking modified.
                     EditValuesChanged=false;       // Since all the above binding were considered as "chainged values"
+                    _LastFailureType = lueFailureType.EditValue;
 
                     // Data validation
                     this.FormDXErrorProvider.DataSource=this.FormBindingSource;
@@ -302,6 +304,8 @@ namespace ObreTia.TLIMS.Windows.Defects.CylinderPrep.Dialogs
 
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             // NOTE: This forces the text to immediately update.
             var currDefect = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             // When no failure type is chosen the description is cleared rather than keeping the

@@ -24,6 +24,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
     {
         private ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types.FinalQCFailuresDataLibrary _FinalQCDataLib;
         private NewFinalQCDefect _CurrentNewDefect;
+        private object _LastFailureType = null;
         private ObreTia.TLIMS.ClientWebServices.SAPProductionTags.CylinderList _CylindersList;
 
         private System.ComponentModel.IContainer components;
@@ -283,6 +284,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
                     // Cleared after all bindings are added, so filling the controls from the
                     // record does not count as a user edit.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
 
                     // The error provider reads the same binding source, so HasErrors in
                     // btnOK_Click reflects these bound properties.
@@ -303,6 +305,8 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Dialogs
         /// </summary>
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             // set the NewFinalQCDefect.DefectDescription
             object desc = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             if (desc != null)

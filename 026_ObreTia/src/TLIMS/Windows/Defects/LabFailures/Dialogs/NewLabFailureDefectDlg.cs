@@ -21,6 +21,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
 
         // The main Lab Failure record being processed...
         private NewLabFailureDefect _CurrentLabDefect = null;
+        private object _LastFailureType = null;
 
         public NewLabFailureDefect CurrentLabDefect
         {
@@ -203,6 +204,7 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
                     // Cleared after the bindings push their initial values, so loading the record
                     // does not count as a user edit.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
                     
                     // The error provider reads errors from the bound record, and btnOK_Click
                     // checks HasErrors before accepting.
@@ -269,6 +271,8 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
         /// </summary>
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             object aValue = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
 
             if (aValue != null)

@@ -24,6 +24,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 
         // Holds the incoming/outgoing Receiving Defect
         private NewRcvDef _CurrentNewDefect = new NewRcvDef();
+        private object _LastFailureType = null;
         private string _LockedMaterialReferenceID = string.Empty;
 
         // Cylinder list for Locked Material Reference ID
@@ -497,6 +498,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
                     // Reset after the defaults and bindings above, so the values set during setup
                     // do not count as user edits.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
 
                     // Binds all DX controls to the error provider for validation
                     FormDXErrorProvider.DataSource = this.FormBindingSource;
@@ -1021,6 +1023,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
 
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             // Choosing a failure type overwrites any description typed before with that type's
             // default text, or with empty when it has none.
             object columnValue = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);

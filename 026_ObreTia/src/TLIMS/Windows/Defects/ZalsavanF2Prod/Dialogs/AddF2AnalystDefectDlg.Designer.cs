@@ -957,6 +957,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
 
         private ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types.ZalsavanF2DefectsDataLibrary _MedF2DefectsDataLib;
         private ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types.NewF2AnalysisDefect _CurrentF2TestDefect;
+        private object _LastFailureType = null;
 
         public ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types.NewF2AnalysisDefect CurrentF2TestDefect
         {
@@ -1076,6 +1077,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
                     memCylinderHistoryComments.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "CylinderHistoryComments", true, false));
 
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
 
                     FormDXErrorProvider.DataSource = FormBindingSource;
                     FormDXErrorProvider.ContainerControl = this;
@@ -1128,6 +1130,8 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
 
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             Object values = lueFailureType.GetColumnValue(TableFieldNames._tf_DefaultFailureDescription);
             if(values != null)
             {

@@ -17,6 +17,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
     {
         ZalsavanF2DefectsDataLibrary _PkgDefectDataLib = null;
         NewF2PkgDefect _CurrentPkgDefect = null;
+        object _LastFailureType = null;
         private IContainer components;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
@@ -258,6 +259,7 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
                     // Adding the bindings above can push the defect's values into the editors. The
                     // flag is reset afterwards so that this setup does not count as a user edit.
                     EditValuesChanged = false;
+                    _LastFailureType = lueFailureType.EditValue;
 
                     // The error provider reads validation errors from the same binding source.
                     // btnOK_Click relies on it through HasErrors.
@@ -345,9 +347,11 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
 
         private void lueFailureType_Validated(object sender, EventArgs e)
         {
+            if (object.Equals(lueFailureType.EditValue, _LastFailureType)) return;
+            _LastFailureType = lueFailureType.EditValue;
             // Choosing a failure type replaces the whole description with that type's default
-            // text. Anything the user typed there before is overwritten each time this editor
-            // validates.
+            // text. Anything the user typed there before is overwritten when this editor validates
+            // with a changed type.
             object val = lueFailureType.GetColumnValue(ObreTia.TLIMS.Data.TableFieldNames._tf_DefaultFailureDescription);
             if (val != null)
             {
