@@ -36,7 +36,9 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Types
 			CylinderHistoryComments = defectSource.CylinderHistoryComments;
 
 			ValveType = defectSource.ValveType;
+			ValveTypeDescription = defectSource.ValveTypeDescription;
 			ValveMaterial = defectSource.ValveMaterial;
+			ValveMaterialDescription = defectSource.ValveMaterialDescription;
 			ValveMfgMonth = defectSource.ValveMfgMonth;
 			ValveMfgYear = defectSource.ValveMfgYear;
 			ValveSerialNumber = defectSource.ValveSerialNumber;
