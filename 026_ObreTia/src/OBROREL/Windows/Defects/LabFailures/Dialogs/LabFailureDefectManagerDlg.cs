@@ -100,10 +100,13 @@ namespace ObreTia.TLIMS.Windows.Defects.LabFailures.Dialogs
           this.analytesList1.SessionID = this.SessionID;
         }
 
-        // This requires the defect to have a DefectID. It points both lists at that defect,
-        // whether it was just loaded or refreshed.
-        this.affectedCylindersList1.ChangeDefectID(this._CurrentLabFailureDefect.DefectID.Value);
-        this.analytesList1.ChangeDefectID(this._CurrentLabFailureDefect.DefectID.Value);
+        // This points both lists at the defect, whether it was just loaded or refreshed, when it
+        // has a DefectID; it has none when no row was found for it.
+        if (this._CurrentLabFailureDefect.DefectID != null)
+        {
+          this.affectedCylindersList1.ChangeDefectID(this._CurrentLabFailureDefect.DefectID.Value);
+          this.analytesList1.ChangeDefectID(this._CurrentLabFailureDefect.DefectID.Value);
+        }
 
         // Button state is recalculated on every load, so a defect that is now closed loses its
         // edit actions straight away.

@@ -98,11 +98,14 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Viewers
                 analytesList1.Connection = Connection;
                 analytesList1.SessionID = SessionID;
             }
-            // The defect must carry a DefectID by this point, because .Value is read directly.
-            // Both child lists are then pointed at that same id, so the Analytes and Affected
-            // Packages tabs always follow the defect shown on the Main tab.
-            affectedCylindersList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
-            analytesList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+            // Both child lists are pointed at the defect's id, so the Analytes and Affected
+            // Packages tabs follow the defect shown on the Main tab. A defect without a DefectID
+            // (no row was found for it) leaves them as they are.
+            if (_CurrentF2AnalysisDefect.DefectID != null)
+            {
+                affectedCylindersList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+                analytesList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+            }
             //load the data
             if (this.teCylinderID.DataBindings["EditValue"] == null)
                 BindComponents();

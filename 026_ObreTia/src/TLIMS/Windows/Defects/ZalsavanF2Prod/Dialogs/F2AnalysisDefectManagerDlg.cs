@@ -144,10 +144,13 @@ namespace ObreTia.TLIMS.Windows.Defects.ZalsavanF2Prod.Dialogs
                     analytesList1.SessionID = SessionID;
                 }
 
-                // DefectID must have a value here, or .Value throws. The lists are refreshed to
-                // the defect just loaded.
-                affectedCylindersList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
-                analytesList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+                // The lists are refreshed to the defect just loaded, when it has a DefectID; it has
+                // none when no row was found for it.
+                if (_CurrentF2AnalysisDefect.DefectID != null)
+                {
+                    affectedCylindersList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+                    analytesList1.ChangeDefectID(_CurrentF2AnalysisDefect.DefectID.Value);
+                }
 
                 // Button state depends on IsDefectOpen, so it is recomputed after each load.
                 EnableDisableMenuButtons();
