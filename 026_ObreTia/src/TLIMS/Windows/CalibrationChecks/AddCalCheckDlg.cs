@@ -250,7 +250,9 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                         // This runs after the box is checked, so the flow list loads only for
                         // instruments that use MFC flow. Other instruments get a null source
                         // below.
-                        this.lueMFCFlow.Properties.DataSource = await this.dataLib.LookupList_InstrumentMFCFlows(instrumentName);
+                        System.Data.DataTable mfcFlowsDataTable = await this.dataLib.LookupList_InstrumentMFCFlows(instrumentName);
+                        if (instrumentName == this.lueInstrument.EditValue?.ToString())
+                            this.lueMFCFlow.Properties.DataSource = mfcFlowsDataTable;
                     }
                     else
                     {

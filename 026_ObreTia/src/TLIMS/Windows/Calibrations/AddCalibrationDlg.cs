@@ -190,6 +190,9 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                 // The standards list is always reloaded for the new instrument, even when its name
                 // is empty.
                 DataTable dt = await dataLib.LookupList_InstrumentStandards(instrumentName);
+                // A later instrument change has superseded this one; its list is discarded.
+                if (instrumentName != (lueInstrument.EditValue?.ToString() ?? string.Empty))
+                    return;
 
                 // The previous standard belongs to the old instrument, so it is cleared before the
                 // new list is bound.
@@ -222,7 +225,9 @@ namespace ObreTia.TLIMS.Windows.Calibrations
                         ceUseMFCFlow.Checked = true;
                         ceUseMFCFlow.Enabled = true;
                         lueMFCFlow.Enabled = true;
-                        lueMFCFlow.Properties.DataSource = await dataLib.LookupList_InstrumentMFCFlows(instrumentName);
+                        DataTable mfcFlowsDataTable = await dataLib.LookupList_InstrumentMFCFlows(instrumentName);
+                        if (instrumentName == (lueInstrument.EditValue?.ToString() ?? string.Empty))
+                            lueMFCFlow.Properties.DataSource = mfcFlowsDataTable;
                     }
                     else
                     {
