@@ -19,6 +19,11 @@ namespace TLIMS.Tests.Data {
         }
 
         [Fact]
+        public void VersionEqualToTheMinimumPassesWhateverTheNumberOfParts() {
+            Assert.True(new AppVersionCheck().IsThisVersionOK("2.1", "2.1.0.0"));
+        }
+
+        [Fact]
         public void ConnectionLoadedFromStorageIsNotEncryptedAgain() {
             string saved = DataSecurity.Encrypt(NoServer);
             Assert.Equal(NoServer, DataSecurity.Decrypt(new Connection("Lab", saved, true).ConnectionString));

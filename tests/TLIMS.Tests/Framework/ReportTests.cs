@@ -67,6 +67,22 @@ namespace TLIMS.Tests.Framework {
         }
 
         [Fact]
+        public void LoadedReportParametersAreAnnouncedToBoundControls() {
+            // A grid bound to the group's parameters hears of the load and shows the new rows.
+            var groupParameters = new DataTable();
+            groupParameters.Columns.Add("ParameterName");
+            groupParameters.Columns.Add("Description");
+            groupParameters.Columns.Add("Visible", typeof(bool));
+            groupParameters.Rows.Add("LotNumber", "Lot", true);
+            var values = new AppReportParameters();
+            int changes = 0;
+            values.ListChanged += (s, e) => changes++;
+            values.LoadParametersFromDataTable(groupParameters);
+            Assert.NotEqual(0, changes);
+            Assert.Single(values);
+        }
+
+        [Fact]
         public void ReportListsWithNoServerComeBackEmptyWithTheReason() {
             // ReportsListOld and ReportDialog load these lists; the screens show the connection error themselves.
             var data = new ReportDataObjects(new SqlConnection(NoServer));

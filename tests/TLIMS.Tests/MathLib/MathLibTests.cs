@@ -20,6 +20,14 @@ namespace TLIMS.Tests.MathLib {
         }
 
         [Fact]
+        public void DeviationsAndStandardErrorOfSpreadReadings() {
+            var regression = new SimpleLinearRegression { ReadingList = Points(0, 1, 2, 5, 4, 3) };
+            Assert.Equal(2, regression.StandardDeviationX(), 10);
+            Assert.Equal(2, regression.StandardDeviationY(), 10);
+            Assert.Equal(System.Math.Sqrt(6), regression.CalculateStandardError(), 10);
+        }
+
+        [Fact]
         public void QuadraticFitRecoversCoefficients() {
             // y = 2x² - 3x + 1
             var points = Points(0, 1, 1, 0, 2, 3, 3, 10, 4, 21);

@@ -4,6 +4,7 @@ using System.Linq;
 using ObreTia.TLIMS.Data.Controls.Instrument;
 using ObreTia.TLIMS.PlugIns.Draravo.IC;
 using ObreTia.TLIMS.PlugIns.Draravo.IC.Data;
+using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab;
 using ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab.FTIR.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.Zalsavan.CorrosivesLab.GC.Data;
@@ -114,6 +115,28 @@ namespace TLIMS.Tests.PlugIns {
         }
 
         [Fact]
+        public void TheICChromeleonReaderTakesEveryPeakOfALongIntegrationTable() {
+            // 45 more numbered peaks after the three of the plain report: the table runs to row 60.
+            string peaks = string.Concat(Enumerable.Range(4, 45).Select(n => n + ",Peak " + n + ",6.5,1.0,2.0,1.0,1.0,0.5\r\n"));
+            string file = WriteFile("ic.csv", ChromeleonReport(true) + peaks);
+            try {
+                IParserResult result = new ICChromeleonParserService().ProcessICChromeleonFile(new FileInfo(file));
+                Assert.Equal(ParserStatuses.Parsed, result.ParserStatus);
+                var report = Assert.IsType<ICChromeleonOutputReport>(result.ParserResultData);
+                Assert.Equal(48, report.SampleReadings.Count);
+                Assert.Equal(48, report.SampleReadings[47].Number);
+                Assert.Equal("Peak 48", report.SampleReadings[47].PeakName);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void NewClarityDefaultsGiveAnEmptyFilterMaskText() {
+            var defaults = new ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes.ClarityDefault();
+            Assert.Equal(string.Empty, defaults.FilterMaskText);
+        }
+
+        [Fact]
         public void AChromeleonReportWithoutIntegrationResultsGivesNoReadingsAndAMissingFileFails() {
             string file = WriteFile("ic.csv", ChromeleonReport(false));
             try {
@@ -185,6 +208,15 @@ namespace TLIMS.Tests.PlugIns {
                 Assert.True(gc.Readings.All(r => string.IsNullOrEmpty(r.Analyte) && r.AmountPPMV == 0));
             }
             finally { File.Delete(ftirFile); File.Delete(gcFile); }
+        }
+
+        // LogBookTestImporterDlg lists the import runs of its own lab assignment.
+        [Fact]
+        public void TheImportRunsListIsAskedForTheLabAssignmentGiven() {
+            using (var server = new FakeServer("{'__default_empty_table__': true}")) {
+                new ProcessAnalyzerDataLibrary(server.ConnectionString, 1).GetLogBookLabAssignmentImportRunsListView(7).Wait();
+                Assert.Contains("ImportRuns_ListView_GetList](@pLabAssignmentID=7)", server.Log);
+            }
         }
     }
 }

@@ -97,6 +97,14 @@ namespace TLIMS.Tests.PlugIns {
         }
 
         [Fact]
+        public void ACopiedShipmentLineKeepsTheRentalTerms() {
+            var line = new ShipmentLine { Terms = "30 DAY RENTAL" };
+            var copy = new ShipmentLine();
+            copy.CloneSelfFromCopy(line);
+            Assert.Equal("30 DAY RENTAL", copy.Terms);
+        }
+
+        [Fact]
         public void AnOverrideCylinderIdEqualToTheCylinderIdIsAnError() {
             var cylinder = new OverrideCylinder();
             cylinder.SetDataObjectFromDataRow(Row(("LineID", 42), ("CylinderID", "CYL-1"), ("OverrideCylinderID", DBNull.Value)));

@@ -185,5 +185,15 @@ namespace TLIMS.Tests.PlugIns {
             Assert.Equal(1, files.GetSelectedCount());
             Assert.False(files.GetItemByImportFileName(@"c:\gc\run1.txt").Selected);
         }
+
+        [Fact]
+        public void AFileWithNoNameYetIsSkippedWhenANameIsLookedUp() {
+            var files = new ImportFiles();
+            files.Add(new ImportFile { LabAssignmentID = 10, TestID = 3 });
+            files.Add(new ImportFile { LabAssignmentID = 10, TestID = 3, DataFileName = @"C:\GC\RUN2.TXT" });
+
+            Assert.Same(files[1], files.GetItemByImportFileName(@"c:\gc\run2.txt"));
+            Assert.Null(files.GetItemByImportFileName(@"c:\gc\run3.txt"));
+        }
     }
 }

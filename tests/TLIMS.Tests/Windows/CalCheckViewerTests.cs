@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraVerticalGrid;
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.CalChecks;
+using ObreTia.TLIMS.Data.Instruments;
+using ObreTia.TLIMS.Windows.CalibrationChecks;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
@@ -41,6 +46,27 @@ namespace TLIMS.Tests.Windows {
             Assert.Contains("cp_ins_200_Instrument_CalibrationChecks_GetInfo](@pCalibrationCheckID=57)", sent);
             Assert.DoesNotContain("password=0 chars", sent);
             Assert.Equal("CalCheckControllerDlg: Viewing Cal Check #57, GC-1, JDOE", shown);
+        }
+
+        // An injection of a check that has no analyte readings opens for editing with an empty readings grid.
+        [Fact]
+        public void AnInjectionWithoutReadingsOpensForEditing() {
+            object shown = null;
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'Common.cp_lib_04_UOMs_LookupList': {'tables': [{'columns': [['UOM','nvarchar']], 'rows': []}, {'columns': [['UOM','nvarchar']], 'rows': [['PPM']]}]}}"))
+            using (var dlg = new EditCalCheckReadingDlg(server.ConnectionString, new CalCheckInjection { InjectionId = 5 }, InjectionModes.Normal))
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                // Closes the dialog once its readings grid is filled (10 s at most).
+                var grid = (VGridControl)dlg.Controls.Find("vgReadings", true)[0];
+                var watch = Stopwatch.StartNew();
+                timer.Tick += (s, e) => {
+                    shown = grid.DataSource;
+                    if (shown != null || watch.Elapsed.TotalSeconds > 10) dlg.Close();
+                };
+                timer.Start();
+                dlg.ShowDialog();
+            }
+            Assert.NotNull(shown);
+            Assert.Empty((IEnumerable<CalCheckAnalyteReadingModel>)shown);
         }
     }
 }

@@ -1,5 +1,9 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using ObreTia.TLIMS.Windows.AnalysisTemplates.Dialogs;
 using ObreTia.TLIMS.Windows.ControlLimitCalculations;
 using Xunit;
 
@@ -24,6 +28,19 @@ namespace TLIMS.Tests.Windows {
                 dlg.btnOK.PerformClick();
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
                 Assert.Equal("XBAR3S", dlg.CurrentCLCalculation.CLCalcName);
+            }
+        }
+
+        // A template step's cylinder sequence typed past the 16-bit range and added with Plus: the
+        // dialog stays up and the list is left as it was.
+        [Fact]
+        public void TemplateStepSequencePastTheShortRangeIsNotAdded() {
+            using (var dlg = new AddEditTemplateStepDlg(null, 1, "T1", new DataTable(), new DataTable(), 1)) {
+                dlg.Show();
+                var sequence = (ButtonEdit)dlg.Controls.Find("beSequenceNumber", true)[0];
+                sequence.EditValue = 40000m;
+                sequence.PerformClick(sequence.Properties.Buttons.First(b => b.Kind == ButtonPredefines.Plus));
+                Assert.Empty(dlg.CurrentAnalysisTemplateStep.CylinderSequences);
             }
         }
     }
