@@ -34,9 +34,9 @@ namespace ObreTia.TLIMS.Locations
         {
             base.Initialize();
             ConfigureData();
-            // Initialize always enables every edit button and opens the Locations tab, whatever
-            // tab and button state the control had before.
-            EnableDisableMenuButtons(true);
+            // Initialize enables every edit button once the data library exists and opens the
+            // Locations tab, whatever tab and button state the control had before.
+            EnableDisableMenuButtons(_LocationsDataLibrary != null);
             xtcMain.SelectedTabPage = xtpLocations;
         }
 
@@ -88,13 +88,13 @@ namespace ObreTia.TLIMS.Locations
         }
 
         /// <summary>
-        /// Leaving the Audit History tab turns the four edit buttons back on, and entering it turns
-        /// them off. The other two tabs leave them on, so New Env Reading and Add Location still
-        /// work while the readings log is showing.
+        /// Leaving the Audit History tab turns the four edit buttons back on once the data library
+        /// exists, and entering it turns them off. The other two tabs leave them on, so New Env
+        /// Reading and Add Location still work while the readings log is showing.
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isVisibleButtons = true;
+            bool isVisibleButtons = _LocationsDataLibrary != null;
             if (e.Page == xtpAuditHistory)
             {
                 // The audit and readings lists are refreshed only when their tab is entered, so

@@ -29,15 +29,15 @@ namespace ObreTia.TLIMS.Windows.DocumentTypes
         #region Overrides
 
         /// <summary>
-        /// Sets up data access, then enables the Add/Edit/Delete buttons and forces the list tab to
-        /// the front so the buttons match the visible page.
+        /// Sets up data access, then enables the Add/Edit/Delete buttons if the data library exists
+        /// and forces the list tab to the front so the buttons match the visible page.
         /// </summary>
         public override void Initialize()
         {
             base.Initialize();
             
             ConfigureData();            
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(this._DocumentTypesDataLibrary != null);
 
             this.xtcMain.SelectedTabPage = this.xtpDocumentTypes;
         }
@@ -48,7 +48,7 @@ namespace ObreTia.TLIMS.Windows.DocumentTypes
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isAddObjectsMenusActive = true;
+            bool isAddObjectsMenusActive = this._DocumentTypesDataLibrary != null;
 
             if (e.Page == this.xtpAuditHistory)
             {

@@ -51,8 +51,8 @@ namespace ObreTia.TLIMS.Windows.MethodTypes
             base.Initialize();
 
             ConfigureData();
-            // The buttons are enabled whether or not a connection was available.
-            EnableDisableMenuButtons(true);
+            // The buttons are enabled only if a connection was available to create the data library.
+            EnableDisableMenuButtons(_MethodTypeDataLibrary != null);
 
             // The method types tab is selected after the data is loaded. The page-changed handler
             // runs only if this actually changes the page.
@@ -104,7 +104,7 @@ namespace ObreTia.TLIMS.Windows.MethodTypes
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _MethodTypeDataLibrary != null;
             if (e.Page == xtpAuditHistory)
             {
                 // The audit list is reloaded only when its tab is opened, using the name selected

@@ -77,7 +77,7 @@ namespace ObreTia.TLIMS.Windows.NoteTypes
 
 			ConfigureData();
 
-			this.EnableDisableMenuButtons(true);
+			this.EnableDisableMenuButtons(_NoteTypesDataLibrary != null);
 
 			// Selecting the Note Types tab here runs the page-changed handler only if the
 			// selection actually changes.
@@ -148,7 +148,7 @@ namespace ObreTia.TLIMS.Windows.NoteTypes
 		/// </summary>
 		private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
 		{
-			bool enableDisableMenus = true;
+			bool enableDisableMenus = _NoteTypesDataLibrary != null;
 			XtraTabPage tabPage = e.Page;
 			
 			if (tabPage == xtpAuditHistory)
@@ -158,7 +158,7 @@ namespace ObreTia.TLIMS.Windows.NoteTypes
 				// when first shown.
 				noteTypesAuditList1.ChangeNoteTypeName(noteTypesList1.SelectedNoteTypeName);
 				// Add, edit and delete act on the note types grid, so they are disabled while the
-				// audit tab is showing and re-enabled for any other tab.
+				// audit tab is showing and re-enabled for any other tab once the data library exists.
 				enableDisableMenus = false;
 			}
 

@@ -21,9 +21,10 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates
         {
             base.Initialize();
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_TemplateDataLibrary != null);
             // The Audit History tab must not stay active after Initialize. If it was active, this
-            // change runs xtcMain_SelectedPageChanged, which re-enables the editing buttons.
+            // change runs xtcMain_SelectedPageChanged, which re-enables the editing buttons once the
+            // data library exists.
             xtcMain.SelectedTabPage = xtpAnalysisTemplates;
         }
 
@@ -82,7 +83,7 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // While the Audit History tab is active the add/edit/delete menu buttons are disabled.
-            bool isEnabled = true;
+            bool isEnabled = _TemplateDataLibrary != null;
             if (e.Page == this.xtpAuditHistory)
             {
                 // The audit list is loaded only when its tab is opened, for whichever template is

@@ -31,7 +31,7 @@ namespace ObreTia.TLIMS.Windows.AnalysisTypes
             // enabling waits for the tab change handler.
             if (RunEnableMenuButtonsAtInitialization)
             {
-                EnableDisableMenuButtons(true);
+                EnableDisableMenuButtons(_AnalysisTypeDataLibrary != null);
             }
 
             // Opens on the list tab so the buttons match the page shown.
@@ -178,7 +178,7 @@ namespace ObreTia.TLIMS.Windows.AnalysisTypes
             // history is shown.
             if (e.Page == xtpMain)
             {
-                enableItems = true;
+                enableItems = _AnalysisTypeDataLibrary != null;
             }
             if (e.Page == xtpAuditHistory)
             {

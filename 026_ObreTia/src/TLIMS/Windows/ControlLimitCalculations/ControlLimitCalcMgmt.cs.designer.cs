@@ -59,7 +59,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
 
 	        ConfigureData();
 
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_CLCalcDataLib != null);
 
             // Set to first page
             this.xtcMain.SelectedTabPage = xtpCalculations;
@@ -111,7 +111,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitCalculations
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _CLCalcDataLib != null;
             if(e.Page == xtpAuditHistory)
             {
                 this.controlLimitCalculationAuditsList1.ChangeCLCalcName(this.controlLimitCalculationsList1.SelectedCLCalcName);

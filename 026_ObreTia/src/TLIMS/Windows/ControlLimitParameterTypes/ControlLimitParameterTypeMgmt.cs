@@ -84,7 +84,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitParameterTypes
         //---------------------------------------------------------------------
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool lEnabled = true;
+            bool lEnabled = _CLParamTypeDataLib != null;
 
             if (e.Page == xtpAuditHistory)
             {
@@ -92,7 +92,7 @@ namespace ObreTia.TLIMS.Windows.ControlLimitParameterTypes
                 // so it does not follow later selection changes.
                 controlLimitParameterTypesAuditsList1.ChangeParameterName(controlLimitParameterTypesList1.SelectedParameterName);
                 // Add, Edit and Delete act on the types grid, so they are disabled while the audit
-                // tab is shown. Any other tab re-enables them.
+                // tab is shown. Any other tab re-enables them once the data library exists.
                 lEnabled = false;
             }
 

@@ -46,7 +46,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
             // Data must be set up before the buttons are enabled, because their handlers use
             // _CylSizesDataLib.
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_CylSizesDataLib != null);
 
             // Selecting the first tab here resets the screen whenever Initialize runs, wherever
             // the designer left it.
@@ -56,7 +56,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
         private void ConfigureData()
         {
             // With no connection nothing is set up, _CylSizesDataLib stays null, and the Add, Edit
-            // and Delete paths that call it will fail.
+            // and Delete buttons stay disabled.
             if (this.Connection != null)
             {
                 // The null checks keep a repeat call from replacing the library or the lists'
@@ -92,7 +92,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool canEnableEdits = true;
+            bool canEnableEdits = _CylSizesDataLib != null;
 
             if (e.Page == xtpAuditHistory)
             {
@@ -100,7 +100,7 @@ namespace ObreTia.TLIMS.Windows.CylinderSizes
                 // follows the selection at that moment and not later row changes.
                 cylinderSizesAuditHistoryList1.ChangeCylinderSizeID(cylinderSizesList1.SelectedCylinderSizeID);
                 // Add, Edit and Delete act on the sizes grid, so they stay disabled while the
-                // history tab is shown and come back on any other tab.
+                // history tab is shown and come back on any other tab once the data library exists.
                 canEnableEdits = false;
             }
 

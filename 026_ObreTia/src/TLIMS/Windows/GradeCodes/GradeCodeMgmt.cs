@@ -28,7 +28,7 @@ namespace ObreTia.TLIMS.Windows.GradeCodes
             base.Initialize();
 			
 			ConfigureData();
-			EnableDisableMenuButtons(true);
+			EnableDisableMenuButtons(_GradeCodesDataLib != null);
 
 			// Setting the page here can raise SelectedPageChanged, which sets the buttons again
 			// for the page that ends up selected.
@@ -71,7 +71,7 @@ namespace ObreTia.TLIMS.Windows.GradeCodes
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _GradeCodesDataLib != null;
 
             if (e.Page == xtpAuditHistory)
             {

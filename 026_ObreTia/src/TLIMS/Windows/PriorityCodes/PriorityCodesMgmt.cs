@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.Windows.PriorityCodes
             ConfigureData();
             if (RunEnableMenuButtonsAtInitialization)
             {
-                EnableDisableMenuButtons(true);
+                EnableDisableMenuButtons(_PriorityCodesDataLib != null);
             }
             SetActiveTabPage(xtpMain);
         }
@@ -176,7 +176,7 @@ namespace ObreTia.TLIMS.Windows.PriorityCodes
             bool showMgmtControlMenuBar = false;
             if (e.Page == xtpMain)
             {
-                showMgmtControlMenuBar = true;
+                showMgmtControlMenuBar = _PriorityCodesDataLib != null;
             }
             if (e.Page == xtpAuditHistory)
             {

@@ -49,7 +49,7 @@ namespace ObreTia.TLIMS.Windows.UOMs
             this.ConfigureData();
             // Only Add, Edit and Delete UOM are switched here. Reports and Conversion Calc keep
             // whatever state the designer gave them.
-            this.EnableDisableMenuButtons(true);
+            this.EnableDisableMenuButtons(this._UOMDataLibrary != null);
 
             this.xtcMain.SelectedTabPage = this.xtpMain;
         }
@@ -267,8 +267,8 @@ namespace ObreTia.TLIMS.Windows.UOMs
 
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            // Switching tabs turns the unit buttons back on.
-            this.EnableDisableMenuButtons(true);
+            // Switching tabs turns the unit buttons back on once the data library exists.
+            this.EnableDisableMenuButtons(this._UOMDataLibrary != null);
         }
 
         private void blbiConversion_ItemClick(object sender, ItemClickEventArgs e)

@@ -86,7 +86,7 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
     // Configure Data.
     ConfigureData();
     // Starts on the Active tab, where New and Edit apply.
-    EnableDisableMenuButtons(true);
+    EnableDisableMenuButtons(_DefectsDataLib != null);
     xtcMain.SelectedTabPage = xtpMain;
   }
 
@@ -131,9 +131,9 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
   /// This <i>EventHandler</i> implements local processing for when the Page changes.
   /// </summary>
   private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) {
-    bool isEnabled = true;
+    bool isEnabled = _DefectsDataLib != null;
     if (e.Page == xtpMain){
-      isEnabled = true;
+      isEnabled = _DefectsDataLib != null;
       // Each tab keeps its own last-selected ID, so switching tabs reloads that list and puts
       // focus back on its row.
       OpenRefreshAndLocate(ActiveSelectedDefectID);
@@ -141,7 +141,8 @@ public class CPDefectsMgmt : BaseMgmtControlPlugin
     }
     if (e.Page == xtpClosed){
       // Editing and creating work only on the active list, so both buttons are turned off while
-      // the Recently Closed tab is showing. Re-entering the Active tab turns them back on.
+      // the Recently Closed tab is showing. Re-entering the Active tab turns them back on once
+      // the data library exists.
       isEnabled = false;
       OpenRefreshAndLocateForClosed(ClosedSelectedDefectID);
     }

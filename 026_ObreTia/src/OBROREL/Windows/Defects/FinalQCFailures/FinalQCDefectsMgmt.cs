@@ -53,7 +53,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 		{
 			base.Initialize();
 			ConfigureData();
-			EnableDisableMenuButtons(isEnabled: true);
+			EnableDisableMenuButtons(isEnabled: _DefectsDataLib != null);
 			xtcMain.SelectedTabPage = xtpMain;
 		}
 
@@ -96,12 +96,12 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures
 
 		private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
 		{
-			bool isEnabled = true;
+			bool isEnabled = _DefectsDataLib != null;
 			// The Active tab allows new and edit, while the Closed tab turns them off. Switching
 			// tabs reloads that tab's list and tries to refocus the defect last selected there.
 			if (e.Page == xtpMain)
 			{
-				isEnabled = true;
+				isEnabled = _DefectsDataLib != null;
 				OpenRefreshAndLocate(ActiveSelectedDefectID);
 			}
 			if (e.Page == xtpClosed)

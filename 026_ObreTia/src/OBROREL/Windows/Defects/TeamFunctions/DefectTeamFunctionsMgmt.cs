@@ -73,7 +73,7 @@ namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions
             ConfigureData();
             // Buttons are re-enabled because Initialize also forces the team list tab below, where
             // editing is allowed.
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_TeamFunctionsDataLib != null);
             // Setting the page here may raise SelectedPageChanged, which recomputes the button
             // state for that page.
             xtcMain.SelectedTabPage = xtpDefectFunctions;
@@ -133,7 +133,7 @@ namespace ObreTia.TLIMS.Windows.Defects.TeamFunctions
         /// <param name="e"></param>
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            bool isAllowedEditing = true;
+            bool isAllowedEditing = _TeamFunctionsDataLib != null;
             // The audit tab is read-only: it is filtered to the team selected in the list, and
             // add, edit and delete are switched off while it is shown.
             if ( e.Page == xtpAuditList )

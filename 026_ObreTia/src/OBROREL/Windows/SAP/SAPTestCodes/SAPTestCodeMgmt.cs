@@ -36,7 +36,7 @@ namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
             // Enable/Disable Menu Buttons based upon privileges
             if (RunEnableMenuButtonsAtInitialization)
             {
-                EnableDisableMenuButtons(true);
+                EnableDisableMenuButtons(_SAPTestCodeDataLib != null);
             }
 
             SetActiveTabPage(xtpMain);

@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures
             //set configuration
             ConfigureData();
 
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_DefectsDataLib != null);
             //set initial tab shown
             xtcMain.SelectedTabPage = xtpMain;
         }
@@ -108,10 +108,10 @@ namespace ObreTia.TLIMS.Windows.Defects.FillFailures
 
         private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _DefectsDataLib != null;
             if (e.Page == this.xtpMain)
             {
-                isEnabled = true;
+                isEnabled = _DefectsDataLib != null;
                 // Reloads the active list on every switch back to this tab, so edits made
                 // elsewhere show up, then refocuses the last active selection.
                 OpenRefreshAndLocate(ActiveSelectedDefectID);

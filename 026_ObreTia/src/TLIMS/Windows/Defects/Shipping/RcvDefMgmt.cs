@@ -40,7 +40,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
             this.ConfigureData();
 
             // Buttons start enabled because the main tab is selected on the next line.
-            this.EnableDisableMenuButtons(true);
+            this.EnableDisableMenuButtons(this._RCVDefDataLib != null);
             this.xtcMain.SelectedTabPage = this.xtpMain;
         }
 
@@ -82,11 +82,11 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isEnableMenuButtonsRequested = true;
+            bool isEnableMenuButtonsRequested = this._RCVDefDataLib != null;
 
             if (e.Page == this.xtpMain)
             {
-                isEnableMenuButtonsRequested = true;
+                isEnableMenuButtonsRequested = this._RCVDefDataLib != null;
 
                 this.OpenRefreshAndLocate(this.ActiveSelectedDefectID);
             }

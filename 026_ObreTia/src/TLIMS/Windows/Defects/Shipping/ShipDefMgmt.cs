@@ -64,7 +64,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
         {
             base.Initialize();
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_DefectsDataLib != null);
             xtcMain.SelectedTabPage = xtpMain;
         }
 
@@ -122,11 +122,11 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isEnabled = true;
+            bool isEnabled = _DefectsDataLib != null;
 
             if (e.Page == xtpMain)
             {
-                isEnabled = true;
+                isEnabled = _DefectsDataLib != null;
                 OpenRefreshAndLocate(ActiveSelectedDefectID);
             }
 

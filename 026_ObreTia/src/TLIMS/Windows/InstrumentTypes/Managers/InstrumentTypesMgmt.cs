@@ -90,7 +90,7 @@ namespace ObreTia.TLIMS.Windows.InstrumentTypes.Managers
       base.Initialize();
 
       ConfigureData();
-      EnableDisableMenuButtons(true);
+      EnableDisableMenuButtons(_InstrumentTypesDataLibrary != null);
       // Starting on the list tab keeps the audit tab from loading until a type is chosen, and
       // keeps the buttons enabled.
       xtcMain.SelectedTabPage = xtpInstrumentTypes;
@@ -146,7 +146,7 @@ namespace ObreTia.TLIMS.Windows.InstrumentTypes.Managers
     /// </summary>
     private void xtcMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
     {
-      bool lenableButtons = true;
+      bool lenableButtons = _InstrumentTypesDataLibrary != null;
 
       if (e.Page == xtpAuditHistory)
       {

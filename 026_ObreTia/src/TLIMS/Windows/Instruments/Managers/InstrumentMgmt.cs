@@ -41,7 +41,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers
         {
             base.Initialize();
             ConfigureData();
-            EnableDisableMenuButtons(true);
+            EnableDisableMenuButtons(_InstrumentsDataLibrary != null);
             EnableDisableZALRARELChartsButtons(false);
             EnableDisableBlenderButtons(false);
             xtcMain.SelectedTabPage = xtpInstruments;
@@ -151,7 +151,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers
         /// </summary>
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            Boolean menuIsEnabled = true;
+            Boolean menuIsEnabled = _InstrumentsDataLibrary != null;
             Boolean isZALRAREL = false;
             Boolean isMFC = false;
 
@@ -186,7 +186,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers
             {
                 instrumentMFCFlowsList1.ChangeInstrumentName(instrumentsList1.SelectedInstrumentName);
                 menuIsEnabled = false;
-                isMFC = true;
+                isMFC = _InstrumentsDataLibrary != null;
             }
             if (e.Page == xtpRackMembers)
             {

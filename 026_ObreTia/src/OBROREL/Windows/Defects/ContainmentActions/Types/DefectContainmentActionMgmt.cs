@@ -37,8 +37,8 @@ namespace ObreTia.TLIMS.Windows.Defects.ContainmentActions.Types
         {
             base.Initialize();
             ConfigureData();
-            EnableDisableMenuButtons(true);
-            // Selecting the list tab can raise SelectedPageChanged, which enables the buttons
+            EnableDisableMenuButtons(_ContainmentActionsDataLib != null);
+            // Selecting the list tab can raise SelectedPageChanged, which sets the buttons
             // again, matching the call above.
             xtcMain.SelectedTabPage = xtpContainmentActions;
         }
@@ -91,14 +91,14 @@ namespace ObreTia.TLIMS.Windows.Defects.ContainmentActions.Types
 
         private void xtcMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            bool isAllowed = true;
+            bool isAllowed = _ContainmentActionsDataLib != null;
 
             if (e.Page == xtpAuditHistory)
             {
                 // History is loaded only when its tab is opened, so it reflects the type selected
                 // on the list at that moment. Add, edit and delete stay disabled on this tab
                 // because they act on the list's selection. Switching back to the list tab turns
-                // them on again.
+                // them on again once the data library exists.
                 defectContainmentActionsAuditsList1.ChangeContainmentActionType(defectContainmentActionsList1.SelectedContainmentActionType);
                 isAllowed = false;
             }
