@@ -125,9 +125,10 @@ namespace ObreTia.Reports
         {
             NORLAVEXXtraParameter ReportParam = null;
 
-            foreach (NORLAVEXXtraParameter AReportParameter in Parameters)
+            foreach (Parameter item in Parameters)
             {
-                if (AReportParameter.Name.Equals(aParameterName, StringComparison.CurrentCultureIgnoreCase))
+                NORLAVEXXtraParameter AReportParameter = item as NORLAVEXXtraParameter;
+                if (AReportParameter != null && AReportParameter.Name.Equals(aParameterName, StringComparison.CurrentCultureIgnoreCase))
                 {
                     ReportParam = AReportParameter;
                     break;

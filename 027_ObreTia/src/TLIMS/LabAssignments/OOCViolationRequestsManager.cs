@@ -360,9 +360,9 @@ namespace ObreTia.TLIMS.LabAssignments
         /// </summary>
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            if ((xtcMain.SelectedTabPage != xtpMain) && (xtcMain.SelectedTabPage != xtpNonActive))
+            XtraTabPage currentTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if ((currentTabPage != xtpMain) && (currentTabPage != xtpNonActive))
             {
-                XtraTabPage currentTabPage = xtcMain.SelectedTabPage;
                 CloseViolationRequestTab(ref currentTabPage);
             }
         }

@@ -855,11 +855,11 @@ namespace ObreTia.TLIMS.LabAssignments {
         /// <param name="e"></param>
         private void xtcStepMain_CloseButtonClick(object sender, EventArgs e) {
             // The Step Information page can never be closed. Only test tabs are removed.
-            if (xtcStepMain.SelectedTabPage != this.xtpStepInfo) {
-                if (XtraMessageBox.Show(string.Format( Properties.Resources.WorkStepMain_QuitOpenTest_FormatString, xtcStepMain.SelectedTabPage.Text),
+            XtraTabPage removeMe = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcStepMain.SelectedTabPage;
+            if (removeMe != this.xtpStepInfo) {
+                if (XtraMessageBox.Show(string.Format( Properties.Resources.WorkStepMain_QuitOpenTest_FormatString, removeMe.Text),
                             Properties.Resources.WorkStepMain_QuitOpenTest_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes) {
                     xtcStepMain.BeginUpdate();
-                    XtraTabPage removeMe = xtcStepMain.SelectedTabPage;
                     xtcStepMain.TabPages.Remove(removeMe);
                     // The page is disposed after being removed so that its hosted test control is
                     // released.

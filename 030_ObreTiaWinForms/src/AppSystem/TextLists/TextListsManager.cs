@@ -249,13 +249,13 @@ namespace ObreTia.WinForms.AppSystem.TextLists
         {
             // The main tab is never closed. Disposing the removed page also disposes the
             // controller it contains.
-            if ((xtcMain.SelectedTabPage != xtpMain) && (xtcMain.SelectedTabPage != xtpMain))
+            XtraTabPage xtpSelected = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (xtpSelected != xtpMain)
             {
                 // The removal is wrapped in BeginUpdate and EndUpdate so the tab control redraws
                 // once.
                 xtcMain.BeginUpdate();
 
-				XtraTabPage xtpSelected = xtcMain.SelectedTabPage;
 				xtcMain.TabPages.Remove(xtpSelected);
                 xtpSelected.Dispose();
                         

@@ -302,12 +302,12 @@ namespace ObreTia.TLIMS.Windows.Calibrations
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main list tab can never be closed.
-            if (!this.xtcMain.SelectedTabPage.Equals(this.xtpMain))
+            XtraTabPage activeTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (!activeTabPage.Equals(this.xtpMain))
             {
                 // The tab is removed and disposed between BeginUpdate and EndUpdate, so the
                 // control repaints once. Disposing the page also disposes the controller it hosts.
                 this.xtcMain.BeginUpdate();
-                XtraTabPage activeTabPage = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(activeTabPage);
                 activeTabPage.Dispose();
                 this.xtcMain.EndUpdate();

@@ -183,12 +183,12 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main page never closes, matching its hidden close button.
-            if ((this.xtcMain.SelectedTabPage != this.xtpMain))
+            var tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if ((tp != this.xtpMain))
             {
                 // Removal is wrapped in BeginUpdate and EndUpdate so the tab control redraws once;
                 // the page is disposed after removal, which also disposes the controller it holds.
                 this.xtcMain.BeginUpdate();
-                var tp = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(tp);
                 tp.Dispose();
                 this.xtcMain.EndUpdate();

@@ -287,9 +287,10 @@ namespace ObreTia.TLIMS.Windows.Locations
 		{
 			// The main list tab can't be closed, because its close button is hidden and this check
 			// guards it too.
-			if (this.xtcMain.SelectedTabPage != xtpMain)
+			XtraTabPage tabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+			if (tabPage != xtpMain)
 			{
-				this.CloseTabPage(this.xtcMain.SelectedTabPage);
+				this.CloseTabPage(tabPage);
 			}
 		}
 

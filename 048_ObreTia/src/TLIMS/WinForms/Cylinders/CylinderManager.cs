@@ -184,9 +184,9 @@ namespace ObreTia.TLIMS.WinForms.Cylinders {
         private void xtcMain_CloseButtonClick(object sender, EventArgs e) {
             // The search tab is never removed. A removed page is disposed so that its
             // CylinderController is released with it.
-            if(xtcMain.SelectedTabPage != xtpMain) {
+            XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if(page != xtpMain) {
                 xtcMain.BeginUpdate();
-                XtraTabPage page = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(page);
                 page.Dispose();
                 xtcMain.EndUpdate();

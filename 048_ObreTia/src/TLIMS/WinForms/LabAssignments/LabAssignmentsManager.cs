@@ -294,10 +294,10 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main tab can never be closed. Only assignment tabs are removed.
-            if(xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage xtpToClose = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if(xtpToClose != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                XtraTabPage xtpToClose = xtcMain.SelectedTabPage;
                 // Removing a page does not dispose it, so it is disposed explicitly along with the
                 // controller it hosts. BeginUpdate and EndUpdate batch the removal into one
                 // redraw.

@@ -198,10 +198,10 @@ namespace ObreTia.TLIMS.PlugIns.CYVANIX.Disposals
         private void xtcMain_CloseButtonClick( object sender, System.EventArgs e )
         {
             // The list tab is never closed; a closed log tab is disposed with its viewer.
-            if ( this.xtcMain.SelectedTabPage != this.xtpMain )
+            DevExpress.XtraTab.XtraTabPage _tabPage = ( e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs )?.Page as DevExpress.XtraTab.XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if ( _tabPage != this.xtpMain )
             {
                 this.xtcMain.BeginUpdate();
-                DevExpress.XtraTab.XtraTabPage _tabPage = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove( _tabPage );
                 _tabPage.Dispose();
                 this.xtcMain.EndUpdate();

@@ -106,12 +106,12 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main list tab can never be closed. Only bake-out tabs are removed.
-            if (this.xtcMain.SelectedTabPage != this.xtpMain)
+            var page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (page != this.xtpMain)
             {
                 // BeginUpdate and EndUpdate batch the removal into one repaint. The page is
                 // disposed after it is removed, which also releases the controller docked in it.
                 this.xtcMain.BeginUpdate();
-                var page = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(page);
                 page.Dispose();
                 this.xtcMain.EndUpdate();

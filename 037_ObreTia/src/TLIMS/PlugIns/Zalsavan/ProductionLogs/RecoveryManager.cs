@@ -217,10 +217,10 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
         private void xtcMain_CloseButtonClick(object sender, System.EventArgs e)
         {
             // The list tab is never closed; a closed log tab is disposed with its viewer.
-            if (this.xtcMain.SelectedTabPage != this.xtpMain)
+            DevExpress.XtraTab.XtraTabPage tabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if (tabPage != this.xtpMain)
             {
                 this.xtcMain.BeginUpdate();
-                DevExpress.XtraTab.XtraTabPage tabPage = this.xtcMain.SelectedTabPage;
                 this.xtcMain.TabPages.Remove(tabPage);
                 tabPage.Dispose();
                 this.xtcMain.EndUpdate();

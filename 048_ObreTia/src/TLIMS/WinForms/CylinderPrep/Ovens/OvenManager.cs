@@ -160,7 +160,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
         {
             // BeginUpdate/EndUpdate wrap the removal so the tab control redraws once.
             xtcMain.BeginUpdate();
-            var xTabPageToRemove = xtcMain.SelectedTabPage;
+            var xTabPageToRemove = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
             xtcMain.TabPages.Remove(xTabPageToRemove);
             // Removing the page does not release it; disposing here frees the page and the
             // OvenController docked in it.

@@ -246,11 +246,10 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Locations
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The fixed list tab can never be closed. Its close button is hidden as well.
-            if(xtcMain.SelectedTabPage != this.xtpLabLocations)
+            var xtpTabToClose = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+            if(xtpTabToClose != this.xtpLabLocations)
             {
                 this.xtcMain.BeginUpdate();
-
-                var xtpTabToClose = this.xtcMain.SelectedTabPage;
 
                 this.xtcMain.TabPages.Remove(xtpTabToClose);
                 // Removing a page from the tab collection does not dispose it. Disposing it here
