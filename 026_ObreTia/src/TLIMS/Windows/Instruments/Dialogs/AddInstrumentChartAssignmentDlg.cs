@@ -62,6 +62,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
             base(AConnection, aSessionID)
         {
             InitializeComponent();
+            _CurrentChartAssignment = new InstrumentZALRARELChartAssignment(null);
             ConfigureData();
         }
 
