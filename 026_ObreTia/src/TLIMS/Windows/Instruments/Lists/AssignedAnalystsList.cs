@@ -77,6 +77,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Lists
                     _InstrumentDataLibrary = new InstrumentDataLibrary(Connection) { SessionID = SessionID };
                 }
                 DataSet ds = _InstrumentDataLibrary.InstrumentAssignedAnalystsGetList(InstrumentName);
+                assignedUsersCount = 0;
                 if (_InstrumentDataLibrary.DoesTableHaveRowCount(ds, 0))
                 {
                     assignedUsersCount = ds.Tables[0].Rows.Count;
