@@ -76,11 +76,11 @@ namespace ObreTia.TLIMS.Windows.Instruments.Lists
             {
                 BaseChemCodeObject foundAnalyte = null;
                 // GetSelectedInstrumentAnaltye returns null when no row is focused, and the
-                // property then throws NullReferenceException rather than returning null.
+                // property then returns null.
                 InstrumentAnalyte selected = GetSelectedInstrumentAnaltye();
 
                 foundAnalyte = selected;
-                return foundAnalyte.ChemCode;
+                return foundAnalyte == null ? null : foundAnalyte.ChemCode;
             }
         }
 
