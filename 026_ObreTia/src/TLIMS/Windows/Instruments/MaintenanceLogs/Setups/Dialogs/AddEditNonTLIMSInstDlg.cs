@@ -42,13 +42,20 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Setups.Dialogs
 
         /// <summary>
         /// async void: BindControlsToComponent runs only after the location list has loaded, so the
-        /// constructor returns before the form is bound; an exception from the lookup is not
-        /// observed by the caller.
+        /// constructor returns before the form is bound; an exception from the lookup is shown as
+        /// an error and the form is still bound.
         /// </summary>
         private async void ConfigureData()
         {
             // Configure Lab Locations :
-            lueLabLocation.Properties.DataSource = await dataLib.LookupList_Locations();
+            try
+            {
+                lueLabLocation.Properties.DataSource = await dataLib.LookupList_Locations();
+            }
+            catch (Exception ex)
+            {
+                MessageDisplay.DisplayError(ex.Message, Text);
+            }
             BindControlsToComponent();
         }
 
