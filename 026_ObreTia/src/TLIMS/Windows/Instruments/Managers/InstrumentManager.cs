@@ -114,13 +114,12 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers {
 				arp = new AppReportParameter(TableFieldNames._tf_InstrumentName);
 				this.ReportParameters.Add(arp);
 			}
-			// The parameter always takes the selection from the active list, whichever page or tab
-			// is shown.
-			arp.Value = activeInstruments.SelectedInstrumentName;
+			// The parameter takes the instrument of the shown list or editor tab.
+			arp.Value = GetSelectedInstrumentName();
 
 			// The dialog title includes the instrument name only when one is selected. Otherwise
 			// the plain title is used.
-			if(string.IsNullOrWhiteSpace(arp.Value.ToString()) == false)
+			if(string.IsNullOrWhiteSpace(Convert.ToString(arp.Value)) == false)
 			{
 				_ReportDialogTitle = string.Format(this.ReportDialogFormatStringTitle, arp.Value);
 			}
@@ -359,6 +358,7 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers {
 			if(string.IsNullOrWhiteSpace(anInstrumentName) == false)
 			{
 				XtraTabPage instrumentPage = GetTabPageByInstrumentName(anInstrumentName);
+				bool isNewPage = (instrumentPage == null);
 
                 // An already open instrument reuses its tab. A new page and editor are built only
                 // when none exists.
@@ -385,7 +385,8 @@ namespace ObreTia.TLIMS.Windows.Instruments.Managers {
                 }
 				
 				xtcMain.BeginUpdate();
-				xtcMain.TabPages.Add(instrumentPage);
+				if(isNewPage)
+				{ xtcMain.TabPages.Add(instrumentPage); }
 				xtcMain.SelectedTabPage = instrumentPage;
 				xtcMain.EndUpdate();
 			}
