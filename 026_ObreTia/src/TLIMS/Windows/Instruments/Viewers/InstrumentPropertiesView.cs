@@ -182,9 +182,11 @@ namespace ObreTia.TLIMS.Windows.Instruments.Viewers {
             memBCPRiskComments.EditValue = _CurrentInstrument.BCPRiskComments;
 
             // Hides the GC group (split injections and detectors) when the instrument is not a gas
-            // chromatograph.
+            // chromatograph, and brings it back when it is.
             if (!DetermineIfCurrentInstrumentIsGC()) {
                 lcgGCProperties.HideToCustomization();
+            } else if (lcgGCProperties.IsHidden) {
+                lcgGCProperties.RestoreFromCustomization();
             }
         }
         #endregion
