@@ -326,13 +326,14 @@ namespace ObreTia.TLIMS.Windows.Labels.Templates.JalneTor {
             // xrbcLine01
             // 
             this.xrbcLine01.AutoModule = true;
+            this.xrbcLine01.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[GFItemNumberCode]")});
             this.xrbcLine01.LocationFloat = new DevExpress.Utils.PointFloat(10.00007F, 23F);
             this.xrbcLine01.Name = "xrbcLine01";
             this.xrbcLine01.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 10, 0, 0, 100F);
             this.xrbcLine01.ShowText = false;
             this.xrbcLine01.SizeF = new System.Drawing.SizeF(364F, 64.58332F);
             this.xrbcLine01.Symbology = code128Generator3;
-            this.xrbcLine01.Text = "[GFItemNumberCode]";
             // 
             // xrlPartNumberTitle
             // 
