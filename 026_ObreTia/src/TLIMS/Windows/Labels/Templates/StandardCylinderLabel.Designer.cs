@@ -120,7 +120,7 @@ namespace ObreTia.TLIMS.Windows.Labels.Templates
             //
             this.xbcMaterialNumber.AutoModule = true;
             this.xbcMaterialNumber.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MaterialDescription]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MaterialNumber]")});
             this.xbcMaterialNumber.LocationFloat = new DevExpress.Utils.PointFloat(10.00001F, 102.4166F);
             this.xbcMaterialNumber.Name = "xbcMaterialNumber";
             this.xbcMaterialNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 10, 0, 0, 100F);
