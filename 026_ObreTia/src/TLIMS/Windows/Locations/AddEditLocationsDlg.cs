@@ -32,6 +32,7 @@ namespace ObreTia.TLIMS.Windows.Locations
             : base(appConnString)
         {
             InitializeComponent();
+            sessionID = aSessionId;
             IsEditMode = false;
             ConfigureData();
         }
