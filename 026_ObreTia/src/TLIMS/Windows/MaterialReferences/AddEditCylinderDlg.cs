@@ -30,8 +30,8 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         }
 
         /// <summary>
-        /// Assigned only by the add constructor. The edit constructor leaves it unset when it
-        /// reaches ConfigureData.
+        /// Assigned by both constructors before ConfigureData runs. The edit constructor takes it
+        /// from the cloned cylinder.
         /// </summary>
         String CurrentReferenceId;
 
@@ -77,6 +77,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
             IsEditMode = true;
 
             this.currentCylinder.CloneFromSource(aCylinder);
+            CurrentReferenceId = currentCylinder.ReferenceId;
             // Set after the clone so the Update operation is the one that stays.
             currentCylinder.DataOperation = ObreTia.Data.DataOperations.Update;
             ConfigureData();
@@ -111,8 +112,14 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
 
                 // The cylinder IDs already used under this reference go to the model before the
-                // defaults are loaded and before binding happens.
-                currentCylinder.SetMasterItemsList(await dataLib.GetCylinderIDs(CurrentReferenceId));
+                // defaults are loaded and before binding happens. In edit mode the cylinder's own
+                // ID is left out, or it would always count as a duplicate of itself.
+                var usedCylinderIds = await dataLib.GetCylinderIDs(CurrentReferenceId);
+                if (IsEditMode)
+                {
+                    usedCylinderIds.RemoveAll(id => id.Equals(currentCylinder.CylinderId, StringComparison.CurrentCultureIgnoreCase));
+                }
+                currentCylinder.SetMasterItemsList(usedCylinderIds);
 
 
                 // IsEditMode is set by the constructor before this runs, so it picks which branch
@@ -247,8 +254,8 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
             }
 
 
-            // Only a button of kind Plus opens the lookup.
-            if (e.Button.Kind == ButtonPredefines.Plus)
+            // Only a button of kind Ellipsis opens the lookup.
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 OpenMaterialLookupDlg();
             }
@@ -290,6 +297,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
                         // the same value skips the lookup.
                         lastValidatedMaterialNumber = foo.MaterialNumber;
                         teMaterialDescription.EditValue = foo.ProductDescription;
+                        currentCylinder.MaterialDescription = foo.ProductDescription;
                     }
                     else
                     {
