@@ -280,7 +280,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences {
                         lastValidatedMaterialNumber = aInternalProductInfo.MaterialNumber;
                         SetInternalProductDefaults(aInternalProductInfo);
                     }
-                    else if (XtraMessageBox.Show("Material #" + CurrentMatRef.MaterialNumber + " does not exist in TLIMS. Please check the number and try again or use the material reference lookup tool.", "Material Number Validation Error", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Retry) { e.Cancel = true; }
+                    else if (XtraMessageBox.Show("Material #" + CurrentMatRef.MaterialNumber + " does not exist in TLIMS. Please check the number and try again or use the material reference lookup tool.", "Material Number Validation Error", MessageBoxButtons.RetryCancel, MessageBoxIcon.Warning) == DialogResult.Retry) { e.Cancel = true; beMaterialNumber.Focus(); }
                     else {
                         e.Cancel = false;
                         // Clearing the number, the description and the cache leaves the field
