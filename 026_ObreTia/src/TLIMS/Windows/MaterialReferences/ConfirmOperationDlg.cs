@@ -60,11 +60,12 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
         /// <summary>
         /// Async void: the constructor returns before the awaits finish, so binding happens later
-        /// on the UI thread. A failure in either call is not caught here and nothing gets bound.
+        /// on the UI thread. A failure in either call is reported to the user and the model is still bound.
         /// </summary>
         async private void ConfigureData()
         {
-
+            try
+            {
             if (dataLib == null)
             {
                 dataLib = new Data.MaterialReferences.MaterialReferenceDataLibrary(this.applicationConnectionString, this.SessionID);
@@ -80,6 +81,11 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
                 lueUserName.Properties.DataSource = await dataLib.LookupList_AllUsers();
 
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageDisplay.DisplayError(ex.Message, this.Text);
             }
 
             BindControlsToComponent();
