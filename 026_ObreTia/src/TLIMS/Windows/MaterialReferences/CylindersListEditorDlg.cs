@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Threading.Tasks;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -271,11 +272,10 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         }
 
         /// <summary>
-        /// Async void handler: e.Cancel is read by the editor when the first await yields, so
-        /// assignments made after GetInternalProductMaster returns come too late to block leaving
-        /// the cell on that pass.
+        /// The product lookup completes before the handler returns, so e.Cancel set here is seen
+        /// by the editor and can block leaving the cell.
         /// </summary>
-        private async void ribeMaterialNumber_Validating(object sender, CancelEventArgs e)
+        private void ribeMaterialNumber_Validating(object sender, CancelEventArgs e)
         {
             ButtonEdit l_buttonEdit = (ButtonEdit)sender;
             string inputText = l_buttonEdit?.EditValue?.ToString();
@@ -286,7 +286,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
                 string materialNumber = string.Empty;
                 string productDescription = string.Empty;
     
-                var product = await dataLib.GetInternalProductMaster(inputText);
+                var product = Task.Run(() => dataLib.GetInternalProductMaster(inputText)).GetAwaiter().GetResult();
 
                 if (product != null)
                 {
