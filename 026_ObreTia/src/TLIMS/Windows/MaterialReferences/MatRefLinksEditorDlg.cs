@@ -32,10 +32,14 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
     /// <summary>
     /// Runs as async void from the constructor, so the constructor returns before the lookup list
-    /// and links arrive, and an exception thrown here is not seen by the caller.
+    /// and links arrive; the form stays disabled until they do, and a failure is shown and cancels
+    /// the dialog.
     /// </summary>
     async void ConfigureData()
     {
+      this.Enabled = false;
+      try
+      {
       if (this.dataLib == null)
       {
         dataLib = new MaterialReferenceDataLibrary(applicationConnectionString, SessionID);
@@ -62,6 +66,13 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         // The grid is bound only after every copy is added, so the rows appear together once
         // loading is done.
         this.gcReferenceLinks.DataSource = this.currentReferenceLinks;
+      }
+      this.Enabled = true;
+      }
+      catch (System.Exception ex)
+      {
+        System.Windows.Forms.MessageBox.Show(ex.Message);
+        this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
       }
 
     }
