@@ -363,7 +363,7 @@ namespace ObreTia.TLIMS.Windows.Methods
 
         private void lueChemCode_EditValueChanged(object sender, EventArgs e)
         {
-            string newChemCode = lueChemCode.EditValue.ToString();
+            string newChemCode = Convert.ToString(lueChemCode.EditValue);
             UpdateChemCodeChoice(newChemCode);
             UpdateSAPTestCodeChoices(currentMethodAnalyte.IsAssay, newChemCode);
         }
