@@ -109,11 +109,11 @@ namespace ObreTia.TLIMS.Windows.Methods
         }
 
         /// <summary>
-        /// A null or empty list leaves earlier picks in place rather than clearing them.
+        /// A null list leaves earlier picks in place rather than clearing them.
         /// </summary>
         public void ChangeMethodNameAndChemCode(string aMethodName, string aChemCode, List<string> previouslySelectedItems)
         {
-            if (previouslySelectedItems != null && previouslySelectedItems.Count > 0)
+            if (previouslySelectedItems != null)
             {
                 // The list is copied so later changes to the caller's list do not affect the
                 // stored picks.
