@@ -18,6 +18,7 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies {
         private string defaultProductFamily;
 
         private DataTable targetProductFamilyDataSource;
+        private int targetListLoadVersion;
 
         #endregion Data objects
 
@@ -87,7 +88,13 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies {
 		/// </summary>
 		private async void SetTargetListSource() {
 			if (currentCopyDirection == ControlLimitCloneDirection.Export) {
-                targetProductFamilyDataSource = await dataLib.GetProductFamiliesTargetSelectionListView(CurrentControlLimitCopyRecord.ProductFamilySource, string.Empty);
+                int loadVersion = ++targetListLoadVersion;
+                var targetList = await dataLib.GetProductFamiliesTargetSelectionListView(CurrentControlLimitCopyRecord.ProductFamilySource, string.Empty);
+                // A newer load was started while this one ran; keep only the latest result.
+                if (loadVersion != targetListLoadVersion) {
+                    return;
+                }
+                targetProductFamilyDataSource = targetList;
                 gcExportProductFamilies.DataSource = targetProductFamilyDataSource;
 			}
 		}
