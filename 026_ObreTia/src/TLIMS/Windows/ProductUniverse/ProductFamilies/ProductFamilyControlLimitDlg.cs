@@ -277,9 +277,8 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
             {
                 // Runs only after the form is bound and only when the picked chem code differs
                 // from the last one handled, so reopening the popup on the same code does not
-                // clear the chosen test code again. Because ChemCode is dereferenced directly, a
-                // null code reaching this point would throw.
-                if (CurrentControlLimit.ChemCode.Equals(lastProcessedChemCode, StringComparison.OrdinalIgnoreCase) == false)
+                // clear the chosen test code again. A null code is skipped.
+                if (CurrentControlLimit.ChemCode != null && CurrentControlLimit.ChemCode.Equals(lastProcessedChemCode, StringComparison.OrdinalIgnoreCase) == false)
                 {
                     // The prompt appears only when the code already has limits on this family but
                     // no test codes to match; answering Yes cancels this dialog and leaves
@@ -318,26 +317,15 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
         private void ceEnableStandard_CheckedChanged(object sender, EventArgs e)
         {
             var isChecked = ceEnableStandard.Checked;
+            // Disabling the editor clears the values of its limit set, which stays the one bound,
+            // validated and saved.
             lsCommercial.Enabled = isChecked;
-
-            if (FormInitialized == true && isChecked == false)
-            {
-                // The disabled section's values are discarded by swapping in an empty set; the
-                // editor control still keeps the set assigned earlier, and the new set is the one
-                // validated and saved.
-                this.EditorControlLimitSet = new BaseProductFamilyLimitSet();
-            }
         }
 
         private void ceEnableProcess_CheckedChanged(object sender, EventArgs e)
         {
             var isChecked = ceEnableProcess.Checked;
             lsProcess.Enabled = isChecked;
-
-            if (FormInitialized == true && isChecked == false)
-            {
-                this.EditorProcessControlLimitSet = new BaseProductFamilyLimitSet();
-            }
         }
     }
 }
