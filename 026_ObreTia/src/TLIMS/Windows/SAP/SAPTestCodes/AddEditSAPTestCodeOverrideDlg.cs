@@ -114,7 +114,7 @@ namespace ObreTia.TLIMS.Windows.SAP.SAPTestCodes
             this.ceOverrideOperator.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "OverrideOperator", true, true));
             this.lueResultOperator.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "ResultOperator", true, true));
             this.ceOverrideReported.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "OverrideReported", true, true));
-            this.teReportResult.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "ReportResult", true, false));
+            this.teReportResult.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "ReportResult", true, true));
             this.ceNotDetected.DataBindings.Add(base.GetNewEditValueBinding("EditValue", this.FormBindingSource, "NotDetected", true, true));
 
             // Both test code items sit in the same layout group; hiding the one not used leaves a
