@@ -436,11 +436,11 @@ namespace ObreTia.TLIMS.Windows.Shared.Controls
 		}
 
 		/// <summary>
-		/// Gives the control a fresh empty identity and tells the host the identity changed.
+		/// Empties the bound identity in place and tells the host the identity changed.
 		/// </summary>
 		public void ResetComponent()
 		{
-			this.currentCylinderIdentity = new CylinderIdentityModel();
+			this.currentCylinderIdentity.CloneFromSource(new CylinderIdentityModel());
 			OnCylinderIdentityChangedEvent();
 		}
 
