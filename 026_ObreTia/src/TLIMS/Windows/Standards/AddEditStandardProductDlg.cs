@@ -203,9 +203,9 @@ namespace ObreTia.TLIMS.Windows.Standards
 		{
 			foreach (StandardProductComponentModel model in this.currentStandardProductComponents)
 			{
-				// Each row is given every other row's component name. Rows are excluded by name,
-				// so a row is never compared against its own name.
-				model.SetExistingComponentNames(CurrentStandardProductComponents.Where(c => c.Component != model.Component).Select(c => c.Component).ToList(), CurrentStandardProduct.BalanceGas);
+				// Each row is given every other row's component name. Rows are excluded by identity,
+				// so a row is never compared against itself.
+				model.SetExistingComponentNames(CurrentStandardProductComponents.Where(c => !ReferenceEquals(c, model)).Select(c => c.Component).ToList(), CurrentStandardProduct.BalanceGas);
 			}
 
 			// This commits any value still open in a cell editor, so the grid and the models hold
