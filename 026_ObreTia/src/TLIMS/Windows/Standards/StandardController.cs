@@ -214,8 +214,10 @@ namespace ObreTia.TLIMS.Windows.Standards
           }
           else
           {
-            // Only milestones and the menu are refreshed after a recertification. The Details page
-            // keeps the values it already had.
+            // The standard, its components, milestones and the menu are refreshed after a
+            // recertification.
+            await this.RefreshGasStandard();
+            this.grdComponents.OpenRefreshData();
             this.milestonesList1.OpenRefreshData();
             this.InvokeOnMenuUpdated(this, this.GetMenuUpdatedEventArgs());
           }
