@@ -119,13 +119,15 @@ namespace ObreTia.TLIMS.Windows.Standards
                         List<ProcedureResult> procErrList = new List<ProcedureResult>();
 
                         // Each component is added separately; a failure does not stop the rest.
-                        // Failures are only gathered in procErrList and are not shown.
+                        // Failures are gathered in procErrList and shown once all have been tried.
                         for (int ind = 0; ind < editDlg.CurrentStandardProductComponents.Count; ind++)
                         {
                             procResult = await dataLib.AddGasStandardProductComponent(editDlg.CurrentStandardProduct.StdProductName, editDlg.CurrentStandardProductComponents[ind]);
                             if (procResult.ResultType != ProcedureResultTypes.Success)
                                 procErrList.Add(procResult);
                         }
+                        if (procErrList.Count > 0)
+                            ObreTia.WinForms.Dialogs.MessageDisplay.ShowProperty(procErrList, "Error Adding Standard Product Component");
                     }
 
                     // Runs after the component step whether it succeeded or not, so the view shows
