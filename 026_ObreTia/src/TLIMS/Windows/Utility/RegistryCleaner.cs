@@ -72,7 +72,8 @@ namespace ObreTia.TLIMS.Windows.Utility
 
             // Setting EditValue raises EditValueChanged, which already loads the screens once
             // before ConfigureData loads them again.
-            this.beiHiveSelector.EditValue = this.GetApplicationNameRegistryKey();
+            string applicationKey = this.GetApplicationNameRegistryKey();
+            this.beiHiveSelector.EditValue = applicationKey.Substring(applicationKey.LastIndexOf('\\') + 1);
 
             this.ricbHiveList.EndUpdate();
 
@@ -254,7 +255,7 @@ namespace ObreTia.TLIMS.Windows.Utility
 
         private void beiHiveSelector_EditValueChanged(object sender, EventArgs e)
         {
-            this.GetApplicationScreens();
+            this.RefreshGridData();
         }
 
         #endregion
