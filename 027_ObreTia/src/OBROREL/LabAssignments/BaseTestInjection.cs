@@ -105,9 +105,19 @@ namespace ObreTia.TLIMS.LabAssignments
 
         public virtual void CloneSelfFromCopy(ILabAssignmentStepTestInjectionID sourceRecord)
         {
-            // The as-cast yields null when the source is not a BaseTestDataRecord, and that null
-            // is passed on to the base copy.
-            base.CloneSelfFromCopy(sourceRecord as BaseTestDataRecord);
+            // The as-cast yields null when the source is not a BaseTestDataRecord; in that case
+            // only the inherited IDs are copied from the interface.
+            BaseTestDataRecord baseSource = sourceRecord as BaseTestDataRecord;
+            if (baseSource != null)
+            {
+                base.CloneSelfFromCopy(baseSource);
+            }
+            else
+            {
+                LabAssignmentID = sourceRecord.LabAssignmentID;
+                StepID = sourceRecord.StepID;
+                TestID = sourceRecord.TestID;
+            }
             injectionID = sourceRecord.InjectionID;
             detectorName = sourceRecord.DetectorName;
         }
