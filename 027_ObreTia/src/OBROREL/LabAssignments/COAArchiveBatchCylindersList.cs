@@ -178,7 +178,7 @@ namespace ObreTia.TLIMS.LabAssignments
             {
                 // A null spec status means the spec has not been judged. It does not count as a
                 // failure.
-                bool? isSpecValid = (bool?)gridView.GetRowCellValue(i, TableFieldNames._tf_WeightSpecStatusValue);
+                bool? isSpecValid = gridView.GetRowCellValue(i, TableFieldNames._tf_WeightSpecStatusValue) as bool?;
                 // This is a direct cast, so a null or DBNull value in WeightsEnteredValue throws.
                 bool isFilled = (bool)gridView.GetRowCellValue(i, TableFieldNames._tf_WeightsEnteredValue);
                 string cylinderID = gridView.GetRowCellDisplayText(i, TableFieldNames._tf_CylinderID);
