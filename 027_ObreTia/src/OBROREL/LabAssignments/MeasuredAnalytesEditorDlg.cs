@@ -97,7 +97,11 @@ namespace ObreTia.TLIMS.LabAssignments
             if (_CurrentPressureRecord != null)
             {
                 //Bind it to the form.
+                teStartPressure.DataBindings.Clear();
+                teEndPressure.DataBindings.Clear();
+                luePressureUOM.DataBindings.Clear();
                 FormBindingSource.DataSource = typeof (InjectionPressureRecord);
+                FormBindingSource.Clear();
                 FormBindingSource.Add(_CurrentPressureRecord);
 
                 teStartPressure.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "StartPressure", true));
