@@ -72,9 +72,9 @@ namespace ObreTia.TLIMS.LabAssignments
             if (statusListTypeCode.Equals("IGS", StringComparison.CurrentCultureIgnoreCase))
                 return OOCStatusListTypes.InstrumentGasSupply;
 
-            // This branch tests "RMS", but GetDBCharCodes writes "RPM" for
-            // RepeatMeasurementStatus, so a code produced by GetDBCharCodes is not matched here.
-            if (statusListTypeCode.Equals("RMS", StringComparison.CurrentCultureIgnoreCase))
+            // GetDBCharCodes writes "RPM" for RepeatMeasurementStatus; "RMS" is also accepted.
+            if (statusListTypeCode.Equals("RPM", StringComparison.CurrentCultureIgnoreCase)
+                || statusListTypeCode.Equals("RMS", StringComparison.CurrentCultureIgnoreCase))
                 return OOCStatusListTypes.RepeatMeasurementStatus;
 
             // Unrecognised codes, including an empty string, map to None.
