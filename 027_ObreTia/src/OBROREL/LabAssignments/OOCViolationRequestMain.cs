@@ -340,7 +340,8 @@ namespace ObreTia.TLIMS.LabAssignments
                 if (dlg.ShowDialog() == DialogResult.OK) {
                     string message;
                     if (labDataLib.FinalApprovalViolationRequest(dlg.CurrentRequest, out message)) {
-                        this.violationRequestHeaderViewer1.OpenRefreshData(labDataLib.GetViolationRequest(RequestID));
+                        currentRequest.CloneSelfFromCopy(labDataLib.GetViolationRequest(RequestID));
+                        this.violationRequestHeaderViewer1.OpenRefreshData(currentRequest);
                         // Set before the event is raised and before the menu is recomputed, so
                         // subscribers already see ViewOnlyMode as true.
                         viewOnlyMode = true;
