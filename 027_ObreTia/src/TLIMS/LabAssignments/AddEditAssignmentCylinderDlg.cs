@@ -728,6 +728,8 @@ namespace ObreTia.TLIMS.LabAssignments
             this.teCylinderID.Size = new System.Drawing.Size(215, 20);
             this.teCylinderID.StyleController = this.layoutControl1;
             this.teCylinderID.TabIndex = 35;
+            this.teCylinderID.Validating += new System.ComponentModel.CancelEventHandler(this.teCylinderID_Validating);
+            this.teCylinderID.InvalidValue += new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler(this.teCylinderID_InvalidValue);
             // 
             // seShelfLife
             // 
