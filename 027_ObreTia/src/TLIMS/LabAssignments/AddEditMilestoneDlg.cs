@@ -145,11 +145,12 @@ namespace ObreTia.TLIMS.LabAssignments
                 // assign lookup data to the edit
                 lueMilestoneCode.Properties.DataSource = tableMilestoneCodes;
 
-                // always need to get the current user
+                // in add mode need to get the current user
                 //  this value needs to be stored on the Milestone business object
                 //  instead of binding the editbox to this class
                 //  MILESTONE table column is named CREATED_BY
-                _CurrentLabAssignmentMilestone.CreatedBy = SystemDataLib.GetUserFullName();
+                if (!IsEditMode)
+                    _CurrentLabAssignmentMilestone.CreatedBy = SystemDataLib.GetUserFullName();
             }
 
             // create the bindings for the Milestone business object
