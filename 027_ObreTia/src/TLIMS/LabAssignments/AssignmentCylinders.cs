@@ -248,9 +248,9 @@ namespace ObreTia.TLIMS.LabAssignments {
         public double GetMaxSequence() {
             double retVal = this.Items.Count + 1;
             for (int i = 0; i < this.Items.Count; i++) {
-                // Comparing against retVal, not the highest found so far, means a sequence equal
-                // to count plus one is ignored: 2 items with sequences 1 and 3 give 3.
-                if (this.Items[i].CylinderSequence > retVal) {
+                // A sequence equal to retVal also raises it: 2 items with sequences 1 and 3
+                // give 4.
+                if (this.Items[i].CylinderSequence >= retVal) {
                     retVal = this.Items[i].CylinderSequence + 1;
                 }
             }
