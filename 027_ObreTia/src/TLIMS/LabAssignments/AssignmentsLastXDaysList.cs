@@ -152,7 +152,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
 		private void backgrounWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
-			if (!this.backgroundWorker.IsBusy)
+			if (!this.backgroundWorker.CancellationPending)
 			{
 				if (!this.gridView.LoadingPanelVisible)
 				{
@@ -174,7 +174,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			{
 				// Only a DataSet with at least one table replaces the rows; any other result keeps
 				// the previous rows.
-				if (e.Result != null && e.Result is System.Data.DataSet && ((System.Data.DataSet) e.Result).Tables.Count > 0)
+				if (e.Error == null && e.Result != null && e.Result is System.Data.DataSet && ((System.Data.DataSet) e.Result).Tables.Count > 0)
 				{
 					//Make a data updates
 					this.gridView.BeginDataUpdate();
