@@ -1002,7 +1002,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 var hasError = false;
                 // Affected cylinders are changed only when this flag on the status-change record
                 // is set. An empty list changes just the main cylinder.
-                if (mainCylStatusChange.ChangeAffectedCylinders)
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders)
                 {
                     var tmpCylStatus = mainCylStatusChange;
                     if (affectedCylinders.Count > 0)
