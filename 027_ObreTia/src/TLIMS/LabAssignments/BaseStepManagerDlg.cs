@@ -386,7 +386,7 @@ namespace ObreTia.TLIMS.LabAssignments
             // view-only mode and after CompleteStep succeeds, so a step that was only viewed, or
             // was just completed, is not sent a stop request when the window closes.
             if (_ShouldStop)
-                if (_LabAssignmentDataLib != null)
+                if (_LabAssignmentDataLib != null && _CurrentWorkStep != null)
                 {
                     StartStopStep workToStart = new StartStopStep()
                     {
