@@ -377,8 +377,9 @@ namespace ObreTia.TLIMS.LabAssignments
                 if ( XtraMessageBox.Show(string.Format( Resources.COAEditorDlg_ErrorConditions_FormatString, totalErrors, compsErrors, ccMessages, impErrors, ciMessages, batchWtErrors, batchWtMessages ), 
                         Resources.COAEditorDlg_ErrorConditions_Dialog_Title_Text, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No )
                 {
-                    // Choosing No returns without setting DialogResult, so the dialog stays open
+                    // Choosing No resets DialogResult to None, so the dialog stays open
                     // for more edits.
+                    this.DialogResult = DialogResult.None;
                     return;
                 }
                 else
