@@ -70,8 +70,8 @@ namespace ObreTia.TLIMS.LabAssignments
 
         public override void OpenRefreshData()
         {
-            // Loads only once. Later calls, even after ChangeLabAssignmentID, keep the first
-            // assignment's rows and the user's ticks.
+            // Loads only once per assignment. Later calls keep the loaded rows and the user's
+            // ticks until ChangeLabAssignmentID switches to a different assignment.
             if (this._CurrentSelections == null)
                 ConfigureData();
         }
@@ -86,6 +86,8 @@ namespace ObreTia.TLIMS.LabAssignments
 
         public void ChangeLabAssignmentID(int aLabAssignmentID)
         {
+            if (aLabAssignmentID != this._LabAssignmentID)
+                this._CurrentSelections = null;
             this._LabAssignmentID = aLabAssignmentID;
 
             OpenRefreshData();
@@ -124,7 +126,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.colCylinderBarcode,
             this.colCylinderStatus});
             this.gridView.OptionsBehavior.AllowIncrementalSearch = true;
-            this.gridView.OptionsBehavior.Editable = false;
+            this.gridView.OptionsBehavior.Editable = true;
             this.gridView.OptionsLayout.Columns.StoreAllOptions = true;
             this.gridView.OptionsLayout.Columns.StoreAppearance = true;
             this.gridView.OptionsLayout.StoreAllOptions = true;
@@ -195,6 +197,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.colCylinderBarcode.Caption = "Barcode #";
             this.colCylinderBarcode.FieldName = "CylinderBarcode";
             this.colCylinderBarcode.Name = "colCylinderBarcode";
+            this.colCylinderBarcode.OptionsColumn.AllowEdit = false;
             this.colCylinderBarcode.Visible = true;
             this.colCylinderBarcode.VisibleIndex = 4;
             this.colCylinderBarcode.Width = 129;
