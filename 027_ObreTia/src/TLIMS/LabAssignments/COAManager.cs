@@ -503,11 +503,11 @@ namespace ObreTia.TLIMS.LabAssignments
                                 // starts the call on a pool thread, so awaiting there doesn't need
                                 // the UI context to finish. dataLib is only built when an app
                                 // connection string was given. With the viewOnly constructor it
-                                // stays null, and this line then fails.
-                                ProcedureResult milestoneResult =
+                                // stays null, and the milestone is then skipped.
+                                ProcedureResult milestoneResult = dataLib == null ? null :
                                     Task.Run(() => dataLib.CreateLabAssignmentCOAUpdateMilestone(this.LabAssignmentID, milestoneNote)).Result;
 
-                                if (milestoneResult.ResultType != ProcedureResultTypes.Success)
+                                if (milestoneResult != null && milestoneResult.ResultType != ProcedureResultTypes.Success)
                                 {
                                     ShowErrorMessage(milestoneResult.ResultMessage);
                                 }
@@ -593,11 +593,16 @@ namespace ObreTia.TLIMS.LabAssignments
         /// <summary>
         /// Clears the chosen certs one at a time so they can be initialized again. The method is
         /// async void, so callers can't await it and its exceptions aren't observed by them. The
-        /// wait form is shown before the loop and closed after it. If an awaited call throws, the
-        /// splash stays open and the viewer isn't refreshed.
+        /// wait form is shown before the loop and closed after it, and the viewer is refreshed,
+        /// even if an awaited call throws.
         /// </summary>
         private async void ReInitializeCert()
         {
+            if (dataLib == null)
+            {
+                return;
+            }
+
             using (var selector = new COASelectorDlg(connectionString, this.LabAssignmentID))
             {
                 if (selector.ShowDialog() == DialogResult.OK)
@@ -605,6 +610,8 @@ namespace ObreTia.TLIMS.LabAssignments
 
                     SplashScreenManager.ShowForm(this.ParentForm, typeof(WaitFormCOAClear), true, true, false);
 
+                    try
+                    {
                     // Deferred query: Count() and the foreach each enumerate COAList. It reflects
                     // IsSelected as it is when each runs.
                     var selectedCOAs = selector.COAList.Where(c => c.IsSelected);
@@ -629,10 +636,13 @@ namespace ObreTia.TLIMS.LabAssignments
 
                         currentItem++;
                     }
+                    }
+                    finally
+                    {
+                        SplashScreenManager.CloseForm(false, 500, this.ParentForm);
 
-                    SplashScreenManager.CloseForm(false, 500, this.ParentForm);
-
-                    this.labAssignmentCOAsViewer1.OpenRefreshData();
+                        this.labAssignmentCOAsViewer1.OpenRefreshData();
+                    }
                 }
             }
         }
