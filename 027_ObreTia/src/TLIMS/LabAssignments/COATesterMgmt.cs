@@ -101,9 +101,14 @@ namespace ObreTia.TLIMS.LabAssignments
         #region Events
         private void btnGetData_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws FormatException on non-numeric input and OverflowException
-            // outside the Int32 range; empty text throws too.
-            LoadCOAData(Convert.ToInt32(teLabAssignmentID.Text), teCylinderID.Text);
+            // Non-numeric, empty or out-of-range text is reported to the user instead of loading.
+            int _LabAssignmentID;
+            if (!int.TryParse(teLabAssignmentID.Text, out _LabAssignmentID))
+            {
+                XtraMessageBox.Show("Please enter a valid lab assignment number.");
+                return;
+            }
+            LoadCOAData(_LabAssignmentID, teCylinderID.Text);
         }
 
         private void btnGetWS_Click(object sender, EventArgs e)
