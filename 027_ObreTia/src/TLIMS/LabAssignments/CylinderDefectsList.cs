@@ -138,9 +138,9 @@ namespace ObreTia.TLIMS.LabAssignments
             if (defectID > 0)
             {
                 bool isViewOnly = true;
-                // This calls Equals on the status directly, so a row with a null status throws
-                // here. IsSelectedDefectOpen does not throw in that case.
-                bool isOpen = SelectedDefectStatus.Equals("OPEN", StringComparison.CurrentCultureIgnoreCase);
+                // This reads IsSelectedDefectOpen, so a row with a null status counts as not
+                // open here.
+                bool isOpen = IsSelectedDefectOpen;
                 if (AllowDefectEdit && isOpen) isViewOnly = false;
  
                 // Only the types LABPKGDEF and LADEFECT open a viewer; any other type does
