@@ -272,6 +272,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					}
 					else
 					{
+						grossWeight = null;
 						if (!value.HasValue)
 						{
 							convertedGrossID = null;
@@ -334,6 +335,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					}
 					else
 					{
+						tareWeight = null;
 						if (!value.HasValue)
 						{
 							convertedTareWeightID = null;
@@ -642,6 +644,8 @@ namespace ObreTia.TLIMS.LabAssignments
 
 			connection = sourceRecord.Connection;
 			sessionID = sourceRecord.SessionID;
+			converter.ChangeConnection(connection);
+			converter.SessionID = sessionID;
 			convertedGrossID = sourceRecord.ConvertedGrossID;
 			convertedTareWeightID = sourceRecord.ConvertedTareWeightID;
 			grossWeight = sourceRecord.GrossWeight;
