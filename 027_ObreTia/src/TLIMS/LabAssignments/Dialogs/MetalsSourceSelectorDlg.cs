@@ -246,12 +246,11 @@ namespace ObreTia.TLIMS.LabAssignments.Dialogs
 			InitializeComponent();
 
 			this.labAssignmentID = aLabAssignmentID;
-			// The field is set directly so the setter's reload does not run before the data
-			// library exists. When ConfigureData later assigns the lookup's EditValue, the
-			// setter's equality guard skips the reload, because the field already holds this id.
-			this.targetCylinder = aTargetCylinderID;
-
+			// The target is applied after ConfigureData so the data library exists when the
+			// lookup's EditValue change runs the setter and its reload.
 			ConfigureData();
+
+			this.lueTargetCylinder.EditValue = aTargetCylinderID;
 		}
 
 		/// <summary>
