@@ -134,6 +134,7 @@ namespace ObreTia.TLIMS.LabAssignments
             // 
             // colSelected
             // 
+            this.colSelected.ColumnEdit = this.riceSelected;
             this.colSelected.FieldName = "Selected";
             this.colSelected.Name = "colSelected";
             this.colSelected.Visible = true;
