@@ -77,9 +77,9 @@ namespace ObreTia.TLIMS.LabAssignments
         [Description("Pressure Consumed/Used")]
         public double? PressureUsed
         {
-            // End minus start, so normal use gives a negative number: start 2000 and end 1500
-            // gives -500. Null unless both readings are present.
-            get => StartPressure.HasValue && EndPressure.HasValue ? EndPressure.Value - StartPressure.Value : (double?)null;
+            // Start minus end, so normal use gives a positive number: start 2000 and end 1500
+            // gives 500. Null unless both readings are present.
+            get => StartPressure.HasValue && EndPressure.HasValue ? StartPressure.Value - EndPressure.Value : (double?)null;
         }
 
         /// <summary>
