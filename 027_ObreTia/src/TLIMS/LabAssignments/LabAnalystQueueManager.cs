@@ -514,8 +514,13 @@ namespace ObreTia.TLIMS.LabAssignments
         #region xtcMain_CloseButtonClick
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            if (xtcMain.SelectedTabPage != xtpMain)
-                CloseStepTabPage(xtcMain.SelectedTabPage, false);
+            DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs closeArgs = e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs;
+            XtraTabPage clickedPage = (closeArgs != null) ? closeArgs.Page as XtraTabPage : xtcMain.SelectedTabPage;
+            if (clickedPage != null && clickedPage != xtpMain)
+            {
+                xtcMain.SelectedTabPage = clickedPage;
+                CloseStepTabPage(clickedPage, false);
+            }
                      
         }
         #endregion
