@@ -111,6 +111,7 @@ namespace ObreTia.TLIMS.LabAssignments
         /// <param name="ASessionID">Maintained Session ID value</param>
         public LabAssignmentCylindersView(SqlConnection AConnection, int ASessionID) : base(AConnection, ASessionID)
         {
+            InitializeComponent();
         }
 
         /// <summary>
