@@ -226,6 +226,8 @@ namespace ObreTia.TLIMS.LabAssignments
                 procCommand.Parameters.Add(AppProcNames._cpp_pShowDeliveryFittings, SqlDbType.Bit).Value = checkListDefault.ShowDeliveryFittings;
                 procCommand.Parameters.Add(AppProcNames._cpp_pRequireInstrumentGasSupply, SqlDbType.Bit).Value = checkListDefault.RequireInstrumentGasSupply;
                 procCommand.Parameters.Add(AppProcNames._cpp_pShowInstrumentGasSupply, SqlDbType.Bit).Value = checkListDefault.ShowInstrumentGasSupply;
+                procCommand.Parameters.Add(AppProcNames._cpp_pRequireFitForUse, SqlDbType.Bit).Value = checkListDefault.RequireFitForUse;
+                procCommand.Parameters.Add(AppProcNames._cpp_pShowFitForUse, SqlDbType.Bit).Value = checkListDefault.ShowFitForUse;
                 procCommand.Parameters.Add(AppProcNames._cpp_pRequireHighestHistoricalValue, SqlDbType.Bit).Value = checkListDefault.RequireHighestHistoricalValue;
                 procCommand.Parameters.Add(AppProcNames._cpp_pShowHighestHistoricalValue, SqlDbType.Bit).Value = checkListDefault.ShowHighestHistoricalValue;
                 procCommand.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.BigInt).Value = SessionID;
