@@ -634,6 +634,14 @@ namespace ObreTia.TLIMS.LabAssignments
             productFamilyName = sourceRecord.ProductFamilyName;
             productFamilyDescription = sourceRecord.ProductFamilyDescription;
             isShipToControl = sourceRecord.IsShipToControl;
+
+            alternateMaterialNumber = sourceRecord.AlternateMaterialNumber;
+            certFormat = sourceRecord.CertFormat;
+            inspectionNote = sourceRecord.InspectionNote;
+            hasControlLimits = sourceRecord.HasControlLimits;
+            controlLimitsVersion = sourceRecord.ControlLimitsVersion;
+            weightLimits.LoadFromLimitSet(sourceRecord.WeightLimits);
+            pressureLimits.LoadFromLimitSet(sourceRecord.PressureLimits);
         }
 
         // == Private methods and data ==
