@@ -306,6 +306,8 @@ namespace ObreTia.TLIMS.LabAssignments
                     return LabMainTabTypes.Cylinders;
                 else if (xtcMain.SelectedTabPage == xtpDefects)
                     return LabMainTabTypes.Defects;
+                else if (xtcMain.SelectedTabPage == xtpDocuments)
+                    return LabMainTabTypes.Documents;
                 else if (xtcMain.SelectedTabPage == xtpMaterialSpecifications)
                     return LabMainTabTypes.MaterialSpecifications;
                 else if (xtcMain.SelectedTabPage == xtpMilestones)
@@ -608,13 +610,14 @@ namespace ObreTia.TLIMS.LabAssignments
 
         /// <summary>
         /// The Samples tab is selected before the sample is added. If that changes the page, the
-        /// tab-change handler reloads the samples list before the add runs. Refresh on the next
-        /// line is the Control repaint and does not reload data.
+        /// tab-change handler reloads the samples list before the add runs. The samples list is
+        /// reloaded again after the add. Refresh is the Control repaint and does not reload data.
         /// </summary>
         public void AddCylinderSample()
         {
             xtcMain.SelectedTabPage = xtpSamples;
             labAssignmentCylindersView1.AddCylinderSample();
+            assignmentSamplesList1.OpenRefreshData();
             assignmentSamplesList1.Refresh();
         }
 
