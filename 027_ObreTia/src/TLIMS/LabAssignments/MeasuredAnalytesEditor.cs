@@ -35,7 +35,7 @@ namespace ObreTia.TLIMS.LabAssignments
         [Description("Vertical Grid Read-Only Flag")]
         public bool EditorReadOnly
         {
-            get { return vGridControlMain.OptionsBehavior.Editable; }
+            get { return !vGridControlMain.OptionsBehavior.Editable; }
         }
 
 
@@ -422,13 +422,19 @@ namespace ObreTia.TLIMS.LabAssignments
             vGridControlMain.BeginUpdate();
             // Only EditorRow instances are made visible. Category rows and multi-editor rows such
             // as rowManualMeasurement and rowConcCalculationStatus keep their current visibility.
-            foreach (BaseRow br in vGridControlMain.Rows)
+            ShowEditorRows(vGridControlMain.Rows);
+            vGridControlMain.EndUpdate();
+        }
+
+        private void ShowEditorRows(VGridRows rows)
+        {
+            foreach (BaseRow br in rows)
             {
                 EditorRow er = br as EditorRow;
                 if (er != null && er.Visible == false)
                     er.Visible = true;
+                ShowEditorRows(br.ChildRows);
             }
-            vGridControlMain.EndUpdate();
         }
 
         #endregion
