@@ -282,7 +282,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
             if (shouldReplaceList)
 
-                Items.Clear();
+                Clear();
 
 
 
@@ -319,7 +319,7 @@ namespace ObreTia.TLIMS.LabAssignments
                     // the table itself.
                     if (!DoesSelectionExist(selection))
 
-                        Items.Add(selection);
+                        Add(selection);
 
                 }
 
