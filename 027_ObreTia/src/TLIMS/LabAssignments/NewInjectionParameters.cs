@@ -282,6 +282,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			isConcCalculated = sourceRecord.IsConcCalculated;
 			isInternallyCalibrated = sourceRecord.IsInternallyCalibrated;
 			readingType = sourceRecord.ReadingType;
+			minInjections = sourceRecord.MinInjections;
 			startPressure = sourceRecord.StartPressure;
 			pressureUOM = sourceRecord.PressureUOM;
 			endPressure = sourceRecord.EndPressure;
