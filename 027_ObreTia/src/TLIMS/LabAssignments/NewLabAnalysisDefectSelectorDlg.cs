@@ -100,9 +100,9 @@ namespace ObreTia.TLIMS.LabAssignments
         protected override void btnOK_Click(object sender, EventArgs e)
         {
             base.btnOK_Click(sender, e);
-            // Acceptance requires a test ID of 2 or more, while the status bar below treats any
-            // positive ID as shown; a test ID of 1 counts as no valid selection here.
-            if (SelectedTestID > 1)
+            // Acceptance requires a positive test ID, matching the status bar below, which treats
+            // any positive ID as shown.
+            if (SelectedTestID > 0)
             {
                 this.DialogResult = DialogResult.OK;
             }
