@@ -307,13 +307,13 @@ namespace ObreTia.TLIMS.LabAssignments
 
 
         /// <summary>
-        /// Reads the row's colIsSAPSupplied cell as a boolean. A null cell, or any value that is
+        /// Reads the row's IsSAPSupplied field as a boolean. A null cell, or any value that is
         /// not a boxed bool, gives false, so the row is treated as editable rather than throwing.
         /// </summary>
         private bool IsSAPSupplied(int row)
         {
             bool result = false;
-            object value = gvMain.GetRowCellValue(row, colIsSAPSupplied);
+            object value = gvMain.GetRowCellValue(row, "IsSAPSupplied");
 
             if (value != null)
             {
