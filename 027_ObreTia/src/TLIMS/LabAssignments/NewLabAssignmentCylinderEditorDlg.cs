@@ -447,8 +447,10 @@ namespace ObreTia.TLIMS.LabAssignments
         /// <summary>Add Cylinders from Other PAR Cylinders to the PAR Production Cylinders List</summary>
         private void AddOtherPARCylinders()
         {
-            // This dereferences currentProductionTag without a null check. The other
-            // production-tag paths all guard against a dialog opened with no tag.
+            // Like the other production-tag paths, this does nothing when the dialog was
+            // opened with no tag.
+            if (currentProductionTag == null)
+                return;
             using (SelectAlternateProductionCylindersDlg UseAlternateProductionOrderCylinders = new SelectAlternateProductionCylindersDlg(Connection, SessionID, currentProductionTag.ProductionOrderNumber))
             {
                 if (UseAlternateProductionOrderCylinders.ShowDialog() == DialogResult.OK)
