@@ -125,7 +125,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 // saved.
                 foreach (var item in e.ItemsToMove)
                 {
-                    AddDeleteShuttleItem(item.ItemID.ToString(), true);
+                    item.OKToMove = AddDeleteShuttleItem(item.ItemID.ToString(), true);
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace ObreTia.TLIMS.LabAssignments
             {
                 foreach (var item in e.ItemsToMove)
                 {
-                    AddDeleteShuttleItem(item.ItemID.ToString(), false);
+                    item.OKToMove = AddDeleteShuttleItem(item.ItemID.ToString(), false);
                 }
             }
         }
