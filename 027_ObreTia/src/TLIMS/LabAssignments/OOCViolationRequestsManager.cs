@@ -77,12 +77,11 @@ namespace ObreTia.TLIMS.LabAssignments
 
         protected override void SetReportParameters()
         {
-            // A new parameter is named after the lab assignment ID field, although the lookup uses
-            // the request ID field.
+            // A new parameter is named after the request ID field, the same field the lookup uses.
             AppReportParameter requestIDParam = ReportParameters.GetParameter(TableFieldNames._tf_RequestID);
             if (requestIDParam == null)
             {
-                requestIDParam = new AppReportParameter(TableFieldNames._tf_LabAssignmentID);
+                requestIDParam = new AppReportParameter(TableFieldNames._tf_RequestID);
                 ReportParameters.Add(requestIDParam);
             }
             requestIDParam.Value = GetSelectedRequestID();
@@ -321,10 +320,13 @@ namespace ObreTia.TLIMS.LabAssignments
                     // this manager's ribbon buttons.
                     newControl.EnableDisableMenuOptions();
                 }
-                // This also runs for a tab that already exists, so that tab is added to TabPages
-                // again before being selected.
+                // This also runs for a tab that already exists; that tab is only selected, and is
+                // added to TabPages only when it is not there yet.
                 xtcMain.BeginUpdate();
-                xtcMain.TabPages.Add(tabToOpen);
+                if (!xtcMain.TabPages.Contains(tabToOpen))
+                {
+                    xtcMain.TabPages.Add(tabToOpen);
+                }
                 xtcMain.SelectedTabPage = tabToOpen;
                 xtcMain.EndUpdate();
             }
