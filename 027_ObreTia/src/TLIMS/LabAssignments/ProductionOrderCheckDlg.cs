@@ -122,8 +122,8 @@ namespace ObreTia.TLIMS.LabAssignments
 
                 _CurrentProductionCheck = _LabAssignmentDataLib.CheckLabAssignmentsForProductionOrder(aProductionOrderNumberToCheck);
 
-                // On a null result the fields, the grid and the OK button keep their previous
-                // state.
+                // On a null result the fields are cleared and the OK button is disabled; the grid
+                // keeps its previous rows.
                 if (_CurrentProductionCheck != null)
                 {
                     if (_CurrentProductionCheck.CanCreate)
@@ -153,6 +153,12 @@ namespace ObreTia.TLIMS.LabAssignments
                         lcMain.ActiveControl = beProductionOrder;
                         beProductionOrder.SelectAll();
                     }
+                }
+                else
+                {
+                    teCanCreate.EditValue = null;
+                    teActiveLabAssignmentID.EditValue = null;
+                    btnOK.Enabled = false;
                 }
             }
         }
