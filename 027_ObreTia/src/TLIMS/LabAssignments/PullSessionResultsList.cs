@@ -120,6 +120,34 @@ namespace ObreTia.TLIMS.LabAssignments
 		private int pullSessionID;
 
 		/// <summary>
+		/// Bold font shared by the styled cells, and the font it was made from.
+		/// </summary>
+		private System.Drawing.Font boldFont;
+		private System.Drawing.Font boldFontSource;
+
+		/// <summary>
+		/// Returns a bold font for the given font, reusing the last one made when it still matches.
+		/// </summary>
+		private System.Drawing.Font GetBoldFont(System.Drawing.Font baseFont)
+		{
+			if (baseFont == this.boldFont)
+			{
+				return this.boldFont;
+			}
+
+			if (this.boldFont == null || !baseFont.Equals(this.boldFontSource))
+			{
+				if (this.boldFont != null)
+				{
+					this.boldFont.Dispose();
+				}
+				this.boldFont = new System.Drawing.Font(baseFont, FontStyle.Bold);
+				this.boldFontSource = baseFont;
+			}
+			return this.boldFont;
+		}
+
+		/// <summary>
 		/// Pull Session ID.
 		/// </summary>
 		[Description("Pull Session ID #")]
@@ -185,9 +213,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				e.Appearance.BackColor2 = System.Drawing.Color.Gainsboro;
 				e.Appearance.BackColor = System.Drawing.Color.White;
 				e.Appearance.ForeColor = System.Drawing.Color.Navy;
-				e.Appearance.Font = new System.Drawing.Font(
-					e.Appearance.Font,
-					FontStyle.Bold);
+				e.Appearance.Font = this.GetBoldFont(e.Appearance.Font);
 			}
 
 			if (e.Row == this.rowSpecPassFailStatus || e.Row == this.rowSpecStatus)
@@ -203,9 +229,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					// AnyFailedSpec true gives the out-of-spec colour, false the in-spec colour.
 					e.Appearance.BackColor2 = ReadingUtils.GetInSpecColor(!AnyFailedSpec);
 					e.Appearance.BackColor = ReadingUtils.GetInSpecColor(!AnyFailedSpec);
-					e.Appearance.Font = new System.Drawing.Font(
-						e.Appearance.Font,
-						FontStyle.Bold);
+					e.Appearance.Font = this.GetBoldFont(e.Appearance.Font);
 				}
 			}
 
@@ -219,9 +243,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				{
 					e.Appearance.BackColor2 = ReadingUtils.GetInSpecColor(!AnyFailedControl);
 					e.Appearance.BackColor = ReadingUtils.GetInSpecColor(!AnyFailedControl);
-					e.Appearance.Font = new System.Drawing.Font(
-						e.Appearance.Font,
-						FontStyle.Bold);
+					e.Appearance.Font = this.GetBoldFont(e.Appearance.Font);
 				}
 			}
 
@@ -235,9 +257,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				{
 					e.Appearance.BackColor2 = ReadingUtils.GetInSpecColor(!AnyFailedProcess);
 					e.Appearance.BackColor = ReadingUtils.GetInSpecColor(!AnyFailedProcess);
-					e.Appearance.Font = new System.Drawing.Font(
-						e.Appearance.Font,
-						FontStyle.Bold);
+					e.Appearance.Font = this.GetBoldFont(e.Appearance.Font);
 				}
 			}
 		}
@@ -271,6 +291,11 @@ namespace ObreTia.TLIMS.LabAssignments
 				if(components != null)
 				{
 					components.Dispose();
+				}
+				if(this.boldFont != null)
+				{
+					this.boldFont.Dispose();
+					this.boldFont = null;
 				}
 			}
 			base.Dispose( disposing );
