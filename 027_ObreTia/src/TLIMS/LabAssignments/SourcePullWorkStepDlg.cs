@@ -167,6 +167,9 @@ namespace ObreTia.TLIMS.LabAssignments
             this.barBaseForm.ItemLinks.Add(this.blbiReports);
             this.barBaseForm.ItemLinks.Add(this.blbiSources);
             this.barBaseForm.ItemLinks.Add(this.blbiPullResults);
+            this.barBaseForm.ItemLinks.Add(this.blbiNewTest);
+            this.barBaseForm.ItemLinks.Add(this.blbiResumeTest);
+            this.barBaseForm.ItemLinks.Add(this.blbiReOpenTest);
             this.barBaseForm.ItemLinks.Add(this.blbiDocuments);
             this.barBaseForm.ItemLinks.Add(this.blbiCompleteStep);
             
