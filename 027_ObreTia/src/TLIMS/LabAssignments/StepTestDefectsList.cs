@@ -174,9 +174,8 @@ namespace ObreTia.TLIMS.LabAssignments
             if (currentDefectID > 0)
             {
                 bool isViewOnly = true;
-                // Unlike IsSelectedDefectOpen, this does not guard against a null status, so a
-                // selected row with no status throws here.
-                bool isDefectOpen = SelectedDefectStatus.Equals("OPEN", StringComparison.CurrentCultureIgnoreCase);
+                // Uses IsSelectedDefectOpen, so a selected row with no status counts as not open.
+                bool isDefectOpen = IsSelectedDefectOpen;
 
                 // Edit mode needs both the AllowDefectEdit switch and an OPEN status; a closed
                 // defect always opens view-only even when editing is allowed.
