@@ -238,10 +238,10 @@ namespace ObreTia.TLIMS.LabAssignments
 		public string ReadingTypeText
 		{
 			// Only "M" (any case) shows the multi text; every other value shows the single text. A
-			// null ReadingType throws here, because Equals is called on it.
+			// null ReadingType shows the single text.
 			get
 			{
-				if (ReadingType.Equals("M", StringComparison.CurrentCultureIgnoreCase))
+				if (string.Equals(ReadingType, "M", StringComparison.CurrentCultureIgnoreCase))
 				{
 					return ObreTia.TLIMS.LabAssignments.Properties.Resources.ReadingType_DisplayText_Multi;
 				}
