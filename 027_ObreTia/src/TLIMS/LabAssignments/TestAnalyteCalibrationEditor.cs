@@ -77,10 +77,10 @@ namespace ObreTia.TLIMS.LabAssignments
     }
 
     /// <summary>
-    /// The name ties a record to its own lookup editor. For example, chem code "7439" gives
-    /// "rilue7439". Records with the same chem code share the first editor found under that name.
+    /// Names a lookup editor by instrument and chem code, so records on different instruments get
+    /// their own editors.
     /// </summary>
-    private static string GetLookupEditName(string ChemCode) => $"rilue{ChemCode}";
+    private static string GetLookupEditName(string InstrumentName, string ChemCode) => $"rilue{InstrumentName}|{ChemCode}";
 
 
     private void InitializeGridLookupEdits(SystemDataLibrary aSystemDataLibrary)
@@ -91,7 +91,7 @@ namespace ObreTia.TLIMS.LabAssignments
         // Copies columns, display and value members and popup settings from the designer template,
         // so every analyte's list looks the same.
         repLookup.Assign(this.rilueCalibrations);
-        repLookup.Name = GetLookupEditName(item.ChemCode);
+        repLookup.Name = GetLookupEditName(item.InstrumentName, item.ChemCode);
         // Each editor lists only the calibrations for its record's instrument and chem code.
         repLookup.DataSource = aSystemDataLibrary.LookupList_InstrumentCalibrationsByAnalyte(item.InstrumentName, item.ChemCode);            
         // Each per-analyte editor needs this handler so that picking a calibration updates the
@@ -126,7 +126,7 @@ namespace ObreTia.TLIMS.LabAssignments
           object isCurve = selectedRow["IsCalibrationCurve"];
           bool IsCurveValue = false;
           // A missing curve value counts as not a curve.
-          if (isCurve != null)
+          if (isCurve != null && isCurve != DBNull.Value)
           {
             if ((bool)isCurve == true)
               IsCurveValue = true;
@@ -147,12 +147,12 @@ namespace ObreTia.TLIMS.LabAssignments
       {
         if (this.isEditorInitialized)
         {
-          // The chem code of the record picks which per-analyte editor serves its calibration
-          // cell.
+          // The instrument and chem code of the record pick which per-analyte editor serves its
+          // calibration cell.
           object value = vGridControlMain.GetCellValue(this.rowChemCode, e.RecordIndex);
           if (value != null)
           {
-            string LookupEditName = GetLookupEditName(value.ToString());
+            string LookupEditName = GetLookupEditName(Convert.ToString(vGridControlMain.GetCellValue(this.rowInstrumentName, e.RecordIndex)), value.ToString());
             if (!string.IsNullOrEmpty(LookupEditName))
             {
               foreach (RepositoryItem item in this.vGridControlMain.RepositoryItems)
@@ -180,7 +180,7 @@ namespace ObreTia.TLIMS.LabAssignments
       for (int i = 0; i < vGridControlMain.RecordCount; i++)
       {
         string ChemCode = vGridControlMain.GetCellValue(this.rowChemCode, i).ToString();
-        string LookupEditName = GetLookupEditName(ChemCode);
+        string LookupEditName = GetLookupEditName(Convert.ToString(vGridControlMain.GetCellValue(this.rowInstrumentName, i)), ChemCode);
         // A record with no matching editor counts as not offering the ID and is cleared.
         if (DoesCalibrationIDExistInLookup(this.GetLookupItemByName(LookupEditName), aCalibrationID))
         {
