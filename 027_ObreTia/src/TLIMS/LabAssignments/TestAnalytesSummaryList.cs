@@ -252,10 +252,9 @@ namespace ObreTia.TLIMS.LabAssignments
         {
             if (Connection != null)
             {
-                // This reads the focused record's ReferenceID, whichever row is focused. ToString
-                // is called on the cell value, so a missing record or a null cell throws here; a
-                // DBNull cell gives an empty string and is skipped below.
-                string matRefID = vGridControlMain.GetCellValue(rowReferenceID, vGridControlMain.FocusedRecord).ToString();
+                // This reads the focused record's ReferenceID, whichever row is focused. A missing
+                // record, a null cell or a DBNull cell gives an empty string and is skipped below.
+                string matRefID = Convert.ToString(vGridControlMain.GetCellValue(rowReferenceID, vGridControlMain.FocusedRecord));
 
                 if (!String.IsNullOrWhiteSpace(matRefID))
                 {
