@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
@@ -23,6 +24,8 @@ namespace ObreTia.TLIMS.LabAssignments
 		private int _TestID;
 		private int injectionID;
 		private System.ComponentModel.IContainer components;
+		// Bold fonts created for cell painting, reused across paint calls and disposed with the control.
+		private readonly Dictionary<Font, Font> _BoldFonts = new Dictionary<Font, Font>();
 
 		#region Controls
 
@@ -168,8 +171,8 @@ namespace ObreTia.TLIMS.LabAssignments
 				e.Appearance.BackColor2 = Color.Gainsboro;
 				e.Appearance.BackColor = Color.White;
 				e.Appearance.ForeColor = Color.Navy;
-				// The header rows get a bold copy of the current font on every paint call.
-				e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+				// The header rows get a cached bold copy of the current font.
+				e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
 				e.Appearance.TextOptions.VAlignment = VertAlignment.Center;
 			}
@@ -198,7 +201,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					e.Appearance.BackColor = aSpecColor;
 					e.Appearance.BackColor = aSpecColor;
 					e.Appearance.ForeColor = Color.Black;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 				// CONTROLS
 				if (e.Row == rowControlLimitText || e.Row == rowControlStatusText)
@@ -206,7 +209,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					e.Appearance.BackColor = aControlColor;
 					e.Appearance.BackColor = aControlColor;
 					e.Appearance.ForeColor = Color.Black;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 				// PROCESS
 				if (e.Row == rowProcessLimitText || e.Row == rowProcessStatusText)
@@ -214,7 +217,7 @@ namespace ObreTia.TLIMS.LabAssignments
 					e.Appearance.BackColor = aProcessColor;
 					e.Appearance.BackColor = aProcessColor;
 					e.Appearance.ForeColor = Color.Black;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 			}
 			// Check if Spec conversion not OK.
@@ -232,7 +235,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				{
 					e.Appearance.BackColor = Color.Salmon;
 					e.Appearance.BackColor2 = Color.Salmon;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 			}
 			// CONTROL
@@ -248,7 +251,7 @@ namespace ObreTia.TLIMS.LabAssignments
 				{
 					e.Appearance.BackColor = Color.Salmon;
 					e.Appearance.BackColor2 = Color.Salmon;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 				
 			}
@@ -265,9 +268,23 @@ namespace ObreTia.TLIMS.LabAssignments
 				{
 					e.Appearance.BackColor = Color.Salmon;
 					e.Appearance.BackColor2 = Color.Salmon;
-					e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+					e.Appearance.Font = GetBoldFont(e.Appearance.Font);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Returns a bold copy of the given font, creating it once and reusing it afterwards.
+		/// </summary>
+		private Font GetBoldFont(Font aFont)
+		{
+			Font aBold;
+			if (!_BoldFonts.TryGetValue(aFont, out aBold))
+			{
+				aBold = new System.Drawing.Font(aFont, FontStyle.Bold);
+				_BoldFonts[aFont] = aBold;
+			}
+			return aBold;
 		}
 
 		/// <summary>
@@ -275,10 +292,18 @@ namespace ObreTia.TLIMS.LabAssignments
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			// Disposes only the designer container. The base class handles the grid.
+			// Disposes the designer container and the cached bold fonts. The base class handles the grid.
 			if (disposing && (components != null))
 			{
 				components.Dispose();
+			}
+			if (disposing)
+			{
+				foreach (Font aBold in _BoldFonts.Values)
+				{
+					aBold.Dispose();
+				}
+				_BoldFonts.Clear();
 			}
 			base.Dispose(disposing);
 		}
