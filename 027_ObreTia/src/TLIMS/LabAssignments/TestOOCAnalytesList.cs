@@ -33,13 +33,13 @@ namespace ObreTia.TLIMS.LabAssignments
 		{
 			get
 			{
-				// The format always inserts " - ", so this string is never empty or whitespace and
-				// the NA fallback below is never reached through it.
+				// The format always inserts " - ", so the separator is trimmed before testing whether
+				// a code or description is present; otherwise the NA fallback below is returned.
 				string theAnalyteString = string.Format("{0} - {1}",
 					GetSelectedStringValueByFieldName(TableFieldNames._tf_ChemCode),
 					GetSelectedStringValueByFieldName(TableFieldNames._tf_ChemCodeDescription));
 
-				if (!string.IsNullOrWhiteSpace(theAnalyteString))
+				if (!string.IsNullOrWhiteSpace(theAnalyteString.Trim(' ', '-')))
 				{
 					return theAnalyteString;
 				}
