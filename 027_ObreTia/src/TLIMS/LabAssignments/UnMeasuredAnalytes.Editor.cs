@@ -234,7 +234,7 @@ namespace ObreTia.TLIMS.LabAssignments
 			// therefore required before Enter on the reference row can have any effect.
 			if (_LabAssignmentDataLib != null)
 			{
-				int rowIndex = this.vGridControlMain.FocusedRecordCellIndex;
+				int rowIndex = this.vGridControlMain.FocusedRecord;
 				object oValue = this.vGridControlMain.GetCellValue(rowReferenceID, rowIndex);
 
 				// An empty reference cell is skipped without any message, so pressing Enter on a
