@@ -169,7 +169,7 @@ namespace ObreTia.TLIMS.LabAssignments
                 }
                 // Network In The Repository, Just Delete The Link To The Record
                 else
-                    deleteResult = labDataLib.DeleteDocumentFromLabAssignment(RequestID, deleteDocumentID, isLocalClientDocument, out errorDesc);
+                    deleteResult = labDataLib.DeleteDocumentFromViolationRequest(RequestID, deleteDocumentID, isLocalClientDocument, out errorDesc);
 
                 // Check Delete Result
                 if (!cancelDelete)
