@@ -1500,6 +1500,11 @@ namespace ObreTia.TLIMS.LabAssignments {
                                     }
                                 }
                                 else {
+                                    if (waitFormDlg != null && waitFormDlg.IsSplashFormVisible) {
+                                        waitFormDlg.CloseWaitForm();
+                                        waitFormDlg.WaitForSplashFormClose();
+                                        waitFormDlg.Dispose();
+                                    }
                                     this.ShowErrorMessage(string.Format(Properties.Resources.WorkStepMain_ProcedureError_FormatString, "Single Target Metals Pull Execution", errorMsg));
                                 }
                                 // The single-target session is closed whether or not the pull
