@@ -20,9 +20,9 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
         {
             FTIRAnalyteReading ftirAnalyteReading = new FTIRAnalyteReading();
             ftirAnalyteReading.SetDataObjectFromDataRow(dataRow);
-            // Adding through Items skips the BindingList change events, so a bound grid does not
-            // hear about the new reading.
-            Items.Add(ftirAnalyteReading);
+            // Adding through the list raises the BindingList change events, so a bound grid
+            // hears about the new reading.
+            Add(ftirAnalyteReading);
         }
     }
 }
