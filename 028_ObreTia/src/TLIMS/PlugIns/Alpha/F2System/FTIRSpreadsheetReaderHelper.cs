@@ -56,6 +56,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                 //////////////////////////////////////////////
                 /// Get FTIR Analytes
                 //////////////////////////////////////////////
+                int firstAnalyteIndex = CurrentFTIRRun.FTIRAnalytesList.Count;
                 DevExpress.Spreadsheet.CellRange excelRange = XlsWorksheet[fittingDataStartRow, 0];
                 // DefaultForILoopMaxNumber caps the scan in case a blank cell is never found.
                 for (int row = 0; row < DefaultForILoopMaxNumber; row++)
@@ -86,7 +87,8 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                 {
                     // Skips one row after the analytes. With 3 analytes the sample block starts at
                     // row 10, and that block's first row holds the analyte column names.
-                    int samplesStartRow = 1 + fittingDataStartRow + CurrentFTIRRun.FTIRAnalytesList.Count;
+                    int fileAnalyteCount = CurrentFTIRRun.FTIRAnalytesList.Count - firstAnalyteIndex;
+                    int samplesStartRow = 1 + fittingDataStartRow + fileAnalyteCount;
 
                     rowCount = 0;
                     excelRange = XlsWorksheet[samplesStartRow, 0];
@@ -107,7 +109,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                         ftirSampleRun.GetSampleRunInfoFromSpectrumTitle();
 
                         //Get the analyte readings
-                        for (int cellCount = 2; cellCount < CurrentFTIRRun.FTIRAnalytesList.Count + 2; cellCount++)
+                        for (int cellCount = 2; cellCount < fileAnalyteCount + 2; cellCount++)
                         {
                             FTIRAnalyteReading ftirAnalyteReading = new FTIRAnalyteReading();
                             
