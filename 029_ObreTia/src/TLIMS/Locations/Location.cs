@@ -342,7 +342,7 @@ namespace ObreTia.TLIMS.Locations
         {
             // Unlike Location, values are trimmed here, so whitespace-only text counts as empty.
             // HumidityUOM is not checked.
-            if ((propertyName == "LocationName" && this.LocationName.Trim().Length == 0) ||
+            if ((propertyName == "LocationName" && (this.LocationName == null || this.LocationName.Trim().Length == 0)) ||
                 (propertyName == "TempUOM" && this.TempUOM.Trim().Length == 0) ||
                 (propertyName == "BarometerUOM" && this.BarometerUOM.Trim().Length == 0))
             {
