@@ -104,8 +104,8 @@ namespace ObreTia.WinForms.ConnectionManager
         }
         /// <summary>
         /// Expects a plain connection string, not an encrypted one, and the edit copy holds that
-        /// plain text and password. TimeOut and UseIntegratedSecurity are not read back and keep
-        /// the ConnectionEdit defaults.
+        /// plain text and password. TimeOut and UseIntegratedSecurity are read back from the
+        /// string as well.
         /// </summary>
         public static ConnectionEdit GetConnectionEdit(string connectionName, string connectionString)
         {
@@ -120,6 +120,8 @@ namespace ObreTia.WinForms.ConnectionManager
             newConnection.Password = sqlBuildString.Password;
             newConnection.Encrypt = sqlBuildString.Encrypt;
             newConnection.TrustServerCertificate = sqlBuildString.TrustServerCertificate;
+            newConnection.TimeOut = sqlBuildString.ConnectTimeout;
+            newConnection.UseIntegratedSecurity = sqlBuildString.IntegratedSecurity;
             return newConnection;
         }
         public static ConnectionEdit GetConnectionEdit(Connection connection)
