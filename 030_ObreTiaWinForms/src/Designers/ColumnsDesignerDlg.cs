@@ -184,11 +184,12 @@ namespace ObreTia.WinForms.Designers
 
         /// <summary>
         /// Loads the column's current settings into the controls. The constructor calls it, and so
-        /// does leaving the "Extended Properties" tab. On that later call _FormInitialized is
-        /// already true, so the guarded change handlers run while the controls are being filled.
+        /// does leaving the "Extended Properties" tab. _FormInitialized is cleared first, so the
+        /// guarded change handlers do not run while the controls are being filled.
         /// </summary>
         private void SetExistingColumnProperties()
         {
+            _FormInitialized = false;
             PopulateStandardDisplayFormatTypes();
             teCustomFormat.Text = GridColToEdit.DisplayFormat.FormatString.ToString();
             cbFormatType.Text = GridColToEdit.DisplayFormat.FormatType.ToString();
@@ -198,6 +199,7 @@ namespace ObreTia.WinForms.Designers
             if (teCustomFormat.Text.Length < 1)
             {
                 ceStandard.Checked = true;
+                ceCustom.Checked = false;
                 cbFormatType.Text = _sv_None;
                 GridColToEdit.DisplayFormat.FormatType = FormatType.None;
                 SetStandardModeEnabled(true);
@@ -205,6 +207,7 @@ namespace ObreTia.WinForms.Designers
             else
             {
                 ceCustom.Checked = true;
+                ceStandard.Checked = false;
                 SetStandardModeEnabled(false);
             }
 
@@ -605,7 +608,8 @@ namespace ObreTia.WinForms.Designers
 
         private void teCustomFormat_TextChanged(object sender, EventArgs e)
         {
-            RunCustomFormat();
+            if (_FormInitialized)
+                RunCustomFormat();
         }
 
         private void cbFormatType_SelectedIndexChanged(object sender, EventArgs e)
