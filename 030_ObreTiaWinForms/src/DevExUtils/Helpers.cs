@@ -18,7 +18,7 @@ namespace ObreTia.WinForms.DevExUtils
         /// </summary>
         public static int GetLookUpEditRowCount(LookUpEdit aLookUpEditControl)
         {
-            DataTable wDataTable = (DataTable)aLookUpEditControl.Properties.DataSource;
+            DataTable wDataTable = aLookUpEditControl.Properties.DataSource as DataTable;
             try
             {
                 // A null data source casts to null, so reading Rows throws and the catch returns
@@ -42,7 +42,8 @@ namespace ObreTia.WinForms.DevExUtils
 
         public static Image ImageByteArrayToImage(byte[] bytesArr)
         {
-            using (MemoryStream memStream = new MemoryStream(bytesArr))
+            // The stream must stay open for the lifetime of the image.
+            MemoryStream memStream = new MemoryStream(bytesArr);
             {
                 Image img = Image.FromStream(memStream);
                 return img;
