@@ -56,7 +56,7 @@ namespace ObreTia.WinForms.DocumentTypes
                     && !string.IsNullOrWhiteSpace(DocumentTypeName)
                     && IsDuplicateDocumentTypeName())
                 {
-                    info.ErrorText = string.Format(Resources.PropertyError_GenericEmpty_ErrorText, "Document Type Name");
+                    info.ErrorText = string.Format("{0} already exists.", "Document Type Name");
                 }
             }
         }
