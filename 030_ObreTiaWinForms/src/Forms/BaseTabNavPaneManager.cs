@@ -445,6 +445,8 @@ namespace ObreTia.WinForms.Forms
             this.Controls.Add(this.rcMain);
             this.Name = "BaseTabNavPaneManager";
             this.Size = new System.Drawing.Size(783, 523);
+            this.Enter += new System.EventHandler(this.BaseNavPaneManager_Enter);
+            this.Leave += new System.EventHandler(this.BaseNavPanelManager_Leave);
             ((System.ComponentModel.ISupportInitialize)(this.rcMain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcMain)).EndInit();
             this.xtcMain.ResumeLayout(false);
