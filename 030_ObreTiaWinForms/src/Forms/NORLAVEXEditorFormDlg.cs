@@ -485,7 +485,9 @@ namespace ObreTia.WinForms.Forms
         public FormSaveProperties GetFormSaveProperties()
         {
             // Creat Object
-            FormSaveProperties formSaveProperties = new FormSaveProperties(this.FormVersionNumber, Left, Top, Width, Height, WindowState);
+            Rectangle bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            FormWindowState state = WindowState == FormWindowState.Minimized ? FormWindowState.Normal : WindowState;
+            FormSaveProperties formSaveProperties = new FormSaveProperties(this.FormVersionNumber, bounds.Left, bounds.Top, bounds.Width, bounds.Height, state);
             return formSaveProperties;
         }
         #endregion
