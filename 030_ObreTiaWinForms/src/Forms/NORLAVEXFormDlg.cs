@@ -129,7 +129,8 @@ namespace ObreTia.WinForms.Forms
         public FormSaveProperties GetFormSaveProperties()
         {
             // Creat Object
-            FormSaveProperties formSaveProperties = new FormSaveProperties(this.FormVersionNumber, Left, Top, Width, Height, WindowState);
+            Rectangle bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            FormSaveProperties formSaveProperties = new FormSaveProperties(this.FormVersionNumber, bounds.Left, bounds.Top, bounds.Width, bounds.Height, WindowState);
             return formSaveProperties;
         }
         #endregion
