@@ -1279,12 +1279,15 @@ namespace ObreTia.WinForms.Grid
         private void DeleteColumnsLayoutMenu()
         {
             // ********************************************************
+            var oldItems = new List<BarItem>();
+            foreach (BarItemLink link in bsmColumnProperties.ItemLinks) oldItems.Add(link.Item);
             bsmColumnProperties.ItemLinks.Clear();
 
-            for (var i = 0; i < bmGrid.Items.Count; i++)
+            foreach (var bi in oldItems)
             {
-                var bi = bmGrid.Items[i];
-                if (bi.Category == bmGrid.Categories["Columns"]) bi = null;
+                bi.ItemClick -= bbiFormatColumn_ItemClick;
+                bmGrid.Items.Remove(bi);
+                bi.Dispose();
             }
         }
 
