@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -101,7 +102,7 @@ namespace ObreTia.WinForms.MenuSystem
             ButtonPanelVisible = false;
         }
 
-        private async void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool addErrors = false;
@@ -120,19 +121,19 @@ namespace ObreTia.WinForms.MenuSystem
                     e.Cancel = true;
             }
 
-            // Cancel is set before the first await, because an async void handler hands control
-            // back to the shuttle at that point.
+            // Cancel and each move flag are set before the handler returns to the shuttle.
             if (!e.Cancel)
             {
-                // Roles are removed one at a time, each call awaited. A failed role does not stop
-                // the rest.
+                // Roles are removed one at a time, each call completed before the next. A failed
+                // role does not stop the rest.
                 foreach (ShuttleItem aItem in e.ItemsToMove)
                 {
                     // Role IDs must be boxed ints. Anything else is refused without a database
                     // call.
                     if (aItem.ItemID is int)
                     {
-                        ProcedureResult procResult = await menuDataLib.RemoveRoleFromMenuGroup(CurrentMenuGroupName, (int)aItem.ItemID);
+                        int roleID = (int)aItem.ItemID;
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.RemoveRoleFromMenuGroup(CurrentMenuGroupName, roleID)).GetAwaiter().GetResult();
                         // A result that executed with warnings still counts as removed.
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
@@ -155,7 +156,7 @@ namespace ObreTia.WinForms.MenuSystem
             }
         }
 
-        private async void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool hasErrors = false;
@@ -179,7 +180,8 @@ namespace ObreTia.WinForms.MenuSystem
                 {
                     if (aItem.ItemID is int)
                     {
-                        ProcedureResult procResult = await menuDataLib.AddRoleToMenuGroup(CurrentMenuGroupName, (int) aItem.ItemID);
+                        int roleID = (int) aItem.ItemID;
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.AddRoleToMenuGroup(CurrentMenuGroupName, roleID)).GetAwaiter().GetResult();
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
