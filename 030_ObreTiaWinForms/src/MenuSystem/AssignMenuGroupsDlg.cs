@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ShuttleChoices = ObreTia.Core.AccumulatorShuttleChoices;
@@ -112,7 +113,7 @@ namespace ObreTia.WinForms.MenuSystem
             ButtonPanelVisible = false;
         }
 
-        private async void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool addErrors = false;
@@ -130,12 +131,11 @@ namespace ObreTia.WinForms.MenuSystem
                     e.Cancel = true;
             }
 
-            // Cancel is set before the first await, because an async void handler hands control
-            // back to the shuttle at that point.
+            // Cancel and each move flag are set before the handler returns to the shuttle.
             if (!e.Cancel)
             {
-                // Groups are processed one at a time, each call awaited. A failed group does not
-                // stop the rest.
+                // Groups are processed one at a time, each call completed before the next. A
+                // failed group does not stop the rest.
                 foreach (ShuttleItem aItem in e.ItemsToMove)
                 {
                     // Here each shuttle item is a menu group keyed by its name as a string. Any
@@ -145,7 +145,7 @@ namespace ObreTia.WinForms.MenuSystem
                         // The group name goes first and the menu item's Guid second.
                         // CurrentModuleIdentifier must parse as a GUID, since new Guid throws
                         // FormatException otherwise.
-                        ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.RemoveNavMenuItemFromMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier))).GetAwaiter().GetResult();
                         // A result that executed with warnings still counts as removed.
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
@@ -168,7 +168,7 @@ namespace ObreTia.WinForms.MenuSystem
             }
         }
 
-        private async void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool hasErrors = false;
@@ -192,7 +192,7 @@ namespace ObreTia.WinForms.MenuSystem
                 {
                     if (aItem.ItemID is string)
                     {
-                        ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier));
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.AddNavMenuItemToMenuGroup(((string)aItem.ItemID).ToString(), new Guid(CurrentModuleIdentifier))).GetAwaiter().GetResult();
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             hasErrors = true;
