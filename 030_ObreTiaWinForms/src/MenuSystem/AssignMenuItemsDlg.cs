@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary;
 using AppSession = ObreTia.Framework.AppSession;
@@ -112,7 +113,7 @@ namespace ObreTia.WinForms.MenuSystem
             ButtonPanelVisible = false;
         }
 
-        private async void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool hasErrors = false;
@@ -130,11 +131,11 @@ namespace ObreTia.WinForms.MenuSystem
                     e.Cancel = true;
             }
 
-            // Cancel is set before the first await, because an async void handler hands control
-            // back to the shuttle at that point.
+            // Cancel is set before any database call, and each call completes before the
+            // handler hands control back to the shuttle.
             if (!e.Cancel)
             {
-                // Items are added one at a time, each call awaited. A failed item does not stop
+                // Items are added one at a time, each call waited on. A failed item does not stop
                 // the rest.
                 foreach (ShuttleItem aItem in e.ItemsToMove)
                 {
@@ -142,7 +143,7 @@ namespace ObreTia.WinForms.MenuSystem
                     // database call.
                     if (aItem.ItemID is Guid)
                     {
-                        ProcedureResult procResult = await menuDataLib.AddNavMenuItemToMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.AddNavMenuItemToMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID)).GetAwaiter().GetResult();
                         // A result that executed with warnings still counts as added.
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
@@ -169,7 +170,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Same confirmation rule, per-item calls and warning handling as the add handler, using
         /// RemoveNavMenuItemFromMenuGroup.
         /// </summary>
-        private async void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ShuttleEventArgs e)
         {
             StringBuilder sbMessages = new StringBuilder();
             bool addErrors = false;
@@ -191,7 +192,7 @@ namespace ObreTia.WinForms.MenuSystem
                 {
                     if (aItem.ItemID is Guid)
                     {
-                        ProcedureResult procResult = await menuDataLib.RemoveNavMenuItemFromMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID);
+                        ProcedureResult procResult = Task.Run(() => menuDataLib.RemoveNavMenuItemFromMenuGroup(CurrentMenuGroupName, (Guid)aItem.ItemID)).GetAwaiter().GetResult();
                         aItem.OKToMove = (procResult.ResultType == ProcedureResultTypes.Success || procResult.ResultType == ProcedureResultTypes.Warning);
                         if (!aItem.OKToMove)
                             addErrors = true;
@@ -215,7 +216,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Handles one item moving within the assigned list. There is no confirmation, and each of
         /// the four directions maps to its own stored call.
         /// </summary>
-        private async void shuttleMain_OnListItemMove(ShuttleVerticalEventArgs e)
+        private void shuttleMain_OnListItemMove(ShuttleVerticalEventArgs e)
         {
             ProcedureResult procResult = null;
             // A non-Guid ID is refused and reported without a database call.
@@ -224,16 +225,16 @@ namespace ObreTia.WinForms.MenuSystem
                 switch (e.MoveDirection)
                 {
                     case ShuttleVerticalDirections.MoveTop:
-                        procResult = await menuDataLib.MoveNavMenuItemMoveTopInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID);
+                        procResult = Task.Run(() => menuDataLib.MoveNavMenuItemMoveTopInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID)).GetAwaiter().GetResult();
                         break;
                     case ShuttleVerticalDirections.MoveUp:
-                        procResult = await menuDataLib.MoveNavMenuItemUpInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID);
+                        procResult = Task.Run(() => menuDataLib.MoveNavMenuItemUpInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID)).GetAwaiter().GetResult();
                         break;
                     case ShuttleVerticalDirections.MoveDown:
-                        procResult = await menuDataLib.MoveNavMenuItemDownInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID);
+                        procResult = Task.Run(() => menuDataLib.MoveNavMenuItemDownInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID)).GetAwaiter().GetResult();
                         break;
                     case ShuttleVerticalDirections.MoveBottom:
-                        procResult = await menuDataLib.MoveNavMenuItemMoveBottomInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID);
+                        procResult = Task.Run(() => menuDataLib.MoveNavMenuItemMoveBottomInMenuGroup(CurrentMenuGroupName, (Guid)e.ItemToMove.ItemID)).GetAwaiter().GetResult();
                         break;
                 }
 
