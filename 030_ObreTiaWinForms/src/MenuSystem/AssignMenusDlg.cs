@@ -139,7 +139,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. A single
@@ -170,7 +170,7 @@ namespace ObreTia.WinForms.MenuSystem
                     // reported.
                     if (item.ItemID is string)
                     {
-                        ProcedureResult procResult = await userDataLib.AddRoleToMenuGroup(item.ItemID.ToString(), CurrentRoleId);
+                        ProcedureResult procResult = Task.Run(() => userDataLib.AddRoleToMenuGroup(item.ItemID.ToString(), CurrentRoleId)).GetAwaiter().GetResult();
 
                         // Success and RecordCreated both count as done. Any other result sets
                         // OKToMove to false.
@@ -207,7 +207,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.
@@ -229,7 +229,7 @@ namespace ObreTia.WinForms.MenuSystem
 
                     if (item.ItemID is string)
                     {
-                        ProcedureResult procResult = await userDataLib.RemoveRoleFromMenuGroup(item.ItemID.ToString(), CurrentRoleId);
+                        ProcedureResult procResult = Task.Run(() => userDataLib.RemoveRoleFromMenuGroup(item.ItemID.ToString(), CurrentRoleId)).GetAwaiter().GetResult();
 
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.
