@@ -200,8 +200,8 @@ namespace ObreTia.WinForms.Reports
 
                     IReportServerProfile reportProfile = await reportsDataLib.GetReportServerProfile(reportDocument.ProfileId);
 
-                    // When no profile is found, the report is skipped without adding a
-                    // PrintResult, so it appears neither in the error summary nor as an error.
+                    // When no profile is found, the report is not printed and an Error
+                    // PrintResult is added, so it appears in the error summary.
                     if (reportProfile is not null)
                     {
                         bsiPrintStatus.Caption = "Connecting to Report Server...";
@@ -222,6 +222,7 @@ namespace ObreTia.WinForms.Reports
                             // preview dialog. The parameter merge below applies only to reports
                             // printed without preview.
                             if (reportDocument.IsInteractive) { reportPrintResult = InteractivePreviewAndPrint(reportServerConnection.ReportServerConnectionProvider, reportDocument); }
+                            else if (requiredParameters is null) { reportPrintResult = new PrintResult(reportDocument.ReportName, reportDocument.ProfileName, "Report parameters could not be read from the report server.", PrintResultTypes.Error, reportServerConnection.LastException); }
                             else {
                                 foreach (var requiredParam in requiredParameters)
                                 {
@@ -256,6 +257,7 @@ namespace ObreTia.WinForms.Reports
                         }
                         else { currentPrintResults.Add(new PrintResult(reportDocument.ReportName, reportDocument.ProfileName, "Report server connection failed.", PrintResultTypes.Error, null)); }
                     }
+                    else { currentPrintResults.Add(new PrintResult(reportDocument.ReportName, reportDocument.ProfileName, "Report server profile was not found.", PrintResultTypes.Error, null)); }
                 }
 
                 // Forces the bar to full, whether or not every report was counted.
