@@ -153,9 +153,11 @@ namespace ObreTia.WinForms.Reports
           // Store the event handler in a variable to ensure it can be unsubscribed later.
           EventHandler<DevExpress.Data.Utils.ServiceModel.ScalarOperationCompletedEventArgs<DevExpress.DocumentServices.ServiceModel.DataContracts.ReportParameterContainer>> handler = (sender, args) =>
           {
-              // A faulted or cancelled completion is not forwarded; args.Result then throws inside
-              // the handler and the awaiting task does not complete.
-              tcs.SetResult(args.Result.Parameters.ToList());
+              // A faulted or cancelled completion completes the task with null, and an error is
+              // recorded in LastException.
+              if (args.Error != null) { HandleError(args.Error); tcs.TrySetResult(null); }
+              else if (args.Cancelled) tcs.TrySetResult(null);
+              else tcs.TrySetResult(args.Result.Parameters.ToList());
           };
 
           // Subscribe the event handler to the GetReportParametersCompleted event.
@@ -168,11 +170,15 @@ namespace ObreTia.WinForms.Reports
           reportServerClient.GetReportParametersAsync(reportNameIdentity, null);
 
           // Wait for the task to complete and retrieve the result.
-          var result = await tcs.Task;
-
-          // Unsubscribe the event handler to avoid memory leaks.
-          reportServerClient.GetReportParametersCompleted -= handler;
-          return result;
+          try
+          {
+              return await tcs.Task;
+          }
+          finally
+          {
+              // Unsubscribe the event handler to avoid memory leaks.
+              reportServerClient.GetReportParametersCompleted -= handler;
+          }
       }
 
     #endregion
