@@ -200,6 +200,8 @@ namespace ObreTia.WinForms.Reports
 
                 // The wait form is shown only after the connection has initialised. The failure
                 // path above therefore returns without a wait form to close.
+                try
+                {
                 SplashScreenManager.ShowForm(typeof(ReportsWaitForm));
                 SplashScreenManager.Default.SetWaitFormCaption("Syncing Reports");
                 SplashScreenManager.Default.SetWaitFormDescription("Please Wait");
@@ -235,6 +237,12 @@ namespace ObreTia.WinForms.Reports
                     // Only the profile's document panel on the right is reloaded. The profile list
                     // itself is unchanged by a sync.
                     grdReportServerProfileDocuments.OpenRefreshData();
+                }
+                }
+                catch (Exception ex)
+                {
+                    SplashScreenManager.CloseForm(false);
+                    XtraMessageBox.Show(ex.Message, "Sync Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             }
         }
