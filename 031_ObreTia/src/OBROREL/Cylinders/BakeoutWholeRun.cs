@@ -117,11 +117,11 @@ namespace ObreTia.TLIMS.Cylinders
                 if (!RunTimeEnd.HasValue)
                     return result;
 
-                // The "hh" format shows only the hours part of the span. Days are dropped, so a
-                // 26-hour run shows as 02:00:00. A span where the end is before the start is
-                // negative, and this custom format has no sign.
+                // The hours part counts the whole span, days included, so a 26-hour run shows as
+                // 26:00:00. A span where the end is before the start is negative, and this custom
+                // format has no sign.
                 TimeSpan elapsed = RunTimeEnd.Value - RunTimeStart.Value;
-                return elapsed.ToString(@"hh\:mm\:ss");
+                return Math.Abs((int)elapsed.TotalHours).ToString("00") + elapsed.ToString(@"\:mm\:ss");
             }
         }
 
