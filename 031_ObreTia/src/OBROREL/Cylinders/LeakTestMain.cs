@@ -74,9 +74,18 @@ namespace ObreTia.TLIMS.Cylinders
                     leakTestDocumentsList1.SessionID = SessionID;
                 }
 
-                // Only the Main tab viewer is moved to the new test here; the other tabs load
-                // their test when they are selected, through xtcMain_SelectedPageChanged.
+                // The Main tab viewer and the list on the showing tab are moved to the new test
+                // here; the other tabs load their test when they are selected, through
+                // xtcMain_SelectedPageChanged.
                 leakTestViewer1.ChangeTestID(TestID);
+                if (xtcMain.SelectedTabPage == xtpReadings)
+                    leakTestReadingsList1.ChangeLeakTestID(TestID);
+                if (xtcMain.SelectedTabPage == xtpMilestones)
+                    leakTestMilestonesList1.ChangeTestID(TestID);
+                if (xtcMain.SelectedTabPage == xtpNotes)
+                    leakTestNotesList1.ChangeTestID(TestID);
+                if (xtcMain.SelectedTabPage == xtpDocuments)
+                    leakTestDocumentsList1.ChangeTestID(TestID);
             }
 
         }
