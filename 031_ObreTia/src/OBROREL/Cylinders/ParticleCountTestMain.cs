@@ -101,9 +101,6 @@ namespace ObreTia.TLIMS.Cylinders
 				{
 					particleCountTestsNotesList1.Connection = Connection;
 					particleCountTestsNotesList1.SessionID = SessionID;
-					// Set only on the first wiring. It uses IsReadOnly as computed from the test
-					// held at that moment, before the reload below.
-					particleCountTestsNotesList1.EnableOneWayNoteTaking = IsReadOnly;
 				}
 
 				if (particleCountTestsDocumentsList1.Connection == null)
@@ -112,8 +109,9 @@ namespace ObreTia.TLIMS.Cylinders
 					particleCountTestsDocumentsList1.SessionID = SessionID;
 				}
 
-				// Reloaded on every refresh so IsReadOnly and the viewer follow the stored record.
+				// Reloaded on every refresh so IsReadOnly, the notes list and the viewer follow the stored record.
 				currentTest = _CylindersDataLib.GetParticleCountTest(TestID);
+				particleCountTestsNotesList1.EnableOneWayNoteTaking = IsReadOnly;
 				particleCountTestViewer1.ChangeTestID(TestID);
 			}
 		}
@@ -144,6 +142,7 @@ namespace ObreTia.TLIMS.Cylinders
 		{
 			_TestID = aTestID;
 			OpenRefreshData();
+			InitializeDisplay();
 		}
 
 		/// <summary>
