@@ -387,6 +387,7 @@ namespace ObreTia.TLIMS.Cylinders
             // values therefore never fires them, so it never clears stored materials or moves
             // focus.
             ceIsGasketReplaced.CheckStateChanged += new EventHandler(ceIsGasketReplaced_CheckStateChanged);
+            ceIsSafetyReplaced.CheckStateChanged += new EventHandler(ceIsSafetyReplaced_CheckStateChanged);
             ceIsBurstDiskReplaced.CheckStateChanged += new EventHandler(ceIsBurstDiskReplaced_CheckStateChanged);
 
             if (IsEditMode == true)
@@ -408,10 +409,8 @@ namespace ObreTia.TLIMS.Cylinders
         /// <param name="e">e</param>
         private void ceIsPRDReplaced_CheckStateChanged(object sender, EventArgs e)
         {
-            // The PRD check enables both the PRD and the safety material lookups. The safety check
-            // has no handler of its own.
+            // The PRD check enables the PRD lookup.
             luePressureReliefDevice.Enabled = ceIsPRDReplaced.Checked;
-            lueSafetyMaterial.Enabled = ceIsPRDReplaced.Checked;
 
             if (ceIsPRDReplaced.Checked == true)
             {
@@ -422,14 +421,6 @@ namespace ObreTia.TLIMS.Cylinders
                 // Unchecking clears the bound value, so a device chosen earlier is not saved with
                 // the flag off.
                 _CurrentSafetyChange.PressureReliefDevice = null;
-            }
-
-            // Reset the safety material if PRD was replaced
-            if (ceIsPRDReplaced.Checked == true)
-            {
-                // Checking PRD always clears the safety material, so one must be picked again
-                // after the PRD is set.
-                _CurrentSafetyChange.SafetyMaterial = null;
             }
         }
 
@@ -451,6 +442,25 @@ namespace ObreTia.TLIMS.Cylinders
                 // Unchecking drops the chosen gasket material, so it is not stored with the flag
                 // off.
                 _CurrentSafetyChange.GasketMaterial = null;
+            }
+        }
+
+        /// <summary>
+        /// Handles updating the state of components that are active if the safety was replaced.
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">e</param>
+        private void ceIsSafetyReplaced_CheckStateChanged(object sender, EventArgs e)
+        {
+            lueSafetyMaterial.Enabled = ceIsSafetyReplaced.Checked;
+
+            if (ceIsSafetyReplaced.Checked == true)
+            {
+                lueSafetyMaterial.Focus();
+            }
+            else
+            {
+                _CurrentSafetyChange.SafetyMaterial = null;
             }
         }
 
