@@ -22,6 +22,8 @@ namespace ObreTia.TLIMS.Cylinders
 
         private CylindersDataLibrary _CylindersDataLib = null;
 
+        private int? _PendingLocateOperationID = null;
+
         #endregion
 
         public int SelectedOperationID
@@ -54,6 +56,7 @@ namespace ObreTia.TLIMS.Cylinders
 
                 if (!backgroundWorker.IsBusy)
                 {
+                    if (!gridView.LoadingPanelVisible) gridView.ShowLoadingPanel();
                     // Start the asynchronous operation.
                     backgroundWorker.RunWorkerAsync();
                 }
@@ -70,14 +73,15 @@ namespace ObreTia.TLIMS.Cylinders
         }
 
         /// <summary>
-        /// Locating runs right after the load is started, before the background result arrives, so
-        /// it searches the rows already in the grid.
+        /// Locating runs right after the load is started, searching the rows already in the grid,
+        /// and again when the background result arrives.
         /// </summary>
         public void OpenRefreshDataAndLocate(int aOperationID)
         {
             OpenRefreshData();
             LocateByColumnValue(TableFieldNames._tf_OperationID, aOperationID);
             gridView.MakeRowVisible(gridView.FocusedRowHandle, true);
+            if (backgroundWorker.IsBusy) _PendingLocateOperationID = aOperationID;
         }
 
         /// <summary>
@@ -86,7 +90,6 @@ namespace ObreTia.TLIMS.Cylinders
         /// </summary>
         private void backgrounWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            if (!gridView.LoadingPanelVisible) gridView.ShowLoadingPanel();
             if (_CylindersDataLib != null)
             {
                 e.Result = _CylindersDataLib.BakeoutsNonActiveGetList();
@@ -105,7 +108,7 @@ namespace ObreTia.TLIMS.Cylinders
             gridControl.BeginUpdate();
             // A null or non-DataSet result leaves the grid data unchanged, but the loading panel
             // is still hidden.
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 if (e.Result is DataSet)
                 {
@@ -132,6 +135,13 @@ namespace ObreTia.TLIMS.Cylinders
             // Hidden before EndUpdate so the panel does not stay on when there is no result.
             if (gridView.LoadingPanelVisible) gridView.HideLoadingPanel();
             gridControl.EndUpdate();
+            if (_PendingLocateOperationID.HasValue)
+            {
+                int operationID = _PendingLocateOperationID.Value;
+                _PendingLocateOperationID = null;
+                LocateByColumnValue(TableFieldNames._tf_OperationID, operationID);
+                gridView.MakeRowVisible(gridView.FocusedRowHandle, true);
+            }
         }
 
     }
