@@ -627,7 +627,7 @@ namespace ObreTia.TLIMS.Cylinders
             this.LastActualTemp = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_LastActualTemp);
             this.LastTempUOM = GetStringFromFieldValue(dataRow, TableFieldNames._tf_LastTempUOM);
             this.LastTempReadingID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_LastTempReadingID);
-            this.LastTempInControlStatusText = GetStringFromFieldValue(dataRow, TableFieldNames._tf_LastTempInProcessControlStatusText);
+            this.LastTempInControlStatusText = GetStringFromFieldValue(dataRow, TableFieldNames._tf_LastTempInControlStatus);
             this.LastTempInControlValue = GetNullableBoolFromFieldValue(dataRow, TableFieldNames._tf_LastTempInControlStatus);
             this.TempUCL = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_TempUCL);
             this.TempLCL = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_TempLCL);
