@@ -193,16 +193,16 @@ namespace ObreTia.TLIMS.Cylinders
 
             ceIsPRDReplaced.CheckStateChanged += ceIsPRDReplaced_CheckStateChanged;
             ceIsGasketReplaced.CheckStateChanged += ceIsGasketReplaced_CheckStateChanged;
+            ceIsSafetyReplaced.CheckStateChanged += ceIsSafetyReplaced_CheckStateChanged;
             ceIsBurstDiskReplaced.CheckStateChanged += ceIsBurstDiskReplaced_CheckStateChanged;
         }
 
         /// <summary>
-        /// The PRD check controls both the relief device lookup and the safety material lookup.
+        /// The PRD check controls the relief device lookup.
         /// </summary>
         private void ceIsPRDReplaced_CheckStateChanged(object sender, EventArgs e)
         {
             luePressureReliefDevice.Enabled = ceIsPRDReplaced.Checked;
-            lueSafetyMaterial.Enabled = ceIsPRDReplaced.Checked;
             if (ceIsPRDReplaced.Checked)
             {
                 luePressureReliefDevice.Focus();
@@ -212,11 +212,6 @@ namespace ObreTia.TLIMS.Cylinders
                 // Unchecking clears the device so a value left in a disabled lookup is not kept in
                 // the change.
                 _CurrentSafetyChange.PressureReliefDevice = null;
-            }
-
-            if (ceIsPRDReplaced.Checked)
-            {
-                _CurrentSafetyChange.SafetyMaterial = null;
             }
         }
 
@@ -234,6 +229,23 @@ namespace ObreTia.TLIMS.Cylinders
             else
             {
                 _CurrentSafetyChange.GasketMaterial = null;
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the safety: enable and focus when checked, clear the material when
+        /// unchecked.
+        /// </summary>
+        private void ceIsSafetyReplaced_CheckStateChanged(object sender, EventArgs e)
+        {
+            lueSafetyMaterial.Enabled = ceIsSafetyReplaced.Checked;
+            if (ceIsSafetyReplaced.Checked)
+            {
+                lueSafetyMaterial.Focus();
+            }
+            else
+            {
+                _CurrentSafetyChange.SafetyMaterial = null;
             }
         }
 
