@@ -1287,6 +1287,7 @@ namespace ObreTia.TLIMS.Cylinders
             ValveMaterial = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveMaterial);
             ValveStyle = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveStyle);
             ValveMfgDate = GetNullableDateTimeFromFieldValue(dataRow, TableFieldNames._tf_ValveMfgDate);            
+            ValveMfgID = GetStringFromFieldValue(dataRow, nameof(ValveMfgID));
             ValveCondition = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveCondition);
             CurrentValveDeflection = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_CurrentValveDeflection);
             ValveReason = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveReason);
