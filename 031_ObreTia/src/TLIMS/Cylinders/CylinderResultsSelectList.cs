@@ -96,6 +96,8 @@ namespace ObreTia.TLIMS.Cylinders
                 // another; a text changed meanwhile is only picked up by a later refresh.
                 if (!backgroundWorker.IsBusy)
                 {
+                    if (!gridView.LoadingPanelVisible)
+                        gridView.ShowLoadingPanel();
                     backgroundWorker.RunWorkerAsync();
                 }
             }
@@ -180,11 +182,6 @@ namespace ObreTia.TLIMS.Cylinders
 
         private void backgrounWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This handler runs on the background worker thread, yet it checks and shows the
-            // grid's loading panel from there.
-            if (!gridView.LoadingPanelVisible)
-                gridView.ShowLoadingPanel();
-
             // Same lazy creation as in ConfigureData, covering a worker started without going
             // through it.
             if ( _CylindersDataLib == null)
@@ -199,9 +196,9 @@ namespace ObreTia.TLIMS.Cylinders
 
         private void backgrounWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Anything other than a DataTable, including null when the search threw, clears the
+            // Anything other than a DataTable, including a search that threw, clears the
             // grid instead of keeping old rows.
-            if (e.Result != null && e.Result is DataTable)
+            if (e.Error == null && !e.Cancelled && e.Result is DataTable)
             {
                 // BeginDataUpdate and EndDataUpdate bracket the source swap so the view lays out
                 // once, and best fit is switched off before the new rows arrive.
