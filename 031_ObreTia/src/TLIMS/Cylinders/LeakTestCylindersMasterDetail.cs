@@ -123,7 +123,7 @@ namespace ObreTia.TLIMS.Cylinders
       // detailGrid
       // 
       detailGrid.ViewCaption = "Cylinders";
-      detailGrid.DataRowChanged += new FocusedRowChangedEventHandler(detailGrid_DataRowChanged);
+      masterGrid.DataRowChanged += new FocusedRowChangedEventHandler(detailGrid_DataRowChanged);
       // 
       // LeakTestCylindersMasterDetail
       // 
