@@ -104,9 +104,12 @@ namespace ObreTia.TLIMS.Cylinders
         public void ChangeWrenchName(string aWrenchName)
         {
             _WrenchName = aWrenchName;
-            // Changing the name reloads the main viewer only; the other tabs pick up the new name
-            // on their next selection.
+            // Changing the name reloads the main viewer and the selected tab; the other tabs pick
+            // up the new name on their next selection.
             OpenRefreshData();
+            if (xtcMain.SelectedTabPage == xtpMilestones) trqWrenchesMilestonesList1.ChangeWrenchName(WrenchName);
+            if (xtcMain.SelectedTabPage == xtpNotes) trqWrenchesNotesList1.ChangeWrenchName(WrenchName);
+            if (xtcMain.SelectedTabPage == xtpDocuments) trqWrenchesDocumentsList1.ChangeWrenchName(WrenchName);
         }
 
         private void UpdateTorqueWrench()
