@@ -350,7 +350,7 @@ namespace ObreTia.TLIMS.Cylinders.Types
                 }
 
             if (propertyName == nameof(SafetyMaterial))
-                if (string.IsNullOrWhiteSpace(SafetyMaterial) && IsPRDReplaced)
+                if (string.IsNullOrWhiteSpace(SafetyMaterial) && IsSafetyReplaced)
                 {
                     DescriptionAttribute attr = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
 
