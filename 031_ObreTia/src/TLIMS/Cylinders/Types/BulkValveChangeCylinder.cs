@@ -107,6 +107,8 @@ namespace ObreTia.TLIMS.Cylinders.Types
 				// The grid redraws derived columns only when it is told they changed. Each input
 				// setter must raise notifications for every total it feeds.
 				NotifyPropertyChanged("TotalTurns");
+				NotifyPropertyChanged("TorqueTotalTurns");
+				NotifyPropertyChanged("TotalDry");
 			}
 		}
 
