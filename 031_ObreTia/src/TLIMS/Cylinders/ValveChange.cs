@@ -392,9 +392,10 @@ namespace ObreTia.TLIMS.Cylinders
                 this.torqueTurns = value;
                 this.NotifyPropertyChanged(nameof(TorqueTurns));
                 // TotalTurns is computed from this value, so its change is raised here too;
-                // TorqueTotalTurns and TotalDry depend on TotalTurns but are not raised from this
-                // setter.
+                // TorqueTotalTurns and TotalDry depend on TotalTurns and are raised as well.
                 this.NotifyPropertyChanged(nameof(this.TotalTurns));
+                this.NotifyPropertyChanged(nameof(this.TorqueTotalTurns));
+                this.NotifyPropertyChanged(nameof(this.TotalDry));
             }
         }
 
@@ -447,6 +448,7 @@ namespace ObreTia.TLIMS.Cylinders
                 // Both TotalTurns and TorqueTotalTurns depend on the tape turns, so both are
                 // raised, the sum first and then the ratio.
                 this.NotifyPropertyChanged(nameof(this.TorqueTotalTurns));
+                this.NotifyPropertyChanged(nameof(this.TotalDry));
             }
         }
 
