@@ -95,11 +95,6 @@ namespace ObreTia.TLIMS.Cylinders
             {
                 valveChangeNotesList1.Connection = Connection;
                 valveChangeNotesList1.SessionID = SessionID;
-                // IsReadOnly is read here before line 107 reloads the operation, so it reflects
-                // whichever ValveChange was held before this call; on the first call that is the
-                // default-constructed instance. This is set only once, because the block runs only
-                // while the notes list has no connection.
-                valveChangeNotesList1.EnableOneWayNoteTaking = IsReadOnly;
             }
 
             if (valveChangeDocumentsList1.Connection == null)
@@ -113,14 +108,15 @@ namespace ObreTia.TLIMS.Cylinders
             currentValveChange = _CylindersDataLib.GetValveChange(OperationID);
 
             valveChangeViewer1.ChangeOperationID(OperationID);
+
+            valveChangeNotesList1.EnableOneWayNoteTaking = IsReadOnly;
         }
 
         public void InitializeDisplay()
         {
             // Ribbon Buttons
             bbiUpdate.Enabled = !IsReadOnly;
-            // These rules are applied only when this method is called; a refresh alone does not
-            // re-evaluate them.
+            // These rules are applied when this method is called, including on each refresh.
             bbiCancel.Enabled = !IsReadOnly;
             bbiClose.Enabled = !IsReadOnly;
 
@@ -136,6 +132,7 @@ namespace ObreTia.TLIMS.Cylinders
         public void OpenRefreshData()
         {
             this.ConfigureData();
+            this.InitializeDisplay();
         }
 
         /// <summary>
