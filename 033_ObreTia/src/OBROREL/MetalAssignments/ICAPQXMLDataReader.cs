@@ -14,10 +14,12 @@ namespace ObreTia.TLIMS.MetalAssignments
 	{
 		public static DataSet ImportSpreadsheetML(string aDataFileName, int rowAnalytesIndex, int rowRunsIndex)
 		{
-			StreamReader streamReader = new StreamReader(aDataFileName);
-			Stream spreadSheetStream = streamReader.BaseStream;
+			using (StreamReader streamReader = new StreamReader(aDataFileName))
+			{
+				Stream spreadSheetStream = streamReader.BaseStream;
 
-			return ImportSpreadsheetML(spreadSheetStream, rowAnalytesIndex, rowRunsIndex);
+				return ImportSpreadsheetML(spreadSheetStream, rowAnalytesIndex, rowRunsIndex);
+			}
 		}
 
 		/// <summary>
@@ -127,7 +129,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 
 						//Runs -- Rows
 
-						for (int i = rowRunsIndex; i < rowNodes.Count - 1; i++)
+						for (int i = rowRunsIndex; i < rowNodes.Count; i++)
 						{
 							// XmlNodeList returns null for an index past its end, so a row with
 							// fewer than two cells is skipped.
