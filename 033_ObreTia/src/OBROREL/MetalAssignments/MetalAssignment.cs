@@ -187,11 +187,10 @@ namespace ObreTia.TLIMS.MetalAssignments
             // ImportType must not be null here, or Equals throws.
             if (this.ImportType.Equals(cs_PlasmaXML, StringComparison.CurrentCultureIgnoreCase))
             {
-                // ASCII encoding turns any character above 127 into '?', so non-ASCII text in the
-                // file does not survive into the stream.
-                if (!String.IsNullOrWhiteSpace(this.PlasmaLabFileContents)) aTemp = System.Text.Encoding.ASCII.GetBytes(this.PlasmaLabFileContents);
+                // UTF-8 encoding keeps any non-ASCII text in the file intact in the stream.
+                if (!String.IsNullOrWhiteSpace(this.PlasmaLabFileContents)) aTemp = System.Text.Encoding.UTF8.GetBytes(this.PlasmaLabFileContents);
             }
-            else if (!String.IsNullOrWhiteSpace(this.SpreadsheetMLContents)) aTemp = System.Text.Encoding.ASCII.GetBytes(this.SpreadsheetMLContents);
+            else if (!String.IsNullOrWhiteSpace(this.SpreadsheetMLContents)) aTemp = System.Text.Encoding.UTF8.GetBytes(this.SpreadsheetMLContents);
 
             if (aTemp != null)
             {
