@@ -257,6 +257,7 @@ namespace ObreTia.TLIMS.MetalAssignments
             tileViewItemElement1.Column = this.gcAnalyteName;
             tileViewItemElement1.Text = "gcAnalyteName";
             tileViewItemElement1.TextAlignment = TileItemContentAlignment.TopLeft;
+            tileViewItemElement2.AnchorAlignment = AnchorAlignment.Bottom;
             tileViewItemElement2.AnchorElementIndex = 0;
             tileViewItemElement2.Appearance.Normal.Font = new Font("Tahoma", 14F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             tileViewItemElement2.Appearance.Normal.ForeColor = Color.Navy;
@@ -265,12 +266,15 @@ namespace ObreTia.TLIMS.MetalAssignments
             tileViewItemElement2.Column = this.gcChemCodeDescription;
             tileViewItemElement2.Text = "gcChemCodeDescription";
             tileViewItemElement2.TextAlignment = TileItemContentAlignment.TopLeft;
+            tileViewItemElement3.AnchorAlignment = AnchorAlignment.Bottom;
             tileViewItemElement3.AnchorElementIndex = 1;
             tileViewItemElement3.Column = this.gcSlope;
             tileViewItemElement3.Text = "gcSlope";
+            tileViewItemElement4.AnchorAlignment = AnchorAlignment.Bottom;
             tileViewItemElement4.AnchorElementIndex = 2;
             tileViewItemElement4.Column = this.gcIntercept;
             tileViewItemElement4.Text = "gcIntercept";
+            tileViewItemElement5.AnchorAlignment = AnchorAlignment.Bottom;
             tileViewItemElement5.AnchorElementIndex = 3;
             tileViewItemElement5.Column = this.gcR2;
             tileViewItemElement5.Text = "gcR2";
