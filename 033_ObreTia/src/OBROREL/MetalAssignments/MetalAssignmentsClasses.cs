@@ -944,7 +944,7 @@ namespace ObreTia.TLIMS.MetalAssignments
         {
             get
             {
-                return string.Format("CHK STD {0} | {1}: {2} PP{3}(w) DATE: {4}", ManufacturerLotID, CalType.ToString().ToUpper(), CalConcentration, CalUOM, DateProduced.Value.ToString("yyyy-MM-dd"));
+                return string.Format("CHK STD {0} | {1}: {2} PP{3}(w) DATE: {4}", ManufacturerLotID, CalType.ToString().ToUpper(), CalConcentration, CalUOM, DateProduced != null ? DateProduced.Value.ToString("yyyy-MM-dd") : string.Empty);
             }
         }
         #endregion
@@ -1125,7 +1125,7 @@ namespace ObreTia.TLIMS.MetalAssignments
         {
             get
             {
-                return string.Format("CAL STD {0} | {1}: {2} PP{3}(w) DATE: {4}", ManufacturerLotID, CalType.ToString().ToUpper(), CalConcentration, CalUOM, DateProduced.Value.ToString("yyyy-MM-dd"));
+                return string.Format("CAL STD {0} | {1}: {2} PP{3}(w) DATE: {4}", ManufacturerLotID, CalType.ToString().ToUpper(), CalConcentration, CalUOM, DateProduced != null ? DateProduced.Value.ToString("yyyy-MM-dd") : string.Empty);
             }
         }
         #endregion
