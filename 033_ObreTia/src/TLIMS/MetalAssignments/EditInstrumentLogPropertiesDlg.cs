@@ -217,9 +217,10 @@ namespace ObreTia.TLIMS.MetalAssignments
                 {
                     LocationsUtils locUtils = new LocationsUtils();
                     locUtils.AddEnvironmentalReading(Connection, SessionID, CurrentInstrumentLog.Location, out locationReadingID, out successMessages);
-                    // locationReadingID may come back null, which leaves the log with no
-                    // environmental reading selected.
-                    _CurrentInstrumentLog.EnvReadingID = locationReadingID;
+                    // locationReadingID may come back null, in which case the log keeps its
+                    // current environmental reading.
+                    if (locationReadingID.HasValue)
+                        _CurrentInstrumentLog.EnvReadingID = locationReadingID;
 
                     // The lookup list is reloaded before setting EditValue so the new reading's
                     // row exists in the data source; otherwise GetDataSourceRowByKeyValue finds no
