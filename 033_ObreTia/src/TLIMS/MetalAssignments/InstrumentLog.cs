@@ -688,7 +688,7 @@ namespace ObreTia.TLIMS.MetalAssignments
             // here. Columns read with the plain getters are mapped to non-nullable properties.
             CompletionDate = GetNullableDateTimeFromFieldValue(dataRow, TableFieldNames._tf_CompletionDate);
             UsrElapsedTimeMins = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_UsrElapsedTimeMins);
-            SysDateStarted = GetDateTimeFromFieldValue(dataRow, TableFieldNames._tf_SysDateEnded);
+            SysDateStarted = GetDateTimeFromFieldValue(dataRow, TableFieldNames._tf_SysDateStarted);
             SysDateEnded = GetNullableDateTimeFromFieldValue(dataRow, TableFieldNames._tf_SysDateEnded);
             SysElapsedTimeMins = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_SysElapsedTimeMins);
             EnvReadingID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_EnvReadingID);

@@ -137,6 +137,7 @@ public static partial class TableFieldNames
     public const string _tf_StatusCodeName = "StatusCodeName";
     public const string _tf_StatusDescription = "StatusDescription";
     public const string _tf_SysDateEnded = "SysDateEnded";
+    public const string _tf_SysDateStarted = "SysDateStarted";
     public const string _tf_SysElapsedTimeMins = "SysElapsedTimeMins";
     public const string _tf_Temp = "Temp";
     public const string _tf_TempReadingText = "TempReadingText";
