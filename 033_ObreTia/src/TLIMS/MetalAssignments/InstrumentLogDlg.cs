@@ -163,6 +163,7 @@ namespace ObreTia.TLIMS.MetalAssignments
                     if (ShowInstrumentLogPropertiesOnLoad)
                     {
                         EditInstrumentLogProperties();
+                        _ShowInstrumentLogPropertiesOnLoad = false;
                     }
 
                     // Connections are assigned only while still null, so re-running ConfigureData
@@ -231,9 +232,8 @@ namespace ObreTia.TLIMS.MetalAssignments
                     if (_MetalAssignmentsDataLib.InstrumentLogUpdate(aEditInstrumentLogPropertiesDlg.CurrentInstrumentLog, out aMessage) == true)
                     {
                         // On the first save the flag is cleared and the refresh is skipped,
-                        // because ConfigureData binds the data right after. The flag is cleared
-                        // only on a successful save; if the editor is dismissed or the update
-                        // fails, it stays true.
+                        // because ConfigureData binds the data right after. ConfigureData also
+                        // clears the flag after the on-load editor closes, whatever the outcome.
                         if (ShowInstrumentLogPropertiesOnLoad == true)
                         {
                             _ShowInstrumentLogPropertiesOnLoad = false;
