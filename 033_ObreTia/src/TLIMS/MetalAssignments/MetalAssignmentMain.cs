@@ -255,10 +255,10 @@ namespace ObreTia.TLIMS.MetalAssignments {
           this.metalAssignmentFinalResultsViewer1.ChangeMetalAssignment(this.CurrentMetalAssignmentIdentifier);
           this.metalAssignmentsMilestonesList1.ChangeMetalsAssignment(this.CurrentMetalAssignmentIdentifier);
           this.metalAssignmentsNotesList1.ChangeMetalAssignment(this.CurrentMetalAssignmentIdentifier);
-          // Notes become read-only exactly when CheckForCurrentLab returns true, the same value
-          // that grants the instrument log hook above. Editing notes is therefore allowed only
-          // when that check is false.
-          this.metalAssignmentsNotesList1.ReadOnly = this.metalsDataLib.CheckForCurrentLab(this.CurrentMetalAssignmentIdentifier.QCLab);
+          // Notes become read-only exactly when CheckForCurrentLab returns false, the inverse of
+          // the value that grants the instrument log hook above. Editing notes is therefore allowed
+          // only when that check is true.
+          this.metalAssignmentsNotesList1.ReadOnly = !this.metalsDataLib.CheckForCurrentLab(this.CurrentMetalAssignmentIdentifier.QCLab);
           this.metalAssignmentsDocumentsList1.ChangeMetalAssignment(this.CurrentMetalAssignmentIdentifier);
           this.keyParametersSummaryList.ChangeMetalAssignmentID(this.CurrentMetalAssignmentIdentifier, 
                                                                 MetalAssignmentSummaryTypes.KeyAnalytesSummary,
