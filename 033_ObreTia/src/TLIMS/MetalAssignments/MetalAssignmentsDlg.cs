@@ -268,7 +268,7 @@ namespace ObreTia.TLIMS.MetalAssignments
 
                     //Open Notes
                     metalAssignmentsNotesList1.ChangeMetalAssignment(CurrentMetalAssignment);
-                    metalAssignmentsNotesList1.ReadOnly = _MetalAssignmentsDataLib.CheckForCurrentLab(CurrentMetalAssignment.QCLab);
+                    metalAssignmentsNotesList1.ReadOnly = !_MetalAssignmentsDataLib.CheckForCurrentLab(CurrentMetalAssignment.QCLab);
 
                     //Open Documents
                     metalAssignmentsDocumentsList1.ChangeMetalAssignment(CurrentMetalAssignment);
