@@ -196,13 +196,14 @@ namespace ObreTia.TLIMS.MetalAssignments
         }
 
         /// <summary>
-        /// Only tagged pages are removed and disposed. The Label Maker page has no tag, so it can
+        /// Only tagged pages other than the two fixed list pages are removed and disposed. The
+        /// Label Maker page has no tag, so it can
         /// never be closed this way. Removing and disposing happen inside one BeginUpdate/EndUpdate
         /// pair so the tab strip redraws once.
         /// </summary>
         private void CloseMetalAssignmentTab(ref XtraTabPage tabPageToClose)
         {
-            if ((tabPageToClose != null) && (tabPageToClose.Tag != null))
+            if ((tabPageToClose != null) && (tabPageToClose.Tag != null) && (tabPageToClose != xtpMain) && (tabPageToClose != xtpRecentlyClosed))
             {
                 xtcMain.BeginUpdate();
                 xtcMain.TabPages.Remove(tabPageToClose);
@@ -693,8 +694,8 @@ namespace ObreTia.TLIMS.MetalAssignments
         /// </summary>
         private void bwReader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            NewAssignmentBackgroundHelper helper = e.Result as NewAssignmentBackgroundHelper;
-            if (helper.ICPMSRunResults != null)
+            NewAssignmentBackgroundHelper helper = (e.Error == null) ? e.Result as NewAssignmentBackgroundHelper : null;
+            if (helper != null && helper.ICPMSRunResults != null)
             {
                 if (helper.ICPMSRunResults.WasSuccessful)
                 {
