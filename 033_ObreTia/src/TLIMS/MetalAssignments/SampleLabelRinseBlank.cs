@@ -76,13 +76,13 @@ namespace ObreTia.TLIMS.MetalAssignments
 
         #region Virtual Method(s)
         /// <summary>
-        /// Copies the number only when the parsed prefix maps to SampleLabelTypes.Blank.
+        /// Copies the number only when the parsed prefix maps to SampleLabelTypes.RinseBlank.
         /// </summary>
         public override void LoadFromLabelText(string[] aLabelText)
         {
             if (aLabelText.Count() > 1)
             {
-                if (SampleLabelTypeUtils.GetSampleLabelType(aLabelText[0]) == SampleLabelTypes.Blank)
+                if (SampleLabelTypeUtils.GetSampleLabelType(aLabelText[0]) == SampleLabelTypes.RinseBlank)
                     blankNumber = aLabelText[1];
             }
         }
