@@ -54,8 +54,8 @@ namespace ObreTia.TLIMS.MetalAssignments
         [Description("Data File Delimiter String")]
         protected internal static string internalDataFileDelimiter = "/[:]\\";
         /// <summary>
-        /// Split uses these as separate characters, not as one string, so any of them inside a
-        /// label name also splits the line.
+        /// The file delimiter as single characters. LoadLabelSetFromDataFile splits on the whole
+        /// string, so any one of them may stand inside a label name or text.
         /// </summary>
         protected internal static char[] internalDataDelimiterChars = internalDataFileDelimiter.ToCharArray();
         protected internal static string dataWriteFormatString = "{0}{1}{2}";
@@ -272,9 +272,9 @@ namespace ObreTia.TLIMS.MetalAssignments
                 Items.Clear();
                 while (!sr.EndOfStream)
                 {
-                    // The value is taken as the last split part, since the label name before it
-                    // may itself be split into several parts.
-                    parts = sr.ReadLine().Split(internalDataDelimiterChars);
+                    // The line is split on the whole file delimiter string, so single delimiter
+                    // characters inside a name or label text do not split it.
+                    parts = sr.ReadLine().Split(new[] { internalDataFileDelimiter }, StringSplitOptions.None);
                     lastItem = parts.Count() - 1;
                     switch (lineNumber)
                     {
@@ -295,6 +295,7 @@ namespace ObreTia.TLIMS.MetalAssignments
                     lineNumber++;
                 }
                 sr.Close();
+                ResetBindings();
                 wasSuccessful = true;
             }
             else
