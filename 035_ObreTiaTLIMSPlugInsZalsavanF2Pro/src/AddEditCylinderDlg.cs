@@ -177,7 +177,10 @@ public class AddEditCylinderDlg : BaseAddEditRecordDialog
             rgLeakCheckOK.Properties.Items[0].Value = DBNull.Value;
 
             // Default fill station
-            _CurrentF2ProdOrderCylinder.FillStation = _NextFillStation;
+            if (!IsEditMode)
+            {
+                _CurrentF2ProdOrderCylinder.FillStation = _NextFillStation;
+            }
 
             teCylinderID.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "CylinderID", true, true));
             seFillStation.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "FillStation", true, true));
