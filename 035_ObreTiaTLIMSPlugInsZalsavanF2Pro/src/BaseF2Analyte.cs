@@ -1013,7 +1013,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
       // then refilled from the detection limit further down.
       if(propertyChanged.Equals("ResultOperator", StringComparison.CurrentCultureIgnoreCase))
       {
-        if(ResultOperator.Equals("ND<", StringComparison.CurrentCultureIgnoreCase))
+        if(String.Equals(ResultOperator, "ND<", StringComparison.CurrentCultureIgnoreCase))
         {
           MeasuredValue = null;
           NotDetected = true;
