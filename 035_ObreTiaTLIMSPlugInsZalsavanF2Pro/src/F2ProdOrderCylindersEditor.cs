@@ -182,7 +182,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
         #region Cell Editor Validation
         /// <summary>
         /// Fill station and F2 percent are seeded first. The defaults from the last saved row are
-        /// then applied on top of them.
+        /// then applied on top of them, except that a set F2 percent default is kept.
         /// </summary>
         private void gvMain_InitNewRow(object sender, InitNewRowEventArgs e)
         {
@@ -197,9 +197,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             if (CylinderDefaults != null)
             {
                 gvMain.SetRowCellValue(e.RowHandle, colBarcodeID, CylinderDefaults.BarcodeID);
-                // Set after the F2 percent default, so the last saved row's value replaces
-                // DefaultF2ActualPercent.
-                gvMain.SetRowCellValue(e.RowHandle, colF2PercentActual, CylinderDefaults.F2PercentActual);
+                // DefaultF2ActualPercent takes precedence; the last saved row's value is used
+                // only when no default is configured.
+                gvMain.SetRowCellValue(e.RowHandle, colF2PercentActual, DefaultF2ActualPercent ?? CylinderDefaults.F2PercentActual);
                 gvMain.SetRowCellValue(e.RowHandle, colF2Grams, CylinderDefaults.F2Grams);
                 gvMain.SetRowCellValue(e.RowHandle, colIsNewlyPassivated, CylinderDefaults.IsNewlyPassivated);
                 gvMain.SetRowCellValue(e.RowHandle, colPassivationStartDate, CylinderDefaults.PassivationStartDate);
