@@ -869,7 +869,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                 dbCommand.Parameters.Add(_cpp_pProductionOrderNumber, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aProductionOrderNumber);
                 dbCommand.Parameters.Add(_cpp_pCancelReason, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aCancelOperation.Reason);
                 dbCommand.Parameters.Add(_cpp_pCancelUser, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aCancelOperation.UserName);
-                dbCommand.Parameters.Add(_cpp_pCancelDate, SqlDbType.NVarChar).Value = GetDBNullIDateTimeHasNoValue(aCancelOperation.OperationDate);
+                dbCommand.Parameters.Add(_cpp_pCancelDate, SqlDbType.DateTime).Value = GetDBNullIDateTimeHasNoValue(aCancelOperation.OperationDate);
 
                 dbCommand.Parameters.Add(_cpp_pSessionID, SqlDbType.Int).Value = SessionID;
                 dbCommand.Parameters.Add(_cpp_ResultID, SqlDbType.Int).Value = 0;
