@@ -221,9 +221,11 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                     if (_MedF2DataLibrary.ProductionOrderAdd(dlg.CurrentF2ProdOrderAdd, out errorMessageReturn))
                     {
                         string productionOrderNumber = dlg.CurrentF2ProdOrderAdd.ProductionOrderNumber;
-                        // The result of the cylinder add is not checked, and errorMessageReturn is
-                        // overwritten without being displayed.
-                        _MedF2DataLibrary.ProductionOrderCylindersAdd(productionOrderNumber, dlg.CurrentCylinders, out errorMessageReturn);
+                        // If the cylinder add fails, its error text is shown before the order opens.
+                        if (!_MedF2DataLibrary.ProductionOrderCylindersAdd(productionOrderNumber, dlg.CurrentCylinders, out errorMessageReturn))
+                        {
+                            ShowErrorMessage(errorMessageReturn);
+                        }
 
                         OpenRefreshData();
 
