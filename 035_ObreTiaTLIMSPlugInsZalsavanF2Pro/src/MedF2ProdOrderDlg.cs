@@ -270,7 +270,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             }
 
             //Set the Notes to ReadOnly
-            productionOrderNotesList1.ReadOnly = !ReadOnly;
+            productionOrderNotesList1.ReadOnly = ReadOnly;
         }
 
         //private methods
