@@ -203,7 +203,10 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                 FormBindingSource.Add(_CurrentF2ProdOrderAdd);
 
                 // Set the Fill Operator, which we will override later... (from SAP)
-                _CurrentF2ProdOrderAdd.FillOperator = _MedF2DataLibrary.GetUserNameBySessionID().ToUpper();
+                if (_MedF2DataLibrary != null)
+                {
+                    _CurrentF2ProdOrderAdd.FillOperator = _MedF2DataLibrary.GetUserNameBySessionID().ToUpper();
+                }
 
                 teProductionOrderNumber.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "ProductionOrderNumber", true, false));
                 deFillDate.DataBindings.Add(GetNewEditValueBinding("EditValue", FormBindingSource, "FillDate",true,true));
