@@ -248,6 +248,8 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                     {
                         sb.AppendLine(string.Format(Resources.StartNewProductionOrderDlg_ResponseMsg_PARNotFoundInSAP_FormatString,
                             aProductionOrderNumber));
+                        _CurrentPARStartProperties.SAPPARFound = false;
+                        _CurrentPARStartProperties.IsMaterialInfoLocked = false;
                     }
                 }
 
