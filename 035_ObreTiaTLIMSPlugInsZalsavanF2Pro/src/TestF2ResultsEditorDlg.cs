@@ -426,7 +426,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
 
-                            this.testDefectsList1.OpenRefreshDataAndLocate(aNewPkgDefect.DefectID.Value);
+                            this.testDefectsList1.OpenRefreshDataAndLocate(newF2PkgDefect.DefectID.Value);
                         }
                         else
                         {
