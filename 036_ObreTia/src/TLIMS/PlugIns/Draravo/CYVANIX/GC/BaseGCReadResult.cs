@@ -339,8 +339,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GC
       // Runs before the GC fields so that values set here are not overwritten by the base load.
       base.SetDataObjectFromDataRow(dataRow);
 
-      // StepID is not assigned here, so it keeps whatever value it had before the load.
+      // StepID is assigned here along with the other IDs, so it does not keep a value from before the load.
       this.LabAssignmentID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_LabAssignmentID);
+      this.StepID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_StepID);
       this.TestID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_TestID);
       this.InjectionID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_InjectionID);
 
