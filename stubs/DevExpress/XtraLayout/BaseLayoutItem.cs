@@ -42,6 +42,8 @@ namespace DevExpress.XtraLayout
         public bool IsHidden => _Visibility == LayoutVisibility.Never;
         /// <summary>Moves the item to the customization form's hidden items: it no longer shows in the layout.</summary>
         public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
+        /// <summary>Puts a hidden item back into the layout.</summary>
+        public void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; }
         /// <summary>Whether the item is a group of items.</summary>
         public bool IsGroup => this is LayoutControlGroup;
         public bool IsVisibleInLayout => (_Visibility == LayoutVisibility.Always || _Visibility == LayoutVisibility.OnlyInRuntime) && (Parent == null || (Parent.IsVisibleInLayout && Parent.ShowsChild(this)));

@@ -25,8 +25,6 @@ namespace DevExpress.XtraLayout
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         /// <summary>Lays the items out again (their controls keep their places in this stand-in).</summary>
         public void BestFit() { OnItemChanged(); }
-        /// <summary>Puts a hidden group back into the layout.</summary>
-        public void RestoreFromCustomization() { Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always; }
         /// <summary>Whether the group shows an item of its own (a tabbed group shows only its selected page).</summary>
         protected internal virtual bool ShowsChild(BaseLayoutItem item) => true;
         protected internal override void OnItemChanged()

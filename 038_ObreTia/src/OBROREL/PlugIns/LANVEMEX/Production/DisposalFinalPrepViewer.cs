@@ -149,9 +149,8 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
       tePrepText.EditValue = aProductionLog.PrepText;
       teDisposalText.EditValue = aProductionLog.DisposalText;
 
-      // Items are hidden here but never shown again, so once a record without Prep is bound, the
-      // prep row stays hidden for every later record bound to this instance, even one whose Prep
-      // is true.
+      // Items are hidden for a record without Prep and restored when a later record bound to this
+      // instance has Prep set.
       if (!aProductionLog.Prep)
       {
         // The label item and its paired empty space item are hidden together so the row disappears
@@ -159,13 +158,22 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
         lcMain.HideItem(lciPrepText);
         lcMain.HideItem(esIsPrepRecrod);
       }
+      else if (lciPrepText.IsHidden)
+      {
+        lciPrepText.RestoreFromCustomization();
+        esIsPrepRecrod.RestoreFromCustomization();
+      }
 
-      // Same one-way hiding as for Prep: a viewer reused across operations keeps the disposal row
-      // hidden after the first record whose Disposal flag is false.
+      // Same hiding and restoring as for Prep, driven by the Disposal flag.
       if (!aProductionLog.Disposal)
       {
         lcMain.HideItem(lciDisposalText);
         lcMain.HideItem(esIsDisposalRecord);
+      }
+      else if (lciDisposalText.IsHidden)
+      {
+        lciDisposalText.RestoreFromCustomization();
+        esIsDisposalRecord.RestoreFromCustomization();
       }
     }
 
