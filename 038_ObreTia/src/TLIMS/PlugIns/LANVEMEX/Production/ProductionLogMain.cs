@@ -92,11 +92,13 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
 
                 // A new viewer replaces the old one each time, and clearing the panel removes the
                 // previous viewer from view.
+                var lOldViewer = _CurrentFillViewer as System.Windows.Forms.Control;
                 _CurrentFillViewer = GetProductionLogViewer();
 
                 _CurrentFillViewer.ChangeDockStyle(System.Windows.Forms.DockStyle.Fill);
 
                 viewerPanelControl.Controls.Clear();
+                lOldViewer?.Dispose();
                 viewerPanelControl.Controls.Add(_CurrentFillViewer as System.Windows.Forms.Control);
 
                 // Connection and session are given only to a viewer that has no connection of its
