@@ -68,7 +68,12 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
         {
             // Finds the main list tab by its query ID. That tab has no close button, so it stays
             // in TabPages once it has been opened.
-            return GetTabPage(TabPageTypes.ListView, GetMainProdQuery().QueryID.Value);
+            ProductionListQuery mainQuery = GetMainProdQuery();
+            if (mainQuery == null)
+            {
+                return null;
+            }
+            return GetTabPage(TabPageTypes.ListView, mainQuery.QueryID.Value);
         }
 
         /// <summary>
@@ -265,7 +270,8 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
                     newPage = new XtraTabPage();
                     // The main list tab cannot be closed. AddProductionLog depends on finding it
                     // to refresh and locate a new record.
-                    if (aQuery.QueryID.Value == GetMainProdQuery().QueryID.Value)
+                    ProductionListQuery mainQuery = GetMainProdQuery();
+                    if ((mainQuery != null) && (aQuery.QueryID.Value == mainQuery.QueryID.Value))
                     {
                         newPage.ShowCloseButton = DefaultBoolean.False;
                     }
