@@ -1445,6 +1445,8 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2
                 this.COPass = SetBooleanOrNullIfDBNull(dataRow[ZalsavanFieldNames._tf_CO_Pass]);
             if (DoesFieldNameExistInDataRow(dataRow, ZalsavanFieldNames._tf_CH4_Pass))
                 this.CH4Pass = SetBooleanOrNullIfDBNull(dataRow[ZalsavanFieldNames._tf_CH4_Pass]);
+            if (DoesFieldNameExistInDataRow(dataRow, ZalsavanFieldNames._tf_THC_Pass))
+                this.THCPass = SetBooleanOrNullIfDBNull(dataRow[ZalsavanFieldNames._tf_THC_Pass]);
             if (DoesFieldNameExistInDataRow(dataRow, ZalsavanFieldNames._tf_Moisture_Pass))
                 this.MoisturePass = SetBooleanOrNullIfDBNull(dataRow[ZalsavanFieldNames._tf_Moisture_Pass]);
             if (DoesFieldNameExistInDataRow(dataRow, ZalsavanFieldNames._tf_Bulk_Tank_Level))
