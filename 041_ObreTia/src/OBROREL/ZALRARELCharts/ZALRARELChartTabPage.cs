@@ -53,7 +53,10 @@ namespace ObreTia.TLIMS.ZALRARELCharts
                         // not rely on the stream staying open.
                         using (MemoryStream lStream = new MemoryStream(lImageDataRetreiver.ImageData))
                         {
-                            peChartImage.Image = Image.FromStream(lStream);
+                            using (Image lLoadedImage = Image.FromStream(lStream))
+                            {
+                                peChartImage.Image = new Bitmap(lLoadedImage);
+                            }
                         }
                     }
                 }
