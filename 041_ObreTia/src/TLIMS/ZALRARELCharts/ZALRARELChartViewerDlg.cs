@@ -128,10 +128,9 @@ namespace ObreTia.TLIMS.ZALRARELCharts
                 }
                 else
                 {
-                    using (MemoryStream ms = new MemoryStream(dataRetriever.ImageData))
-                    {
-                        ChartImage.Image = Image.FromStream(ms);
-                    }
+                    // The stream stays open for the image's lifetime, because the image may read from it later.
+                    MemoryStream ms = new MemoryStream(dataRetriever.ImageData);
+                    ChartImage.Image = Image.FromStream(ms);
                 }
             }
             lTab.Show();
