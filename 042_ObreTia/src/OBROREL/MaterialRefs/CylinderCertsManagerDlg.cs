@@ -158,6 +158,10 @@ namespace ObreTia.TLIMS.MaterialRefs
                 }
               }
             }
+            else
+            {
+              ShowErrorMessage(resultMsg);
+            }
           }
         }
       }
@@ -194,6 +198,10 @@ namespace ObreTia.TLIMS.MaterialRefs
                     EditCloneCylinderCert(aCertID: newCertId);
                   }
                 }
+              }
+              else
+              {
+                ShowErrorMessage(resultMsg);
               }
             }
           }
