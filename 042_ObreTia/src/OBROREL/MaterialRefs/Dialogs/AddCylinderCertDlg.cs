@@ -58,7 +58,7 @@ namespace ObreTia.TLIMS.MaterialRefs.Dialogs
 
             _DefaultCylinder = defaultCylinder;
 
-            this.IsEditMode = true;
+            this.IsEditMode = false;
             ConfigureData();
 
             Text = GetDialogTitle();
@@ -188,7 +188,7 @@ namespace ObreTia.TLIMS.MaterialRefs.Dialogs
                     if (this.IsEditMode)
                     {
                         // DataOperation follows IsEditMode, which the full constructor sets to
-                        // true before binding runs.
+                        // false before binding runs.
                         _CurrentCylinderCert.DataOperation = ObreTia.Data.DataOperations.Edit;
                     }
                     else
