@@ -40,17 +40,19 @@ namespace ObreTia.TLIMS.MaterialRefs.Lists
         }
 
         /// <summary>
-        /// These constructors skip InitializeComponent, so the designer layout and toolbar images
-        /// are not applied.
+        /// These constructors run InitializeComponent, so the designer layout and toolbar images
+        /// are applied.
         /// </summary>
         public NotesList(SqlConnection AConnection)
             : base(AConnection)
         {
+            InitializeComponent();
         }
 
         public NotesList(SqlConnection AConnection, int ASessionID)
             : base(AConnection, ASessionID)
         {
+            InitializeComponent();
         }
 
         #endregion
