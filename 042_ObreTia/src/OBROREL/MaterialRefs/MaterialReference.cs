@@ -629,6 +629,8 @@ namespace ObreTia.TLIMS.MaterialRefs
             // record's shelf life from before the copy.
             this.ManufactureDate = sourceReference.ManufactureDate;
             this.ShelfLifeMonths = sourceReference.ShelfLifeMonths;
+            // The expiry is copied again so that any fill-in above gives way to the source's value.
+            this.ExpirationDate = sourceReference.ExpirationDate;
             this.VendorReference = sourceReference.VendorReference;
             this.BatchReference = sourceReference.BatchReference;
             this.Reference01 = sourceReference.Reference01;
