@@ -104,9 +104,9 @@ namespace ObreTia.TLIMS.MaterialRefs.Types
             {
                 foreach (IBaseFinalResult chemResult in Items)
                 {
-                    // This comparison is case-sensitive and ordinal, unlike the other lookups, so
-                    // "na" does not find "NA" here.
-                    if (chemResult.ChemCode.Equals(aChemCode))
+                    // This comparison ignores case under the current culture, like the other
+                    // lookups, so "na" finds "NA" here.
+                    if (string.Equals(chemResult.ChemCode, aChemCode, System.StringComparison.CurrentCultureIgnoreCase))
                     {
                         finalVersion = chemResult;
                         break;
@@ -145,8 +145,8 @@ namespace ObreTia.TLIMS.MaterialRefs.Types
         }
 
         /// <summary>
-        /// Starting entries with no result of the same code in this list. Matching is
-        /// case-sensitive, so a code whose case changed counts as deleted.
+        /// Starting entries with no result of the same code in this list. Matching ignores
+        /// case, so a code whose case changed does not count as deleted.
         /// </summary>
         public List<IBaseFinalResult> GetDeletedResults(List<IBaseFinalResult> startingList)
         {
