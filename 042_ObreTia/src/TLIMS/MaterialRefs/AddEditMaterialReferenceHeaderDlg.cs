@@ -588,10 +588,10 @@ namespace ObreTia.TLIMS.MaterialRefs
                         }
                         else    //Reference already exists
                         {
-                            // This message expects the existing record to have both ReceiptDate
-                            // and ExpirationDate set. Yes opens that record, No lets the user
+                            // An empty ReceiptDate or ExpirationDate on the existing record is
+                            // shown as blank. Yes opens that record, No lets the user
                             // change the number, and Cancel closes the dialog.
-                            DialogResult result = XtraMessageBox.Show(string.Format(Resources.AddEditMaterialReferenceHeaderDlg_Validation_ReferenceIDAlreadyExists_OkRetyCancel_FormatString, ExistingMaterialReference.ReferenceID, ExistingMaterialReference.ReceiptDate.Value.ToShortDateString(), ExistingMaterialReference.ExpirationDate.Value.ToShortDateString(), ExistingMaterialReference.MaterialNumber, ExistingMaterialReference.MaterialDescription)
+                            DialogResult result = XtraMessageBox.Show(string.Format(Resources.AddEditMaterialReferenceHeaderDlg_Validation_ReferenceIDAlreadyExists_OkRetyCancel_FormatString, ExistingMaterialReference.ReferenceID, ExistingMaterialReference.ReceiptDate?.ToShortDateString(), ExistingMaterialReference.ExpirationDate?.ToShortDateString(), ExistingMaterialReference.MaterialNumber, ExistingMaterialReference.MaterialDescription)
                                                                             , Resources.DialogTitle_ReferenceIDAlreadyExists, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
                             switch (result)
