@@ -118,29 +118,59 @@ namespace ObreTia.TLIMS.MaterialRefs
 			return retVal;
 		}//end method
 
+		private SqlTransaction linksPostTransaction;
+
 		public bool MaterialReferenceLinksPost(string aReferenceID,MaterialReferenceLinks linksToPost,out string aResultMsg)
 		{
 			bool isOk = false;
 			aResultMsg = string.Empty;
-			// All existing links are deleted before any new one is added, so a failed add leaves
-			// the reference with only the links added before it; the deletes are not rolled back
-			// here.
-			isOk = MaterialReferenceLinksKillAll(aReferenceID,out aResultMsg);
-			// An empty linksToPost still runs the delete, so posting an empty list clears every
-			// link for the reference.
-			if (isOk && (linksToPost.Count > 0))
+			// All existing links are deleted before any new one is added; the deletes and adds
+			// share one transaction, so a failed add rolls the whole post back.
+			try
 			{
-				foreach (MaterialReferenceLink link in linksToPost)
+				if (Connection.State == ConnectionState.Closed)
 				{
-					// The loop stops at the first failed add, and aResultMsg then holds that add's
-					// message; the links after it are never sent.
-					isOk = MaterialReferenceLinkAdd(aReferenceID,link,out aResultMsg);
-					if (!isOk)
+					Connection.Open();
+				}
+				linksPostTransaction = Connection.BeginTransaction();
+				isOk = MaterialReferenceLinksKillAll(aReferenceID,out aResultMsg);
+				// An empty linksToPost still runs the delete, so posting an empty list clears every
+				// link for the reference.
+				if (isOk && (linksToPost.Count > 0))
+				{
+					foreach (MaterialReferenceLink link in linksToPost)
 					{
-						break;
-					}
-				}//loop to add each one
-			}//need to delete all and add new
+						// The loop stops at the first failed add, and aResultMsg then holds that add's
+						// message; the links after it are never sent.
+						isOk = MaterialReferenceLinkAdd(aReferenceID,link,out aResultMsg);
+						if (!isOk)
+						{
+							break;
+						}
+					}//loop to add each one
+				}//need to delete all and add new
+				if (isOk)
+				{
+					linksPostTransaction.Commit();
+				}
+				else
+				{
+					linksPostTransaction.Rollback();
+				}
+			}
+			catch (Exception exception)
+			{
+				isOk = false;
+				aResultMsg = exception.Message + System.Environment.NewLine + exception.StackTrace;
+			}
+			finally
+			{
+				if (linksPostTransaction != null)
+				{
+					linksPostTransaction.Dispose();
+					linksPostTransaction = null;
+				}
+			}
 			return isOk;
 		}//end method
 
@@ -158,6 +188,7 @@ namespace ObreTia.TLIMS.MaterialRefs
                     }
 
                     command.CommandText = AppProcNames._cp_mat_14_MaterialReference_Links_KillAll;
+					command.Transaction = linksPostTransaction;
 					command.CommandType = CommandType.StoredProcedure;
 
 					command.Parameters.Add("@pReferenceID",SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aReferenceID);
@@ -204,6 +235,7 @@ namespace ObreTia.TLIMS.MaterialRefs
                     }
 
                     command.CommandText = AppProcNames._cp_mat_14_MaterialReference_Links_Add;
+					command.Transaction = linksPostTransaction;
 					command.CommandType = CommandType.StoredProcedure;
 
 					command.Parameters.Add("@pReferenceID",SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aReferenceID); 
