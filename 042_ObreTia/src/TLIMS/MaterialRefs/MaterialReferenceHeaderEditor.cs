@@ -126,6 +126,11 @@ namespace ObreTia.TLIMS.MaterialRefs
                     // The record is fetched by ReferenceID, so that ID must be set before this
                     // runs.
                     _CurrentMaterialReference = _MatRefDataLib.GetMaterialReference(ReferenceID);
+                    if (FormInitialized)
+                    {
+                        FormBindingSource.Clear();
+                        FormBindingSource.Add(_CurrentMaterialReference);
+                    }
                     _CurrentMaterialReferenceSetup = _MatRefDataLib.GetMaterialReferenceSetup();
                 }
             }
