@@ -122,8 +122,8 @@ namespace ObreTia.TLIMS.MaterialRefs
       int validationErrors = 0;
 
       ColumnView theSender = sender as ColumnView;
-      string theReferenceNumber = theSender.GetRowCellValue(e.RowHandle, this.colReferenceNumber).ToString();
-      string theLinkType = theSender.GetRowCellValue(e.RowHandle, this.colLinkTypeName).ToString();
+      string theReferenceNumber = Convert.ToString(theSender.GetRowCellValue(e.RowHandle, this.colReferenceNumber));
+      string theLinkType = Convert.ToString(theSender.GetRowCellValue(e.RowHandle, this.colLinkTypeName));
 
       if (DoesReferenceNumberExistInGrid(theReferenceNumber, e.RowHandle, theLinkType))
       {
