@@ -1052,10 +1052,11 @@ namespace ObreTia.TLIMS.MaterialRefs
                 }
                 else
                 {
-                    // A false result with no error flag is reported using the defect id message.
+                    // A false result that was not cancelled (the last out value is the adder's
+                    // isCancelled) reports the adder's main result message, returned in lDefectID.
                     if (!lIsError)
                     {
-                        this.ShowErrorMessage(string.Format(Resources.MaterialReferenceManager_AddRcvDefect_DefectCreated_FormatString, lDefectID));
+                        this.ShowErrorMessage(lDefectID);
                     }
                 }
             }
