@@ -84,8 +84,8 @@ namespace ObreTia.TLIMS.MaterialRefs
 
         private void lueLinkTypeName_EditValueChanged(object sender, EventArgs e)
         {
-            // EditValue is assumed non-null here; clearing the lookup would make ToString throw.
-            _SelectedLinkTypeName = this.lueLinkTypeName.EditValue.ToString();
+            // Clearing the lookup leaves EditValue null, which yields an empty name.
+            _SelectedLinkTypeName = Convert.ToString(this.lueLinkTypeName.EditValue);
         }
         #endregion Event Handlers
 
