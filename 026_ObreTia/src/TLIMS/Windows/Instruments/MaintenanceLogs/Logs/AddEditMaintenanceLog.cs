@@ -67,12 +67,19 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
 
             if (dataLib != null)
             {
-                lueInstrumentName.Properties.DataSource = await dataLib.LookupList_Instruments();
-                lueNonTLIMSInstrument.Properties.DataSource = await dataLib.LookupList_NonTLIMSInstruments();
-                lueLabLocation.Properties.DataSource = await dataLib.LookupList_Locations();
-                lueMaintenanceType.Properties.DataSource = await dataLib.LookupList_MaintenanceTypes();
-                luePrimarySymptom.Properties.DataSource = await dataLib.LookupList_MaintenanceSymptoms();
-                luePrimaryOperator.Properties.DataSource = await dataLib.LookupList_AllUsers();
+                try
+                {
+                    lueInstrumentName.Properties.DataSource = await dataLib.LookupList_Instruments();
+                    lueNonTLIMSInstrument.Properties.DataSource = await dataLib.LookupList_NonTLIMSInstruments();
+                    lueLabLocation.Properties.DataSource = await dataLib.LookupList_Locations();
+                    lueMaintenanceType.Properties.DataSource = await dataLib.LookupList_MaintenanceTypes();
+                    luePrimarySymptom.Properties.DataSource = await dataLib.LookupList_MaintenanceSymptoms();
+                    luePrimaryOperator.Properties.DataSource = await dataLib.LookupList_AllUsers();
+                }
+                catch (Exception ex)
+                {
+                    MessageDisplay.DisplayError(ex.Message, Text);
+                }
             }
 
             BindControlsToComponent();
