@@ -308,6 +308,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
                                MessageBoxButtons.RetryCancel, MessageBoxIcon.Warning) == DialogResult.Retry)
                         {
                             e.Cancel = true;
+                            beMaterialNumber.Focus();
                         }
                         else
                         {
