@@ -405,7 +405,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
                 // Affected cylinders are changed only when this flag is set. An empty list leaves
                 // just the main cylinder's result.
-                if (mainCylStatusChange.ChangeAffectedCylinders)
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders)
                 {
                     //Set the cylinder ID to the affected one so it's correct in the status change DB insert.
                     CylinderStatusChange cylStatusChangeTemplateOBJ = mainCylStatusChange;

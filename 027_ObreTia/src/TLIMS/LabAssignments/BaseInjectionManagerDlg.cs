@@ -982,10 +982,9 @@ namespace ObreTia.TLIMS.LabAssignments
                 infoMessages.AppendLine(strResultMsg);
                 bool hasErrors = false;
 
-                // The flag read here is ChangeAffectedCylinders, while the caller sets
-                // ShouldChangeAffectedCylinders on this object. Affected cylinders are only
-                // processed when this flag is true.
-                if (mainCylStatusChange.ChangeAffectedCylinders)
+                // The flag read here is ShouldChangeAffectedCylinders, which the caller sets on
+                // this object. Affected cylinders are only processed when this flag is true.
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders)
                 {
                     // This is the same object as mainCylStatusChange, not a copy. Each assignment
                     // below overwrites its CylinderID, so after the loop the main change object

@@ -921,10 +921,9 @@ namespace ObreTia.TLIMS.LabAssignments
 
                 Boolean hadErrors = false;
 
-                // This reads ChangeAffectedCylinders, while the caller sets
-                // ShouldChangeAffectedCylinders; the affected-cylinder pass runs only when
-                // ChangeAffectedCylinders is true.
-                if (mainCylStatusChange.ChangeAffectedCylinders)
+                // The affected-cylinder pass runs only when the caller sets
+                // ShouldChangeAffectedCylinders.
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders)
                 {
                     // affectedCylinderChange is the same object as mainCylStatusChange, not a
                     // copy, so each loop pass overwrites its CylinderID; after the loop the main

@@ -559,10 +559,9 @@ namespace ObreTia.TLIMS.LabAssignments
 				// returns on success (possibly empty) becomes part of the information message.
 				infoBuilder.AppendLine(anErr);
 				bool hasErrs = false;
-				// This reads ChangeAffectedCylinders, while the caller sets
-				// ShouldChangeAffectedCylinders. The two are separate members as far as this code
-				// shows, so the flag set by the caller is not necessarily the one tested here.
-				if (mainCylStatusChange.ChangeAffectedCylinders)
+				// Affected cylinders are changed only when the caller sets
+				// ShouldChangeAffectedCylinders.
+				if (mainCylStatusChange.ShouldChangeAffectedCylinders)
 				{
 					// affStatusChange is the same object as mainCylStatusChange, not a copy, so
 					// each pass overwrites its CylinderID. After the loop the main change object

@@ -567,7 +567,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
                 //// Successfully changed the defect's cylinder's to the new status
                 ////// Then check to see if we need to change the affected ones:
-                if (mainCylStatusChange.ChangeAffectedCylinders == true)
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders == true)
                     {
                     // The same status change record is reused for every affected cylinder, and
                     // only CylinderID is overwritten on each pass. After the loop it holds the
@@ -593,7 +593,7 @@ namespace ObreTia.TLIMS.LabAssignments
                                 } // if (_LabFailuresDataLib.ChangeLabAssignmentCylinderStatus(affectedCylinderStatusChange, out changeCylErrorMsg) == false)
                             } // foreach (string affectedCylinder in affectedCylinders)
                         } // if (affectedCylinders.Count > 0)
-                    } // if (mainCylStatusChange.ChangeAffectedCylinders == true)
+                    } // if (mainCylStatusChange.ShouldChangeAffectedCylinders == true)
 
                 // Both strings are set even on partial failure, so callers always receive the info
                 // lines for the cylinders that did change.

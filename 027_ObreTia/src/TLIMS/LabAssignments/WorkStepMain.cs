@@ -1228,7 +1228,7 @@ namespace ObreTia.TLIMS.LabAssignments {
                 StringBuilder tempCylInfo = new StringBuilder();
                 tempCylInfo.AppendLine(cylinderChangeInfo);
                 bool hasError = false;
-                if (mainCylStatusChange.ChangeAffectedCylinders) {
+                if (mainCylStatusChange.ShouldChangeAffectedCylinders) {
                     // This is the same object as mainCylStatusChange, not a copy. Setting
                     // CylinderID also changes the caller's object, which ends up holding the last
                     // affected cylinder.
