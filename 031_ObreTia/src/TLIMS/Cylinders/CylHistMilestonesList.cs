@@ -100,7 +100,7 @@ namespace ObreTia.TLIMS.Cylinders
         // this is the method which handles displaying / loading the background data colelcted above when its ready
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((e.Result != null) && (e.Result is DataSet) && ((DataSet)e.Result).Tables.Count > 0)
+            if (e.Error == null && (e.Result != null) && (e.Result is DataSet) && ((DataSet)e.Result).Tables.Count > 0)
             {
                 this.gridControl.BeginUpdate();
                 this.gridView.BeginDataUpdate();

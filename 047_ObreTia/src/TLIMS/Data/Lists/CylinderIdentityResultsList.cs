@@ -140,9 +140,9 @@ namespace ObreTia.TLIMS.Data.Lists
 
         private void backgrounWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // If the worker threw, e.Result rethrows when read. A result that is not a DataSet, or
-            // has no tables, leaves the current grid data in place.
-            if ((e.Result != null) && (e.Result is DataSet))
+            // A worker that threw, a result that is not a DataSet, or one with no tables leaves the
+            // current grid data in place.
+            if (e.Error == null && (e.Result != null) && (e.Result is DataSet))
             {
                 DataSet ds = e.Result as DataSet;
                 if (ds.Tables.Count > 0)
