@@ -89,6 +89,7 @@ namespace ObreTia.TLIMS.ZALRARELCharts
 			// colIsNetworkFile
 			// 
 			this.colIsNetworkFile.Caption = "Network File?";
+			this.colIsNetworkFile.ColumnEdit = this.riceIsNetworkFile;
 			this.colIsNetworkFile.FieldName = "IsNetworkFile";
 			this.colIsNetworkFile.Name = "colIsNetworkFile";
 			this.colIsNetworkFile.Visible = true;
