@@ -254,10 +254,9 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.CylinderHistory
 		{
 			xtcMain.BeginUpdate();
 
-			// Closes the selected page, which is not necessarily the page whose header button was
-			// clicked. Removing it before disposing keeps the tab control from holding a page that
-			// has already been disposed.
-			XtraTabPage p = xtcMain.SelectedTabPage;
+			// Closes the page whose header button was clicked. Removing it before disposing keeps
+			// the tab control from holding a page that has already been disposed.
+			XtraTabPage p = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
 			if ((p != null) && !p.Equals(xtpMain))
 			{
 				xtcMain.TabPages.Remove(p);

@@ -399,10 +399,10 @@ namespace ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor.Managers
 		{
 			// The list tab can never be closed; only shipment tabs are removed, and each is
 			// disposed so its ShipmentMain and connection resources are released.
-			if (xtcMain.SelectedTabPage != null && xtcMain.SelectedTabPage != xtpMain)
+			XtraTabPage page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+			if (page != null && page != xtpMain)
 			{
 				xtcMain.BeginUpdate();
-				XtraTabPage page = xtcMain.SelectedTabPage;
 				xtcMain.TabPages.Remove(page);
 				page.Dispose();
 				xtcMain.EndUpdate();

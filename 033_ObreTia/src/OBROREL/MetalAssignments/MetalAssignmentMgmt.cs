@@ -538,7 +538,12 @@ namespace ObreTia.TLIMS.MetalAssignments
 
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            CloseTabPage();
+            XtraTabPage clickedPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (IsSearchTabPage(clickedPage))
+            {
+                xtcMain.SelectedTabPage = clickedPage;
+                CloseTabPage();
+            }
         }
 
         private void blibiNewTest_ItemClick(object sender, ItemClickEventArgs e)

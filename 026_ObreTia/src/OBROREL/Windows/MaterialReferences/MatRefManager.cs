@@ -326,9 +326,9 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences {
 
         private void xtcMain_CloseButtonClick(object sender, EventArgs e) {
             // xtpMain is never removed. Its close button is also hidden in the designer.
-            if (xtcMain.SelectedTabPage != xtpMain) {
+            var p = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (p != xtpMain) {
                 xtcMain.BeginUpdate();
-                var p = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(p);
                 p.Dispose();
                 xtcMain.EndUpdate();

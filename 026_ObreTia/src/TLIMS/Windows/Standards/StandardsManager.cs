@@ -373,10 +373,10 @@ namespace ObreTia.TLIMS.Windows.Standards
         {
             // The main list tab can never be closed. Its close button is also hidden in the
             // designer.
-            if (xtcMain.SelectedTabPage != this.xtpMain)
+            DevExpress.XtraTab.XtraTabPage theTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (theTabPage != this.xtpMain)
             {
                 xtcMain.BeginUpdate();
-                DevExpress.XtraTab.XtraTabPage theTabPage = xtcMain.SelectedTabPage;
 
                 // remove and dispose of tab page once we are done.
                 xtcMain.TabPages.Remove(theTabPage);

@@ -196,10 +196,10 @@ namespace ObreTia.TLIMS.WinForms.Vendors
         {
             // The overview tab cannot be closed. A removed page is not disposed by removal alone,
             // so it is disposed here along with its controller.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            var page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (page != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                var page = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(page);
                 page.Dispose();
                 xtcMain.EndUpdate();

@@ -170,11 +170,11 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage dropTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (dropTabPage != xtpMain)
             {
                 xtcMain.BeginUpdate();
 
-                XtraTabPage dropTabPage = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(dropTabPage);
                 dropTabPage.Dispose();
 

@@ -197,10 +197,10 @@ namespace ObreTia.TLIMS.WinForms.ProductDomains
         /// </summary>
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage tabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tabPage != xtpMain)
             {
                 xtcMain.BeginUpdate();
-                XtraTabPage tabPage = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(tabPage);
                 tabPage.Dispose();
                 xtcMain.EndUpdate();

@@ -193,10 +193,10 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
 		private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 		{
 			// The main tab is never removed, and its close button is hidden.
-			if (this.xtcMain.SelectedTabPage != this.xtpMain)
+			XtraTabPage selectedTabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? this.xtcMain.SelectedTabPage;
+			if (selectedTabPage != this.xtpMain)
 			{
 				this.xtcMain.BeginUpdate();
-				XtraTabPage selectedTabPage = this.xtcMain.SelectedTabPage;
 				this.xtcMain.TabPages.Remove(selectedTabPage);
 				// Removing the page does not release it, so it is disposed here along with the
 				// controller docked inside.

@@ -267,13 +267,13 @@ namespace ObreTia.TLIMS.WinForms.Production
 
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
-            if (xtcMain.SelectedTabPage != xtpMain)
+            var xtpCloseLabAssignment = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (xtpCloseLabAssignment != xtpMain)
             {
                 // The tab is removed and disposed inside one update block, so the control repaints
                 // once. Disposing the page also disposes its controller. The main tab is never
                 // closed.
                 xtcMain.BeginUpdate();
-                var xtpCloseLabAssignment = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(xtpCloseLabAssignment);
                 xtpCloseLabAssignment.Dispose();
                 xtcMain.EndUpdate();

@@ -182,12 +182,12 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.TorqueWrenches
         private void xtcMain_CloseButtonClick(object sender, EventArgs e)
         {
             // The main tab is never closed.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            var pageToDispose = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (pageToDispose != xtpMain)
             {
                 // The page is removed from the tab control before it is disposed, and
                 // BeginUpdate/EndUpdate keep the control from redrawing between the two steps.
                 xtcMain.BeginUpdate();
-                var pageToDispose = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(pageToDispose);
                 pageToDispose.Dispose();
                 xtcMain.EndUpdate();

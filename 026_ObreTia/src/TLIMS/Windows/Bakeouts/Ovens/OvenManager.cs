@@ -215,11 +215,11 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
         {
             // The main tab holds the oven lists and is never removed. Its close button is also
             // hidden in the designer settings.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            var page = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (page != xtpMain)
             {
                 // BeginUpdate and EndUpdate wrap the removal so the tab control redraws only once.
                 xtcMain.BeginUpdate();
-                var page = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(page);
                 // Removing a page does not dispose it, so the page and the OvenController docked
                 // in it are disposed here.

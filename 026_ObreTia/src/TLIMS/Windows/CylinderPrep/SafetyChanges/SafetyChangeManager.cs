@@ -222,12 +222,12 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.SafetyChanges
         {
             // The main tab can never be closed; its close button is also hidden in the designer. A
             // closed controller tab is removed and disposed, which releases its controller.
-            if (xtcMain.SelectedTabPage != xtpMain)
+            XtraTabPage tp = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (tp != xtpMain)
             {
                 // BeginUpdate/EndUpdate wrap the remove so the tab control redraws once. The page
                 // is disposed only after it leaves the collection.
                 xtcMain.BeginUpdate();
-                XtraTabPage tp = xtcMain.SelectedTabPage;
                 xtcMain.TabPages.Remove(tp);
                 tp.Dispose();
                 xtcMain.EndUpdate();

@@ -637,9 +637,10 @@ namespace ObreTia.TLIMS.Windows.ProductUniverse.ProductFamilies
 		private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 		{
 			// The main and Versions tabs are fixed and are never closed. Only family tabs are.
-			if (xtcMain.SelectedTabPage != xtpMain && xtcMain.SelectedTabPage != xtpVersions)
+			XtraTabPage tabPage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage ?? xtcMain.SelectedTabPage;
+			if (tabPage != xtpMain && tabPage != xtpVersions)
 			{
-				CloseTabPage(xtcMain.SelectedTabPage);
+				CloseTabPage(tabPage);
 			}		
 		}
 

@@ -562,7 +562,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Steps
 
 		private void xtcMain_CloseButtonClick(object sender, EventArgs e)
 		{
-			DevExpress.XtraTab.XtraTabPage activePage = this.xtcMain.SelectedTabPage;
+			DevExpress.XtraTab.XtraTabPage activePage = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? this.xtcMain.SelectedTabPage;
 
 			// The main tab cannot be closed. Closing a test tab disposes it, then reloads the test
 			// list because the test may have changed while it was open.

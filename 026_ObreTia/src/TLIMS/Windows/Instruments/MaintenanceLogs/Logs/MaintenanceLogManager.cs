@@ -146,9 +146,9 @@ namespace ObreTia.TLIMS.Windows.Instruments.MaintenanceLogs.Logs
         {
             // The main tab is never removed. Other tabs are disposed after removal so their
             // controller is released.
-            if (!object.ReferenceEquals(xtcMain.SelectedTabPage, xtpMain))
+            DevExpress.XtraTab.XtraTabPage currentTP = (e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as DevExpress.XtraTab.XtraTabPage ?? xtcMain.SelectedTabPage;
+            if (!object.ReferenceEquals(currentTP, xtpMain))
             {
-                DevExpress.XtraTab.XtraTabPage currentTP = xtcMain.SelectedTabPage;
                 // BeginUpdate and EndUpdate wrap the removal so the tab control redraws once.
                 xtcMain.BeginUpdate();
                 xtcMain.TabPages.Remove(currentTP);
