@@ -737,7 +737,10 @@ namespace ObreTia.TLIMS.LabAssignments
                     }
                     // open it
                     xtcMain.BeginUpdate();
-                    xtcMain.TabPages.Add(tabPageFound);
+                    if (!xtcMain.TabPages.Contains(tabPageFound))
+                    {
+                        xtcMain.TabPages.Add(tabPageFound);
+                    }
                     xtcMain.SelectedTabPage = tabPageFound;
                     xtcMain.EndUpdate();
                 }
