@@ -588,7 +588,7 @@ namespace ObreTia.Core
 
     public static int GetLookUpEditRowCount(LookUpEdit aLookUpEditControl)
     {
-      System.Data.DataTable dr = (System.Data.DataTable)aLookUpEditControl.Properties.DataSource;
+      System.Data.DataTable dr = aLookUpEditControl.Properties.DataSource as System.Data.DataTable;
       try
       {
         return dr.Rows.Count;
