@@ -99,6 +99,10 @@ namespace ObreTia.WinForms.Forms
 
                     menuBarStyle = value;
 
+                    // Changes to the switch made here must not be handled as a user toggle.
+                    bool toggleEnabled = IsToggleMenuEnabled;
+                    IsToggleMenuEnabled = false;
+
                     switch (menuBarStyle)
                     {
                         
@@ -116,6 +120,8 @@ namespace ObreTia.WinForms.Forms
                             this.rcMain.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonControlStyle.Office2019;
                             break;
                     }
+
+                    IsToggleMenuEnabled = toggleEnabled;
 
                 }
 
