@@ -1304,7 +1304,16 @@ namespace ObreTia.Core
         /// </summary>
         private void DeleteColumnsLayoutMenu()
         {
+            var oldItems = new List<BarItem>();
+            foreach (BarItemLink link in barSubLayoutColumns.ItemLinks) oldItems.Add(link.Item);
             barSubLayoutColumns.ItemLinks.Clear();
+
+            foreach (var bi in oldItems)
+            {
+                bi.ItemClick -= bbiFormatColumn_ItemClick;
+                bmGridCtrl.Items.Remove(bi);
+                bi.Dispose();
+            }
         }
 
         /// <summary>
