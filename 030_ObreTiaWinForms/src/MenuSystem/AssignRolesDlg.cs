@@ -142,7 +142,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. The prompt
@@ -172,7 +172,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         // Here the item is the role, so its ID goes first and the user ID second.
                         // This matches the role-then-user order used in AssignUsersDlg.
-                        ProcedureResult procResult = await userDataLib.AddUserToRole(System.Convert.ToInt32(item.ItemID), CurrentUserId);
+                        ProcedureResult procResult = Task.Run(() => userDataLib.AddUserToRole(System.Convert.ToInt32(item.ItemID), CurrentUserId)).GetAwaiter().GetResult();
 
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
                                         procResult.ResultType == ProcedureResultTypes.OK;
@@ -207,7 +207,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.
@@ -231,7 +231,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         // The argument order is the same as for adding: the item's role ID, then
                         // the user ID.
-                        ProcedureResult procResult = await userDataLib.DeleteUserFromRole(System.Convert.ToInt32(item.ItemID), CurrentUserId);
+                        ProcedureResult procResult = Task.Run(() => userDataLib.DeleteUserFromRole(System.Convert.ToInt32(item.ItemID), CurrentUserId)).GetAwaiter().GetResult();
 
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.

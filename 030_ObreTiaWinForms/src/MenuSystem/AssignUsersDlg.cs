@@ -140,7 +140,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Add item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemAdd(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // Only a selection of more than one item that is not a move-all asks first. The prompt
@@ -170,7 +170,7 @@ namespace ObreTia.WinForms.MenuSystem
                     {
                         // The role ID comes first and the user ID second. AssignRolesDlg uses the
                         // same order.
-                        ProcedureResult procResult = await userDataLib.AddUserToRole(CurrentRoleId, System.Convert.ToInt32(item.ItemID));
+                        ProcedureResult procResult = Task.Run(() => userDataLib.AddUserToRole(CurrentRoleId, System.Convert.ToInt32(item.ItemID))).GetAwaiter().GetResult();
 
                         item.OKToMove = procResult.ResultType == ProcedureResultTypes.Success ||
                                         procResult.ResultType == ProcedureResultTypes.OK;
@@ -205,7 +205,7 @@ namespace ObreTia.WinForms.MenuSystem
         /// Remove item handler
         /// </summary>
         /// <param name="e"></param>
-        private async void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
+        private void shuttleMain_OnListItemDelete(ObreTia.Core.AccumulatorShuttleEventArgs e)
         {
 
             // The confirmation rule is the same as for adding, using the remove prompt and title.
@@ -228,7 +228,7 @@ namespace ObreTia.WinForms.MenuSystem
                     if (item.ItemID is int)
                     {
                         // The argument order is the same as for adding: role ID, then user ID.
-                        ProcedureResult procResult = await userDataLib.DeleteUserFromRole(CurrentRoleId, System.Convert.ToInt32(item.ItemID));
+                        ProcedureResult procResult = Task.Run(() => userDataLib.DeleteUserFromRole(CurrentRoleId, System.Convert.ToInt32(item.ItemID))).GetAwaiter().GetResult();
 
                         // As when adding, RecordCreated is accepted alongside Success, even for a
                         // removal.
