@@ -83,7 +83,8 @@ namespace ObreTia.WinForms.MenuSystem
             applicationSession = theApplicationSession;
             // The returned task is not awaited, so the constructor can return before the role and
             // its choices are fetched. The lists are loaded when ConfigureData finishes.
-            ConfigureData();
+            ConfigureData().ContinueWith(t => MessageDisplay.DisplayError(t.Exception.GetBaseException().Message, "Errors Loading Menu Groups"),
+                System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         /// <summary>
