@@ -97,8 +97,8 @@ namespace ObreTia.TLIMS.MaterialRefs
           // so typing "ab12" is stored and compared as "AB12". A row counts as a duplicate only
           // when both the link type and the number match, so one number may appear under different
           // link types.
-          if (aReferenceNumber == this.gvMain.GetRowCellValue(i, this.colReferenceNumber).ToString() &&
-              aLinkNameType == this.gvMain.GetRowCellValue(i, this.colLinkTypeName).ToString() )
+          if (aReferenceNumber == Convert.ToString(this.gvMain.GetRowCellValue(i, this.colReferenceNumber)) &&
+              aLinkNameType == Convert.ToString(this.gvMain.GetRowCellValue(i, this.colLinkTypeName)) )
           {
             didIt = true;
             break;
