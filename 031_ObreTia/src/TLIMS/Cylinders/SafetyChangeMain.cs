@@ -130,8 +130,6 @@ namespace ObreTia.TLIMS.Cylinders
                 {
                     safetyChangeNotesList1.Connection = Connection;
                     safetyChangeNotesList1.SessionID = SessionID;
-                    // This flag is set only on first wiring and is not updated by later refreshes.
-                    safetyChangeNotesList1.EnableOneWayNoteTaking = IsReadOnly;
                 }
 
                 if (safetyChangeDocumentsList1.Connection == null)
@@ -143,6 +141,7 @@ namespace ObreTia.TLIMS.Cylinders
                 // Loaded after the children are wired, so the viewer call below runs against a
                 // connected control.
                 currentSafetyChange = _CylindersDataLib.GetSafetyChange(OperationID);
+                safetyChangeNotesList1.EnableOneWayNoteTaking = IsReadOnly;
 
                 safetyChangeViewer1.ChangeOperationID(OperationID);
             }
