@@ -96,7 +96,12 @@ namespace ObreTia.TLIMS.LabAssignments
 					_LabAssignmentDataLib.SessionID = this.SessionID;
 				}
                 // BackgroundWorker throws if started while it is still busy, so callers must not
-                // refresh again before the previous load completes.
+                // refresh again before the previous load completes. The loading panel is shown here,
+                // on the UI thread, before the worker starts.
+				if (!this.gridView.LoadingPanelVisible)
+				{
+					this.gridView.ShowLoadingPanel();
+				}
                 backgroundWorker.RunWorkerAsync();
 			}
 		}
@@ -146,6 +151,10 @@ namespace ObreTia.TLIMS.LabAssignments
 			// is running, so repeated calls cannot restart the worker.
 			if (!this.InitialDataRefreshCompleted && !this.backgroundWorker.IsBusy) 
 			{
+				if (!this.gridView.LoadingPanelVisible)
+				{
+					this.gridView.ShowLoadingPanel();
+				}
 				this.backgroundWorker.RunWorkerAsync();
 			}
 		}
@@ -154,10 +163,6 @@ namespace ObreTia.TLIMS.LabAssignments
 		{
 			if (!this.backgroundWorker.CancellationPending)
 			{
-				if (!this.gridView.LoadingPanelVisible)
-				{
-					this.gridView.ShowLoadingPanel();
-				}
 						// initialize it once since this is a page
 				if (_LabAssignmentDataLib == null)
 				{

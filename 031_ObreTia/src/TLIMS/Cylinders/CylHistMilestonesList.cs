@@ -49,6 +49,11 @@ namespace ObreTia.TLIMS.Cylinders
                 // let the background thread fetch the data
                 if (!this.backgroundWorker.IsBusy)
                 {
+                    if (!(this.gridView.LoadingPanelVisible))
+                    {
+                        this.gridView.ShowLoadingPanel();
+                    }
+
                     this.backgroundWorker.RunWorkerAsync();
                 }
             }
@@ -75,11 +80,6 @@ namespace ObreTia.TLIMS.Cylinders
         // this is the main background function to get the data
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (!(this.gridView.LoadingPanelVisible))
-            {
-                this.gridView.ShowLoadingPanel();
-            }
-
             // need to create the data library?
             if (_CylindersDataLib == null)
             {

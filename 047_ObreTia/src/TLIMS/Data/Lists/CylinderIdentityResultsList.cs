@@ -80,7 +80,11 @@ namespace ObreTia.TLIMS.Data.Lists
                 {
                     // Async the loading of the grid data
                     if (!backgroundWorker.IsBusy)
+                    {
+                        if (!gridView.LoadingPanelVisible)
+                            gridView.ShowLoadingPanel();
                         backgroundWorker.RunWorkerAsync();
+                    }
 
                     this.UpdateStatusBar();
                 }
@@ -120,13 +124,10 @@ namespace ObreTia.TLIMS.Data.Lists
         #region Background Worker
 
         /// <summary>
-        /// Runs on a worker thread, yet it touches the grid's loading panel.
+        /// Runs on a worker thread; the loading panel is shown before the worker starts.
         /// </summary>
         private void backgrounWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (!gridView.LoadingPanelVisible)
-                gridView.ShowLoadingPanel();
-
             if (_SystemDataLib == null)
             {
                 _SystemDataLib = new SystemDataLibrary(Connection);
