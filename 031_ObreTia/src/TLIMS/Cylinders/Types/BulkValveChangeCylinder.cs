@@ -132,10 +132,11 @@ namespace ObreTia.TLIMS.Cylinders.Types
 				if (handTurnsTeflonTape == value) return;
 				handTurnsTeflonTape = value;
 				NotifyPropertyChanged("HandTurnsTeflonTape");
-				// Taped hand turns feed TotalTurns, and through it TorqueTotalTurns, so both are
-				// announced here.
+				// Taped hand turns feed TotalTurns, and through it TorqueTotalTurns and TotalDry, so
+				// all three are announced here.
 				NotifyPropertyChanged("TotalTurns");
 				NotifyPropertyChanged("TorqueTotalTurns");
+				NotifyPropertyChanged("TotalDry");
 			}
 		}
 

@@ -409,9 +409,12 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
                 torqueTurns = value;
                 NotifyPropertyChanged("TorqueTurns");
 
-                // TotalTurns is computed from TorqueTurns, so its change notice is raised here as
-                // well, letting bound views re-read the total.
+                // TotalTurns is computed from TorqueTurns, and TorqueTotalTurns and TotalDry from
+                // TotalTurns, so their change notices are raised here as well, letting bound views
+                // re-read the totals.
                 NotifyPropertyChanged("TotalTurns");
+                NotifyPropertyChanged("TorqueTotalTurns");
+                NotifyPropertyChanged("TotalDry");
             }
         }
         private Nullable<Double> torqueTurns;
@@ -458,8 +461,9 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
 
                 // HandTurnsTeflonTape feeds TotalTurns directly.
                 NotifyPropertyChanged("TotalTurns");
-                // It also feeds TorqueTotalTurns, through TotalTurns.
+                // It also feeds TorqueTotalTurns and TotalDry, through TotalTurns.
                 NotifyPropertyChanged("TorqueTotalTurns");
+                NotifyPropertyChanged("TotalDry");
             }
         }
         private Nullable<Double> handTurnsTeflonTape;
