@@ -36,6 +36,11 @@ namespace TLIMS.Tests {
             PlainConnectionString = $"Data Source=127.0.0.1,{port};Initial Catalog=TLIMS;User ID=lab;Password=secret;Encrypt=false";
         }
 
+        // Later calls get these responses instead (faketds.py reads the file on every call).
+        public void Respond(string responses) {
+            File.WriteAllText(Path.Combine(dir, "responses.json"), responses.Replace('\'', '"').Replace("FOLDER", dir));
+        }
+
         public void Dispose() {
             process.Kill();
             process.Dispose();

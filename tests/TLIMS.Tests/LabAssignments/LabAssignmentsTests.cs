@@ -34,6 +34,26 @@ namespace TLIMS.Tests.LabAssignments {
             ((IDisposable)plugin).Dispose();
         }
 
+        // The violation requests manager fills its report parameter under the request ID name it
+        // looks it up by, so running the reports twice leaves one RequestID parameter.
+        [Fact]
+        public void TheViolationRequestReportsGetOneRequestIDParameter() {
+            string[] names;
+            using (var manager = (OOCViolationRequestsManager)FrameworkDlls.GetObjectFromDLL(Bin("ObreTia.TLIMS.LabAssignments.dll"), "OOCViolationRequestsManager"))
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                // Closes the report dialog each run opens.
+                timer.Tick += (s, e) => {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
+                        if (form.GetType().Name == "RibbonReportDialog") form.Close();
+                };
+                timer.Start();
+                manager.PrintReports();
+                manager.PrintReports();
+                names = manager.ReportParameters.Select(p => p.Name).ToArray();
+            }
+            Assert.Equal(new[] { "RequestID" }, names);
+        }
+
         // 026's defect screens load the utilities DLL, create every class named *.LabAssignmentViewer
         // and cast it to ILabAssignmentViewer (LabFailureDefectManagerDlg.GetLabAssignmentViewer).
         [Fact]
@@ -143,9 +163,30 @@ namespace TLIMS.Tests.LabAssignments {
             Assert.Equal(OOCChecklistTransStatuses.UNKNOWN, OOCChecklistTransStatusUtils.GetTransStatus(""));
 
             foreach (OOCStatusListTypes type in new[] { OOCStatusListTypes.ReRoll, OOCStatusListTypes.DeliverySystem, OOCStatusListTypes.DeliveryFittings,
-                     OOCStatusListTypes.FitForUse, OOCStatusListTypes.HistoricalDeterminationMethod, OOCStatusListTypes.HistoricalSystemSource, OOCStatusListTypes.InstrumentGasSupply })
+                     OOCStatusListTypes.FitForUse, OOCStatusListTypes.HistoricalDeterminationMethod, OOCStatusListTypes.HistoricalSystemSource, OOCStatusListTypes.InstrumentGasSupply,
+                     OOCStatusListTypes.RepeatMeasurementStatus })
                 Assert.Equal(type, OOCStatusListTypeUtils.GetStatusListType(OOCStatusListTypeUtils.GetDBCharCodes(type).ToLower()));
             Assert.Equal(OOCStatusListTypes.None, OOCStatusListTypeUtils.GetStatusListType("XYZ"));
+        }
+
+        // OOC checklist setup (OOCCheckListSetupManager): a status the server refuses to add to the
+        // list stays among the unassigned ones.
+        [Fact]
+        public void AStatusTheServerRefusesToAddStaysUnassigned() {
+            int assigned, notAssigned;
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'QCLab.cp_lab_303_LabAssignments_OOCCheckList_StatusLists_GetShuttleLists': {'tables': ["
+                + "{'columns': [['StatusName','nvarchar'], ['StatusDescription','nvarchar']], 'rows': []}, {'columns': [['StatusName','nvarchar'], ['StatusDescription','nvarchar']], 'rows': [['S1', 'First'], ['S2', 'Second']]}]}, "
+                + "'QCLab.cp_lab_303_LabAssignments_OOCCheckList_StatusLists_Add': {'out': {'@ResultID': -1, '@ResultMsg': 'refused'}}}"))
+            using (var dlg = new OOCStatusChecklistAccumulatorShuttleDlg(new System.Data.SqlClient.SqlConnection(server.PlainConnectionString), 1, new OOCCheckListStatusListType { Name = "RRL" }) { ShowErrorMessages = false }) {
+                dlg.Show();
+                var available = (DevExpress.XtraEditors.ListBoxControl)dlg.Controls.Find("lbcNotAssigned", true)[0];
+                available.SelectedIndex = 0;
+                ((DevExpress.XtraEditors.SimpleButton)dlg.Controls.Find("btnAdd", true)[0]).PerformClick();
+                Assert.Contains("StatusLists_Add](@pListTypeName='RRL', @pStatusName='S1'", server.Log);
+                assigned = ((DevExpress.XtraEditors.ListBoxControl)dlg.Controls.Find("lbcAssigned", true)[0]).ItemCount;
+                notAssigned = available.ItemCount;
+            }
+            Assert.Equal("0 assigned, 2 not", assigned + " assigned, " + notAssigned + " not");
         }
 
         [Fact]
@@ -180,6 +221,16 @@ namespace TLIMS.Tests.LabAssignments {
             Assert.Equal("", Error(request, "ClosedDate") + Error(request, "IsApproved") + Error(request, "FinalDisposition") + Error(request, "ClosedBy"));
         }
 
+        // --- Assignment cylinders ---
+
+        // NewLabAssignmentCylinderEditorDlg gives the next cylinder GetMaxSequence: one above the
+        // highest sequence, so no two cylinders share one.
+        [Fact]
+        public void TheNextCylinderSequenceIsOneAboveTheHighestInUse() {
+            var cylinders = new AssignmentCylinders(new[] { new AssignmentCylinder(1d), new AssignmentCylinder(3d) });
+            Assert.Equal(4d, cylinders.GetMaxSequence());
+        }
+
         // --- COAs ---
 
         // COAEditorDlg counts the batch's weight failures (missing weights, failed weight spec)
@@ -203,6 +254,29 @@ namespace TLIMS.Tests.LabAssignments {
 
             batch.LoadBatchCylindersFromDataTable(null);
             Assert.Equal(0, batch.TotalBatchCylinderErrors());
+        }
+
+        // A cylinder weighed in other units than its spec: clearing a measured weight clears the
+        // converted weight, so net weight and the spec status are not left from the old reading.
+        [Fact]
+        public void ClearingAMeasuredWeightInOtherUnitsClearsTheConvertedWeight() {
+            var table = new DataTable();
+            table.Columns.Add("SpecWeightUOM", typeof(string));
+            table.Columns.Add("MeasuredWeightUOM", typeof(string));
+            table.Columns.Add("MeasuredGrossWeight", typeof(double));
+            table.Columns.Add("MeasuredTareWeight", typeof(double));
+            table.Columns.Add("GrossWeight", typeof(double));
+            table.Columns.Add("TareWeight", typeof(double));
+            table.Rows.Add("KG", "LB", 22.0, 11.0, 10.0, 5.0);
+            var weights = new CylinderWeightDataRecord();
+            weights.SetDataObjectFromDataRow(table.Rows[0]);
+            Assert.Equal(5.0, weights.NetWeight);
+
+            weights.MeasuredGrossWeight = null;
+            Assert.Null(weights.GrossWeight);
+            Assert.Null(weights.NetWeight);
+            weights.MeasuredTareWeight = null;
+            Assert.Null(weights.TareWeight);
         }
 
         // Blocking stays on unless the settings row turns it off.

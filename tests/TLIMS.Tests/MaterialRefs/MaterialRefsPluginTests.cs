@@ -22,6 +22,34 @@ namespace TLIMS.Tests.MaterialRefs {
             Assert.Equal(expected, PluginTypesUtils.GetPluginType(plugin));
             ((IDisposable)plugin).Dispose();
         }
+        // The label maker saves a label set to a file and opens it again.
+        static ObreTia.TLIMS.MetalAssignments.SampleLabels SaveAndOpen(ObreTia.TLIMS.MetalAssignments.SampleLabels labels) {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".TSL");
+            try {
+                Assert.True(labels.SaveLabelSetToDataFile(file));
+                var opened = new ObreTia.TLIMS.MetalAssignments.SampleLabels();
+                Assert.True(opened.LoadLabelSetFromDataFile(file));
+                return opened;
+            } finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void AnOpenedLabelSetKeepsItsNameWithBrackets() {
+            var labels = new ObreTia.TLIMS.MetalAssignments.SampleLabels { LabelSetName = "Run [7]" };
+            labels.AddBlankLabels(1, 5, true);
+            var opened = SaveAndOpen(labels);
+            Assert.Equal("Run [7]", opened.LabelSetName);
+            Assert.Equal("BLK*05", opened[0].LabelText);
+        }
+
+        [Fact]
+        public void AnOpenedLabelSetKeepsItsRinseBlankNumbers() {
+            var labels = new ObreTia.TLIMS.MetalAssignments.SampleLabels { LabelSetName = "Run 7" };
+            labels.AddBlankLabels(2, 5, false);
+            var opened = SaveAndOpen(labels);
+            Assert.Equal(new[] { "RNB*05", "RNB*06" }, new[] { opened[0].LabelText, opened[1].LabelText });
+        }
+
         // A new cylinder of a material reference starts from the reference's cylinder defaults with the
         // next sequence number; its certificate takes the cylinder's values, the fill date as the
         // manufacture date.
@@ -37,6 +65,19 @@ namespace TLIMS.Tests.MaterialRefs {
             Assert.Equal("REF-9", cert.ReferenceID);
             Assert.Equal(52.5, cert.GrossWeight);
             Assert.Equal(new DateTime(2024, 3, 5), cert.ManufactureDate);
+        }
+        // A metal assignment opened at its own lab leaves its notes editable; one of another lab shows
+        // them read-only.
+        [Theory]
+        [InlineData("LB1", false)]
+        [InlineData("LB2", true)]
+        public void AssignmentNotesAreEditableOnlyAtTheAssignmentsLab(string assignmentLab, bool readOnly) {
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'QCLab.cp_lab_01_QCLabs_CurrentLab_GetInfo': {'tables': [{'columns': [['QCLab','nvarchar'],['QCLabName','nvarchar'],['CurrentLab','bit'],['PlantCode','nvarchar'],['LabManager','nvarchar'],['Addess1','nvarchar'],['Address2','nvarchar'],['Address3','nvarchar'],['City','nvarchar'],['StateRegion','nvarchar'],['PostalCode','nvarchar'],['CountryCode','nvarchar'],['MainPhone','nvarchar'],['Fax','nvarchar'],['ContactEmail','nvarchar'],['DatabaseName','nvarchar'],['LastModifiedBy','nvarchar'],['LastModifiedDate','nvarchar'],['LastModifiedHost','nvarchar'],['LastModifiedApp','nvarchar'],['RecordVersion','nvarchar']], 'rows': [['LB1',null,null,null,null,null,null,null,null,null,null,null,null,null,null,null,null,null,null,null,null]]}]}}"))
+            using (var main = new ObreTia.TLIMS.MetalAssignments.MetalAssignmentMain(new System.Data.SqlClient.SqlConnection(server.PlainConnectionString), 1,
+                       new ObreTia.TLIMS.Data.MetalAssignmentIdentifier { AssignmentID = 12, QCLab = assignmentLab }, false)) {
+                var notes = (ObreTia.TLIMS.MetalAssignments.MetalAssignmentsNotesList)main.Controls.Find("metalAssignmentsNotesList1", true)[0];
+                Assert.Equal(readOnly, notes.ReadOnly);
+            }
         }
     }
 }

@@ -24,6 +24,13 @@ namespace TLIMS.Tests.Modules {
             Assert.Equal("The Location Name cannot be empty", Error(reading, "LocationName"));
         }
 
+        // A reading whose location was never set reports the empty location name.
+        [Fact]
+        public void AReadingWithoutALocationReportsTheEmptyLocationName() {
+            Assert.Equal("The Location Name cannot be empty", Error(new LocationEnvironmentReading("F", "inHg"), "LocationName"));
+            Assert.Equal("The Location Name cannot be empty", Error(new LocationEnvironmentReading(), "LocationName"));
+        }
+
         // A chart's image titles are matched ignoring case and surrounding blanks (the editor uses it
         // to refuse a second image with the same title); an image needs a sort order.
         [Fact]

@@ -152,6 +152,16 @@ namespace TLIMS.Tests.PlugIns {
             Assert.Equal("Individual Tests", PARTestingStatusUtils.GetTestingStatus(PAROverallTestingStatuses.InviduallyTested));
         }
 
+        // Editing a cylinder of an order keeps the fill station it was saved with; only a new cylinder
+        // takes the next free station (7 here) that the server suggests.
+        [Fact]
+        public void EditingACylinderKeepsItsSavedFillStation() {
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'PlugIns.cp_med_10_F2_ProductionOrders_CheckFillStation': {'tables': [{'columns': [['DoesFillStationExist','bit'],['NextFillStation','int'],['ProductionOrderNumber','nvarchar']], 'rows': [[false, 7, 'PO-1']]}]}}"))
+            using (var dlg = new AddEditCylinderDlg(new System.Data.SqlClient.SqlConnection(server.PlainConnectionString), 1, new F2ProdOrderCylinder { CylinderID = "CYL-1", FillStation = 3 }, "PO-1")) {
+                Assert.Equal(3, dlg.CurrentF2ProdOrderCylinder.FillStation);
+            }
+        }
+
         static T FindControl<T>(Control parent) where T : Control {
             foreach (Control c in parent.Controls) {
                 if (c is T t && c.Visible) return t;

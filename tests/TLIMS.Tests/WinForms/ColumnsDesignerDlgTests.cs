@@ -1,0 +1,40 @@
+using System.Reflection;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraLayout;
+using ObreTia.WinForms.Designers;
+using Xunit;
+
+namespace TLIMS.Tests.WinForms {
+    // The grid's "Format Column" dialog (030): edits made on its Extended Properties tab reach the
+    // column, and leaving that tab reloads the other tabs from the column.
+    public class ColumnsDesignerDlgTests {
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        // Opens the Extended Properties tab, applies the edit there, then goes back to the first tab.
+        static void EditOnExtendedPropertiesTab(ColumnsDesignerDlg dlg, System.Action edit) {
+            var tabs = Field<TabbedControlGroup>(dlg, "tcgMain");
+            LayoutControlGroup first = tabs.SelectedTabPage;
+            tabs.SelectedTabPage = Field<LayoutControlGroup>(dlg, "lcgExtendedProperties");
+            edit();
+            tabs.SelectedTabPage = first;
+        }
+
+        [Fact]
+        public void FormatAndSummaryEditedOnTheExtendedPropertiesTabStayOnTheColumn() {
+            var column = new GridColumn { FieldName = "Pressure" };
+            using (var dlg = new ColumnsDesignerDlg(column, true)) {
+                EditOnExtendedPropertiesTab(dlg, () => {
+                    column.DisplayFormat.FormatType = FormatType.Numeric;
+                    column.DisplayFormat.FormatString = "n2";
+                    column.SummaryItem.SummaryType = SummaryItemType.Sum;
+                    column.SummaryItem.DisplayFormat = "Total {0:n2}";
+                });
+                Assert.Equal(FormatType.Numeric, column.DisplayFormat.FormatType);
+                Assert.Equal("n2", column.DisplayFormat.FormatString);
+                Assert.Equal("Total {0:n2}", column.SummaryItem.DisplayFormat);
+            }
+        }
+    }
+}
