@@ -26,10 +26,10 @@ namespace ObreTia.TLIMS.MaterialRefs.Types
 
 			foreach (MaterialReferenceLink aReferenceLink in this.Items)
 			{
-				// A null LinkTypeName or ReferenceNumber on an item throws here, because Equals is
-				// called on it.
-				if ((aReferenceLink.LinkTypeName.Equals(aLinkType, StringComparison.CurrentCultureIgnoreCase))
-					&& (aReferenceLink.ReferenceNumber.Equals(aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
+				// A null LinkTypeName or ReferenceNumber on an item only matches a null argument,
+				// because the static string.Equals is used.
+				if ((string.Equals(aReferenceLink.LinkTypeName, aLinkType, StringComparison.CurrentCultureIgnoreCase))
+					&& (string.Equals(aReferenceLink.ReferenceNumber, aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
 				{
 					result = true;
 					break;
