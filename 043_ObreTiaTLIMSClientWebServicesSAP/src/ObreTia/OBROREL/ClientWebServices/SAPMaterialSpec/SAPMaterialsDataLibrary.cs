@@ -115,10 +115,9 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
 
             if (result && HasSAPData)
             {
-                // The header call's own outcome does not change result; the component and impurity
-                // steps below still run on the result of the MARA header step, and aResultMsg is
-                // overwritten by whichever call runs last.
-                AddSAPMaterialSpecHeader(aSpecData, aSpecVersion, out aResultMsg);
+                // The header call's outcome gates the component and impurity steps below, and
+                // aResultMsg holds the message of whichever call runs last.
+                result = AddSAPMaterialSpecHeader(aSpecData, aSpecVersion, out aResultMsg);
             }
 
             // HasSAPData false means only the MARA header is stored, so a material can be
