@@ -441,6 +441,14 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec
                                 this._OverallRequestStatus = SAPMaterialRequestResult.SpecFailed;
                             }
                             this._XMLSerializedMaterialSpec = string.Empty;
+                            // A failed spec request ends here; a spec not found in SAP goes on
+                            // with no spec XML, so only the MARA header is written.
+                            if (this._OverallRequestStatus == SAPMaterialRequestResult.SpecFailed)
+                            {
+                                this._ErrorMessages.Add(this.OverallRequestStatusText);
+                                this._ErrorsOccurred = true;
+                                return;
+                            }
                         }
 
                         // done with MARA and Spec requests, need to check to spec version and potentially write out spec version to LIMS DB ...
