@@ -47,11 +47,11 @@ namespace ObreTia.TLIMS.Shell
       if (!e.Cancel)
       {
         //save shell size and location
-        Properties.Settings.Default.ShellWindowSize = Size;
-        Properties.Settings.Default.ShellWindowLocation = Location;
+        Properties.Settings.Default.ShellWindowSize = WindowState == FormWindowState.Normal ? Size : RestoreBounds.Size;
+        Properties.Settings.Default.ShellWindowLocation = WindowState == FormWindowState.Normal ? Location : RestoreBounds.Location;
         Properties.Settings.Default.ApplicationSkinName = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
         Properties.Settings.Default.ApplicationSkinPalette = DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSvgPaletteName;
-        Properties.Settings.Default.ShellWindowState = WindowState;
+        Properties.Settings.Default.ShellWindowState = WindowState == FormWindowState.Minimized ? FormWindowState.Normal : WindowState;
         Properties.Settings.Default.Save();
       }
     }
