@@ -348,6 +348,7 @@ namespace ObreTia.TLIMS.Data
             this._LinearYIntercept = sourceRecord.LinearYIntercept;
             this._LinearSlope = sourceRecord.LinearSlope;
             this._LinearEquationText = sourceRecord.LinearEquationText;
+            this._QuadraticEquationText = sourceRecord.QuadraticEquationText;
             this._LinearDecimalPrecision = sourceRecord.LinearDecimalPrecision;
             this._QuadDecimalPrecision = sourceRecord.QuadDecimalPrecision;
             this._CorrelationCoefficient = sourceRecord.CorrelationCoefficient;
