@@ -332,6 +332,8 @@ namespace ObreTia.TLIMS.Data
             this.sampleLocationID = sourceRecord.SampleLocationID;
             this.sampleWeight = sourceRecord.SampleWeight;
             this.sampleWeightUOM = sourceRecord.SampleWeightUOM;
+            this.volume = sourceRecord.Volume;
+            this.volumeUOM = sourceRecord.VolumeUOM;
             this.liquidDilutionValue = sourceRecord.LiquidDilutionValue;
             this.liquidDilutionUOM = sourceRecord.LiquidDilutionUOM;
         }
