@@ -210,6 +210,7 @@ namespace ObreTia.TLIMS.Data
             // 
             this.colProcessLCL.Caption = "Process LCL";
             this.colProcessLCL.ColumnEdit = this.rileCL;
+            this.colProcessLCL.FieldName = "ProcessLCL";
             this.colProcessLCL.Name = "colProcessLCL";
             this.colProcessLCL.Visible = true;
             this.colProcessLCL.VisibleIndex = 7;
