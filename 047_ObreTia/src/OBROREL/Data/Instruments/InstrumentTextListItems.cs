@@ -33,9 +33,9 @@ namespace ObreTia.TLIMS.Data.Instruments
             bool vFound = false;
             foreach (InstrumentTextListItem myListItem in this.Items)
             {
-                // The match ignores case and surrounding spaces, so " abc" matches "ABC". A null
-                // ListValue, or a null argument, throws a NullReferenceException.
-                if (myListItem.ListValue.Trim().ToUpper()== aListValueToCheck.Trim().ToUpper())
+                // The match ignores case and surrounding spaces, so " abc" matches "ABC". An item
+                // with a null ListValue is skipped; a null argument throws a NullReferenceException.
+                if (myListItem.ListValue != null && myListItem.ListValue.Trim().ToUpper()== aListValueToCheck.Trim().ToUpper())
                 {
                     vFound = true;
                     break;
