@@ -14,9 +14,9 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // Unlike the component model, this flags COADescription whenever chem code
-            // descriptions are off, even when text is present.
-            if (propertyName == "COADescription" && !this.UseChemCodeDescription)
+            // Like the component model, this flags COADescription when chem code
+            // descriptions are off and no text is present; whitespace counts as empty.
+            if (propertyName == "COADescription" && !this.UseChemCodeDescription && string.IsNullOrWhiteSpace(this.COADescription))
             {
                 info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
