@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments
                 // Execute stored procedure into strongly typed result
                 fxResult = await connection.QueryFirstOrDefaultAsync<ResultSetComponent>(
                     AppProcNames.cp_lab_117_LabAssignment_Cert_ResultSet_Components_GetInfo, p, null, null,
-                    CommandType.StoredProcedure);
+                    CommandType.StoredProcedure) ?? fxResult;
 
                     // Next fetch all the associated limit set instances for this hydrated component and hydrate the object
                     if (fxResult.SpecLimitSetId != null)
@@ -87,7 +87,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments
                 // Execute stored procedure into strongly typed result
                 fxResult = await connection.QueryFirstOrDefaultAsync<ResultSetImpurity>(
                     AppProcNames.cp_lab_118_LabAssignment_Cert_ResultSet_Impurities_GetInfo, p, null, null,
-                    CommandType.StoredProcedure);
+                    CommandType.StoredProcedure) ?? fxResult;
 
                 // Next fetch all the associated limit set instances for this hydrated impurity and hydrate the object
                 if (fxResult.SpecLimitSetId != null)
