@@ -582,8 +582,7 @@ namespace ObreTia.TLIMS.Data.Library.Measurements
         }
 
         /// <summary>
-        /// Unlike Reading1Value, setting this does not recalculate. A new Reading2Value feeds
-        /// MeasuredConc only after another recalculation trigger fires.
+        /// Like Reading1Value, setting this recalculates MeasuredConc.
         /// </summary>
         public virtual double? Reading2Value
         {
@@ -595,6 +594,8 @@ namespace ObreTia.TLIMS.Data.Library.Measurements
                     reading2Value = value;
 
                     NotifyPropertyChanged();
+
+                    CalculateMeasuredValue();
                 }
             }
         }
