@@ -201,6 +201,30 @@ namespace ObreTia.TLIMS.Data
                 this.formInitialized = true;
 
             }//If not initialize
+            else
+            {
+                // The existing bindings stay in place and follow the newly assigned limit set.
+                this.formInitialized = false;
+                this.FormBindingSource.Clear();
+                this.FormBindingSource.Add(this.currentLimitSet);
+                this.rgOperationMode.SelectedIndex = this.currentLimitSet.OperationMode == Enums.LimitSetOperationModes.RangeMethod ? 1 : 0;
+                switch (this.currentLimitSet.RangeCompareType)
+                {
+                    case Enums.RangeMethodCompareTypes.PlusMinus:
+                        this.rgRangeCompareType.SelectedIndex = 0;
+                        break;
+                    case Enums.RangeMethodCompareTypes.PlusOnly:
+                        this.rgRangeCompareType.SelectedIndex = 1;
+                        break;
+                    case Enums.RangeMethodCompareTypes.MinusOnly:
+                        this.rgRangeCompareType.SelectedIndex = 2;
+                        break;
+                }
+                this.SetLimitEditorFormatProperties(this.currentLimitSet.SigFigs);
+                this.currentLimitSet.EditorEnabled = this.Enabled;
+                this.formInitialized = true;
+                this.ResetLimitCheckStatus();
+            }
 
         }
 
