@@ -426,9 +426,11 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
                 NotifyPropertyChanged("CylinderTempF");
                 NotifyPropertyChanged("CylinderTempC");
                 NotifyPropertyChanged("CylinderTempK");
-                // The cylinder temperature feeds ai through CylinderTempK, so this dependant is
-                // notified here. aiValue02 and aiValue03 are not notified.
+                // The cylinder temperature feeds ai through CylinderTempK, so these dependants are
+                // notified here.
                 NotifyPropertyChanged("aiValue01");
+                NotifyPropertyChanged("aiValue02");
+                NotifyPropertyChanged("aiValue03");
             }
         }
         /// <summary>
@@ -477,7 +479,7 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
         /// <summary>
         /// Component 1 takes the remainder of the mole fraction, so it is never null. When
         /// components 2 and 3 are unset it is 1. When their fractions sum past 1 it goes negative.
-        /// The setters for fractions 2 and 3 do not raise a change notification for this property.
+        /// The setters for fractions 2 and 3 raise a change notification for this property.
         /// </summary>
         public double? MoleFractionXi01 => 1 - (MoleFractionXi02 ?? 0) - (MoleFractionXi03 ?? 0);
         public double? CriticalTempK01
@@ -654,6 +656,7 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
                     return;
                 moleFractionXi02 = value;
                 NotifyPropertyChanged("MoleFractionXi02");
+                NotifyPropertyChanged("MoleFractionXi01");
             }
         }
         public double? CriticalTempK02
@@ -756,9 +759,9 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
         public double? kValue02 => (wValue02 == null) ? null
                                     : 0.37464 + (double)1.54226 * (double)wValue02 - (double)0.26992 * ((double)wValue02 * (double)wValue02);
         /// <summary>
-        /// Same attraction term for component 2. CylinderTempF and PengRobinsonRValueJmolK raise
-        /// change notifications only for aiValue01, so listeners bound to this value are not told
-        /// when the temperature or R changes.
+        /// Same attraction term for component 2. PengRobinsonRValueJmolK raises change
+        /// notifications only for aiValue01, so listeners bound to this value are not told when R
+        /// changes.
         /// </summary>
         public double? aiValue02 => (kValue02 == null || CylinderTempK == null || CriticalTempK02 == null || PengRobinsonRValueJmolK == null || CriticalPressurePa02 == null)
                                     ? null
@@ -805,6 +808,7 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
                     return;
                 moleFractionXi03 = value;
                 NotifyPropertyChanged("MoleFractionXi03");
+                NotifyPropertyChanged("MoleFractionXi01");
             }
         }
         public double? CriticalTempK03
@@ -907,8 +911,8 @@ namespace ObreTia.TLIMS.Data.Production.Calculator
         public double? kValue03 => (wValue03 == null) ? null
                                     : 0.37464 + (double)1.54226 * (double)wValue03 - (double)0.26992 * ((double)wValue03 * (double)wValue03);
         /// <summary>
-        /// Same attraction term for component 3. As with component 2, temperature and R changes
-        /// raise no notification for this value.
+        /// Same attraction term for component 3. As with component 2, R changes raise no
+        /// notification for this value.
         /// </summary>
         public double? aiValue03 => (kValue03 == null || CylinderTempK == null || CriticalTempK03 == null || PengRobinsonRValueJmolK == null || CriticalPressurePa03 == null)
                                     ? null
