@@ -62,8 +62,11 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 
                 this.torqueTurns = value;
                 this.NotifyPropertyChanged("TorqueTurns");
-                // TotalTurns is computed from this value, so it is announced here.
+                // TotalTurns is computed from this value, and TorqueTotalTurns and TotalDry from
+                // TotalTurns, so all three are announced here.
                 this.NotifyPropertyChanged("TotalTurns");
+                this.NotifyPropertyChanged("TorqueTotalTurns");
+                this.NotifyPropertyChanged("TotalDry");
             }
         }
 
@@ -112,10 +115,11 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Classes
 
                 this.handTurnsTeflonTape = value;
                 this.NotifyPropertyChanged("HandTurnsTeflonTape");
-                // TotalTurns uses this value, and TorqueTotalTurns divides by TotalTurns, so both
-                // derived values are announced.
+                // TotalTurns uses this value, and TorqueTotalTurns and TotalDry use TotalTurns, so
+                // all derived values are announced.
                 this.NotifyPropertyChanged("TotalTurns");
                 this.NotifyPropertyChanged("TorqueTotalTurns");
+                this.NotifyPropertyChanged("TotalDry");
             }
         }
 
