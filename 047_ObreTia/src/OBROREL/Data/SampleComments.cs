@@ -16,8 +16,8 @@ namespace ObreTia.TLIMS.Data
         /// </summary>
         public void LoadComments(DataTable dataTable)
         {
-            // Changing Items directly raises no ListChanged events, so a bound grid is not told
-            // about the reload.
+            // Changing Items directly raises no ListChanged events, so a bound grid is told about
+            // the reload by a reset once it is done.
             this.Items.Clear();
             if (dataTable != null && dataTable.Rows.Count > 0)
             {
@@ -28,6 +28,7 @@ namespace ObreTia.TLIMS.Data
                     this.Items.Add(aComment);
                 }
             }
+            this.ResetBindings();
         }
 
         /// <summary>
@@ -43,6 +44,7 @@ namespace ObreTia.TLIMS.Data
                 newSampleComment.CloneSelfFromCopy(sampleComment);
                 this.Items.Add(newSampleComment);
             }
+            this.ResetBindings();
         }
 
         /// <summary>
