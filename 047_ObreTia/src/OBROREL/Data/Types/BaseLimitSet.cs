@@ -917,8 +917,9 @@ namespace ObreTia.TLIMS.Data.Types
         }
 
         /// <summary>
-        /// Copies by assigning backing fields directly. No PropertyChanged events fire and the
-        /// range values are not recomputed here. RangePercentage and DataOperation are not copied.
+        /// Copies by assigning backing fields directly, then recomputes the range values, which
+        /// raises notifications only for the range values and display text. DataOperation is not
+        /// copied.
         /// </summary>
         public void LoadFromLimitSet(Interfaces.IBaseLimitSet aSourceLimitSet)
         {
@@ -931,6 +932,8 @@ namespace ObreTia.TLIMS.Data.Types
             this.unitOfMeasure = aSourceLimitSet.UnitOfMeasure;
             this.sigFigs = aSourceLimitSet.SigFigs;
             this.rangeCompareType = aSourceLimitSet.RangeCompareType;
+            this.rangePercentage = aSourceLimitSet.RangePercentage;
+            ComputeRangeValues();
         }
         #endregion
     }
