@@ -104,6 +104,7 @@ namespace ObreTia.TLIMS.Data.API.Services
             try
             {
                 aToken = credential.GetToken(aTokenContext);
+                _lastException = null;
             }
             catch (Exception ex)
             {
