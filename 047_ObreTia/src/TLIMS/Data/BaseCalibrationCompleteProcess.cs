@@ -113,9 +113,9 @@ namespace ObreTia.TLIMS.Data {
             // Validation for all properties for object.
             System.ComponentModel.DescriptionAttribute myAttribute = null;
             if (propertyName == "CertifiedBy") {
-                // A blank or whitespace-only signer is an error. A null signer would throw at
-                // Trim.
-                if (this.CertifiedBy.Trim().Length == 0) {
+                // A blank or whitespace-only signer is an error. A null signer is treated as
+                // blank.
+                if (this.CertifiedBy == null || this.CertifiedBy.Trim().Length == 0) {
                     myAttribute = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
                     info.ErrorText = String.Format("The {0} cannot be empty", myAttribute.Description);
                 }
