@@ -109,8 +109,9 @@ namespace ObreTia.TLIMS.Data
         /// <param name="info">"ref" of ErrorInfo object</param>
         public override void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // This override handles only the certification fields and never calls the base, so the
-            // curve ID, instrument and name checks do not run for this type.
+            // The base runs the curve ID, instrument and name checks; this override then handles
+            // the certification fields.
+            base.GetPropertyError(propertyName, info);
             if (propertyName == "CertifiedBy" && CertifiedBy.Trim().Length == 0)
             {
                 System.ComponentModel.DescriptionAttribute descrAtt = (System.ComponentModel.DescriptionAttribute)TypeDescriptor.
