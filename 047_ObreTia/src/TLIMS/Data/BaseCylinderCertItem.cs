@@ -331,9 +331,8 @@ namespace ObreTia.TLIMS.Data
 		{
 			get
 			{
-				// ResultOperator is dereferenced without a null check, so a line loaded with no
-				// operator throws here whenever the DL flag is set.
-				if ((ReportedDLFlag) && (this.ResultOperator.Contains(">")))
+				// A line with no operator is treated as having no ">" sign.
+				if ((ReportedDLFlag) && (this.ResultOperator != null) && (this.ResultOperator.Contains(">")))
 				{
 					return true;
 				}
@@ -461,7 +460,7 @@ namespace ObreTia.TLIMS.Data
 				string operatorToUse;
 				// An "=" operator is left out of the display; other operators are kept untrimmed.
 				// For example, "<  " with result 0.5 and UOM ppm gives "<  0.5 ppm".
-				if (this.ResultOperator.Trim() == "=")
+				if ((this.ResultOperator ?? string.Empty).Trim() == "=")
 				{
 					operatorToUse = "";
 				}
@@ -515,7 +514,7 @@ namespace ObreTia.TLIMS.Data
 				// "<" or "<="; clearing the flag leaves the operator as it is.
 				if (value == true)
 				{
-				if ((!this.ResultOperator.Trim().Equals("<", StringComparison.CurrentCultureIgnoreCase)) && (!this.ResultOperator.Trim().Equals("<=", StringComparison.CurrentCultureIgnoreCase)))
+				if ((!(this.ResultOperator ?? string.Empty).Trim().Equals("<", StringComparison.CurrentCultureIgnoreCase)) && (!(this.ResultOperator ?? string.Empty).Trim().Equals("<=", StringComparison.CurrentCultureIgnoreCase)))
 				{
 					// Because this goes through the ResultOperator setter, it also marks the line
 					// as manually overridden and raises that setter's notifications while editing.
