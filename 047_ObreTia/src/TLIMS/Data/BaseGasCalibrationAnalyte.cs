@@ -12,8 +12,7 @@ namespace ObreTia.TLIMS.Data {
     public abstract class BaseGasCalibrationAnalyte : BaseDataObject, IDXDataErrorInfo, INotifyPropertyChanged {
         #region Fields
         /// <summary>
-        /// Starts as empty, not null, because the Analyte check calls Trim on it and would throw on
-        /// null.
+        /// Starts as empty, not null; the Analyte check treats null and empty alike.
         /// </summary>
         private string _Analyte = string.Empty;
         private double _CertifiedConc = 0;
@@ -907,8 +906,8 @@ namespace ObreTia.TLIMS.Data {
             // Validation for all properties for object.
             System.ComponentModel.DescriptionAttribute myAttribute = null;
             if (propertyName == "Analyte") {
-                // A value of only spaces counts as empty here. A null Analyte would throw at Trim.
-                if (this.Analyte.Trim().Length == 0) {
+                // A value of only spaces counts as empty here, as does a null Analyte.
+                if (this.Analyte == null || this.Analyte.Trim().Length == 0) {
                     // The lookup assumes the property carries a DescriptionAttribute. A property
                     // without one would make myAttribute null and throw when its Description is
                     // read.
