@@ -139,9 +139,9 @@ namespace ObreTia.TLIMS.Data
             MaterialNumber = GetStringFromFieldValue(dataRow, TableFieldNames._tf_MaterialNumber);
             MaterialDescription = GetStringFromFieldValue(dataRow, TableFieldNames._tf_MaterialDescription);
             ProductDomain = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ProductDomain);
-            // ProductFamily and ProductFamilyDescription are not read from the row, so they keep
-            // any earlier values.
             ProductDomainDescription = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ProductDomainDescription);
+            ProductFamily = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ProductFamily);
+            ProductFamilyDescription = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ProductFamilyDescription);
         }
 
         #endregion // Base Routines
