@@ -220,9 +220,9 @@ namespace ObreTia.TLIMS.Data
         [System.ComponentModel.Description("Gets the IsNotMeasured value in Yes/No format")]
         public string NotMeasuredText
         {
-            // The flag is inverted before formatting, so NotMeasured = true shows the "No" text
-            // and false shows "Yes"; null stays null.
-            get { return ObjectUtils.GetBooleanText(this.NotMeasured == null ? (bool?)null : !this.NotMeasured); }
+            // The flag is formatted as is, so NotMeasured = true shows the "Yes" text
+            // and false shows "No"; null stays null.
+            get { return ObjectUtils.GetBooleanText(this.NotMeasured); }
         }
         [System.ComponentModel.Description("Is First Test?")]
         public bool? IsFirstTest
