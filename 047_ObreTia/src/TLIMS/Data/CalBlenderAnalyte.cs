@@ -57,11 +57,11 @@ namespace ObreTia.TLIMS.Data
                 // Exact double comparison; a setter call with the same value raises no
                 // PropertyChanged.
                 if (this._CertifiedConc == value) return;
-                // Setting CertifiedConc does not call RecalcDilutedConc, so DilutedConc keeps the
-                // value computed from the previous certified concentration until a gas value or
-                // SortOrder changes.
+                // Setting CertifiedConc calls RecalcDilutedConc, so DilutedConc follows the new
+                // certified concentration.
                 this._CertifiedConc = value;
                 this.NotifyPropertyChanged("CertifiedConc");
+                RecalcDilutedConc();
             }
         }
 
@@ -75,7 +75,7 @@ namespace ObreTia.TLIMS.Data
             get
             {
                 // Stays null until RecalcDilutedConc has run at least once; there is no setter, so
-                // only the gas and SortOrder setters fill it.
+                // only the certified, atmosphere, gas and SortOrder setters fill it.
                 return this._DilutedConc;
             }
         }
@@ -107,10 +107,10 @@ namespace ObreTia.TLIMS.Data
             }
             set
             {
-                // Unlike the gas setters, this neither raises PropertyChanged nor recalculates, so
-                // a new atmosphere value only reaches DilutedConc on the next gas or SortOrder
-                // change.
+                // Like the gas setters, this raises PropertyChanged and recalculates DilutedConc.
                 this._AtmosValue = value;
+                this.NotifyPropertyChanged("AtmosValue");
+                RecalcDilutedConc();
             }
         }
 
@@ -263,7 +263,7 @@ namespace ObreTia.TLIMS.Data
         /// <param name="aValue"></param>
         public void SetAtmostValue(double aValue)
         {
-            // Goes through the analyte setter, which, as noted there, does not recalculate
+            // Goes through the analyte setter, which, as noted there, recalculates
             // DilutedConc.
             foreach (CalBlenderAnalyte analyte in this.Items)
             {
