@@ -213,6 +213,7 @@ namespace ObreTia.TLIMS.Data.CalCurves
 
                 // The calibration rows are fetched through a second method that opens its own
                 // connection, so two connections are open at once while this call runs.
+                if (rc == null) return null;
                 var cals = await GetCalibrationCurveCalibrationAnalytes(calibrationCurveId, chemCode);
                 rc.CalibrationAnalytes = cals;
             }
