@@ -465,7 +465,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			{
 				// Returns false whenever the check is not required or either value is null, so a
 				// cylinder with no recorded volume never reports a failure.
-				if (this.RequireVolumeCheck && this.MinVolume.HasValue && this.LastVolume.HasValue && this.MinVolume.Value < this.LastVolume.Value)
+				if (this.RequireVolumeCheck && this.MinVolume.HasValue && this.LastVolume.HasValue && this.LastVolume.Value < this.MinVolume.Value)
 				{
 					return true;
 				}
@@ -543,7 +543,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			get
 			{
 				// Same null rule as FailedVolumeCheck, applied to the pressure values.
-				if (this.RequirePressureCheck && this.MinPressure.HasValue && this.LastPressure.HasValue && this.MinPressure.Value < this.LastPressure.Value)
+				if (this.RequirePressureCheck && this.MinPressure.HasValue && this.LastPressure.HasValue && this.LastPressure.Value < this.MinPressure.Value)
 				{
 					return true;
 				}
@@ -785,6 +785,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			this.calibrationId = sourceRecord.CalibrationId;
 			this.calibrationStatus = sourceRecord.CalibrationStatus;
 			this.calibrationOK = sourceRecord.CalibrationOK;
+			this.calibrationStatusNote = sourceRecord.CalibrationStatusNote;
 			this.canCertify = sourceRecord.CanCertify;
 			this.certificationStatus = sourceRecord.CertificationStatus;
 			this.instrumentId = sourceRecord.InstrumentId;
