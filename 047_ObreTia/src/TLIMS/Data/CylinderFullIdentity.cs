@@ -144,8 +144,8 @@ namespace ObreTia.TLIMS.Data
                 if (CylTestExpirationDate != null)
                 {
                     // The result is read as whole months from now until expiry, so a negative
-                    // value means the expiry date has passed. The branches below cover below 0, 1
-                    // to 5, and above 5; any other value falls through to "N/A".
+                    // value means the expiry date has passed. The branches below cover below 0, 0
+                    // to 5, and above 5; "N/A" is returned only when there is no expiry date.
                     var diff = Utils.DateUtils.GetMonthsBetweenDates(CylTestExpirationDate.Value, DateTime.Now);
 
                     // if diff is less than 0, then the test has expired..
@@ -153,8 +153,8 @@ namespace ObreTia.TLIMS.Data
                     {
                         return "OUT OF TEST";
                     }
-                    // if diff is within 1-5 months, then test will expired within 5 months..
-                    else if ((diff >= 1) && (diff <= 5))
+                    // if diff is within 0-5 months, then test will expired within 5 months..
+                    else if ((diff >= 0) && (diff <= 5))
                     {
                         return "WARNING";
                     }
@@ -356,7 +356,7 @@ namespace ObreTia.TLIMS.Data
                 CylinderSizeID = GetStringFromFieldValue(dataRow, TableFieldNames._tf_CylinderSizeID);
 
             if (DoesFieldNameExistInDataRow(dataRow, TableFieldNames._tf_CylinderMaterial))
-                CylinderSizeID = GetStringFromFieldValue(dataRow, TableFieldNames._tf_CylinderMaterial);
+                CylinderMaterial = GetStringFromFieldValue(dataRow, TableFieldNames._tf_CylinderMaterial);
 
             if (DoesFieldNameExistInDataRow(dataRow, TableFieldNames._tf_Location))
                 Location = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Location);
