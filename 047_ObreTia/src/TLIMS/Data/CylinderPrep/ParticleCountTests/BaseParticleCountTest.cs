@@ -137,6 +137,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests
                 {
                     particleCountCF = value;
                     NotifyPropertyChanged("ParticleCountCF");
+                    NotifyPropertyChanged("CalculatedParticleCountLiters");
                 }
             }
         }
@@ -146,8 +147,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests
         /// </summary>
         public double? CalculatedParticleCountLiters
         {
-            // It raises no change notification of its own, so a bound view refreshes it only when
-            // something else triggers a refresh.
+            // It raises no change notification of its own; the ParticleCountCF setter raises it.
             get { return ParticleCountCF / 28.5; }
         }
 
@@ -261,8 +261,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.ParticleCountTests
             this.particleCountStatusName = sourceRecord.ParticleCountStatusName;
             this.instrumentProfileId = sourceRecord.InstrumentProfileId;
             this.instrumentName = sourceRecord.InstrumentName;
-            // TestedByUser is not copied, so the target keeps its own tester name while taking the
-            // source's tester id.
+            this.testedByUser = sourceRecord.TestedByUser;
             this.testedById = sourceRecord.TestedById;
             this.testDate = sourceRecord.TestDate;
             this.particleCountCF = sourceRecord.ParticleCountCF;
