@@ -122,8 +122,8 @@ namespace ObreTia.TLIMS.Data
                     {
                         return "OUT OF TEST";
                     }
-                    // if diff is within 1-5 months, then test will expired within 5 months..
-                    else if ((diff >= 1) && (diff <= 5))
+                    // if diff is within 0-5 months, then test will expired within 5 months..
+                    else if ((diff >= 0) && (diff <= 5))
                     {
                         return "WARNING";
                     }
@@ -173,6 +173,9 @@ namespace ObreTia.TLIMS.Data
                 {
                     _NewCylTestDate = value;
                     NotifyPropertyChanged();
+                    NotifyPropertyChanged("NewCylTestExpirationDate");
+                    NotifyPropertyChanged("NewCylTestStatus");
+                    NotifyPropertyChanged("NewCylTestExpirationMonths");
                 }
             }
         }
@@ -213,8 +216,8 @@ namespace ObreTia.TLIMS.Data
                     _NewCylTestExpYears = value;
                     NotifyPropertyChanged();
                     // The new test's derived values are computed from NewCylTestDate and
-                    // NewCylTestExpYears. Only this setter raises their change notifications; the
-                    // NewCylTestDate setter raises only its own name.
+                    // NewCylTestExpYears. This setter and the NewCylTestDate setter both raise
+                    // their change notifications.
                     NotifyPropertyChanged("NewCylTestExpirationDate");
                     NotifyPropertyChanged("NewCylTestStatus");
                     NotifyPropertyChanged("NewCylTestExpirationMonths");
@@ -243,8 +246,8 @@ namespace ObreTia.TLIMS.Data
             {
                 if (NewCylTestExpirationDate != null)
                 {
-                    // Same month banding as the last-test status: below 0 gives "OUT OF TEST", 1
-                    // to 5 gives "WARNING", above 5 gives "OK", and anything else gives "N/A".
+                    // Same month banding as the last-test status: below 0 gives "OUT OF TEST", 0
+                    // to 5 gives "WARNING", above 5 gives "OK", and no expiry date gives "N/A".
                     var diff = Utils.DateUtils.GetMonthsBetweenDates(NewCylTestExpirationDate.Value, DateTime.Now);
 
                     // if diff is less than 0, then the test has expired..
@@ -252,8 +255,8 @@ namespace ObreTia.TLIMS.Data
                     {
                         return "OUT OF TEST";
                     }
-                    // if diff is within 1-5 months, then test will expired within 5 months..
-                    else if ((diff >= 1) && (diff <= 5))
+                    // if diff is within 0-5 months, then test will expired within 5 months..
+                    else if ((diff >= 0) && (diff <= 5))
                     {
                         return "WARNING";
                     }
