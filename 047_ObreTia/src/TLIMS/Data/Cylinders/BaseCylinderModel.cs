@@ -152,10 +152,10 @@ namespace ObreTia.TLIMS.Data.Cylinders
                 // date comparison is made.
                 if (!TestExpirationDateCalculated.HasValue || TestTypeId == TestingTypes.Undetermined) { return VesselTestStatuses.Undetermined; }
                 // Checks run in order: an expiry on or before today is OutOfTest. Otherwise it is
-                // compared with today shifted by ExpirationMonthsWindow times -1 months, which
+                // compared with today shifted forward by ExpirationMonthsWindow months; on or before that
                 // gives Warning; anything else is Valid.
                 return TestExpirationDateCalculated.Value <= DateTime.Today ? VesselTestStatuses.OutOfTest
-                    : TestExpirationDateCalculated.Value <= DateTime.Today.AddMonths(ExpirationMonthsWindow * -1) ? VesselTestStatuses.Warning
+                    : TestExpirationDateCalculated.Value <= DateTime.Today.AddMonths(ExpirationMonthsWindow) ? VesselTestStatuses.Warning
                     : VesselTestStatuses.Valid;
             }
         }
