@@ -57,7 +57,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
                 if (TestTypeId != TestingTypes.Undetermined && TestExpirationDateCalculated.HasValue)
                 {
                     return TestExpirationDateCalculated.Value <= DateTime.Today ? VesselTestStatuses.OutOfTest
-                        : TestExpirationDateCalculated.Value <= DateTime.Today.AddMonths(ExpirationMonthsWindow * -1) ? VesselTestStatuses.Warning
+                        : TestExpirationDateCalculated.Value <= DateTime.Today.AddMonths(ExpirationMonthsWindow) ? VesselTestStatuses.Warning
                         : VesselTestStatuses.Valid;
                 }
 
