@@ -1593,7 +1593,7 @@ namespace ObreTia.TLIMS.Data.Cylinders
 				{
 					connection.Open();
 					var queryParameters = new DynamicParameters();
-					queryParameters.Add(AppProcNames.cpp_pSafetyId, valveId);
+					queryParameters.Add(AppProcNames.cpp_pValveId, valveId);
 
 					queryParameters.Add(AppProcNames.cpp_pSessionID, SessionID);
 					queryParameters.Add(AppProcNames.cpp_ResultID, fxResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
