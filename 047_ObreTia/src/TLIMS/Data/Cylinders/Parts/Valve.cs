@@ -314,9 +314,9 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     outletPortStandardId = value;
-                    // The name sent here starts lowercase and does not match the property name, so
-                    // listeners matching on the exact name will not see this change.
-                    NotifyPropertyChanged("outletPortStandardId");
+                    // The name sent here matches the property name, so
+                    // listeners matching on the exact name see this change.
+                    NotifyPropertyChanged("OutletPortStandardId");
                 }//else
             }//set
         }//OutletPortStandardId
@@ -332,7 +332,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     outletPortStandardName = value;
-                    NotifyPropertyChanged("outletPortStandardName");
+                    NotifyPropertyChanged("OutletPortStandardName");
                 }//else
             }//set
         }//OutletPortStandardName
@@ -348,7 +348,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     outletFillPortId = value;
-                    NotifyPropertyChanged("outletFillPortId");
+                    NotifyPropertyChanged("OutletFillPortId");
                 }//else
             }//set
         }//OutletFillPortId
@@ -364,7 +364,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     outletFillPortName = value;
-                    NotifyPropertyChanged("outletFillPortName");
+                    NotifyPropertyChanged("OutletFillPortName");
                 }//else
             }//set
         }//OutletFillPortName
@@ -380,7 +380,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     bodyMaterialId = value;
-                    NotifyPropertyChanged("bodyMaterialId");
+                    NotifyPropertyChanged("BodyMaterialId");
                 }//else
             }//set
         }//BodyMaterialId
@@ -396,7 +396,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     bodyMaterialName = value;
-                    NotifyPropertyChanged("bodyMaterialName");
+                    NotifyPropertyChanged("BodyMaterialName");
                 }//else
             }//set
         }//BodyMaterialName
@@ -597,7 +597,7 @@ namespace ObreTia.TLIMS.Data.Cylinders.Parts
                 else
                 {
                     dipTubeThread = value;
-                    NotifyPropertyChanged("dipTubeThread");
+                    NotifyPropertyChanged("DipTubeThread");
                 }//else
             }//set
         }//DipTubeThread
