@@ -443,7 +443,7 @@ namespace ObreTia.TLIMS.Data
                 queryParameters.Add(AppProcNames.cpp_pTesterId, cylinderToUpdate.TesterId);
                 queryParameters.Add(AppProcNames.cpp_pCurrentBarcode, cylinderToUpdate.CurrentBarcode);
                 queryParameters.Add(AppProcNames.cpp_pCurrentGasServiceId, cylinderToUpdate.CurrentGasServiceId);
-                queryParameters.Add(AppProcNames.cpp_pCurrentGasServiceDate, cylinderToUpdate.CurrentGasServiceId);
+                queryParameters.Add(AppProcNames.cpp_pCurrentGasServiceDate, cylinderToUpdate.CurrentGasServiceDate);
                 queryParameters.Add(AppProcNames.cpp_pPrimaryValveId, cylinderToUpdate.PrimaryValveId);
                 queryParameters.Add(AppProcNames.cpp_pPrimaryValveMaterialId, cylinderToUpdate.PrimaryValveMaterialId);
                 queryParameters.Add(AppProcNames.cpp_pPrimaryValveSerialNumber, cylinderToUpdate.PrimaryValveSerialNumber);
@@ -1057,7 +1057,7 @@ namespace ObreTia.TLIMS.Data
 
         public async Task<DataTable> LookupList_OvenManufacturers()
         {
-            return await GetAsyncNoParameterStoredProcedureDataTable(AppProcNames.cp_lib_900_Manufacturers_Valves_LookupList);
+            return await GetAsyncNoParameterStoredProcedureDataTable(AppProcNames.cp_lib_900_Manufacturers_LookupList);
         }
         public async Task<DataTable> LookupList_WrenchManufacturers()
         {
