@@ -217,7 +217,16 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 			// A changed index raises SelectedIndexChanged, so SearchModeChanged writes the type
 			// back and sets the captions and the second criteria row.
 			this.rgSearchMethod.SelectedIndex = selectedIndex;
-			this.cbeDateSearchOptions.SelectedIndex = selectedIndex;
+			this.cbeDateSearchOptions.SelectedIndex = this._CurrentDataSearch.DateSearchTypeOptions.SearchType switch
+			{
+				DataDateSearchTypes.DateEquals => 0,
+				DataDateSearchTypes.DateEqualsTime => 1,
+				DataDateSearchTypes.GreaterThan => 2,
+				DataDateSearchTypes.GreaterThanEqualTo => 3,
+				DataDateSearchTypes.LessThan => 4,
+				DataDateSearchTypes.Between => 5,
+				_ => -1
+			};
 			this.ceUseDateOption.Checked = this._CurrentDataSearch.UseDateSearch;
 			// Called directly so the date editors get the right enabled state even when setting
 			// Checked raises no CheckedChanged.
