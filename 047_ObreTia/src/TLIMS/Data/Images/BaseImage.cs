@@ -216,6 +216,7 @@ namespace ObreTia.TLIMS.Data.Images
                 this.createdByUserId = sourceRecord.CreatedByUserId;
                 this.createdBy= sourceRecord.CreatedBy;
                 this.createDate= sourceRecord.CreateDate;
+                this.fileContents = sourceRecord.FileContents;
             }
         }
     }
