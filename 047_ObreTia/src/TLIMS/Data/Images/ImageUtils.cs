@@ -52,7 +52,7 @@ namespace ObreTia.TLIMS.Data.Images
                         Resource = "b",
                         ExpiresOn = DateTimeOffset.UtcNow.AddHours(24)
                     };
-                    sasBuilder.SetPermissions(BlobSasPermissions.Write | BlobSasPermissions.Read);
+                    sasBuilder.SetPermissions(BlobSasPermissions.Read);
                     return blobClient.GenerateSasUri(sasBuilder)?.AbsoluteUri;
                 }
                 return null;
