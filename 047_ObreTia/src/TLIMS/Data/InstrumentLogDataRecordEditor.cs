@@ -482,8 +482,8 @@ namespace ObreTia.TLIMS.Data
       result.Name = GetControlNameFromCustomField("lci", "TextField", logTextField.FieldNumber);
       result.CustomizationFormText = logTextField.Name;
 
-      // A list field with an empty ListName gets no control at all, leaving result.Control null;
-      // the binding setup below then dereferences that null.
+      // A list field with an empty ListName falls back to a plain text editor, so result.Control
+      // is always set before the binding setup below.
       if (logTextField.UseList && !string.IsNullOrEmpty(logTextField.ListName))
       {
         LookUpEdit aControl = new LookUpEdit();
@@ -501,7 +501,7 @@ namespace ObreTia.TLIMS.Data
 
       }
 
-      if (!logTextField.UseList)
+      if (!logTextField.UseList || string.IsNullOrEmpty(logTextField.ListName))
       {
         TextEdit aControl = new TextEdit();
         aControl.Name = GetControlNameFromCustomField("te", "TextField", logTextField.FieldNumber);
@@ -672,9 +672,9 @@ namespace ObreTia.TLIMS.Data
           MemoryStream currentLayoutStream = new MemoryStream();
           lcMain.SaveLayoutToStream(currentLayoutStream);
 
-          // GetBuffer returns the stream's whole internal buffer, which can be longer than the
-          // data written, so the stored bytes may carry unused trailing space.
-          _CurrentLogConfig.LayoutViewData = currentLayoutStream.GetBuffer();
+          // ToArray returns only the bytes written, so the stored data carries no unused trailing
+          // space.
+          _CurrentLogConfig.LayoutViewData = currentLayoutStream.ToArray();
 
           // Without a data library the new layout is kept only in memory on the config and never
           // reaches the database.
