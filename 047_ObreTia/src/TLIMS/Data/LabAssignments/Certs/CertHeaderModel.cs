@@ -14,9 +14,9 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
 
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // The property name is matched as the exact string "ManufacureDate", spelled as
-            // written here, and the check for "ShelfLife" uses ShelfLifeMonths.
-            if ((propertyName == "ManufacureDate" && !ManufactureDate.HasValue)
+            // The property name is matched as the exact string "ManufactureDate", and the
+            // check for "ShelfLife" uses ShelfLifeMonths.
+            if ((propertyName == "ManufactureDate" && !ManufactureDate.HasValue)
                 || (propertyName == "ShelfLife" && !ShelfLifeMonths.HasValue))
             {
                 info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
