@@ -32,13 +32,14 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Certs
             set { if (certsToReopen == value) return; certsToReopen = value; NotifyPropertyChanged("CertsToReopen"); }
         }
         /// <summary>
-        /// This replaces the backing list with a new list. It raises no notification, so a binding
-        /// that holds the old list keeps showing the cleared one.
+        /// This replaces the backing list with a new list and raises a change notification, so a
+        /// binding that holds the old list picks up the new one.
         /// </summary>
         public void SetCertsToReopenList(IEnumerable<CertSelection> certsToOpen)
         {
+            var newList = certsToOpen.ToList();
             CertsToReopen.Clear();
-            certsToReopen = certsToOpen.ToList();
+            CertsToReopen = newList;
         }
         /// <summary>
         /// Counts only the entries marked Selected. An empty list gives 0, which fails validation.
