@@ -722,6 +722,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Cylinders {
             this.convertedTareWeight = sourceRecord.ConvertedTareWeight;
             this.convertedGrossWeight = sourceRecord.ConvertedGrossWeight;
             this.grossWeightConversionId = sourceRecord.GrossWeightConversionId;
+            this.tareWeightConversionId = sourceRecord.TareWeightConversionId;
             this.weightLimitSetId = sourceRecord.WeightLimitSetId;
             this.measuredPressureUOM = sourceRecord.MeasuredPressureUOM;
             this.measuredPressure = sourceRecord.MeasuredPressure;
