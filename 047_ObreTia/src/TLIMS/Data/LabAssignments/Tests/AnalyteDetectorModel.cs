@@ -12,9 +12,9 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests {
     public class AnalyteDetectorModel : AnalyteDetector, IDXDataErrorInfo {
         #region DXErrorProvider.IDXDataErrorInfo Members
         public void GetPropertyError(String propertyName, ErrorInfo info) {
-            // The rule is keyed on the name "CalibrationId" but checks DefaultCalibrationId. A
+            // The rule is keyed on the name "DefaultCalibrationId" and checks DefaultCalibrationId. A
             // missing default calibration is reported against that name.
-            if (propertyName == "CalibrationId") {
+            if (propertyName == "DefaultCalibrationId") {
                 if (this.DefaultCalibrationId == null) {
                     // No ErrorType is set here, so the error keeps whatever type info already
                     // held.
