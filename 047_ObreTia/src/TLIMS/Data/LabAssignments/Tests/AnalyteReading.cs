@@ -475,9 +475,8 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
                     }
                     else
                     {
-                        // Assumes ResultOperator is non-null whenever ReportedConc has a value and
-                        // the result is not below DL.
-                        if (ResultOperator.Trim().ToUpper().Equals("=", System.StringComparison.CurrentCultureIgnoreCase))
+                        // A null ResultOperator is shown the same as "=".
+                        if ((ResultOperator ?? "=").Trim().ToUpper().Equals("=", System.StringComparison.CurrentCultureIgnoreCase))
                         {
                             result = $"{ReportedConc.Value.ToString(GetNumberFormatCode)} {MethodUOM}";
                         }
