@@ -25,9 +25,9 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
                     info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
 
                 // Fires whenever IgnoreInjection is set and IgnoreReason is being checked,
-                // whatever the reason currently holds.
+                // while the reason is empty.
                 if (propertyName == nameof(IgnoreReason) &&
-                    IgnoreInjection)
+                    IgnoreInjection && string.IsNullOrWhiteSpace(IgnoreReason))
                 {
                     info.ErrorText = "You MUST supply a reason to ignore an entire injection";
                 }
