@@ -510,10 +510,10 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
         }
 
         /// <summary>
-        /// True only when the count is more than one, so a test with a single cert reference
-        /// reports false.
+        /// True when the count is more than zero, so a test with a single cert reference
+        /// reports true.
         /// </summary>
-        public bool HasCertReferences => totalCertReferenceCount > 1;
+        public bool HasCertReferences => totalCertReferenceCount > 0;
         public string HasCertReferencesText => GetBooleanString(HasCertReferences);
         #endregion
 
