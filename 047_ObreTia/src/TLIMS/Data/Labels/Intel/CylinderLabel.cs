@@ -70,12 +70,12 @@ namespace ObreTia.TLIMS.Data.Labels.Intel
             {
                 string strWork;
 
-                // Needs the combined order and cylinder text to be at least 13 characters, or
-                // Substring throws. For example, "WO-1234567" plus "890123" gives "1234567890123".
+                // Keeps at most the first 13 characters of the combined order and cylinder text.
+                // For example, "WO-1234567" plus "890123" gives "1234567890123".
                 strWork = this.ProductionOrderNumber.Replace("WO-", "");
                 strWork = string.Format("{0}{1}", strWork, this.CylinderNumber);
 
-                return strWork.Substring(0, 13); // Intel's stubborn requirement.  It just works out that the first 13 letters are the right ones.
+                return strWork.Length > 13 ? strWork.Substring(0, 13) : strWork; // Intel's stubborn requirement.  It just works out that the first 13 letters are the right ones.
             }
         }
 
