@@ -4,7 +4,7 @@ namespace ObreTia.TLIMS.Data.Labels
 {
     public static class IntelLabelUtils
     {
-        public const string CharSet = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-._$/+%";
+        public const string CharSet = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
 
         public static string MOD43CheckChar(string inputText)
         {
