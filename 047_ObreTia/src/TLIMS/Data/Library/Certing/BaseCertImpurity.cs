@@ -282,6 +282,9 @@ namespace ObreTia.TLIMS.Data.Library.Certing
         {
             base.CloneFromSource(sourceRecord);
 
+            impurityId = sourceRecord.ImpurityId;
+            specificationImpurityId = sourceRecord.SpecificationImpurityId;
+            controlLimitImpurityId = sourceRecord.ControlLimitImpurityId;
             notDetected = sourceRecord.NotDetected;
             detectionLimit = sourceRecord.DetectionLimit;
         }
