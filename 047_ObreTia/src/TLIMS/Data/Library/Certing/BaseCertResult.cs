@@ -221,7 +221,7 @@ namespace ObreTia.TLIMS.Data.Library.Certing
 
         /// <summary>
         /// Writes the fields directly, so no change events are raised. CreatedDate and
-        /// CertifiedResultSetId are not copied and keep their current values.
+        /// CertifiedResultSetId are copied from the source as well.
         /// </summary>
         public void CloneFromSource(ICertResult sourceRecord)
         {
@@ -230,10 +230,12 @@ namespace ObreTia.TLIMS.Data.Library.Certing
             // The source's EditingResultSetId goes into currentResultSetId, the field behind the
             // same property on this object.
             this.currentResultSetId = sourceRecord.EditingResultSetId;
+            this.certifiedResultSetId = sourceRecord.CertifiedResultSetId;
             this.isActive = sourceRecord.IsActive;
 
             this.createdByUser = sourceRecord.CreatedByUser;
             this.createdByUserId = sourceRecord.CreatedByUserId;
+            this.createdDate = sourceRecord.CreatedDate;
 
             this.cancelledByUserId = sourceRecord.CancelledByUserId;
             this.cancelledByUser = sourceRecord.CancelledByUser;
