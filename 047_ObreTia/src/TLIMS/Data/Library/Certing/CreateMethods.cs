@@ -36,7 +36,7 @@ public enum CertTypes
     CofA = 1,
 
     [Description("Certificate of Conformance")]
-    CofC = 1
+    CofC = 2
 }
 /// <summary>
 /// The explicit values may be stored, so keep them fixed and add new methods only with new numbers.
