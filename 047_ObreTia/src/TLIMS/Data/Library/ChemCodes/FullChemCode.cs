@@ -584,6 +584,8 @@ namespace ObreTia.TLIMS.Data.Library.ChemCodes
                 NotifyPropertyChanged("RefPropFluidName");
                 // The derived file name depends on the fluid name, so both are announced together.
                 NotifyPropertyChanged("RefPropFluidNameFileName");
+                NotifyPropertyChanged("IsValidForCalculator");
+                NotifyPropertyChanged("IsValidForCalculatorText");
             }
         }
         private string refPropFluidName;
