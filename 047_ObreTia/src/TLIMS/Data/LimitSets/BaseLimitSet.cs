@@ -838,9 +838,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
 		{
 			if (sourceRecord != null)
 			{
-				// Fields are assigned directly, so no change notifications are raised. The range
-				// values are not recomputed either, so they keep their previous values until a
-				// range input changes.
+				// Fields are assigned directly, so only the range values and display text raise
+				// change notifications. The range values are recomputed from the copied inputs.
 				limitSetId = sourceRecord.LimitSetId;
 				limitUOM = sourceRecord.LimitUOM;
 				useEqualTo = sourceRecord.UseEqualTo;
@@ -851,6 +850,7 @@ namespace ObreTia.TLIMS.Data.LimitSets
 				rangePercentage = sourceRecord.RangePercentage;
 				targetValue = sourceRecord.TargetValue;
 				rangeCompareType = sourceRecord.RangeCompareType;
+				ComputeRangeValues();
 			}
 		}
 
@@ -992,8 +992,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
 		/// </remarks>
 		public void LoadFromLimitSet(IBaseLimitSet aSourceLimitSet)
 		{
-			// Unlike CloneFromSource, this copy has no null check and skips both LimitSetId and
-			// RangePercentage. The range values are not recomputed and no notifications fire.
+			// Unlike CloneFromSource, this copy has no null check and skips LimitSetId. The range
+			// values are recomputed, and only their notifications fire.
 			useEqualTo = aSourceLimitSet.UseEqualTo;
 			upperValue = aSourceLimitSet.UpperValue;
 			lowerValue = aSourceLimitSet.LowerValue;
@@ -1002,6 +1002,8 @@ namespace ObreTia.TLIMS.Data.LimitSets
 			limitUOM = aSourceLimitSet.LimitUOM;
 			sigFigs = aSourceLimitSet.SigFigs;
 			rangeCompareType = aSourceLimitSet.RangeCompareType;
+			rangePercentage = aSourceLimitSet.RangePercentage;
+			ComputeRangeValues();
 		}
 
 		#endregion "Range Functions"
