@@ -146,6 +146,11 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                 this.NotifyPropertyChanged("CertifiedConc");
                 // Send Change event to Is within Spec.
                 this.NotifyPropertyChanged("InSpec");
+                this.NotifyPropertyChanged("InSpecText");
+                this.NotifyPropertyChanged("InControl");
+                this.NotifyPropertyChanged("InControlText");
+                this.NotifyPropertyChanged("InProcess");
+                this.NotifyPropertyChanged("InProcessText");
             }
         }
 
@@ -447,8 +452,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         /// <remarks> Driven by the linked limit set</remarks>
         public string InSpecText
         {
-            // InSpecText follows InSpec, but its own change notification is never raised in this
-            // class.
+            // InSpecText follows InSpec and is notified with it when CertifiedConc changes.
             get { return ReadingUtils.GetPassFailText(this.InSpec); }
         }
 
@@ -612,7 +616,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         public bool? InControl
         {
             // This checks the same CertifiedConc against the control limits. The setter for
-            // CertifiedConc notifies only InSpec, not InControl.
+            // CertifiedConc notifies InControl as well as InSpec.
             get { return this.controlLimitSet.IsValueWithinLimitSet(this.CertifiedConc); }
         }
 
