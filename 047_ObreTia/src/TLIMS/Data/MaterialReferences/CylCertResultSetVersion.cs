@@ -375,10 +375,9 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     return;
 
                 barcodeId = value;
-                // The change is raised under the name "BarcodeID", which differs in case from the
-                // property name BarcodeId; listeners that match names exactly see the spelling
-                // given here.
-                NotifyPropertyChanged("BarcodeID");
+                // The change is raised under the property name BarcodeId, so listeners that match
+                // names exactly see that spelling.
+                NotifyPropertyChanged();
             }
         }
 
