@@ -690,13 +690,15 @@ public class MaterialReferenceDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLib
             var dbResult = await cn.QueryMultipleAsync(
                 AppProcNames._cp_mat_29_MaterialReference_FinalResults_CurrentVersion_GetInfo, queryParameters,
                 commandType: CommandType.StoredProcedure);
-            // The header row is read first. The two detail reads assign to it, so the procedure is
-            // expected to return a header row whenever it is called.
+            // The header row is read first. The two detail reads assign to it only when the
+            // procedure returned a header row.
             fxResult = await dbResult.ReadFirstOrDefaultAsync<FinalResultSetVersion>();
-            // The ! only silences the compiler warning. It does not guard against a missing header
-            // row.
-            fxResult!.ComponentResults = await dbResult.ReadAsync<ComponentResult>();
-            fxResult!.ImpurityResults = await dbResult.ReadAsync<ImpurityResult>();
+            // With no header row the result stays null and the detail sets are not read.
+            if (fxResult != null)
+            {
+                fxResult.ComponentResults = await dbResult.ReadAsync<ComponentResult>();
+                fxResult.ImpurityResults = await dbResult.ReadAsync<ImpurityResult>();
+            }
         }
 
         return fxResult!;
