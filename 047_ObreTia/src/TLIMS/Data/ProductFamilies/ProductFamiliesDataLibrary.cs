@@ -521,7 +521,7 @@ namespace ObreTia.TLIMS.Data.ProductFamilies
                     result.ResultID = queryParameters.Get<int?>(AppProcNames.cpp_ResultID);
                     result.ResultMessage = queryParameters.Get<string>(AppProcNames.cpp_ResultMsg);
                     result.ProcException = null;
-                    result.Tag = queryParameters.Get<int?>(AppProcNames.cpp_pProductFamilyId);
+                    result.Tag = queryParameters.Get<int?>(AppProcNames.cpp_pControlLimitId);
                 }
             }
             catch (Exception ex)
