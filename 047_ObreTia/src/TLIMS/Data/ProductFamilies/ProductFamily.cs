@@ -420,6 +420,7 @@ namespace ObreTia.TLIMS.Data.ProductFamilies
 
                 this.isActive = value;
                 this.NotifyPropertyChanged("IsActive");
+                this.NotifyPropertyChanged("IsActiveText");
             }
         }
 
