@@ -902,9 +902,10 @@ namespace ObreTia.TLIMS.Data.Production
                 cancelledDate = sourceRecord.CancelledDate;
                 cancelledReason = sourceRecord.CancelledReason;
                 completedByUserId = sourceRecord.CompletedByUserId;
-                // The reopening fields copied here are the user id and the reason.
+                // The reopening fields copied here are the user id, the date and the reason.
                 completedDate = sourceRecord.CompletedDate;
                 lastReopenedByUserId = sourceRecord.LastReopenedByUserId;
+                lastReopenedDate = sourceRecord.LastReopenedDate;
                 lastReopenedReason = sourceRecord.LastReopenedReason;
                 elapsedTimeMinutes = sourceRecord.ElapsedTimeMinutes;
                 preFillCompletedByUserId = sourceRecord.PreFillCompletedByUserId;
@@ -940,6 +941,7 @@ namespace ObreTia.TLIMS.Data.Production
                 totalMissingSources = sourceRecord.TotalMissingSources;
                 totalPostFillIncomplete = sourceRecord.TotalPostFillIncomplete;
                 totalPreFillIncomplete = sourceRecord.TotalPreFillIncomplete;
+                totalOutOfTestCylinders = sourceRecord.TotalOutOfTestCylinders;
                 outOfWeightSpecCount = sourceRecord.OutOfWeightSpecCount;
                 invalidSourceWeightCount = sourceRecord.InvalidSourceWeightCount;
                 validSourceWeightCount = sourceRecord.ValidSourceWeightCount;
