@@ -211,8 +211,8 @@ namespace ObreTia.TLIMS.Data.Production
         }
 
         /// <summary>
-        /// A change here affects CalculatedNetWeight, but only MeasuredTareWeight itself is
-        /// notified.
+        /// A change here affects CalculatedNetWeight, so CalculatedNetWeight and
+        /// WeightSpecLimitsInSpec are notified as well.
         /// </summary>
         public Nullable<decimal> MeasuredTareWeight {
           get
@@ -227,6 +227,8 @@ namespace ObreTia.TLIMS.Data.Production
             }
             measuredTareWeight = value;
             NotifyPropertyChanged("MeasuredTareWeight");
+            NotifyPropertyChanged("CalculatedNetWeight");
+            NotifyPropertyChanged("WeightSpecLimitsInSpec");
           }
         }
 
@@ -276,8 +278,8 @@ namespace ObreTia.TLIMS.Data.Production
         }
 
         /// <summary>
-        /// Null unless both gross and tare are present. No change notice is raised when tare
-        /// changes, so a view may show a stale result after a tare-only edit. Example: gross 57.5,
+        /// Null unless both gross and tare are present. A change notice is raised when gross or
+        /// tare changes. Example: gross 57.5,
         /// tare 12.0 gives 45.5.
         /// </summary>
         public Nullable<decimal> CalculatedNetWeight {
