@@ -275,8 +275,8 @@ namespace ObreTia.TLIMS.Data.Production
                 }
             }
 
-            // The error sits on the ReferenceNumber field but the test looks at MaterialNumber.
-            if (propertyName == "ReferenceNumber" && String.IsNullOrWhiteSpace(MaterialNumber))
+            // The error sits on the ReferenceNumber field and the test looks at ReferenceNumber.
+            if (propertyName == "ReferenceNumber" && String.IsNullOrWhiteSpace(ReferenceNumber))
             {
                 info.ErrorText = Properties.Resources.PropertyError_GenericEmpty_ErrorText;
             }
