@@ -415,11 +415,11 @@ namespace ObreTia.TLIMS.Data.Production
                 DynamicParameters queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pPositionEntryId, positionEntryId);
 
-                // Null when no position matches positionEntryId, and the next line reads from the
-                // result.
+                // Null when no position matches positionEntryId; the cylinder is then not loaded
+                // and null is returned.
                 fxResult = await connection.QueryFirstOrDefaultAsync<FillPosition>(AppProcNames.cp_prod_110_FillOrders_Positions_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
 
-                if (fxResult.CylinderSerialId != null)
+                if (fxResult != null && fxResult.CylinderSerialId != null)
                 {
                     fxResult.Cylinder.CloneFromSource(await GetCylinder((int)fxResult.CylinderSerialId));
                 }
@@ -483,9 +483,14 @@ namespace ObreTia.TLIMS.Data.Production
                 DynamicParameters queryParameters = new DynamicParameters();
                 queryParameters.Add(AppProcNames.cpp_pFillOrderId, fillOrderId);
 
-                // QueryFirstOrDefaultAsync yields null when the procedure returns no row, and the
-                // lines below read from the result.
+                // QueryFirstOrDefaultAsync yields null when the procedure returns no row, and then
+                // null is returned.
                 FillOrder fxResult = await connection.QueryFirstOrDefaultAsync<FillOrder>(AppProcNames.cp_prod_100_FillOrders_GetInfo, queryParameters, commandType: CommandType.StoredProcedure);
+
+                if (fxResult == null)
+                {
+                    return null;
+                }
 
                 // Each limit set is loaded only when its id is present; otherwise the spec limits
                 // object is left as the query built it. There are up to three extra lookups, all
@@ -670,6 +675,7 @@ namespace ObreTia.TLIMS.Data.Production
             {
                 procResult.ProcException = caughtEx;
                 procResult.ResultID = null;
+                fxResult.ValidationProcedureResult = procResult;
             }
 
             return fxResult;
