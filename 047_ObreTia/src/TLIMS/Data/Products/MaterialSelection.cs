@@ -218,7 +218,8 @@ namespace ObreTia.TLIMS.Data.Products
 				sourceSystem = sourceRecord.SourceSystem;
 				productDomain = sourceRecord.ProductDomain;
 				productFamily = sourceRecord.ProductFamily;
-				// SpecDate is not copied and keeps its current value.
+				// SpecDate is copied together with SpecVersion.
+				specDate = sourceRecord.SpecDate;
 				specVersion = sourceRecord.SpecVersion;
 				defaultVendor = sourceRecord.DefaultVendor;
 				altMaterialNumber = sourceRecord.AltMaterialNumber;
