@@ -20,6 +20,8 @@ namespace ObreTia.TLIMS.Data.Products
 
 		double? NominalConc { get; set; }
 
+		string ConcUOM { get; set; }
+
 		/// <summary>
 		/// Marks the balance component of a mixture; the text form is for display.
 		/// </summary>

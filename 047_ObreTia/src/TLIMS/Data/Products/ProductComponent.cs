@@ -305,7 +305,7 @@ namespace ObreTia.TLIMS.Data.Products {
                 this.chemCodeDescription = sourceRecord.ChemCodeDescription;
                 this.specUOM = sourceRecord.SpecUOM;
                 this.nominalConc = sourceRecord.NominalConc;
-                // ConcUOM is not among the copied fields, so it keeps this object's own value.
+                this.concUOM = sourceRecord.ConcUOM;
                 this.overrideResultValue = sourceRecord.OverrideResultValue;
                 this.isBalance = sourceRecord.IsBalance;
                 this.limitSetId = sourceRecord.LimitSetId;
