@@ -343,7 +343,7 @@ namespace ObreTia.TLIMS.Data.QCLab.LabAssignments.Certs
 		/// <summary>
 		/// Copies straight into the fields, so no PropertyChanged is raised; a bound view must be
 		/// refreshed by the caller. A null source throws NullReferenceException. CertTypeName is
-		/// not copied and keeps its current value.
+		/// copied along with CertTypeId.
 		/// </summary>
 		public virtual void CloneFromSource(IResultSet sourceRecord)
 		{
@@ -353,6 +353,7 @@ namespace ObreTia.TLIMS.Data.QCLab.LabAssignments.Certs
 			resultStatusName = sourceRecord.ResultStatusName;
 
 			certTypeId = sourceRecord.CertTypeId;
+			certTypeName = sourceRecord.CertTypeName;
 
 			versionByUser = sourceRecord.VersionByUser;
 			versionByUserId = sourceRecord.VersionByUserId;
