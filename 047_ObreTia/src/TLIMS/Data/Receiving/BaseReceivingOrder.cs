@@ -164,6 +164,8 @@ namespace ObreTia.TLIMS.Data.Receiving
                 {
                     orderStatusId = value;
                     NotifyPropertyChanged(nameof(OrderStatusId));
+                    NotifyPropertyChanged(nameof(CanCompleteReceipt));
+                    NotifyPropertyChanged(nameof(CanCompleteReceiptText));
                 }
             }
         }
@@ -541,6 +543,9 @@ namespace ObreTia.TLIMS.Data.Receiving
                 {
                     totalCylinders = value;
                     NotifyPropertyChanged(nameof(TotalCylinders));
+                    NotifyPropertyChanged(nameof(TotalInvalidCylinders));
+                    NotifyPropertyChanged(nameof(CanCompleteReceipt));
+                    NotifyPropertyChanged(nameof(CanCompleteReceiptText));
                 }
             }
         }
@@ -629,8 +634,8 @@ namespace ObreTia.TLIMS.Data.Receiving
 
         /// <summary>
         /// TotalInvalidCylinders and CanCompleteReceipt are derived from this count, so their
-        /// notices are raised here as well. TotalCylinders and OrderStatusId raise only their own
-        /// notice, so bindings to the derived members refresh only when this count changes.
+        /// notices are raised here as well. TotalCylinders and OrderStatusId also raise the
+        /// notices for the derived members that depend on them.
         /// </summary>
         public int TotalValidCylinders
         {
