@@ -625,7 +625,7 @@ namespace ObreTia.TLIMS.Data.Receiving
             // false before this loop is reached.
             foreach (var line in receivingOrderLines)
             {
-                if (line.CylinderSerialId.Value.Equals(cylinderSerialId))
+                if (line.CylinderSerialId == cylinderSerialId)
                     return true;
             }
             // no match found.
