@@ -150,9 +150,9 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Classes
                         TimeSpan subTmeSpan = this.endRunTime.Value - this.startRunTime.Value;
 
                         // TimeSpan.Hours and Minutes are components, not totals. Example: a span
-                        // of 1 day 2 h 30 min gives Hours = 2 and Minutes = 30, so a run over a
-                        // day loses the day part.
-                        runTimeHours = subTmeSpan.Hours;
+                        // of 1 day 2 h 30 min gives Hours = 2 and Minutes = 30, so the day part
+                        // is added back as 24 hours per day.
+                        runTimeHours = subTmeSpan.Days * 24 + subTmeSpan.Hours;
                         elapsedTimeMins = subTmeSpan.Minutes;
 
                         // RunTimeHours is only announced in this branch; in the other branch the
