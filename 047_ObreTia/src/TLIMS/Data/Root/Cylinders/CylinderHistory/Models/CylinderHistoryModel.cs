@@ -14,8 +14,9 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Models
         /// </summary>
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // Checks run only while a new cylinder identity is being entered; in any other mode
-            // every property passes.
+            // Cylinder number and detail checks run only while a new cylinder identity is being
+            // entered; manufacturer checks also run when identity is required on selection. In any
+            // other mode every property passes.
             if (IdentityMode == CylinderIdentityModes.NewCylinderIdentity)
             {
                 // The two CylinderID checks split on blank versus non-blank text, so at most one
@@ -40,6 +41,9 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderHistory.Models
                     var descriptionAttribute = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
                     info.ErrorText = string.Format("The {0} must contain a valid value.", descriptionAttribute.Description);
                 }                
+            }
+            if (IdentityMode == CylinderIdentityModes.NewCylinderIdentity || IdentityMode == CylinderIdentityModes.SelectRequireIdentity)
+            {
                 // Manufacturer identification fields are likewise checked only after the cylinder
                 // number is validated.
                 if ((propertyName == "MfgID" && IsCylinderIDValidated && string.IsNullOrWhiteSpace(MfgID))
