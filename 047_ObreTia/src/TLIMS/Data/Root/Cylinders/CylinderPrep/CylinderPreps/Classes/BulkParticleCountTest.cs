@@ -29,13 +29,15 @@ public class BulkParticleCountTest : BaseParticleCountTest, IBulkParticleCountTe
 
         if (source.Cylinders is not null)
         {
-            foreach (var c in source.Cylinders)
+            var sourceCylinders = source.Cylinders;
+            Cylinders = [];
+            foreach (var c in sourceCylinders)
             {
                 // The row wraps the same Item object as the source row and keeps its selection
                 // state.
                 var newC = new BulkParticleCountTestCylinderModel(c.Item);
                 newC.IsSelected = c.IsSelected;
-                cylinders.Add(newC);
+                Cylinders.Add(newC);
             }
         }
     }
