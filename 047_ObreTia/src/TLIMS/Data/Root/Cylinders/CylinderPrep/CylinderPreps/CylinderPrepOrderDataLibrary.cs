@@ -713,9 +713,8 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 					await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
 					fxResult.ResultID = queryParameters.Get<int?>(AppProcNames._cpp_ResultID);
 					fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames._cpp_ResultMsg);
-					// Tag is read from the operation ID parameter so the caller can find the
-					// operation record; it is null when that value is not set.
-					fxResult.Tag = queryParameters.Get<int?>(AppProcNames._cpp_pOperationID);
+					// No operation ID parameter is sent to the procedure, so Tag stays null.
+					fxResult.Tag = null;
 					fxResult.ProcException = null;
 				}
 			}
@@ -780,7 +779,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 					await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
 					fxResult.ResultID = queryParameters.Get<int?>(AppProcNames._cpp_ResultID);
 					fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames._cpp_ResultMsg);
-					fxResult.Tag = queryParameters.Get<int?>(AppProcNames._cpp_pOperationID);
+					fxResult.Tag = null;
 					fxResult.ProcException = null;
 				}
 			}
@@ -830,7 +829,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 					await connection.ExecuteAsync(fxResult.ProcedureName, queryParameters, commandType: CommandType.StoredProcedure);
 					fxResult.ResultID = queryParameters.Get<int?>(AppProcNames._cpp_ResultID);
 					fxResult.ResultMessage = queryParameters.Get<string>(AppProcNames._cpp_ResultMsg);
-					fxResult.Tag = queryParameters.Get<int?>(AppProcNames._cpp_pOperationID);
+					fxResult.Tag = null;
 					fxResult.ProcException = null;
 				}
 			}
