@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models
             // description changes the message the user sees.
             if (propertyName == "Item.InstrumentName" && IsSelected && string.IsNullOrWhiteSpace(Item.InstrumentName))
             {
-                var propAttr = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
+                var propAttr = (DescriptionAttribute)TypeDescriptor.GetProperties(Item)["InstrumentName"].Attributes[typeof(DescriptionAttribute)];
                 info.ErrorText = info.ErrorText = string.Format("The {0} must contain a valid value.", propAttr.Description);
                 info.ErrorType = ErrorType.Critical;
             }
