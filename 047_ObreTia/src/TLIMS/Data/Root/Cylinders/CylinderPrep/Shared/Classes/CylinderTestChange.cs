@@ -211,6 +211,9 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
                 }
                 this.newCylTestDate = value;
                 this.NotifyPropertyChanged("NewCylTestDate");
+                this.NotifyPropertyChanged("NewCylTestExpirationDate");
+                this.NotifyPropertyChanged("NewCylTestStatus");
+                this.NotifyPropertyChanged("NewCylTestExpirationMonths");
             }
         }
 
