@@ -6,9 +6,9 @@ using ObreTia.TLIMS.Data.Library.Measurements;
 namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
     /// <summary>
     /// Holds one analyte reading with its detector, calibration and regression details. Changing
-    /// MeasuredConc, UseReading1 or Reading1Value reruns CalculateMeasuredValue, so the stored
-    /// concentration follows reading 1 as it is edited. Edits to the reading 2 value, the slope,
-    /// the intercept or the response factor trigger no recalculation.
+    /// MeasuredConc, UseReading1, UseReading1ResponseCalc, Reading1Value or Reading2Value reruns
+    /// CalculateMeasuredValue, so the stored concentration follows the readings as they are edited.
+    /// Edits to the slope, the intercept or the response factor trigger no recalculation.
     /// </summary>
     public class BaseAnalyteReading : BaseChemCode, IBaseAnalyteReading {
 		int lineNumber;
@@ -291,6 +291,7 @@ namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
 				if(useReading1ResponseCalc == value) return;
 				useReading1ResponseCalc = value;
 				NotifyPropertyChanged("UseReading1ResponseCalc");
+				CalculateMeasuredValue();
 			}
 		}
 		public string Reading1Caption {
@@ -372,6 +373,7 @@ namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
 				if(reading2Value == value) return;
 				reading2Value = value;
 				NotifyPropertyChanged("Reading2Value");
+				CalculateMeasuredValue();
 			}
 		}
 		public double? SortOrder {
