@@ -58,9 +58,9 @@ namespace ObreTia.TLIMS.Data.Root.Shared.Classes
                 Type WInterfaceType = WType.GetInterface("I" + WType.Name);
                 if ((WMethodInfo != null) && (WInterfaceType != null))
                 {
-                    // Convert.ChangeType needs the item to implement IConvertible when the item is
-                    // not already that type, otherwise it throws.
-                    WMethodInfo.Invoke(WType, new object[] { Convert.ChangeType(Item, WInterfaceType) });
+                    // The source's item is passed as it is; Invoke checks that it fits the
+                    // method's parameter.
+                    WMethodInfo.Invoke(Item, new object[] { source.Item });
                 }
             }
         }
