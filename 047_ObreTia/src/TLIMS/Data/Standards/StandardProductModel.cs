@@ -38,11 +38,11 @@ namespace ObreTia.TLIMS.Data.Standards
                 info.ErrorText = string.Format("The {0} cannot be empty", descriptionAttribute.Description);
             }
 
-            if (propertyName == "ExpectedPressure" && ExpectedPressure == 0)
+            if (propertyName == "ExpectedPressure" && ExpectedPressure <= 0)
             {
                 var attributes = TypeDescriptor.GetProperties(this)[propertyName].Attributes;
                 var descriptionAttribute = (DescriptionAttribute)attributes[typeof(DescriptionAttribute)];
-                // The message ignores the format argument. Only zero is rejected; negatives pass.
+                // The message ignores the format argument. Zero and negatives are rejected.
                 info.ErrorText = string.Format("Expected Pressure MUST be GREATER THAN (>) 0", descriptionAttribute.Description);
             }
 
