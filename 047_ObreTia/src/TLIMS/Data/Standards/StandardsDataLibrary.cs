@@ -220,7 +220,9 @@ namespace ObreTia.TLIMS.Data.Standards
                     // ResultID is seeded with 0 and ResultMsg with an empty string before
                     // execution.
                     cmd.Parameters.Add(AppProcNames.cpp_ResultID, SqlDbType.Int).Value = 0;
+                    cmd.Parameters[AppProcNames.cpp_ResultID].Direction = ParameterDirection.InputOutput;
                     cmd.Parameters.Add(AppProcNames.cpp_ResultMsg, SqlDbType.NVarChar, 4000).Value = string.Empty;
+                    cmd.Parameters[AppProcNames.cpp_ResultMsg].Direction = ParameterDirection.InputOutput;
                     await cmd.ExecuteNonQueryAsync();
                     // ResultID and ResultMsg are read back from the command's parameters after
                     // execution.
