@@ -1722,7 +1722,7 @@ namespace ObreTia.TLIMS.Data
             {
                 try
                 {
-                    bf.RowIndex = SetIntIfDBNull(dr[GetFloatFieldName(arrayElement, "RowIndex")], -1);
+                    bf.RowIndex = SetIntIfDBNull(dr[GetBoolFieldName(arrayElement, "RowIndex")], -1);
                 }
                 catch (Exception)
                 {
@@ -2032,6 +2032,8 @@ namespace ObreTia.TLIMS.Data
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.Int).Value = SessionID;
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_ResultID, SqlDbType.Int).Value = 0;
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_ResultMsg, SqlDbType.NVarChar, 4000).Value = string.Empty;
+                UpdInfoCmd.Parameters[AppProcNames._cpp_ResultID].Direction = ParameterDirection.InputOutput;
+                UpdInfoCmd.Parameters[AppProcNames._cpp_ResultMsg].Direction = ParameterDirection.InputOutput;
 
             }
             catch (Exception ex)
@@ -2106,6 +2108,8 @@ namespace ObreTia.TLIMS.Data
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_pSessionID, SqlDbType.Int).Value = SessionID;
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_ResultID, SqlDbType.Int).Value = 0;
                 UpdInfoCmd.Parameters.Add(AppProcNames._cpp_ResultMsg, SqlDbType.NVarChar, 4000).Value = string.Empty;
+                UpdInfoCmd.Parameters[AppProcNames._cpp_ResultID].Direction = ParameterDirection.InputOutput;
+                UpdInfoCmd.Parameters[AppProcNames._cpp_ResultMsg].Direction = ParameterDirection.InputOutput;
 
             }
             catch (Exception ex)
