@@ -87,10 +87,12 @@ namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
 
             if (dataLib != null)
             {
+                IEnumerable<ProductFamilySelection> list = null;
+                try
+                {
                 // Until this copy runs, currentTemplate holds only the id set in the constructor.
                 currentTemplate.CloneFromSource(await dataLib.GetAnalysisTemplate(currentTemplateId));
                 currentSelections.Clear();
-                IEnumerable<ProductFamilySelection> list = null;
 
                 // Add mode lists the families not yet assigned to the template. Remove mode lists
                 // the ones already assigned.
@@ -103,6 +105,14 @@ namespace ObreTia.TLIMS.WinForms.AnalysisTemplates
                 {
                     // fill the list with another datalibrary call
                     list = await dataLib.GetAssignedProductFamilySelections(currentTemplateId);
+                }
+                }
+                catch (Exception ex)
+                {
+                    var loadMessage = @"The Product Families could not be loaded. This operation will be cancelled." + Environment.NewLine + ex.Message;
+                    MessageDisplay.DisplayInformationDlg(loadMessage, "Product Families not loaded");
+                    this.DialogResult = DialogResult.Cancel;
+                    return;
                 }
 
                 if (list != null)
