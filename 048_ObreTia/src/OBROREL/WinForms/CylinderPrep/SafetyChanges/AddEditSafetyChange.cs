@@ -82,7 +82,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
             currentSafetyChange.CylinderSerialId = cylinderSerialId;
             currentSafetyChange.CylinderNumber = cylinderNumber;
             this.IsEditMode = isEditMode;
-            InitializeEditor(isEditMode: false);
+            InitializeEditor(isEditMode: isEditMode);
         }
 
         public AddEditSafetyChange(AppSession appSession, ISafetyChange aSafteyChange)
