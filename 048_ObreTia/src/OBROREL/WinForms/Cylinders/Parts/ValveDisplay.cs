@@ -26,18 +26,25 @@ namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
         /// </summary>
         private async void ConfigureData()
         {
-            if (currentValve.SafetyId.HasValue)
+            try
             {
-                ISafety safety = await datalib.GetSafetyInfo(currentValve.SafetyId.Value);
-                if (safety != null)
+                if (currentValve.SafetyId.HasValue)
                 {
-                    // A fresh instance per lookup. When the lookup returns null, valveSafety keeps
-                    // its earlier instance, and that instance is what the safety group shows.
+                    ISafety safety = await datalib.GetSafetyInfo(currentValve.SafetyId.Value);
+                    // A fresh instance per lookup. When the lookup returns null, the safety group
+                    // shows an empty instance.
                     valveSafety = new Safety();
-                    valveSafety.CloneFromSource(safety);
+                    if (safety != null)
+                    {
+                        valveSafety.CloneFromSource(safety);
+                    }
                 }
+                BindControlsToData();
             }
-            BindControlsToData();
+            catch (System.Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         private void BindControlsToData()
