@@ -366,7 +366,7 @@ namespace ObreTia.TLIMS.WinForms.Cylinders.Parts
 				// a blank one. That way it is ready if the user later turns on ceHasSafety.
 				if (currentValve.HasSafety)
 				{
-					safetyEditor1.InitializeSafetyEditor(applicationSession, currentSafety, true, true);
+					safetyEditor1.InitializeSafetyEditor(applicationSession, currentSafety, true, IsEditMode);
 				}
 				else
 				{
