@@ -43,8 +43,15 @@ namespace ObreTia.TLIMS.WinForms.EDI.COAs.Intel.Dialogs
         {
             gcTestProperties.DataSource = CurrentXMLTemplate.MaterialParameters;
 
-            rilueCalcType.DataSource = await dataLib.LookupList_Intel_CLCalcs();
-            rilueUOMCode.DataSource = await dataLib.LookupList_Intel_UOMs();
+            try
+            {
+                rilueCalcType.DataSource = await dataLib.LookupList_Intel_CLCalcs();
+                rilueUOMCode.DataSource = await dataLib.LookupList_Intel_UOMs();
+            }
+            catch (Exception ex)
+            {
+                ObreTia.WinForms.Dialogs.MessageDisplay.DisplayError(ex.Message, Properties.Resources.GenericDlg_ConfirmError_Title);
+            }
 
             BindControlsToComponent();
         }
