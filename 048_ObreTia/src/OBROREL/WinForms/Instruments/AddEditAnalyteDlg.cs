@@ -112,7 +112,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             // Fills the working model from the given analyte before binding, so the editors open
             // showing its values.
             this.currentAnalyte.CloneFromSource(anAnalyte);
-            this.currentAnalyte.DataOperation = DataOperations.Create;
+            this.currentAnalyte.DataOperation = DataOperations.Update;
             this.ConfigureData();
         }
 
