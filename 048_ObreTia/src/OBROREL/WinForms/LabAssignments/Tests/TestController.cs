@@ -72,6 +72,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
                             if (vgrdSummaryAnalytes.DataSource != null)
                                 vgrdSummaryAnalytes.DataSource = null;
                             vgrdSummaryAnalytes.DataSource = await labDataLib.GetStepTestAnalytesListView(CurrentTestId);
+                            vgrdSummaryAnalytes.EndDataUpdate();
 
                             grdInjections.OpenRefreshData();
 
