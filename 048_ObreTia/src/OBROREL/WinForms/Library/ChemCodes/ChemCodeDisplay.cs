@@ -58,6 +58,7 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
 
             if (isSpecialText)
             {
+                if (lcgSpecialTextOptions.IsHidden) lcgSpecialTextOptions.RestoreFromCustomization();
                 // HideToCustomization moves a group into the customization list rather than
                 // deleting it, and the remaining groups close up the gap.
                 lcgAdditionalMoleculeProps.HideToCustomization();
@@ -67,6 +68,10 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
             }
             else
             {
+                if (lcgAdditionalMoleculeProps.IsHidden) lcgAdditionalMoleculeProps.RestoreFromCustomization();
+                if (lcgGasClassifications.IsHidden) lcgGasClassifications.RestoreFromCustomization();
+                if (lcgImage.IsHidden) lcgImage.RestoreFromCustomization();
+                if (lcgProdCalculatorConstants.IsHidden) lcgProdCalculatorConstants.RestoreFromCustomization();
                 lcgSpecialTextOptions.HideToCustomization();
             }
 
