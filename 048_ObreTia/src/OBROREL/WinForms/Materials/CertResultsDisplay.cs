@@ -23,7 +23,7 @@ namespace ObreTia.TLIMS.WinForms.Materials
         }
         public int SelectedCertifiedResultSetId
         {
-            get { return gcCertifiedResults.GetSelectedIntValue("CertifiedResultSetId"); }
+            get { return gcCertsList.GetSelectedIntValue("CertifiedResultSetId"); }
         }
         public int SelectedEditingResultSetId
         {
@@ -106,12 +106,16 @@ namespace ObreTia.TLIMS.WinForms.Materials
         /// </summary>
         private async void ChangeEditingResultsLists(int editingResultsId)
         {
-            gcEditingResults.AssignDataSource(await dataLib.GetMaterialReferenceCertResultsListViewGetList(editingResultsId));
+            var editingResults = await dataLib.GetMaterialReferenceCertResultsListViewGetList(editingResultsId);
+            if (editingResultsId == gcCertsList.GetSelectedIntValue("EditingResultSetId"))
+                gcEditingResults.AssignDataSource(editingResults);
         }
 
         private async void ChangeCertifiedResultsLists(int certifiedResultSetId)
         {
-            gcCertifiedResults.AssignDataSource(await dataLib.GetMaterialReferenceCertResultsListViewGetList(certifiedResultSetId));
+            var certifiedResults = await dataLib.GetMaterialReferenceCertResultsListViewGetList(certifiedResultSetId);
+            if (certifiedResultSetId == gcCertsList.GetSelectedIntValue("CertifiedResultSetId"))
+                gcCertifiedResults.AssignDataSource(certifiedResults);
         }
 
         private void gcCertifiedResults_OnRequestRefreshData(object sender, EventArgs e)
