@@ -129,6 +129,9 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
             lueToUOM.Properties.BeginUpdate();
             if (lueToUOM.Properties.DataSource != null)
                 lueToUOM.Properties.DataSource = null;
+            lueToUOM.EditValue = null;
+            teFactorValue.EditValue = null;
+            teCalcType.EditValue = null;
 
             // The old target list is dropped before the query, so a new source unit never offers
             // targets left over from the previous one.
@@ -146,7 +149,7 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
 
         private void beMeasuredValue_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.OK)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 ConvertValue();
             }
@@ -166,16 +169,20 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
             // Each run starts a fresh audit result, so CurrentAuditResult never mixes two runs.
             currentAuditResult = new ConversionResult();
 
-            if (lueFromUOM.EditValue != null)
-                currentCalculatorConversion.FromUOM = lueFromUOM.EditValue.ToString();
+            if (teSourceUOM.EditValue != null)
+                currentCalculatorConversion.FromUOM = teSourceUOM.EditValue.ToString();
 
             if (lueToUOM.EditValue != null)
                 currentCalculatorConversion.ToUOM = lueToUOM.EditValue.ToString();
+            else
+                currentCalculatorConversion.ToUOM = null;
 
             // Parse uses the current culture, the same one ToString used, so decimal separators
             // survive the round trip.
             if (beMeasuredValue.EditValue != null)
                 currentCalculatorConversion.MeasuredValue = decimal.Parse(beMeasuredValue.EditValue.ToString());
+            else
+                currentCalculatorConversion.MeasuredValue = null;
 
             // All three inputs are required; a blank or whitespace unit code counts as missing,
             // and nothing is written to the data layer.
