@@ -69,13 +69,20 @@ namespace ObreTia.TLIMS.WinForms.Receiving
 		{
 			if (!string.IsNullOrWhiteSpace(appSession?.CurrentConnectionString))
 			{
-				if (dataLib == null)
-					dataLib = new ProductionDataLibrary(appSession.CurrentConnectionString, appSession.SessionID);
-				if (dataLib != null)
+				try
 				{
-				   User currentUser = await dataLib.GetUser(appSession.UserName);
-				   // If no user is found, CompletedBy is left null.
-				   currentCertifyReceivingOrder.CompletedBy = currentUser?.DisplayName;
+					if (dataLib == null)
+						dataLib = new ProductionDataLibrary(appSession.CurrentConnectionString, appSession.SessionID);
+					if (dataLib != null)
+					{
+					   User currentUser = await dataLib.GetUser(appSession.UserName);
+					   // If no user is found, CompletedBy is left null.
+					   currentCertifyReceivingOrder.CompletedBy = currentUser?.DisplayName;
+					}
+				}
+				catch (Exception ex)
+				{
+					MessageDisplay.DisplayError(ex.Message, "Certify Receiving Order");
 				}
 
 				BindControlsToComponent();
