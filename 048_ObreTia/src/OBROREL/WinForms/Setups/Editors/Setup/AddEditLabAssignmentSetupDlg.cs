@@ -172,6 +172,12 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
         /// </summary>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
+            // Until the lookups are loaded and the bindings exist, the dialog stays open.
+            if (!this.FormInitialized)
+            {
+                return;
+            }
+
             // Any field error keeps the dialog open and shows a message.
             if (FormDXErrorProvider.HasErrors)
             {
