@@ -331,10 +331,19 @@ namespace ObreTia.TLIMS.WinForms.Vendors
     private async void HandleMainAddressChanged(AssetChangeEvents changeEvent, IAddress anAddress)
       {
       // Only the address id changes locally. The rest of currentVendor is sent as last loaded, and
-      // no reload follows.
+      // a reload follows only when the update fails.
       currentVendor.MainAddressId = anAddress.AddressId;
 
       ProcedureResult updateResult = await dataLib.UpdateVendor(currentVendor);
+
+      if (updateResult.ResultType != ProcedureResultTypes.Success)
+        {
+        MessageDisplay.ShowProperty(updateResult, "Error Editing Vendor");
+
+        currentVendor.CloneFromSource(await dataLib.GetVendor(CurrentVendor.VendorCode));
+
+        vendorDisplay1.SetVendor(currentVendor, ApplicationSession);
+        }
       }
 
     private async void HandleAltAddressChanged(AssetChangeEvents changeEvent, IAddress anAddress)
@@ -342,6 +351,15 @@ namespace ObreTia.TLIMS.WinForms.Vendors
       currentVendor.AltAddressId = anAddress.AddressId;
 
       ProcedureResult updateResult = await dataLib.UpdateVendor(currentVendor);
+
+      if (updateResult.ResultType != ProcedureResultTypes.Success)
+        {
+        MessageDisplay.ShowProperty(updateResult, "Error Editing Vendor");
+
+        currentVendor.CloneFromSource(await dataLib.GetVendor(CurrentVendor.VendorCode));
+
+        vendorDisplay1.SetVendor(currentVendor, ApplicationSession);
+        }
       }
 
     private void notesControl1_OnNoteAdded(object sender, NoteChangeEventArgs e)
