@@ -179,9 +179,9 @@ namespace ObreTia.TLIMS.WinForms.BulkSessions
         /// The delete is cancelled when the data library reports that the document cannot be
         /// removed from this session.
         /// </summary>
-        private async void documentsControl1_OnDeletingDocument(object sender, CancelDocumentChangeEventArgs e)
+        private void documentsControl1_OnDeletingDocument(object sender, CancelDocumentChangeEventArgs e)
         {                              
-            ProcedureResult eligibilityResult = await dataLib.CheckDocumentDeleteEligibility(e.CurrentDocument.DocumentId, currentBulkSessionId);
+            ProcedureResult eligibilityResult = Task.Run(async () => await dataLib.CheckDocumentDeleteEligibility(e.CurrentDocument.DocumentId, currentBulkSessionId)).Result;
 
             if (eligibilityResult.ResultType != ProcedureResultTypes.Success)
             {
