@@ -1015,6 +1015,14 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
         /// <param name="injectionToCancel"></param>
         async void CancelInjection(ICalCheckInjection injectionToCancel)
         {
+            await CancelInjectionAsync(injectionToCancel);
+        }
+
+        /// <summary>
+        /// Cancels the injection and completes once the check has been reloaded.
+        /// </summary>
+        private async Task CancelInjectionAsync(ICalCheckInjection injectionToCancel)
+        {
             ProcedureResult pr = await this.dataLib.CancelCalCheckInjection(injectionToCancel);
 
             // On failure the error is shown, but the check is still reloaded and the menu updated.
@@ -1077,7 +1085,7 @@ namespace ObreTia.TLIMS.WinForms.CalChecks
                     //A case of Cancel... the injection is either new and it deletes the injection
                     //and the readings or the injection is existing and nothing happens
                     if (this.InjectionMode == InjectionModes.Edit)
-                        CancelInjection(injectionToEdit);
+                        await CancelInjectionAsync(injectionToEdit);
                 }
 
                 //Refersh the milestones list and the injection dialog
