@@ -72,7 +72,12 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
             {
                 var instrumentId = gridTop.GetSelectedIntValue("InstrumentId");
 
-                gridBottom.AssignDataSource((await dataLib.GetInstrumentCalibrationsDetailListView(instrumentId)));
+                var detailList = await dataLib.GetInstrumentCalibrationsDetailListView(instrumentId);
+
+                if (instrumentId == gridTop.GetSelectedIntValue("InstrumentId"))
+                {
+                    gridBottom.AssignDataSource(detailList);
+                }
             }
         }
 
