@@ -19,6 +19,8 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
     {
         private CalibrationDataLibrary dataLib = null;
 
+        private int readingsRequest = 0;
+
         private int calibrationId = default(int);
         public int CalibrationId
         {
@@ -137,7 +139,18 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
         {
             if (this.dataLib != null)
             {
+                int request = ++this.readingsRequest;
+
                 string analyteName = this.SelectedAnalyteName;
+
+                // The readings are fetched before BeginInit. EndInit below runs whether or not
+                // readings come back, so the pair stays balanced.
+                var readings = await this.dataLib.GetFTIRCalibrationChartAnalyteReadings(this.SelectedCalAnalyteId);
+
+                if (request != this.readingsRequest)
+                {
+                    return;
+                }
 
                 this.chartFTIRReadings.BeginInit();
 
@@ -146,10 +159,6 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
                 // Removes the designer series and the previous analyte's series, so only the
                 // selected analyte is drawn.
                 this.chartFTIRReadings.Series.Clear();
-
-                // This awaits between BeginInit and EndInit. EndInit below runs whether or not
-                // readings come back, so the pair stays balanced.
-                var readings = await this.dataLib.GetFTIRCalibrationChartAnalyteReadings(this.SelectedCalAnalyteId);
 
                 // With no readings, the chart keeps only the new title and no series.
                 if (readings != null && readings.Count() > 0)
