@@ -22,6 +22,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 		private bool showTrendline;
 		private int calibrationId;
 		private int availableCharts;
+		private int readingsRequestId;
 		private System.ComponentModel.IContainer components;
 
 		#endregion
@@ -147,6 +148,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 			if (this.dataLib != null)
 			{
 				String selectedAnalyteName = this.SelectedAnalyteName;
+				int requestId = ++readingsRequestId;
 
 				chartGCReadings.BeginInit();
 				// The title is set before the readings are fetched.
@@ -156,6 +158,12 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 				chartGCReadings.Series.Clear();
 
 				IEnumerable<GCCalibrationChartAnalyteReading> analyteReadings = await dataLib.GetGCCalibrationChartAnalyteReadings(this.SelectedCalAnalyteId);
+
+				if (requestId != readingsRequestId)
+				{
+					chartGCReadings.EndInit();
+					return;
+				}
 
 				if (analyteReadings != null && analyteReadings.Count() > 0)
 				{
