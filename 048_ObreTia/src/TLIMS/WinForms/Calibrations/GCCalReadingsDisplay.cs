@@ -118,7 +118,12 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 			// Row changes before the first load fetch nothing.
 			if (dataLib != null)
 			{
-				DataTable value = await dataLib.GetGCCalibrationInjectionReadingsListView(SelectedInjectionId);
+				int injectionId = SelectedInjectionId;
+				DataTable value = await dataLib.GetGCCalibrationInjectionReadingsListView(injectionId);
+				if (injectionId != SelectedInjectionId)
+				{
+					return;
+				}
 				// The old table is detached and the new one bound inside one data update.
 				vgridDetails.BeginDataUpdate();
 				if (vgridDetails.DataSource != null)
