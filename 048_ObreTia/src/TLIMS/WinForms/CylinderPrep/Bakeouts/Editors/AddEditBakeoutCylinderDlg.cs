@@ -199,11 +199,12 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts.Editors
         }
 
         /// <summary>
-        /// Unlike the key and button handlers, this lookup is not limited to add mode.
+        /// Like the key and button handlers, this lookup is limited to add mode.
         /// </summary>
         private void beCylinderNumber_Leave(object sender, EventArgs e)
         {
-            CylinderLookup();
+            if (!IsEditMode)
+                CylinderLookup();
         }
 
         /// <summary>
