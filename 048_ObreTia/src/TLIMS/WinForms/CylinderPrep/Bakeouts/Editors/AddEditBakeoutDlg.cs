@@ -94,6 +94,11 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Bakeouts.Editors
         /// </summary>
         private async void ConfigureData()
         {
+            if (applicationSession == null)
+            {
+                return;
+            }
+
             if (dataLib == null)
             {
                 // The data library is created once per form and reused by the oven change handler.
