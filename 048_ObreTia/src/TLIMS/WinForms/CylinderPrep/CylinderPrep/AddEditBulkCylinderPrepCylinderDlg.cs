@@ -549,7 +549,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
 
             // A number already on this prep order is rejected before any lookup, and the entry
             // fields are reset.
-            if (this.currentBulkCylinder.ExistingCylinders.Any(c => c.CylinderNumber == cylinderNumber))
+            if (this.currentBulkCylinder.ExistingCylinders.Any(c => c.CylinderNumber == cylinderNumber) ||
+                (!this.IsEditMode && this.currentBulkCylinder.Cylinders.Any(c => c.CylinderNumber == cylinderNumber)))
             {
                 // Cylinder NBR is already in use on this prep order....cannot Add to Prep Order
                 XtraMessageBox.Show($"Cylinder # {cylinderNumber} already exists in this prep order.", "Invalvid Cylinder", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -628,11 +629,17 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
         private void AddNewCylinder()
         {
             this.grdCylinders.MainView.BeginDataUpdate();
-            // The serial id field must hold an int, as SetCylinder puts it there. The number field
-            // must hold a string and the sequence field an int, or a cast here throws.
-            var newCyl = new StubCylinderPrepCylinder() { CylinderSerialId = (int)this.teCylinderSerialId.EditValue, CylinderNumber = (string)this.beCylinderNumber.EditValue, SequenceId = (int)this.neSequenceId.EditValue };
-            this.currentBulkCylinder.Cylinders.Add(newCyl);
-            this.grdCylinders.MainView.EndDataUpdate();
+            try
+            {
+                // The serial id field must hold an int, as SetCylinder puts it there. The number field
+                // must hold a string and the sequence field an int, or a cast here throws.
+                var newCyl = new StubCylinderPrepCylinder() { CylinderSerialId = (int)this.teCylinderSerialId.EditValue, CylinderNumber = (string)this.beCylinderNumber.EditValue, SequenceId = (int)this.neSequenceId.EditValue };
+                this.currentBulkCylinder.Cylinders.Add(newCyl);
+            }
+            finally
+            {
+                this.grdCylinders.MainView.EndDataUpdate();
+            }
 
             // Recomputes the next sequence from the rows in the list, replacing the value fetched
             // from the server. After a row is added at 50, the next default becomes 60.
