@@ -624,6 +624,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         return;
                     }
 
+                    RefreshController();
+
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
                     if (controler != null)
@@ -653,6 +655,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         MessageDisplay.ShowProperty(r, "Error Updating Safety Change For Cylinder " + cylinder.CylinderNumber);
                         return;
                     }
+
+                    RefreshController();
 
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
@@ -685,6 +689,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         return;
                     }
 
+                    RefreshController();
+
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
                     if (controler != null)
@@ -713,6 +719,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         MessageDisplay.ShowProperty(r, "Error Updated Valve Change For Cylinder " + cylinder.CylinderNumber);
                         return;
                     }
+
+                    RefreshController();
 
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
@@ -745,6 +753,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         return;
                     }
 
+                    RefreshController();
+
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
                     if (controler != null)
@@ -775,6 +785,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
                         return;
                     }
 
+                    RefreshController();
+
                     //Update the display with the newly added object
                     CylinderPrepCylinderDisplay controler = GetFocusedCylinderDisplay();
                     if (controler != null)
@@ -796,8 +808,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
         /// <param name="changeType"></param>
         private async Task<bool> CheckCylinderChangeEligibility(ChangeTypes changeType)
         {
-            //Try to parse the currentCylinderSerial propert as an int. This is really an int, but since the datagrid doesn't know that ....
-            if (int.TryParse(currentCylinderSerial, out int serialId))
+            //Use the focused cylinder tab's serial if one is open, otherwise the currentCylinderSerial propert, and parse it as an int. This is really an int, but since the datagrid doesn't know that ....
+            var display = GetFocusedCylinderDisplay();
+            string serialText = display != null ? display.CurrentCylinderPrepCylinder?.CylinderSerialId?.ToString() : currentCylinderSerial;
+            if (int.TryParse(serialText, out int serialId))
             {
                 ProcedureResult r = await dataLib.CheckCylinderChangeEligibility(serialId);
                 if (r.ResultType != ProcedureResultTypes.Success)
