@@ -219,9 +219,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
                 return;
             }
 
-            // A limit set is saved or cleared only when both this dialog and its editor report
+            // A limit set is saved or cleared when either this dialog or its editor reports
             // changes. Each editor is checked separately, so an unchanged side is left as it is.
-            if (this.EditValuesChanged && this.lseComm.EditValuesChanged)
+            if (this.EditValuesChanged || this.lseComm.EditValuesChanged)
             {
                 if (currentControlLimit.EnableCommercial)
                 {
@@ -243,7 +243,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Ovens
                 }
             }
 
-            if (this.EditValuesChanged && this.lseProc.EditValuesChanged)
+            if (this.EditValuesChanged || this.lseProc.EditValuesChanged)
             {
                 if (currentControlLimit.EnableProcess)
                 {
