@@ -132,7 +132,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ParticleCountTests
         {
             if (dataLib != null)
             {
-                ProcedureResult procResult = await dataLib.RemoveParticleCountDocument(currentTestId, e.CurrentNote.NoteId);
+                ProcedureResult procResult = await dataLib.RemoveParticleCountNote(currentTestId, e.CurrentNote.NoteId);
                 // The list is refreshed on failure as well, so it shows what is actually stored.
                 if (procResult.ResultType != ProcedureResultTypes.Success)
                 {
