@@ -236,7 +236,6 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges {
                             newSafetyChangeId = (int)completedSafetyChangeIdResult.Tag;
                             newSafetyChange = !addDlg.CurrentSafetyChange.PrepOrderID.HasValue ? newSafetyChangeId.ToString() : addDlg.CurrentSafetyChange.PrepOrderID.Value + " - " + newSafetyChangeId.ToString();
                             success = true;
-                            return;
                         }
                     } else {
                         ProcedureResult safetyChangeIdResult = await dataLib.AddSafetyChange(addDlg.CurrentSafetyChange, false);
