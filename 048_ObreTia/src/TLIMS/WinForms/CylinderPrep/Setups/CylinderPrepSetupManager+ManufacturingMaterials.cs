@@ -75,16 +75,14 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         #region Inactive Man Materials
         private async void grdInactiveManufactureMaterials_OnRequestRefreshData(object sender, EventArgs e)
         {
-            // Loads the inactive list through GetNotActiveManufacturersListViewGetList, the same
-            // call the inactive manufacturers grid uses.
-            grdManufactureMaterialsNotActive.AssignDataSource(await libraryDatalib.GetNotActiveManufacturersListViewGetList());
+            grdManufactureMaterialsNotActive.AssignDataSource(await libraryDatalib.GetNotActiveManufacturingMaterialsListViewGetList());
         }
         /// <summary>
         /// Reloads only; the locate value in the event args is not applied to this grid.
         /// </summary>
         private async void grdInactiveManufactureMaterials_OnRequestRefreshLocateData(object sender, GridRefreshLocateEventArgs e)
         {
-            grdManufactureMaterialsNotActive.AssignDataSource(await libraryDatalib.GetNotActiveManufacturersListViewGetList());
+            grdManufactureMaterialsNotActive.AssignDataSource(await libraryDatalib.GetNotActiveManufacturingMaterialsListViewGetList());
         }
         #endregion Inactive Man Materials
 
@@ -141,12 +139,12 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         }
 
         /// <summary>
-        /// The name comes from the active manufacturers grid, while the id comes from
+        /// The name comes from the active materials grid, while the id comes from
         /// currentActiveManMaterialId; both are sent to the deactivate call.
         /// </summary>
         private async void bbiDeactivateManMaterial_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string name = grdManufacturerActive.GetSelectedStringValue("Name");
+            string name = grdManufactureMaterialsActive.GetSelectedStringValue("Name");
             if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Manufacturing Material: " + name + "?"), "Deactivate Manufacturing Material?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
@@ -167,12 +165,12 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         }
 
         /// <summary>
-        /// The prompt reads its name from the active manufacturers grid, not the inactive materials
-        /// grid whose row is being reactivated.
+        /// The prompt reads its name from the inactive materials grid whose row is being
+        /// reactivated.
         /// </summary>
         private async void bbiActivateManMaterial_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string name = grdManufacturerActive.GetSelectedStringValue("Name");
+            string name = grdManufactureMaterialsNotActive.GetSelectedStringValue("Name");
             if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Manufacturing Material: " + name + "?"), "Reactivate Manufacturing Material?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
