@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using AppSession = ObreTia.Framework.AppSession;
 using ObreTia.TLIMS.Data.CylinderPrep;
 using ObreTia.TLIMS.WinForms.Shared.EventArguments;
@@ -434,7 +435,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
         {
             // The edit applies to the wrench in the focused tab. Both grids are reloaded once it
             // finishes, so the lists show the change.
-            await GetFocusedWrenchController()?.EditTorqueWrench();
+            await (GetFocusedWrenchController()?.EditTorqueWrench() ?? Task.CompletedTask);
             RefreshTorqueWrenchGrids();
         }
 
@@ -447,7 +448,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
         {
             // Deactivating moves the wrench to the inactive list, so both grids are reloaded after
             // the controller completes.
-            await GetFocusedWrenchController()?.DeactivateTorqueWrench();
+            await (GetFocusedWrenchController()?.DeactivateTorqueWrench() ?? Task.CompletedTask);
             RefreshTorqueWrenchGrids();
         }
 
@@ -462,7 +463,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.TorqueWrenches
 
             // Reactivating moves the wrench back to the active list, so both grids are reloaded
             // after the controller completes.
-            await GetFocusedWrenchController()?.ReactivateTorqueWrench();
+            await (GetFocusedWrenchController()?.ReactivateTorqueWrench() ?? Task.CompletedTask);
             RefreshTorqueWrenchGrids();
 
         }
