@@ -370,6 +370,9 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
         //Milestones
         public async void RefreshMilestones()
         {
+            if (dataLib == null)
+                return;
+
             milestoneList1.LoadMilestones((await dataLib.GetValveChangeMilestones(currentValveChangeId)));
             // The icon is set after the await so the count matches the newly loaded rows.
             npVCMilestones.ImageOptions.SvgImage = ImageLib.GetMilestonesSVG(milestoneList1.DataRowCount);
