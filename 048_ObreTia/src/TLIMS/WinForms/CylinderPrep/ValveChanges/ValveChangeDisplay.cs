@@ -72,6 +72,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 
                 if (primaryValve != null)
                 {
+                    if (lcgPrimaryValve.IsHidden) lcgPrimaryValve.RestoreFromCustomization();
                     primaryValveDisplay.SetValveDisplay(datalib, primaryValve);
                 }
                 else
@@ -81,6 +82,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.ValveChanges
 
                 if (secondaryValve != null)
                 {
+                    if (lcgSecondaryValve.IsHidden) lcgSecondaryValve.RestoreFromCustomization();
                     secondaryValveDisplay.SetValveDisplay(datalib, secondaryValve);
                 }
                 else
