@@ -89,44 +89,51 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
         /// </summary>
         private async void ConfigureData()
         {
-            // make sure lib is initialized.
-            if (this.dataLib == null)
+            try
             {
-                // Created lazily from the session's connection string and session id.
-                this.dataLib = new DALSystemLibrary(this.ApplicationSession.CurrentConnectionString, this.ApplicationSession.SessionID);
-            }
-
-            if (this.dataLib != null)
-            {
-                // collect all the necessary information about the identified cylinder
-                if (this.IsEditMode)
+                // make sure lib is initialized.
+                if (this.dataLib == null)
                 {
-                    // Fills the existing model instance rather than replacing it, so the
-                    // currentCylinder reference exposed by CurrentCylinder stays the same.
-                    this.currentCylinder.CloneFromSource(await (this.dataLib.GetCylinder(this.currentCylinder.CylinderSerialId.Value)));
+                    // Created lazily from the session's connection string and session id.
+                    this.dataLib = new DALSystemLibrary(this.ApplicationSession.CurrentConnectionString, this.ApplicationSession.SessionID);
                 }
 
-                // Populate the Testing Types
-                this.rgTestTypeId.Properties.Items.Clear();
-                // Clearing first discards the designer's radio items, so the choices and their
-                // values come only from TestingTypes.
-                this.rgTestTypeId.Properties.AddEnum<TestingTypes>();
+                if (this.dataLib != null)
+                {
+                    // collect all the necessary information about the identified cylinder
+                    if (this.IsEditMode)
+                    {
+                        // Fills the existing model instance rather than replacing it, so the
+                        // currentCylinder reference exposed by CurrentCylinder stays the same.
+                        this.currentCylinder.CloneFromSource(await (this.dataLib.GetCylinder(this.currentCylinder.CylinderSerialId.Value)));
+                    }
 
-                // Populate the Cylinder Owners
-                this.rgOwnerId.Properties.Items.Clear();
-                this.rgOwnerId.Properties.AddEnum<Owners>();
+                    // Populate the Testing Types
+                    this.rgTestTypeId.Properties.Items.Clear();
+                    // Clearing first discards the designer's radio items, so the choices and their
+                    // values come only from TestingTypes.
+                    this.rgTestTypeId.Properties.AddEnum<TestingTypes>();
 
-                // The lookup source must be in place before binding so the bound TesterId can be
-                // shown by its site name.
-                this.lueTesterId.Properties.DataSource = await (this.dataLib.LookupList_CylinderTestFacilities());
+                    // Populate the Cylinder Owners
+                    this.rgOwnerId.Properties.Items.Clear();
+                    this.rgOwnerId.Properties.AddEnum<Owners>();
 
-                // Need to retrieve the IT Setup Parameters for the identification system and pass along to the 
-                // the current cylinder setup
-                this.currentCylinder.SetIdentificationRequirements(await (dataLib.GetCylinderIdentificationSetup(this.IdentityModule)));
+                    // The lookup source must be in place before binding so the bound TesterId can be
+                    // shown by its site name.
+                    this.lueTesterId.Properties.DataSource = await (this.dataLib.LookupList_CylinderTestFacilities());
+
+                    // Need to retrieve the IT Setup Parameters for the identification system and pass along to the 
+                    // the current cylinder setup
+                    this.currentCylinder.SetIdentificationRequirements(await (dataLib.GetCylinderIdentificationSetup(this.IdentityModule)));
+                }
+
+                // finally invoke the bind method for controls to data
+                BindControlsToComponent();
             }
-
-            // finally invoke the bind method for controls to data
-            BindControlsToComponent();
+            catch (Exception ex)
+            {
+                MessageDisplay.DisplayError(ex.Message, Properties.Resources.GenericDlg_ConfirmError_Title);
+            }
         }
 
 
@@ -201,6 +208,9 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
         {
             // Set the Dialog Result to NONE so the form doesn't exit unexpectedly
             this.DialogResult = DialogResult.None;
+
+            // The cylinder must be loaded before the dialog can be confirmed.
+            if (this.FormBindingSource.Count == 0) return;
 
             //first thing we need to check is if the Validation Failed, because we don't want to go any further!
             if (!FormDXErrorProvider.HasErrors)
