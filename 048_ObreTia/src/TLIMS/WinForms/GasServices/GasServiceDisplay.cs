@@ -26,9 +26,12 @@ namespace ObreTia.TLIMS.WinForms.GasServices
         public GasServiceDisplay(IGasService aGasService)
         {
             InitializeComponent();
-            // Keeps the caller's instance itself; if it is null, every control stays blank.
-            CurrentGasService = aGasService;
-            BindControlsToData();
+            // Copies the caller's values into our own instance; if it is null, every control stays blank.
+            if (aGasService != null)
+            {
+                CurrentGasService.CloneFromSource(aGasService);
+                BindControlsToData();
+            }
         }
 
         public void SetGasService(IGasService aGasService)
