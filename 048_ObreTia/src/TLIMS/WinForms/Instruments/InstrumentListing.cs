@@ -30,6 +30,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
 
         public InstrumentListing(AppSession anApplicationSession) : base(anApplicationSession)
         {
+            InitializeComponent();
         }
 
         private InstrumentsDataLibrary dataLib;
