@@ -308,9 +308,8 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments
     /// <summary>Returns the menu event arguments for the controller.</summary>
     /// <remarks>Virtual</remarks>
     protected internal override ControllerMenuEventArgs GetMenuUpdatedEventArgs() {
-      // Only HasNonValueReadings is set here. The other menu flags keep the defaults of a new
-      // LabAssignmentMenuStatus.
-      LabAssignmentMenuStatus menuStatus = new LabAssignmentMenuStatus();
+      // The menu flags follow the current assignment status and fill order, plus HasNonValueReadings.
+      LabAssignmentMenuStatus menuStatus = GetCurrentMenuStatus();
       menuStatus.HasNonValueReadings = this.CurrentLabAssignment.HasNonValueReadings;
       return new ControllerMenuEventArgs(CurrentLabAssignmentId, menuStatus);
     }
