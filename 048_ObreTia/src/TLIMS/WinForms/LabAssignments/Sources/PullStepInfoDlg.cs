@@ -29,6 +29,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Sources
         private LabAssignmentsDataLibrary dataLib = null;
         private int currentStepId = 0;
         private AssignmentStep currentStep = new AssignmentStep();
+        private int pullRunLoadVersion = 0;
         #endregion
 
         #region designer controls
@@ -146,13 +147,18 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Sources
             {
                 // get pull source run id
                 int pullSourceRunId = grdPullRuns.GetSelectedIntValue("PullSourceRunId");
+                int loadVersion = ++this.pullRunLoadVersion;
 
                 // populate cylinder entries grid
                 DataTable dt = await dataLib.GetPullSourceRunSummaryListView(pullSourceRunId);
+                if (loadVersion != this.pullRunLoadVersion)
+                    return;
                 grdCylinderEntries.AssignDataSource(dt);
 
                 // Pull Summary grid
                 DataTable dtSummary = await dataLib.GetPullSourceRunCylinderEntriesResultSummaryListView(pullSourceRunId);
+                if (loadVersion != this.pullRunLoadVersion)
+                    return;
                 // This is awaited after the cylinder entries grid is filled. Until it returns,
                 // this grid still shows the previously selected run's rows.
                 grdPullSummaryStatus.AssignDataSource(dtSummary);
