@@ -70,16 +70,16 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
         }
 
         /// <summary>
-        /// ConfigureData runs on a thread-pool thread here and is not awaited. It sets grid and
-        /// control properties, so any error it raises is lost and callers cannot know when loading
-        /// has finished.
+        /// ConfigureData runs on the calling UI thread here, because it sets grid and control
+        /// properties. An error it raises goes to the synchronization context, and callers cannot
+        /// know when loading has finished.
         /// </summary>
-        public void SetApplicationSession(AppSession anApplicationSession, int aTestId)
+        public async void SetApplicationSession(AppSession anApplicationSession, int aTestId)
         {
             base.SetApplicationSession(anApplicationSession);
             currentTestId = aTestId;
 
-            Task.Run(async () => { return await ConfigureData(); });
+            await ConfigureData();
         }
 
         /// <summary>
