@@ -298,9 +298,9 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
     {
       string currentChemCode = GetCurrentChemCodeName();
       // The record is fetched here only so its description can go into the confirmation text.
-      FullChemCode fccChemCode = await dataLib.GetChemCode( currentChemCode );
+      FullChemCode fccChemCode = string.IsNullOrWhiteSpace( currentChemCode ) ? null : await dataLib.GetChemCode( currentChemCode );
 
-      if ( !string.IsNullOrWhiteSpace( currentChemCode ) )
+      if ( !string.IsNullOrWhiteSpace( currentChemCode ) && ( fccChemCode != null ) )
       {  
         DeactivateChemCode( currentChemCode, fccChemCode.ChemCodeDescription );
       }
@@ -310,9 +310,9 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
     {
       string currentChemCode = GetCurrentChemCodeName();
 
-      FullChemCode fccChemCode = await dataLib.GetChemCode( currentChemCode );
+      FullChemCode fccChemCode = string.IsNullOrWhiteSpace( currentChemCode ) ? null : await dataLib.GetChemCode( currentChemCode );
 
-      if ( !string.IsNullOrWhiteSpace( currentChemCode ) )
+      if ( !string.IsNullOrWhiteSpace( currentChemCode ) && ( fccChemCode != null ) )
       {
         ReactivateChemCode( currentChemCode, fccChemCode.ChemCodeDescription );
       }
@@ -482,9 +482,9 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
           if ( !string.IsNullOrWhiteSpace( currentChemCode ) )
           {
           FullChemCode fccChemCode = await dataLib.GetChemCode( currentChemCode );
-          bbiDeactivateChemCode.Enabled = fccChemCode.IsActive;
-          bbiEditChemCode.Enabled = fccChemCode.IsActive;
-          bbiReactivateChemCode.Enabled = !fccChemCode.IsActive;
+          bbiDeactivateChemCode.Enabled = ( fccChemCode != null ) && fccChemCode.IsActive;
+          bbiEditChemCode.Enabled = ( fccChemCode != null ) && fccChemCode.IsActive;
+          bbiReactivateChemCode.Enabled = ( fccChemCode != null ) && !fccChemCode.IsActive;
         }
         else
         {
