@@ -91,6 +91,8 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
       if (!string.IsNullOrWhiteSpace(this.ApplicationSession.CurrentConnectionString) && !string.IsNullOrWhiteSpace(this.ChemCodeName))
       {
          //Set up chem code data section
+         try
+         {
          //using statement ensures that the data library is disposed when all the execution is exhausted
          using (ChemCodeDataLibrary dataLib = new ChemCodeDataLibrary(this.ApplicationSession.CurrentConnectionString, this.ApplicationSession.SessionID))
          {
@@ -104,6 +106,11 @@ namespace ObreTia.TLIMS.WinForms.Library.ChemCodes
                // Must follow LoadMilestones, because the icon is picked from the grid's row count.
                this.npMilestones.ImageOptions.SvgImage = ImageLib.GetMilestonesSVG(this.milestoneList1.DataRowCount);
             }
+         }
+         catch (Exception ex)
+         {
+            XtraMessageBox.Show(ex.Message);
+         }
          }
       }
 
