@@ -60,9 +60,12 @@ namespace ObreTia.TLIMS.WinForms.Materials
                 this.currentResultSet = await this.dataLib.GetCertResultSet(this.resultSetId);
                 this.lueCertTypes.Properties.DataSource = await this.dataLib.LookupList_CertTypes();
                 this.lueVendorCode.Properties.DataSource = await this.dataLib.LookupList_Vendors();
-                // Nullable .Value throws InvalidOperationException when the loaded result set has
-                // no MaterialReferenceId.
-                this.lueCylinder.Properties.DataSource = await this.dataLib.GetMaterialReferenceCylindersListViewGetList(this.CurrentResultSet.MaterialReferenceId.Value);
+                // A result set with no MaterialReferenceId has no cylinders to list, so the
+                // cylinder lookup stays empty for it.
+                if (this.CurrentResultSet.MaterialReferenceId.HasValue)
+                {
+                    this.lueCylinder.Properties.DataSource = await this.dataLib.GetMaterialReferenceCylindersListViewGetList(this.CurrentResultSet.MaterialReferenceId.Value);
+                }
                 this.lueCertUser.Properties.DataSource = await this.dataLib.GetActiveUsersLookupList();
                 this.lueResultType.Properties.DataSource = await this.dataLib.LookupList_ResultTypes();
                 this.gcComponents.DataSource = this.currentResultSet.Components;
