@@ -67,7 +67,10 @@ namespace ObreTia.TLIMS.WinForms.Materials
 
         private void grdChangeDetail_OnRequestRefreshData(object sender, EventArgs e)
         {
-            this.ChangeDetailList(this.grdChangeHeader.GetSelectedIntValue("StatusChangeId"));
+            if (this.dataLib != null)
+            {
+                this.ChangeDetailList(this.grdChangeHeader.GetSelectedIntValue("StatusChangeId"));
+            }
         }
     }
 }
