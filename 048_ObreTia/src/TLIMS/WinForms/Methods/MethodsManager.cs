@@ -497,13 +497,11 @@ namespace ObreTia.TLIMS.WinForms.Methods
             grdActiveMethods.AssignDataSource(await dataLib.GetMethodsActiveListViewGetList());
         }
 
-        private void grdActiveMethods_OnRequestRefreshLocateData(object sender, GridRefreshLocateEventArgs e)
+        private async void grdActiveMethods_OnRequestRefreshLocateData(object sender, GridRefreshLocateEventArgs e)
         {
-            // Get an open controller.
-            MethodController mc = GetFocusedMethodController();
-
-            // If we have an open controller submit the request apply to the control.
-            if (mc != null) mc.AddAnalyte();
+            // Open the grid.
+            grdActiveMethods.AssignDataSource(await dataLib.GetMethodsActiveListViewGetList());
+            grdActiveMethods.FocusRowHandle(grdActiveMethods.LocateValueRowHandle(e.ValueToLocateFor, e.FieldNameToLocateFor));
         }
 
         /// <summary>
