@@ -342,6 +342,8 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
                 // Unchecking the match also clears the precursor in the model, so re-checking
                 // leaves it empty until one is picked again.
                 currentControlLimit.PreCursorChemCode = null;
+                if (FormInitialized)
+                    currentControlLimit.ControlLimitDescription = currentControlLimit.ChemCode + Description;
             }
         }
 
