@@ -642,7 +642,7 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
                 npControlLimits.ImageOptions.SvgImage = ImageLib.GetControlLimitsSVG(clVersions.Rows.Count);
                 currentVersionsCount = clVersions.Rows.Count;
 
-
+                OnMenuUpdate?.Invoke(this, GetMenuStatus());
             }
         }
 
