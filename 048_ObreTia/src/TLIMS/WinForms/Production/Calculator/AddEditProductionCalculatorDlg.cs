@@ -267,6 +267,8 @@ namespace ObreTia.TLIMS.WinForms.Production.Calculator
 
 				if (dataLib != null)
 				{
+					try
+					{
 					// One lookup table feeds all three gas component pickers.
 					var ccDataTable = await dataLib.LookupList_ChemCodes_ProductionCalculator();
 
@@ -286,6 +288,11 @@ namespace ObreTia.TLIMS.WinForms.Production.Calculator
                     // figures come from elsewhere, not from this method.
                     currentCalculation.CylinderTempF = 50;
                     currentCalculation.CylinderPressurePSIG = 50;
+					}
+					catch (Exception ex)
+					{
+						XtraMessageBox.Show(this, ex.Message);
+					}
                 }
 				// Binding runs only after the await, so the form may already be on screen with
 				// empty editors until the lookup finishes.
