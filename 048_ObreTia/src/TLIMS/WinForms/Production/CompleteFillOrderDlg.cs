@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.WinForms.Production
         private const string tf_CylinderNumber = nameof(ObreTia.TLIMS.Data.PositionWorkFlows.PositionWorkFlowSummaryView.CylinderNumber);
 
         private const string tf_PreFillDone = "Pre-Fill Done?";
-        private const string tf_PostFillDone = "Pre-Fill Done?";
+        private const string tf_PostFillDone = "Post-Fill Done?";
 
         // Hidden fields.
         private const string tf_PreFillCheckIsComplete = nameof(ObreTia.TLIMS.Data.PositionWorkFlows.PositionWorkFlowSummaryView.PreFillCheckIsComplete);
@@ -149,7 +149,7 @@ namespace ObreTia.TLIMS.WinForms.Production
             if (e.Column.FieldName == tf_TotalSources || 
                 e.Column.FieldName == tf_CylinderNumber ||
                 e.Column.FieldName == tf_PreFillDone ||
-                e.Column.FieldName == tf_PreFillDone)
+                e.Column.FieldName == tf_PostFillDone)
             {
                 // A null or non-matching cell value makes a cast throw; the cell then keeps its
                 // default look.
@@ -183,7 +183,7 @@ namespace ObreTia.TLIMS.WinForms.Production
                     if (!(bool) grdSummary.GetRowCellValue(e.RowHandle, tf_PostFillCheckIsComplete))
                     {
                         if (e.Column.FieldName == tf_CylinderNumber ||
-                            e.Column.FieldName == tf_PreFillDone)
+                            e.Column.FieldName == tf_PostFillDone)
                         {
                             Color passFailColor = ColorUtils.GetPassFailColor(pass: false); // Fail.
                             e.Appearance.BackColor = passFailColor;
