@@ -136,9 +136,9 @@ namespace ObreTia.TLIMS.WinForms.Production
                     //If we're doing the header, just move on
                     if (sourceDlg.MaterialHeaderOnly == true)
                     {
-                        // The defaults apply here: the source is assigned to all positions and has
+                        // The position assignment follows the dialog's choice, and the source has
                         // no cylinder entry.
-                        FillOrderSource fillSource = GetFillOrderSource(materialReferenceId.Value, componentId);
+                        FillOrderSource fillSource = GetFillOrderSource(materialReferenceId.Value, componentId, sourceDlg.AssignToAllPositions);
                         fillSource.StartWeight = sourceDlg.CurrentMaterialReference.StartWeight;
                         fillSource.EndWeight = sourceDlg.CurrentMaterialReference.EndWeight;
                         fillSource.WeightUsedUOM = sourceDlg.CurrentMaterialReference.WeightUsedUOM;
