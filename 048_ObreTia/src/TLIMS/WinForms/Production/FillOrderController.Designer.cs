@@ -1081,7 +1081,7 @@ namespace ObreTia.TLIMS.WinForms.Production
             // gcPreFillCheckDate
             // 
             this.gcPreFillCheckDate.Caption = "Date";
-            this.gcPreFillCheckDate.FieldName = "Date";
+            this.gcPreFillCheckDate.FieldName = "PreFillCheckDate";
             this.gcPreFillCheckDate.Name = "gcPreFillCheckDate";
             this.gcPreFillCheckDate.OptionsColumn.AllowEdit = false;
             this.gcPreFillCheckDate.Visible = true;
