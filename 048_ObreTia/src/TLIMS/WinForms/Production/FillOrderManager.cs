@@ -138,9 +138,9 @@ namespace ObreTia.TLIMS.WinForms.Production
 
         public async void CancelFillOrder()
         {
-            // Despite its name, rowHandle holds the selected FillOrderId, and the dialog runs only
-            // when it is above zero.
-            int rowHandle = grdActiveFillOrders.GetSelectedIntValue("FillOrderId");
+            // Despite its name, rowHandle holds the focused order tab's FillOrderId, or else the
+            // selected FillOrderId, and the dialog runs only when it is above zero.
+            int rowHandle = GetFocusedFillOrderController()?.CurrentFillOrder.FillOrderId ?? grdActiveFillOrders.GetSelectedIntValue("FillOrderId");
 
             if(rowHandle > 0)
             {
@@ -379,11 +379,15 @@ namespace ObreTia.TLIMS.WinForms.Production
             {
                 if (nvpMain.SelectedPage == npActive)
                 {
-                    fillOrderId = grdActiveFillOrders.GetSelectedNullableIntValue("CurrentFillOrderId");
+                    fillOrderId = grdActiveFillOrders.GetSelectedNullableIntValue("FillOrderId");
+                }
+                else if ((nvpMain.SelectedPage as Control)?.Contains(grdCancelledFillOrders) == true)
+                {
+                    fillOrderId = grdCancelledFillOrders.GetSelectedNullableIntValue("FillOrderId");
                 }
                 else
                 {
-                    fillOrderId = grdClosedFillOrders.GetSelectedNullableIntValue("CurrentFillOrderId");
+                    fillOrderId = grdClosedFillOrders.GetSelectedNullableIntValue("FillOrderId");
                 }
             }
             else
@@ -403,6 +407,10 @@ namespace ObreTia.TLIMS.WinForms.Production
                 if (nvpMain.SelectedPage == npActive)
                 {
                     productionReference = grdActiveFillOrders.GetSelectedStringValue("ProductionReference");
+                }
+                else if ((nvpMain.SelectedPage as Control)?.Contains(grdCancelledFillOrders) == true)
+                {
+                    productionReference = grdCancelledFillOrders.GetSelectedStringValue("ProductionReference");
                 }
                 else
                 {
