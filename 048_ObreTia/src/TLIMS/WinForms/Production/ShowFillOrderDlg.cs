@@ -45,13 +45,20 @@ namespace ObreTia.TLIMS.WinForms.Production
         {
             // Initialize FillOrder data.
 
-            using (var prodDataLib = new TLIMS.Data.Production.ProductionDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID))
+            try
             {
+                using (var prodDataLib = new TLIMS.Data.Production.ProductionDataLibrary(applicationSession.CurrentConnectionString, applicationSession.SessionID))
+                {
 
-                currentFillOrder.CloneFromSource(await prodDataLib.GetFillOrder(currentFillOrderId));
+                    currentFillOrder.CloneFromSource(await prodDataLib.GetFillOrder(currentFillOrderId));
+                }
+
+                fillOrderController1.SetApplicationSession(applicationSession, CurrentFillOrder);
             }
-
-            fillOrderController1.SetApplicationSession(applicationSession, CurrentFillOrder);
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
