@@ -50,7 +50,7 @@ public partial class SpecificationDlg : NORLAVEXEditorFormDlg
     /// <summary>
     /// Runs as async void, so the constructor returns before the lookups arrive, and binding
     /// happens only after all three awaits finish. Every add, edit or delete calls this again,
-    /// which re-queries the lookups and re-initialises the three limit-set editors.
+    /// which re-queries the lookups; the three limit-set editors are initialised only once.
     /// </summary>
     private async void ConfigureData()
     {
@@ -94,31 +94,34 @@ public partial class SpecificationDlg : NORLAVEXEditorFormDlg
         }
 
         // Each editor loads the stored limit set, or starts blank when there is no id.
-        if (currentSpecification.WeightLimitSetId.HasValue)
+        if (!FormInitialized)
         {
-            weightSpecification.InitializeEditor(applicationSession, currentSpecification.WeightLimitSetId.Value);
-        }
-        else
-        {
-            weightSpecification.InitializeEditor(applicationSession);
-        }
+            if (currentSpecification.WeightLimitSetId.HasValue)
+            {
+                weightSpecification.InitializeEditor(applicationSession, currentSpecification.WeightLimitSetId.Value);
+            }
+            else
+            {
+                weightSpecification.InitializeEditor(applicationSession);
+            }
 
-        if (currentSpecification.PressureLimitSetId.HasValue)
-        {
-            pressureSpecification.InitializeEditor(applicationSession, currentSpecification.PressureLimitSetId.Value);
-        }
-        else
-        {
-            pressureSpecification.InitializeEditor(applicationSession);
-        }
+            if (currentSpecification.PressureLimitSetId.HasValue)
+            {
+                pressureSpecification.InitializeEditor(applicationSession, currentSpecification.PressureLimitSetId.Value);
+            }
+            else
+            {
+                pressureSpecification.InitializeEditor(applicationSession);
+            }
 
-        if (currentSpecification.VolumeLimitSetId.HasValue)
-        {
-            volumesSpecification.InitializeEditor(applicationSession, currentSpecification.VolumeLimitSetId.Value);
-        }
-        else
-        {
-            volumesSpecification.InitializeEditor(applicationSession);
+            if (currentSpecification.VolumeLimitSetId.HasValue)
+            {
+                volumesSpecification.InitializeEditor(applicationSession, currentSpecification.VolumeLimitSetId.Value);
+            }
+            else
+            {
+                volumesSpecification.InitializeEditor(applicationSession);
+            }
         }
 
         BindControlsToComponent();
@@ -274,7 +277,7 @@ public partial class SpecificationDlg : NORLAVEXEditorFormDlg
         // A balance component is required when the one being edited is the balance, or when no
         // balance exists yet.
         bool requireBalanceComponent =
-            selectedComponent.IsBalance || currentSpecification.Components.FirstOrDefault(c => c.IsBalance) == null;
+            selectedComponent?.IsBalance == true || currentSpecification.Components.FirstOrDefault(c => c.IsBalance) == null;
 
         if (selectedComponent != null)
         {
