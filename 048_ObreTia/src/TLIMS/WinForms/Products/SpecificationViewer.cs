@@ -91,13 +91,18 @@ namespace ObreTia.TLIMS.WinForms.Products
 
         private async void UpdateChildLists()
         {
-            // When no positive id is selected, the component and impurity grids keep whatever they
-            // showed last.
+            // When no positive id is selected, the component and impurity grids are reloaded for id 0,
+            // which matches no specification, so they show no rows.
             if (SelectedSpecificationId > 0)
             {
                 // The selected id is read again for each list, after the first await.
                 grdComponoents.AssignDataSource(await dataLib.GetSpecificationComponentsListViewGetList(SelectedSpecificationId));
                 grdImppurities.AssignDataSource(await dataLib.GetSpecificationImpuritiesListViewGetList(SelectedSpecificationId));
+            }
+            else
+            {
+                grdComponoents.AssignDataSource(await dataLib.GetSpecificationComponentsListViewGetList(0));
+                grdImppurities.AssignDataSource(await dataLib.GetSpecificationImpuritiesListViewGetList(0));
             }
 
         }
