@@ -125,7 +125,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
                 // Set any initial focus
                 if (IsEditMode == true)
                 {
-                    Text = string.Format("Edit Receiving Orders Setup - " + CurrentRecOrderSetup.ConfigName);
+                    Text = string.Format("Edit Receiving Orders Setup - {0}", CurrentRecOrderSetup.ConfigName);
                     // The configuration name cannot be changed in edit mode. Only add mode focuses
                     // it.
                     teConfigName.ReadOnly = true;
