@@ -867,6 +867,11 @@ namespace ObreTia.TLIMS.WinForms.Setups
             this.grdProductMasterSetup.FocusRowHandle(this.grdProductMasterSetup.LocateValueRowHandle(e.ValueToLocateFor, e.FieldNameToLocateFor));
         }
 
+        private void grdProductMasterSetup_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            this.SetMenuBarOptions();
+        }
+
         private void grdProductMasterSetup_DataRowDoubleClicked(object sender, GridDataRowEventArgs e)
         {
             this.EditProductMasterSetup();
@@ -946,6 +951,11 @@ namespace ObreTia.TLIMS.WinForms.Setups
         {
             this.grdRecOrdersSetup.AssignDataSource(await this.recDataLib.GetReceivingOrdersSetupListViewGetList());
             this.grdRecOrdersSetup.FocusRowHandle(this.grdRecOrdersSetup.LocateValueRowHandle(e.ValueToLocateFor, e.FieldNameToLocateFor));
+        }
+
+        private void grdRecOrders_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            this.SetMenuBarOptions();
         }
 
         private void grdRecOrders_DataRowDoubleClicked(object sender, GridDataRowEventArgs e)
@@ -1496,6 +1506,7 @@ namespace ObreTia.TLIMS.WinForms.Setups
             this.grdRecOrdersSetup.StatusBarVisible = true;
             this.grdRecOrdersSetup.TabIndex = 2;
             this.grdRecOrdersSetup.ViewCaption = "";
+            this.grdRecOrdersSetup.DataRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grdRecOrders_DataRowChanged);
             this.grdRecOrdersSetup.OnRequestRefreshData += new ObreTia.WinForms.Grid.RequestRefreshDataHandler(this.grdRecOrders_OnRequestRefreshData);
             this.grdRecOrdersSetup.OnRequestRefreshLocateData += new ObreTia.WinForms.Grid.OnRequestRefreshLocateDataHandler(this.grdRecOrders_OnRequestRefreshLocateData);
             this.grdRecOrdersSetup.DataRowDoubleClicked += new ObreTia.WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdRecOrders_DataRowDoubleClicked);
@@ -1543,6 +1554,7 @@ namespace ObreTia.TLIMS.WinForms.Setups
             this.grdProductMasterSetup.StatusBarVisible = true;
             this.grdProductMasterSetup.TabIndex = 3;
             this.grdProductMasterSetup.ViewCaption = "";
+            this.grdProductMasterSetup.DataRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grdProductMasterSetup_DataRowChanged);
             this.grdProductMasterSetup.OnRequestRefreshData += new ObreTia.WinForms.Grid.RequestRefreshDataHandler(this.grdProductMasterSetup_OnRequestRefreshData);
             this.grdProductMasterSetup.OnRequestRefreshLocateData += new ObreTia.WinForms.Grid.OnRequestRefreshLocateDataHandler(this.grdProductMasterSetup_OnRequestRefreshLocateData);
             this.grdProductMasterSetup.DataRowDoubleClicked += new ObreTia.WinForms.Grid.OnDataRowDoubleClickedEventHandler(this.grdProductMasterSetup_DataRowDoubleClicked);
