@@ -94,10 +94,10 @@ namespace ObreTia.TLIMS.WinForms.Standards
                 this.teReferenceNumber.EditValue = CurrentStandard.ReferenceNumber;
                 this.teCylinderSizeId.EditValue = CurrentStandard.CylinderSizeId;
                 this.teCylinderMaterialCode.EditValue = CurrentStandard.CylinderMaterialCode;
-                // The match ignores case and needs ServiceStatus to be non-null. StateIndex picks
+                // The match ignores case, and a null ServiceStatus counts as other text. StateIndex picks
                 // one of the four lamp states set up in the designer: 3 for INSERVICE, 2 for HOLD,
                 // 1 for OUTOFSERVICE, and 0 for any other text.
-                switch (CurrentStandard.ServiceStatus.ToUpper())
+                switch ((CurrentStandard.ServiceStatus ?? string.Empty).ToUpper())
                 {
                     case "INSERVICE":
                         this.stateIndicatorComponent1.StateIndex = 3;
