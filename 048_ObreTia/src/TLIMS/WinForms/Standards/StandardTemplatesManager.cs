@@ -241,9 +241,9 @@ namespace ObreTia.TLIMS.WinForms.Standards
         private void bbeUpdateTemplate_ItemClick(object sender, ItemClickEventArgs e)
         {
             StandardTemplateController standardTemplateController = this.GetFocusedTemplateController();
-            // The action runs only when the visible navigation page has a selected row and a
-            // template tab is selected. Without both it does nothing.
-            var templateId = this.GetFocusedTemplateId();
+            // The action runs only when a template tab is selected, and it edits that tab's own
+            // template. Otherwise it does nothing.
+            var templateId = standardTemplateController != null ? (int?)this.xtcMain.SelectedTabPage.Tag : null;
             if (templateId != null)
             {
                 standardTemplateController?.EditStandardTemplate((int)templateId);
