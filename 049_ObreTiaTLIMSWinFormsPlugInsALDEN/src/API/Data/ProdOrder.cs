@@ -560,10 +560,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data
             // OverflowException for NaN, infinity or values outside the decimal range. The same
             // holds for Quantity and Unit_Cost below.
             costAmount = (decimal)navProdOrderHeader.Cost_Amount;
-            // Unlike the other dates, this uses Convert.ToDateTime. A null string gives
-            // DateTime.MinValue instead of null, and text that the current culture cannot parse
-            // throws a FormatException. It also never goes through GetRestAPIDateTime.
-            creationDate = Convert.ToDateTime(navProdOrderHeader.Creation_Date);
+            // Like the other dates, this goes through GetRestAPIDateTime.
+            creationDate = ProductionUtils.GetRestAPIDateTime(navProdOrderHeader.Creation_Date);
             cylinderSize = navProdOrderHeader.CylinderSize;
             description = navProdOrderHeader.Description;
             description2 = navProdOrderHeader.Description_2;

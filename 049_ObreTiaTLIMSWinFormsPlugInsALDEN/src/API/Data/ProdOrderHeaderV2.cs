@@ -16,8 +16,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data
         public string Creation_Date { get; set; }
         /// <summary>
         /// This is computed on every read from the raw string and has no setter, so it changes
-        /// whenever Creation_Date changes. Note that ProdOrder converts Creation_Date with
-        /// Convert.ToDateTime, not through this property.
+        /// whenever Creation_Date changes.
         /// </summary>
         public DateTime? CreationDate { get { return ProductionUtils.GetRestAPIDateTime(this.Creation_Date); } }
         public string Last_Date_Modified { get; set; }
