@@ -53,11 +53,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric
             get
             {
                 // Keeps the text before the second '-' and turns the dashes into spaces, e.g.
-                // "ABC-DEF-GHI" becomes "ABC DEF". If there is no second '-', the index is -1 and
-                // Substring throws.
+                // "ABC-DEF-GHI" becomes "ABC DEF". If there is no second '-', the whole text is
+                // kept.
                 if (this.MaterialDescription != null && this.MaterialDescription.Length > 0)
                 {
                     var commaIndex = this.GetNthIndex(this.MaterialDescription, '-', 2);
+                    if (commaIndex < 0) commaIndex = this.MaterialDescription.Length;
                     return this.MaterialDescription.Substring(0, commaIndex).Replace('-', ' ');
                 }
 
