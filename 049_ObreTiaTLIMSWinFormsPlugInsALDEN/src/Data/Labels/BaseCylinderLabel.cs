@@ -40,13 +40,13 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels
 
         /// <summary>
         /// Strips every "WO-" from the production order number, for example "WO-12345" gives
-        /// "12345"; the order number must not be null.
+        /// "12345"; a null order number gives an empty lot number.
         /// </summary>
         public string LotNumber
         {
             get
             {
-                return ProductionOrderNumber.Replace("WO-", "");
+                return (ProductionOrderNumber ?? string.Empty).Replace("WO-", "");
             }
         }
     }
