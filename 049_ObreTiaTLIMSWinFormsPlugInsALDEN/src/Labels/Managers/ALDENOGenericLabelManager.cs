@@ -350,8 +350,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
                 List<ProductionLabel> labels = (List<ProductionLabel>)response.Data;
                 if (labels.Count > 0) {
                     SetCurrentLabelsList(labels);
+                    return;
                 }
             }
+
+            ClearLabelLists();
+            SetProductionOrderInput();
         }
 
         /// <summary>
