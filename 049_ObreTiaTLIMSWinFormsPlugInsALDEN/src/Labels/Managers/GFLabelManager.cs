@@ -473,8 +473,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             if (_productionOrderJockeyService != null)
             {
                 // Labels and header come from two separate calls. A failure in either one shows a
-                // message and resets the input, but the method continues; with no labels, the
-                // final branch reports the order as missing.
+                // message and resets the input. After a labels failure the method continues; with
+                // no labels, the final branch reports the order as missing.
                 NavResponse prodOrderLabelsResponse = await _productionOrderJockeyService.GetFullProductionOrderLabels(aProdOrderPrefix, aProductionOrderNumber);
 
                 if (prodOrderLabelsResponse.APIResponse.IsSuccessStatusCode)
@@ -547,6 +547,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             {
                 MessageDisplay.DisplayError("Web Service Initialization Error: Service Jockey has not been initialized properly.", "Web Service Error");
                 SetProductionOrderInput();
+            }
+
+            if (currentProductionOrderHeader == null)
+            {
+                SetProductionOrderInput();
+                return;
             }
 
             // Batch quantity defaults to the number of labels returned. For example, 12 labels
