@@ -780,14 +780,15 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 
         #region Parameter Settings Management
         /// <summary>
-        /// Only these three fields are copied; ParamSetName and ProdOrderSearchPrefix keep the
-        /// values loaded from the database. The new phrase takes effect for AdminChallenge as soon
+        /// Only these four fields are copied; ParamSetName keeps the value loaded from the
+        /// database. The new phrase takes effect for AdminChallenge as soon
         /// as this runs, before any save succeeds.
         /// </summary>
         private void LoadParameterSettings()
         {
             intelLabelParamSet.SupplierIDCode = teSupplierCode.Text;
             intelLabelParamSet.DefaultPrintWeights = cePrintWeightDefault.Checked;
+            intelLabelParamSet.ProdOrderSearchPrefix = teProdOrderSearchPrefix.Text;
             intelLabelParamSet.AdminOverridePhrase = teChallengePhrase.Text;
         }
 
@@ -798,7 +799,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             if (XtraMessageBox.Show("Are you sure you want to cancel Settings Update? Any changes you made will be lost (except removal of authorized approved materials). Are you sure you want to continue?", "Cancel Settings Update?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                LoadParameterSettings();
+                UpdateParameterControls();
                 SetParameterControlsToEdit(false);
                 bbiSaveSettings.Enabled = false;
                 bbiRemoveMaterial.Enabled = false;
