@@ -48,8 +48,8 @@ namespace ObreTia.TLIMS.MaterialRefs.Types
 
 			for (int i = 0; i < this.Items.Count; i++)
 			{
-				if ((this.Items[i].LinkTypeName.Equals(aLinkType, StringComparison.CurrentCultureIgnoreCase))
-					&& (this.Items[i].ReferenceNumber.Equals(aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
+				if ((string.Equals(this.Items[i].LinkTypeName, aLinkType, StringComparison.CurrentCultureIgnoreCase))
+					&& (string.Equals(this.Items[i].ReferenceNumber, aReferenceNumber, StringComparison.CurrentCultureIgnoreCase)))
 				{
 					result = i;
 					break;
