@@ -112,7 +112,7 @@ namespace ObreTia.TLIMS.Data
             // The base runs the curve ID, instrument and name checks; this override then handles
             // the certification fields.
             base.GetPropertyError(propertyName, info);
-            if (propertyName == "CertifiedBy" && CertifiedBy.Trim().Length == 0)
+            if (propertyName == "CertifiedBy" && (CertifiedBy == null || CertifiedBy.Trim().Length == 0))
             {
                 System.ComponentModel.DescriptionAttribute descrAtt = (System.ComponentModel.DescriptionAttribute)TypeDescriptor.
                     GetProperties(this)[propertyName].Attributes[typeof(System.ComponentModel.DescriptionAttribute)];
