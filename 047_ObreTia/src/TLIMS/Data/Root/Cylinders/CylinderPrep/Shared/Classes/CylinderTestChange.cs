@@ -131,16 +131,16 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
         {
             get
             {
-                // A negative month count is read as expired, 1 to 5 months as WARNING and more
+                // A negative month count is read as expired, 0 to 5 months as WARNING and more
                 // than 5 as OK. For example, a 5-year validity that ends 3 months from now gives
-                // WARNING. Anything not matched, including no expiry date, falls through to NA.
+                // WARNING. Only no expiry date falls through to NA.
                 if (this.CylTestExpirationMonths != null)
                 {
                     if (this.CylTestExpirationMonths < 0)
                     {
                         return TestStatuses.OUTOFTEST;
                     }
-                    if (this.CylTestExpirationMonths >= 1 && this.CylTestExpirationMonths <= 5)
+                    if (this.CylTestExpirationMonths >= 0 && this.CylTestExpirationMonths <= 5)
                     {
                         return TestStatuses.WARNING;
                     }
@@ -300,7 +300,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
                     {
                         return "OUT OF TEST";
                     }
-                    if (expMonths >= 1 && expMonths <= 5)
+                    if (expMonths >= 0 && expMonths <= 5)
                     {
                         return "WARNING";
                     }
