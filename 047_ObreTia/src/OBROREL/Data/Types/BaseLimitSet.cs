@@ -141,7 +141,7 @@ namespace ObreTia.TLIMS.Data.Types
                 if (unitOfMeasure == value) { return; }
                 unitOfMeasure = value;
 
-                NotifyPropertyChanged("unitOfMeasure");
+                NotifyPropertyChanged("UnitOfMeasure");
                 NotifyPropertyChanged("LimitSetDisplayText");
             }
         }
@@ -177,7 +177,7 @@ namespace ObreTia.TLIMS.Data.Types
                 if (upperValue == value) { return; }
                 upperValue = value;
 
-                NotifyPropertyChanged("upperValue");
+                NotifyPropertyChanged("UpperValue");
                 NotifyPropertyChanged("LimitSetDisplayText");
             }
         }
@@ -192,7 +192,7 @@ namespace ObreTia.TLIMS.Data.Types
                 if (lowerValue == value) { return; }
                 lowerValue = value;
 
-                NotifyPropertyChanged("lowerValue");
+                NotifyPropertyChanged("LowerValue");
                 NotifyPropertyChanged("LimitSetDisplayText");
             }
         }

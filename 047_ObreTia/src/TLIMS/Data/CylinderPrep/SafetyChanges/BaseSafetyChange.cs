@@ -53,7 +53,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges
         /// <value>
         /// The Prep Order ID.
         /// </value>
-        public int? PrepOrderID { get { return prepOrderID; } set { if (prepOrderID != value) {prepOrderID = value; NotifyPropertyChanged("prepOrderID"); } } }
+        public int? PrepOrderID { get { return prepOrderID; } set { if (prepOrderID != value) {prepOrderID = value; NotifyPropertyChanged("PrepOrderID"); } } }
 
         /// <summary>
         /// Gets or sets a value indicating whether this instance is linked to prep order.

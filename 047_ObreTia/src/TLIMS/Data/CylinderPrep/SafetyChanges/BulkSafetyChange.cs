@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.Data.CylinderPrep.SafetyChanges
         /// <value>
         /// The cylinders.
         /// </value>
-        public List<SafetyChangeCylinderStub> Cylinders { get { return cylinders; } set { if (cylinders != value) {cylinders = value; NotifyPropertyChanged("cylinders"); } } }
+        public List<SafetyChangeCylinderStub> Cylinders { get { return cylinders; } set { if (cylinders != value) {cylinders = value; NotifyPropertyChanged("Cylinders"); } } }
 
         /// <summary>
         /// Copies the base fields first, then takes the source's cylinder list itself rather than a
