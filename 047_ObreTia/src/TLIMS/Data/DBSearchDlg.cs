@@ -116,9 +116,18 @@ namespace ObreTia.TLIMS.Data
                 // type back into the search object and sets the criteria labels and whether the
                 // second criteria box shows.
                 this.rgSearchMethod.SelectedIndex = searchModeIndex;
-                // The date combo takes the same index as the text search mode, not a value read
-                // from DateSearchTypeOptions.
-                this.cbeDateSearchOptions.SelectedIndex = searchModeIndex;
+                // The date combo takes its index from DateSearchTypeOptions, in the combo's item
+                // order.
+                this.cbeDateSearchOptions.SelectedIndex = _CurrentDataSearch.DateSearchTypeOptions.SearchType switch
+                {
+                    DataDateSearchTypes.Equal => 0,
+                    DataDateSearchTypes.GreaterThan => 1,
+                    DataDateSearchTypes.GreaterThanEqualTo => 2,
+                    DataDateSearchTypes.LessThan => 3,
+                    DataDateSearchTypes.LessThanEqualTo => 4,
+                    DataDateSearchTypes.Between => 5,
+                    _ => -1
+                };
 
                 //Set the Default Data
                 this.ceUseDateOption.Checked = _CurrentDataSearch.UseDateSearch;
