@@ -438,6 +438,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationCurves
             // The chart is drawn from the stored analyte row, using the curve's current regression
             // kind.
             CalCurveCalculatedAnalyte selAnalyte = await this.dataLib.GetCalibrationCurveAnalyte(this.CurrentCalibrationCurveId, chemCodeToOpen);
+            if (selAnalyte == null) return;
             PlotChart(this.CurrentCalibrationCurveId, selAnalyte, this.CurrentCalibrationCurve.RegressionKind);
         }
 
