@@ -71,16 +71,17 @@ namespace ObreTia.TLIMS.Data.Library.Certing
         }
 
         /// <summary>
-        /// Only ComponentId is copied here; SpecificationComponentId and ControlLimitComponentId
-        /// are left as they were. The base call runs first and receives the source before it is
-        /// dereferenced.
+        /// ComponentId, SpecificationComponentId and ControlLimitComponentId are copied here. The
+        /// base call runs first and receives the source before it is dereferenced.
         /// </summary>
         public void CloneFromSource(IBaseCertComponent sourceRecord)
         {
             base.CloneFromSource(sourceRecord);
 
-            // Writes the field directly, so no change notification is raised.
+            // Writes the fields directly, so no change notification is raised.
             componentId = sourceRecord.ComponentId;
+            specificationComponentId = sourceRecord.SpecificationComponentId;
+            controlLimitComponentId = sourceRecord.ControlLimitComponentId;
         }
     }
 
