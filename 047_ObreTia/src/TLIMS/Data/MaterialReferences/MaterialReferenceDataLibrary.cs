@@ -822,8 +822,12 @@ public class MaterialReferenceDataLibrary : ObreTia.TLIMS.Data.Root.DALSystemLib
                 AppProcNames._cp_mat_32_MaterialReference_Cylinder_Certs_CurrentVersion_GetInfo, queryParameters,
                 commandType: CommandType.StoredProcedure);
             fxResult = await dbResult.ReadFirstOrDefaultAsync<CylCertResultSetVersion>();
-            fxResult!.ComponentResults = await dbResult.ReadAsync<ComponentResult>();
-            fxResult!.ImpurityResults = await dbResult.ReadAsync<ImpurityResult>();
+            // With no header row the result stays null and the detail sets are not read.
+            if (fxResult != null)
+            {
+                fxResult.ComponentResults = await dbResult.ReadAsync<ComponentResult>();
+                fxResult.ImpurityResults = await dbResult.ReadAsync<ImpurityResult>();
+            }
         }
 
         return fxResult!;
