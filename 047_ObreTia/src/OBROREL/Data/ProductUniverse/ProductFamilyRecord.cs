@@ -277,14 +277,14 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
 		/// </value>
 		public bool IsActive
 		{
-			// IsActiveText is derived from this value, and the setter does not raise a
-			// notification for it.
+			// IsActiveText is derived from this value, so the setter notifies it as well.
 			get { return isActive; }
 			set
 			{
 				if (isActive == value) return;
 				isActive = value;
 				NotifyPropertyChanged(nameof(IsActive));
+				NotifyPropertyChanged(nameof(IsActiveText));
 			}
 		}
 
