@@ -40,7 +40,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps.Models
             // needs no number.
             if (propertyName == "Item.ParticleCountCF" && IsSelected && !Item.ParticleCountCF.HasValue && !Item.NotDetected)
             {
-                var propAttr = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
+                var propAttr = (DescriptionAttribute)TypeDescriptor.GetProperties(Item)["ParticleCountCF"].Attributes[typeof(DescriptionAttribute)];
                 info.ErrorText = info.ErrorText = string.Format("The {0} must contain a valid value.", propAttr.Description);
                 info.ErrorType = ErrorType.Critical;
             }
