@@ -433,7 +433,7 @@ namespace ObreTia.TLIMS.Data.Library.Measurements
 
         /// <summary>
         /// Selects Reading1Value as the input to the calibration. It takes priority over
-        /// UseReading2ResponseCalc when both are true. Changing it does not recalculate by itself.
+        /// UseReading2ResponseCalc when both are true. Changing it recalculates MeasuredConc.
         /// </summary>
         public bool UseReading1ResponseCalc
         {
@@ -445,6 +445,8 @@ namespace ObreTia.TLIMS.Data.Library.Measurements
                     useReading1ResponseCalc = value;
 
                     NotifyPropertyChanged();
+
+                    CalculateMeasuredValue();
                 }
             }
         }
