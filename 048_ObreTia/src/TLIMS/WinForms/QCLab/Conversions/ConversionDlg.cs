@@ -240,8 +240,8 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
             // values until BindAuditControls runs below.
             this.currentAuditResult = new ConversionResult();
 
-            // Each field is copied only when its editor has a value. A null editor leaves the
-            // model's earlier value in place.
+            // The From UOM is copied only when its editor has a value. A cleared To UOM or measured
+            // value clears the model's too, so the check below stops the run.
             if (this.lueFromUOM.EditValue != null)
             {
                 this.currentCalculatorConversion.FromUOM = this.lueFromUOM.EditValue.ToString();
@@ -250,11 +250,19 @@ namespace ObreTia.TLIMS.WinForms.QCLab.Conversions
             {
                 this.currentCalculatorConversion.ToUOM = this.lueToUOM.EditValue.ToString();
             }
+            else
+            {
+                this.currentCalculatorConversion.ToUOM = null;
+            }
             if (this.beMeasuredValue.EditValue != null)
             {
                 // Parses with the current culture. The editor's numeric mask limits what text can
                 // reach this call.
                 this.currentCalculatorConversion.MeasuredValue = decimal.Parse(this.beMeasuredValue.EditValue.ToString());
+            }
+            else
+            {
+                this.currentCalculatorConversion.MeasuredValue = null;
             }
 
             // From UOM, To UOM and a measured value are all required. Component and impurity are
