@@ -172,6 +172,12 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
         /// </summary>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
+            // Until the lookups are loaded and the bindings exist, the dialog stays open.
+            if (!FormInitialized)
+            {
+                return;
+            }
+
             // The designer sets btnOK.DialogResult to None, so the dialog stays open unless this
             // method sets OK. Any provider error blocks confirmation.
             if (FormDXErrorProvider.HasErrors)

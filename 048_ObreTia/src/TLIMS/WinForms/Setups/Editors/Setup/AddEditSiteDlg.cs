@@ -76,6 +76,12 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
         /// <param name="e"></param>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
+            // Until the lookups are loaded and the bindings exist, the dialog stays open.
+            if (!FormInitialized)
+            {
+                return;
+            }
+
             // See if there are any errors
             if (FormDXErrorProvider.HasErrors)
             {
