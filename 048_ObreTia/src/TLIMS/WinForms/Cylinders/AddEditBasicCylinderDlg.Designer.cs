@@ -578,7 +578,7 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
             new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "None"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "H/T - Hydro"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "U/E - Emissions"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "U/T - Tested", true, 3)});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "U/T - Tested")});
 			this.rgTestTypeId.Size = new System.Drawing.Size(711, 64);
 			this.rgTestTypeId.StyleController = this.layoutControl1;
 			this.rgTestTypeId.TabIndex = 27;
