@@ -529,7 +529,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                     // Cancelling an edit of an existing injection leaves it as it was.
                     if (this.currentInjectionMode == Data.Instruments.InjectionModes.Add)
                     {
-                        this.CancelInjection(injectionToEdit);
+                        await this.CancelInjection(injectionToEdit);
                     }
                 }
 
@@ -560,10 +560,9 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
         }
 
         /// <summary>
-        /// Async void, so the caller continues its refreshes without waiting for this deletion to
-        /// finish.
+        /// The caller awaits this deletion before it refreshes the check.
         /// </summary>
-        private async void CancelInjection(ICalCheckInjection injectionToCancel)
+        private async Task CancelInjection(ICalCheckInjection injectionToCancel)
         {
             ProcedureResult fxResult = await this.dataLib.CancelCalCheckInjection(injectionToCancel);
             if (fxResult.ResultType != ProcedureResultTypes.Success)

@@ -181,7 +181,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 			if ( dataLib!=null ) currentCalibration.CloneFromSource( await dataLib.GetCalibration( CurrentCalibrationId ) );
 			InvokeOnMenuUpdated( this, GetMenuUpdatedEventArgs() );
 		}
-		private async void CancelInjection( ICalibrationInjection injectionToCancel )
+		private async Task CancelInjection( ICalibrationInjection injectionToCancel )
 		{
 			ProcedureResult pr = await dataLib.CancelCalibrationInjection( injectionToCancel );
 			if ( pr.ResultType!=ProcedureResultTypes.Success )
@@ -271,7 +271,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 					// AddInjection already created on the server, so an empty injection is not
 					// left behind. In Normal mode a cancelled dialog leaves the injection as it
 					// was.
-					if ( InjectionMode==InjectionModes.Add ) CancelInjection( injectionToEdit );
+					if ( InjectionMode==InjectionModes.Add ) await CancelInjection( injectionToEdit );
 				}
 
 				// These refreshes run whether the dialog was accepted, cancelled or failed part
@@ -332,7 +332,7 @@ namespace ObreTia.TLIMS.Windows.Calibrations
 					// AddInjection already created on the server, so an empty injection is not
 					// left behind. In Normal mode a cancelled dialog leaves the injection as it
 					// was.
-					if ( InjectionMode==InjectionModes.Add ) CancelInjection( injectionToEdit );
+					if ( InjectionMode==InjectionModes.Add ) await CancelInjection( injectionToEdit );
 				}
 
 				// These refreshes run whether the dialog was accepted, cancelled or failed part

@@ -352,7 +352,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
       UpdateControllerMenu();
     }
 
-    private async void CancelInjection(ICalibrationInjection injectionToCancel)
+    private async Task CancelInjection(ICalibrationInjection injectionToCancel)
     {
       ProcedureResult result = await dataLib.CancelCalibrationInjection(injectionToCancel);
       if (result.ResultType != ProcedureResultTypes.Success)
@@ -405,7 +405,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
           // With this code, the injection is cancelled if that dialog is cancelled.
           if (injectionMode == InjectionModes.Add)
           {
-            CancelInjection(injectionToEdit);
+            await CancelInjection(injectionToEdit);
           }
         }
 
@@ -455,7 +455,7 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
           // With this code, the injection is cancelled if that dialog is cancelled.
           if (injectionMode == InjectionModes.Add)
           {
-            CancelInjection(injectionToEdit);
+            await CancelInjection(injectionToEdit);
           }
         }
 
