@@ -93,6 +93,10 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             {
                 string instrumentName = this.grdInstruments.GetSelectedStringValue(TableFieldNames._tf_InstrumentName);
                 DataSet dsCalibrations = await this.dataLib.GetInstrumentCalibrationsDetailListView(instrumentName);
+                if (instrumentName != this.grdInstruments.GetSelectedStringValue(TableFieldNames._tf_InstrumentName))
+                {
+                    return;
+                }
                 this.grdCalibrations.AssignDataSource(dsCalibrations);
             }
         }

@@ -292,15 +292,17 @@ namespace ObreTia.TLIMS.Windows.Calibrations
         }
 
         /// <summary>
-        /// The readings grid follows the focused injection. SelectedInjectionId is read at the
-        /// start of the call, so a fast change of focus can start overlapping loads, and the one
-        /// that finishes last wins.
+        /// The readings grid follows the focused injection. A fast change of focus can start
+        /// overlapping loads; only the one for the row still focused is shown.
         /// </summary>
         private async void grdGCInjections_DataRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             if (dataLib != null)
             {
-                DataTable gdt = await dataLib.GetGCCalibrationInjectionReadingsListView(SelectedInjectionId);
+                int injectionId = SelectedInjectionId;
+                DataTable gdt = await dataLib.GetGCCalibrationInjectionReadingsListView(injectionId);
+                if (injectionId != SelectedInjectionId)
+                    return;
 
                 this.vrgdGCReadings.BeginDataUpdate();
                 if (this.vrgdGCReadings.DataSource != null)

@@ -164,8 +164,8 @@ namespace ObreTia.TLIMS.Windows.Calibrations
         }
 
         /// <summary>
-        /// This method is async void, so a fast change of focus can start overlapping loads. The
-        /// last load to finish sets the readings.
+        /// This method is async void, so a fast change of focus can start overlapping loads. Only
+        /// the load for the row still focused sets the readings.
         /// </summary>
         private async void grdFTIRInjections_DataRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
@@ -173,7 +173,10 @@ namespace ObreTia.TLIMS.Windows.Calibrations
             {
                 // The readings are fetched before the update batch begins, so the grid is never
                 // left inside BeginDataUpdate while awaiting.
-                var readings = await dataLib.GetFTIRCalibrationInjectionReadingsListView(SelectedInjectionId);
+                int injectionId = SelectedInjectionId;
+                var readings = await dataLib.GetFTIRCalibrationInjectionReadingsListView(injectionId);
+                if (injectionId != SelectedInjectionId)
+                    return;
                 // The update is batched so that detaching and rebinding redraw only once, at
                 // EndDataUpdate.
                 vgrdFTIRReadings.BeginDataUpdate();

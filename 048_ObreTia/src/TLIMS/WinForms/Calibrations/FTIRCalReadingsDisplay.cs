@@ -107,7 +107,12 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
         {
             if (this.dataLib != null)
             {
-                IEnumerable<IFTIRCalibrationAnalyteReading> aList = await this.dataLib.GetFTIRCalibrationAnalyteReadings(this.SelectedInjectionId);
+                int injectionId = this.SelectedInjectionId;
+                IEnumerable<IFTIRCalibrationAnalyteReading> aList = await this.dataLib.GetFTIRCalibrationAnalyteReadings(injectionId);
+                if (injectionId != this.SelectedInjectionId)
+                {
+                    return;
+                }
 
                 // Must stay paired with EndDataUpdate below so the vertical grid redraws once
                 // after the source swap.
