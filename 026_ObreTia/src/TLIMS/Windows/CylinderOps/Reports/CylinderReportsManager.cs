@@ -2,6 +2,7 @@ using DevExpress.XtraBars.Navigation;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.Data.Root;
@@ -187,14 +188,14 @@ namespace ObreTia.TLIMS.Windows.CylinderOps.Reports
         {
             // After a close or reopen, both lists are refreshed, because the report moves from one
             // list to the other.
-            await GetFocusedReportController()?.CloseCylinderReport();
+            await (GetFocusedReportController()?.CloseCylinderReport() ?? Task.CompletedTask);
             grdReportsClosed.OpenRefreshData();
             grdReportsOpen.OpenRefreshData();
         }
 
         private async void bbiOpenReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            await GetFocusedReportController()?.OpenCylinderReport();
+            await (GetFocusedReportController()?.OpenCylinderReport() ?? Task.CompletedTask);
             grdReportsClosed.OpenRefreshData();
             grdReportsOpen.OpenRefreshData();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using ObreTia.WinForms;
@@ -170,21 +171,21 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.CylinderPrep
             // The controller action is awaited before refreshing. Both lists are reloaded because
             // the change may affect either one.
             CylinderPrepOrderController ctrl = GetFocusedController();
-            await ctrl?.EditCylinderPrepOrder();
+            await (ctrl?.EditCylinderPrepOrder() ?? Task.CompletedTask);
             RefreshGrids();
          }
 
         private async void bbiCompletePrepOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             CylinderPrepOrderController ctrl = GetFocusedController();
-            await ctrl?.CompleteCylinderPrepOrder();
+            await (ctrl?.CompleteCylinderPrepOrder() ?? Task.CompletedTask);
             RefreshGrids();
         }
 
         private async void bbiCancelPrepOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             CylinderPrepOrderController ctrl = GetFocusedController();
-            await ctrl?.CancelCylinderPrepOrder();
+            await (ctrl?.CancelCylinderPrepOrder() ?? Task.CompletedTask);
             RefreshGrids();
         }
 

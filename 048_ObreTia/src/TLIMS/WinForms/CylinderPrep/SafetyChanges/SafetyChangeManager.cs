@@ -2,6 +2,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObreTia.CoreBusinessLibrary;
 using AppSession = ObreTia.Framework.AppSession;
@@ -265,16 +266,16 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges {
         /// between the active and recently closed lists.
         /// </summary>
         private async void bbiEditSafetyChange_ItemClick(object sender, ItemClickEventArgs e) {
-            await this.GetFocusedSafetyChangeController()?.EditSafetyChange();
+            await (this.GetFocusedSafetyChangeController()?.EditSafetyChange() ?? Task.CompletedTask);
             this.RefreshGrids();
         }
         private async void bbiCancelSafetyChange_ItemClick(object sender, ItemClickEventArgs e) {
-            await this.GetFocusedSafetyChangeController()?.CancelSafetyChange();
+            await (this.GetFocusedSafetyChangeController()?.CancelSafetyChange() ?? Task.CompletedTask);
             this.RefreshGrids();
         }
 
         private async void bbiCloseSafetyChange_ItemClick(object sender, ItemClickEventArgs e) {
-            await this.GetFocusedSafetyChangeController()?.CompleteSafetyChange();
+            await (this.GetFocusedSafetyChangeController()?.CompleteSafetyChange() ?? Task.CompletedTask);
             this.RefreshGrids();
         }
 
