@@ -207,7 +207,7 @@ namespace ObreTia.TLIMS.WinForms.Setups.Editors.Setup
 
                 if (IsEditMode)
                 {
-                    this.Text = string.Format("Edit Site - " + CurrentSite.SiteName, Array.Empty<object>());
+                    this.Text = string.Format("Edit Site - {0}", CurrentSite.SiteName);
                     // In edit mode the site name cannot be changed; only the other fields are
                     // editable.
                     teSiteName.ReadOnly = true;
