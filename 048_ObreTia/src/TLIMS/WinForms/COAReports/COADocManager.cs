@@ -191,7 +191,7 @@ namespace ObreTia.TLIMS.WinForms.COAReports {
     private async void bbiSetDefault_ItemClick(object sender, ItemClickEventArgs e) {
       // currentFormat comes from the focused row, as captured in grdCOADocs_DataRowChanged.
       ICOAFormat info = await dataLib.GetCOAFormatInfo(currentFormat);
-      if (XtraMessageBox.Show(string.Format("Are you sure you want to change the default format to " + info.ReportName + "?"), "Set Default?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
+      if (XtraMessageBox.Show(string.Format("Are you sure you want to change the default format to {0}?", info.ReportName), "Set Default?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
         ProcedureResult result = await dataLib.SetDefaultCOAFormat(info.FormatId.Value);
         if (result.ResultType == ProcedureResultTypes.Success) {
           grdCOADocs.OpenRefreshData();

@@ -96,7 +96,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiActivateDipTube_ItemClick(object sender, ItemClickEventArgs e)
         {
             string selectedName = this.grdDipTubesNotActive.GetSelectedStringValue("DipTubeName");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Dip Tube: " + selectedName + "?"), "Reactivate Dip Tube?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Dip Tube: {0}?", selectedName), "Reactivate Dip Tube?",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // .Value throws if no inactive dip tube is focused.
@@ -120,7 +120,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivateDipTube_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = this.grdDipTubesActive.GetSelectedStringValue("DipTubeName");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Dip Tube: " + name + "?"), "Deactivate Dip Tube?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Dip Tube: {0}?", name), "Deactivate Dip Tube?",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // Unlike reactivation, success here does not explicitly refresh the menu; only the

@@ -88,7 +88,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivateManufactuer_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = grdManufacturerActive.GetSelectedStringValue("Name");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Manufacturer: " + name + "?"), "Deactivate Manufacturer?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Manufacturer: {0}?", name), "Deactivate Manufacturer?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // .Value throws when no active manufacturer is focused; the name is passed along
@@ -111,7 +111,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiReactivateManufacturer_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = grdManufacturerNotActive.GetSelectedStringValue("Name");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Manufacturer: " + name + "?"), "Reactivate Manufacturer?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Manufacturer: {0}?", name), "Reactivate Manufacturer?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 var res = await libraryDatalib.ReactivateManufacturers(currentInactiveMfgId.Value, name);

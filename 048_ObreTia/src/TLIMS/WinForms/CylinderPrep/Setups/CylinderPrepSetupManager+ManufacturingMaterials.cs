@@ -145,7 +145,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivateManMaterial_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = grdManufactureMaterialsActive.GetSelectedStringValue("Name");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Manufacturing Material: " + name + "?"), "Deactivate Manufacturing Material?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Manufacturing Material: {0}?", name), "Deactivate Manufacturing Material?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // .Value throws if currentActiveManMaterialId has no value, so the menu item must
@@ -171,7 +171,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiActivateManMaterial_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = grdManufactureMaterialsNotActive.GetSelectedStringValue("Name");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Manufacturing Material: " + name + "?"), "Reactivate Manufacturing Material?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Manufacturing Material: {0}?", name), "Reactivate Manufacturing Material?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 var res = await libraryDatalib.ReactivateManufacturingMaterials(currentInactiveManMaterialId.Value, name);

@@ -93,7 +93,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivatePRD_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = this.grdPRDActive.GetSelectedStringValue("PRDName");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Pressure Relief Device: " + name + "?"), "Deactivate Pressure Relief Device?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Pressure Relief Device: {0}?", name), "Deactivate Pressure Relief Device?",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // .Value throws when no active device is focused.
@@ -118,7 +118,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiActivatePRD_ItemClick(object sender, ItemClickEventArgs e)
         {
             string selectedName = this.grdPRDInactive.GetSelectedStringValue("PRDName");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Pressure Relief Device: " + selectedName + "?"), "Reactivate Pressure Relief Device?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE Pressure Relief Device: {0}?", selectedName), "Reactivate Pressure Relief Device?",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 var res = await this.dataLib.ReactivatePressureReliefDevice(currentInactivePRDId.Value);

@@ -114,7 +114,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivateValveProp_ItemClick(object sender, ItemClickEventArgs e)
         {
             string name = this.grdValvePropsActive.GetSelectedStringValue("Name");
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Valve Property: " + name + "?"), "Deactivate Valve Property?",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE Valve Property: {0}?", name), "Deactivate Valve Property?",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 var res = await this.dataLib.DeactivateValveProperty(currentActiveValveProperty.Value);

@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiActivateValveProp_ItemClick(object sender, ItemClickEventArgs e)
         {
             string propName = grdValvePropsInactive.GetSelectedStringValue("Name");
-            if (XtraMessageBox.Show(string.Format("Are you sure you want to ACTIVATE Valve Property: " + propName + "?")
+            if (XtraMessageBox.Show(string.Format("Are you sure you want to ACTIVATE Valve Property: {0}?", propName)
                 , "reactivate Valve Property?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // The cast needs a current inactive selection; the confirmation above does not
@@ -117,7 +117,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
             // The id is read before the confirmation and the await, so the refocus below uses the
             // same id that was deactivated, even if the grid selection changes meanwhile.
             int selectedVBO = (int)this.currentActiveVBOReason;
-            if (XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE VBO Reason: " + volveReasonName + "?"),
+            if (XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE VBO Reason: {0}?", volveReasonName),
                                                         "Deactivate VBO Reason?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 ProcedureResult procRes = await this.dataLib.DeactivateVBOReason(selectedVBO);
@@ -144,7 +144,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         {
             string valveReasonName = this.grdVBOReasonsInactive.GetSelectedStringValue("ReasonName");
             int selectedVBO = (int)this.currentInactiveVBOReason;
-            if (XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE VBO Reason: " + valveReasonName + "?"),
+            if (XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE VBO Reason: {0}?", valveReasonName),
                                                         "Reactivate VBO Reason?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 ProcedureResult procRes = await this.dataLib.ReactivateVBOReason(selectedVBO);
@@ -251,7 +251,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiDeactivateVBOType_ItemClick(object sender, ItemClickEventArgs e)
         {
             string vboTypeName = grdVBOTypeActive.GetSelectedStringValue("VBOTypeName");
-            if (XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE VBO Type: " + vboTypeName + "?"),
+            if (XtraMessageBox.Show(string.Format("Are you sure you want to DEACTIVATE VBO Type: {0}?", vboTypeName),
                                                         "Deactivate VBO Type?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // Both grids are reloaded because the type moves from the active list to the
@@ -272,7 +272,7 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.Setups
         private async void bbiActivateVBOType_ItemClick(object sender, ItemClickEventArgs e)
         {
             string selectedName = this.grdVBOTypeInactive.GetSelectedStringValue("VBOTypeName");
-            if (XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE VBO Type: " + selectedName + "?"),
+            if (XtraMessageBox.Show(string.Format("Are you sure you want to REACTIVATE VBO Type: {0}?", selectedName),
                                                         "Reactivate VBO Type?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 ProcedureResult procRes = await this.dataLib.ReactivateVBOType((int)this.currentInactiveVBOTypeId);
