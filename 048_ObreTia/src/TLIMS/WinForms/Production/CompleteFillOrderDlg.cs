@@ -72,18 +72,26 @@ namespace ObreTia.TLIMS.WinForms.Production
 
                 if (dataLib != null)
                 {
-                    currentCloseFillOrderModel.CloneFromSource(await dataLib.GetFillOrder(currentCloseFillOrderModel.FillOrderId.Value));
+                    try
+                    {
+                        currentCloseFillOrderModel.CloneFromSource(await dataLib.GetFillOrder(currentCloseFillOrderModel.FillOrderId.Value));
 
-                    lueCompletedBy.Properties.DataSource = await dataLib.GetActiveUsersLookupList();
+                        lueCompletedBy.Properties.DataSource = await dataLib.GetActiveUsersLookupList();
 
-                    ObreTia.CoreBusinessLibrary.Identity.User currentUser = await dataLib.GetUser(appSession.UserName);
-                    // Set after the clone, so the signed-in user replaces any completed-by value
-                    // the clone copied.
-                    currentCloseFillOrderModel.PostFillCompletedByUserId = currentUser.UserId;
+                        ObreTia.CoreBusinessLibrary.Identity.User currentUser = await dataLib.GetUser(appSession.UserName);
+                        // Set after the clone, so the signed-in user replaces any completed-by value
+                        // the clone copied.
+                        currentCloseFillOrderModel.PostFillCompletedByUserId = currentUser.UserId;
 
-                    grdSummary.OpenRefreshData();
-                    // OK is enabled only when the loaded order reports it can be completed.
-                    btnOK.Enabled = currentCloseFillOrderModel.CanCompleteOrder;
+                        grdSummary.OpenRefreshData();
+                        // OK is enabled only when the loaded order reports it can be completed.
+                        btnOK.Enabled = currentCloseFillOrderModel.CanCompleteOrder;
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageDisplay.ShowException(ex, Text);
+                        btnOK.Enabled = false;
+                    }
                 }
 
                 // Bound after the loads so the controls show the loaded values and the user list.
