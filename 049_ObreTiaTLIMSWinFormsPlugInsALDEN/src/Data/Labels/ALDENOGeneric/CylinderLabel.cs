@@ -112,10 +112,10 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric
         public String NetWeightFullText => IsPressureFilled && !PrintWeightAndPressure ? "N/A" : NetWeightRoundedText + $" {this.WeightUOM}";
 
         /// <summary>
-        /// Strips "WO-" from the order number, so "WO-12345" becomes "12345". Throws if
-        /// ProductionOrderNumber is null.
+        /// Strips "WO-" from the order number, so "WO-12345" becomes "12345". A null
+        /// ProductionOrderNumber gives an empty lot number.
         /// </summary>
-        public String LotNumber => this.ProductionOrderNumber.Replace("WO-", "");
+        public String LotNumber => (this.ProductionOrderNumber ?? String.Empty).Replace("WO-", "");
 
         public CylinderLabel(ProductionLabel navProductionLabel)
         {
