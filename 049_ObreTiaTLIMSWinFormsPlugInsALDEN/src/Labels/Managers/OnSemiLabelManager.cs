@@ -586,6 +586,11 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 				MessageDisplay.DisplayError("Web Service Initialization Error: Service Jockey has not been initialized properly.", "Web Service Error");
 				SetProductionOrderInput();
 			}
+			if (currentProductionOrderHeader == null)
+			{
+				SetProductionOrderInput();
+				return;
+			}
 			// The batch quantity is the number of labels on the order, for example 12 cylinders
 			// gives 12. PrintLabel passes this value to every CylinderLabel it builds.
 			seBatchQty.EditValue = _prodOrderLabels.Count;
