@@ -894,6 +894,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             // The star-char flag is not read here; ceShouldEmbedStarChar_CheckedChanged writes it
             // into gfParamSet whenever it changes.
             gfParamSet.AdminOverridePhrase = teChallengePhrase.Text;
+            gfParamSet.ProdOrderSearchPrefix = teProdOrderSearchPrefix.Text;
             
             if (deParamsTUVDate.EditValue == null)
             {
