@@ -51,7 +51,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.Shared.Classes
                 if (torqueWrench == value)
                     return;                       // No change
                 torqueWrench = value;
-                NotifyPropertyChanged("TorqueWrenchName");
+                NotifyPropertyChanged("TorqueWrench");
             }
         }
         private string torqueWrench;
