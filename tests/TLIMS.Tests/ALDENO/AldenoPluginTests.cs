@@ -8,6 +8,7 @@ using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Templates;
 using ObreTia.WinForms.Forms;
 using Xunit;
+using GenericLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric.CylinderLabel;
 using MicronLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Micron.CylinderLabel;
 using WinFormsDlls = ObreTia.WinForms.Shell.DynamicLinkLibraryUtils;
 
@@ -51,6 +52,15 @@ namespace TLIMS.Tests.ALDENO {
             Assert.Equal("12345", record.LotNumber);
             Assert.Equal("LBS", record.WeightUOM);
             Assert.Equal(12.5, record.NetWeight);
+        }
+
+        // The generic label prints the description up to its second dash, dashes as spaces; a
+        // description with fewer dashes prints whole.
+        [Fact]
+        public void GenericLabelShortensTheDescriptionAtItsSecondDash() {
+            Assert.Equal("NITROGEN 5N", new GenericLabel(new ProductionLabel { MaterialDescription = "NITROGEN-5N-44L" }).ShortMaterialDescription);
+            Assert.Equal("NITROGEN 5N", new GenericLabel(new ProductionLabel { MaterialDescription = "NITROGEN-5N" }).ShortMaterialDescription);
+            Assert.Equal("ARGON", new GenericLabel(new ProductionLabel { MaterialDescription = "ARGON" }).ShortMaterialDescription);
         }
     }
 }

@@ -52,6 +52,15 @@ namespace TLIMS.Tests.Data047 {
             Assert.Equal(210m, limits.UpperRangeValue);
         }
 
+        // Loading a range-method limit set takes its percent, so the bounds follow the loaded one.
+        [Fact]
+        public void LoadingARangeLimitSetTakesItsPercent() {
+            var limits = new LimitSetModel { OperationMode = LimitSetOperationModes.RangeMethod, RangePercentage = 5m, TargetValue = 200m };
+            limits.LoadFromLimitSet(new LimitSetModel { OperationMode = LimitSetOperationModes.RangeMethod, RangePercentage = 10m, TargetValue = 200m });
+            Assert.True(limits.IsValueWithinLimitSet(215m, 200m));
+            Assert.Equal(220m, limits.UpperRangeValue);
+        }
+
         [Fact]
         public void LimitSetEditorFlagsReversedBoundsAndAMissingRangePercent() {
             var limits = new LimitSetModel { OperationMode = LimitSetOperationModes.SpecificValues, LowerValue = 20m, UpperValue = 10m };

@@ -14,7 +14,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ObreTia.Core;
 using ObreTia.Framework;
+using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC;
+using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.TLIMS.WinForms.EDI.COAs.Intel;
 using ObreTia.TLIMS.WinForms.QCLab.Conversions;
 using Xunit;
@@ -116,6 +118,28 @@ namespace TLIMS.Tests.PlugIns {
                     while (!server.Log.Contains("Convert_MeasuredValue")) await Task.Delay(50);
                 }, DialogResult.OK);
                 Assert.Contains("@pFromUOM='PPMV', @pToUOM='PPMW', @pComponentChemCode='NF3'", server.Log);
+            }
+        }
+
+        // Issue 49: OK on the cylinder test dialog before the cylinder has loaded keeps the dialog open, so
+        // its callers do not save an unloaded cylinder's test information; once loaded, OK closes it.
+        [Fact]
+        public void CylinderTestDialogAcceptsOkOnlyOnceTheCylinderIsLoaded() {
+            using (var server = new FakeServer(@"{
+                'Production.cp_cyl_000_Cylinder_GetInfo': {'tables': [{'columns': [['CylinderSerialId','int'],['CylinderNumber','nvarchar'],['TestTypeId','int'],['TestDate','datetime'],['TestValidYears','int'],['TestExpirationDate','datetime']], 'rows': [[5, 'C-5', 1, '2024-01-15', 10, '2034-01-15']]}]},
+                'Production.cp_cyl_999_CylinderIdentification_Setup_GetInfo': {'tables': [{'columns': [['ExpirationMonthsWindow','int']], 'rows': [[6]]}]},
+                '__default_empty_table__': true}"))
+            using (var dlg = new UpdateCylinderTestDlg(new AppSession(null, "TLIMS", "Local", server.ConnectionString) { SessionID = 1 }, 5, IdentificationSystems.None)) {
+                dlg.Show();
+                var ok = (SimpleButton)dlg.Controls.Find("btnOK", true)[0];
+                var number = (TextEdit)dlg.Controls.Find("teCylinderNumber", true)[0];
+                ok.PerformClick();
+                Assert.Equal(DialogResult.None, dlg.DialogResult);
+                Run(async () => {
+                    while (!"C-5".Equals(number.EditValue) || Application.OpenForms.Cast<Form>().Any(f => f.Modal)) await Task.Delay(50);
+                    ok.PerformClick();
+                }, DialogResult.OK);
+                Assert.Equal(DialogResult.OK, dlg.DialogResult);
             }
         }
     }

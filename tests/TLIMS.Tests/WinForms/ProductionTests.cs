@@ -1,10 +1,16 @@
 using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraBars.Navigation;
 using ObreTia.TLIMS.Data.LimitSets;
 using ObreTia.TLIMS.Data.Library.ChemCodes;
 using ObreTia.TLIMS.Data.Production;
 using ObreTia.TLIMS.Data.Production.Calculator;
 using ObreTia.TLIMS.Data.QCLab.Conversions;
+using ObreTia.TLIMS.WinForms.Production;
 using ObreTia.TLIMS.WinForms.QCLab.Conversions;
+using ObreTia.WinForms.Grid;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
@@ -140,6 +146,24 @@ namespace TLIMS.Tests.WinForms {
             using (var toPounds = new SimpleWeightConverterDlg(null, null)) {
                 Assert.Equal(SimpleWeightUOMs.KG, toPounds.CurrentWeightConversion.ConversionType);
                 Assert.Null(toPounds.CurrentWeightConversion.ConvertedValue);
+            }
+        }
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        // FillOrderManager's reports: on the Cancelled page they get the order selected in the
+        // cancelled list (its FillOrderId column) and its production reference.
+        [Fact]
+        public void ReportsOnTheCancelledPageGetTheSelectedCancelledOrder() {
+            using (var manager = new FillOrderManager()) {
+                var orders = new DataTable();
+                orders.Columns.Add("FillOrderId", typeof(int));
+                orders.Columns.Add("ProductionReference", typeof(string));
+                orders.Rows.Add(42, "PR-42");
+                Field<NORLAVEXGridControl>(manager, "grdCancelledFillOrders").AssignDataSource(orders);
+                Field<NavigationPane>(manager, "nvpMain").SelectedPage = Field<NavigationPage>(manager, "npCancelled");
+                manager.SetReportParameters();
+                Assert.Equal(new object[] { 42, "PR-42" }, manager.ReportParameters.Select(p => p.Value).ToArray());
             }
         }
     }

@@ -89,6 +89,21 @@ namespace TLIMS.Tests.Windows {
             Assert.Equal("-SNAB123" + IntelLabelUtils.MOD43CheckChar("-SNAB123"), label.BarcodeLine03);
         }
 
+        // An order and cylinder shorter than 13 characters make the whole lot, so line 2 still prints.
+        [Fact]
+        public void IntelLotTakesAShortOrderAndCylinderWhole() {
+            var label = new IntelLabel("SUP", Cylinder("C7", "WO-4711", null));
+            Assert.Equal("4711C7", label.IntelCompliantProductionOrderNumber);
+            Assert.StartsWith("+$4711C7", label.BarcodeLine02);
+        }
+
+        // Code 39 counts a space as 38, and a sum of 38 gives the space as check character.
+        [Fact]
+        public void Mod43CountsTheSpaceAs38() {
+            Assert.Equal("G", IntelLabelUtils.MOD43CheckChar("A B"));
+            Assert.Equal(" ", IntelLabelUtils.MOD43CheckChar("Y4"));
+        }
+
         // Code 39's MOD 43: the sum of the characters' values mod 43, case-insensitive.
         [Fact]
         public void Mod43CheckCharacterFollowsCode39() {
