@@ -536,6 +536,10 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
                             SetProductionOrderInput();
                         }
                     }
+                    else
+                    {
+                        SetProductionOrderInput();
+                    }
                 }
                 else
                 {
