@@ -61,12 +61,23 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 				// propagates to the caller.
 				try
 				{
-					// When the procedure returns no row, Dapper returns null here, so callers get
-					// null rather than the defaults set in the catch.
+					// When the procedure returns no row, Dapper returns null here, so the same
+					// defaults as in the catch are returned instead.
 					result = await conn.QueryFirstOrDefaultAsync<LastImportInfo>(
 						 sql: PlugInAppProcNames.cp_aldeno_erp_101_ProductionOrders_SynchRuns_GetLast,
 						 param: queryParameters,
 						 commandType: CommandType.StoredProcedure);
+
+					if (result == null)
+					{
+						result = new LastImportInfo
+						{
+							WasSuccessful = false,
+							ImportId = 0,
+							ImportDateTime = null,
+							ErrorMessages = "Not yet run. No data synched."
+						};
+					}
 				}
 				catch (Exception)
 				{
