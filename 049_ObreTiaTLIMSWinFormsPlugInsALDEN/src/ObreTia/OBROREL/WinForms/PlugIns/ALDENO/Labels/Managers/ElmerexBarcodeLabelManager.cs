@@ -303,7 +303,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
                         if (response.Data is List<ProductionLabel>) {
                             productionLabels = (List<ProductionLabel>)response.Data;
 
-                            if(productionLabels.Count > 0) 
+                            if(productionLabels.Count > 0 && dataLib.IsMaterialElmerexApproved(productionLabels[0].MaterialNumber)) 
                                 this.SetCurrentLabelsList(productionLabels);
 
                         }
@@ -335,11 +335,13 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
                     else {
                         MessageDisplay.DisplayError("Production Order #: " + aProductionOrderNumber + " does NOT exist.", "Production Order Not Found");
                         SetProductionOrderInput();
+                        return;
                     }
                 }
                 else {
                     MessageDisplay.DisplayError(string.Format("Web Service Error # API Response Code: {0} Status Information: {1}.", response.APIResponse.StatusCode, response.StatusDescription), "Web Service Error");
                     SetProductionOrderInput();
+                    return;
                 }
             }
             else {
@@ -361,6 +363,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
                         else
                             SetProductionOrderInput();
                     }
+                    else
+                        SetProductionOrderInput();
                 }
                 else
                     SetCurrentLabelsList(productionLabels);
