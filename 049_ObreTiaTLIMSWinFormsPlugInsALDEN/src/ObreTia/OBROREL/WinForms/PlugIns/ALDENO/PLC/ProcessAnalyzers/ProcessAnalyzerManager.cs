@@ -95,9 +95,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
         }
 
         #endregion
-        private void bbiUpdateConfig_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void bbiUpdateConfig_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UpdateConfig();
+            await UpdateConfig();
         }
 
         private void bbiViewTest_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -159,9 +159,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.PLC.ProcessAnalyzers
 
         #endregion
 
-        private void grdAnalyzerConfigs_DataRowDoubleClicked(object sender, GridDataRowEventArgs e)
+        private async void grdAnalyzerConfigs_DataRowDoubleClicked(object sender, GridDataRowEventArgs e)
         {
-            UpdateConfig();
+            await UpdateConfig();
         }
 
         /// <summary>
