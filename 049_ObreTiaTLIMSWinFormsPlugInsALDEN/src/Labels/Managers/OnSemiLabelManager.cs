@@ -534,10 +534,6 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 						if (labelsResult.Data is List<ProductionLabel>)
 						{
 							_prodOrderLabels = (List<ProductionLabel>)labelsResult.Data;
-							if (_prodOrderLabels.Count > 0)
-							{
-								SetCurrentLabelsList(_prodOrderLabels);
-							}
 						}
 					}
 					else
