@@ -440,7 +440,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 
         /// <summary>
         /// Makes two service calls, labels first and then the header. Each failure shows a message
-        /// and resets to order entry, and the method still goes on to the next step. The approval
+        /// and resets to order entry; after a labels failure the method still goes on. The approval
         /// check at the end uses only the labels from the first call. The header call only fills
         /// currentProductionOrderHeader.
         /// </summary>
@@ -462,11 +462,6 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
                         if (response.Data is List<ProductionLabel>)
                         {
                             productionLabels = (List<ProductionLabel>)response.Data;
-
-                            if (productionLabels.Count > 0)
-                            {
-                                SetCurrentLabelsList(productionLabels);
-                            }
                         }
                     }
                     else
@@ -504,12 +499,14 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
                     {
                         MessageDisplay.DisplayError("Production Order #: " + aProductionOrderNumber + " does NOT exist.", "Production Order Not Found");
                         SetProductionOrderInput();
+                        return;
                     }
                 }
                 else
                 {
                     MessageDisplay.DisplayError(string.Format("Web Service Error # API Response Code: {0} Status Information: {1}.", response.APIResponse.StatusCode, response.StatusDescription), "Web Service Error");
                     SetProductionOrderInput();
+                    return;
                 }
             }
             else
