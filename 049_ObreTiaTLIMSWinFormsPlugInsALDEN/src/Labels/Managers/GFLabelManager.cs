@@ -486,14 +486,6 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
                         if (prodOrderLabelsResponse.Data is List<ProductionLabel>)
                         {
                             productionLabels = (List<ProductionLabel>)prodOrderLabelsResponse.Data;
-
-                            if (productionLabels.Count > 0)
-                            {
-                                // SetCurrentLabelsList clears both lists first, so the second call
-                                // after the approval check replaces these rows rather than adding
-                                // to them.
-                                SetCurrentLabelsList(productionLabels);
-                            }
                         }
                     }
                     else
