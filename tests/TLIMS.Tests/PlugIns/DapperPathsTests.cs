@@ -7,15 +7,20 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Reflection;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
 using ObreTia.Core;
 using ObreTia.Framework;
 using ObreTia.TLIMS.Data.Cylinders;
 using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.WorkOrders;
 using ObreTia.TLIMS.WinForms.Cylinders;
 using ObreTia.TLIMS.WinForms.EDI.COAs.Intel;
 using ObreTia.TLIMS.WinForms.QCLab.Conversions;
@@ -140,6 +145,66 @@ namespace TLIMS.Tests.PlugIns {
                     ok.PerformClick();
                 }, DialogResult.OK);
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            }
+        }
+
+        // Issue 51: on a database where no production order sync has run, the sync screen shows the
+        // "not yet run" state rather than failing on the missing row.
+        [Fact]
+        public void WorkOrderSyncShowsNotRunBeforeTheFirstSync() {
+            using (var server = new FakeServer("{'__default_empty_table__': true}"))
+            using (var host = new Form()) {
+                var manager = new WorkOrderSyncManager { Dock = DockStyle.Fill };
+                host.Controls.Add(manager);
+                host.Show();
+                var errors = Field<BarStaticItem>(manager, "bsiErrorMessages");
+                Run(async () => {
+                    manager.InitializeManager(new AppSession(null, "TLIMS", "Local", server.ConnectionString) { SessionID = 1 });
+                    while (!server.Log.Contains("SynchRuns_GetLast") || errors.Caption != "Not yet run. No data synched.") await Task.Delay(50);
+                }, DialogResult.OK);
+                Assert.Equal("Not yet run. No data synched.", errors.Caption);
+                Assert.Equal("Not Run", Field<BarStaticItem>(manager, "bsiLastRunDateTime").Caption);
+            }
+        }
+
+        // Issue 51: an order whose material is not Micron-approved, with No to authorizing it, goes back to order
+        // entry with no labels loaded, so none of its cylinders can be printed.
+        [Fact]
+        public void MicronOrderOfAnUnapprovedMaterialIsNotLoadedWhenAuthorizingIsDeclined() {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/erp/";
+            probe.Stop();
+            // One OData answer serves the header, label, lot and item calls: two lots of material MAT-9.
+            byte[] odata = Encoding.UTF8.GetBytes("{\"value\": [{\"Source_No\": \"MAT-9\"}, {\"Source_No\": \"MAT-9\"}]}");
+            using (var erp = new HttpListener { Prefixes = { url } })
+            using (var server = new FakeServer(@"{
+                'dbo.cp_api_101_RestServices_ByApiServiceId_GetInfo': {'tables': [{'columns': [['RootUrl','nvarchar']], 'rows': [['" + url + @"']]}]},
+                'dbo.cp_api_100_AzureTokens_ByTokenId_GetInfo': {'tables': [{'columns': [['TenantId','nvarchar'],['ClientId','nvarchar'],['ClientSecret','nvarchar']], 'rows': [['tenant', 'client', 'secret']]}]},
+                'PlugIns.cp_aldeno_lbl_060_MicronParams_GetInfo': {'tables': [{'columns': [['ParamSetId','int']], 'rows': [[1]]}]},
+                '__default_empty_table__': true}"))
+            using (var host = new Form()) {
+                erp.Start();
+                // An http sign-in address is refused at once, so each token request fails without the retries to the internet.
+                Environment.SetEnvironmentVariable("AZURE_AUTHORITY_HOST", url);
+                Task.Run(() => { while (true) { HttpListenerContext c = erp.GetContext(); c.Response.OutputStream.Write(odata, 0, odata.Length); c.Response.Close(); } });
+                var manager = new MicronLabelManager { Dock = DockStyle.Fill };
+                host.Controls.Add(manager);
+                host.Show();
+                var order = Field<ButtonEdit>(manager, "beProductionOrder");
+                var printer = Field<ComboBoxEdit>(manager, "cbeLabelPrinter");
+                Run(async () => {
+                    manager.InitializeManager(new AppSession(null, "TLIMS", "Local", server.ConnectionString) { SessionID = 1 });
+                    while (printer.Properties.Appearance.BackColor.IsEmpty) await Task.Delay(50); // ConfigureData has run to its end
+                    order.EditValue = "7";
+                    order.PerformClick(order.Properties.Buttons[0]);
+                    while (!server.Log.Contains("MicronApprovedMaterials_GetInfo") || Application.OpenForms.Cast<Form>().Any(f => f.Modal)) await Task.Delay(50);
+                }, DialogResult.No);
+                Environment.SetEnvironmentVariable("AZURE_AUTHORITY_HOST", null);
+                Assert.Contains("@pMaterialNumber='MAT-9'", server.Log);
+                Assert.Equal(LabelDataEntryModes.ProductionOrderEntry, manager.DataEntryMode);
+                Assert.Null(Field<GridControl>(manager, "grdCylinders").DataSource);
+                Assert.False(Field<BarItem>(manager, "bbiPrintAllLabels").Enabled);
             }
         }
     }
