@@ -171,10 +171,7 @@ namespace TLIMS.Tests.PlugIns {
         // entry with no labels loaded, so none of its cylinders can be printed.
         [Fact]
         public void MicronOrderOfAnUnapprovedMaterialIsNotLoadedWhenAuthorizingIsDeclined() {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/erp/";
-            probe.Stop();
+            string url = "http://127.0.0.1:" + SAP.SoapListener.FreePort() + "/erp/";
             // One OData answer serves the header, label, lot and item calls: two lots of material MAT-9.
             byte[] odata = Encoding.UTF8.GetBytes("{\"value\": [{\"Source_No\": \"MAT-9\"}, {\"Source_No\": \"MAT-9\"}]}");
             using (var erp = new HttpListener { Prefixes = { url } })

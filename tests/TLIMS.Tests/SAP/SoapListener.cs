@@ -40,7 +40,7 @@ namespace TLIMS.Tests.SAP {
         /// <summary>An address on this machine where nothing answers.</summary>
         public static string ClosedUrl => "http://127.0.0.1:" + FreePort() + "/sap/";
 
-        static int FreePort() {
+        internal static int FreePort() {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
