@@ -1,3 +1,0 @@
-namespace ObreTia.TLIMS.Data.ProductFamilies
-{
-}
