@@ -212,7 +212,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
 
         #region menus
 
-        // MenuUpdateEventHandler is declared in TestController.3.cs (InstrumentWorkQueueMenuEventArgs, a
+        // MenuUpdateEventHandler is declared in TestController.MenuUpdateEventHandler.cs (InstrumentWorkQueueMenuEventArgs, a
         // ControllerMenuEventArgs, as StepTabController.ControllerMenuUpdate takes it).
 
         public event MenuUpdateEventHandler OnMenuUpdate;
