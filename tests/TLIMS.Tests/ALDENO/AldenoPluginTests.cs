@@ -16,7 +16,7 @@ namespace TLIMS.Tests.ALDENO {
     public class AldenoPluginTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
-        // 049's screens are BaseManagers, so the WinForms shell (030) creates them from the DLL by class name.
+        // ObreTia.TLIMS.WinForms.PlugIns.ALDENO's screens are BaseManagers, so the WinForms shell (ObreTia.WinForms) creates them from the DLL by class name.
         [Fact]
         public void WinFormsShellCreatesTheManagersFromTheDll() {
             foreach (string className in new[] {

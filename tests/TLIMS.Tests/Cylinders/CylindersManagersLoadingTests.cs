@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.Cylinders {
-    // The main program's shell creates the cylinder screens (031) from their DLL by class name, as its menu does.
+    // The main program's shell creates the cylinder screens (ObreTia.TLIMS.Cylinders) from their DLL by class name, as its menu does.
     public class CylindersManagersLoadingTests {
         const string Dll = "ObreTia.TLIMS.Cylinders.dll";
 

@@ -6,7 +6,7 @@ using ObreTia.TLIMS.Cylinders;
 using Xunit;
 
 namespace TLIMS.Tests.Cylinders {
-    // Issue 26 item 2: the leak-test dialog's cylinder editor gives its grid's BindingSource the order's cylinders; the grid shows their text.
+    // The leak-test dialog's cylinder editor gives its grid's BindingSource the order's cylinders; the grid shows their text.
     public class LeakTestCylindersEditorTests {
         [Fact]
         public void TheOrdersCylindersShowInTheGrid() {

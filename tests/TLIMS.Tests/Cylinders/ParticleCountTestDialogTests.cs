@@ -4,7 +4,7 @@ using ObreTia.TLIMS.Cylinders;
 using Xunit;
 
 namespace TLIMS.Tests.Cylinders {
-    // Issue 23 item 2: the particle-count dialog asks its test (a BasePrepTest) for the required fields.
+    // The particle-count dialog asks its test (a BasePrepTest) for the required fields.
     public class ParticleCountTestDialogTests {
         [Fact]
         public void OkIsRefusedWithoutInstrumentAndTesterAndAcceptedWhenFilled() {

@@ -12,7 +12,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.LabAssignments {
-    // Lab assignments (027) and the lab-assignment viewer (040): the screens the shell loads, and
+    // Lab assignments (ObreTia.TLIMS.LabAssignments) and the lab-assignment viewer (ObreTia.TLIMS.LabAssignments.Utils): the screens the shell loads, and
     // the COA, OOC and measured-analyte rules they run on records.
     public class LabAssignmentsTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
@@ -54,7 +54,7 @@ namespace TLIMS.Tests.LabAssignments {
             Assert.Equal(new[] { "RequestID" }, names);
         }
 
-        // 026's defect screens load the utilities DLL, create every class named *.LabAssignmentViewer
+        // ObreTia.TLIMS.Windows's defect screens load the utilities DLL, create every class named *.LabAssignmentViewer
         // and cast it to ILabAssignmentViewer (LabFailureDefectManagerDlg.GetLabAssignmentViewer).
         [Fact]
         public void TheDefectScreensFindTheLabAssignmentViewerByClassName() {

@@ -16,7 +16,7 @@ namespace TLIMS.Tests.MaterialRefs {
             return editor;
         }
 
-        // Issue 47: a code whose letter case was changed is the same row, updated, not deleted.
+        // A code whose letter case was changed is the same row, updated, not deleted.
         [Fact]
         public void ACodeWhoseCaseChangedIsUpdatedNotDeleted() {
             using (var editor = EditorWith("Na", "Fe")) {
@@ -27,7 +27,7 @@ namespace TLIMS.Tests.MaterialRefs {
             }
         }
 
-        // Issue 47: a row just added in the grid has no code yet; the row removed is still reported deleted.
+        // A row just added in the grid has no code yet; the row removed is still reported deleted.
         [Fact]
         public void ARemovedRowIsDeletedWhileANewRowHasNoCodeYet() {
             using (var editor = EditorWith("Na", "Fe")) {

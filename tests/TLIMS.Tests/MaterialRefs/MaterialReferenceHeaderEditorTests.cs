@@ -9,7 +9,7 @@ namespace TLIMS.Tests.MaterialRefs {
         static string Reference(string referenceID, string materialNumber) =>
             "{'__default_empty_table__': true, 'QCLab.cp_mat_01_MaterialReferences_GetInfo': {'tables': [{'columns': [['ReferenceID','nvarchar'], ['MaterialNumber','nvarchar']], 'rows': [['" + referenceID + "', '" + materialNumber + "']]}]}}";
 
-        // Issue 47: after a change to another reference the editors show, and edit, that reference.
+        // After a change to another reference the editors show, and edit, that reference.
         [Fact]
         public void TheEditorsShowTheReferenceChangedTo() {
             using (var server = new FakeServer(Reference("REF-1", "MAT-1")))

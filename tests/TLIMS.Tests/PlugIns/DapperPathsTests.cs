@@ -41,7 +41,7 @@ namespace TLIMS.Tests.PlugIns {
             }
         }
 
-        // Issue 19 item 3: an import on an instrument without calibration factors stores one row per test and
+        // An import on an instrument without calibration factors stores one row per test and
         // analyte, with the analyte's detector and chem code.
         [Fact]
         public void AgilentGCImportWithoutCalibrationsStoresEachAnalytesDetectorAndChemCode() {
@@ -63,7 +63,7 @@ namespace TLIMS.Tests.PlugIns {
 
         static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
-        // Issue 17 item 4: each certificate of a batch is built from its own cert's results.
+        // Each certificate of a batch is built from its own cert's results.
         [Fact]
         public void IntelCOABatchReadsEachCertsOwnParameters() {
             const string template = "{'tables': [{'columns': [['IntelMaterialId','int'],['MaterialId','int'],['AdjustedManufacturerPartNumber','nvarchar'],['ProductName','nvarchar'],['IntelPartNumber','nvarchar'],['IntelPartRevision','nvarchar']], 'rows': [[4, 30, 'MAT-30', 'Silane', 'IP-1', 'A']]}]}";
@@ -99,7 +99,7 @@ namespace TLIMS.Tests.PlugIns {
             }
         }
 
-        // Issue 22 item 3: the empty impurity look-up does not stop the calculator's bindings, so the component chosen is sent.
+        // The empty impurity look-up does not stop the calculator's bindings, so the component chosen is sent.
         [Fact]
         public void ConversionCalculatorSendsTheComponentChosen() {
             using (var server = new FakeServer(@"{
@@ -126,7 +126,7 @@ namespace TLIMS.Tests.PlugIns {
             }
         }
 
-        // Issue 49: OK on the cylinder test dialog before the cylinder has loaded keeps the dialog open, so
+        // OK on the cylinder test dialog before the cylinder has loaded keeps the dialog open, so
         // its callers do not save an unloaded cylinder's test information; once loaded, OK closes it.
         [Fact]
         public void CylinderTestDialogAcceptsOkOnlyOnceTheCylinderIsLoaded() {
@@ -148,7 +148,7 @@ namespace TLIMS.Tests.PlugIns {
             }
         }
 
-        // Issue 51: on a database where no production order sync has run, the sync screen shows the
+        // On a database where no production order sync has run, the sync screen shows the
         // "not yet run" state rather than failing on the missing row.
         [Fact]
         public void WorkOrderSyncShowsNotRunBeforeTheFirstSync() {
@@ -167,7 +167,7 @@ namespace TLIMS.Tests.PlugIns {
             }
         }
 
-        // Issue 51: an order whose material is not Micron-approved, with No to authorizing it, goes back to order
+        // An order whose material is not Micron-approved, with No to authorizing it, goes back to order
         // entry with no labels loaded, so none of its cylinders can be printed.
         [Fact]
         public void MicronOrderOfAnUnapprovedMaterialIsNotLoadedWhenAuthorizingIsDeclined() {

@@ -12,7 +12,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // The Draravo plug-ins (004) and the GeH4 eLog production step (034) as the shell loads and uses them.
+    // The Draravo plug-ins (ObreTia.TLIMS.PlugIns.Draravo) and the GeH4 eLog production step (ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4) as the shell loads and uses them.
     // (LogBookTestImporterDlg is no entry class: it is opened on a process analyzer data library and a step.)
     public class DraravoPlugInsTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));

@@ -12,8 +12,8 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // Fenvovan plug-ins (025: GC/FTIR importers, ZalreLor shipments, cylinder history; 044: the older
-    // shipment screen on 025's types) and the Zalsavan F2 production plug-in (035) as the shell loads
+    // Fenvovan plug-ins (ObreTia.TLIMS.PlugIns.Fenvovan: GC/FTIR importers, ZalreLor shipments, cylinder history; ObreTia.TLIMS.PlugIns.Fenvovan.ZalreLor: the older
+    // shipment screen on ObreTia.TLIMS.PlugIns.Fenvovan's types) and the Zalsavan F2 production plug-in (ObreTia.TLIMS.PlugIns.Zalsavan.F2Production) as the shell loads
     // and uses them.
     public class FenvovanZalsavanPlugInsTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));

@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // The GeH4 GC ChemStation run-file import plug-in (021) as the shell loads and uses it.
+    // The GeH4 GC ChemStation run-file import plug-in (ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC) as the shell loads and uses it.
     public class GeH4GCPlugInTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 

@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.PlugIns {
-    // Instrument and production plug-ins (017, 036, 037, 038, 039) as the shell loads and uses them.
+    // Instrument and production plug-ins (ObreTia.TLIMS.PlugIns.CYVANIX.Disposals, ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GC, ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs, ObreTia.TLIMS.PlugIns.LANVEMEX.Production, ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2) as the shell loads and uses them.
     public class PlugInsATests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 

@@ -4,7 +4,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPCerts;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The SAP certificate upload of 022 (SAPCertUploadService, SI_TLIMS_CoAUpload_Sync_Out).</summary>
+    /// <summary>The SAP certificate upload of ObreTia.TLIMS.ClientWebServices.SAPCerts (SAPCertUploadService, SI_TLIMS_CoAUpload_Sync_Out).</summary>
     public class CertUploadTests {
         static readonly XNamespace Supply = "urn:com.draravo.supply";
 

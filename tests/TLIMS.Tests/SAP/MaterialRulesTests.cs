@@ -9,7 +9,7 @@ using ObreTia.TLIMS.SAP.MaterialSpecs;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The SAP material rules that 002 checks and the material number 003 shows.</summary>
+    /// <summary>The SAP material rules that ObreTia.TLIMS.SAP.Materials checks and the material number ObreTia.TLIMS.SAP.MaterialSpecs shows.</summary>
     public class MaterialRulesTests {
         static string ErrorOf(IDXDataErrorInfo record, string propertyName) {
             var info = new ErrorInfo();

@@ -5,7 +5,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The SAP material header and specification requests of 043.</summary>
+    /// <summary>The SAP material header and specification requests of ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.</summary>
     public class MaterialSpecRequestsTests {
         static readonly XNamespace Supply = "urn:com.draravo.supply";
         static readonly XNamespace WinShuttle = "http://winshuttle.com/server/";

@@ -3,7 +3,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The spec version write of 043's SAPMaterialsDataLibrary.</summary>
+    /// <summary>The spec version write of ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec's SAPMaterialsDataLibrary.</summary>
     public class MaterialSpecWriteTests {
         // A spec header that the procedure refuses fails the write, and no component rows follow it.
         [Fact]

@@ -5,7 +5,7 @@ using ObreTia.TLIMS.ClientWebServices.SAPProductionTags;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The SAP cylinder-tag and delivery requests of 015 (MI_OS_TormeroRequestService).</summary>
+    /// <summary>The SAP cylinder-tag and delivery requests of ObreTia.TLIMS.ClientWebServices.SAPProductionTags (MI_OS_TormeroRequestService).</summary>
     public class ProductionTagsTests {
         static readonly XNamespace Fusion = "urn:draravo.com:xi:A_A2A_NA:SD:Fusion";
 

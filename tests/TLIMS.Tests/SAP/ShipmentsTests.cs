@@ -8,7 +8,7 @@ using TLIMS.Tests.Core;
 using Xunit;
 
 namespace TLIMS.Tests.SAP {
-    /// <summary>The SAP delivery request of 012 (WebServiceManger, MI_OS_DeliveryRequestService).</summary>
+    /// <summary>The SAP delivery request of ObreTia.TLIMS.ClientWebServices.SAPFenvovan (WebServiceManger, MI_OS_DeliveryRequestService).</summary>
     public class ShipmentsTests {
         [Fact]
         public void DeliveryRequestSendsTheTenDigitShipmentAndTheShipmentTablesHoldTheAnswer() {

@@ -8,7 +8,7 @@ using ObreTia.WinForms.Shell;
 using Xunit;
 
 namespace TLIMS.Tests.Shell {
-    // The newer shell (046's MainShell on 030's BaseShell) opening its menu items on tabs.
+    // The newer shell (ObreTia.TLIMS.Shell's MainShell on ObreTia.WinForms's BaseShell) opening its menu items on tabs.
     public class WinFormsShellTabsTests {
         private class ShellWithTabs : BaseShell {
             public string[] TabCaptions => dmMain.View.Documents.Select(d => d.Caption).ToArray();

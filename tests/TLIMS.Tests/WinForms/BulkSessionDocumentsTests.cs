@@ -8,7 +8,7 @@ using ObreTia.TLIMS.WinForms.BulkSessions;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
-    // BulkSessionController (048) asks the database before a document leaves its bulk session; the documents
+    // BulkSessionController (ObreTia.TLIMS.WinForms) asks the database before a document leaves its bulk session; the documents
     // control reads Cancel as soon as its OnDeletingDocument handler returns.
     public class BulkSessionDocumentsTests {
         [Fact]

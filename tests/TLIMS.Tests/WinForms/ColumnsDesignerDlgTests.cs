@@ -7,7 +7,7 @@ using ObreTia.WinForms.Designers;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
-    // The grid's "Format Column" dialog (030): edits made on its Extended Properties tab reach the
+    // The grid's "Format Column" dialog (ObreTia.WinForms): edits made on its Extended Properties tab reach the
     // column, and leaving that tab reloads the other tabs from the column.
     public class ColumnsDesignerDlgTests {
         static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);

@@ -8,7 +8,7 @@ using Xunit;
 using IntelLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Intel.CylinderLabel;
 
 namespace TLIMS.Tests.WinForms {
-    // IntelCOAManager (048 EDI) builds an IntelCOA per selected cert with CreateFreshCOA(cert, config,
+    // IntelCOAManager (ObreTia.TLIMS.WinForms EDI) builds an IntelCOA per selected cert with CreateFreshCOA(cert, config,
     // lot, template, parameters), sets the release type and calls SetXMLText; the XML text is saved
     // to OutputFileName.
     public class IntelCOATests {
@@ -71,7 +71,7 @@ namespace TLIMS.Tests.WinForms {
             Assert.Equal("COA_12-345_ADJ1234567_CYL_12345678_9001.xml", coa.OutputFileName);
         }
 
-        // Two cylinders of one lot print apart, and lot and cylinder read as on the same cylinder's Intel label (049).
+        // Two cylinders of one lot print apart, and lot and cylinder read as on the same cylinder's Intel label (ObreTia.TLIMS.WinForms.PlugIns.ALDENO).
         [Fact]
         public void CylinderAndLotPrintAsOnTheIntelLabel() {
             foreach (string cylinderNumber in new[] { "CYL0000001", "CYL0000002" }) {

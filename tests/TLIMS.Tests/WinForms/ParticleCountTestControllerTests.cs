@@ -10,11 +10,11 @@ using ObreTia.WinForms.Notes;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
-    // 048's particle count test screen: ../shared/tools/faketds.py (beside the checkout) takes its data calls.
+    // ObreTia.TLIMS.WinForms's particle count test screen: ../shared/tools/faketds.py (beside the checkout) takes its data calls.
     public class ParticleCountTestControllerTests {
         static void Set(object owner, string name, object value) => owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
 
-        // Issue 49: deleting a note of a test unlinks that note, not a document with the note's id.
+        // Deleting a note of a test unlinks that note, not a document with the note's id.
         [Fact]
         public void DeletingANoteUnlinksTheNote() {
             using (var server = new FakeServer("{'__default_empty_table__': true, 'Production.cp_cyl_206_ParticleCountTests_Notes_Delete': {'out': {'@ResultID': 0}}, 'Production.cp_cyl_207_ParticleCountTests_Documents_Delete': {'out': {'@ResultID': 0}}}"))

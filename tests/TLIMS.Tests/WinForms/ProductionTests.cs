@@ -14,7 +14,7 @@ using ObreTia.WinForms.Grid;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
-    // 048's production screens: the Peng-Robinson production calculator (AddEditProductionCalculatorDlg
+    // ObreTia.TLIMS.WinForms's production screens: the Peng-Robinson production calculator (AddEditProductionCalculatorDlg
     // binds a BaseCalculation) and the fill position's weights (AddEditPositionDlg over a FillPosition,
     // whose tare button converts through SimpleWeightConverterDlg).
     public class ProductionTests {

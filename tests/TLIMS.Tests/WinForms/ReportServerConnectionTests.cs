@@ -11,7 +11,7 @@ using ObreTia.WinForms.Reports;
 using Xunit;
 
 namespace TLIMS.Tests.WinForms {
-    // 030's report server connection, as PrintReportsDlg and the lab assignments' COA printing use it.
+    // ObreTia.WinForms's report server connection, as PrintReportsDlg and the lab assignments' COA printing use it.
     public class ReportServerConnectionTests {
         // A connected report server client whose server answers every parameter request with an error, later, as a server does.
         sealed class RefusingClient : IReportServerClient {

@@ -6,7 +6,7 @@ using Xunit;
 using WinFormsDlls = ObreTia.WinForms.Shell.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.WinForms {
-    // 048's screens: the WinForms shell (030) creates each manager from the built DLL by class name.
+    // ObreTia.TLIMS.WinForms's screens: the WinForms shell (ObreTia.WinForms) creates each manager from the built DLL by class name.
     public class WinFormsManagersTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 

@@ -13,7 +13,7 @@ using ObreTia.TLIMS.Windows.CalibrationChecks;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // 026's defects list (DefectsMgmt.GetCalCheckViewer) loads its DLL, creates the class named
+    // ObreTia.TLIMS.Windows's defects list (DefectsMgmt.GetCalCheckViewer) loads its DLL, creates the class named
     // *.CalCheckViewer as ICalCheckViewer and shows the defect's calibration check read-only;
     // ../shared/tools/faketds.py (beside the checkout) answers the check's load on a loopback port.
     public class CalCheckViewerTests {

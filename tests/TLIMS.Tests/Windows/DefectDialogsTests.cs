@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // 026's defects: a close date that is cleared and left is not cast to a date nor refused there
+    // ObreTia.TLIMS.Windows's defects: a close date that is cleared and left is not cast to a date nor refused there
     // (the error provider reports it as missing); an edit of a package defect keeps its valve texts.
     public class DefectDialogsTests {
         [Fact]

@@ -5,7 +5,7 @@ using ObreTia.TLIMS.Windows.Instruments.Viewers;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // 026's instrument screens: the instrument manager's editor tab and its properties view.
+    // ObreTia.TLIMS.Windows's instrument screens: the instrument manager's editor tab and its properties view.
     public class InstrumentScreensTests {
         // Delete Analyte on an editor whose analytes grid is empty (no row focused) does nothing.
         [Fact]

@@ -12,7 +12,7 @@ using IntelLabel = ObreTia.TLIMS.Data.Labels.Intel.CylinderLabel;
 using QuavilorLabel = ObreTia.TLIMS.Data.Labels.Quavilor.CylinderLabel;
 
 namespace TLIMS.Tests.Windows {
-    // 026's label managers fill a label template (an XtraReport) with label records made from the
+    // ObreTia.TLIMS.Windows's label managers fill a label template (an XtraReport) with label records made from the
     // lab assignment's cylinders; each field a layout names must be one its record has.
     public class LabelsTests {
         static IEnumerable<string> FieldsNamedBy(XtraReport layout) =>

@@ -8,7 +8,7 @@ using ObreTia.TLIMS.Windows.LimitSets;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // DevTest/LimitSetTester hosts 026's LimitSetEditor: the user defines a limit set, types a
+    // DevTest/LimitSetTester hosts ObreTia.TLIMS.Windows's LimitSetEditor: the user defines a limit set, types a
     // measured value and presses the value's button to see PASSED / FAILED / NA.
     public class LimitSetTesterTests {
         // The editor binds itself once its data is loaded; with no database the test binds it as that step does.

@@ -7,7 +7,7 @@ using ObreTia.TLIMS.Windows.MaterialReferences;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // 026's material reference screen: its Add Cylinder dialog (MatRefController.AddCylinder);
+    // ObreTia.TLIMS.Windows's material reference screen: its Add Cylinder dialog (MatRefController.AddCylinder);
     // ../shared/tools/faketds.py (beside the checkout) answers its loads on a loopback port.
     public class MatRefCylinderDialogTests {
         // The material number's lookup button (the designer's default, Ellipsis kind) opens the

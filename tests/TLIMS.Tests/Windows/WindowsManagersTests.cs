@@ -5,7 +5,7 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.Windows {
-    // 026's screens: the TLIMS shell (023) creates each manager from the built DLL by class name.
+    // ObreTia.TLIMS.Windows's screens: the TLIMS shell (ObreTia.TLIMS) creates each manager from the built DLL by class name.
     public class WindowsManagersTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 

@@ -4,8 +4,8 @@ using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Cylinders;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // Checks 047's cylinder and calibration records make, and a cylinder update's values as sent.
+namespace TLIMS.Tests.TLIMSData {
+    // Checks ObreTia.TLIMS.Data's cylinder and calibration records make, and a cylinder update's values as sent.
     public class CylinderAndCalibrationChecksTests {
         // A calibration cylinder fails its check only when its last volume or pressure is below the minimum.
         [Fact]

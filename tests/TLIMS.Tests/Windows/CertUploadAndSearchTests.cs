@@ -16,9 +16,9 @@ using Xunit;
 using FrameworkDlls = ObreTia.Framework.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.Windows {
-    // Issue 17: the COA upload's dates (022), the lab-assignment search (027) and the cylinder-history
-    // search (031).
-    public class Issue17SearchAndCertSlipsTests {
+    // The COA upload's dates (ObreTia.TLIMS.ClientWebServices.SAPCerts), the lab-assignment search (ObreTia.TLIMS.LabAssignments) and the cylinder-history
+    // search (ObreTia.TLIMS.Cylinders).
+    public class CertUploadAndSearchTests {
         static string Bin(string file) => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", file));
 
         // Runs the call while a timer answers each modal form it opens; gives the forms' titles in order.

@@ -2,8 +2,8 @@ using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges;
 using ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.ValveChanges.Classes;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // 026's valve change saves through 047's library: the dry turns and the Teflon-tape turns typed are sent each under its own name.
+namespace TLIMS.Tests.TLIMSData {
+    // ObreTia.TLIMS.Windows's valve change saves through ObreTia.TLIMS.Data's library: the dry turns and the Teflon-tape turns typed are sent each under its own name.
     public class ValveChangeTurnsTests {
         [Fact]
         public void AddAndUpdateSendTheTeflonTapeTurnsTyped() {

@@ -4,9 +4,9 @@ using ObreTia.Data;
 using ObreTia.TLIMS.Data.Products;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // 048's SpecificationDlg hands the specification's precursors to the impurity being added.
-    public class Issue19PrecursorTests {
+namespace TLIMS.Tests.TLIMSData {
+    // ObreTia.TLIMS.WinForms's SpecificationDlg hands the specification's precursors to the impurity being added.
+    public class SpecificationPrecursorTests {
         [Fact]
         public void APrecursorAnotherImpurityUsesIsRefused() {
             var spec = new ProductSpecification { Impurities = new List<IProductImpurity> { new ProductImpurity { ChemCode = "HF", PrecursorComponentChemCode = "WF6" } } };

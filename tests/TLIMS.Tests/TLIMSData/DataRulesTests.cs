@@ -5,8 +5,8 @@ using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LimitSets;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // Rules 047's records check without the database.
+namespace TLIMS.Tests.TLIMSData {
+    // Rules ObreTia.TLIMS.Data's records check without the database.
     public class DataRulesTests {
         static string ErrorOf(IDXDataErrorInfo record, string propertyName) {
             var info = new ErrorInfo();

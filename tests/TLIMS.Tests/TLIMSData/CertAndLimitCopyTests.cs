@@ -4,7 +4,7 @@ using ObreTia.TLIMS.Data.LabAssignments.Certs;
 using ObreTia.TLIMS.Data.Types;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
+namespace TLIMS.Tests.TLIMSData {
     public class CertAndLimitCopyTests {
         // EditResultSetAnalyteDlg keeps OK from closing while a field has an error, so a typed COA
         // description (chem code description off) must show none; only an empty one does.

@@ -2,7 +2,7 @@ using ObreTia.TLIMS.Data.Library.Measurements;
 using BaseAnalyteReading = ObreTia.TLIMS.Data.Root.Library.Measurements.BaseAnalyteReading;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
+namespace TLIMS.Tests.TLIMSData {
     // Root/Library/Measurements: the measured concentration follows the reading chosen for the response calculation.
     public class AnalyteReadingRecalcTests {
         [Fact]

@@ -17,8 +17,8 @@ using ObreTia.TLIMS.Data.Production;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Ovens.Models;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // The editors' rules that 047's records check without the database, one group per data folder.
+namespace TLIMS.Tests.TLIMSData {
+    // The editors' rules that ObreTia.TLIMS.Data's records check without the database, one group per data folder.
     public class FolderRulesTests {
         static string ErrorOf(IDXDataErrorInfo record, string propertyName) {
             var info = new ErrorInfo();

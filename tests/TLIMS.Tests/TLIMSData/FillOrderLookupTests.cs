@@ -1,7 +1,7 @@
 using ObreTia.TLIMS.Data.Production;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
+namespace TLIMS.Tests.TLIMSData {
     // Production: a fill order the procedure does not find comes back as null, which the screens test for.
     public class FillOrderLookupTests {
         [Fact]

@@ -3,7 +3,7 @@ using ObreTia.TLIMS.Data.Root.Bakeouts.Classes;
 using ObreTia.TLIMS.Data.Root.Bakeouts.Enums;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
+namespace TLIMS.Tests.TLIMSData {
     // Root/Bakeouts: a run entered by its start and end counts every hour between them.
     public class BakeoutRunTimeTests {
         [Fact]

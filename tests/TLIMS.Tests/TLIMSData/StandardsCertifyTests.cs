@@ -1,8 +1,8 @@
 using ObreTia.TLIMS.Data.Standards;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
-    // The standards screens certify a standard's components through 047's library; the procedure's outcome comes back.
+namespace TLIMS.Tests.TLIMSData {
+    // The standards screens certify a standard's components through ObreTia.TLIMS.Data's library; the procedure's outcome comes back.
     public class StandardsCertifyTests {
         [Fact]
         public void CertifyComponentsReportsTheProceduresFailure() {

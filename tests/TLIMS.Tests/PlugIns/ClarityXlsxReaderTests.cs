@@ -11,7 +11,7 @@ using ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.Classes;
 using Xunit;
 
 namespace TLIMS.Tests.PlugIns {
-    public class Issue19SlipsTests {
+    public class ClarityXlsxReaderTests {
         // The Clarity .xlsx import: each result row's date and time make its run date. (ReadFile
         // first checks the cylinder with the database, so the result table is read from here on.)
         [Fact]

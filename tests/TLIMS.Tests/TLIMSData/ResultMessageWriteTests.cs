@@ -9,7 +9,7 @@ using ObreTia.TLIMS.Data.Labels;
 using ObreTia.TLIMS.Data.Printing;
 using Xunit;
 
-namespace TLIMS.Tests.Data047 {
+namespace TLIMS.Tests.TLIMSData {
     // A Dapper write sends its result message parameter and reads back what the server returns;
     // ../shared/tools/faketds.py (beside the checkout) stands in for SQL Server on a loopback port.
     public class ResultMessageWriteTests {
