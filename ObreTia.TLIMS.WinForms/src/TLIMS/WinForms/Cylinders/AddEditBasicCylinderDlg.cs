@@ -408,7 +408,7 @@ namespace ObreTia.TLIMS.WinForms.Cylinders
 						{
 							TextListItemName = newPart,
 							TextListItemDescription = newPart,
-							TextListId = 1115
+							TextListId = (int)TextListNames.Valve_Properties_PartNumbers
 						});
 					}
 
