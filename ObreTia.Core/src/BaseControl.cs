@@ -209,7 +209,7 @@ namespace ObreTia.Core
 		}
 
 
-		// The older screens of 026 pass the control property, source and field, with or without the
+		// The older screens of ObreTia.TLIMS.Windows pass the control property, source and field, with or without the
 		// formatting flag; like the overload taking a source and field, the source then updates on every change.
 		protected System.Windows.Forms.Binding GetNewEditValueBinding(string aControlPropertyName, System.Windows.Forms.BindingSource aBindingSource, string aDataFieldNameToBind)
 		{

@@ -1,4 +1,4 @@
-// Written for the build recovery: no file held CalendarMonths, which the defect dialogs of 026 bind to
+// The months of the year as a look-up list, which the defect dialogs of ObreTia.TLIMS.Windows bind to
 // their valve-manufacture month look-ups (ValueMember MonthNumber, DisplayMember LongMonthName).
 using System;
 using System.Data;

@@ -39,7 +39,7 @@ namespace ObreTia.Core
 		MoveUp = Up,
 		MoveDown = Down,
 		MoveBottom = Bottom,
-		// Names the gas services shuttle (031) uses for the same moves in its assigned list.
+		// Names the gas services shuttle (ObreTia.TLIMS.Cylinders) uses for the same moves in its assigned list.
 		TopOfAssignedList = Top,
 		UpInAssignedList = Up,
 		DownInAssignedList = Down,

@@ -12,7 +12,7 @@ namespace ObreTia.Core
     {
         /// <summary>
         /// The text of the value's Description attribute, or the value's name when it has none.
-        /// Also callable as an extension (value.GetEnumDescription()), as the cert dialog (026) does.
+        /// Also callable as an extension (value.GetEnumDescription()), as the cert dialog (ObreTia.TLIMS.Windows) does.
         /// </summary>
         public static string GetEnumDescription(this Enum value)
         {

@@ -11,7 +11,7 @@ namespace ObreTia.Core
         Closed,
         // A record removed; last so the values above keep their numbers.
         Deleted,
-        // Older names callers (031) use for the same changes.
+        // Older names callers (ObreTia.TLIMS.Cylinders) use for the same changes.
         Update = Updated,
         CHANGED = Updated,
         DataModified = Updated,

@@ -8,7 +8,7 @@ namespace ObreTia.Data
 {
   /// <summary>
   /// Asks who confirms an operation, when, and why, and fills an IConfirmOperation with the answers
-  /// (written from its callers in 027, 033, 035 and 042, beside ConfirmOperation and its
+  /// (written from its callers in ObreTia.TLIMS.LabAssignments, ObreTia.TLIMS.MetalAssignments, ObreTia.TLIMS.PlugIns.Zalsavan.F2Production and ObreTia.TLIMS.MaterialRefs, beside ConfirmOperation and its
   /// "ConfirmOperationDlg_" strings). OK closes the dialog only when the operation has no errors.
   /// </summary>
   public class ConfirmOperationDlg : XtraForm

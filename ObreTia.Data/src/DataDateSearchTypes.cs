@@ -25,7 +25,7 @@ namespace ObreTia.Data {
         Between=(int)DataSearchTypes.Between,
         // Date and time of day together (the search dialog's second date option).
         DateEqualsTime,
-        // Older names callers (047) use for the same search types.
+        // Older names callers (ObreTia.TLIMS.Data) use for the same search types.
         Equal = Equals,
         ExactMatch = Equals,
         DateEquals = Equals,

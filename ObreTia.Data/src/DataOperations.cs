@@ -14,23 +14,23 @@ namespace ObreTia.Data {
         Delete,
         View,
         Custom,
-        // The user record's checks (014 BaseUser) tell an edit of a user and a change of its
+        // The user record's checks (ObreTia.Framework BaseUser) tell an edit of a user and a change of its
         // password apart; they come last so the values above keep their numbers.
         Modify,
         ChangePassword,
         // No operation in progress (records checked by ReportRecord and others); last so the
         // values above keep their numbers.
         None,
-        // Older names callers (030) use for the same operations.
+        // Older names callers (ObreTia.WinForms) use for the same operations.
         Add = Create,
         Insert = Create,
         Update = Edit,
-        // Older names callers (042) use for the same operations.
+        // Older names callers (ObreTia.TLIMS.MaterialRefs) use for the same operations.
         ADD = Create,
         UPDATE = Edit,
         FormAdd = Create,
         FormUpdate = Edit,
-        // Older names callers (047) use for the same operations.
+        // Older names callers (ObreTia.TLIMS.Data) use for the same operations.
         New = Create,
         Inserted = Create,
         InsertOnNew = Create,
@@ -46,7 +46,7 @@ namespace ObreTia.Data {
         Modifying = Edit,
         EditRecord = Edit,
         Change = Edit,
-        // Names the OBROREL lab-assignment records (027) check: a record being created, and an
+        // Names the OBROREL lab-assignment records (ObreTia.TLIMS.LabAssignments) check: a record being created, and an
         // existing one being edited.
         NewRecord = Create,
         EditingExisting = Edit,
@@ -54,35 +54,35 @@ namespace ObreTia.Data {
         // being edited.
         Copy = None + 1,
         DataDefinition = None + 2,
-        // Names the ALDENO plug-ins (049) use: one record inserted or updated, and a record
+        // Names the ALDENO plug-ins (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) use: one record inserted or updated, and a record
         // only viewed.
         SingleInsert = Create,
         SingleUpdate = Edit,
-        // A record edited on its own in a dialog (017 disposal log).
+        // A record edited on its own in a dialog (ObreTia.TLIMS.PlugIns.CYVANIX.Disposals disposal log).
         IndependentEdit = Edit,
         Unchanged = View,
-        // Names the cylinders part (031) uses: older spellings of create and edit, a record being
+        // Names the cylinders part (ObreTia.TLIMS.Cylinders) uses: older spellings of create and edit, a record being
         // closed, and an oven whose control limits (not its data) are being edited.
         doAdd = Create,
-        // The ZalreLor add-cylinder dialog (025) marks its new record this way.
+        // The ZalreLor add-cylinder dialog (ObreTia.TLIMS.PlugIns.Fenvovan) marks its new record this way.
         doInsert = Create,
-        // The F2 production plug-in (035): a record read from the database, not yet changed.
+        // The F2 production plug-in (ObreTia.TLIMS.PlugIns.Zalsavan.F2Production): a record read from the database, not yet changed.
         Select = View,
         Editing = Edit,
         doCreate = Create,
         doUpdate = Edit,
         EDIT = Edit,
-        // The add path of 026's GC detector dialog.
+        // The add path of ObreTia.TLIMS.Windows's GC detector dialog.
         SELECT = Create,
         Close = None + 3,
         ControlLimits = None + 4,
-        // The name 048's control-limit editors use for no operation in progress.
+        // The name ObreTia.TLIMS.WinForms's control-limit editors use for no operation in progress.
         NoOperation = None,
-        // Names the lab-assignment screens (027) use: a new record added, an existing one updated.
+        // Names the lab-assignment screens (ObreTia.TLIMS.LabAssignments) use: a new record added, an existing one updated.
         AddNew = Create,
         AddNewRecord = Create,
         UpdateExistingRecord = Edit,
-        // Older names callers (004) use for the same operations.
+        // Older names callers (ObreTia.TLIMS.PlugIns.Draravo) use for the same operations.
         oprInsert = Create,
         oprUpdate = Edit,
         NEW = Create

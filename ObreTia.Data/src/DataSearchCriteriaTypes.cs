@@ -17,13 +17,13 @@ namespace ObreTia.Data {
 
         [Description("Double Search Criteria")]
         DoubleValue,
-        // Older name callers (047) use for a text search.
+        // Older name callers (ObreTia.TLIMS.Data) use for a text search.
         StringSearch = TextValue,
-        // Name the cylinder prep search (031) uses for a text search.
+        // Name the cylinder prep search (ObreTia.TLIMS.Cylinders) uses for a text search.
         String = TextValue,
-        // Older name callers (042) use for a text search.
+        // Older name callers (ObreTia.TLIMS.MaterialRefs) use for a text search.
         CriteriaText1 = TextValue,
-        // Name the lab-assignment search (027) uses for a text search.
+        // Name the lab-assignment search (ObreTia.TLIMS.LabAssignments) uses for a text search.
         Text = TextValue
     }
 }

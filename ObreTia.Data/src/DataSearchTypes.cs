@@ -60,7 +60,7 @@ namespace ObreTia.Data {
         /// </summary>
         [Description("Ends With")]
         EndsWith,
-        // Older names callers (047) use for the same search types.
+        // Older names callers (ObreTia.TLIMS.Data) use for the same search types.
         Equal = Equals,
         EqualTo = Equals,
         BeginsWith = StartsWith,
@@ -69,18 +69,18 @@ namespace ObreTia.Data {
         LessThanEqual = LessThanEquals,
         LessThanEqualTo = LessThanEquals,
         LessThanOrEqual = LessThanEquals,
-        // Name the cylinder prep search (031) uses: a value picked from a list, matched exactly.
+        // Name the cylinder prep search (ObreTia.TLIMS.Cylinders) uses: a value picked from a list, matched exactly.
         FromList = Equals,
-        // Older name callers (042) use for an exact match.
+        // Older name callers (ObreTia.TLIMS.MaterialRefs) use for an exact match.
         Search_Exact = Equals,
-        // Older names the material reference search dialog (026) uses.
+        // Older names the material reference search dialog (ObreTia.TLIMS.Windows) uses.
         [Description("Starts With")]
         BeginMatch = StartsWith,
         [Description("Equals(=)")]
         ExactMatch = Equals,
         [Description("Ends With")]
         EndMatch = EndsWith,
-        // The lab-assignment search (027): the criteria text is a filter expression of its own.
+        // The lab-assignment search (ObreTia.TLIMS.LabAssignments): the criteria text is a filter expression of its own.
         [Description("Expression")]
         Expression = 10
     }

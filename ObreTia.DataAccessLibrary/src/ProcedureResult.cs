@@ -39,7 +39,7 @@ namespace ObreTia.DataAccessLibrary
         }
 
         /// <summary>
-        /// The ObreTia.Data libraries (019, 047) return their own ProcedureResult; screens written
+        /// The ObreTia.Data libraries (ObreTia.Data, ObreTia.TLIMS.Data) return their own ProcedureResult; screens written
         /// against this one take it as the same outcome: code, message, exception, level and tag.
         /// </summary>
         public static implicit operator ProcedureResult(ObreTia.Data.Root.ProcedureResult aResult)

@@ -15,7 +15,7 @@ namespace ObreTia.DataAccessLibrary
 		Exception,
 		// The name most callers test a successful call against; the same value as OK.
 		Success = OK,
-		// Older names the ALDENO plug-ins (049) test results against, for the same values.
+		// Older names the ALDENO plug-ins (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) test results against, for the same values.
 		Successful = OK,
 		CompletedSuccessfully = OK,
 		DataFound = OK,
@@ -30,7 +30,7 @@ namespace ObreTia.DataAccessLibrary
 		DataError = Failed,
 		ErrorMessage = Failed,
 		ExceptionError = Exception,
-		// Names the Fenvovan instrument plug-ins (025) test results against: a call that returned
+		// Names the Fenvovan instrument plug-ins (ObreTia.TLIMS.PlugIns.Fenvovan) test results against: a call that returned
 		// its value (e.g. a new run session ID) succeeded; a processing error is a failure.
 		Value = OK,
 		SuccessfulOperation = OK,

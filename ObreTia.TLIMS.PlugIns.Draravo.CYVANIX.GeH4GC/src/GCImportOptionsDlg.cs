@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
     /// Asks what to do with a test whose GC run files were already imported; the caller reads the
     /// choice from OptionsSelection after the dialog closes (0 shows the stored read results, 1
     /// imports more files). Written from GCChemStationRunFileImport, on the F2 System plug-in's
-    /// options dialog (028), which asks the same question.
+    /// options dialog (ObreTia.TLIMS.PlugIns.Alpha.F2System), which asks the same question.
     /// </summary>
     public class GCImportOptionsDlg : BaseAddEditRecordDialog
     {

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4GC
   /// One GeH4 GC ChemStation run report as read from its text file, or as stored for an injection
   /// of a lab-assignment test. The injection keys come from BaseInjection; the report fields are
   /// the ones GeH4GCDataLibrary stores and loads (written from those calls, with the fields of the
-  /// GC plug-in's read result, 036 BaseGCReadResult, which reads the same report layout).
+  /// GC plug-in's read result, ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GC BaseGCReadResult, which reads the same report layout).
   /// Every value is nullable or a string, so a field that could not be read stays null.
   /// </summary>
   public class GeH4GCReadResult : BaseInjection

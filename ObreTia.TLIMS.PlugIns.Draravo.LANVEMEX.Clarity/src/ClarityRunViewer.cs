@@ -6,7 +6,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.LANVEMEX.Clarity
     /// <summary>
     /// Viewer of one imported Clarity run: its analyte readings as tiles beside its time/voltage
     /// chromatogram. Set Connection and SessionID before calling ChangeRunID.
-    /// (Written for ClarityImportsViewerDlg, which opens one per run; no file of the part held it.)
+    /// (Written for ClarityImportsViewerDlg, which opens one per run.)
     /// </summary>
     public class ClarityRunViewer : BaseDataControl
     {

@@ -12,7 +12,7 @@ namespace ObreTia.Framework.Enums
 		/// </summary>
 		Deleting    = 3,
 		Deleted     = 4,
-		// Older names the notes and documents controls (026) raise for the same events.
+		// Older names the notes and documents controls (ObreTia.TLIMS.Windows) raise for the same events.
 		NoteAdded    = Added,
 		ValueChanged = Updated,
 		NoteDeleting = Deleting,

@@ -1,5 +1,5 @@
 // The completed-event delegates of the ProdDraravoCertZM012 proxy, which its service class and event-args
-// types name but no file of the first commit holds; written in the generated proxy's style.
+// types name; written in the generated proxy's style.
 namespace ObreTia.TLIMS.ClientWebServices.SAPCerts.ProdDraravoCertZM012 {
     
     /// <remarks/>

@@ -1,5 +1,5 @@
-// The settings class the SAP certificate proxies read their default addresses from; no file of
-// the first commit holds it. The addresses point at this machine: each request sets the proxy's
+// The settings class the SAP certificate proxies read their default addresses from.
+// The addresses point at this machine: each request sets the proxy's
 // Url from its SAP web service parameters before the call.
 namespace ObreTia.TLIMS.ClientWebServices.SAPCerts.Properties {
     

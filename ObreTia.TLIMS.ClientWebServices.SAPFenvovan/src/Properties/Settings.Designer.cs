@@ -1,5 +1,5 @@
 // The settings class the MI_OS_DeliveryRequestService proxy (Reference.cs) and WebServiceManger
-// read; no file of the first commit holds it. The service address points at this machine:
+// read. The service address points at this machine:
 // WebServiceManger sets the proxy's Url from the SAP web service parameters before each call.
 namespace ObreTia.TLIMS.ClientWebServices.SAPFenvovan.Properties {
     

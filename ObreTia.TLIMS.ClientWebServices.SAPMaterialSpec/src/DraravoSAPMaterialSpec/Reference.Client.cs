@@ -1,7 +1,7 @@
 // The client and the component (ZM002) and impurity (ZM003) row types of the Draravo material item
 // service (synchronous outbound interface SI_TLIMS_MaterialItem_Sync_Out, namespace
 // urn:com.draravo.supply) that SAPDraravoSingleMaterialSpecRequest calls; the request and response
-// types stand in FenvovanSAPMaterialSpec/Reference.cs, these in no file of the first commit.
+// types stand in FenvovanSAPMaterialSpec/Reference.cs.
 // Written in the style of the program's other SAP XI proxies, with the members the callers use.
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.DraravoSAPMaterialSpec {
     using System.Xml.Serialization;

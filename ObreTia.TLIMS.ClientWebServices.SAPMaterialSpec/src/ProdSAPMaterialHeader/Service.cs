@@ -1,6 +1,6 @@
 // The WinShuttle query service RNA_CSCM_Lims_Single_Material_Header (SAP material master header, MARA) that
-// SAPMaterialMARARequest calls for a parameter set of type Prod; no file of the first commit
-// holds its proxy. Written in the style of the program's other WinShuttle proxies
+// SAPMaterialMARARequest calls for a parameter set of type Prod; this file holds its
+// proxy, written in the style of the program's other WinShuttle proxies
 // (TestSAPMaterialSpecRequest/Service.cs), with the members SAPMaterialMARARequest uses.
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.ProdSAPMaterialHeader {
     using System.Diagnostics;

@@ -1,6 +1,6 @@
 // The production twin of the TestSAPMaterialSpecRequest proxy (WinShuttle query service
 // RNA_CSCM_Lims_Single_Material), which SAPMaterialSpecRequest calls for a parameter set of type
-// Production and no file of the first commit holds. The service publishes the same contract as
+// Production. The service publishes the same contract as
 // its test twin, so this is that proxy under the production service's names.
 namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.ProdSAPMaterialSpecRequest {
     using System.Diagnostics;

@@ -1,5 +1,5 @@
 // The settings class the MI_OS_TormeroRequestService proxy reads its default address from
-// (Reference.cs); no file of the first commit holds it. The address points at this machine:
+// (Reference.cs). The address points at this machine:
 // each request sets the proxy's Url from its SAP web service parameters before the call.
 namespace ObreTia.TLIMS.ClientWebServices.SAPProductionTags.Properties {
     

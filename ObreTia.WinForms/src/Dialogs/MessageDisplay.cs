@@ -101,7 +101,7 @@ namespace ObreTia.WinForms.Dialogs
         }
 
         // The same two messages for the results of the ObreTia.Data libraries, which the older
-        // screens of 026 pass.
+        // screens of ObreTia.TLIMS.Windows pass.
         public static void ShowException(ObreTia.Data.Root.ProcedureResult aResult, string aTitle)
         {
             if (aResult == null) return;
@@ -122,7 +122,7 @@ namespace ObreTia.WinForms.Dialogs
         }
 
         /// <summary>
-        /// Shows the outcomes of several ObreTia.Data procedure calls (026's calibration curve
+        /// Shows the outcomes of several ObreTia.Data procedure calls (ObreTia.TLIMS.Windows's calibration curve
         /// controller collects them) one after another in one message.
         /// </summary>
         public static void ShowProperty(System.Collections.Generic.IEnumerable<ObreTia.Data.Root.ProcedureResult> aResults, string aTitle)

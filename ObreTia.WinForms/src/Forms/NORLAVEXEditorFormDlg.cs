@@ -378,7 +378,7 @@ namespace ObreTia.WinForms.Forms
 
         /// <summary>
         /// Binding with the given formatting flag and the source updated as the property changes
-        /// (the overload 008's BaseForm has; 026's location dialogs call it).
+        /// (the overload ObreTia.Core's BaseForm has; ObreTia.TLIMS.Windows's location dialogs call it).
         /// </summary>
         protected Binding GetNewEditValueBinding(string aControlPropertyName, BindingSource aBindingSource, string aDataFieldNameToBind, bool formattingEnabled)
         {

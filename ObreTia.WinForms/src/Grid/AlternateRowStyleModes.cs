@@ -11,7 +11,7 @@ namespace ObreTia.WinForms.Grid
         None = 0,
         ApplyOddRow = 1,
         ApplyEvenRow = 2,
-        // Names the ALDENO plug-in screens (049) give in their designers: the standard grid
+        // Names the ALDENO plug-in screens (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) give in their designers: the standard grid
         // look has no alternate rows; a "green bar" or row striping styles the odd rows.
         Default = None,
         Empty = None,
@@ -22,7 +22,7 @@ namespace ObreTia.WinForms.Grid
         Row = ApplyOddRow,
         GreenBar = ApplyOddRow,
         EvenRows = ApplyEvenRow,
-        // Names the TLIMS WinForms screens (048) give in their designers: striping names style the
+        // Names the ObreTia.TLIMS.WinForms screens give in their designers: striping names style the
         // odd rows, "even" names the even rows, and names of no striping turn it off.
         Always = ApplyOddRow,
         Both = ApplyOddRow,
@@ -67,15 +67,15 @@ namespace ObreTia.WinForms.Grid
         PreviewRow = None,
         SelectedRowAppearance = None,
         SortAndFilter = None,
-        // Named by the TLIMS Windows calibration chart (026).
+        // Named by the ObreTia.TLIMS.Windows calibration chart.
         ShowOnRowsWithoutPreviews = ApplyEvenRow,
-        // Name the material reference manager (026) gives in its designer.
+        // Name the material reference manager (ObreTia.TLIMS.Windows) gives in its designer.
         AlternateStylingOff = None,
-        // Names the lab-assignment screens (027) give in their designers.
+        // Names the lab-assignment screens (ObreTia.TLIMS.LabAssignments) give in their designers.
         Office2007 = ApplyOddRow,
         ZEBRA_STRIPES = ApplyOddRow,
         Grid = None,
-        // Names the Draravo plug-in screens (004) give in their designers: striping names style the
+        // Names the Draravo plug-in screens (ObreTia.TLIMS.PlugIns.Draravo) give in their designers: striping names style the
         // odd rows, names of even rows the even rows.
         Alternate = ApplyOddRow,
         AlternateRowColor = ApplyOddRow,
@@ -86,7 +86,7 @@ namespace ObreTia.WinForms.Grid
         UseStyleBrush = ApplyOddRow,
         DifferentFirstTwoRows = ApplyOddRow,
         AlternateRowInEvenRows = ApplyEvenRow,
-        // Names the Fenvovan instrument plug-in screens (025) give: the grid's alternate-row
+        // Names the Fenvovan instrument plug-in screens (ObreTia.TLIMS.PlugIns.Fenvovan) give: the grid's alternate-row
         // appearance styles the odd rows; "use configuration" keeps the standard look.
         AlternateRows = ApplyOddRow,
         Custom = ApplyOddRow,

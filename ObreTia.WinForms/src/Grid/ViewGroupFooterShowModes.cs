@@ -11,7 +11,7 @@ namespace ObreTia.WinForms.Grid
         Hidden = 0,
         VisibleIfExpanded = 2,
         VisibleAlways = 1,
-        // Names the ALDENO plug-in screens (049) give in their designers: the grid's own
+        // Names the ALDENO plug-in screens (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) give in their designers: the grid's own
         // behaviour shows no group footer.
         Default = Hidden,
         Grid = Hidden,
@@ -19,7 +19,7 @@ namespace ObreTia.WinForms.Grid
         Visible = VisibleAlways,
         GroupFooter = VisibleIfExpanded,
         ViewIfHasData = VisibleIfExpanded,
-        // Names the TLIMS WinForms screens (048) give in their designers: names of showing footers
+        // Names the ObreTia.TLIMS.WinForms screens give in their designers: names of showing footers
         // show them always, names tied to expanded groups show them when expanded, the rest hide them.
         AllGroups = VisibleAlways,
         Always = VisibleAlways,
@@ -42,19 +42,19 @@ namespace ObreTia.WinForms.Grid
         Empty = Hidden,
         Hide_All = Hidden,
         Never = Hidden,
-        // Named by the TLIMS Windows calibration screens (026).
+        // Named by the ObreTia.TLIMS.Windows calibration screens.
         GroupFooters = VisibleIfExpanded,
-        // Name the product families manager (026) gives: the footer shown after each group's rows.
+        // Name the product families manager (ObreTia.TLIMS.Windows) gives: the footer shown after each group's rows.
         VisibleAfterGroupRow = VisibleAlways,
-        // Names the lab-assignment screens (027) give in their designers.
+        // Names the lab-assignment screens (ObreTia.TLIMS.LabAssignments) give in their designers.
         VisibleInGroupRow = VisibleAlways,
         SUMMARY_NEVER = Hidden,
-        // Names the Draravo plug-in screens (004) give in their designers.
+        // Names the Draravo plug-in screens (ObreTia.TLIMS.PlugIns.Draravo) give in their designers.
         GroupFootersInGroupRows = VisibleIfExpanded,
         ShowAlways = VisibleAlways,
         TopAndBottom = VisibleAlways,
         NoGroupFooter = Hidden,
-        // Named by the Fenvovan FTIR injection selector (025): summaries shown on collapsed groups too.
+        // Named by the Fenvovan FTIR injection selector (ObreTia.TLIMS.PlugIns.Fenvovan): summaries shown on collapsed groups too.
         SummaryWhenCollapsed = VisibleAlways
     }
 

@@ -1,6 +1,6 @@
 namespace ObreTia.WinForms.Office
 {
-    // Written for the recovery: WorkBook.cs calls InitializeComponent and keeps the components
+    // WorkBook.cs calls InitializeComponent and keeps the components
     // field and Dispose itself, so this part only lays out the empty panel.
     partial class WorkBook
     {

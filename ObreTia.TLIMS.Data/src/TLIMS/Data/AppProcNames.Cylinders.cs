@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the cylinders part (031) uses, valued by the same rule as the rest of the class.
+    /// Procedure and parameter names the cylinders part (ObreTia.TLIMS.Cylinders) uses, valued by the same rule as the rest of the class.
     /// </summary>
     public static partial class AppProcNames
     {

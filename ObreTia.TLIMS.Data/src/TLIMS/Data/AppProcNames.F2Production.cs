@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the Zalsavan F2 production plug-in (035) takes from this class, valued
+    /// Procedure and parameter names the Zalsavan F2 production plug-in (ObreTia.TLIMS.PlugIns.Zalsavan.F2Production) takes from this class, valued
     /// by the same rule as the rest of the class.
     /// </summary>
     public static partial class AppProcNames

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the lab-assignment and EDI screens of 048 call, numbered and
+    /// Procedure and parameter names the lab-assignment and EDI screens of ObreTia.TLIMS.WinForms call, numbered and
     /// valued by the same rule as the rest of the class (cp_lab QCLab, cp_edi EDI).
     /// </summary>
     public static partial class AppProcNames

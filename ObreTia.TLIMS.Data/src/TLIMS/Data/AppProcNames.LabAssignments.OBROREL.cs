@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the OBROREL lab-assignment screens and records of 027 call,
+    /// Procedure and parameter names the OBROREL lab-assignment screens and records of ObreTia.TLIMS.LabAssignments call,
     /// valued by the same rule as the rest of the class (cp_lab QCLab, cp_sap Common).
     /// </summary>
     public static partial class AppProcNames

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the lab-assignment screens of 027 call, valued by the same rule
+    /// Procedure and parameter names the lab-assignment screens of ObreTia.TLIMS.LabAssignments call, valued by the same rule
     /// as the rest of the class (cp_lab QCLab, a parameter "@" and the name after cpp_).
     /// </summary>
     public static partial class AppProcNames

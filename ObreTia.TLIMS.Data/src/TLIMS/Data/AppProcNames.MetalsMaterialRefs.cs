@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Stored procedures and parameters that the metal assignment (033) and material reference (042)
+    /// Stored procedures and parameters that the metal assignment (ObreTia.TLIMS.MetalAssignments) and material reference (ObreTia.TLIMS.MaterialRefs)
     /// parts call, under the names their code gives them (procedures in the QCLab schema like their
     /// cp_lab_/cp_mat_ siblings; parameter names are the name after "_cpp_" with a leading "@").
     /// </summary>

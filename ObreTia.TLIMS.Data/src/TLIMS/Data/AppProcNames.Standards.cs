@@ -1,5 +1,5 @@
-// Written for the build recovery: the procedures of the gas standards and standard products that
-// the TLIMS Windows standards screens (026) call through StandardsDataLibrary by standard or
+// The procedures of the gas standards and standard products that
+// the ObreTia.TLIMS.Windows standards screens call through StandardsDataLibrary by standard or
 // product name; the names follow the GasStandard procedures of the same screens
 // (cp_cal_20_GasStandards_LookupList_InService, cp_cal_23_GasStandard_AssignedInstruments_Add,
 // cp_cal_25_GasStandard_Products_LookupList).

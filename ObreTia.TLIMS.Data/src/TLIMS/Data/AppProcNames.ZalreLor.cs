@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// Procedure and parameter names the ZalreLor shipments plug-in (025) uses; its procedures sit in the
+    /// Procedure and parameter names the ZalreLor shipments plug-in (ObreTia.TLIMS.PlugIns.Fenvovan) uses; its procedures sit in the
     /// [PlugIns] schema, as its own PlugInAppProcNames.cp_cym_03_Shipment_Line_Cylinders_OverrideCylinderID does.
     /// </summary>
     public static partial class AppProcNames

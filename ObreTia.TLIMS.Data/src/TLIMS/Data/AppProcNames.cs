@@ -3090,7 +3090,7 @@ namespace ObreTia.TLIMS.Data
         public const string _cpp_pCalibrationDate = "@pCalibrationDate";
 
 
-        // Names the 026 screens and data libraries call that this list did not hold (procedure names
+        // Names the ObreTia.TLIMS.Windows screens and data libraries call that this list did not hold (procedure names
         // from the constant names; another spelling of an existing constant points at it).
         public const string _cp_cal_23_GasStandard_AssignedInstruments_Add = "[dbo].[cp_cal_23_GasStandard_AssignedInstruments_Add]";
         public const string _cp_cal_23_GasStandard_AssignedInstruments_Delete = "[dbo].[cp_cal_23_GasStandard_AssignedInstruments_Delete]";

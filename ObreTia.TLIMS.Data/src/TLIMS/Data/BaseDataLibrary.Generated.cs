@@ -22,13 +22,13 @@ namespace ObreTia.TLIMS.Data
         /// Column-name fields share the "_tf_" prefix and hold the bare column name with no "@".
         /// This separates them from the "_cpp_" parameter names further down.
         /// </summary>
-        // Audit, list and user columns 026's InstrumentDataLibrary and its lists read.
+        // Audit, list and user columns ObreTia.TLIMS.Windows's InstrumentDataLibrary and its lists read.
         public string _tf_LastModifiedBy = "LastModifiedBy";
         public string _tf_LastModifiedDate = "LastModifiedDate";
         public string _tf_LastModifiedApp = "LastModifiedApp";
         public string _tf_LastModifiedHost = "LastModifiedHost";
         public string _tf_RecordVersion = "RecordVersion";
-        // Creation columns 027's milestone reader reads.
+        // Creation columns ObreTia.TLIMS.LabAssignments's milestone reader reads.
         public string _tf_CreatedBy = "CreatedBy";
         public string _tf_CreatedDate = "CreatedDate";
         public string _tf_SortOrder = "SortOrder";

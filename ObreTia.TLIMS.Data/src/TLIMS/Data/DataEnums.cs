@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Data
         FAILED = 2,
         CORRECTED = 3,
         CERTIFIED = 4,
-        // The name 027's lab-assignment cylinders start with before their status is read.
+        // The name ObreTia.TLIMS.LabAssignments's lab-assignment cylinders start with before their status is read.
         Unknown = NONE
     }
 
@@ -37,7 +37,7 @@ namespace ObreTia.TLIMS.Data
         [Description("Creation of New Cylinder")]
         NewCylinderIdentity = 3,
 
-        // Names the cylinders part (031) uses: a cylinder picked by its identified ID only, and
+        // Names the cylinders part (ObreTia.TLIMS.Cylinders) uses: a cylinder picked by its identified ID only, and
         // one picked from identified and non-validated numbers both.
         ByID = SelectRequireIdentity,
         Both = SelectAny
@@ -73,14 +73,14 @@ namespace ObreTia.TLIMS.Data
         Receiving = 9,
         F2PkgDefect = 10,
         F2TestFailure = 11,
-        // Older names callers (042) use for the same defect types.
+        // Older names callers (ObreTia.TLIMS.MaterialRefs) use for the same defect types.
         LabPackaging = LabPkgDefect,
         LabAnalysis = LabFailure,
         FinalQC = FinalQCFailure,
         CylinderPreparation = CylinderPrep,
         FillFailures = FillFailure,
         CalCheck = CalibrationCheck,
-        // Other names the older screens of 026 use for the same defect types.
+        // Other names the older screens of ObreTia.TLIMS.Windows use for the same defect types.
         Undefined = -1,
         Cylinder = CylinderPrep,
         CylinderPreparationDefect = CylinderPrep,
@@ -108,7 +108,7 @@ namespace ObreTia.TLIMS.Data
         F2AnalysisDefect = F2TestFailure,
         F2_Analysis = F2TestFailure,
         CylinderAnalysis11651 = F2TestFailure,
-        // Closing an F2 analysis defect (026's F2 defect manager) is the F2 test failure type;
+        // Closing an F2 analysis defect (ObreTia.TLIMS.Windows's F2 defect manager) is the F2 test failure type;
         // the cause dialog's designer default names no type of this plant.
         CloseF2Analysis = F2TestFailure,
         TubeMill = Undefined
@@ -155,7 +155,7 @@ namespace ObreTia.TLIMS.Data
     {
         Component = 0,
         Impurity = 1,
-        // A metals (element) result of a material reference (027).
+        // A metals (element) result of a material reference (ObreTia.TLIMS.LabAssignments).
         Element = 2
     }
     #endregion enums

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data
 {
     /// <summary>
-    /// The count badges of the instrument and calibration curve screens of 026, on the same rule as
+    /// The count badges of the instrument and calibration curve screens of ObreTia.TLIMS.Windows, on the same rule as
     /// the others: 0 to 9 pick the digit badge, above 9 the nine-plus badge, a negative count the
     /// plain image.
     /// </summary>

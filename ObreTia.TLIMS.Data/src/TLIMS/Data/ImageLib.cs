@@ -681,7 +681,7 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
-        /// The certificate badge under the name the product family screens (026) use for their
+        /// The certificate badge under the name the product family screens (ObreTia.TLIMS.Windows) use for their
         /// control limit versions page; the same images as GetCOAsSVG.
         /// </summary>
         public static byte[] GetCertsSVG(int theCount) => GetCOAsSVG(theCount);

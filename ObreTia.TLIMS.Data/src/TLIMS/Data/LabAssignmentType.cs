@@ -13,7 +13,7 @@ public enum LabAssignmentTypes
   Qualification = 4,
   Recertification = 5,
   LabStudy = 6,
-  // The name 027's lab-assignment record starts with: production assignments are the ones certified by COA.
+  // The name ObreTia.TLIMS.LabAssignments's lab-assignment record starts with: production assignments are the ones certified by COA.
   COA = Production
 }
 public static class LabAssignmentTypeUtils

@@ -42,7 +42,7 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
-        /// The lab-assignment screens of 048 open the dialog on their session and read the chosen
+        /// The lab-assignment screens of ObreTia.TLIMS.WinForms open the dialog on their session and read the chosen
         /// material back from NewMaterialSelection.
         /// </summary>
         public MaterialSelectionDlg(ObreTia.Framework.AppSession anAppSession, Products.IMaterialSelection anExistingSelection)

@@ -11,12 +11,12 @@ public enum MethodKinds
   SourceFinalPull,
   SourceCylinderPull,
   MetalsPull,
-  // The names the lab-assignment screens of 027 give the same kinds.
+  // The names the lab-assignment screens of ObreTia.TLIMS.LabAssignments give the same kinds.
   InstrumentTest = InstrumentMeasured,
   MaterialSourcePuller = SourceFinalPull,
   AssignmentCylindersPuller = SourceCylinderPull,
   MetalsSelector = MetalsPull,
-  // Kinds of a test's method that 027 tells apart (read by name).
+  // Kinds of a test's method that ObreTia.TLIMS.LabAssignments tells apart (read by name).
   Manual,
   Gas,
   SmplPrep,

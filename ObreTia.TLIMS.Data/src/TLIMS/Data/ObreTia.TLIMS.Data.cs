@@ -454,12 +454,12 @@ namespace ObreTia.TLIMS.Data
         Calibration,
         CalibrationCheck,
 
-        // Other names the older screens of 026 use.
+        // Other names the older screens of ObreTia.TLIMS.Windows use.
         Cal = Calibration,
         CalibrationLog = Calibration,
         CalCheck = CalibrationCheck,
         CalCheckLog = CalibrationCheck,
-        // The designer default of 026's custom field designer dialog (a log of its own kind).
+        // The designer default of ObreTia.TLIMS.Windows's custom field designer dialog (a log of its own kind).
         Custom
     }
 
@@ -471,7 +471,7 @@ namespace ObreTia.TLIMS.Data
         CalibrationCheckAnalyte,
         // Older name for the calibration header.
         Calibration = CalibrationHeader,
-        // The names the TLIMS Windows calibration and calibration check screens (026) give the headers.
+        // The names the ObreTia.TLIMS.Windows calibration and calibration check screens give the headers.
         InstrumentCalibration = CalibrationHeader,
         CalibrationChecks = CalibrationCheckHeader
     }
@@ -607,7 +607,7 @@ namespace ObreTia.TLIMS.Data
         [Description("Specific To UOM")]
         ToUOM = 3,
 
-        // Other names the older converter screen of 026 uses.
+        // Other names the older converter screen of ObreTia.TLIMS.Windows uses.
         MeasurementTypeList = User,
         ValueToConvertInFrom = FromUOM,
         ValueToConvertInTo = ToUOM
@@ -636,7 +636,7 @@ namespace ObreTia.TLIMS.Data
         Concentration = 8,
         [Description("Temperature")]
         Temp = 9,
-        // Name the UOM conversion editor (026) uses for weight units.
+        // Name the UOM conversion editor (ObreTia.TLIMS.Windows) uses for weight units.
         [Description("Weight")]
         Mass = Weight,
     }
@@ -681,7 +681,7 @@ namespace ObreTia.TLIMS.Data.CalCurves
         Calculated = 1,
         Cancelled = 2,
         Inactive = 3,
-        // The name 026's calibration curve controller uses for a curve still being built.
+        // The name ObreTia.TLIMS.Windows's calibration curve controller uses for a curve still being built.
         OPEN = Creating
     }
 
@@ -937,7 +937,7 @@ namespace ObreTia.TLIMS.Data.Controls.Instrument
         Failure,
         [Description("Exception Encountered")]
         Exception,
-        // Names the Draravo parsers (004) use for the same statuses.
+        // Names the Draravo parsers (ObreTia.TLIMS.PlugIns.Draravo) use for the same statuses.
         NotStarted = None,
         Created = None,
         Unknown = None,
@@ -1054,7 +1054,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         MainListNonActive,
         DetailViewClosed,
         DetailViewOpen,
-        // The button states of 026's older instrument manager (its switch needs them distinct).
+        // The button states of ObreTia.TLIMS.Windows's older instrument manager (its switch needs them distinct).
         Nothing,
         Reacivate,
         Deactivate,
@@ -1083,7 +1083,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         CalCheckAnalyteIntFields,
         CalCheckAnalyteTextFields,
 
-        // Other names the older screens of 026 use for the same lists.
+        // Other names the older screens of ObreTia.TLIMS.Windows use for the same lists.
         CalibrationBool = CalBoolFields,
         InstrumentCalibrationLogSetupBoolFields = CalBoolFields,
         CalibrationABool = CalAnalyteBoolFields,
@@ -1123,7 +1123,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         Default,
         GCInstrument,
         Rack,
-        // Other names the older screens of 026 use.
+        // Other names the older screens of ObreTia.TLIMS.Windows use.
         GasChromatograph = GCInstrument,
         GC_Instrument = GCInstrument,
         RackLoader = Rack,
@@ -1165,7 +1165,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         PercentDowntime, 
         CommercialRisk,
         RiskProducts,
-        // The names 026's older instrument screens pass (the lookup sends the name to the
+        // The names ObreTia.TLIMS.Windows's older instrument screens pass (the lookup sends the name to the
         // procedure, so they stay distinct).
         Capex,
         Downtime,
@@ -1180,7 +1180,7 @@ namespace ObreTia.TLIMS.Data.Instruments
     {
         Assigned,
         NotAssigned,
-        // Other names the older screens of 026 use: a list to pick from for assigning (not yet
+        // Other names the older screens of ObreTia.TLIMS.Windows use: a list to pick from for assigning (not yet
         // assigned), and one to pick from for removing (assigned).
         SelectToAssign = NotAssigned,
         Assign = NotAssigned,

@@ -11,7 +11,7 @@ public enum SampleSourceSystems
   MATREF = 2,
   PRODORD = 3,
   METALS = 4,
-  // A sample log entry (009) whose source is not known yet.
+  // A sample log entry (ObreTia.TLIMS.Sampling) whose source is not known yet.
   Undefined = -1
 }
 public static class SampleSourceSystemsUtils

@@ -2615,7 +2615,7 @@ namespace ObreTia.TLIMS.Data
         }
 
         /// <summary>
-        /// The full name of this library's session user (027's milestone editor stamps it as the
+        /// The full name of this library's session user (ObreTia.TLIMS.LabAssignments's milestone editor stamps it as the
         /// creator); an empty string when the server gives none or cannot be reached.
         /// </summary>
         public string GetUserFullName()

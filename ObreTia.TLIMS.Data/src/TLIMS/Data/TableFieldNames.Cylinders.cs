@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Field names the cylinders part (031) uses (column name = name without the tf_ prefix, as the rest of the class).
+/// Field names the cylinders part (ObreTia.TLIMS.Cylinders) uses (column name = name without the tf_ prefix, as the rest of the class).
 /// </summary>
 public static partial class TableFieldNames
 {

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Field names the Zalsavan F2 production plug-in (035) uses (column name = name without the tf_ prefix, as the rest of the class).
+/// Field names the Zalsavan F2 production plug-in (ObreTia.TLIMS.PlugIns.Zalsavan.F2Production) uses (column name = name without the tf_ prefix, as the rest of the class).
 /// </summary>
 public static partial class TableFieldNames
 {

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Column names the OBROREL lab-assignment lists and records of 027 read, in the older "_tf_" spelling
+/// Column names the OBROREL lab-assignment lists and records of ObreTia.TLIMS.LabAssignments read, in the older "_tf_" spelling
 /// (each value is the column name).
 /// </summary>
 public static partial class TableFieldNames

@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Column names the lab-assignment screens of 027 read: each value is the name after tf_.
+/// Column names the lab-assignment screens of ObreTia.TLIMS.LabAssignments read: each value is the name after tf_.
 /// </summary>
 public static partial class TableFieldNames
 {

@@ -1,8 +1,8 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Column names under the older "_tf_" spelling that the metal assignment (033), material
-/// reference (042), documents (011) and locations (029) parts use; each value is the bare column name, as in BaseDataLibrary.
+/// Column names under the older "_tf_" spelling that the metal assignment (ObreTia.TLIMS.MetalAssignments), material
+/// reference (ObreTia.TLIMS.MaterialRefs), documents (ObreTia.TLIMS.Documents) and locations (ObreTia.TLIMS.Locations) parts use; each value is the bare column name, as in BaseDataLibrary.
 /// </summary>
 public static partial class TableFieldNames
 {

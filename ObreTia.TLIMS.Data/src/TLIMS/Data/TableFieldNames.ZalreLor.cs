@@ -1,7 +1,7 @@
 namespace ObreTia.TLIMS.Data;
 
 /// <summary>
-/// Field names the ZalreLor shipments plug-in (025) uses (column name = name without the tf_ prefix, as the rest of the class).
+/// Field names the ZalreLor shipments plug-in (ObreTia.TLIMS.PlugIns.Fenvovan) uses (column name = name without the tf_ prefix, as the rest of the class).
 /// </summary>
 public static partial class TableFieldNames
 {

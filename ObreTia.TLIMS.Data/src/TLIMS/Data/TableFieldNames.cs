@@ -992,7 +992,7 @@ public static partial class TableFieldNames
     public const string tf_PairId = "PairId";
     public const string tf_SymptomId = "SymptomId";
 
-    // Used by 026 (ObreTia.TLIMS.Windows).
+    // Used by ObreTia.TLIMS.Windows.
     public const string tf_GroupName = "GroupName";
     public const string tf_MaintSymptomGroupId = "MaintSymptomGroupId";
     public const string tf_MaintSymptomId = "MaintSymptomId";
@@ -1529,7 +1529,7 @@ public static partial class TableFieldNames
     public const string _tf_RecordVersion = "RecordVersion";
     public const string _tf_ZipPostalCode = "ZipPostalCode";
 
-    // Used by 026 (ObreTia.TLIMS.Windows).
+    // Used by ObreTia.TLIMS.Windows.
     public const string _tf_ActionDescription = "ActionDescription";
     public const string _tf_ActionID = "ActionID";
     public const string _tf_ActionStatus = "ActionStatus";
@@ -1653,7 +1653,7 @@ public static partial class TableFieldNames
 
     #endregion Older spelling with a leading underscore
 
-    // Field names the 026 screens use that this list did not hold.
+    // Field names the ObreTia.TLIMS.Windows screens use that this list did not hold.
     public const string _tf_CalibrationId = tf_CalibrationId;
     public const string _tf_CapexRiskPriority = "CapexRiskPriority";
     public const string _tf_ChartName = "ChartName";

@@ -749,7 +749,7 @@ namespace ObreTia.TLIMS.LabAssignments
 
         /// <summary>
         /// Works the measured value out from reading #1 and the analyte's calibration (response
-        /// factor, or the linear or quadratic curve), as the analyte readings of 047 do
+        /// factor, or the linear or quadratic curve), as the analyte readings of ObreTia.TLIMS.Data do
         /// (BaseAnalyteReading.CalculateConcentration); the instrument plug-ins call it once their
         /// readings are set. Does nothing unless the concentration is marked calculated and not
         /// directly input, so a typed-in value is never overwritten; a missing input leaves it null.

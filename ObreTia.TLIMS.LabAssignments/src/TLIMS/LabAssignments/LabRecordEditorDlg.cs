@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.LabAssignments
     /// Base of the lab-assignment dialogs that edit one record (a step's instrument or priority,
     /// a test or step to reopen, a status item, ...): the record's values in a property grid on
     /// the main tab, OK and Cancel below. OK is refused while the record reports errors through
-    /// IDXDataErrorInfo. Written for the dialogs whose designer halves the first commit lacks.
+    /// IDXDataErrorInfo. Used by the dialogs that have no designer half.
     /// </summary>
     public class LabRecordEditorDlg : BaseAddEditRecordDialog
     {

@@ -24,7 +24,7 @@ namespace ObreTia.TLIMS.Data.AppSystem {
         ValvePartNumbers = 1115,
         Carriers = 1116,
         ImageTypes = 1117,
-        // Names 048's analyte editor uses for the analyte lists above.
+        // Names ObreTia.TLIMS.WinForms's analyte editor uses for the analyte lists above.
         Analytes_CalFrequency = CalibrationFrequencies,
         Analytes_MsaStatus = MSAStatus,
         Analytes_CipStatus = CIPStatus,

@@ -20,7 +20,7 @@ namespace ObreTia.TLIMS.Data.CalibrationChecks
         {
         }
 
-        #region Add cal check lookups (the TLIMS Windows add-check and reading dialogs of 026)
+        #region Add cal check lookups (the ObreTia.TLIMS.Windows add-check and reading dialogs)
 
         /// <summary>
         /// The user of the given session (name and details), or null when the procedure returns no

@@ -1,5 +1,5 @@
-// Written for the build recovery: the list views, notes, documents, reference calibration charts,
-// defects and ZALRAREL charts that the TLIMS Windows calibration screens (026) read through
+// The list views, notes, documents, reference calibration charts,
+// defects and ZALRAREL charts that the ObreTia.TLIMS.Windows calibration screens read through
 // CalibrationDataLibrary, in the style of the rest of the class and of CalCheckDataLibrary.
 using Dapper;
 using System;
@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 {
     public partial class CalibrationDataLibrary
     {
-        #region List views (026 calibration screens)
+        #region List views (ObreTia.TLIMS.Windows calibration screens)
 
         /// <summary>
         /// The milestones of a calibration (the same list as GetCalibrationMilstones).

@@ -1,5 +1,5 @@
-// Written for the build recovery: no file held CalibrationDataLibrary, which the calibration screens of
-// 026 and 048 create with (connection string, session id). Its methods are the ones those screens call,
+// CalibrationDataLibrary, which the calibration screens of
+// ObreTia.TLIMS.Windows and ObreTia.TLIMS.WinForms create with (connection string, session id). Its methods are the ones those screens call,
 // in the style of CalCheckDataLibrary; the stored-procedure names follow the method names.
 using Dapper;
 using System;
@@ -319,7 +319,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
                     queryParameters.Add(AppProcNames._cpp_pUseGasFlow4, aCalibration.UseGas4Flow); queryParameters.Add(AppProcNames._cpp_pGas4FlowValue, aCalibration.Gas4FlowValue);
                     queryParameters.Add(AppProcNames._cpp_pCalibrationDate, aCalibration.CalibrationDate);
                     queryParameters.Add(AppProcNames._cpp_pCalibratedByUserId, aCalibration.CalibratedByUserId);
-                    // The Windows add-calibration dialog (026) chooses the instrument, standard and
+                    // The Windows add-calibration dialog (ObreTia.TLIMS.Windows) chooses the instrument, standard and
                     // technician by name; the names go along so the procedure can resolve them.
                     if (aCalibration is StartCalibrationModel byName)
                     {

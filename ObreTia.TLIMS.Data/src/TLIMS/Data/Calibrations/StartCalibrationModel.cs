@@ -11,7 +11,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 	/// </summary>
 	public class StartCalibrationModel : ObreTia.TLIMS.Data.Calibrations.StartCalibration, IDXDataErrorInfo
 	{
-        // The names the TLIMS Windows add-calibration dialog (026) binds: the instrument, standard
+        // The names the ObreTia.TLIMS.Windows add-calibration dialog binds: the instrument, standard
         // and technician by name, and whether the instrument's MFC flow is used.
         private string instrumentName;
         public string InstrumentName

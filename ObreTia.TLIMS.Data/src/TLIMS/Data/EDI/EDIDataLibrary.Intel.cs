@@ -11,7 +11,7 @@ using ObreTia.TLIMS.Data.EDI.COAs.Shared.Interfaces;
 namespace ObreTia.TLIMS.Data.EDI
 {
     /// <summary>
-    /// The Intel COA calls of the Intel COA manager (048): configuration, lot numbers, material
+    /// The Intel COA calls of the Intel COA manager (ObreTia.TLIMS.WinForms): configuration, lot numbers, material
     /// templates and parameters, generated certificates, and the lab assignments and certs they
     /// come from. Reads return null when nothing comes back (list views an empty table where the
     /// manager counts rows); writes report their outcome in the ProcedureResult and never throw.

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 namespace ObreTia.TLIMS.Data.Instruments
 {
   /// <summary>
-  /// The instrument record as the instrument screens of 026 (InstrumentDataLibrary, InstrumentDlg,
+  /// The instrument record as the instrument screens of ObreTia.TLIMS.Windows (InstrumentDataLibrary, InstrumentDlg,
   /// InstrumentPropertiesView, InstrumentEditor) and AddInstrument use it: the type and location
   /// as text, the master instrument, the RSD warning and limit set, the risk IDs, the state flags,
   /// and the row reader of cp_ins_01_Instruments_GetInfo. The risk IDs and the active flag are the

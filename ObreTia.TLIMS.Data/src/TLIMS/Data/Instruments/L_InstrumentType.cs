@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.Data.Instruments
     {
         None = 0,
         GasChrome = 1,
-        // Other names the older screens of 026 use.
+        // Other names the older screens of ObreTia.TLIMS.Windows use.
         GC = GasChrome,
         InstrumentGC = GasChrome,
         GasChromatograph = GasChrome,
@@ -32,7 +32,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         SourcePull = 8,
         VacuumPressure = 9,
         Temperature = 10,
-        // Names the lab-assignment test screen of 048 uses for the two chromatograph kinds.
+        // Names the lab-assignment test screen of ObreTia.TLIMS.WinForms uses for the two chromatograph kinds.
         Chromatograph_Single = GasChrome,
         Chromatograph_DectectorArray = GCAuto,
     }
@@ -46,7 +46,7 @@ namespace ObreTia.TLIMS.Data.Instruments
         BCPRiskStatus = 100,
         CommercialRisk = 101,
         PercentDowntime = 102,
-        // Names 048's instrument profile screen uses.
+        // Names ObreTia.TLIMS.WinForms's instrument profile screen uses.
         BCPRisk = BCPRiskStatus,
         DownTime = PercentDowntime
     }

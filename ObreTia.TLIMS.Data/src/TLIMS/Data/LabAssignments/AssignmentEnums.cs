@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments
         OPEN,
         CLOSED,
         CANCELLED,
-        // Names the lab-assignment screens of 048 use for the same statuses.
+        // Names the lab-assignment screens of ObreTia.TLIMS.WinForms use for the same statuses.
         Open = OPEN,
         Active = OPEN,
         Closed = CLOSED,
@@ -28,7 +28,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments
         MaterialReference,
         [Description("Fill Order System")]
         FillOrder,
-        // Name the lab-assignment screens of 048 use (with the same text).
+        // Name the lab-assignment screens of ObreTia.TLIMS.WinForms use (with the same text).
         [Description("Production Order (non-TLIMS)")]
         Production = ProductionOrder
     };

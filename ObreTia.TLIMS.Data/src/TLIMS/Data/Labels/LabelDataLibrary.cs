@@ -30,7 +30,7 @@ namespace ObreTia.TLIMS.Data.Labels
         }
 
         /// <summary>
-        /// The default printer stored for a label module (the label managers of 026 call this on
+        /// The default printer stored for a label module (the label managers of ObreTia.TLIMS.Windows call this on
         /// their shared connection). Exactly one row is expected, as in DALSystemLibrary.
         /// </summary>
         public async Task<ObreTia.TLIMS.Data.Printing.ModuleDefaultPrinter> GetModuleDefaultPrinter(Guid aModuleGUID)

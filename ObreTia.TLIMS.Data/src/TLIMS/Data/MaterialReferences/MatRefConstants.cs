@@ -23,7 +23,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         /// </summary>
         [Description("SAP")] SAP = 2,
 
-        // Sources the material reference dialogs (026) pick from: internal (TLIMS) products, and
+        // Sources the material reference dialogs (ObreTia.TLIMS.Windows) pick from: internal (TLIMS) products, and
         // the internal product master; the material selection dialog lists TLIMS materials for both.
         [Description("Internal")] Internal = 3,
 
@@ -145,7 +145,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         [DbFieldName("Reference01")]
         SAPInspectionLot = 13,
 
-        // Names the material reference search dialog (026) uses for the lookup-list searches;
+        // Names the material reference search dialog (ObreTia.TLIMS.Windows) uses for the lookup-list searches;
         // they carry the same field names as the members they stand for.
         [Description("Material Number")]
         [DbFieldName("MaterialNumber")]

@@ -9,7 +9,7 @@ using ObreTia.Data.Notes;
 using ObreTia.Data.Root;
 using ObreTia.TLIMS.Data.Root;
 namespace ObreTia.TLIMS.Data.MaterialReferences;
-// The search criteria are the Root DBDataSearch that the search dialogs (026) fill; the older
+// The search criteria are the Root DBDataSearch that the search dialogs (ObreTia.TLIMS.Windows) fill; the older
 // ObreTia.TLIMS.Data.DBDataSearch would otherwise win as a member of an enclosing namespace (so the alias stands inside this one).
 using DBDataSearch = ObreTia.TLIMS.Data.Root.DBDataSearch;
 /// <summary>

@@ -12,7 +12,7 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
         NetWeightEntry = 0,
         [Description("Gross Tare Entry")]
         GrossTareEntry = 1,
-        // Names the cylinder cert dialog (026) uses: the total (gross and tare) and the product
+        // Names the cylinder cert dialog (ObreTia.TLIMS.Windows) uses: the total (gross and tare) and the product
         // (net) weight entry.
         [Description("Gross Tare Entry")]
         Total = GrossTareEntry,

@@ -712,8 +712,8 @@ namespace ObreTia.TLIMS.Data.Methods
             this.isMethodSourcePull = sourceRecord.IsMethodSourcePull;
         }
 
-        #region Instrument method screens (026)
-        // The older instrument-method screens of 026 edit an analyte by its method name and chem
+        #region Instrument method screens (ObreTia.TLIMS.Windows)
+        // The older instrument-method screens of ObreTia.TLIMS.Windows edit an analyte by its method name and chem
         // code under these names. Where a value is the same one this record already holds, the
         // name reads and writes it; the rest are held here.
 

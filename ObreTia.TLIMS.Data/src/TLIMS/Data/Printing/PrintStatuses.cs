@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.Data.Printing
         None = 0,
         Printed,
         Error,
-        // The names the ALDENO label managers (049) give the same three states: not printed
+        // The names the ALDENO label managers (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) give the same three states: not printed
         // (yet), printed, and failed. The Elmerex manager's NotYetPrinted is its printed state
         // (the grid shows it green) and PrintedWithException its failure.
         NotPrinted = None,

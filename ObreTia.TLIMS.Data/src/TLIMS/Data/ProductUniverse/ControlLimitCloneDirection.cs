@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data.ProductUniverse
         /// </summary>
         Import = 0
         ,Export = 1
-        // Names the product family controller (026) uses: copy limits to this family (import)
+        // Names the product family controller (ObreTia.TLIMS.Windows) uses: copy limits to this family (import)
         // or from this family to others (export).
         ,ToThis = Import
         ,FromThis = Export

@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Data.Shared
         YES,
         [Description("No")]
         NO,
-        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        // Names the EDI screens of ObreTia.TLIMS.WinForms use (with the same texts, whichever name a value shows by).
         [Description("N/A")]
         None = NOTAPPLICABLE,
         [Description("Yes")]
@@ -33,7 +33,7 @@ namespace ObreTia.TLIMS.Data.Shared
         PASSED,
         [Description("Failed")]
         FAILED,
-        // Names the EDI screens of 048 use (with the same texts, whichever name a value shows by).
+        // Names the EDI screens of ObreTia.TLIMS.WinForms use (with the same texts, whichever name a value shows by).
         [Description("N/A")]
         None = NOTAPPLICABLE,
         [Description("Passed")]

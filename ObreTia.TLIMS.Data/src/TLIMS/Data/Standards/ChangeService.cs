@@ -1,5 +1,5 @@
-// Written for the build recovery: IChangeService had no class; the change-service dialog of the
-// TLIMS Windows standards screens (026) fills one and the data library sends it.
+// The IChangeService class: the change-service dialog of the
+// ObreTia.TLIMS.Windows standards screens fills one and the data library sends it.
 using System;
 
 namespace ObreTia.TLIMS.Data.Standards

@@ -13,7 +13,7 @@ namespace ObreTia.TLIMS.Data.Standards
     {
         /// <summary>
         /// The standard product a new standard is made from (the TLIMS Windows add-standard
-        /// dialog of 026 sets it).
+        /// dialog of ObreTia.TLIMS.Windows sets it).
         /// </summary>
         public string StdProductName { get; set; }
 

@@ -1,5 +1,5 @@
-// Written for the build recovery: the gas standard and standard product calls of the TLIMS
-// Windows standards screens (026), which work by standard and product name; in the style of the
+// The gas standard and standard product calls of the ObreTia.TLIMS.Windows
+// standards screens, which work by standard and product name; in the style of the
 // rest of the class (procedure names in AppProcNames.Standards). Reads let exceptions reach the
 // caller; writes report failures in ProcedureResult.
 using System;

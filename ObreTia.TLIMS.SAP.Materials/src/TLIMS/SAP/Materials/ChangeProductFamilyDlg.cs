@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.SAP.Materials
     /// Assigns an SAP material to a product family: shows the material and its current family and
     /// takes the new family from the product family list (ChangeMaterialProductFamily requires one).
     /// Written from what SAPMaterialManager calls on it, in the style of
-    /// ChangeSAPMaterialNumberProductFamilyDlg; no file of the first commit holds it.
+    /// ChangeSAPMaterialNumberProductFamilyDlg.
     /// </summary>
     public class ChangeProductFamilyDlg : BaseAddEditRecordDialog
     {

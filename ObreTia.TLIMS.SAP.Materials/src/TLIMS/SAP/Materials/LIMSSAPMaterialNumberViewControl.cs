@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.SAP.Materials
     /// <summary>
     /// The page SAPMaterialNumberReviewer opens for one LIMS SAP material number: the header view
     /// above, the components and impurities views side by side below, all bound to the material
-    /// given. Written from the reviewer's calls; no file of the first commit holds it.
+    /// given. Written from the reviewer's calls.
     /// </summary>
     public class LIMSSAPMaterialNumberViewControl : XtraUserControl
     {

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.SAP.Materials
     /// <summary>
     /// The header panel of SAPMaterialViewer: shows the current SAP material's fields and
     /// whether all of its components' and impurities' chemical codes are mapped. Written from what
-    /// SAPMaterialViewer calls on it; no file of the first commit holds it.
+    /// SAPMaterialViewer calls on it.
     /// </summary>
     public class SAPMaterialHeaderViewer : BaseDataControl
     {

@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.SAP.Materials
     /// Edits the final-product properties of an SAP material that SAPMaterialDataLibrary
     /// .UpdateFinalProductProperties saves: ship-to control and the two COA violation blocks.
     /// Written from what SAPMaterialManager calls on it, in the style of
-    /// ChangeSAPMaterialNumberProductFamilyDlg; no file of the first commit holds it.
+    /// ChangeSAPMaterialNumberProductFamilyDlg.
     /// </summary>
     public class UpdateFinalProductDlg : BaseAddEditRecordDialog
     {

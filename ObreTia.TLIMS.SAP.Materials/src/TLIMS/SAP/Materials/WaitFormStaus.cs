@@ -9,8 +9,7 @@ namespace ObreTia.TLIMS.SAP.Materials
     /// The wait form SAPMaterialNumberReviewer shows while the SAP material service works through
     /// a request from its queue: a progress panel with the caption and description, and the
     /// service's host, address, name, last run dates and status that the reviewer sends with
-    /// SplashScreenManager.SendCommand. Written from those calls; no file of the first commit
-    /// holds it.
+    /// SplashScreenManager.SendCommand. Written from those calls.
     /// </summary>
     public class WaitFormStaus : WaitForm
     {

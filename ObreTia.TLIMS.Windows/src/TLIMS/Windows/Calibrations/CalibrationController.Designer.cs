@@ -1,4 +1,4 @@
-// Written for the build recovery: the designer part of CalibrationController was missing (its
+// The designer part of CalibrationController (its
 // fields stand in CalibrationController.cs). It builds the navigation pages, grids, vertical grids,
 // reference calibration tabs and charts those fields name, and wires the handlers of the other
 // parts; the vertical grid rows show the fields their names give.

@@ -422,7 +422,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
 
         /// <summary>
         /// Pulls metals impurities into the final results from metal assignment samples the user
-        /// searches for and selects (033's search).
+        /// searches for and selects (ObreTia.TLIMS.MetalAssignments's search).
         /// </summary>
         public async void AddMetalPulls()
         {

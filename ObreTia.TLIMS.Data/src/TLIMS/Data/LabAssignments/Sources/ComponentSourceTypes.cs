@@ -7,7 +7,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Sources
     {
         Component,
         Premix,
-        // Names the component reference dialog of 048 uses for a source taken from a material
+        // Names the component reference dialog of ObreTia.TLIMS.WinForms uses for a source taken from a material
         // reference.
         ComponentMaterialReference = Component,
         PremixMaterialReference = Premix

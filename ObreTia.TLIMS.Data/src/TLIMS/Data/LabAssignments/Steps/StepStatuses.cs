@@ -9,7 +9,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Steps
         ASSIGNED,
         INPROGRESS,
         COMPLETED,
-        // Names the lab-assignment screens of 048 use for the same statuses.
+        // Names the lab-assignment screens of ObreTia.TLIMS.WinForms use for the same statuses.
         Open = OPEN,
         Unopened = OPEN,
         Pending = ASSIGNED,

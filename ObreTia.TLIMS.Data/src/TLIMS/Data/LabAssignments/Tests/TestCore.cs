@@ -18,7 +18,7 @@ namespace ObreTia.TLIMS.Data.LabAssignments.Tests
         TESTING = 1,
         CLOSED = 2,
         CANCELLED = 3,
-        // Names the lab-assignment screens of 048 use; a test completed out of tolerance under an
+        // Names the lab-assignment screens of ObreTia.TLIMS.WinForms use; a test completed out of tolerance under an
         // override is a closed test of its own status, so reopening and completing stay blocked.
         Pending = OPEN,
         InProgress = TESTING,

@@ -10,7 +10,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		IndividualBatchCopy = 1,
 		IndividualNominal = 2,
 		TrueBatch = 3,
-		// Names the cert initialize dialog of 048 uses.
+		// Names the cert initialize dialog of ObreTia.TLIMS.WinForms uses.
 		InitializeSingleActual = IndividualActual,
 		InitializeSingleBatch = IndividualBatchCopy,
 		InitializeSingleNominal = IndividualNominal,

@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.Data.QCLab.Certs
 		Certified = 2,
 		[Description("Cancelled")]
 		Cancelled = 3,
-		// Names the lab-assignment and EDI screens of 048 use: a cert still being edited is new,
+		// Names the lab-assignment and EDI screens of ObreTia.TLIMS.WinForms use: a cert still being edited is new,
 		// a certified one is final (verified).
 		[Description("InProgress")]
 		New = InProgress,

@@ -17,7 +17,7 @@ namespace ObreTia.TLIMS.Data.Root.MES {
         [Description("Linked to TLIMS")] LINKED = 1,
         [Description("Closed/Completed")] CLOSED = 2,
         [Description("In-Progress")] INPROGRESS = 3,
-        // Name the MES status change (004) starts from.
+        // Name the MES status change (ObreTia.TLIMS.PlugIns.Draravo) starts from.
         Unknown = UNKNOWN,
     }
 

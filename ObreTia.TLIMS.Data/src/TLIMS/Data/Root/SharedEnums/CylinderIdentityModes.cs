@@ -25,7 +25,7 @@ namespace ObreTia.TLIMS.Data.Root.SharedEnums
 	   [Description("Creation of New Cylinder")]
       NewCylinderIdentity,
 	   /// <summary>
-	   /// States the cylinder identity control (026) gives an identity: a known cylinder that can
+	   /// States the cylinder identity control (ObreTia.TLIMS.Windows) gives an identity: a known cylinder that can
 	   /// be edited, one shown read-only, and one not (yet) identified. Added at the end.
 	   /// </summary>
 	   Know = 4,

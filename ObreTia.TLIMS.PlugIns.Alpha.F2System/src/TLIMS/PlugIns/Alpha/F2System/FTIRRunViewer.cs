@@ -8,7 +8,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
     /// <summary>
     /// Viewer of one imported FTIR run: its sample runs above the analyte readings of the focused
     /// sample run. Set Connection and SessionID before calling ChangeRunID.
-    /// (Written for FTIRImportsViewerDlg, which opens one per run; no file of the part held it.)
+    /// (Written for FTIRImportsViewerDlg, which opens one per run.)
     /// </summary>
     public class FTIRRunViewer : BaseDataControl
     {

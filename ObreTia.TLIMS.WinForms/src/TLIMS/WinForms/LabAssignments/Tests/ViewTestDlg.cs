@@ -12,7 +12,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Tests
     /// <summary>
     /// Read-only view of one lab test: its analyte results as the lab assignments data library
     /// lists them. Opened from the lab assignment controller and by the process analyzer manager
-    /// (049) for the test of the focused reading.
+    /// (ObreTia.TLIMS.WinForms.PlugIns.ALDENO) for the test of the focused reading.
     /// </summary>
     public class ViewTestDlg : XtraForm
     {

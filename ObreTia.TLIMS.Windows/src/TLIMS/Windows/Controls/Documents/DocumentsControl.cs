@@ -9,7 +9,7 @@ using ObreTia.Framework.Controls.Documents;
 using ObreTia.Framework.Enums;
 using ObreTia.Framework.Types;
 using ObreTia.TLIMS.Data.Root;
-// The documents library (047's FrameworkDataLibrary) reports through the DataAccessLibrary result.
+// The documents library (ObreTia.TLIMS.Data's FrameworkDataLibrary) reports through the DataAccessLibrary result.
 using ProcedureResult = ObreTia.DataAccessLibrary.ProcedureResult;
 using ProcedureResultTypes = ObreTia.DataAccessLibrary.ProcedureResultTypes;
 

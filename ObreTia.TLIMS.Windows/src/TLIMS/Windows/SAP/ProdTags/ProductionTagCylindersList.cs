@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Windows.SAP.ProdTags
             InitializeComponent();
         }
 
-        /// <summary>The cylinder ID # and barcode of the selected row (027's production cylinder selector reads them).</summary>
+        /// <summary>The cylinder ID # and barcode of the selected row (ObreTia.TLIMS.LabAssignments's production cylinder selector reads them).</summary>
         public string SelectedCylinderID
         {
             get { return GetSelectedStringValueByFieldName("CylinderID"); }

@@ -14,7 +14,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Enums
         Running = 2,
         [Description("CLOSED")]
         Closed = 3,
-        // New (not yet started) and cancelled runs, which the bake-out screens of 026 test for.
+        // New (not yet started) and cancelled runs, which the bake-out screens of ObreTia.TLIMS.Windows test for.
         [Description("NEW")]
         New = 4,
         [Description("CANCELLED")]

@@ -15,7 +15,7 @@ namespace ObreTia.TLIMS.Data.EDI.COAs.Shared.Classes
         Error,
         [Description("Exception Occurred")]
         Exception,
-        // Names the COA manager (048) logs with.
+        // Names the COA manager (ObreTia.TLIMS.WinForms) logs with.
         Info = Information,
         Critical = Error
     }

@@ -16,7 +16,7 @@ namespace ObreTia.TLIMS.Data.Root.Instruments.MaintenanceLogs.Enums {
         [Description("CLOSED")] CLOSED = 0,
         [Description("OPEN")] OPEN = 1,
         [Description("CANCELLED")] CANCELLED = 2,
-        // Other names 026's maintenance log screens use.
+        // Other names ObreTia.TLIMS.Windows's maintenance log screens use.
         Completed = CLOSED,
         Cancelled = CANCELLED,
     }
