@@ -61,9 +61,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             {
                 // Nullable comparison here treats two nulls as equal and null against a value as
                 // different, so clearing an empty field raises no notice.
-                int? nullVal1 = _FillStation;
-                int? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_FillStation == value)
                     return;
                 _FillStation = value;
                 NotifyPropertyChanged("FillStation");
@@ -75,9 +73,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _F2PercentActual; }
             set
             {
-                double? nullVal1 = _F2PercentActual;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_F2PercentActual == value)
                     return;
                 _F2PercentActual = value;
                 NotifyPropertyChanged("F2PercentActual");
@@ -89,9 +85,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _SpecMaxValue; }
             set
             {
-                double? nullVal1 = _SpecMaxValue;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_SpecMaxValue == value)
                     return;
                 _SpecMaxValue = value;
                 NotifyPropertyChanged("SpecMaxValue");
@@ -103,9 +97,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _SpecMinValue; }
             set
             {
-                double? nullVal1 = _SpecMinValue;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_SpecMinValue == value)
                     return;
                 _SpecMinValue = value;
                 NotifyPropertyChanged("SpecMinValue");
@@ -142,9 +134,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _UCL; }
             set
             {
-                double? nullVal1 = _UCL;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_UCL == value)
                     return;
                 _UCL = value;
                 NotifyPropertyChanged("UCL");
@@ -156,9 +146,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _LCL; }
             set
             {
-                double? nullVal1 = _LCL;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_LCL == value)
                     return;
                 _LCL = value;
                 NotifyPropertyChanged("LCL");
@@ -195,9 +183,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _ProcessUCL; }
             set
             {
-                double? nullVal1 = _ProcessUCL;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_ProcessUCL == value)
                     return;
                 _ProcessUCL = value;
                 NotifyPropertyChanged("ProcessUCL");
@@ -209,9 +195,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _ProcessLCL; }
             set
             {
-                double? nullVal1 = _ProcessLCL;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_ProcessLCL == value)
                     return;
                 _ProcessLCL = value;
                 NotifyPropertyChanged("ProcessLCL");
@@ -248,9 +232,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _F2Grams; }
             set
             {
-                double? nullVal1 = _F2Grams;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_F2Grams == value)
                     return;
                 _F2Grams = value;
                 NotifyPropertyChanged("F2Grams");
@@ -287,9 +269,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _PassivationStartDate; }
             set
             {
-                DateTime? nullVal1 = _PassivationStartDate;
-                DateTime? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_PassivationStartDate == value)
                     return;
                 _PassivationStartDate = value;
                 NotifyPropertyChanged("PassivationStartDate");
@@ -301,9 +281,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _PassivationEndDate; }
             set
             {
-                DateTime? nullVal1 = _PassivationEndDate;
-                DateTime? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_PassivationEndDate == value)
                     return;
                 _PassivationEndDate = value;
                 NotifyPropertyChanged("PassivationEndDate");
@@ -376,9 +354,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _BalancePercentCalc; }
             set
             {
-                double? nullVal1 = _BalancePercentCalc;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_BalancePercentCalc == value)
                     return;
                 _BalancePercentCalc = value;
                 NotifyPropertyChanged("BalancePercentCalc");
@@ -390,9 +366,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _BalanceGramWeight; }
             set
             {
-                double? nullVal1 = _BalanceGramWeight;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_BalanceGramWeight == value)
                     return;
                 _BalanceGramWeight = value;
                 NotifyPropertyChanged("BalanceGramWeight");
@@ -404,9 +378,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _LeakCheckOK; }
             set
             {
-                bool? nullVal1 = _LeakCheckOK;
-                bool? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_LeakCheckOK == value)
                     return;
                 _LeakCheckOK = value;
                 NotifyPropertyChanged("LeakCheckOK");

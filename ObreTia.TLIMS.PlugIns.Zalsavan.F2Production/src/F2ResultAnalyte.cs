@@ -26,9 +26,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _ReportedValue; }
             set
             {
-                double? nullVal1 = this._ReportedValue;
-                double? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (this._ReportedValue == value)
                     return;
                 this._ReportedValue = value;
                 // Don't fire this event because the Leak Check portion of the form uses this object.  
@@ -41,9 +39,7 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.F2Production
             get { return _ReportAsMixed; }
             set
             {
-                bool? nullVal1 = _ReportAsMixed;
-                bool? nullVal2 = value;
-                if (nullVal1 == nullVal2)
+                if (_ReportAsMixed == value)
                    return;
                 _ReportAsMixed = value;
                 // Don't fire this event because this text is not broadcast across multiple controls.

@@ -302,9 +302,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
                 // Nullable dates count as equal only when both are null or both hold the same
                 // value, so going from null to a date, or from a date to null, raises a
                 // notification.
-                DateTime? dateTime = standardExpirationDate;
-                DateTime? dateTime2 = value;
-                if (!(dateTime.HasValue == dateTime2.HasValue && (!dateTime.HasValue || dateTime.GetValueOrDefault() == dateTime2.GetValueOrDefault())))
+                if (standardExpirationDate != value)
                 {
                     standardExpirationDate = value;
                     NotifyPropertyChanged("StandardExpirationDate");
@@ -320,12 +318,9 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                double? num = minVolume;
-                double? num2 = value;
-                // The single & evaluates both sides; the comparison is false whenever exactly one
-                // side is null, so null and 0 count as different values and switching between them
-                // notifies.
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                // The lifted != is true whenever exactly one side is null, so null and 0 count as
+                // different values and switching between them notifies.
+                if (minVolume != value)
                 {
                     minVolume = value;
                     NotifyPropertyChanged("MinVolume");
@@ -341,9 +336,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                double? num = maxVolume;
-                double? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (maxVolume != value)
                 {
                     maxVolume = value;
                     NotifyPropertyChanged("MaxVolume");
@@ -359,9 +352,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                double? num = lastVolume;
-                double? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (lastVolume != value)
                 {
                     lastVolume = value;
                     NotifyPropertyChanged("LastVolume");
@@ -409,9 +400,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                double? num = lastPressure;
-                double? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (lastPressure != value)
                 {
                     lastPressure = value;
                     NotifyPropertyChanged("LastPressure");
@@ -549,9 +538,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             {
                 // The nullable user id treats null and 0 as different, so clearing a user id after
                 // it held 0 still notifies.
-                int? num = checkedByUserId;
-                int? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (checkedByUserId != value)
                 {
                     checkedByUserId = value;
                     NotifyPropertyChanged("CheckedByUserId");
@@ -583,9 +570,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                int? num = certifiedByUserId;
-                int? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (certifiedByUserId != value)
                 {
                     certifiedByUserId = value;
                     NotifyPropertyChanged("CertifiedByUserId");
@@ -617,9 +602,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                DateTime? dateTime = certifiedDate;
-                DateTime? dateTime2 = value;
-                if (!(dateTime.HasValue == dateTime2.HasValue && (!dateTime.HasValue || dateTime.GetValueOrDefault() == dateTime2.GetValueOrDefault())))
+                if (certifiedDate != value)
                 {
                     certifiedDate = value;
                     NotifyPropertyChanged("CertifiedDate");
@@ -635,9 +618,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                DateTime? dateTime = dateTimeStart;
-                DateTime? dateTime2 = value;
-                if (!(dateTime.HasValue == dateTime2.HasValue && (!dateTime.HasValue || dateTime.GetValueOrDefault() == dateTime2.GetValueOrDefault())))
+                if (dateTimeStart != value)
                 {
                     dateTimeStart = value;
                     NotifyPropertyChanged("DateTimeStart");
@@ -653,9 +634,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                DateTime? dateTime = dateTimeEnd;
-                DateTime? dateTime2 = value;
-                if (!(dateTime.HasValue == dateTime2.HasValue && (!dateTime.HasValue || dateTime.GetValueOrDefault() == dateTime2.GetValueOrDefault())))
+                if (dateTimeEnd != value)
                 {
                     dateTimeEnd = value;
                     NotifyPropertyChanged("DateTimeEnd");
@@ -671,9 +650,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
             }
             set
             {
-                int? num = elapsedTimeMins;
-                int? num2 = value;
-                if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & num.HasValue == num2.HasValue))
+                if (elapsedTimeMins != value)
                 {
                     elapsedTimeMins = value;
                     NotifyPropertyChanged("ElapsedTimeMins");

@@ -146,12 +146,9 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<int> nullable = this.certifiedByUserId;
-				Nullable<int> nullable2 = value;
-				// Both the value and HasValue are compared because GetValueOrDefault turns null
-				// into 0. Going from null to 0 differs only in HasValue and still notifies, while
+				// The lifted != tells null from 0, so going from null to 0 still notifies, while
 				// setting 5 over 5 notifies nothing.
-				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				if (this.certifiedByUserId != value)
 				{
 					this.certifiedByUserId = value;
 					this.NotifyPropertyChanged("CertifiedByUserId");
@@ -183,11 +180,9 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<DateTime> nullable = this.certifiedDate;
-				Nullable<DateTime> nullable2 = value;
 				// A change is a switch between null and a date, or two present dates that differ.
 				// Setting null over null is no change.
-				if ((!(nullable.HasValue == nullable2.HasValue) || (nullable.HasValue && nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+				if (this.certifiedDate != value)
 				{
 					this.certifiedDate = value;
 					this.NotifyPropertyChanged("CertifiedDate");
@@ -219,10 +214,8 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<DateTime> nullable = this.dateTimeEnd;
-				Nullable<DateTime> nullable2 = value;
 				// Same rule as CertifiedDate, so clearing the end time back to null notifies.
-				if ((!(nullable.HasValue == nullable2.HasValue) || (nullable.HasValue && nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+				if (this.dateTimeEnd != value)
 				{
 					this.dateTimeEnd = value;
 					this.NotifyPropertyChanged("DateTimeEnd");
@@ -430,11 +423,9 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<double> nullable = this.minVolume;
-				Nullable<double> nullable2 = value;
 				// Same null-versus-zero rule as CertifiedByUserId: going from null to 0.0 still
 				// notifies. The other nullable double setters compare the same way.
-				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				if (this.minVolume != value)
 				{
 					this.minVolume = value;
 					this.NotifyPropertyChanged("MinVolume");
@@ -450,9 +441,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<double> nullable = this.lastVolume;
-				Nullable<double> nullable2 = value;
-				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				if (this.lastVolume != value)
 				{
 					this.lastVolume = value;
 					this.NotifyPropertyChanged("LastVolume");
@@ -511,9 +500,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<double> nullable = this.lastPressure;
-				Nullable<double> nullable2 = value;
-				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				if (this.lastPressure != value)
 				{
 					this.lastPressure = value;
 					this.NotifyPropertyChanged("LastPressure");
@@ -529,9 +516,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
 			}
 			set
 			{
-				Nullable<double> nullable = this.minPressure;
-				Nullable<double> nullable2 = value;
-				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				if (this.minPressure != value)
 				{
 					this.minPressure = value;
 					this.NotifyPropertyChanged("MinPressure");
