@@ -107,7 +107,7 @@ namespace ObreTia.TLIMS.LabAssignments
             this.description = this.GetStringFromFieldValue(dataRow, TableFieldNames._tf_ListTypeDescription);
             this.isActive = this.GetBoolFromFieldValue(dataRow, TableFieldNames._tf_IsActive, true);
             // A missing or null sort order loads as 10.0.
-            this.sortOrder = this.GetDoubleFromFieldValue(dataRow, TableFieldNames._tf_SortOrder, (double)10.0);
+            this.sortOrder = this.GetDoubleFromFieldValue(dataRow, TableFieldNames._tf_SortOrder, 10.0);
         }
 
         public virtual void CloneSelfFromCopy(OOCCheckListStatusListType sourceRecord)

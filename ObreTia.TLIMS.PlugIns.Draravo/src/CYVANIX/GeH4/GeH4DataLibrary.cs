@@ -210,21 +210,21 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 // LogEntryID goes in as null for a new log entry. The parameter is made
                 // InputOutput further down so the procedure can hand back the ID it assigns.
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pLogEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(aGeH4Log.LogEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.ProductionOrder);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pSAPMaterialNumber, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.SAPMaterialNumber);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.Operator);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.ProductionOrder);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pSAPMaterialNumber, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.SAPMaterialNumber);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.Operator);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperationDate, SqlDbType.DateTime).Value = GetDBNullIDateTimeHasNoValue(aGeH4Log.OperationDate);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.FillNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.FillNotes);
                 // The direction is set after the value, so the null sent for a new entry still
                 // goes out as input and the procedure's assigned ID comes back in the same
                 // parameter.
                 cmd.Parameters[GeH4AppProcNames.cpp_pLogEntryID].Direction = ParameterDirection.InputOutput;
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
                 // Output string parameters need an explicit size or ADO.NET rejects the command.
                 // 4000 is the largest non-max NVarChar, so longer procedure messages come back cut
                 // at that length.
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
@@ -234,7 +234,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 // message.
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -279,20 +279,20 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandText = GeH4AppProcNames.cp_cyvanix_600_GeH4Log_Update;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pLogEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(aGeH4Log.LogEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.ProductionOrder);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pSAPMaterialNumber, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.SAPMaterialNumber);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.Operator);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.ProductionOrder);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pSAPMaterialNumber, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.SAPMaterialNumber);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.Operator);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperationDate, SqlDbType.DateTime).Value = GetDBNullIDateTimeHasNoValue(aGeH4Log.OperationDate);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aGeH4Log.FillNotes);
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aGeH4Log.FillNotes);
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -326,7 +326,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pLogEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(cylinderFill.LogEntryID);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(cylinderFill.CylinderEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.CylinderID);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.CylinderID);
                 // Weights and the vacuum reading are sent as Decimal. A value with no reading goes
                 // as a database null, so the procedure, not this code, decides how to treat a
                 // blank measurement.
@@ -335,22 +335,22 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pGrossWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.GrossWeight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pWithGeH4Weight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.WithGeH4Weight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pSourceEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(cylinderFill.SourceEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.CylinderNotes);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCode, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.FillCode);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.CylinderNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCode, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.FillCode);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeValue, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.FillCodeValue);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.FillCodeNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.FillCodeNotes);
                 // Marked InputOutput after all inputs are added so the new cylinder entry ID can
                 // be read back below.
                 cmd.Parameters[GeH4AppProcNames.cpp_pCylinderEntryID].Direction = ParameterDirection.InputOutput;
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -388,25 +388,25 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandText = GeH4AppProcNames.cp_cyvanix_610_GeH4Log_CylinderFills_Update;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(cylinderFill.CylinderEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.CylinderID);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.CylinderID);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pInitialStaticVac, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.InitialStaticVac);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pTareWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.TareWeight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pGrossWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.GrossWeight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pWithGeH4Weight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.WithGeH4Weight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pSourceEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(cylinderFill.SourceEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.CylinderNotes);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCode, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.FillCode);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.CylinderNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCode, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.FillCode);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeValue, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(cylinderFill.FillCodeValue);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(cylinderFill.FillCodeNotes);
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillCodeNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(cylinderFill.FillCodeNotes);
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -439,15 +439,15 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandText = GeH4AppProcNames.cp_cyvanix_610_GeH4Log_CylinderFills_Delete;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(aCylinderEntryID);
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -507,25 +507,25 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandText = GeH4AppProcNames.cp_cyvanix_620_GeH4RawSource_Add;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pSourceEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(aRawSource.SourceEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.CylinderID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.Operator);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.CylinderID);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.Operator);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillDate, SqlDbType.DateTime).Value = GetDBNullIDateTimeHasNoValue(aRawSource.FillDate);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.FillNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.FillNotes);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pGrossWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aRawSource.GrossWeight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pNetWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aRawSource.NetWeight);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.ProductionOrder);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.ProductionOrder);
                 // Must come after the parameter is added, since the indexer looks it up by name
                 // and throws if it is absent.
                 cmd.Parameters[GeH4AppProcNames.cpp_pSourceEntryID].Direction = ParameterDirection.InputOutput;
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -563,22 +563,22 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 cmd.CommandText = GeH4AppProcNames.cp_cyvanix_620_GeH4RawSource_Update;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pSourceEntryID, SqlDbType.Int).Value = GetDBNullIfIntHasNoValue(aRawSource.SourceEntryID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.CylinderID);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.Operator);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pCylinderID, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.CylinderID);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pOperator, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.Operator);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillDate, SqlDbType.DateTime).Value = GetDBNullIDateTimeHasNoValue(aRawSource.FillDate);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.FillNotes);
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pFillNotes, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.FillNotes);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pGrossWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aRawSource.GrossWeight);
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pNetWeight, SqlDbType.Decimal).Value = GetDBNullIfDoubleHasNoValue(aRawSource.NetWeight);
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aRawSource.ProductionOrder);
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pProductionOrder, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aRawSource.ProductionOrder);
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {
@@ -618,16 +618,16 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 // carries true or false and never a database null.
                 cmd.Parameters.Add(GeH4AppProcNames.cpp_pInService, SqlDbType.Bit).Value = GetDBNullIfBoolIsNull(new bool?(aChangeService.InService));
                 // An empty note is sent as a database null rather than an empty string.
-                cmd.Parameters.Add(GeH4AppProcNames.cpp_pServiceNote, SqlDbType.NVarChar).Value = (object)GetDBNullIfStringEmpty(aChangeService.ServiceNote);
-                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = (object)SessionID;
-                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = (object)0;
-                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = (object)string.Empty;
+                cmd.Parameters.Add(GeH4AppProcNames.cpp_pServiceNote, SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(aChangeService.ServiceNote);
+                cmd.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
+                cmd.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
                 cmd.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;
                 cmd.Parameters["@ResultMsg"].Direction = ParameterDirection.InputOutput;
                 cmd.ExecuteNonQuery();
                 if ((int)cmd.Parameters["@ResultID"].Value < 0)
                 {
-                    aResultMsg = string.Format(Es_StoredProcReturnError, (object)(cmd.Parameters["@ResultID"].Value.ToString()), (object)(cmd.Parameters["@ResultMsg"].Value.ToString()));
+                    aResultMsg = string.Format(Es_StoredProcReturnError, cmd.Parameters["@ResultID"].Value.ToString(), cmd.Parameters["@ResultMsg"].Value.ToString());
                 }
                 else
                 {

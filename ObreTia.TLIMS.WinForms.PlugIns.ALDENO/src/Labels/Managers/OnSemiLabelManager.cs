@@ -248,7 +248,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 			get
 			{
 				// A null prefix is read as empty, so FullProductionOrderNumber never throws here.
-				if ((object)beProdOrderSearchPrefix.EditValue != null)
+				if (beProdOrderSearchPrefix.EditValue != null)
 				{
 					return beProdOrderSearchPrefix.EditValue.ToString();
 				}
@@ -637,13 +637,13 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 
 		private void LoadListView(List<ProductionLabel> labelsToLoad)
 		{
-			((BaseView)(object)gvCylinders).BeginDataUpdate();
+			((BaseView)gvCylinders).BeginDataUpdate();
 			if (grdCylinders.DataSource != null)
 			{
 				grdCylinders.DataSource = null;
 			}
 			grdCylinders.DataSource = labelsToLoad;
-			((BaseView)(object)gvCylinders).EndDataUpdate();
+			((BaseView)gvCylinders).EndDataUpdate();
 		}
 
 		/// <summary>
@@ -730,7 +730,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 			int batchQty = (int)seBatchQty.Value;
 			if (productionLabel != null)
 			{
-				((BaseView)(object)gvCylinders).BeginDataUpdate();
+				((BaseView)gvCylinders).BeginDataUpdate();
 				List<CylinderLabel> labelsToPrint = new List<CylinderLabel>();
 				// Needs the order header that SetProductionOrder loaded; it is reset to null
 				// whenever the screen returns to order entry.
@@ -767,7 +767,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 				// The grid colours come from this list. A cylinder printed twice has two entries,
 				// and GetPrintedStatus returns the earlier one.
 				printedCylinderLabels.Add(barcodeLabelToPrint);
-				((BaseView)(object)gvCylinders).EndDataUpdate();
+				((BaseView)gvCylinders).EndDataUpdate();
 				ClearCylinderEntry();
 			}
 			else
@@ -782,9 +782,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 		/// </summary>
 		private bool IsCylinderInCollection(string aCylinderNumber)
 		{
-			for (int rowHandle = 0; rowHandle < ((BaseView)(object)gvCylinders).DataRowCount; rowHandle++)
+			for (int rowHandle = 0; rowHandle < ((BaseView)gvCylinders).DataRowCount; rowHandle++)
 			{
-				string cylinderNumber = ((ColumnView)(object)gvCylinders).GetRowCellDisplayText(rowHandle, colCylinderNumber);
+				string cylinderNumber = ((ColumnView)gvCylinders).GetRowCellDisplayText(rowHandle, colCylinderNumber);
 				if (!string.IsNullOrWhiteSpace(cylinderNumber) && cylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
 				{
 					return true;

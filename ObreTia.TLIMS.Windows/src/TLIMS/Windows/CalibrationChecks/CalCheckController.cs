@@ -315,7 +315,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
                 rowReading1Value.Properties.Caption = currentCalibrationCheck.Reading1Caption;
                 // The precision becomes a numeric format string; for example, a precision of 3
                 // gives "N3", so 1.23456 shows as 1.235.
-                rowReading1Value.Properties.Format.FormatString = String.Format("N{0}", (object) currentCalibrationCheck.Reading1DecimalPrecision);
+                rowReading1Value.Properties.Format.FormatString = String.Format("N{0}", currentCalibrationCheck.Reading1DecimalPrecision);
             }
             else
             {
@@ -326,7 +326,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             {
                 rowReading2Value.Visible = true;
                 rowReading2Value.Properties.Caption = currentCalibrationCheck.Reading2Caption;
-                rowReading2Value.Properties.Format.FormatString = String.Format("N{0}", (object) currentCalibrationCheck.Reading2DecimalPrecision);
+                rowReading2Value.Properties.Format.FormatString = String.Format("N{0}", currentCalibrationCheck.Reading2DecimalPrecision);
             }
             else
             {
@@ -340,7 +340,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             {
                 rowGdReading1.Visible = true;
                 rowGdReading1.Properties.Caption = currentCalibrationCheck.Reading1Caption;
-                rowGdReading1.Properties.Format.FormatString = String.Format("N{0}", (object) currentCalibrationCheck.Reading1DecimalPrecision);
+                rowGdReading1.Properties.Format.FormatString = String.Format("N{0}", currentCalibrationCheck.Reading1DecimalPrecision);
             }
             else
             {
@@ -351,7 +351,7 @@ namespace ObreTia.TLIMS.Windows.CalibrationChecks
             {
                 rowGdReading2.Visible = true;
                 rowGdReading2.Properties.Caption = currentCalibrationCheck.Reading2Caption;
-                rowGdReading2.Properties.Format.FormatString = String.Format("N{0}", (object) currentCalibrationCheck.Reading2DecimalPrecision);
+                rowGdReading2.Properties.Format.FormatString = String.Format("N{0}", currentCalibrationCheck.Reading2DecimalPrecision);
             }
             else
             {

@@ -101,7 +101,7 @@ namespace ObreTia.TLIMS.Windows.Valves
                     aCommand.Parameters.Add("@pSessionID", SqlDbType.Int).Value = this.SessionID;
                     // Both output parameters need an initial value because InputOutput parameters
                     // are also sent to the procedure.
-                    aCommand.Parameters.Add("@ResultID", SqlDbType.Int).Value = (int)0;
+                    aCommand.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
                     // The 4000 size is required for an output string; without it the returned
                     // message has no room.
                     aCommand.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
@@ -147,7 +147,7 @@ namespace ObreTia.TLIMS.Windows.Valves
                     aCommand.Parameters.Add("@pValve", SqlDbType.NVarChar).Value = aValve.ValveName;
                     aCommand.Parameters.Add("@pRecordVersion", SqlDbType.Timestamp).Value =  aValve.RecordVersion;
                     aCommand.Parameters.Add("@pSessionID", SqlDbType.Int).Value = this.SessionID;
-                    aCommand.Parameters.Add("@ResultID", SqlDbType.Int).Value = (int)0;
+                    aCommand.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
                     aCommand.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
 
                     aCommand.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;

@@ -373,7 +373,7 @@ namespace ObreTia.TLIMS.Data.Defects.Calibrations
                 || (propertyName == "Disposition" && String.IsNullOrWhiteSpace(Disposition))
             )
             {
-                DescriptionAttribute TDE = (DescriptionAttribute)TypeDescriptor.GetProperties((object)this)[propertyName].Attributes[typeof(DescriptionAttribute)];
+                DescriptionAttribute TDE = (DescriptionAttribute)TypeDescriptor.GetProperties(this)[propertyName].Attributes[typeof(DescriptionAttribute)];
 
                 // set the error text
                 info.ErrorText = String.Format("The {0} cannot be empty", TDE.Description);

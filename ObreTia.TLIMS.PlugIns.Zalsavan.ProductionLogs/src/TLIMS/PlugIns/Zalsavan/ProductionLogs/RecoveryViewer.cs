@@ -45,24 +45,24 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.ProductionLogs
             if (aRecovery == null)
                 aRecovery = new Recovery();
 
-            this.teOperationID.EditValue = (object)aRecovery.OperationID;
-            this.teOperationDate.EditValue = (object)aRecovery.OperationDate;
-            this.teOperator.EditValue = (object)aRecovery.Operator;
-            this.teOperationMonth.EditValue = (object)aRecovery.OperationMonth;
-            this.teOperationYear.EditValue = (object)aRecovery.OperationYear;
-            this.teProduct.EditValue = (object)aRecovery.Product;
-            this.teCategory.EditValue = (object)aRecovery.Category;
-            this.teReceiverCylinderID.EditValue = (object)aRecovery.ReceiverCylinderID;
-            this.teRcvInitialNetLbs.EditValue = (object)aRecovery.RcvInitialNetLbs;
-            this.teRcvFinalNetLbs.EditValue = (object)aRecovery.RcvFinalNetLbs;
-            this.teRcvNetGainLbs.EditValue = (object)aRecovery.RcvNetGainLbs;
-            this.teRecoverCylinderID.EditValue = (object)aRecovery.RecoverCylinderID;
-            this.teRecCylinderSizeID.EditValue = (object)aRecovery.RecCylinderSizeID;
-            this.teRecOutOfTestText.EditValue = (object)aRecovery.RecOutOfTestText;
-            this.teRecInitialNetLbs.EditValue = (object)aRecovery.RecInitialNetLbs;
-            this.teRecResidualGrossLbs.EditValue = (object)aRecovery.RecResidualGrossLbs;
-            this.teRecFinalNetLbs.EditValue = (object)aRecovery.RecFinalNetLbs;
-            this.meComments.EditValue = (object)aRecovery.Comments;
+            this.teOperationID.EditValue = aRecovery.OperationID;
+            this.teOperationDate.EditValue = aRecovery.OperationDate;
+            this.teOperator.EditValue = aRecovery.Operator;
+            this.teOperationMonth.EditValue = aRecovery.OperationMonth;
+            this.teOperationYear.EditValue = aRecovery.OperationYear;
+            this.teProduct.EditValue = aRecovery.Product;
+            this.teCategory.EditValue = aRecovery.Category;
+            this.teReceiverCylinderID.EditValue = aRecovery.ReceiverCylinderID;
+            this.teRcvInitialNetLbs.EditValue = aRecovery.RcvInitialNetLbs;
+            this.teRcvFinalNetLbs.EditValue = aRecovery.RcvFinalNetLbs;
+            this.teRcvNetGainLbs.EditValue = aRecovery.RcvNetGainLbs;
+            this.teRecoverCylinderID.EditValue = aRecovery.RecoverCylinderID;
+            this.teRecCylinderSizeID.EditValue = aRecovery.RecCylinderSizeID;
+            this.teRecOutOfTestText.EditValue = aRecovery.RecOutOfTestText;
+            this.teRecInitialNetLbs.EditValue = aRecovery.RecInitialNetLbs;
+            this.teRecResidualGrossLbs.EditValue = aRecovery.RecResidualGrossLbs;
+            this.teRecFinalNetLbs.EditValue = aRecovery.RecFinalNetLbs;
+            this.meComments.EditValue = aRecovery.Comments;
         }
 
         public void ChangeOperationID(int aOperationID)

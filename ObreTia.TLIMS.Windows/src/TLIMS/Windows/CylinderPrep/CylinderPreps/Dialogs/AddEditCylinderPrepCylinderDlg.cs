@@ -104,16 +104,16 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps.Dialogs
                 return;
             // Typing the source first lets the error provider resolve model properties before the
             // single instance is added.
-            this.FormBindingSource.DataSource = (object)typeof(CylinderPrepCylinderModel);
-            this.FormBindingSource.Add((object)this.currentCylinder);
-            this.FormDXErrorProvider.DataSource = (object)this.FormBindingSource;
+            this.FormBindingSource.DataSource = typeof(CylinderPrepCylinderModel);
+            this.FormBindingSource.Add(this.currentCylinder);
+            this.FormDXErrorProvider.DataSource = this.FormBindingSource;
             this.FormDXErrorProvider.ContainerControl = (ContainerControl)this;
             this.FormInitialized = true;
             if (this.IsEditMode)
             {
                 // The serial is a nullable int, so an unset value formats as an empty string after
                 // the '#'.
-                this.Text = string.Format("Editing Cylinder Prep Cylinder #{0}", (object)((StubCylinderPrepCylinder)this.currentCylinder).CylinderSerialNumber);
+                this.Text = string.Format("Editing Cylinder Prep Cylinder #{0}", ((StubCylinderPrepCylinder)this.currentCylinder).CylinderSerialNumber);
                 this.cylinderPrepCylinderPropsEditor.Focus();
             }
             else

@@ -154,7 +154,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types
           // The session ID comes from the library's SessionID property, so callers must set it
           // before saving.
           cmdStoredProc.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
-          cmdStoredProc.Parameters.Add("@ResultID", SqlDbType.Int).Value = (int)0;
+          cmdStoredProc.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
           cmdStoredProc.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
 
           // DefectID goes in as null and comes back holding the new key; without the output
@@ -248,7 +248,7 @@ namespace ObreTia.TLIMS.Windows.Defects.FinalQCFailures.Types
           cmdStoredProc.Parameters.Add("@pValveSerialNumber", SqlDbType.NVarChar).Value = GetDBNullIfStringEmpty(qcDefect.ValveSerialNumber);
           cmdStoredProc.Parameters.Add("@pIsValveRefurb", SqlDbType.Bit).Value = GetDBNullIfBoolIsNull(qcDefect.IsValveRefurb);
           cmdStoredProc.Parameters.Add("@pSessionID", SqlDbType.Int).Value = SessionID;
-          cmdStoredProc.Parameters.Add("@ResultID", SqlDbType.Int).Value = (int)0;
+          cmdStoredProc.Parameters.Add("@ResultID", SqlDbType.Int).Value = 0;
           cmdStoredProc.Parameters.Add("@ResultMsg", SqlDbType.NVarChar, 4000).Value = string.Empty;
 
           cmdStoredProc.Parameters["@ResultID"].Direction = ParameterDirection.InputOutput;

@@ -105,46 +105,46 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         return;
       // Lookup lists are loaded before binding so each editor can match the bound code to a row
       // and show its description rather than the bare code.
-      this.lueCylinderHistory.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefCylinderHistory();
+      this.lueCylinderHistory.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefCylinderHistory();
       this.lueCylinderHistory.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
       this.lueCylinderHistory.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
       this.lueCylinderHistory.Properties.NullText = Resources.NullText_CylinderHistory;
       this.lueCylinderHistory.Properties.PopupWidth = 450;
-      this.lueFinalDisposition.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefFinalDispositions();
+      this.lueFinalDisposition.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefFinalDispositions();
       this.lueFinalDisposition.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
       this.lueFinalDisposition.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
       this.lueFinalDisposition.Properties.NullText = Resources.NullText_FinalDisposition;
       this.lueFinalDisposition.Properties.PopupWidth = 500;
       // Disposition and failure type use their own key and text columns, unlike the value name and
       // description pair used by the other lists.
-      this.lueDisposition.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefsDispositionTypes();
+      this.lueDisposition.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefsDispositionTypes();
       this.lueDisposition.Properties.ValueMember = TableFieldNames._tf_DispositionType;
       this.lueDisposition.Properties.DisplayMember = TableFieldNames._tf_DefaultDescription;
       this.lueDisposition.Properties.NullText = Resources.NullText_Disposition;
       this.lueDisposition.Properties.PopupWidth = 500;
-      this.lueFailureType.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefFailureTypes();
+      this.lueFailureType.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefFailureTypes();
       this.lueFailureType.Properties.ValueMember = TableFieldNames._tf_FailureType;
       this.lueFailureType.Properties.DisplayMember = TableFieldNames._tf_DefaultFailureDescription;
       this.lueFailureType.Properties.NullText = Resources.NullText_FailureType;
       this.lueFailureType.Properties.PopupWidth = 500;
-      this.lueApprovedBy.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefApprovals();
+      this.lueApprovedBy.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefApprovals();
       this.lueApprovedBy.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
       this.lueApprovedBy.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
       this.lueApprovedBy.Properties.NullText = Resources.NullText_ApprovedBy;
       this.lueApprovedBy.Properties.PopupWidth = 450;
-      this.lueValveType.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefValveTypes();
+      this.lueValveType.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefValveTypes();
       this.lueValveType.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
       this.lueValveType.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
       this.lueValveType.Properties.NullText = Resources.NullText_ValveType;
       this.lueValveType.Properties.PopupWidth = 450;
-      this.lueValveMaterial.Properties.DataSource = (object) this._ShippingDataLib.LookupList_ShipDefValveMaterials();
+      this.lueValveMaterial.Properties.DataSource = this._ShippingDataLib.LookupList_ShipDefValveMaterials();
       this.lueValveMaterial.Properties.ValueMember = BaseTableFieldNames._tf_ValueName;
       this.lueValveMaterial.Properties.DisplayMember = BaseTableFieldNames._tf_ValueDescription;
       this.lueValveMaterial.Properties.NullText = Resources.NullText_ValveMaterial;
       this.lueValveMaterial.Properties.PopupWidth = 450;
       // The month list is built locally rather than read from the database; its month number is
       // the stored value.
-      this.lueValveMfgMonth.Properties.DataSource = (object) new CalendarMonths();
+      this.lueValveMfgMonth.Properties.DataSource = new CalendarMonths();
       this.lueValveMfgMonth.Properties.ValueMember = TableFieldNames._tf_MonthNumber;
       this.lueValveMfgMonth.Properties.DisplayMember = TableFieldNames._tf_LongMonthName;
       this.lueValveMfgMonth.Properties.NullText = Resources.NullText_MfgMonth;
@@ -164,8 +164,8 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         // The binding source is typed to ShipDef first so the bindings below can resolve property
         // names, then the single defect is added as its only item; all edits write straight into
         // that instance.
-        this.FormBindingSource.DataSource = (object) typeof (ShipDef);
-        this.FormBindingSource.Add((object) this._CurrentShippingDefect);
+        this.FormBindingSource.DataSource = typeof (ShipDef);
+        this.FormBindingSource.Add(this._CurrentShippingDefect);
         this.teCylinderID.DataBindings.Add(this.GetNewEditValueBinding("EditValue", this.FormBindingSource, "CylinderID", true, true));
         this.teProductionOrderNumber.DataBindings.Add(this.GetNewEditValueBinding("EditValue", this.FormBindingSource, "ProductionOrder", true, false));
         this.teMaterialNumber.DataBindings.Add(this.GetNewEditValueBinding("EditValue", this.FormBindingSource, "MaterialNumber", true, false));
@@ -185,7 +185,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         // The third radio item is built with a null value, but the bound property can come back as
         // DBNull, so the "Not Specified" item is switched to DBNull.Value here; without it a
         // DBNull value would match no item and none would appear selected.
-        this.rgIsValveRefurb.Properties.Items[2].Value = (object) DBNull.Value;
+        this.rgIsValveRefurb.Properties.Items[2].Value = DBNull.Value;
         this.rgIsValveRefurb.DataBindings.Add(this.GetNewEditValueBinding("EditValue", this.FormBindingSource, "IsValveRefurb", true, true));
         this.teDeliveryNumber.DataBindings.Add(this.GetNewEditValueBinding("EditValue", this.FormBindingSource, "DeliveryNumber", true, false));
         // Setting up the bindings pushes values into the editors and can raise change events, so
@@ -193,7 +193,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         this.EditValuesChanged = false;
         // The error provider reads errors from the same binding source, so the OK check sees
         // validation results for the bound defect.
-        this.FormDXErrorProvider.DataSource = (object) this.FormBindingSource;
+        this.FormDXErrorProvider.DataSource = this.FormBindingSource;
         this.FormDXErrorProvider.ContainerControl = (System.Windows.Forms.ContainerControl) this;
       }
       catch (Exception ex)
@@ -205,7 +205,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
     protected override string GetDialogTitle()
     {
       // The format string from resources takes the defect identifier as its first argument.
-      return string.Format(Resources.UpdateShippingDefectDlg_DialogTitle_FormatString, (object) this.CurrentShippingDefect.DefectID);
+      return string.Format(Resources.UpdateShippingDefectDlg_DialogTitle_FormatString, this.CurrentShippingDefect.DefectID);
     }
 
     private void teValveMfgYear_ParseEditValue(object sender, ConvertEditValueEventArgs e)
@@ -216,7 +216,7 @@ namespace ObreTia.TLIMS.Windows.Defects.Shipping.Dialogs
         return;
       // A cleared year is stored as null rather than an empty string, so an unknown year is
       // distinct from a value that cannot be parsed as a number.
-      e.Value = (object) null;
+      e.Value = null;
       e.Handled = true;
     }
 
