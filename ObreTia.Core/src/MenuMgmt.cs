@@ -372,22 +372,22 @@ namespace ObreTia.Core {
 
 						NavBarItem MenuNavBarItem;
 
-						foreach (MenuMgmt.GroupItem val in _SessionGroupItemsList) {
-							if (aSessionMenuGroup.Menu_Group.ToLower().Equals(val.GroupID.ToLower())) {
+						foreach (MenuMgmt.GroupItem groupItem in _SessionGroupItemsList) {
+							if (aSessionMenuGroup.Menu_Group.ToLower().Equals(groupItem.GroupID.ToLower())) {
 
 								// Items are looked up by Hint, which is set to AssemblyObject, but
 								// the search passes MenuItem, so an item is only reused when those
 								// strings are equal.
-								MenuNavBarItem = FindNavBarItem(_NavBarCtrl, val.MenuItem);
+								MenuNavBarItem = FindNavBarItem(_NavBarCtrl, groupItem.MenuItem);
 
 								if (MenuNavBarItem == null) {
 									MenuNavBarItem = _NavBarCtrl.Items.Add();
-									MenuNavBarItem.Caption = val.MenuItem;
-									MenuNavBarItem.Hint = val.AssemblyObject;
+									MenuNavBarItem.Caption = groupItem.MenuItem;
+									MenuNavBarItem.Hint = groupItem.AssemblyObject;
 								}
 
-								MenuNavBarItem.LargeImageIndex = val.LargeImageIndex;
-								MenuNavBarItem.SmallImageIndex = val.SmallImageIndex;
+								MenuNavBarItem.LargeImageIndex = groupItem.LargeImageIndex;
+								MenuNavBarItem.SmallImageIndex = groupItem.SmallImageIndex;
 								grpNavBar.ItemLinks.Add(MenuNavBarItem);
 
 								// Any group that receives at least one item is forced to expand,
@@ -412,9 +412,9 @@ namespace ObreTia.Core {
 
 				NavBarItem retValue = null;
 
-				foreach (NavBarItem val in NavBarCtrl.Items) {
-					if (val.Hint.Equals(Caption)) {
-						retValue = val;
+				foreach (NavBarItem navBarItem in NavBarCtrl.Items) {
+					if (navBarItem.Hint.Equals(Caption)) {
+						retValue = navBarItem;
 						break;
 					}
 				}

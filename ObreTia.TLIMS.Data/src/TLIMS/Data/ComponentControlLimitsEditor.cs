@@ -156,8 +156,8 @@ namespace ObreTia.TLIMS.Data
 		private bool DoesChemCodeAlreadyExist(string aChemCode, int rowHandleToSkip)
 		{
 			bool ipiExists = false;
-			int c2 = gvComponents.DataRowCount;
-			for (int i = 0; i < c2; i++)
+			int rowCount = gvComponents.DataRowCount;
+			for (int i = 0; i < rowCount; i++)
 			{
 				if (i != rowHandleToSkip)
 				{

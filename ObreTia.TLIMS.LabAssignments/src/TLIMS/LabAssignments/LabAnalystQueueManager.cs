@@ -493,8 +493,8 @@ namespace ObreTia.TLIMS.LabAssignments
                             // The lookup depends on OpenStepPage naming the hosted control
                             // cs_workStepMainControlName. Renaming either one means no stop is
                             // ever sent.
-                            object obj = this.xtcMain.SelectedTabPage.Controls[cs_workStepMainControlName];
-                            if (obj != null && obj is WorkStepMain && ((WorkStepMain)obj).CanCloseStep == true)
+                            object stepControl = this.xtcMain.SelectedTabPage.Controls[cs_workStepMainControlName];
+                            if (stepControl != null && stepControl is WorkStepMain && ((WorkStepMain)stepControl).CanCloseStep == true)
                             {
                                 StopWorkStep(tag.LabAssignmentID, tag.StepID);
                             }

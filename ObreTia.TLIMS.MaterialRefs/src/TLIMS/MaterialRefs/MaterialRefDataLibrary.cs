@@ -139,22 +139,21 @@ namespace ObreTia.TLIMS.MaterialRefs
     {
       // Tri-state result. The shown path always sets true or false, so null is never returned from
       // here.
-      bool? flag = new bool?();
+      bool? exists = new bool?();
       using (DataSet set = MaterialReferenceGetInfo(aReferenceID))
       {
         // A reference counts as existing when its info procedure returns at least one row. No
         // field of the row is checked.
         if (DoesTableHaveRowCount(set, 0))
         {
-          flag = new bool?(true);
+          exists = new bool?(true);
         }
         else
         {
-          bool? nullable = new bool?(false);
-          flag = nullable;
+          exists = new bool?(false);
         }
       }
-      return flag;
+      return exists;
     }
 
     public MaterialReference GetMaterialReference(string aReferenceID)

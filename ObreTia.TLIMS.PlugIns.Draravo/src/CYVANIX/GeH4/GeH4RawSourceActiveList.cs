@@ -68,9 +68,9 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
         /// </summary>
         private void masterGrid_DataRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            DataSet ds2 = dataLib.GeH4LogCylinderFillsSourceEntryListViewGetList(this.SelectedSourceEntryId);
+            DataSet cylinderFills = dataLib.GeH4LogCylinderFillsSourceEntryListViewGetList(this.SelectedSourceEntryId);
 
-            detailGrid.AssignDataSet(ds2);
+            detailGrid.AssignDataSet(cylinderFills);
 
             // The same detail query runs a second time and replaces the data set assigned just
             // above.

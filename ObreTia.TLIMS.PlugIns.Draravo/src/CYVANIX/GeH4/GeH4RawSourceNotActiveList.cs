@@ -66,8 +66,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
         /// </summary>
         private void masterGrid_DataRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            DataSet ds2 = dataLib.GeH4LogCylinderFillsSourceEntryListViewGetList(this.SelectedSourceEntryId);
-            detailGrid.AssignDataSet(ds2);
+            DataSet cylinderFills = dataLib.GeH4LogCylinderFillsSourceEntryListViewGetList(this.SelectedSourceEntryId);
+            detailGrid.AssignDataSet(cylinderFills);
 
             // The column is formatted again after each reload because AssignDataSet may rebuild
             // the columns. P4 multiplies by 100, so a stored 0.1234 shows as 12.34 %.

@@ -123,7 +123,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Instrument
             var result = new List<Reading>();
             var continueWorking = true;
             int i = startRowIndex;
-            int num = 0;
+            int peakNumber = 0;
             int lastNum = 0;
             var readingValid = false;
             while (continueWorking)
@@ -131,10 +131,10 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.IC.Instrument
                 readingValid = false;
                 var reading = new Reading();
                 string item = workSheet[i, 0].DisplayText ?? string.Empty;
-                if (Int32.TryParse(item, out num))
+                if (Int32.TryParse(item, out peakNumber))
                 {
-                    lastNum = num;
-                    reading.Number = num;
+                    lastNum = peakNumber;
+                    reading.Number = peakNumber;
                     readingValid = true;
                 }
 

@@ -774,9 +774,9 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     var list = new List<ComponentResult>();
                     foreach (var item in sourceRecord.ComponentResults)
                     {
-                        var obj = new ComponentResult();
-                        obj.CloneFromSource(item);
-                        list.Add(obj);
+                        var clone = new ComponentResult();
+                        clone.CloneFromSource(item);
+                        list.Add(clone);
                     }
                     // The new list replaces the old one as a whole; no items are merged.
                     this.componentResults = list;
@@ -787,9 +787,9 @@ namespace ObreTia.TLIMS.Data.MaterialReferences
                     var list = new List<ImpurityResult>();
                     foreach (var item in sourceRecord.ImpurityResults)
                     {
-                        var obj = new ImpurityResult();
-                        obj.CloneFromSource(item);
-                        list.Add(obj);
+                        var clone = new ImpurityResult();
+                        clone.CloneFromSource(item);
+                        list.Add(clone);
                     }
                     this.impurityResults = list;
                 }

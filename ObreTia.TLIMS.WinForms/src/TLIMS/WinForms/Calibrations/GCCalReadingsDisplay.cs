@@ -145,11 +145,11 @@ namespace ObreTia.TLIMS.WinForms.Calibrations
 				{
 					// A null or non-bool value makes this cast throw; the empty catch then leaves
 					// the cell with its default style.
-					bool flag = (bool)vgridDetails.GetCellValue(rowIgnoreValue, e.RecordIndex);
-					Color backgroundColor = LimitSetColors.GetIgnoreReadingColor(flag);
+					bool isIgnored = (bool)vgridDetails.GetCellValue(rowIgnoreValue, e.RecordIndex);
+					Color backgroundColor = LimitSetColors.GetIgnoreReadingColor(isIgnored);
 					e.Appearance.BackColor = backgroundColor;
 					e.Appearance.BackColor2 = backgroundColor;
-					if (flag)
+					if (isIgnored)
 					{
 						e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
 					}

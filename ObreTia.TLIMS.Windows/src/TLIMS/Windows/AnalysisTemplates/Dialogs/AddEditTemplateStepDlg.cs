@@ -265,9 +265,9 @@ namespace ObreTia.TLIMS.Windows.AnalysisTemplates.Dialogs
         {
             // Picking a list entry copies it into the sequence editor, so the Delete button or key
             // then removes that entry.
-            object obj = lbCylinderSequences.GetItem(lbCylinderSequences.SelectedIndex);
-            if (obj != null)
-                beSequenceNumber.Text = obj.ToString();
+            object selectedSequence = lbCylinderSequences.GetItem(lbCylinderSequences.SelectedIndex);
+            if (selectedSequence != null)
+                beSequenceNumber.Text = selectedSequence.ToString();
         }
 
         #endregion

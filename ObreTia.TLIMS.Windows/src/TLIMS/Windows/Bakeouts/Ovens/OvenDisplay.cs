@@ -204,11 +204,11 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
       {
         // A null cell is compared as empty text, so it gets no special colour unless a field value
         // constant happens to match that text.
-        var val = (string)(e.CellValue != null ? e.CellValue.ToString () : "");
+        var cellText = e.CellValue != null ? e.CellValue.ToString () : "";
 
-        if (val == TableFieldValues.tfv_Yes)
+        if (cellText == TableFieldValues.tfv_Yes)
           e.Appearance.BackColor = Color.LightGreen;
-        else if (val == TableFieldValues.tfv_No)
+        else if (cellText == TableFieldValues.tfv_No)
           e.Appearance.BackColor = Color.LightCoral;
       }
 
@@ -216,11 +216,11 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Ovens
       // most one of the two blocks applies.
       if (e.Column.FieldName == TableFieldNames._tf_IsRunning)
       {
-        var val = (string)(e.CellValue != null ? e.CellValue.ToString () : "");
+        var cellText = e.CellValue != null ? e.CellValue.ToString () : "";
 
-        if (val == TableFieldValues.tfv_No)
+        if (cellText == TableFieldValues.tfv_No)
           e.Appearance.BackColor = Color.LightGreen;
-        else if (val == TableFieldValues.tfv_Yes)
+        else if (cellText == TableFieldValues.tfv_Yes)
           e.Appearance.BackColor = Color.LightCoral;
 
       }

@@ -140,29 +140,28 @@ namespace ObreTia.TLIMS.Windows.Instruments.Dialogs
 			{
 				// A single table serves all four gas lookups. Every gas flow picks from the same
 				// list of chemical codes.
-				DataTable dt128 = null;
-				dt128 = SystemDataLib.LookupList_ChemCodes_All();
+				DataTable chemCodes = SystemDataLib.LookupList_ChemCodes_All();
 
 				lueGas1FlowChemCode.Properties.DisplayMember = SystemDataLib._tf_ChemCodeDescription;
 				// The chemical code column is the value written to GasNFlowChemCode through the
 				// binding. The description column is only what the user sees.
 				lueGas1FlowChemCode.Properties.ValueMember = SystemDataLib._tf_ChemCode;
-				lueGas1FlowChemCode.Properties.DataSource = dt128;
+				lueGas1FlowChemCode.Properties.DataSource = chemCodes;
 				lueGas1FlowChemCode.Properties.PopupWidth = 500;
 
 				lueGas2FlowChemCode.Properties.DisplayMember = SystemDataLib._tf_ChemCodeDescription;
 				lueGas2FlowChemCode.Properties.ValueMember = SystemDataLib._tf_ChemCode;
-				lueGas2FlowChemCode.Properties.DataSource = dt128;
+				lueGas2FlowChemCode.Properties.DataSource = chemCodes;
 				lueGas2FlowChemCode.Properties.PopupWidth = 500;
 
 				lueGas3FlowChemCode.Properties.DisplayMember = SystemDataLib._tf_ChemCodeDescription;
 				lueGas3FlowChemCode.Properties.ValueMember = SystemDataLib._tf_ChemCode;
-				lueGas3FlowChemCode.Properties.DataSource = dt128;
+				lueGas3FlowChemCode.Properties.DataSource = chemCodes;
 				lueGas3FlowChemCode.Properties.PopupWidth = 500;
 
 				lueGas4FlowChemCode.Properties.DisplayMember = SystemDataLib._tf_ChemCodeDescription;
 				lueGas4FlowChemCode.Properties.ValueMember = SystemDataLib._tf_ChemCode;
-				lueGas4FlowChemCode.Properties.DataSource = dt128;
+				lueGas4FlowChemCode.Properties.DataSource = chemCodes;
 				lueGas4FlowChemCode.Properties.PopupWidth = 500;
 			}
 

@@ -180,25 +180,25 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				// Both counts are read for every cell, not just the count rows, because the tests
 				// below are done after the read.
-				int num;
+				int failedSpecCount;
 				// The unboxing cast needs a boxed int. DBNull, a missing column or another numeric
 				// type throws, and the fallback of 0 paints the cell green.
-				try { num = (int)vGridControlMain.GetCellValue(rowTotalAnalytesFailedSpecCount, e.RecordIndex); }
-				catch { num = 0; }
-				int num2;
-				try { num2 = (int)vGridControlMain.GetCellValue(rowTotalAnalytesFailedControlCount, e.RecordIndex); }
-				catch { num2 = 0; }
+				try { failedSpecCount = (int)vGridControlMain.GetCellValue(rowTotalAnalytesFailedSpecCount, e.RecordIndex); }
+				catch { failedSpecCount = 0; }
+				int failedControlCount;
+				try { failedControlCount = (int)vGridControlMain.GetCellValue(rowTotalAnalytesFailedControlCount, e.RecordIndex); }
+				catch { failedControlCount = 0; }
 				if (e.Row == rowTotalAnalytesFailedSpecCount)
 				{
 					// A count below zero matches neither branch and keeps the default colours.
-					if (num == 0)
+					if (failedSpecCount == 0)
 					{
 						e.Appearance.BackColor2 = Color.LawnGreen;
 						e.Appearance.BackColor = Color.LawnGreen;
 						e.Appearance.ForeColor = Color.Black;
 						e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
 					}
-					if (num > 0)
+					if (failedSpecCount > 0)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -208,14 +208,14 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowTotalAnalytesFailedControlCount)
 				{
-					if (num2 == 0)
+					if (failedControlCount == 0)
 					{
 						e.Appearance.BackColor2 = Color.LawnGreen;
 						e.Appearance.BackColor = Color.LawnGreen;
 						e.Appearance.ForeColor = Color.Black;
 						e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
 					}
-					if (num2 > 0)
+					if (failedControlCount > 0)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -226,17 +226,17 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				// Each visible text row is coloured from its hidden boolean companion row. The
 				// companion must stay in the grid, even while hidden, so GetCellValue can still
 				// read it.
-				bool? flag;
+				bool? isFailed;
 				if (e.Row == rowH2FailedSpecText)
 				{
-					// A null, DBNull or non-bool value fails the cast and leaves flag null. Only
+					// A null, DBNull or non-bool value fails the cast and leaves isFailed null. Only
 					// an explicit true colours the cell, so false and missing values look the
 					// same.
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowH2FailedSpec, e.RecordIndex); }
-					catch { flag = null; }
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowH2FailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
 					// Spec failures are red and control-limit failures are orange. Text rows with
 					// no failure keep the default colours instead of turning green.
-					if (flag == true)
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -246,9 +246,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowH2FailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowH2FailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowH2FailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -258,9 +258,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowN2FailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowN2FailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowN2FailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -270,9 +270,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowN2FailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowN2FailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowN2FailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -282,9 +282,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowCH4FailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowCH4FailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowCH4FailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -294,9 +294,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowCH4FailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowCH4FailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowCH4FailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -306,9 +306,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowCOFailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowCOFailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowCOFailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -318,9 +318,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowCOFailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowCOFailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowCOFailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -330,9 +330,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowO2ArFailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowO2ArFailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowO2ArFailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -342,9 +342,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowO2ArFailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowO2ArFailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowO2ArFailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -354,9 +354,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowH2OFailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowH2OFailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowH2OFailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -366,9 +366,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowH2OFailedControlText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowH2OFailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowH2OFailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;
@@ -378,9 +378,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				}
 				if (e.Row == rowTHCFailedSpecText)
 				{
-					try { flag = (bool?)vGridControlMain.GetCellValue(rowTHCFailedSpec, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool?)vGridControlMain.GetCellValue(rowTHCFailedSpec, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Red;
 						e.Appearance.BackColor = Color.Red;
@@ -392,9 +392,9 @@ namespace ObreTia.TLIMS.PlugIns.Zalsavan.AutoCO2.Controls
 				{
 					// A failed read here also falls back to null, so the cell keeps default
 					// colours.
-					try { flag = (bool)vGridControlMain.GetCellValue(rowTHCFailedControl, e.RecordIndex); }
-					catch { flag = null; }
-					if (flag == true)
+					try { isFailed = (bool)vGridControlMain.GetCellValue(rowTHCFailedControl, e.RecordIndex); }
+					catch { isFailed = null; }
+					if (isFailed == true)
 					{
 						e.Appearance.BackColor2 = Color.Orange;
 						e.Appearance.BackColor = Color.Orange;

@@ -91,11 +91,11 @@ public class AddEditDefectContainmentActionDlg : BaseAddEditRecordDialog
 			{
 				SystemDataLib = new SystemDataLibrary(Connection) { SessionID = SessionID };
 			}
-			CommonDataLibrary val = new CommonDataLibrary(Connection);
-			val.SessionID = SessionID;
+			CommonDataLibrary commonDataLib = new CommonDataLibrary(Connection);
+			commonDataLib.SessionID = SessionID;
 			// The defect is loaded only to find its type, which filters the action-type lookup
 			// list.
-			BaseDefect baseDefect = val.GetBaseDefect(_CurrentAction.DefectID.Value);
+			BaseDefect baseDefect = commonDataLib.GetBaseDefect(_CurrentAction.DefectID.Value);
 			lueAction.Properties.DisplayMember = SystemDataLib._tf_ContainmentActionType;
 			lueAction.Properties.ValueMember = SystemDataLib._tf_ContainmentActionType;
 			lueAction.Properties.DataSource = SystemDataLib.LookupList_DefectContainmentActionTypes(baseDefect.DefectType.ToDBDefectTypeName());
@@ -109,7 +109,7 @@ public class AddEditDefectContainmentActionDlg : BaseAddEditRecordDialog
 			baseDefect = null;
 			// The temporary library is disposed once both lookup lists are filled. SystemDataLib
 			// is kept because the type-change handler reads its column name.
-			val.Dispose();
+			commonDataLib.Dispose();
 		}
 		// Runs even without a connection, leaving the lookups unpopulated but the fields bound.
 		BindControlsToComponent();
@@ -170,20 +170,20 @@ public class AddEditDefectContainmentActionDlg : BaseAddEditRecordDialog
 	protected override string GetDialogTitle()
 	{
 		// Falls back to the existing caption when in edit mode and the id text comes out empty.
-		string text = Text;
+		string title = Text;
 		if (IsEditMode)
 		{
-			string text2 = CurrentAction.DefectID.ToString();
-			if (!string.IsNullOrEmpty(text2))
+			string defectIdText = CurrentAction.DefectID.ToString();
+			if (!string.IsNullOrEmpty(defectIdText))
 			{
-				text = string.Format(Resources.AddEditDefectContainmentActionDlg_DialogTitle_EditMode_FormatString, CurrentAction.DefectID);
+				title = string.Format(Resources.AddEditDefectContainmentActionDlg_DialogTitle_EditMode_FormatString, CurrentAction.DefectID);
 			}
 		}
 		else
 		{
-			text = Resources.AddEditDefectContainmentActionDlg_DialogTitle_AddMode_Text;
+			title = Resources.AddEditDefectContainmentActionDlg_DialogTitle_AddMode_Text;
 		}
-		return text;
+		return title;
 	}
 
 	private void lueAction_EditValueChanged(object sender, EventArgs e)
@@ -192,16 +192,16 @@ public class AddEditDefectContainmentActionDlg : BaseAddEditRecordDialog
 		{
 			// This is null when the selected type has no default description or nothing is
 			// selected.
-			string text = lookUpEdit.GetColumnValue(SystemDataLib._tf_DefaultActionDescription)?.ToString();
+			string defaultDescription = lookUpEdit.GetColumnValue(SystemDataLib._tf_DefaultActionDescription)?.ToString();
 			// An empty description is filled without asking. Otherwise the user must confirm, and
 			// a Yes overwrites even with a null default, which clears the text.
 			if (string.IsNullOrEmpty(memActionDescription.Text))
 			{
-				memActionDescription.EditValue = text;
+				memActionDescription.EditValue = defaultDescription;
 			}
 			else if (XtraMessageBox.Show(cs_FunctionOverwrite_Text, cs_FunctionOverwrite_Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
-				memActionDescription.EditValue = text;
+				memActionDescription.EditValue = defaultDescription;
 			}
 		}
 	}
