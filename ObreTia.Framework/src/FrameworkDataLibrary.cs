@@ -1920,19 +1920,19 @@ namespace ObreTia.Framework
         {
             NavMenuGroups result = new NavMenuGroups();
 
-            using (DataSet dataSet11 = MenuGroupsGetList(aSessionID))
+            using (DataSet menuGroups = MenuGroupsGetList(aSessionID))
             {
-                if (DoesTableHaveRowCount(dataSet11))
+                if (DoesTableHaveRowCount(menuGroups))
                 {
-                    foreach (DataRow dataRow in dataSet11.Tables[0].Rows)
+                    foreach (DataRow dataRow in menuGroups.Tables[0].Rows)
                     {
                         NavMenuGroup navMenuGroup = new NavMenuGroup(dataRow);
-                        using (DataSet dataSet44 = MenuGroupGetMenuItems(navMenuGroup.MenuGroupName))
+                        using (DataSet menuItems = MenuGroupGetMenuItems(navMenuGroup.MenuGroupName))
                         {
-                            if (DoesTableHaveRowCount(dataSet44))
+                            if (DoesTableHaveRowCount(menuItems))
                             {
                                 // Items load only when the per-group call returns rows.
-                                navMenuGroup.LoadMenuItems(dataSet44.Tables[0]);
+                                navMenuGroup.LoadMenuItems(menuItems.Tables[0]);
                             }
                         }
                         result.Add(navMenuGroup);
