@@ -139,18 +139,18 @@ namespace ObreTia.TLIMS.MaterialRefs
     {
       // Tri-state result. The shown path always sets true or false, so null is never returned from
       // here.
-      bool? exists = new bool?();
+      bool? exists = null;
       using (DataSet set = MaterialReferenceGetInfo(aReferenceID))
       {
         // A reference counts as existing when its info procedure returns at least one row. No
         // field of the row is checked.
         if (DoesTableHaveRowCount(set, 0))
         {
-          exists = new bool?(true);
+          exists = true;
         }
         else
         {
-          exists = new bool?(false);
+          exists = false;
         }
       }
       return exists;

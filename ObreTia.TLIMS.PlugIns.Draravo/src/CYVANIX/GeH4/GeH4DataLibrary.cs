@@ -102,7 +102,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                     geH4Log = new GeH4Log();
                     // The requested ID is put on the object before the row load. As with the other
                     // getters, a value from the row overrides it.
-                    geH4Log.LogEntryID = new int?(aLogEntryId);
+                    geH4Log.LogEntryID = aLogEntryId;
                     geH4Log.SetDataObjectFromDataRow(geH4LogInfo.Tables[0].Rows[0]);
                 }
             }
@@ -123,7 +123,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 if (DoesTableHaveRowCount(cylinderFillsGetInfo, 0))
                 {
                     cylinderFill = new CylinderFill();
-                    cylinderFill.CylinderEntryID = new int?(aCylinderEntryID);
+                    cylinderFill.CylinderEntryID = aCylinderEntryID;
                     cylinderFill.SetDataObjectFromDataRow(cylinderFillsGetInfo.Tables[0].Rows[0]);
                 }
             }
@@ -242,7 +242,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                     // The procedure's ID is copied onto the caller's object only on success.
                     // Because the log is passed by ref, the caller sees the new ID without a
                     // second read.
-                    aGeH4Log.LogEntryID = new int?(Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pLogEntryID].Value));
+                    aGeH4Log.LogEntryID = Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pLogEntryID].Value);
                     blnSuccess = true;
                 }
             }
@@ -355,7 +355,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 else
                 {
                     aResultMsg = cmd.Parameters["@ResultMsg"].Value.ToString();
-                    cylinderFill.CylinderEntryID = new int?(Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pCylinderEntryID].Value));
+                    cylinderFill.CylinderEntryID = Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pCylinderEntryID].Value);
                     blnSuccess = true;
                 }
             }
@@ -530,7 +530,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.GeH4
                 else
                 {
                     aResultMsg = cmd.Parameters["@ResultMsg"].Value.ToString();
-                    aRawSource.SourceEntryID = new int?(Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pSourceEntryID].Value));
+                    aRawSource.SourceEntryID = Convert.ToInt32(cmd.Parameters[GeH4AppProcNames.cpp_pSourceEntryID].Value);
                     blnSuccess = true;
                 }
             }

@@ -152,7 +152,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
             {
                 if (!this.UseWaveNumberRange || !this.WaveNumber.HasValue || (!this.WaveNumberUpperValue.HasValue || !this.WaveNumberLowerValue.HasValue))
                     return null;
-                return new bool?(this.WaveNumber.Value >= this.WaveNumberLowerValue.Value && this.WaveNumber.Value <= this.WaveNumberUpperValue.Value);
+                return this.WaveNumber.Value >= this.WaveNumberLowerValue.Value && this.WaveNumber.Value <= this.WaveNumberUpperValue.Value;
             }
         }
 
@@ -172,7 +172,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
             {
                 if (!this.UseCalRFWarning || !this.ResponseFactor.HasValue || (!this.CalRFWarningUL.HasValue || !this.CalRFWarningLL.HasValue))
                     return null;
-                return new bool?(this.ResponseFactor.Value >= this.CalRFWarningLL.Value && this.ResponseFactor.Value <= this.CalRFWarningUL.Value);
+                return this.ResponseFactor.Value >= this.CalRFWarningLL.Value && this.ResponseFactor.Value <= this.CalRFWarningUL.Value;
             }
         }
 
@@ -190,7 +190,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
                 // units.
                 if (!this.UseRSDWarning || !this.AbsorptionPercentRSD.HasValue || !this.RSDWarningPercent.HasValue)
                     return null;
-                return new bool?(this.AbsorptionPercentRSD.Value <= this.RSDWarningPercent.Value);
+                return this.AbsorptionPercentRSD.Value <= this.RSDWarningPercent.Value;
             }
         }
 

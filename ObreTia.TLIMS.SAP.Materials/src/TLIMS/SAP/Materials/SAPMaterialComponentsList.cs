@@ -104,7 +104,7 @@ namespace ObreTia.TLIMS.SAP.Materials {
         /// column makes the cast throw.
         /// </summary>
         bool? GetAreAllChemCodesMapped(DataTable dtSource) {
-            bool? lvResult = new bool?();
+            bool? lvResult = null;
             lvResult = null;
             if (dtSource != null && dtSource.Rows.Count > 0 && dtSource.Columns[TableFieldNames._tf_IsChemCodeMapped] != null) {
                 foreach (DataRow dr in dtSource.Rows) {

@@ -373,7 +373,7 @@ namespace ObreTia.TLIMS.WinForms.Production
         }
         private int? GetCurrentFillOrderId()
         {
-            int? fillOrderId = new int?();
+            int? fillOrderId = null;
 
             if (xtcMain.SelectedTabPage == xtpMain)
             {

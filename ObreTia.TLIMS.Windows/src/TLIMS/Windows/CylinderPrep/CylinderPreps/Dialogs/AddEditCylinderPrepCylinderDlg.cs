@@ -56,7 +56,7 @@ namespace ObreTia.TLIMS.Windows.CylinderPrep.CylinderPreps.Dialogs
             this.applicationConnectionString = appConnectionString;
             this.sessionID = sessionId;
             ((StubCylinderPrepCylinder)this.currentCylinder).PrepOrderID = prepOrderId;
-            ((StubCylinderPrepCylinder)this.currentCylinder).CylinderSerialNumber = new int?(cylinderSerial);
+            ((StubCylinderPrepCylinder)this.currentCylinder).CylinderSerialNumber = cylinderSerial;
             this.ConfigureData();
         }
 
