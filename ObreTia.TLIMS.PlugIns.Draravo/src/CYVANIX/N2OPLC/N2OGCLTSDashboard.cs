@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using ObreTia.Core;
 using ObreTia.TLIMS.Data;
@@ -45,10 +46,12 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.N2OPLC
             if (e.DataSourceName == cs_Dashboard_DataSource && e.ConnectionParameters is DevExpress.DataAccess.ConnectionParameters.SqlServerConnectionParametersBase)
             {
                 DevExpress.DataAccess.ConnectionParameters.SqlServerConnectionParametersBase sqlParameters = e.ConnectionParameters as DevExpress.DataAccess.ConnectionParameters.SqlServerConnectionParametersBase;
-                sqlParameters.DatabaseName = "TLims_CYVANIX_QA";
-                sqlParameters.ServerName = "sqlserver.example";
-                sqlParameters.UserName = "LIMS";
-                sqlParameters.Password = "<password>";
+                // The session's own connection: its encrypted string still holds a SQL login's password.
+                SqlConnectionStringBuilder sessionConnection = new SqlConnectionStringBuilder(DataSecurity.Decrypt(ObreTia.Data.Connection.GetEncryptedConnectionString(Connection)));
+                sqlParameters.DatabaseName = sessionConnection.InitialCatalog;
+                sqlParameters.ServerName = sessionConnection.DataSource;
+                sqlParameters.UserName = sessionConnection.UserID;
+                sqlParameters.Password = sessionConnection.Password;
 
             }
         }
