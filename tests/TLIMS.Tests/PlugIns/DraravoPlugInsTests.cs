@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using ObreTia.TLIMS.Data.Controls.Instrument;
+using ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.IC;
 using ObreTia.TLIMS.PlugIns.Draravo.IC.Data;
 using ObreTia.TLIMS.PlugIns.Draravo.ProcessAnalyzer.Data;
@@ -208,6 +209,17 @@ namespace TLIMS.Tests.PlugIns {
                 Assert.True(gc.Readings.All(r => string.IsNullOrEmpty(r.Analyte) && r.AmountPPMV == 0));
             }
             finally { File.Delete(ftirFile); File.Delete(gcFile); }
+        }
+
+        // A copied calibration selection takes the source's calibration requirement, either way.
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void ACalibrationSelectionCopyTakesTheSourcesCalibrationRequirement(bool source, bool target) {
+            var copy = new CalibrationSelection { IsCalibrationRequired = target };
+            copy.CloneFromSource(new CalibrationSelection { ChemCode = "H2", IsCalibrationRequired = source });
+            Assert.Equal("H2", copy.ChemCode);
+            Assert.Equal(source, copy.IsCalibrationRequired);
         }
 
         // LogBookTestImporterDlg lists the import runs of its own lab assignment.

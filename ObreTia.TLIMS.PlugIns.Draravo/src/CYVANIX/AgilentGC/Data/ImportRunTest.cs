@@ -430,8 +430,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data
         }
 
         /// <summary>
-        /// Copies field by field without raising change notifications. IsCalibrationRequired keeps
-        /// the value it had before the copy. A null source throws NullReferenceException.
+        /// Copies field by field without raising change notifications. A null source throws
+        /// NullReferenceException.
         /// </summary>
         public void CloneFromSource(ICalibrationSelection sourceRecord)
         {
@@ -449,6 +449,7 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.CYVANIX.AgilentGC.Data
             this.activeCalibrationsCount = sourceRecord.ActiveCalibrationsCount;
             this.calibrationCurveID = sourceRecord.CalibrationCurveID;
             this.activeCalibrationCurvesCount = sourceRecord.ActiveCalibrationCurvesCount;
+            this.isCalibrationRequired = sourceRecord.IsCalibrationRequired;
             this.standardName = sourceRecord.StandardName;
             this.calibrationDate = sourceRecord.CalibrationDate;
         }
