@@ -35,6 +35,32 @@ namespace TLIMS.Tests.PlugIns {
             } finally { File.Delete(file); }
         }
 
+        // Each chromatogram table is stored under the detector its own header names, when the
+        // chromatogram sheet lists the detectors in another order than the result sheet.
+        [Fact]
+        public void ChromatogramTablesAreStoredUnderTheDetectorTheirHeaderNames() {
+            string file = Path.Combine(Path.GetTempPath(), "clarity_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            WriteXlsx(file,
+                "<row>" + Cells("Result Table for CYL1-RUN1-METH1-FID") + "</row>",
+                "<row>" + Cells("CYL1-RUN1-METH1-TCD", "", "", "CYL1-RUN1-METH1-FID") + "</row>" +
+                "<row>" + Cells("Time", "Voltage", "", "Time", "Voltage") + "</row>" +
+                "<row>" + Cells("0.5", "11", "", "0.5", "22") + "</row>");
+            try {
+                var reader = new ClarityXlsxReader();
+                Assert.True(reader.LoadXlsWorkbookWithDualSheets(file));
+                var fields = BindingFlags.NonPublic | BindingFlags.Instance;
+                var run = (ClarityImportRun)typeof(ClarityXlsxReader).GetField("clarityRun", fields).GetValue(reader);
+                run.CylinderID = "CYL1";
+                run.RunName = "RUN1";
+                typeof(ClarityXlsxReader).GetField("hasDetectors", fields).SetValue(reader, true);
+                typeof(ClarityXlsxReader).GetField("detectors", fields).SetValue(reader, new List<string> { "FID", "TCD" });
+                ((Task)typeof(ClarityXlsxReader).GetMethod("ProcessChromatogramTable", fields).Invoke(reader, null)).Wait();
+
+                Assert.Equal(22d, Assert.Single(run.ChromatogramDataPlots["FID"]).VoltageInmV);
+                Assert.Equal(11d, Assert.Single(run.ChromatogramDataPlots["TCD"]).VoltageInmV);
+            } finally { File.Delete(file); }
+        }
+
         static string Cells(params string[] texts) => string.Concat(texts.Select(t => "<c t=\"inlineStr\"><is><t>" + t + "</t></is></c>"));
 
         // A minimal .xlsx of inline-string sheets.

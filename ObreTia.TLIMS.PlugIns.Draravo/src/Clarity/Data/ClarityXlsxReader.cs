@@ -302,8 +302,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                 return;
             }
 
-            // Chromatogram tables are paired with detectors by position, so both counts must
-            // match. The detectors list was filled in the same order the result tables were read.
+            // Every detector read from the result sheet needs its own chromatogram table, so both
+            // counts must match.
             if (headerCells.Count != detectors.Count)
             {
                 XtraMessageBox.Show(Resources.ClarityRead_MismatchedWorksheets_Text, Resources.ClarityRead_DetectorError_Title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -366,7 +366,8 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                 // Pass both the headercell and the other columns
                 // Headercell is used to determine detector
                 // Other columns are used to split into analytes
-                await ReadChromatogramTable(headerColumns.Key, headerColumns.Value, detectors[detectorIndex]);
+                string detector = hasDetectors ? headerColumns.Key.Value.ToString().Split('-')[3].Trim(' ') : detectors[detectorIndex];
+                await ReadChromatogramTable(headerColumns.Key, headerColumns.Value, detector);
                 detectorIndex++;
             }
         }
