@@ -259,9 +259,6 @@ namespace ObreTia.Core
             _Override = true;
             #region [====== Display Format ======]
 
-            // The TextChanged handler of this editor is not guarded by _Override. It still writes
-            // nothing here, because RunCustomFormat acts only once ceCustom is checked, which
-            // happens below.
             teCustomFormat.Text = GridColToEdit.DisplayFormat.FormatString.ToString();
             cbFormatType.Text = GridColToEdit.DisplayFormat.FormatType.ToString();
 
@@ -664,7 +661,10 @@ namespace ObreTia.Core
 
         private void teCustomFormat_TextChanged(object sender, EventArgs e)
         {
-            this.RunCustomFormat();
+            if (!_Override)
+            {
+                this.RunCustomFormat();
+            }
         }
 
         private void cbFormatType_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,8 +1,11 @@
 using System.Reflection;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
+using DevExpress.XtraTab;
+using ObreTia.Core;
 using ObreTia.WinForms.Designers;
 using Xunit;
 
@@ -34,6 +37,22 @@ namespace TLIMS.Tests.WinForms {
                 Assert.Equal(FormatType.Numeric, column.DisplayFormat.FormatType);
                 Assert.Equal("n2", column.DisplayFormat.FormatString);
                 Assert.Equal("Total {0:n2}", column.SummaryItem.DisplayFormat);
+            }
+        }
+
+        // ObreTia.Core's format dialog, which the grids open: after choosing Standard, switching tabs reloads the
+        // column's own format type and string.
+        [Fact]
+        public void SwitchingTabsInTheGridColumnFormatDialogKeepsTheColumnsFormatType() {
+            var column = new GridColumn { FieldName = "Pressure" };
+            column.DisplayFormat.FormatType = FormatType.Numeric;
+            column.DisplayFormat.FormatString = "n2";
+            using (var dlg = new GridColumnFormatDlg(column)) {
+                dlg.Show();
+                Field<CheckEdit>(dlg, "ceStandard").Checked = true;
+                Field<XtraTabControl>(dlg, "xtcMain").SelectedTabPage = Field<XtraTabPage>(dlg, "xtpColumnStyle");
+                Assert.Equal(FormatType.Numeric, column.DisplayFormat.FormatType);
+                Assert.Equal("n2", column.DisplayFormat.FormatString);
             }
         }
     }
