@@ -326,10 +326,6 @@ namespace ObreTia.Reports
         private void PrintReports(string aReportGroupName)
         {
             this.Cursor = Cursors.WaitCursor;
-            // The LabAssignmentID parameter is set only when the group defines it. It is set
-            // before the dialog is built, so the dialog receives the value.
-            var parameter = this.ReportParameters.GetParameter("LabAssignmentID");
-            if (parameter != null) parameter.Value = 200;
             using (RibbonReportDialog dlg = new RibbonReportDialog(this.Connection, this.SessionID,
                                                                        aReportGroupName, this.ReportParameters))
             {

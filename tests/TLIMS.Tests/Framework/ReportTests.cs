@@ -2,9 +2,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using ObreTia.Core;
 using ObreTia.Reports;
+using ObreTia.Reports.Dialogs;
 using TLIMS.Tests.Core;
 using Xunit;
 
@@ -80,6 +83,23 @@ namespace TLIMS.Tests.Framework {
             values.LoadParametersFromDataTable(groupParameters);
             Assert.NotEqual(0, changes);
             Assert.Single(values);
+        }
+
+        // The reports screen's Print Reports hands its dialog the lab assignment the group's parameters hold.
+        [Fact]
+        public void PrintReportsGivesTheDialogTheLabAssignmentTheParametersHold() {
+            object shown = null;
+            using (var manager = new ReportsManager { ReportGroupName = "Lab Reports" })
+            using (var timer = new Timer { Interval = 100 }) {
+                manager.ReportParameters.Add(new AppReportParameter("LabAssignmentID", 1234));
+                timer.Tick += (s, e) => {
+                    foreach (Form form in Application.OpenForms)
+                        if (form is RibbonReportDialog dialog) { shown = dialog.ReportParameters.GetParameter("LabAssignmentID").Value; form.Close(); return; }
+                };
+                timer.Start();
+                ((BarButtonItem)typeof(ReportsManager).GetField("bbiPrintReports", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager)).PerformClick();
+            }
+            Assert.Equal(1234, shown);
         }
 
         [Fact]
