@@ -19,7 +19,7 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPCerts.ProdDraravoCertZM012 {
         private bool useDefaultCredentialsSetExplicitly;
 
         public RNA_CSCM_Lims_ZM012Service() {
-            this.Url = global::ObreTia.TLIMS.ClientWebServices.SAPCerts.Properties.Settings.Default.ObreTia_TLIMS_ClientWebServices_SAPCerts_ProdDraravoCertZM011_RNA_CSCM_Lims_ZM011Service;
+            this.Url = global::ObreTia.TLIMS.ClientWebServices.SAPCerts.Properties.Settings.Default.ObreTia_TLIMS_ClientWebServices_SAPCerts_ProdDraravoCertZM012_RNA_CSCM_Lims_ZM012Service;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -29,6 +29,16 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPCerts.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/RNA_CSCM_Lims_ZM012Service")]
+        public string ObreTia_TLIMS_ClientWebServices_SAPCerts_ProdDraravoCertZM012_RNA_CSCM_Lims_ZM012Service {
+            get {
+                return ((string)(this["ObreTia_TLIMS_ClientWebServices_SAPCerts_ProdDraravoCertZM012_RNA_CSCM_Lims_ZM012Service"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/XISOAPAdapter/MessageServlet?channel=:LIMS:SI_TLIMS_CoAUpload_Sync_Out")]
         public string ObreTia_TLIMS_ClientWebServices_SAPCerts_COAUploadSync_SI_TLIMS_CoAUpload_Sync_OutService {
             get {

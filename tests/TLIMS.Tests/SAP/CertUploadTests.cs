@@ -49,5 +49,15 @@ namespace TLIMS.Tests.SAP {
                 Assert.Contains("Batch locked", upload.RequestMessages);
             }
         }
+
+        // Each certificate transaction's client starts at its own service's default address.
+        [Fact]
+        public void TheCertificateClientsStartAtTheirOwnServiceAddress() {
+            using (var zm011 = new ObreTia.TLIMS.ClientWebServices.SAPCerts.ProdDraravoCertZM011.RNA_CSCM_Lims_ZM011Service())
+            using (var zm012 = new ObreTia.TLIMS.ClientWebServices.SAPCerts.ProdDraravoCertZM012.RNA_CSCM_Lims_ZM012Service()) {
+                Assert.Equal("http://localhost/RNA_CSCM_Lims_ZM011Service", zm011.Url);
+                Assert.Equal("http://localhost/RNA_CSCM_Lims_ZM012Service", zm012.Url);
+            }
+        }
     }
 }
