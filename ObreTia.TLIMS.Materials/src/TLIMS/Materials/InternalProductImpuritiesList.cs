@@ -13,8 +13,8 @@ namespace ObreTia.TLIMS.Materials
   {
     public string MaterialNumber { get { return _MaterialNumber; } }
     /// <summary>
-    /// Never assigned in this class, so the SelectedChemCode accessors depend on it being set
-    /// before they are read.
+    /// Stays null until ConfigureData runs with a connection; the SelectedChemCode accessors read
+    /// its field names.
     /// </summary>
     private MaterialDataLibrary _MaterialDataLibrary;
     private string _MaterialNumber;
@@ -36,6 +36,8 @@ namespace ObreTia.TLIMS.Materials
     /// <summary>Helper method to ensure the data setup is correct.</summary>
     private void ConfigureData()
     {
+      if (Connection != null && _MaterialDataLibrary == null)
+        _MaterialDataLibrary = new MaterialDataLibrary(Connection) { SessionID = SessionID };
     }
     #endregion
 

@@ -139,11 +139,11 @@ namespace ObreTia.TLIMS.Sampling.Managers
             }
 
             int nOperID = GetSelectedOperationID();
-            // With no valid selection the parameter keeps whatever value it held before, and only
-            // the dialog title falls back to the plain one.
+            // With no valid selection the parameter takes that value too, and the dialog title
+            // falls back to the plain one.
+            ORepParam.Value = nOperID;
             if (nOperID > 0)
             {
-                ORepParam.Value = nOperID;
                 // Example: operation 42 with the format "Sample Reports for {0}" gives "Sample
                 // Reports for 42".
                 _ReportDialogTitle = string.Format(ReportDialogFormatStringTitle, ORepParam.Value);
