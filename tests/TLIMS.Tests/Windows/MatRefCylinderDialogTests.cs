@@ -1,13 +1,17 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using ObreTia.TLIMS.Data.MaterialReferences;
 using ObreTia.TLIMS.Windows.MaterialReferences;
 using Xunit;
 
 namespace TLIMS.Tests.Windows {
-    // ObreTia.TLIMS.Windows's material reference screen: its Add Cylinder dialog (MatRefController.AddCylinder);
+    // ObreTia.TLIMS.Windows's material reference screen: its Add Cylinder and Add Cylinder Cert dialogs
+    // (MatRefController.AddCylinder, AddCylinderCert);
     // ../shared/tools/faketds.py (beside the checkout) answers its loads on a loopback port.
     public class MatRefCylinderDialogTests {
         // The material number's lookup button (the designer's default, Ellipsis kind) opens the
@@ -28,6 +32,29 @@ namespace TLIMS.Tests.Windows {
                 materialNumber.PerformClick(materialNumber.Properties.Buttons.First(b => b.Kind == ButtonPredefines.Ellipsis));
             }
             Assert.Equal(new[] { "MaterialSelectionDlg" }, shown);
+        }
+
+        // On the Add Cylinder Cert dialog, switching to gross and tare entry while no net weight
+        // is entered puts the certificate in that mode, so the gross and tare give the net weight.
+        [Fact]
+        public void GrossAndTareGiveTheNetWeightAfterLeavingAnEmptyNetWeightEntry() {
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'NORLAVEXApplication.cp_sys_11_Sessions_UserSession_BySessionID_GetInfo': {'tables': [{'columns': [['UserName','nvarchar']], 'rows': [['lab']]}]}}"))
+            using (var dlg = new AddEditCylinderCertDlg(server.ConnectionString, 1, new CylCertResultSetVersion())) {
+                // The stand-in date editor starts empty, and under Mono binding it would write that
+                // empty value into the certificate's (non-nullable) date.
+                ((DateEdit)dlg.Controls.Find("deCertDate", true)[0]).EditValue = DateTime.Today;
+                dlg.Show();
+                var mode = (RadioGroup)dlg.Controls.Find("rgEditorWeightInputMode", true)[0];
+                var watch = Stopwatch.StartNew();
+                while (mode.EditValue == null && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                Assert.Equal(WeightInputModes.NetWeightEntry, mode.EditValue);
+
+                mode.EditValue = WeightInputModes.GrossTareEntry;
+                dlg.CurrentCylCertVer.GrossWeight = 52.5;
+                dlg.CurrentCylCertVer.TareWeight = 40.0;
+                Assert.Equal(WeightInputModes.GrossTareEntry, dlg.CurrentCylCertVer.EditorWeightInputMode);
+                Assert.Equal(12.5, dlg.CurrentCylCertVer.NetWeight);
+            }
         }
     }
 }

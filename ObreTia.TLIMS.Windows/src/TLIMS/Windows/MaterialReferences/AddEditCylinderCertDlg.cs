@@ -580,10 +580,10 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
                         e.Cancel = true;
                         return;
                     }
-
-                    // Our binding pipeline handles clearing
-                    currentCylCertVer.EditorWeightInputMode = toMode;
                 }
+
+                // Our binding pipeline handles clearing
+                currentCylCertVer.EditorWeightInputMode = toMode;
             }
         }
 
