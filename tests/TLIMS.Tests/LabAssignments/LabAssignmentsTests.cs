@@ -291,6 +291,18 @@ namespace TLIMS.Tests.LabAssignments {
             Assert.True(settings.BlockProcessViolation);
         }
 
+        // A new cylinder defaults editor set to edit (not view-only) lets the target pressure,
+        // its unit and the volume unit be changed.
+        [Fact]
+        public void ANewCylinderDefaultsEditorSetToEditAllowsThePressureAndVolumeUnitEntries() {
+            using (var editor = new CylinderDefaultsEditor()) {
+                editor.ViewOnlyMode = false;
+                Assert.False(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("teTargetPressure", true)[0]).ReadOnly);
+                Assert.False(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("tePressureSpec", true)[0]).ReadOnly);
+                Assert.False(((DevExpress.XtraEditors.LookUpEdit)editor.Controls.Find("lueVolumeUOM", true)[0]).ReadOnly);
+            }
+        }
+
         // COATransmissionDlg: each cylinder's upload is a transmission started, given numbered
         // messages, and ended; the log it saves is the XML of its upload messages.
         [Fact]

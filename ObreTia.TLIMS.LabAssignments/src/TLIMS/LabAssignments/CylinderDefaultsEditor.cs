@@ -83,6 +83,7 @@ namespace ObreTia.TLIMS.LabAssignments
         public CylinderDefaultsEditor()
         {
             InitializeComponent();
+            UpdateControlsViewMode();
         }
         #region Properties
         [Description("View/Read Only Mode")]
@@ -94,9 +95,8 @@ namespace ObreTia.TLIMS.LabAssignments
             }
             set
             {
-                // UpdateControlsViewMode runs only when the value changes. Because the field
-                // starts false, setting false first leaves the designer's ReadOnly settings in
-                // place.
+                // UpdateControlsViewMode runs only when the value changes. The constructor has
+                // already applied the starting value, false.
                 if (viewOnlyMode == value)
                     return;
 
