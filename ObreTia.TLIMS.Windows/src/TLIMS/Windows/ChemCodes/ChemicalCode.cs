@@ -67,8 +67,7 @@ namespace ObreTia.TLIMS.Windows.ChemCodes
         public override void SetDataObjectFromDataRow(DataRow dataRow)
         {
             base.SetDataObjectFromDataRow(dataRow);
-            // IsComponent is read from the _tf_IsComplete field.
-            IsComponent = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_IsComplete);
+            IsComponent = GetBoolFromFieldValue(dataRow, TableFieldNames.tf_IsComponent);
             IsTrace = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_IsTrace);
             IsMatrix = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_IsMatrix);
             // Stays null when the image field holds no value.

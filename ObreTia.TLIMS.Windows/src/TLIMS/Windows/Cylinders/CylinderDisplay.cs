@@ -303,7 +303,7 @@ namespace ObreTia.TLIMS.Windows.Cylinders
             this.teTorqueFtLbs.EditValue = CurrentCylinder.ValveTorqueFtLbs;
             this.teCurrentDeflection.EditValue = CurrentCylinder.CurrentValveDeflection;
             this.teL1Value.EditValue = CurrentCylinder.ValveL1Value;
-            this.teL8Value.EditValue = CurrentCylinder.L9CalibrationValue;
+            this.teL8Value.EditValue = CurrentCylinder.ValveL8Value;
             this.teTorqueTurns.EditValue = CurrentCylinder.TorqueTurns;
             this.teTorque.EditValue = CurrentCylinder.Torque;
             this.teHandDryTurns.EditValue = CurrentCylinder.HandDryTurns;
@@ -370,6 +370,10 @@ namespace ObreTia.TLIMS.Windows.Cylinders
                     if (request == safetyChangeRequest && !this.IsDisposed)
                         XtraMessageBox.Show(ex.Message);
                 }
+            }
+            else
+            {
+                this.safetyChangeDisplay1.SetSafetyChange(null);
             }
         }//SetLastOperationTab
         //--------------------------------------------------------------

@@ -101,7 +101,7 @@ namespace ObreTia.TLIMS.Windows.Bakeouts.Bakeouts
             teVacuumProcessUCL.EditValue = currentBakeout.VacuumProcessUCL;
             teVacuumProcessLCL.EditValue = currentBakeout.VacuumProcessLCL;
 
-            teLastTemp.EditValue = currentBakeout.OvenRunTemp;
+            teLastTemp.EditValue = currentBakeout.LastActualTemp;
             teLastReadingID.EditValue = currentBakeout.FinalReadingID;
             teTempInControl.EditValue = currentBakeout.IsTemperatureValid.HasValue ? (currentBakeout.IsTemperatureValid.Value ? "YES" : "NO") : "N/A"; ;
             teTempInProcessControl.EditValue = currentBakeout.IsTemperatureProcessValid.HasValue ? (currentBakeout.IsTemperatureProcessValid.Value ? "YES" : "NO") : "N/A";

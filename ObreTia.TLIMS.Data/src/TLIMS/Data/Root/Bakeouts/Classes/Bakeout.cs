@@ -27,6 +27,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Classes
         String operationStatus;
         DateTime operationDate;
         double? ovenRunTemp;
+        double? lastActualTemp;
         String tempUOM;
         DateTime? runTimeStart;
         DateTime? runTimeEnd;
@@ -192,6 +193,25 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Classes
 
                 this.ovenRunTemp = value;
                 NotifyPropertyChanged("OvenRunTemp");
+            }
+        }
+
+        public double? LastActualTemp
+        {
+            get
+            {
+                return this.lastActualTemp;
+            }
+
+            set
+            {
+                if (this.lastActualTemp == value)
+                {
+                    return;
+                }
+
+                this.lastActualTemp = value;
+                NotifyPropertyChanged("LastActualTemp");
             }
         }
 

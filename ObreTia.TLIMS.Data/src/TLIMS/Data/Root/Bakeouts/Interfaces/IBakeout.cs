@@ -25,6 +25,7 @@ namespace ObreTia.TLIMS.Data.Root.Bakeouts.Interfaces
 
         //RUN TEMPERATURE READINGS
         double? OvenRunTemp { get; set; }
+        double? LastActualTemp { get; set; }
         string TempUOM { get; set; }
 
         //OPERATION TIME READINGS
