@@ -303,6 +303,19 @@ namespace TLIMS.Tests.LabAssignments {
             }
         }
 
+        // A reference's final results are loaded row by row (LabAssignmentDataLibrary.GetMaterialReferenceFinalResults);
+        // each item keeps the reference ID its row names.
+        [Fact]
+        public void EachLoadedFinalResultKeepsTheReferenceIDOfItsRow() {
+            var table = new DataTable();
+            table.Columns.Add(TableFieldNames._tf_ReferenceID, typeof(string));
+            table.Columns.Add(TableFieldNames._tf_MaterialNumber, typeof(string));
+            table.Rows.Add("REF-7", "M-100");
+            var results = new MaterialReferenceFinalResultsInfo();
+            results.LoadItemsFromDataTable(table);
+            Assert.Equal("REF-7 M-100", results[0].ReferenceID + " " + results[0].MaterialNumber);
+        }
+
         // COATransmissionDlg: each cylinder's upload is a transmission started, given numbered
         // messages, and ended; the log it saves is the XML of its upload messages.
         [Fact]

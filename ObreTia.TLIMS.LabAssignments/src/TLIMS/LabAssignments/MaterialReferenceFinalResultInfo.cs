@@ -216,6 +216,9 @@ namespace ObreTia.TLIMS.LabAssignments
             if (DoesFieldNameExistInDataRow(dataRow, TableFieldNames._tf_ItemType)) {
                     SetAnalyteType(GetStringFromFieldValue(dataRow, TableFieldNames._tf_ItemType));
             }
+            // An absent reference column keeps the ID the caller gave.
+            if (DoesFieldNameExistInDataRow(dataRow, TableFieldNames._tf_ReferenceID))
+                referenceID = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ReferenceID);
          
             concUOM = GetStringFromFieldValue(dataRow, TableFieldNames._tf_ConcUOM);
             certifiedConc = GetDecimalFromFieldValue(dataRow, TableFieldNames._tf_CertCertifiedConc);
