@@ -54,8 +54,8 @@ namespace ObreTia.TLIMS.Cylinders
         }
 
         /// <summary>
-        /// No SetDataObjectFromDataRow override exists in this class, so none of the fields below
-        /// are filled from the row by this constructor.
+        /// The base constructor calls SetDataObjectFromDataRow, which fills the fields below from
+        /// the row.
         /// </summary>
         public RecoveryLog(DataRow dataRow)
           : base(dataRow)
@@ -301,6 +301,30 @@ namespace ObreTia.TLIMS.Cylinders
                 _RecoveryFinalNet = value;
                 NotifyPropertyChanged("RecoveryFinalNet");
             }
+        }
+
+        /// <summary>
+        /// Columns are named as the properties; only Operator and Comments have TableFieldNames
+        /// entries, the others are literal strings that must match the result set exactly.
+        /// </summary>
+        public override void SetDataObjectFromDataRow(DataRow dataRow)
+        {
+            base.SetDataObjectFromDataRow(dataRow);
+
+            this.Operator = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Operator);
+            this.RecoveryDate = GetStringFromFieldValue(dataRow, "RecoveryDate");
+            this.Product = GetStringFromFieldValue(dataRow, "Product");
+            this.Category = GetStringFromFieldValue(dataRow, "Category");
+            this.ReceiverID = GetStringFromFieldValue(dataRow, "ReceiverID");
+            this.ReceiverInitialNetWeight = GetDecimalFromFieldValue(dataRow, "ReceiverInitialNetWeight");
+            this.ReceiverFinalNetWeight = GetDecimalFromFieldValue(dataRow, "ReceiverFinalNetWeight");
+            this.Comments = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Comments);
+            this.OutOfTest = GetIntFromFieldValue(dataRow, "OutOfTest");
+            this.RecoveryID = GetStringFromFieldValue(dataRow, "RecoveryID");
+            this.Size = GetStringFromFieldValue(dataRow, "Size");
+            this.RecoveryInitialNet = GetDecimalFromFieldValue(dataRow, "RecoveryInitialNet");
+            this.RecoveryResidualGross = GetDecimalFromFieldValue(dataRow, "RecoveryResidualGross");
+            this.RecoveryFinalNet = GetDecimalFromFieldValue(dataRow, "RecoveryFinalNet");
         }
 
 
