@@ -153,7 +153,8 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
                             RefreshController();
                         }
 
-                        if (editDlg.CurrentSafetyChange.IsComplete)
+                        // Completing is a separate call made only after a successful update.
+                        if (procResult.ResultType == ProcedureResultTypes.Success && editDlg.CurrentSafetyChange.IsComplete)
                         {
                             procResult = await dataLib.CompleteSafetyChange(CurrentSafetyChangeId, false);
                             if (procResult.ResultType != ProcedureResultTypes.Success)
