@@ -11,12 +11,17 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.GasServices.Models
     /// </summary>
     public class GasServiceModel : GasService, IDXDataErrorInfo
     {
+        #region Public Properties
+        /// <summary>
+        /// Gas service names already in use, set by the caller. This row's own saved name must be
+        /// left out, or it matches itself.
+        /// </summary>
+        public List<string> ExistingGasServices { get; set; } = new List<string>();
+        #endregion
+
         #region IDXDataErrorInfo
         public virtual void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // This list is created new on every call, so each check starts from an empty list.
-            List<string> existingGasServices = new List<string>();
-
             // Only the description's presence is checked; it has no uniqueness rule.
             if (propertyName == "ServiceDescription")
             {
@@ -36,7 +41,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.GasServices.Models
                     info.ErrorType = ErrorType.Critical;
                     return;
                 }
-                else if (existingGasServices.Any(gs => gs.Equals($"{this.ServiceName}", System.StringComparison.CurrentCultureIgnoreCase)))
+                else if (ExistingGasServices.Any(gs => gs.Equals($"{this.ServiceName}", System.StringComparison.CurrentCultureIgnoreCase)))
                 {
                     info.ErrorText = "A service with this name already exists. Service Name must be unique.";
                     info.ErrorType = ErrorType.Critical;
