@@ -807,7 +807,9 @@ namespace ObreTia.TLIMS.Data.Library.Measurements
             reading2UOM = sourceRecord.Reading2UOM;
             reading2DecimalPrecision = sourceRecord.Reading2DecimalPrecision;
             reading2Value = sourceRecord.Reading2Value;
-            // ReadingNote, IgnoreReading and IgnoreReason are not copied.
+            readingNote = sourceRecord.ReadingNote;
+            ignoreReading = sourceRecord.IgnoreReading;
+            ignoreReason = sourceRecord.IgnoreReason;
             sortOrder = sourceRecord.SortOrder;
         }
 

@@ -478,9 +478,7 @@ namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
 		}
 		/// <summary>
 		/// Copies straight into the fields, bypassing the setters. No change notifications are
-		/// raised, and the copied MeasuredConc is kept rather than recomputed. ReadingNote,
-		/// IgnoreReading and IgnoreReason are not copied, so they keep this instance's current
-		/// values.
+		/// raised, and the copied MeasuredConc is kept rather than recomputed.
 		/// </summary>
 		public void CloneFromSource(IBaseAnalyteReading sourceRecord) {
 			// The base part is copied through the IBaseChemCode view of the same source record.
@@ -526,6 +524,9 @@ namespace ObreTia.TLIMS.Data.Root.Library.Measurements {
 			this.reading2UOM = sourceRecord.Reading2UOM;
 			this.reading2DecimalPrecision = sourceRecord.Reading2DecimalPrecision;
 			this.reading2Value = sourceRecord.Reading2Value;
+			this.readingNote = sourceRecord.ReadingNote;
+			this.ignoreReading = sourceRecord.IgnoreReading;
+			this.ignoreReason = sourceRecord.IgnoreReason;
 			this.sortOrder = sourceRecord.SortOrder;
 		}
 	}
