@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ObreTia.TLIMS.Data;
 using ObreTia.TLIMS.Data.LimitSets;
+using ObreTia.TLIMS.Data.Root.Cylinders.ProductionSetup.GasServices.Models;
 using Xunit;
 
 namespace TLIMS.Tests.TLIMSData {
@@ -84,6 +86,19 @@ namespace TLIMS.Tests.TLIMSData {
             Assert.Equal("The New Gas Service cannot be the Current Gas Service", ErrorOf(change, "NewGasService"));
             change.NewGasService = "HE";
             Assert.Empty(ErrorOf(change, "NewGasService") ?? "");
+        }
+
+        // A gas service's grid row refuses a name already in use, whatever its case.
+        [Fact]
+        public void GasServiceNameMustNotMatchAnExistingService() {
+            var service = new GasServiceModel { ServiceName = "n2", ExistingGasServices = new List<string> { "AR", "N2" } };
+            Assert.Equal("A service with this name already exists. Service Name must be unique.", ErrorOf(service, "ServiceName"));
+        }
+
+        // A sample log entry's source system text names the system it came from.
+        [Fact]
+        public void ProductionOrderSourceTextGivesTheProductionOrderSystem() {
+            Assert.Equal(SampleSourceSystems.PRODORD, SampleSourceSystemsUtils.GetSampleSourceSystems("PRODORD"));
         }
     }
 }

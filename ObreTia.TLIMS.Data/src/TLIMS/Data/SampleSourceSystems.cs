@@ -17,8 +17,8 @@ public enum SampleSourceSystems
 public static class SampleSourceSystemsUtils
 {
   /// <summary>
-  /// Null, blank or unknown text gives SAMPLELOG. Only LA and MATREF map to their own members;
-  /// PRODORD text maps to SAMPLELOG, and no text yields PRODORD or METALS.
+  /// Null, blank or unknown text gives SAMPLELOG. Only LA, MATREF and PRODORD map to their own
+  /// members; no text yields METALS.
   /// </summary>
   public static SampleSourceSystems GetSampleSourceSystems(string aSampleSourceSystem)
   {
@@ -35,7 +35,7 @@ public static class SampleSourceSystemsUtils
       }
       if (aSampleSourceSystem.Equals("PRODORD", StringComparison.CurrentCultureIgnoreCase))
       {
-        aSampleSourceSystems = SampleSourceSystems.SAMPLELOG;
+        aSampleSourceSystems = SampleSourceSystems.PRODORD;
       }
       if (aSampleSourceSystem.Equals("SAMPLELOG", StringComparison.CurrentCultureIgnoreCase))
       {
