@@ -1,10 +1,11 @@
+using System.Data;
 using ObreTia.TLIMS.Data.CalChecks;
 using ObreTia.TLIMS.Data.Library.Measurements;
 using BaseAnalyteReading = ObreTia.TLIMS.Data.Root.Library.Measurements.BaseAnalyteReading;
 using Xunit;
 
 namespace TLIMS.Tests.TLIMSData {
-    // Root/Library/Measurements: the measured concentration follows the reading chosen for the response calculation.
+    // Analyte readings: the concentration follows the readings and precision loaded or entered, and a clone keeps what it copies.
     public class AnalyteReadingRecalcTests {
         [Fact]
         public void EditingReading2RecalculatesTheConcentrationItFeeds() {
@@ -28,6 +29,23 @@ namespace TLIMS.Tests.TLIMSData {
             Assert.True(calCopy.IgnoreReading);
             Assert.Equal("Split peak", calCopy.IgnoreReason);
             Assert.Equal("Rerun", calCopy.ReadingNote);
+        }
+
+        sealed class LoadedReading : ObreTia.TLIMS.Data.BaseAnalyteReading { }
+
+        // ObreTia.TLIMS.Data's reading loaded from a row rounds its linear concentration to the row's reading #1 precision.
+        [Fact]
+        public void LoadedLinearReadingRoundsToItsStoredPrecision() {
+            var table = new DataTable();
+            table.Columns.Add("IsConcCalculated", typeof(bool));
+            foreach (var name in new[] { "LinearSlope", "LinearYIntercept", "Reading1Value" })
+                table.Columns.Add(name, typeof(double));
+            table.Columns.Add("Reading1DecimalPrecision", typeof(int));
+            table.Rows.Add(true, 2.5, 0.1, 4.12344, 4);
+            var reading = new LoadedReading();
+            reading.SetResponseFactorRegressionType("Linear");
+            reading.SetDataObjectFromDataRow(table.Rows[0]);
+            Assert.Equal(10.4086, reading.CalculatedConc.Value, 6);
         }
     }
 }

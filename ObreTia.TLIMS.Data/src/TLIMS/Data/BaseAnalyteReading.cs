@@ -222,10 +222,10 @@ namespace ObreTia.TLIMS.Data
 
         /// <summary>
         /// Fields are assigned in order through the setters, so setting Reading1Value runs
-        /// CalculateConcentration with the calibration and flag values loaded above it. The stored
-        /// CalculatedConc is replaced whenever IsConcCalculated is set and IsConcDirectInput is
-        /// not. The regression type is not read from the row, so it must already be set for the
-        /// right branch to run.
+        /// CalculateConcentration with the calibration, flag and precision values loaded above it.
+        /// The stored CalculatedConc is replaced whenever IsConcCalculated is set and
+        /// IsConcDirectInput is not. The regression type is not read from the row, so it must
+        /// already be set for the right branch to run.
         /// </summary>
         public override void SetDataObjectFromDataRow(DataRow dataRow)
         {
@@ -249,12 +249,12 @@ namespace ObreTia.TLIMS.Data
             LinearDecimalPrecision = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_LinearDecimalPrecision);
             CorrelationCoefficient = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_CorrelationCoefficient);
             Reading1Caption = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Reading1Caption);
-            // Must come after the calibration fields and the IsConc flags, because this setter
-            // triggers the calculation.
+            Reading1DecimalPrecision = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_Reading1DecimalPrecision);
+            // Must come after the calibration fields, the IsConc flags and the reading #1
+            // precision, because this setter triggers the calculation.
             Reading1Value = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_Reading1Value);
             UseReading1 = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_UseReading1);
             Reading1UOM = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Reading1UOM);
-            Reading1DecimalPrecision = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_Reading1DecimalPrecision);
             UseReading2 = GetBoolFromFieldValue(dataRow, TableFieldNames._tf_UseReading2);
             Reading2Caption = GetStringFromFieldValue(dataRow, TableFieldNames._tf_Reading2Caption);
             Reading2Value = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_Reading2Value);
