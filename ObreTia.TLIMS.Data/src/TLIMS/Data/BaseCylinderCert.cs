@@ -328,6 +328,8 @@ namespace ObreTia.TLIMS.Data
 					this.ValveType = base.GetStringFromFieldValue(dataRow, TableFieldNames._tf_Valve);
 				}
 
+				this.ValveMaterial = base.GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveMaterial);
+
 				this.ValveOutlet = base.GetStringFromFieldValue(dataRow, TableFieldNames._tf_ValveOutlet);
 				
 				this.SequenceID = base.GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_SequenceID);

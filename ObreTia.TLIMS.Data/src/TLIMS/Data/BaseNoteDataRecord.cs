@@ -64,8 +64,8 @@ namespace ObreTia.TLIMS.Data
 
 
         /// <summary>
-        /// Initialised to the moment of construction. Neither the row load nor the clone assigns
-        /// it, so a loaded or copied note keeps its own creation time.
+        /// Initialised to the moment of construction. The row load reads the stored date; the clone
+        /// does not assign it, so a copied note keeps its own creation time.
         /// </summary>
         private DateTime noteDate = System.DateTime.Now;
         [Description("Note Date/Time")]
@@ -118,6 +118,7 @@ namespace ObreTia.TLIMS.Data
             noteID = GetNullableIntFromFieldValue(dataRow, TableFieldNames._tf_NoteID);
             notedBy = GetStringOrNullFromFieldValue(dataRow, TableFieldNames._tf_NotedBy);
             notedByDisplayName = GetStringOrNullFromFieldValue(dataRow, TableFieldNames._tf_NotedByDisplayName);
+            noteDate = GetDateTimeFromFieldValue(dataRow, TableFieldNames._tf_NoteDate);
             rTFText = GetStringOrNullFromFieldValue(dataRow, TableFieldNames._tf_NoteRTFText);
 
         }
