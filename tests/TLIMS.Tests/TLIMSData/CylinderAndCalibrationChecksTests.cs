@@ -1,5 +1,6 @@
 using System;
 using ObreTia.TLIMS.Data;
+using ObreTia.TLIMS.Data.CalChecks;
 using ObreTia.TLIMS.Data.Calibrations;
 using ObreTia.TLIMS.Data.Cylinders;
 using Xunit;
@@ -30,6 +31,24 @@ namespace TLIMS.Tests.TLIMSData {
                 new DALSystemLibrary(server.ConnectionString, 1).UpdateMasterCylinder(cylinder).Wait();
                 Assert.Contains("@pCurrentGasServiceDate='2024-03-05 00:00:00'", server.Log);
             }
+        }
+
+        // The cal checks' calibration list for a profile asks for that profile's calibrations.
+        [Fact]
+        public void CalChecksCalibrationListAsksForTheProfilesCalibrations() {
+            using (var server = new FakeServer("{'__default_empty_table__': true}")) {
+                new CalChecksDataLibrary(server.ConnectionString, 1).GetInstrumentCalibrationsListView(7).Wait();
+                Assert.Contains("RPC [Instruments].[cp_ins_003_Instrument_Profile_Calibrations_Active_LookupList](@pProfileId=7)", server.Log);
+            }
+        }
+
+        // A cloned infrared analyte checks its wavenumber against the range as its source does.
+        [Fact]
+        public void ClonedFTIRAnalyteKeepsItsWaveNumberRangeCheck() {
+            var source = new FTIRCalibrationAnalyte { UseWaveNumberRange = true, WaveNumber = 1150, WaveNumberLowerValue = 1000, WaveNumberUpperValue = 1100 };
+            var clone = new FTIRCalibrationAnalyte();
+            clone.CloneFromSource((IFTIRCalibrationAnalyte)source);
+            Assert.False(clone.IsWaveNumberInControl);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace ObreTia.TLIMS.Data.CalChecks
 
         public async Task<DataTable> GetInstrumentCalibrationsListView(int aProfileId)
         {
-            return await GetAsyncNoParameterStoredProcedureDataTable(AppProcNames.cp_ins_200_Instrument_CalChecks_Instrument_LookupList);
+            return await GetInstrumentProfileActiveCalibrationsLookupList(aProfileId);
         }
 
         /// <summary>

@@ -196,10 +196,6 @@ namespace ObreTia.TLIMS.Data.Calibrations
 
         public string IsRSDInControlText => ObreTia.TLIMS.Data.LimitSets.LimitSetUtils.GetPassFailText(this.IsRSDInControl);
 
-        /// <summary>
-        /// UseWaveNumberRange is not copied, so a clone keeps its own flag. Its wavenumber check
-        /// can therefore differ from the source's.
-        /// </summary>
         public void CloneFromSource(IFTIRCalibrationAnalyte sourceRecord)
         {
             // The cast selects the base overload and copies the shared analyte settings before the
@@ -213,6 +209,7 @@ namespace ObreTia.TLIMS.Data.Calibrations
             this.standardError = sourceRecord.StandardError;
             this.variance = sourceRecord.Variance;
             this.absorptionPercentRSD = sourceRecord.AbsorptionPercentRSD;
+            this.useWaveNumberRange = sourceRecord.UseWaveNumberRange;
             this.waveNumberUpperValue = sourceRecord.WaveNumberUpperValue;
             this.waveNumberLowerValue = sourceRecord.WaveNumberLowerValue;
         }
