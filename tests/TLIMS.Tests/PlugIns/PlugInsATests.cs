@@ -56,5 +56,18 @@ namespace TLIMS.Tests.PlugIns {
             fill.Pass = false;
             Assert.Equal("No", fill.PassText);
         }
+
+        [Fact]
+        public void AProductionLogIsLoadedWithItsStoredTotalFill() {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("OperationID", typeof(int));
+            table.Columns.Add("FillQty", typeof(int));
+            table.Columns.Add("Fill2Qty", typeof(int));
+            table.Columns.Add("TotalFill", typeof(int));
+            table.Rows.Add(7, 3, 2, 5);
+            var log = new ObreTia.TLIMS.PlugIns.LANVEMEX.Production.ProductionLog(table.Rows[0]);
+            Assert.Equal(3, log.FillQty);
+            Assert.Equal(5, log.TotalFill);
+        }
     }
 }

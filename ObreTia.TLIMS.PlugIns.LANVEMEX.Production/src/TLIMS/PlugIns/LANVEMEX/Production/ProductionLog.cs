@@ -646,8 +646,7 @@ namespace ObreTia.TLIMS.PlugIns.LANVEMEX.Production
             Prep = GetBoolFromFieldValue(dataRow, ProductionTableFieldNames._tf_Prep);
             Disposal = GetBoolFromFieldValue(dataRow, ProductionTableFieldNames._tf_Disposal);
             NH3Reclaim = GetBoolFromFieldValue(dataRow, ProductionTableFieldNames._tf_NH3_Reclaim);
-            // TotalFill is loaded from the FillQty column, not from the TotalFill column name.
-            TotalFill = GetNullableIntFromFieldValue(dataRow, ProductionTableFieldNames._tf_FillQty);
+            TotalFill = GetNullableIntFromFieldValue(dataRow, ProductionTableFieldNames._tf_TotalFill);
 
             // The stored group text is mapped back to the enum. The setter raises no change
             // notification, so this assignment does not mark the record as edited.
