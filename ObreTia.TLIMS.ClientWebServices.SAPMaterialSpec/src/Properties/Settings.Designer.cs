@@ -29,6 +29,16 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/RNA_CSCM_Lims_Single_Material_TEST")]
+        public string ObreTia_TLIMS_ClientWebServices_SAPMaterialSpec_TestSAPMaterialSpecRequest_RNA_CSCM_Lims_Single_Material_TESTService {
+            get {
+                return ((string)(this["ObreTia_TLIMS_ClientWebServices_SAPMaterialSpec_TestSAPMaterialSpecRequest_RNA_CSCM_Lims_Single_Material_TESTService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/RNA_CSCM_Lims_Single_Material_Header")]
         public string ObreTia_TLIMS_ClientWebServices_SAPMaterialSpec_ProdSAPMaterialHeader_RNA_CSCM_Lims_Single_Material_HeaderService {
             get {

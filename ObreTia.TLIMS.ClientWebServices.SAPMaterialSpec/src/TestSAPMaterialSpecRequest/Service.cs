@@ -22,7 +22,7 @@ namespace ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.TestSAPMaterialSpecReq
 
         /// <remarks/>
         public RNA_CSCM_Lims_Single_Material_TESTService() {
-            this.Url = global::ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.Properties.Settings.Default.ObreTia_TLIMS_ClientWebServices_SAPMaterialSpec_TestSAPMaterialHeader_RNA_CSCM_Lims_Single_Material_Header_TESTService;
+            this.Url = global::ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.Properties.Settings.Default.ObreTia_TLIMS_ClientWebServices_SAPMaterialSpec_TestSAPMaterialSpecRequest_RNA_CSCM_Lims_Single_Material_TESTService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

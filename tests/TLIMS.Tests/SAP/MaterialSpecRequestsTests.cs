@@ -111,5 +111,15 @@ namespace TLIMS.Tests.SAP {
                 Assert.Equal("12.5", request.SAPMaterialMaraData.NetWeight);
             }
         }
+
+        // Each WinShuttle test client starts at its own service's default address.
+        [Fact]
+        public void TheTestSpecAndHeaderClientsStartAtTheirOwnServiceAddress() {
+            using (var spec = new ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.TestSAPMaterialSpecRequest.RNA_CSCM_Lims_Single_Material_TESTService())
+            using (var header = new ObreTia.TLIMS.ClientWebServices.SAPMaterialSpec.TestSAPMaterialHeader.RNA_CSCM_Lims_Single_Material_Header_TESTService()) {
+                Assert.Equal("http://localhost/RNA_CSCM_Lims_Single_Material_TEST", spec.Url);
+                Assert.Equal("http://localhost/RNA_CSCM_Lims_Single_Material_Header_TEST", header.Url);
+            }
+        }
     }
 }
