@@ -324,6 +324,7 @@ namespace ObreTia.TLIMS.Data
             this._QuadraticA = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_QuadraticA);
             this._QuadraticB = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_QuadraticB);
             this._QuadraticC = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_QuadraticC);
+            this._QuadraticEquationText = GetStringFromFieldValue(dataRow, TableFieldNames._tf_QuadraticEquationText);
             // Must stay last, because nothing above passes through the setters, and this resets
             // the edited flag to match the freshly loaded values.
             this.SetHasBeenEdited(false);

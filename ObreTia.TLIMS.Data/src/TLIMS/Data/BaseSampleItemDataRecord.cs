@@ -313,9 +313,7 @@ namespace ObreTia.TLIMS.Data
             this.sampleWeight = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_SampleWeight);
             this.sampleWeightUOM = GetStringOrNullFromFieldValue(dataRow, TableFieldNames._tf_SampleWeightUOM);
             this.liquidDilutionUOM = GetStringOrNullFromFieldValue(dataRow, TableFieldNames._tf_LiquidDilutionValueUOM);
-            // Unlike the other numeric columns, this uses the non-nullable reader, so the dilution
-            // value is never left null after a row load, even when the column itself is empty.
-            this.liquidDilutionValue = GetDoubleFromFieldValue(dataRow, TableFieldNames._tf_LiquidDilutionValue);
+            this.liquidDilutionValue = GetNullableDoubleFromFieldValue(dataRow, TableFieldNames._tf_LiquidDilutionValue);
         }
 
         /// <summary>

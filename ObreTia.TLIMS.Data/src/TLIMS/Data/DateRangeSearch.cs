@@ -47,9 +47,9 @@ namespace ObreTia.TLIMS.Data
 
         public DateRangeSearch(DateTime startDate, DateTime endDate)
         {
+            InitializeSearchTypes(DateRangeSearchTypes.StartEndDateSpecific);
             StartDate = startDate;
             EndDate = endDate;
-            InitializeSearchTypes(DateRangeSearchTypes.StartEndDateSpecific);
         }
         #endregion
         #region Independent Properties
