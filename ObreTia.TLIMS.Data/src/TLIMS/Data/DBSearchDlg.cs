@@ -95,16 +95,16 @@ namespace ObreTia.TLIMS.Data
                             searchModeIndex = 3;
                             break;
                         case DataSearchTypes.GreaterThanEqualTo :
-                            searchModeIndex = 4;
-                            break;
-                        case DataSearchTypes.GreaterThan:
                             searchModeIndex = 5;
                             break;
+                        case DataSearchTypes.GreaterThan:
+                            searchModeIndex = 4;
+                            break;
                         case DataSearchTypes.LessThanEqualTo:
-                            searchModeIndex = 6;
+                            searchModeIndex = 7;
                             break;
                         case DataSearchTypes.LessThan:
-                            searchModeIndex = 7;
+                            searchModeIndex = 6;
                             break;
                         case DataSearchTypes.Between:
                             searchModeIndex = 8;
@@ -208,23 +208,23 @@ namespace ObreTia.TLIMS.Data
                     this.lciCriteria1.Text = "Ends With";
                     if (this.lciCriteria2.Visible) this.lciCriteria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     break;
-                case 4: //Greater Than or Equal To
-                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.GreaterThanEqualTo;
+                case 4: //Greater Than
+                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.GreaterThan;
                     this.lciCriteria1.Text = "Search Criteria";
                     if (this.lciCriteria2.Visible) this.lciCriteria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never ;
                     break;
-                case 5: //Greater Than
-                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.GreaterThan;
+                case 5: //Greater Than or Equal To
+                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.GreaterThanEqualTo;
                     this.lciCriteria1.Text = "Search Criteria";
                     if (this.lciCriteria2.Visible) this.lciCriteria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     break;
-                case 6: //Less Than or Equal To
-                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.LessThanEqualTo;
+                case 6: //Less Than
+                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.LessThan;
                     this.lciCriteria1.Text = "Search Criteria";
                     if (this.lciCriteria2.Visible) this.lciCriteria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never ;
                     break;
-                case 7: //Less Than
-                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.LessThan;
+                case 7: //Less Than or Equal To
+                    _CurrentDataSearch.SearchTypeOptions.SearchType = DataSearchTypes.LessThanEqualTo;
                     this.lciCriteria1.Text = "Search Criteria";
                     if (this.lciCriteria2.Visible) this.lciCriteria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     break;
