@@ -5,7 +5,7 @@ namespace ObreTia.TLIMS.Data.Materials
     /// <summary>
     /// Has no members of its own; everything comes from its base.
     /// </summary>
-    public class MaterialReferenceCertComponent : BaseCertImpurity, IMaterialReferenceCertImpurity
+    public class MaterialReferenceCertComponent : BaseCertComponent, IMaterialReferenceCertComponent
     {
     }
 }
