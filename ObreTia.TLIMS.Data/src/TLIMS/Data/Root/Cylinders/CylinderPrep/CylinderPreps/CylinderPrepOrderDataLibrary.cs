@@ -365,14 +365,14 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 		/// </summary>
 		public async Task<ProcedureResult> PrepOrderCylinderDelete(int prepOrderId, int serialNumber)
 		{
-			var fxResult = new ProcedureResult(AppProcNames._cp_prp_02_CylinderPrepOrder_Cylinders_Update);
+			var fxResult = new ProcedureResult(AppProcNames._cp_prp_02_CylinderPrepOrder_Cylinders_Delete);
 			try
 			{
 				using (SqlConnection connection = GetSqlConnection())
 				{
 					connection.Open();
 					var queryParameters = new DynamicParameters();
-					queryParameters.Add(AppProcNames._cpp_PrepOrderID, prepOrderId);
+					queryParameters.Add(AppProcNames._cpp_pPrepOrderID, prepOrderId);
 					queryParameters.Add(AppProcNames._cpp_pCylinderSerialNumber, serialNumber);
 					queryParameters.Add(AppProcNames._cpp_pSessionID, SessionID);
 
