@@ -23,8 +23,6 @@ namespace ObreTia.Data {
         LessThanEquals=(int)DataSearchTypes.LessThanEquals, 
         [Description("Between")]
         Between=(int)DataSearchTypes.Between,
-        // Date and time of day together (the search dialog's second date option).
-        DateEqualsTime,
         // Older names callers (ObreTia.TLIMS.Data) use for the same search types.
         Equal = Equals,
         ExactMatch = Equals,

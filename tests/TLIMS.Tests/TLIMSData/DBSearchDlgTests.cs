@@ -17,5 +17,18 @@ namespace TLIMS.Tests.TLIMSData {
                 Assert.Equal(DataSearchTypes.LessThanEquals, search.SearchTypeOptions.SearchType);
             }
         }
+
+        // The ribbon search dialog (material reference and cylinder prep searches) likewise for its date items.
+        [Fact]
+        public void RibbonDialogDateItemsShowAndSetTheTypeTheyName() {
+            var search = new DBDataSearch();
+            search.DateSearchTypeOptions.SearchType = DataDateSearchTypes.GreaterThan;
+            using (var dlg = new DBSearchRibbonDlg(null, 1, search)) {
+                Assert.Equal("Greater Than(>)", dlg.cbeDateSearchOptions.EditValue);
+                Assert.Equal(DataDateSearchTypes.GreaterThan, search.DateSearchTypeOptions.SearchType);
+                dlg.cbeDateSearchOptions.EditValue = "Less Than Equal To(<=)";
+                Assert.Equal(DataDateSearchTypes.LessThanEquals, search.DateSearchTypeOptions.SearchType);
+            }
+        }
     }
 }

@@ -46,6 +46,13 @@ namespace TLIMS.Tests.TLIMSData {
             Assert.False(limits.IsValueWithinLimitSet(20m));
         }
 
+        // A result with no operator gives no answer, as with a double value.
+        [Fact]
+        public void AResultWithNoOperatorGivesNoAnswer() {
+            var limits = new LimitSetModel { OperationMode = LimitSetOperationModes.SpecificValues, LowerValue = 10m, UpperValue = 20m };
+            Assert.Null(limits.IsValueWithinLimitSet((string)null, 15m));
+        }
+
         [Fact]
         public void RangeMethodChecksAgainstThePercentAroundTheTarget() {
             var limits = new LimitSetModel { OperationMode = LimitSetOperationModes.RangeMethod, RangePercentage = 5m };

@@ -220,10 +220,10 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 			this.cbeDateSearchOptions.SelectedIndex = this._CurrentDataSearch.DateSearchTypeOptions.SearchType switch
 			{
 				DataDateSearchTypes.DateEquals => 0,
-				DataDateSearchTypes.DateEqualsTime => 1,
-				DataDateSearchTypes.GreaterThan => 2,
-				DataDateSearchTypes.GreaterThanEqualTo => 3,
-				DataDateSearchTypes.LessThan => 4,
+				DataDateSearchTypes.GreaterThan => 1,
+				DataDateSearchTypes.GreaterThanEqualTo => 2,
+				DataDateSearchTypes.LessThan => 3,
+				DataDateSearchTypes.LessThanEqualTo => 4,
 				DataDateSearchTypes.Between => 5,
 				_ => -1
 			};
@@ -398,15 +398,6 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 			}
 			break;
 		case 1:
-			this._CurrentDataSearch.DateSearchTypeOptions.SearchType = DataDateSearchTypes.DateEqualsTime;
-			this.lciStartDate.Text = Properties.Resources.Caption_CriteriaDate;
-			this.lciEndDate.Text = Properties.Resources.Caption_EndDate;
-			if (this.lciEndDate.Visible)
-			{
-				this.lciEndDate.Visibility = LayoutVisibility.Never;
-			}
-			break;
-		case 2:
 			this._CurrentDataSearch.DateSearchTypeOptions.SearchType = DataDateSearchTypes.GreaterThan;
 			this.lciStartDate.Text = Properties.Resources.Caption_CriteriaDate;
 			this.lciEndDate.Text = Properties.Resources.Caption_EndDate;
@@ -415,7 +406,7 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 				this.lciEndDate.Visibility = LayoutVisibility.Never;
 			}
 			break;
-		case 3:
+		case 2:
 			this._CurrentDataSearch.DateSearchTypeOptions.SearchType = DataDateSearchTypes.GreaterThanEqualTo;
 			this.lciStartDate.Text = Properties.Resources.Caption_CriteriaDate;
 			this.lciEndDate.Text = Properties.Resources.Caption_EndDate;
@@ -424,8 +415,17 @@ public class DBSearchRibbonDlg : BaseRibbonFormDlg
 				this.lciEndDate.Visibility = LayoutVisibility.Never;
 			}
 			break;
-		case 4:
+		case 3:
 			this._CurrentDataSearch.DateSearchTypeOptions.SearchType = DataDateSearchTypes.LessThan;
+			this.lciStartDate.Text = Properties.Resources.Caption_CriteriaDate;
+			this.lciEndDate.Text = Properties.Resources.Caption_EndDate;
+			if (this.lciEndDate.Visible)
+			{
+				this.lciEndDate.Visibility = LayoutVisibility.Never;
+			}
+			break;
+		case 4:
+			this._CurrentDataSearch.DateSearchTypeOptions.SearchType = DataDateSearchTypes.LessThanEqualTo;
 			this.lciStartDate.Text = Properties.Resources.Caption_CriteriaDate;
 			this.lciEndDate.Text = Properties.Resources.Caption_EndDate;
 			if (this.lciEndDate.Visible)

@@ -605,8 +605,12 @@ namespace ObreTia.TLIMS.Data.LimitSets
 		/// <remarks>If the bounds are not set, the function returns null</remarks>
 		virtual public bool? IsValueWithinLimitSet(string aResultOperator, decimal? aValueToCompare)
 		{
-			// Unlike the double overload, this one has no null guard, so a null operator throws a
-			// NullReferenceException.
+			// As in the double overload, a blank operator yields null.
+			if (string.IsNullOrWhiteSpace(aResultOperator))
+			{
+				return null;
+			}
+
 			if (aResultOperator.Contains("<"))
 			{
 				// This is really a LT or GT

@@ -672,7 +672,7 @@ namespace ObreTia.TLIMS.Data.Root.Cylinders.CylinderPrep.CylinderPreps
 		/// </summary>
 		public async Task<ProcedureResult> AddBulkValveChanges(IBulkValveChange valveChange)
 		{
-			var fxResult = new ProcedureResult(AppProcNames._cp_cyl_40_SafetyChanges_Add_V2);
+			var fxResult = new ProcedureResult(AppProcNames._cp_cyl_50_ValveChanges_Add_FromPrep);
 			try
 			{
 				using (SqlConnection connection = GetSqlConnection())
