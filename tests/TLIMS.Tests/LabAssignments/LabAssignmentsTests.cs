@@ -221,6 +221,21 @@ namespace TLIMS.Tests.LabAssignments {
             Assert.Equal("", Error(request, "ClosedDate") + Error(request, "IsApproved") + Error(request, "FinalDisposition") + Error(request, "ClosedBy"));
         }
 
+        // --- Lists ---
+
+        // Refreshing the last-X-days list again while it still loads leaves that load to finish.
+        [Fact]
+        public void RefreshingTheLastXDaysListWhileItLoadsLetsTheLoadFinish() {
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'QCLab.cp_lab_01_LabAssignments_NonActive_LastXDays_GetList': {'tables': [{'columns': [['LabAssignmentID','int']], 'rows': [[7]]}]}}"))
+            using (var list = new AssignmentsLastXDaysList { Connection = new System.Data.SqlClient.SqlConnection(server.PlainConnectionString), SessionID = 1 }) {
+                list.OpenRefreshData();
+                list.OpenRefreshData();
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (!list.InitialDataRefreshCompleted && watch.Elapsed.TotalSeconds < 10) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                Assert.True(list.InitialDataRefreshCompleted);
+            }
+        }
+
         // --- Assignment cylinders ---
 
         // NewLabAssignmentCylinderEditorDlg gives the next cylinder GetMaxSequence: one above the
@@ -229,6 +244,24 @@ namespace TLIMS.Tests.LabAssignments {
         public void TheNextCylinderSequenceIsOneAboveTheHighestInUse() {
             var cylinders = new AssignmentCylinders(new[] { new AssignmentCylinder(1d), new AssignmentCylinder(3d) });
             Assert.Equal(4d, cylinders.GetMaxSequence());
+        }
+
+        // A row the user starts in the add-cylinders grid gets the default measured weight unit.
+        [Fact]
+        public void ANewCylinderRowGetsTheDefaultMeasuredWeightUnit() {
+            using (var form = new System.Windows.Forms.Form())
+            using (var editor = new NewLabAssignmentCylinderEditItemsEditor { Dock = System.Windows.Forms.DockStyle.Fill }) {
+                editor.BindData(new AssignmentCylinders(), new DataTable());
+                editor.ConfigureForAddList();
+                editor.DefaultWeightUOM = "LB";
+                form.Controls.Add(editor);
+                form.Show();
+                var grid = editor.gcMain.Grid;
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[editor.gvMain.Columns.ColumnByFieldName("CylinderID").DisplayColumn.Index];
+                grid.BeginEdit(true);
+                grid.NotifyCurrentCellDirty(true);
+                Assert.Equal("LB", editor.CurrentCylinders[0].WeightProperties.MeasuredWeightUOM);
+            }
         }
 
         // --- COAs ---
@@ -254,6 +287,26 @@ namespace TLIMS.Tests.LabAssignments {
 
             batch.LoadBatchCylindersFromDataTable(null);
             Assert.Equal(0, batch.TotalBatchCylinderErrors());
+        }
+
+        // COAArchiveBatchCylindersList counts a weight not entered only where one is required, as its grid marks it.
+        [Fact]
+        public void TheCOAArchiveBatchCountsAMissingWeightOnlyWhereOneIsRequired() {
+            var table = new DataTable();
+            table.Columns.Add("CylinderID", typeof(string));
+            table.Columns.Add("CylinderSequence", typeof(double));
+            table.Columns.Add("WeightsEnteredValue", typeof(bool));
+            table.Columns.Add("WeightsRequiredValue", typeof(bool));
+            table.Columns.Add("WeightSpecStatusValue", typeof(bool));
+            table.Rows.Add("CYL-1", 1, false, true, DBNull.Value);
+            table.Rows.Add("CYL-2", 2, false, false, DBNull.Value);
+            var data = new DataSet();
+            data.Tables.Add(table);
+            using (var list = new COAArchiveBatchCylindersList()) {
+                list.AssignDataSet(data);
+                Assert.Equal(1, list.GetTotalWeightFailures(out string errors));
+                Assert.Contains("CYL-1", Assert.Single(errors.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)));
+            }
         }
 
         // A cylinder weighed in other units than its spec: clearing a measured weight clears the
@@ -300,6 +353,24 @@ namespace TLIMS.Tests.LabAssignments {
                 Assert.False(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("teTargetPressure", true)[0]).ReadOnly);
                 Assert.False(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("tePressureSpec", true)[0]).ReadOnly);
                 Assert.False(((DevExpress.XtraEditors.LookUpEdit)editor.Controls.Find("lueVolumeUOM", true)[0]).ReadOnly);
+            }
+        }
+
+        // Set to edit, a cylinder defaults editor told to disallow the production order and material
+        // number makes both read-only at once; the defaults dialog hides them.
+        [Fact]
+        public void DisallowingProductionOrderAndMaterialInputLocksThemAtOnce() {
+            using (var editor = new CylinderDefaultsEditor())
+            using (var dlg = new CylinderDefaultsEditorDlg()) {
+                editor.ViewOnlyMode = false;
+                editor.ToggleAllowProdOrderAndMatNumInput(false);
+                Assert.True(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("teProductionOrder", true)[0]).ReadOnly);
+                Assert.True(((DevExpress.XtraEditors.TextEdit)editor.Controls.Find("teMaterialNumber", true)[0]).ReadOnly);
+
+                dlg.ToggleAllowProdOrderAndMatNumInput(false);
+                foreach (string item in new[] { "lciProductionOrder", "lciMaterialNumber" })
+                    Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never,
+                        ((DevExpress.XtraLayout.BaseLayoutItem)typeof(CylinderDefaultsEditorDlg).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Visibility);
             }
         }
 

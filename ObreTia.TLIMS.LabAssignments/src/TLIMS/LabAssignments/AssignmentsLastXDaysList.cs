@@ -95,14 +95,14 @@ namespace ObreTia.TLIMS.LabAssignments
 					_LabAssignmentDataLib = new LabAssignmentDataLibrary(this.Connection);
 					_LabAssignmentDataLib.SessionID = this.SessionID;
 				}
-                // BackgroundWorker throws if started while it is still busy, so callers must not
-                // refresh again before the previous load completes. The loading panel is shown here,
-                // on the UI thread, before the worker starts.
+                // BackgroundWorker throws if started while it is still busy, so a refresh during a
+                // load leaves that load to finish. The loading panel is shown here, on the UI
+                // thread, before the worker starts.
 				if (!this.gridView.LoadingPanelVisible)
 				{
 					this.gridView.ShowLoadingPanel();
 				}
-                backgroundWorker.RunWorkerAsync();
+                if (!backgroundWorker.IsBusy) backgroundWorker.RunWorkerAsync();
 			}
 		}
 

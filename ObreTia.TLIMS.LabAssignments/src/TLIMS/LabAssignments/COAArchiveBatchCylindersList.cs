@@ -172,15 +172,18 @@ namespace ObreTia.TLIMS.LabAssignments
             int errors = 0;
 
             // Row indexes from 0 up to DataRowCount minus one are used as row handles. A row can
-            // add two errors: one for a failed spec and one for a missing entry. For example, a
-            // row with a failed spec and no entry adds 2 to the count and two lines to the text.
+            // add two errors: one for a failed spec and one for a required weight not entered, as
+            // the grid marks it. For example, a row with a failed spec and a required weight not
+            // entered adds 2 to the count and two lines to the text.
             for (int i = 0; i < gridView.DataRowCount; i++)
             {
                 // A null spec status means the spec has not been judged. It does not count as a
                 // failure.
                 bool? isSpecValid = gridView.GetRowCellValue(i, TableFieldNames._tf_WeightSpecStatusValue) as bool?;
-                // This is a direct cast, so a null or DBNull value in WeightsEnteredValue throws.
+                // These are direct casts, so a null or DBNull value in WeightsEnteredValue or
+                // WeightsRequiredValue throws.
                 bool isFilled = (bool)gridView.GetRowCellValue(i, TableFieldNames._tf_WeightsEnteredValue);
+                bool isRequired = (bool)gridView.GetRowCellValue(i, TableFieldNames._tf_WeightsRequiredValue);
                 string cylinderID = gridView.GetRowCellDisplayText(i, TableFieldNames._tf_CylinderID);
                 string cylinderSeq = gridView.GetRowCellDisplayText(i, TableFieldNames._tf_CylinderSequence);
                 string strFormat = "[{0}] - {1} - {2}";
@@ -191,7 +194,7 @@ namespace ObreTia.TLIMS.LabAssignments
                     errorList.AppendLine(string.Format(strFormat, cylinderSeq, cylinderID, Resources.COABatchCylinders_FailedSpec_Text));
                 }
 
-                if (!isFilled)
+                if (isRequired && !isFilled)
                 {
                     errors++;
                     errorList.AppendLine(string.Format(strFormat, cylinderSeq, cylinderID, Resources.COABatchCylinders_NoEntry_Text));

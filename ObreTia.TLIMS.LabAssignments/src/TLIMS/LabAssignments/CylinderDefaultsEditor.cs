@@ -332,12 +332,13 @@ namespace ObreTia.TLIMS.LabAssignments
             teWeightSpec.ReadOnly = true;
         }
         /// <summary>
-        /// Only stores the flag. Editors change only on the next UpdateControlsViewMode call, which
-        /// runs when ViewOnlyMode changes value.
+        /// Stores the flag and applies it to the production order and material number editors at
+        /// once, whatever the view mode.
         /// </summary>
         public void ToggleAllowProdOrderAndMatNumInput(bool allowProdOrderAndMatNumInput)
         {
             this._AllowProdOrderAndMatNumInput = allowProdOrderAndMatNumInput;
+            UpdateControlsViewMode();
         }
         #endregion
 

@@ -195,9 +195,9 @@ namespace ObreTia.TLIMS.LabAssignments
                     "MaterialNumber", true, false));
                 #endregion
 
-                // The flag is read only here, while the constructor runs ConfigureData. Calling
-                // ToggleAllowProdOrderAndMatNumInput after construction therefore changes the
-                // property but does not hide or show these layout items.
+                // The flag is read here, while the constructor runs ConfigureData. Calling
+                // ToggleAllowProdOrderAndMatNumInput after construction hides these layout items
+                // when input is no longer allowed.
                 if (!AllowProdOrderAndMatNumInput)
                 {
                     this.layoutControl1.HideItem(this.lciProductionOrder);
@@ -214,6 +214,11 @@ namespace ObreTia.TLIMS.LabAssignments
         public void ToggleAllowProdOrderAndMatNumInput(bool allowProdOrderAndMatNumInput)
         {
             _AllowProdOrderAndMatNumInput = allowProdOrderAndMatNumInput;
+            if (!AllowProdOrderAndMatNumInput)
+            {
+                this.layoutControl1.HideItem(this.lciProductionOrder);
+                this.layoutControl1.HideItem(this.lciMaterialNumber);
+            }
         }
 
         #region Event Handlers

@@ -283,9 +283,9 @@ namespace ObreTia.TLIMS.LabAssignments
             gvMain.SetRowCellValue(e.RowHandle, colSequence, ExistingCylinders.Count + gvMain.DataRowCount + 1);
             gvMain.SetRowCellValue(e.RowHandle, colProductionOrder, DefaultProductionOrder);
             gvMain.SetRowCellValue(e.RowHandle, colMaterialNumber, DefaultMaterialNumber);
-            // The measured net weight cell of a new row is seeded with DefaultWeightUOM, the same
-            // way the order and material cells get their defaults.
-            gvMain.SetRowCellValue(e.RowHandle, colMeasuredNetWeight, DefaultWeightUOM);
+            // The measured weight unit of a new row is seeded with DefaultWeightUOM, as the order
+            // and material cells get their defaults; the grid has no column for that unit.
+            ((AssignmentCylinder)gvMain.GetRow(e.RowHandle)).WeightProperties.MeasuredWeightUOM = DefaultWeightUOM;
         }
 
         private void gvMain_ShowingEditor(object sender, CancelEventArgs e)
