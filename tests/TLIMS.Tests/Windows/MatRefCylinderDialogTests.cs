@@ -34,6 +34,37 @@ namespace TLIMS.Tests.Windows {
             Assert.Equal(new[] { "MaterialSelectionDlg" }, shown);
         }
 
+        // A material number the product master does not know, answered with Retry, fails the field's
+        // validation on the Add Cylinder and Add Material Reference dialogs, so the focus stays in the field.
+        [Fact]
+        public void RetryOnAnUnknownMaterialNumberFailsTheValidation() {
+            using (var server = new FakeServer("{'__default_empty_table__': true, 'QCLab.cp_mat_07_MaterialReference_CylinderDefaults_GetInfo': {'tables': [{'columns': [['LeakCheckOK','bit']], 'rows': [[true]]}]}}")) {
+                foreach (Func<Form> open in new Func<Form>[] {
+                    () => new AddEditCylinderDlg(server.ConnectionString, 1, "MR-1"),
+                    () => new AddEditMatRefHeaderDlg(server.ConnectionString, 1, new MaterialReferenceSetup()) }) {
+                    var shown = new List<string>();
+                    using (var dlg = open())
+                    using (var timer = new Timer { Interval = 100 }) {
+                        dlg.Show();
+                        var materialNumber = (ButtonEdit)dlg.Controls.Find("beMaterialNumber", true)[0];
+                        var watch = Stopwatch.StartNew();
+                        while (materialNumber.DataBindings.Count == 0 && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                        timer.Tick += (s, e) => {
+                            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                                if (form.Modal && form.Visible) { shown.Add(form.Text); form.DialogResult = DialogResult.Retry; }
+                        };
+                        timer.Start();
+                        materialNumber.EditValue = "X1";
+                        bool valid = materialNumber.DoValidate();
+                        watch.Restart();
+                        while (shown.Count == 0 && watch.Elapsed.TotalSeconds < 10) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                        Assert.Equal(new[] { "Material Number Validation Error" }, shown);
+                        Assert.False(valid);
+                    }
+                }
+            }
+        }
+
         // On the Add Cylinder Cert dialog, switching to gross and tare entry while no net weight
         // is entered puts the certificate in that mode, so the gross and tare give the net weight.
         [Fact]

@@ -93,6 +93,21 @@ namespace TLIMS.Tests.Windows {
             }
         }
 
+        // A refresh raised by the cylinder history search grid (as after a new cylinder is added) runs the search again
+        // with the search text.
+        [Fact]
+        public void TheCylinderSearchGridsRefreshRunsTheSearchAgain() {
+            using (var server = new FakeServer("{'__default_empty_table__': true}"))
+            using (var manager = new CylinderHistoryManager { AppConnectionString = server.ConnectionString }) {
+                manager.Initialize(null, 1);
+                Field<DevExpress.XtraBars.BarEditItem>(manager, "beiCylinderSearch").EditValue = "CYL1";
+                Field<ObreTia.WinForms.Grid.NORLAVEXGridControl>(manager, "grdSearchResults").OpenRefreshData();
+                WaitFor(() => server.Log.Contains("cp_cyl_01_Cylinders_ByCylinderID_ListView_GetList"));
+                Assert.Contains("cp_cyl_01_Cylinders_ByCylinderID_ListView_GetList", server.Log);
+                Assert.Contains("CYL1", server.Log);
+            }
+        }
+
         // The valve tab's L8 Value shows the valve's L8 value, not the cylinder's L9 calibration value.
         [Fact]
         public void TheValveTabShowsTheValvesL8Value() {

@@ -193,12 +193,14 @@ namespace ObreTia.TLIMS.Windows.Cylinders
 
         private async Task SearchForCylinder(object sender)
         {
-            // The search runs only when the sender is a text editor holding a string, so refreshes
-            // raised by the grid itself (sender is this manager) skip the query and keep the
-            // current data source; the menu state is refreshed either way.
-            if (sender is DevExpress.XtraEditors.TextEdit te && te.EditValue != null && te.EditValue.GetType() == typeof(string))
+            // The search text is the text editor's own value when one raises the search, else the
+            // search item's value, so refreshes raised by the grid itself (sender is this manager)
+            // run the last search again; the query runs only while that value is a string, and the
+            // menu state is refreshed either way.
+            object searchText = sender is DevExpress.XtraEditors.TextEdit te ? te.EditValue : beiCylinderSearch.EditValue;
+            if (searchText != null && searchText.GetType() == typeof(string))
             {
-                grdSearchResults.AssignDataSource((await dataLib.CylindersBySearchTextGetList((string)te.EditValue)));
+                grdSearchResults.AssignDataSource((await dataLib.CylindersBySearchTextGetList((string)searchText)));
             }
             SetMenuBar();
         }

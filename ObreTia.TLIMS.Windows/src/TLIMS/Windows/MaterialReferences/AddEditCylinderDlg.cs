@@ -277,10 +277,10 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
         }
 
         /// <summary>
-        /// Async void handler. e.Cancel is only set after an await, once the master lookup finishes
-        /// or the prompt has been answered.
+        /// The master lookup completes before the handler returns, so e.Cancel set once the prompt
+        /// has been answered is seen by the editor and can keep the focus in the field.
         /// </summary>
-        private async void beMaterialNumber_Validating(object sender, CancelEventArgs e)
+        private void beMaterialNumber_Validating(object sender, CancelEventArgs e)
         {
             // An empty or whitespace number is accepted as-is and only clears the cached match.
             if (!String.IsNullOrWhiteSpace(currentCylinder.MaterialNumber))
@@ -289,7 +289,7 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences
                 // numbers usually compare in one casing.
                 if (!lastValidatedMaterialNumber.Equals(currentCylinder.MaterialNumber))
                 {
-                    var foo = await dataLib.GetInternalProductMaster(currentCylinder.MaterialNumber);
+                    var foo = System.Threading.Tasks.Task.Run(() => dataLib.GetInternalProductMaster(currentCylinder.MaterialNumber)).GetAwaiter().GetResult();
 
                     if (foo != null)
                     {

@@ -266,14 +266,14 @@ namespace ObreTia.TLIMS.Windows.MaterialReferences {
         /// again without changing it does not repeat the product-master lookup or overwrite edited
         /// defaults.
         /// </summary>
-        private async void beMaterialNumber_Validating(object sender, CancelEventArgs e) {
+        private void beMaterialNumber_Validating(object sender, CancelEventArgs e) {
             if (IsEditMode) { return; }
             
             if (!String.IsNullOrWhiteSpace(CurrentMatRef.MaterialNumber)) {
                 // Only a changed number is looked up again. The comparison is ordinal and
                 // case-sensitive, but the editor forces upper case.
                 if (!lastValidatedMaterialNumber.Equals(CurrentMatRef.MaterialNumber)) {
-                    IInternalProductInfo aInternalProductInfo = await dataLib.GetInternalProductMaster(CurrentMatRef.MaterialNumber);
+                    IInternalProductInfo aInternalProductInfo = Task.Run(() => dataLib.GetInternalProductMaster(CurrentMatRef.MaterialNumber)).GetAwaiter().GetResult();
                     if (aInternalProductInfo != null) {
                         // The cache takes the number returned by the product master, not the typed
                         // text, so later comparisons run against the stored form.
