@@ -449,7 +449,7 @@ namespace ObreTia.TLIMS.WinForms.LimitSets
         /// <summary>
         /// Returns to the caller at the first await, before the save completes. The outcome is
         /// reported only through OnLimitSetSaved. On failure, a message is shown and no event is
-        /// raised.
+        /// raised; a save that returns no id raises none either.
         /// </summary>
         public async void SaveLimitSet()
         {
@@ -471,9 +471,9 @@ namespace ObreTia.TLIMS.WinForms.LimitSets
                 {
                     // Writes the stored id back into the edited model.
                     currentLimitSet.LimitSetId = (int)newLimitSetId;
-                }
 
-                OnLimitSetSaved?.Invoke(this, new LimitSetSavedEventArgs(await dataLib.GetLimitSet((int)newLimitSetId), (int)newLimitSetId));
+                    OnLimitSetSaved?.Invoke(this, new LimitSetSavedEventArgs(await dataLib.GetLimitSet((int)newLimitSetId), (int)newLimitSetId));
+                }
             }
         }
 

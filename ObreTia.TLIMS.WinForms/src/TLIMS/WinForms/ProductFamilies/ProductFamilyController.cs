@@ -697,11 +697,14 @@ namespace ObreTia.TLIMS.WinForms.ProductFamilies
             npMilestones.ImageOptions.SvgImage = ImageLib.GetMilestonesSVG(milestoneList1.DataRowCount);
         }
 
-        private async void beSite_EditValueChanged(object sender, EventArgs e)
+        private void beSite_EditValueChanged(object sender, EventArgs e)
         {
-            if (dataLib != null)
+            Site site = allSites.Find(s => s.SiteName == beSite.Text);
+
+            if (dataLib != null && site != null && site.SiteId != currentSiteId)
             {
-                await dataLib.GetControlLimitSetForNewVersion(currentProductFamily.ProductFamilyId.Value, currentSiteId);
+                currentSiteId = site.SiteId;
+                grdSites.OpenRefreshData();
             }
         }
 

@@ -177,6 +177,7 @@ namespace ObreTia.TLIMS.WinForms.LabAssignments.Cylinders {
 
                 teCylinderEntryId.DataBindings.Add(GetNewEditValueBinding(nameof(teCylinderEntryId.EditValue), FormBindingSource, nameof(CurrentCylinder.CylinderEntryId), true, true));
                 teCylinderNumber.DataBindings.Add(GetNewEditValueBinding(nameof(teCylinderNumber.EditValue), FormBindingSource, nameof(CurrentCylinder.CylinderNumber), true, true));
+                teBarcodeNumber.DataBindings.Add(GetNewEditValueBinding(nameof(teBarcodeNumber.EditValue), FormBindingSource, nameof(CurrentCylinder.CurrentBarcode), true, true));
                 seSequenceNumber.DataBindings.Add(GetNewEditValueBinding(nameof(seSequenceNumber.EditValue), FormBindingSource, nameof(CurrentCylinder.SequenceNumber), true, true));
                 teCylinderStatusName.DataBindings.Add(GetNewEditValueBinding(nameof(teCylinderStatusName.EditValue), FormBindingSource, nameof(CurrentCylinder.CylinderStatusName), true, true));
                 teCylinderStatusDescription.DataBindings.Add(GetNewEditValueBinding(nameof(teCylinderStatusDescription.EditValue), FormBindingSource, nameof(CurrentCylinder.CylinderStatusDescription), true, true));
