@@ -1662,6 +1662,38 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data
 			return procResult;
 		}
 
+		public async Task<ProcedureResult> DeleteMicronApprovedMaterial(string aMaterialNumber)
+		{
+			ProcedureResult procResult = new ProcedureResult(PlugInAppProcNames.cp_aldeno_lbl_061_MicronApprovedMaterials_Delete);
+
+			try
+			{
+				using (SqlConnection conn = GetSqlConnection())
+				{
+					conn.Open();
+					DynamicParameters queryParameters = new DynamicParameters();
+
+					queryParameters.Add(PlugInAppProcNames.cpp_pMaterialNumber, aMaterialNumber);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_pSessionID, SessionID);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultID, procResult.ResultID, DbType.Int32, ParameterDirection.InputOutput);
+					queryParameters.Add(TLIMS.Data.AppProcNames.cpp_ResultMsg, procResult.ResultMessage, DbType.String, ParameterDirection.InputOutput);
+
+					await conn.ExecuteAsync(sql: procResult.ProcedureName, param: queryParameters, commandType: CommandType.StoredProcedure);
+
+					procResult.ResultID = queryParameters.Get<int?>(TLIMS.Data.AppProcNames.cpp_ResultID);
+					procResult.ResultMessage = queryParameters.Get<string>(TLIMS.Data.AppProcNames.cpp_ResultMsg);
+					procResult.ProcException = null;
+				}
+			}
+			catch (Exception ex)
+			{
+				procResult.ProcException = ex;
+				procResult.ResultID = null;
+			}
+
+			return procResult;
+		}
+
 		public async Task<ProcedureResult> DeleteOnSemiApprovedMaterial(string aMaterialNumber)
 		{
 			ProcedureResult procResult = new ProcedureResult(PlugInAppProcNames.cp_aldeno_lbl_051_OnSemiApprovedMaterials_Delete);

@@ -2,10 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraTab;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Templates;
+using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.QATMetrics;
+using ObreTia.WinForms.Grid;
 using ObreTia.WinForms.Forms;
 using Xunit;
 using GenericLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric.CylinderLabel;
@@ -61,6 +71,45 @@ namespace TLIMS.Tests.ALDENO {
             Assert.Equal("NITROGEN 5N", new GenericLabel(new ProductionLabel { MaterialDescription = "NITROGEN-5N-44L" }).ShortMaterialDescription);
             Assert.Equal("NITROGEN 5N", new GenericLabel(new ProductionLabel { MaterialDescription = "NITROGEN-5N" }).ShortMaterialDescription);
             Assert.Equal("ARGON", new GenericLabel(new ProductionLabel { MaterialDescription = "ARGON" }).ShortMaterialDescription);
+        }
+
+        // An existing dashboard record opened for editing still needs its period.
+        [Fact]
+        public void EditedDashboardRecordWithoutAPeriodShowsAnError() {
+            using (var dlg = new AddEditQualityPeriodDlg(new QualityDashboard { RecordId = 3, Period = new DateTime(2024, 1, 1) })) {
+                dlg.CurrentQualityDashboard.Period = null;
+                var info = new ErrorInfo();
+                ((IDXDataErrorInfo)dlg.CurrentQualityDashboard).GetPropertyError("Period", info);
+                Assert.False(string.IsNullOrEmpty(info.ErrorText));
+            }
+        }
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        // Removing a material in the Micron settings takes it off the Micron approved list.
+        [Fact]
+        public void MicronMaterialRemovalGoesToTheMicronList() {
+            using (var server = new FakeServer(@"{
+                'PlugIns.cp_aldeno_lbl_061_MicronApprovedMaterials_ListView_GetList': {'tables': [{'columns': [['MaterialNumber','nvarchar']], 'rows': [['MAT-9']]}]},
+                'PlugIns.cp_aldeno_lbl_061_MicronApprovedMaterials_Delete': {'out': {'@ResultID': 0}},
+                '__default_empty_table__': true}"))
+            using (var host = new Form())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                var manager = new MicronLabelManager { Dock = DockStyle.Fill };
+                host.Controls.Add(manager);
+                host.Show();
+                typeof(MicronLabelManager).GetField("dataLib", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, new PlugInDataLibrary(server.ConnectionString, 1));
+                var materials = Field<NORLAVEXGridControl>(manager, "grdApprovedMaterials");
+                // The confirmation is answered Yes (30 s at most).
+                timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms) if (form.Modal && form.Visible) { form.DialogResult = DialogResult.Yes; return; } };
+                timer.Start();
+                Field<XtraTabControl>(manager, "xtcMain").SelectedTabPage = Field<XtraTabPage>(manager, "xtpSettings");
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (materials.GetSelectedStringValue("MaterialNumber") != "MAT-9" && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
+                Field<BarItem>(manager, "bbiRemoveMaterial").PerformClick();
+                while (!server.Log.Contains("ApprovedMaterials_Delete") && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
+                Assert.Contains("[PlugIns].[cp_aldeno_lbl_061_MicronApprovedMaterials_Delete](@pMaterialNumber='MAT-9'", server.Log);
+            }
         }
     }
 }

@@ -54,7 +54,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics
         }
         /// <summary>
         /// Period is the only property the model validates; it is checked as required when the
-        /// record is created or unchanged.
+        /// record is created or updated.
         /// </summary>
         public DateTime? Period
         {

@@ -7,9 +7,9 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics
     {
         public void GetPropertyError(string propertyName, ErrorInfo info)
         {
-            // Validation applies only while the operation is Create or Unchanged; in any other
+            // Validation applies only while the operation is Create or Update; in any other
             // state the empty-period error is not reported.
-            if (this.DataOperation == ObreTia.Data.DataOperations.Create || this.DataOperation == ObreTia.Data.DataOperations.Unchanged)
+            if (this.DataOperation == ObreTia.Data.DataOperations.Create || this.DataOperation == ObreTia.Data.DataOperations.Update)
             {
                 if (propertyName == "Period")
                 {

@@ -968,7 +968,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             {
                 if (XtraMessageBox.Show("Are you sure you want to unauthorize/remove Material #: " + materialToRemove + "?", "Unauthorize/Remove Material #?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    ProcedureResult result = await dataLib.DeleteElmerexApprovedMaterial(materialToRemove);
+                    ProcedureResult result = await dataLib.DeleteMicronApprovedMaterial(materialToRemove);
 
                     if (result.ResultType == ProcedureResultTypes.CompletedSuccessfully || result.ResultType == ProcedureResultTypes.CompletedSuccessfullyExistingDataActionStored)
                     {

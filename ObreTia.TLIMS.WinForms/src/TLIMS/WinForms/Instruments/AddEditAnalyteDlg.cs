@@ -140,7 +140,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
                 this.samplePlansDataTable = await dataLib.GetTextItemsLookupList(TextListNames.Analytes_SamplePlan);
                 this.testingSourcesDataTable = await dataLib.GetTextItemsLookupList(TextListNames.Analytes_TestingSource);
                 this.columnTypesDataTable = await dataLib.GetTextItemsLookupList(TextListNames.Analytes_ColumnType);
-                this.msaHistoricalCategoriesDataTable = await dataLib.GetTextItemsLookupList(TextListNames.Analytes_MsaStatus);
+                this.msaHistoricalCategoriesDataTable = await dataLib.GetTextItemsLookupList(TextListNames.MSAHistoricalCategories);
             }
             this.BindControlsToComponent();
         }

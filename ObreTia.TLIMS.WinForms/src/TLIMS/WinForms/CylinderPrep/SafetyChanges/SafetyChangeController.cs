@@ -161,6 +161,10 @@ namespace ObreTia.TLIMS.WinForms.CylinderPrep.SafetyChanges
                             {
                                 ObreTia.WinForms.Dialogs.MessageDisplay.ShowProperty(procResult, "Error Completing Safety Change");
                             }
+                            else
+                            {
+                                RefreshController();
+                            }
                         }
                     }
                 }
