@@ -107,6 +107,7 @@ namespace ObreTia.TLIMS.WinForms.Instruments
             InitializeComponent();
             this.IsEditMode = true;
             this.currentInstrumentId = instrumentId;
+            this.currentProfileId = anAnalyte.ProfileId;
             this.SetInstrumentType(instrumentTypeName);
             this.currentAppSession = applicationSession;
             // Fills the working model from the given analyte before binding, so the editors open
