@@ -30,7 +30,7 @@ namespace TLIMS.Tests.PlugIns {
                 "Report,Channel,Peaks,Date,Time,Sample,File,Method,User\r\n" +
                 "F2 Purity,Front,2,2024-03-05,14:07:33,CYL123,run1.csv,F2METHOD,analyst\r\n" +
                 "ID,Name,RT,Conc,Units,Area,Height\r\n" +
-                "1,O2,1.25,40,ppm,1200,300\r\n" +
+                "1,O2,1.25,40.5,ppm,1200,300\r\n" +
                 "2,N2,2.5,15,ppm,800,150\r\n" +
                 "End,,,,,,\r\n");
             try {
@@ -45,6 +45,7 @@ namespace TLIMS.Tests.PlugIns {
                 Assert.Equal("N2", run.GCAnalyteReadingsList[1].AnalyteName);
                 Assert.Equal(2.5, run.GCAnalyteReadingsList[1].RetentionTime);
                 Assert.Equal(800, run.GCAnalyteReadingsList[1].AreaCount);
+                Assert.Equal(40.5, (double?)run.GCAnalyteReadingsList[0].Concentration);
             } finally { File.Delete(file); }
         }
 

@@ -43,12 +43,11 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
             }
         }
         /// <summary>
-        /// Concentration, area count and height are whole numbers here, so any fraction in the
-        /// source field cannot be held.
+        /// Area count and height are whole numbers here; the concentration keeps its fraction.
         /// </summary>
-        private int? _Concentration;
+        private double? _Concentration;
         [Description("Concentration")]
-        public int? Concentration
+        public double? Concentration
         {
             get { return _Concentration; }
             set
@@ -99,7 +98,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
             AnalyteID = GetNullableIntFromFieldValue(dataRow, F2SystemTableFieldNames._tf_AnalyteID);
             AnalyteName = GetStringFromFieldValue(dataRow, F2SystemTableFieldNames._tf_AnalyteName);
             RetentionTime = GetNullableDoubleFromFieldValue(dataRow, F2SystemTableFieldNames._tf_RetentionTime);
-            Concentration = GetNullableIntFromFieldValue(dataRow, F2SystemTableFieldNames._tf_Concentration);
+            Concentration = GetNullableDoubleFromFieldValue(dataRow, F2SystemTableFieldNames._tf_Concentration);
             Units = GetStringFromFieldValue(dataRow, F2SystemTableFieldNames._tf_Units);
             AreaCount = GetNullableIntFromFieldValue(dataRow, F2SystemTableFieldNames._tf_AreaCount);
             Height = GetNullableIntFromFieldValue(dataRow, F2SystemTableFieldNames._tf_Height);

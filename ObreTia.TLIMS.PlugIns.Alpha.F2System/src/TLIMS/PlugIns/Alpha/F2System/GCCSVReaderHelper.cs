@@ -64,10 +64,9 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
                         GCAnalyteReadingfromWorksheet.AnalyteID = GetNullableIntFromWorksheetCell(AnalyteRange[LinesCount, 0].Value.ToString());
                         GCAnalyteReadingfromWorksheet.AnalyteName = AnalyteRange[LinesCount, 1].Value.ToString().Trim();
                         GCAnalyteReadingfromWorksheet.RetentionTime = GetNullableDoubleFromWorksheetCell(AnalyteRange[LinesCount, 2].Value.ToString());
-                        // Concentration, area and height are parsed as integers. A cell with a
-                        // decimal fraction may therefore come through empty or rounded, depending
-                        // on the base helper.
-                        GCAnalyteReadingfromWorksheet.Concentration = GetNullableIntFromWorksheetCell(AnalyteRange[LinesCount, 3].Value.ToString());
+                        // Area and height are parsed as integers, so a cell with a decimal
+                        // fraction comes through empty; the concentration is parsed as a decimal.
+                        GCAnalyteReadingfromWorksheet.Concentration = GetNullableDoubleFromWorksheetCell(AnalyteRange[LinesCount, 3].Value.ToString());
                         GCAnalyteReadingfromWorksheet.Units = AnalyteRange[LinesCount, 4].Value.ToString();
                         GCAnalyteReadingfromWorksheet.AreaCount = GetNullableIntFromWorksheetCell(AnalyteRange[LinesCount, 5].Value.ToString());
                         GCAnalyteReadingfromWorksheet.Height = GetNullableIntFromWorksheetCell(AnalyteRange[LinesCount, 6].Value.ToString());

@@ -201,7 +201,7 @@ namespace ObreTia.TLIMS.PlugIns.Alpha.F2System
         /// <summary>
         /// Specie concentration from a source file, calc. based on hights or areas, 10E-6 BCP
         /// </summary>
-        int? Concentration { get; set; }
+        double? Concentration { get; set; }
         /// <summary>
         /// Measursment units (Truncated to 10 characters)
         /// </summary>
