@@ -230,5 +230,16 @@ namespace TLIMS.Tests.PlugIns {
                 Assert.Contains("ImportRuns_ListView_GetList](@pLabAssignmentID=7)", server.Log);
             }
         }
+
+        // The Clarity defaults of a configuration: none stored gives null, and a row without masks still loads.
+        [Fact]
+        public void ClarityDefaultsWithoutARowOrMasksLoadWithoutFailing() {
+            using (var server = new FakeServer("{'__default_empty_table__': true}")) {
+                var dataLib = new ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data.ClarityDataLibrary(server.ConnectionString, 1);
+                Assert.Null(dataLib.GetClarityDefaultInfo(3).Result);
+                server.Respond("{'PlugIns.cp_gc_clarity_900_Defaults_GetInfo_v2': {'tables': [{'columns': [['ConfigId','int'],['FilterMasks','nvarchar']], 'rows': [[3, null]]}]}}");
+                Assert.Equal(3, dataLib.GetClarityDefaultInfo(3).Result.ConfigId);
+            }
+        }
     }
 }

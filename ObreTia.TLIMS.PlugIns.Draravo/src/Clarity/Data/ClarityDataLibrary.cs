@@ -576,10 +576,13 @@ namespace ObreTia.TLIMS.PlugIns.Draravo.Clarity.Data
                        commandType: CommandType.StoredProcedure);
             }
 
-            // This assumes the procedure returned a row and that FilterMasks is not null;
-            // otherwise this line throws. Masks are pipe-separated, so "*.txt|*.csv" becomes two
-            // entries, and an empty string becomes one empty entry.
-            clarityDefault.FilterMaskList = clarityDefault.FilterMasks.Split('|').ToList();
+            // Null when the procedure returned no row; the mask list is split only when masks are
+            // stored. Masks are pipe-separated, so "*.txt|*.csv" becomes two entries, and an empty
+            // string becomes one empty entry.
+            if (clarityDefault != null && clarityDefault.FilterMasks != null)
+            {
+                clarityDefault.FilterMaskList = clarityDefault.FilterMasks.Split('|').ToList();
+            }
 
             return clarityDefault;
         }
