@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
+using ObreTia.TLIMS.Data.Printing;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.API.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data;
 using ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.QATMetrics;
@@ -20,6 +25,7 @@ using ObreTia.WinForms.Forms;
 using Xunit;
 using GenericLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.ALDENOGeneric.CylinderLabel;
 using MicronLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.Micron.CylinderLabel;
+using OnSemiLabel = ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Data.Labels.OnSemi.CylinderLabel;
 using WinFormsDlls = ObreTia.WinForms.Shell.DynamicLinkLibraryUtils;
 
 namespace TLIMS.Tests.ALDENO {
@@ -109,6 +115,19 @@ namespace TLIMS.Tests.ALDENO {
                 Field<BarItem>(manager, "bbiRemoveMaterial").PerformClick();
                 while (!server.Log.Contains("ApprovedMaterials_Delete") && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
                 Assert.Contains("[PlugIns].[cp_aldeno_lbl_061_MicronApprovedMaterials_Delete](@pMaterialNumber='MAT-9'", server.Log);
+            }
+        }
+
+        // A cylinder whose OnSemi label failed to print and was printed again (each attempt is appended) is coloured by the later print.
+        [Fact]
+        public void AReprintedCylinderShowsItsLatestPrintStatus() {
+            using (var manager = new OnSemiLabelManager()) {
+                var printed = Field<List<OnSemiLabel>>(manager, "printedCylinderLabels");
+                foreach (var status in new[] { PrintStatuses.FAILED, PrintStatuses.SUCCESS })
+                    printed.Add(new OnSemiLabel(new ProductionLabel { CylinderNumber = "C-77" }, "PO-1", 1) { PrintStatus = status });
+                var cell = new RowCellStyleEventArgs(0, Field<GridColumn>(manager, "colCylinderNumber"), "C-77", new AppearanceObject());
+                typeof(OnSemiLabelManager).GetMethod("gvCylinders_RowCellStyle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, new object[] { null, cell });
+                Assert.Equal(Color.LightGreen, cell.Appearance.BackColor);
             }
         }
     }

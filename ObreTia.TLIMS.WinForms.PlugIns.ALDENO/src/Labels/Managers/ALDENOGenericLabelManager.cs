@@ -803,12 +803,13 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
         /// cylinder reports NotPrinted.
         /// </summary>
         private PrintStatuses GetPrintedStatus(string aCylinderNumber) {
+            PrintStatuses result = PrintStatuses.NotPrinted;
             foreach (CylinderLabel label in printedCylinderLabels) {
                 if (label.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase)) {
-                    return label.PrintStatus;
+                    result = label.PrintStatus;
                 }
             }
-            return PrintStatuses.NotPrinted;
+            return result;
         }
 
         private void ClearLabelLists() {

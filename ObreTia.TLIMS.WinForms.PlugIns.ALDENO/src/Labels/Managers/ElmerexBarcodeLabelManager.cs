@@ -641,8 +641,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
                     await dataLib.AddPrintLabelHistoryEvent(labelParamSet.ParamSetId, FullProductionOrderNumber, aCylinderNumber, labelPrintStatus, ElmerexBarcodeLabelManager.LabelName);
 
                     barcodeLabelToPrint.PrintStatus = labelPrintStatus;
-                    // Entries are appended and never replaced. GetPrintedStatus returns the first
-                    // match, so the status from a cylinder's first print decides its grid color.
+                    // Entries are appended and never replaced. GetPrintedStatus returns the last
+                    // match, so the status from a cylinder's latest print decides its grid color.
                     printedCylinderLabels.Add(barcodeLabelToPrint);
 
                     gvCylinders.EndDataUpdate();
@@ -963,7 +963,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers {
 
             foreach (CylinderLabel label in printedCylinderLabels) {
                 if (label.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
-                    return label.PrintStatus;
+                    result = label.PrintStatus;
             }
 
             return result;

@@ -1146,13 +1146,12 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
         {
             PrintStatuses printStatusToReturn = PrintStatuses.Unspecified;
 
-            // The first recorded attempt for a cylinder decides its colour. Later attempts for the
-            // same number are added to the list but are not reached here.
+            // The last recorded attempt for a cylinder decides its colour.
             foreach (CylinderLabel curPrintedLabel in printedCylinderLabels)
             {
                 if (curPrintedLabel.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    return curPrintedLabel.PrintStatus;
+                    printStatusToReturn = curPrintedLabel.PrintStatus;
                 }
             }
 

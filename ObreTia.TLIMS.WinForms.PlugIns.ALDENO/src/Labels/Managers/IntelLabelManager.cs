@@ -1034,13 +1034,13 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
         {
             PrintStatuses result = PrintStatuses.NotAttempted;
 
-            // The first entry for a cylinder decides its colour; later attempts for the same
-            // cylinder are appended after it. Returns NotAttempted when no attempt is recorded.
+            // Each attempt is appended, so the last entry for a cylinder decides its colour.
+            // Returns NotAttempted when no attempt is recorded.
             foreach (CylinderLabel cylinderLabel in printedCylinderLabels)
             {
                 if (cylinderLabel.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    return cylinderLabel.PrintStatus;
+                    result = cylinderLabel.PrintStatus;
                 }
             }
 

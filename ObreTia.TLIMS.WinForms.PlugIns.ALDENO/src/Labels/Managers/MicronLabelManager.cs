@@ -1032,7 +1032,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             {
                 if (currentLabel.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    return currentLabel.PrintStatus;
+                    statusToReturn = currentLabel.PrintStatus;
                 }
             }
 

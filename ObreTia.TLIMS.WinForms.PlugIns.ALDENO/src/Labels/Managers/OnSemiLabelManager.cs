@@ -765,7 +765,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 				await dataLib.AddPrintLabelHistoryEvent(osParamSet.ParamSetId, FullProductionOrderNumber, aCylinderNumber, labelPrintStatus, "onsemi");
 				barcodeLabelToPrint.PrintStatus = labelPrintStatus;
 				// The grid colours come from this list. A cylinder printed twice has two entries,
-				// and GetPrintedStatus returns the earlier one.
+				// and GetPrintedStatus returns the later one.
 				printedCylinderLabels.Add(barcodeLabelToPrint);
 				((BaseView)gvCylinders).EndDataUpdate();
 				ClearCylinderEntry();
@@ -1074,7 +1074,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
 			{
 				if (lbl.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
 				{
-					return lbl.PrintStatus;
+					result = lbl.PrintStatus;
 				}
 			}
 			return result;

@@ -646,9 +646,8 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
                     // status in the grid, we need to set it on the object to use it on the grid event
                     barcodeLabelToPrint.PrintStatus = labelPrintStatus;
                     // printedCylinderLabels keeps one entry per print attempt, so a reprinted
-                    // cylinder has several entries. GetPrintedStatus returns the first match,
-                    // which means the grid colour reflects the earliest attempt for that cylinder
-                    // until the next order is loaded.
+                    // cylinder has several entries. GetPrintedStatus returns the last match,
+                    // which means the grid colour reflects the latest attempt for that cylinder.
                     printedCylinderLabels.Add(barcodeLabelToPrint);
 
                     gvCylinders.EndDataUpdate();
@@ -991,7 +990,7 @@ namespace ObreTia.TLIMS.WinForms.PlugIns.ALDENO.Labels.Managers
             {
                 if (label.CylinderNumber.Equals(aCylinderNumber, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    return label.PrintStatus;
+                    printStatus = label.PrintStatus;
                 }
             }
 
